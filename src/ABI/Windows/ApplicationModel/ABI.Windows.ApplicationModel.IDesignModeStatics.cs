@@ -1,0 +1,37 @@
+/*
+ * Native getter for the design-mode statics. It finds the managed object behind the incoming
+ * pointer, reads DesignModeEnabled, and writes it to the caller's byte as 1 or 0, returning an
+ * HRESULT.
+ */
+using System;
+
+namespace ABI.Windows.ApplicationModel
+{
+    [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
+    [global::System.Runtime.InteropServices.Guid("2C3893CC-F81A-4E7A-B857-76A80887E185")]
+    internal interface IDesignModeStatics : global::Windows.ApplicationModel.IDesignModeStatics
+    {
+        public static IntPtr AbiToProjectionVftablePtr;
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_DesignModeEnabled_0(IntPtr thisPtr, byte* value)
+        {
+            // The out byte is zeroed first, so if the lookup or getter throws the caller still
+            // reads false.
+            bool __value = default;
+            *value = default;
+            try
+            {
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::Windows.ApplicationModel.IDesignModeStatics>(thisPtr).DesignModeEnabled;
+                *value = (byte)(__value ? 1 : 0);
+            }
+            catch (Exception __exception__)
+            {
+                // The exception is recorded as error info and its HRESULT returned, because it
+                // must not escape this unmanaged entry point.
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+    }
+}

@@ -1,0 +1,22 @@
+/*
+ * Produces native pointers for launch activation arguments and releases them, handing every step
+ * to the inspectable marshaling helpers.
+ */
+namespace ABI.Windows.ApplicationModel.Activation
+{
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public struct LaunchActivatedEventArgs
+    {
+        /// <summary>
+        /// A null reference yields a zero pointer; otherwise the helper supplies the native
+        /// pointer.
+        /// </summary>
+        public static nint GetAbi(WinRT.IObjectReference value) => value is null ? default : WinRT.MarshalInterfaceHelper<object>.GetAbi(value);
+
+        public static void DisposeMarshaler(WinRT.IObjectReference value) => WinRT.MarshalInspectable<object>.DisposeMarshaler(value);
+
+        public static void DisposeAbi(nint abi) => WinRT.MarshalInspectable<object>.DisposeAbi(abi);
+
+        public static void DisposeAbiArray(object box) => WinRT.MarshalInspectable<object>.DisposeAbiArray(box);
+    }
+}

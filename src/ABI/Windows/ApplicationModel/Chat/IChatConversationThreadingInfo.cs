@@ -1,0 +1,120 @@
+/*
+ * Native callers use these stubs to set a managed threading info's ContactId, ConversationId and
+ * Custom strings and to read or write its Kind. Each stub looks up the managed
+ * IChatConversationThreadingInfo behind the native this pointer, converts the argument (HSTRING to
+ * string, or the enum passed as it is), and calls the property. Any exception is recorded with
+ * SetErrorInfo and returned as an HRESULT, and 0 signals success.
+ */
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace ABI.Windows.ApplicationModel.Chat
+{
+    [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
+    [global::System.Runtime.InteropServices.Guid("331C21DC-7A07-4422-A32C-24BE7C6DAB24")]
+    interface IChatConversationThreadingInfo : global::Windows.ApplicationModel.Chat.IChatConversationThreadingInfo
+    {
+        /// <summary>
+        /// The object is looked up first and the HSTRING is converted next, before the setter runs.
+        /// A conversion failure therefore also lands in the catch and ContactId is never assigned.
+        /// </summary>
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
+        private unsafe static int Do_Abi_put_ContactId_1(IntPtr thisPtr, IntPtr value)
+        {
+            try
+            {
+                WinRT.ComWrappersSupport.FindObject<global::Windows.ApplicationModel.Chat.IChatConversationThreadingInfo>(thisPtr).ContactId = WinRT.MarshalString.FromAbi(value);
+            }
+            catch (Exception __exception__)
+            {
+                WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+        /// <summary>
+        /// Works like the ContactId stub but assigns ConversationId. The object is looked up first,
+        /// then the string is converted.
+        /// </summary>
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
+        private unsafe static int Do_Abi_put_ConversationId_5(IntPtr thisPtr, IntPtr value)
+        {
+            try
+            {
+                global::Windows.ApplicationModel.Chat.IChatConversationThreadingInfo __this = WinRT.ComWrappersSupport.FindObject<global::Windows.ApplicationModel.Chat.IChatConversationThreadingInfo>(thisPtr);
+                __this.ConversationId = WinRT.MarshalString.FromAbi(value);
+            }
+            catch (Exception __exception__)
+            {
+                WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+        /// <summary>
+        /// Custom is set the same way, from a converted HSTRING.
+        /// </summary>
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
+        private unsafe static int Do_Abi_put_Custom_3(IntPtr thisPtr, IntPtr value)
+        {
+            try
+            {
+                global::Windows.ApplicationModel.Chat.IChatConversationThreadingInfo __this = WinRT.ComWrappersSupport.FindObject<global::Windows.ApplicationModel.Chat.IChatConversationThreadingInfo>(thisPtr);
+                __this.Custom = WinRT.MarshalString.FromAbi(value);
+            }
+            catch (Exception __exception__)
+            {
+                WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+        /// <summary>
+        /// The enum arrives by value in its native integer form and is assigned unchanged. No range
+        /// check is made, so a value outside the defined members goes straight to the Kind setter.
+        /// </summary>
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
+        private unsafe static int Do_Abi_put_Kind_8(IntPtr thisPtr, global::Windows.ApplicationModel.Chat.ChatConversationThreadingKind value)
+        {
+            try
+            {
+                global::Windows.ApplicationModel.Chat.IChatConversationThreadingInfo __this = WinRT.ComWrappersSupport.FindObject<global::Windows.ApplicationModel.Chat.IChatConversationThreadingInfo>(thisPtr);
+                __this.Kind = value;
+            }
+            catch (Exception __exception__)
+            {
+                WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+        /// <summary>
+        /// The enum output is written through an int pointer. It is zeroed on entry so a failure
+        /// leaves 0, then set to Kind cast to int; for example, a member with value 2 is stored as
+        /// the 32-bit integer 2.
+        /// </summary>
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
+        private unsafe static int Do_Abi_get_Kind_7(IntPtr thisPtr, global::Windows.ApplicationModel.Chat.ChatConversationThreadingKind* result)
+        {
+            *(int*)result = default;
+
+            global::Windows.ApplicationModel.Chat.ChatConversationThreadingKind __result = default;
+            try
+            {
+                __result = WinRT.ComWrappersSupport.FindObject<global::Windows.ApplicationModel.Chat.IChatConversationThreadingInfo>(thisPtr).Kind;
+                *(int*)result = (int)__result;
+            }
+            catch (Exception __exception__)
+            {
+                // After the error is recorded, the HRESULT is returned and the zero written on
+                // entry stays in *result.
+                WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        static IntPtr AbiToProjectionVftablePtr;
+    }
+}

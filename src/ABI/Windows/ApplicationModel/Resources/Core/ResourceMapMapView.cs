@@ -1,0 +1,22 @@
+/*
+ * Static marshaling helpers for the resource map view type. Obtaining a native pointer and
+ * releasing native values both go through the generic inspectable marshaler for object.
+ */
+using System;
+using WinRT;
+#pragma warning disable 169, 219, 414
+
+namespace ABI.Windows.ApplicationModel.Resources.Core
+{
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public struct ResourceMapMapView
+    {
+        /// <summary>
+        /// The null check comes first, so a null view crosses as a zero pointer.
+        /// </summary>
+        public static IntPtr GetAbi(IObjectReference value) { return value is null ? global::System.IntPtr.Zero : MarshalInterfaceHelper<object>.GetAbi(value); }
+        public static void DisposeMarshaler(IObjectReference value) { MarshalInspectable<object>.DisposeMarshaler(value); }
+        public static void DisposeAbi(IntPtr abi) { MarshalInspectable<object>.DisposeAbi(abi); }
+        public static void DisposeAbiArray(object box) { MarshalInspectable<object>.DisposeAbiArray(box); }
+    }
+}

@@ -1,0 +1,23 @@
+/*
+ * Marshals the preview product info object to native pointers, forwarding every release of a
+ * marshaler, pointer or array to the shared inspectable marshaler.
+ */
+using System;
+using System.ComponentModel;
+using WinRT;
+
+namespace ABI.Windows.ApplicationModel.Store.Preview
+{
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public struct StorePreviewProductInfo
+    {
+        /// <summary>
+        /// A null reference short-circuits to IntPtr.Zero; any other reference goes through the
+        /// interface helper.
+        /// </summary>
+        public static IntPtr GetAbi(IObjectReference value) => value is null ? IntPtr.Zero : MarshalInterfaceHelper<object>.GetAbi(value);
+        public static void DisposeMarshaler(IObjectReference value) { MarshalInspectable<object>.DisposeMarshaler(value); }
+        public static unsafe void DisposeAbi(IntPtr abi) { MarshalInspectable<object>.DisposeAbi(abi); }
+        public static unsafe void DisposeAbiArray(object box) { MarshalInspectable<object>.DisposeAbiArray(box); }
+    }
+}

@@ -1,0 +1,44 @@
+/*
+ * Exports a stdcall entry point that native code calls to read the normalization format of a
+ * managed alternate-word-form object. It finds the object behind the pointer, writes the enum
+ * through the out pointer, and turns any exception into an error result code.
+ */
+using System;
+using System.Runtime.InteropServices;
+
+#pragma warning disable CS0168
+#pragma warning disable CS0169
+#pragma warning disable CS0414
+#pragma warning disable CS0612
+#pragma warning disable CS0618
+#pragma warning disable CS1591
+
+#nullable enable
+
+namespace ABI.Windows.Data.Text
+{
+    [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
+    [global::System.Runtime.InteropServices.Guid("47396C1E-51B9-4207-9146-248E636A1D1D")]
+    internal interface IAlternateWordForm : global::Windows.Data.Text.IAlternateWordForm
+    {
+        public static IntPtr AbiToProjectionVftablePtr;
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_NormalizationFormat_2(IntPtr thisPtr, global::Windows.Data.Text.AlternateNormalizationFormat* value)
+        {
+            global::Windows.Data.Text.AlternateNormalizationFormat __value = default;
+            *value = default;
+            try
+            {
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::Windows.Data.Text.IAlternateWordForm>(thisPtr).NormalizationFormat;
+                *value = __value;
+        }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            // 0 reports success.
+            return 0;
+        }
+    }
+}

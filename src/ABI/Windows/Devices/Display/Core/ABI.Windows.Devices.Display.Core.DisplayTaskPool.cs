@@ -1,0 +1,16 @@
+/*
+ * Marshals display task pools across the native boundary. GetAbi returns IntPtr.Zero for null and
+ * otherwise the raw interface pointer. The dispose members free marshalers, pointers and boxed
+ * arrays through the inspectable marshaler.
+ */
+namespace ABI.Windows.Devices.Display.Core
+{
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public struct DisplayTaskPool
+    {
+        public static global::System.IntPtr GetAbi(global::WinRT.IObjectReference value) => value is object ? global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : global::System.IntPtr.Zero;
+        public static void DisposeMarshaler(global::WinRT.IObjectReference value) => global::WinRT.MarshalInspectable<object>.DisposeMarshaler(value);
+        public static void DisposeAbi(global::System.IntPtr abi) => global::WinRT.MarshalInspectable<object>.DisposeAbi(abi);
+        public static unsafe void DisposeAbiArray(object box) => global::WinRT.MarshalInspectable<object>.DisposeAbiArray(box);
+    }
+}

@@ -1,0 +1,40 @@
+/*
+ * Marshals InclinometerReadingChangedEventArgs objects as plain inspectables. GetAbi returns the
+ * native pointer of an object reference, and cleanup of marshalers, single pointers and boxed
+ * arrays goes to MarshalInspectable<object>.
+ */
+#nullable enable
+using System;
+using System.ComponentModel;
+using System.Numerics;
+using System.Runtime.CompilerServices;
+using WinRT;
+
+namespace ABI.Windows.Devices.Sensors
+{
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public struct InclinometerReadingChangedEventArgs
+    {
+        public static IntPtr GetAbi(WinRT.IObjectReference value)
+        {
+            // A null reference becomes IntPtr.Zero rather than an exception, so absent event args
+            // cross as a null pointer.
+            return value is not null ? MarshalInterfaceHelper<object>.GetAbi(value) : IntPtr.Zero;
+        }
+
+        public static void DisposeMarshaler(WinRT.IObjectReference value)
+        {
+            MarshalInspectable<object>.DisposeMarshaler(value);
+        }
+
+        public static void DisposeAbi(IntPtr abi)
+        {
+            MarshalInspectable<object>.DisposeAbi(abi);
+        }
+
+        public static void DisposeAbiArray(object box)
+        {
+            MarshalInspectable<object>.DisposeAbiArray(box);
+        }
+    }
+}

@@ -1,0 +1,35 @@
+/*
+ * Marshaling helpers for a frame presentation report. Like the other holographic structs, each
+ * method forwards one step to the generic inspectable helpers and keeps no state.
+ */
+#pragma warning disable 0169
+#pragma warning disable 0649
+#nullable enable
+namespace ABI.Windows.Graphics.Holographic
+{
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public unsafe struct HolographicFramePresentationReport
+    {
+        /// <summary>
+        /// Null gives IntPtr.Zero; a non-null report gets its pointer from
+        /// MarshalInterfaceHelper&lt;object&gt;.GetAbi.
+        /// </summary>
+        public static global::System.IntPtr GetAbi(global::WinRT.IObjectReference value) => value is null ? default : global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value);
+
+        public static void DisposeMarshaler(global::WinRT.IObjectReference value)
+        {
+            global::WinRT.MarshalInspectable<object>.DisposeMarshaler(value);
+        }
+
+        public static void DisposeAbi(global::System.IntPtr abi)
+        {
+            global::WinRT.MarshalInspectable<object>.DisposeAbi(abi);
+        }
+
+        public static void DisposeAbiArray(object box)
+        {
+            global::WinRT.MarshalInspectable<object>.DisposeAbiArray(box);
+        }
+
+    }
+}

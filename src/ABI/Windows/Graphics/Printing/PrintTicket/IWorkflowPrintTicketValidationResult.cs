@@ -1,0 +1,37 @@
+/*
+ * Answers a native query for whether a managed print ticket validation result passed. The entry
+ * point finds the managed object for the native this pointer and copies its Validated flag out as
+ * a single byte.
+ */
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using WinRT;
+
+
+namespace ABI.Windows.Graphics.Printing.PrintTicket
+{
+    [Guid("0AD1F392-DA7B-4A36-BF36-6A99A62E2059")]
+    [DynamicInterfaceCastableImplementation]
+    internal unsafe interface IWorkflowPrintTicketValidationResult : global::Windows.Graphics.Printing.PrintTicket.IWorkflowPrintTicketValidationResult
+    {
+        public static IntPtr AbiToProjectionVftablePtr;
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private unsafe static int Do_Abi_get_Validated_0(IntPtr thisPtr, byte* value)
+        {
+            bool __value = default(bool);
+            *value = default;
+            try
+            {
+                __value = ComWrappersSupport.FindObject<global::Windows.Graphics.Printing.PrintTicket.IWorkflowPrintTicketValidationResult>(thisPtr).Validated;
+                *value = (byte)(__value ? 1 : 0);
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+    }
+}

@@ -1,0 +1,19 @@
+/*
+ * Marshaling helpers for MediaPropertySet references. They produce a native pointer from an object
+ * reference and forward cleanup to MarshalInspectable.
+ */
+namespace ABI.Windows.Media.MediaProperties
+{
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public struct MediaPropertySet
+    {
+        /// <summary>
+        /// Null input yields the zero pointer; any other reference goes through
+        /// MarshalInterfaceHelper.
+        /// </summary>
+        public static global::System.IntPtr GetAbi(global::WinRT.IObjectReference value) => value is null ? default : global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value);
+        public static void DisposeMarshaler(global::WinRT.IObjectReference value) => global::WinRT.MarshalInspectable<object>.DisposeMarshaler(value);
+        public static void DisposeAbi(global::System.IntPtr abi) => global::WinRT.MarshalInspectable<object>.DisposeAbi(abi);
+        public static void DisposeAbiArray(object box) => global::WinRT.MarshalInspectable<object>.DisposeAbiArray(box);
+    }
+}

@@ -1,0 +1,66 @@
+/*
+ * Wraps a native chat message change tracker and offers only identity and interface lookup.
+ * ThisPtr yields the pointer from _inner, or otherwise from the IWinRTObject native object.
+ * Equality and hashing both rely on that pointer, so distinct wrappers over one tracker compare
+ * equal. GetInterface answers native interface queries by asking the wrapped object.
+ */
+#pragma warning disable 108 // new keyword hiding
+#pragma warning disable 67 // events never used
+using System;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.WindowsRuntime;
+using Windows.Foundation;
+using Windows.Foundation.Collections;
+using global::Windows.Foundation.Metadata;
+using WinRT;
+#nullable enable
+namespace Windows.ApplicationModel.Chat
+{
+    [global::WinRT.ObjectReferenceWrapper(nameof(_inner))]
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    [global::WinRT.ProjectedRuntimeClass("_default")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
+    [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
+    public sealed partial class ChatMessageChangeTracker : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
+    {
+        /// <summary>
+        /// Uses the IWinRTObject native object when _inner is null, so every wrapper yields a
+        /// pointer for identity.
+        /// </summary>
+        private nint ThisPtr => _inner != null ? _inner.ThisPtr : ((IWinRTObject)this).NativeObject.ThisPtr;
+        /// <summary>
+        /// Compares native pointers with null treated as zero, so null == null holds and a null
+        /// never equals a live tracker.
+        /// </summary>
+        public static bool operator ==(ChatMessageChangeTracker x, ChatMessageChangeTracker y) => (x is { } ? x.ThisPtr : System.IntPtr.Zero) == (y is { } ? y.ThisPtr : System.IntPtr.Zero);
+        public override bool Equals(object obj) => obj is ChatMessageChangeTracker that && this == that;
+        /// <summary>
+        /// Hashes the pointer that == compares, keeping hashing consistent with equality.
+        /// </summary>
+        public override int GetHashCode() => ThisPtr.GetHashCode();
+        CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref Guid iid, out nint ppv)
+        {
+            ppv = default;
+            // IInspectable and overridable interfaces are left to the default interop handling.
+            if (IsOverridableInterface(iid) || typeof(global::WinRT.IInspectable).GUID == iid)
+            {
+                return CustomQueryInterfaceResult.NotHandled;
+            }
+            // On a non-negative HRESULT, GetRef gives ppv a reference of its own before objRef is
+            // disposed. On failure, ppv remains zero.
+            if (((IWinRTObject)this).NativeObject.TryAs<global::WinRT.Interop.IUnknownVftbl>(iid, out var objRef) >= 0)
+            {
+                using (objRef)
+                {
+                    ppv = objRef.GetRef();
+                    return CustomQueryInterfaceResult.Handled;
+                }
+            }
+            return CustomQueryInterfaceResult.NotHandled;
+        }
+        /// <summary>
+        /// Exposes _inner as IChatMessageChangeTracker alone through a single-interface view.
+        /// </summary>
+        private global::Windows.ApplicationModel.Chat.IChatMessageChangeTracker MakeChatMessageChangeTracker() => (global::Windows.ApplicationModel.Chat.IChatMessageChangeTracker)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Chat.IChatMessageChangeTracker), _inner);
+    }
+}

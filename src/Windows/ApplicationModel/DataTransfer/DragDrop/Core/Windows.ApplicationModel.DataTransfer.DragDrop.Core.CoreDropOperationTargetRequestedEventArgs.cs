@@ -1,0 +1,62 @@
+/*
+ * Wraps the native event-argument object for a drop-operation target request. It compares wrappers
+ * by native pointer and forwards native interface queries to the wrapped object. No members beyond
+ * the default interface view are exposed here.
+ */
+namespace Windows.ApplicationModel.DataTransfer.DragDrop.Core
+{
+    [global::WinRT.WindowsRuntimeTypeAttribute("Windows.Foundation.UniversalApiContract")]
+    [global::WinRT.ProjectedRuntimeClassAttribute("_default")]
+    [global::WinRT.ObjectReferenceWrapperAttribute("_inner")]
+    [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 0x10000)]
+    [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
+    public sealed partial class CoreDropOperationTargetRequestedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
+    {
+        /// <summary>
+        /// Uses _inner's pointer when it is set, and otherwise the runtime native object's.
+        /// </summary>
+        private nint ThisPtr{ 
+            get => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr; 
+        }
+        /// <summary>
+        /// Two wrappers for one native pointer are equal, and a null operand counts as pointer
+        /// zero.
+        /// </summary>
+        public static bool operator==(CoreDropOperationTargetRequestedEventArgs x, CoreDropOperationTargetRequestedEventArgs y) => (x is null ? global::System.IntPtr.Zero : x.ThisPtr) == (y is null ? global::System.IntPtr.Zero : y.ThisPtr);
+        /// <summary>
+        /// Returns false for null or any other type, and otherwise defers to ==.
+        /// </summary>
+        public override bool Equals(object obj) => obj is CoreDropOperationTargetRequestedEventArgs other && this == other;
+        public override int GetHashCode() => ThisPtr.GetHashCode();
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
+        {
+            // Set before any return so that failed lookups yield a null pointer.
+            ppv = default;
+    
+            // NotHandled lets the runtime answer these through its default path.
+            if (IsOverridableInterface(iid) || typeof(global::WinRT.IInspectable).GUID == iid)
+            {
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+            }
+            
+            // Every failure HRESULT from TryAs ends at the final NotHandled.
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out global::WinRT.ObjectReference<global::WinRT.Interop.IUnknownVftbl> objRef) >= 0)
+            {
+                using (objRef)
+                {
+                    // The caller gets an extra reference, and disposing objRef drops only objRef's
+                    // own.
+                    ppv = objRef.GetRef();
+                    return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+                }
+            }
+    
+            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+        private global::Windows.ApplicationModel.DataTransfer.DragDrop.Core.ICoreDropOperationTargetRequestedEventArgs CreateDefault()
+        {
+            // Wraps _inner directly, without the native-object fallback.
+            return (global::Windows.ApplicationModel.DataTransfer.DragDrop.Core.ICoreDropOperationTargetRequestedEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.DataTransfer.DragDrop.Core.ICoreDropOperationTargetRequestedEventArgs), _inner);
+        }
+    }
+}

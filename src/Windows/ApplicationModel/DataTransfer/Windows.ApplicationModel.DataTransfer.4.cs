@@ -1,0 +1,50 @@
+namespace Windows.ApplicationModel.DataTransfer
+{
+    [global::WinRT.WindowsRuntimeTypeAttribute("Windows.Foundation.UniversalApiContract")]
+    [global::WinRT.ProjectedRuntimeClassAttribute("_default")]
+    [global::WinRT.ObjectReferenceWrapperAttribute("_inner")]
+    [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 458752u)]
+    [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.17763.0")]
+#if EMBED
+    internal
+#else
+    public
+#endif
+    sealed partial class ClipboardHistoryItemsResult : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
+    {
+        private nint ThisPtr
+        {
+            get
+            {
+                if  (_inner != null)
+                {
+                    return this._inner.ThisPtr;
+                }
+                return ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+            }
+        }
+        
+        public static bool operator ==(global::Windows.ApplicationModel.DataTransfer.ClipboardHistoryItemsResult x, global::Windows.ApplicationModel.DataTransfer.ClipboardHistoryItemsResult y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
+        public override bool Equals(object obj) => (obj is global::Windows.ApplicationModel.DataTransfer.ClipboardHistoryItemsResult inst) && (this == inst);
+        public override int GetHashCode() => ThisPtr.GetHashCode();
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
+        {
+            ppv = global::System.IntPtr.Zero;
+            if (IsOverridableInterface(iid) || typeof(global::WinRT.IInspectable).GUID == iid)
+            {
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+            }
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs<global::WinRT.Interop.IUnknownVftbl>(iid, out var _obj) >= 0)
+            {
+                using (_obj)
+                {
+                    ppv = _obj.GetRef();
+                    return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+                }
+            }
+            
+            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+        private global::Windows.ApplicationModel.DataTransfer.IClipboardHistoryItemsResult scx() => (global::Windows.ApplicationModel.DataTransfer.IClipboardHistoryItemsResult)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.DataTransfer.IClipboardHistoryItemsResult), _inner);
+    }
+}

@@ -1,0 +1,48 @@
+namespace Windows.ApplicationModel.Search
+{
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
+    [WinRT.ObjectReferenceWrapper(nameof(_inner))]
+    [WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    [WinRT.ProjectedRuntimeClass(nameof(_default))]
+    [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
+#if EMBED
+    internal
+#else
+    public
+#endif
+    sealed unsafe partial class LocalContentSuggestionSettings : global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
+    {
+        private nint ThisPtr => _inner is not null ? _inner.ThisPtr : ((WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+
+        public LocalContentSuggestionSettings() :
+                this(WinRT.ActivationFactory<LocalContentSuggestionSettings>.ActivateInstance<WinRT.Interop.IUnknownVftbl>())
+        {
+            WinRT.ComWrappersSupport.RegisterObjectForInterface(this, ThisPtr);
+            WinRT.ComWrappersHelper.Init(_inner, false);
+        }
+
+        public static bool operator ==(LocalContentSuggestionSettings x, LocalContentSuggestionSettings y) => (x is not null ? x.ThisPtr : global::System.IntPtr.Zero) == (y is not null ? y.ThisPtr : global::System.IntPtr.Zero);
+        public override bool Equals(object obj) => obj is LocalContentSuggestionSettings other && this == other;
+        public override int GetHashCode() => ThisPtr.GetHashCode();
+
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
+        {
+            ppv = global::System.IntPtr.Zero;
+            if (IsOverridableInterface(iid) || typeof(WinRT.IInspectable).GUID == iid)
+            {
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+            }
+            if (((WinRT.IWinRTObject)this).NativeObject.TryAs<WinRT.Interop.IUnknownVftbl>(iid, out var objRef) >= 0)
+            {
+                using (objRef)
+                {
+                    ppv = objRef.GetRef();
+                    return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+                }
+            }
+            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+
+        private Windows.ApplicationModel.Search.ILocalContentSuggestionSettings CreateDefaultInterface() => (Windows.ApplicationModel.Search.ILocalContentSuggestionSettings)(object)new WinRT.SingleInterfaceOptimizedObject(typeof(Windows.ApplicationModel.Search.ILocalContentSuggestionSettings), _inner);
+    }
+}

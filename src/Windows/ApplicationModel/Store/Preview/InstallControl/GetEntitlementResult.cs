@@ -1,0 +1,41 @@
+namespace Windows.ApplicationModel.Store.Preview.InstallControl
+{
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 262144u)]
+    [WinRT.ObjectReferenceWrapper(nameof(_inner))]
+    [WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    [WinRT.ProjectedRuntimeClass(nameof(_default))]
+    [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.15063.0")]
+#if EMBED
+    internal
+#else
+    public
+#endif
+    sealed unsafe partial class GetEntitlementResult : global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
+    {
+        private nint ThisPtr => _inner is not null ? _inner.ThisPtr : ((WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+
+        public static bool operator ==(GetEntitlementResult x, GetEntitlementResult y) => (x is not null ? x.ThisPtr : global::System.IntPtr.Zero) == (y is not null ? y.ThisPtr : global::System.IntPtr.Zero);
+        public override bool Equals(object obj) => obj is GetEntitlementResult other && this == other;
+        public override int GetHashCode() => ThisPtr.GetHashCode();
+
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
+        {
+            ppv = global::System.IntPtr.Zero;
+            if (IsOverridableInterface(iid) || typeof(WinRT.IInspectable).GUID == iid)
+            {
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+            }
+            if (((WinRT.IWinRTObject)this).NativeObject.TryAs<WinRT.Interop.IUnknownVftbl>(iid, out var objRef) >= 0)
+            {
+                using (objRef)
+                {
+                    ppv = objRef.GetRef();
+                    return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+                }
+            }
+            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+
+        private Windows.ApplicationModel.Store.Preview.InstallControl.IGetEntitlementResult CreateDefaultInterface() => (Windows.ApplicationModel.Store.Preview.InstallControl.IGetEntitlementResult)(object)new WinRT.SingleInterfaceOptimizedObject(typeof(Windows.ApplicationModel.Store.Preview.InstallControl.IGetEntitlementResult), _inner);
+    }
+}

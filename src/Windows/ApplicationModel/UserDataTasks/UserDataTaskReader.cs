@@ -1,0 +1,49 @@
+#pragma warning disable CS0108
+
+namespace Windows.ApplicationModel.UserDataTasks
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    [global::WinRT.ProjectedRuntimeClass("_default")]
+    [global::WinRT.ObjectReferenceWrapper("_inner")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 0x40000)]
+    [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.15063.0")]
+    public sealed unsafe partial class UserDataTaskReader :
+        global::System.Runtime.InteropServices.ICustomQueryInterface,
+        global::WinRT.IWinRTObject,
+        global::System.Runtime.InteropServices.IDynamicInterfaceCastable
+    {
+#if EMBED
+        internal global::System.IntPtr ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject) this).NativeObject.ThisPtr;
+
+#else
+        private global::System.IntPtr ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject) this).NativeObject.ThisPtr;
+#endif
+        public static bool operator ==(UserDataTaskReader x, UserDataTaskReader y) => ((x is null ? global::System.IntPtr.Zero : x.ThisPtr) == (y is null ? global::System.IntPtr.Zero : y.ThisPtr));
+
+        public override bool Equals(object obj) => obj is UserDataTaskReader that && this == that;
+
+        public override int GetHashCode() => ThisPtr.GetHashCode();
+
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out global::System.IntPtr ppv)
+        {
+            ppv = global::System.IntPtr.Zero;
+            if (IsOverridableInterface(iid) || typeof(global::WinRT.IInspectable).GUID == iid)
+            {
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+            }
+
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out global::WinRT.ObjectReference<global::WinRT.Interop.IUnknownVftbl> objRef) >= 0)
+            {
+                using (objRef)
+                {
+                    ppv = objRef.GetRef();
+                    return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+                }
+            }
+
+            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+
+        private global::Windows.ApplicationModel.UserDataTasks.IUserDataTaskReader GetDefaultInterface() => (global::Windows.ApplicationModel.UserDataTasks.IUserDataTaskReader)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.UserDataTasks.IUserDataTaskReader), _inner);
+    }
+}

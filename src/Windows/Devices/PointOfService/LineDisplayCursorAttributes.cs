@@ -1,0 +1,42 @@
+namespace Windows.Devices.PointOfService
+{
+#if !EMBED
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    [global::WinRT.ProjectedRuntimeClass("_default")]
+    [global::WinRT.ObjectReferenceWrapper(nameof(_inner))]
+#endif
+    [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 327680u)]
+    [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.16299.0")]
+    public sealed partial class LineDisplayCursorAttributes : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
+    {
+        private nint ThisPtr => (object)_inner != null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+
+        public static bool operator ==(LineDisplayCursorAttributes x, LineDisplayCursorAttributes y) =>
+            ((object)x != null ? x.ThisPtr : global::System.IntPtr.Zero) == ((object)y != null ? y.ThisPtr : global::System.IntPtr.Zero);
+
+        public override bool Equals(object obj) => obj is LineDisplayCursorAttributes other && this == other;
+
+        public override int GetHashCode() => ThisPtr.GetHashCode();
+
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
+        {
+            ppv = global::System.IntPtr.Zero;
+            if (IsOverridableInterface(iid) || typeof(global::WinRT.IInspectable).GUID == iid)
+            {
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+            }
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs<global::WinRT.Interop.IUnknownVftbl>(iid, out global::WinRT.ObjectReference<global::WinRT.Interop.IUnknownVftbl> objRef) < 0)
+            {
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+            }
+            using (objRef)
+            {
+                ppv = ((global::WinRT.IObjectReference)objRef).GetRef();
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+            }
+        }
+
+        private ILineDisplayCursorAttributes CreateLineDisplayCursorAttributes() =>
+            (ILineDisplayCursorAttributes)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(ILineDisplayCursorAttributes), _inner);
+    }
+}

@@ -1,0 +1,76 @@
+/*
+ * Wraps native custom data for network downloads, built from a type-ID byte array and a data byte
+ * array. It implements INDCustomData itself, so it can be passed wherever that interface is
+ * expected. Construction goes through the factory and then registers the wrapper against its
+ * native pointer. After that, ThisPtr drives equality and hashing, and GetInterface sends the
+ * remaining interface queries to the native object.
+ */
+#pragma warning disable CS8669 // Allow nullable annotations in generated files
+#pragma warning disable CS1591 // Disable missing doc warnings for generated files
+
+namespace Windows.Media.Protection.PlayReady
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    [global::WinRT.ProjectedRuntimeClass("_default")]
+    [global::WinRT.ObjectReferenceWrapper("_inner")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
+    [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
+    public sealed partial class NDCustomData : global::Windows.Media.Protection.PlayReady.INDCustomData, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
+    {
+        private global::System.IntPtr ThisPtr => _inner == null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+
+        /// <summary>
+        /// Both arrays go to the factory unchanged and in this order. Nothing here checks them for
+        /// null or length.
+        /// </summary>
+        public NDCustomData(byte[] customDataTypeIDBytes, byte[] customDataBytes) :
+            this(new global::System.Func<global::WinRT.IObjectReference>(() => { var ptr = _INDCustomDataFactory.Instance.CreateInstance(customDataTypeIDBytes, customDataBytes); try { return global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface(ptr); } finally { global::WinRT.MarshalInspectable<object>.DisposeAbi(ptr); } })())
+        {
+            // Needs ThisPtr, so it must follow the chained constructor that set _inner.
+            global::WinRT.ComWrappersSupport.RegisterObjectForInterface(this, ThisPtr);
+            global::WinRT.ComWrappersHelper.Init(_inner, false);
+        }
+
+        /// <summary>
+        /// A zero pointer becomes null, and any other pointer is wrapped by MarshalInspectable.
+        /// </summary>
+        public static NDCustomData FromAbi(global::System.IntPtr thisPtr) => thisPtr == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<NDCustomData>.FromAbi(thisPtr);
+
+        public static bool operator ==(NDCustomData x, NDCustomData y) => (x is null ? global::System.IntPtr.Zero : x.ThisPtr) == (y is null ? global::System.IntPtr.Zero : y.ThisPtr);
+        public static bool operator !=(NDCustomData x, NDCustomData y) => !(x == y);
+
+        /// <summary>
+        /// Returns false for null or for any object that is not NDCustomData before any pointers
+        /// are compared.
+        /// </summary>
+        public override bool Equals(object obj) => obj is NDCustomData that && this == that;
+        public override int GetHashCode() => ThisPtr.GetHashCode();
+
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out global::System.IntPtr ppv)
+        {
+            ppv = global::System.IntPtr.Zero;
+            // IInspectable and overridable interfaces return NotHandled with ppv still zero.
+            if (IsOverridableInterface(iid) || iid == typeof(global::WinRT.IInspectable).GUID)
+            {
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+            }
+            global::WinRT.ObjectReference<global::WinRT.Interop.IUnknownVftbl> objRef;
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs<global::WinRT.Interop.IUnknownVftbl>(iid, out objRef) < 0)
+            {
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+            }
+            using (objRef)
+            {
+                // ppv receives a new reference for the caller, and disposing objRef afterward does
+                // not invalidate it.
+                ppv = ((global::WinRT.IObjectReference)objRef).GetRef();
+            }
+            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+        }
+
+        /// <summary>
+        /// Single-interface view over _inner, typed as INDCustomData.
+        /// </summary>
+        private INDCustomData CreateDefaultInterface() => (INDCustomData)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Media.Protection.PlayReady.INDCustomData), _inner);
+    }
+}

@@ -1,0 +1,68 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Runtime.Versioning;
+using WinRT;
+
+namespace Windows.UI.Composition
+{
+    [global::WinRT.WindowsRuntimeTypeAttribute("Windows.Foundation.UniversalApiContract")]
+    [global::WinRT.ProjectedRuntimeClassAttribute("_default")]
+    [global::WinRT.ObjectReferenceWrapperAttribute("_inner")]
+    [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 393216u)]
+    [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.17134.0")]
+    public sealed partial class CompositionShapeCollection :
+        global::Windows.UI.Composition.CompositionObject,
+        global::System.Collections.IEnumerable,
+        global::System.Runtime.InteropServices.ICustomQueryInterface,
+        global::WinRT.IWinRTObject,
+        global::System.Runtime.InteropServices.IDynamicInterfaceCastable
+    {
+        private nint ThisPtr { get => _inner is object ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr; }
+        public static global::Windows.UI.Composition.CompositionShapeCollection FromAbi(nint thisPtr)
+        {
+            return thisPtr == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<global::Windows.UI.Composition.CompositionShapeCollection>.FromAbi(thisPtr);
+        }
+
+
+        
+internal
+
+ CompositionShapeCollection(global::WinRT.IObjectReference objRef) : base(global::WinRT.DerivedComposed.Instance)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::System.Collections.Generic.IList<global::Windows.UI.Composition.CompositionShape>))));
+            _defaultLazy = new global::System.Lazy<global::System.Collections.Generic.IList<global::Windows.UI.Composition.CompositionShape>>(() => (global::System.Collections.Generic.IList<global::Windows.UI.Composition.CompositionShape>)(new SingleInterfaceOptimizedObject(typeof(global::System.Collections.Generic.IList<global::Windows.UI.Composition.CompositionShape>), _inner)));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>()
+            {
+                { typeof(global::System.Collections.Generic.IEnumerable<global::Windows.UI.Composition.CompositionShape>), new global::System.Lazy<global::System.Collections.Generic.IEnumerable<global::Windows.UI.Composition.CompositionShape>>(() => (global::System.Collections.Generic.IEnumerable<global::Windows.UI.Composition.CompositionShape>)(new SingleInterfaceOptimizedObject(typeof(global::System.Collections.Generic.IEnumerable<global::Windows.UI.Composition.CompositionShape>), (_inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)))) }
+            };
+        }
+        public static bool operator ==(CompositionShapeCollection x, CompositionShapeCollection y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
+        public override bool Equals(object obj) => obj is CompositionShapeCollection that && this == that;
+        public override int GetHashCode() => ThisPtr.GetHashCode();
+
+        private global::System.Collections.Generic.IEnumerable<global::Windows.UI.Composition.CompositionShape> AsInternal(InterfaceTag<global::System.Collections.Generic.IEnumerable<global::Windows.UI.Composition.CompositionShape>> _) => ((global::System.Lazy<global::System.Collections.Generic.IEnumerable<global::Windows.UI.Composition.CompositionShape>>)_lazyInterfaces[typeof(global::System.Collections.Generic.IEnumerable<global::Windows.UI.Composition.CompositionShape>)]).Value;
+
+        public global::System.Collections.Generic.IEnumerator<global::Windows.UI.Composition.CompositionShape> GetEnumerator() => AsInternal(new InterfaceTag<global::System.Collections.Generic.IEnumerable<global::Windows.UI.Composition.CompositionShape>>()).GetEnumerator();
+
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface([In] ref Guid iid, out IntPtr ppv)
+        {
+            ppv = default;
+            if (IsOverridableInterface(iid) || typeof(global::WinRT.IInspectable).GUID == iid)
+            {
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+            }
+
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs<global::WinRT.Interop.IUnknownVftbl>(iid, out ObjectReference<global::WinRT.Interop.IUnknownVftbl> objRef) >= 0)
+            {
+                using (objRef)
+                {
+                    ppv = objRef.GetRef();
+                    return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+                }
+            }
+            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+    }
+}

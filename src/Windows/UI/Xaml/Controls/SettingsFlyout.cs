@@ -1,0 +1,81 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+using System.Runtime.Versioning;
+using WinRT;
+
+namespace Windows.UI.Xaml.Controls
+{
+    [global::WinRT.ProjectedRuntimeClass(nameof(_default))]
+    [global::WinRT.ObjectReferenceWrapper(nameof(_inner))]
+    [WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
+    [SupportedOSPlatform("Windows10.0.10240.0")]
+    public partial class SettingsFlyout : global::Windows.UI.Xaml.Controls.ContentControl, ICustomQueryInterface, IWinRTObject, IDynamicInterfaceCastable
+    {
+        private IntPtr ThisPtr => _inner != null ? _inner.ThisPtr : ((IWinRTObject)this).NativeObject.ThisPtr;
+        public unsafe SettingsFlyout() : base(DerivedComposed.Instance)
+        {
+            var isDerivedType = GetType() != typeof(SettingsFlyout);
+            object __this = (isDerivedType ? this : null);
+            IntPtr __inner;
+            var __retval = SettingsFlyout._ISettingsFlyoutFactory.Instance.CreateInstance(__this, out __inner);
+            try
+            {
+                global::WinRT.ComWrappersHelper.Init(isDerivedType, this, __retval, __inner, out _inner);
+                _defaultLazy = new Lazy<ISettingsFlyout>(() =>
+                    (ISettingsFlyout)new SingleInterfaceOptimizedObject(typeof(ISettingsFlyout), _inner));
+                    _lazyInterfaces = new Dictionary<Type, object>();
+            }
+            finally
+            {
+                Marshal.Release(__inner);
+            }
+        }
+        public static SettingsFlyout FromAbi(IntPtr thisPtr) => thisPtr == default ? null : MarshalInspectable<SettingsFlyout>.FromAbi(thisPtr);
+        protected internal SettingsFlyout(global::WinRT.IObjectReference objRef) : base(DerivedComposed.Instance)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(ISettingsFlyout))));
+            _defaultLazy = new Lazy<ISettingsFlyout>(() =>
+                (ISettingsFlyout)new SingleInterfaceOptimizedObject(typeof(ISettingsFlyout), _inner));
+            _lazyInterfaces = new Dictionary<Type, object>();
+        }
+        /// <summary>
+        /// Compares two objects for reference equality.
+        /// </summary>
+        /// <param name="x">One of the objects to compare.</param>
+        /// <param name="y">One of the objects to compare.</param>
+        /// <returns>true if <paramref name="x"/> &amp; <paramref name="y"/> are references to the same object.</returns>
+        public static bool operator ==(SettingsFlyout x, SettingsFlyout y) => (x?.ThisPtr ?? default) == (y?.ThisPtr ?? default);
+        /// <summary>
+        /// Returns a value indicating whether this instance is equal to a specified object.
+        /// </summary>
+        /// <param name="obj">An object to compare with this instance.</param>
+        /// <returns>true if <paramref name="obj"/> refers to the same object as this instance; otherwise, false.</returns>
+        public override bool Equals(object obj) => obj is SettingsFlyout that && this == that;
+        /// <summary>
+        /// Returns the hash code for the current object.
+        /// </summary>
+        /// <returns>Hash code value representing the object.</returns>
+        public override int GetHashCode() => ThisPtr.GetHashCode();
+        protected SettingsFlyout(WinRT.DerivedComposed _) : base(_)
+        {
+            _defaultLazy = new Lazy<ISettingsFlyout>(() =>
+                (ISettingsFlyout)new global::WinRT.IInspectable(((IWinRTObject)this).NativeObject));
+            _lazyInterfaces = new Dictionary<Type, object>();
+        }
+        bool IWinRTObject.HasUnwrappableNativeObject => GetType() == typeof(SettingsFlyout);
+#if !EMBED
+        CustomQueryInterfaceResult ICustomQueryInterface.GetInterface(ref Guid iid, out IntPtr ppv)
+        {
+            ppv = default;
+            if (IsOverridableInterface(iid) || (typeof(global::WinRT.IInspectable).GUID == iid)) return CustomQueryInterfaceResult.NotHandled;
+            if (((IWinRTObject)this).NativeObject.TryAs(iid, out var objRef) >= 0)
+            {
+                using (objRef){ppv = objRef.GetRef(); return CustomQueryInterfaceResult.Handled; }
+            }
+            return CustomQueryInterfaceResult.NotHandled;
+        }
+#endif
+    }
+}

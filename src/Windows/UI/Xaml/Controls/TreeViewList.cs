@@ -1,0 +1,88 @@
+#pragma warning disable 108 // new keyword hiding
+#pragma warning disable 114 // new keyword hiding
+namespace Windows.UI.Xaml.Controls
+{
+    [global::WinRT.WindowsRuntimeTypeAttribute("Windows.Foundation.UniversalApiContract")]
+    [global::WinRT.ProjectedRuntimeClassAttribute("_default")]
+    [global::WinRT.ObjectReferenceWrapperAttribute("_inner")]
+    [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 393216)]
+    [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.17134.0")]
+    public  partial class TreeViewList : global::Windows.UI.Xaml.Controls.ListView, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
+    {
+        private nint ThisPtr => _inner == null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+        public TreeViewList
+#if EMBED
+            global::Windows.UI.Xaml.Controls.
+#endif
+            () : base(global::WinRT.DerivedComposed.Instance)
+        {
+            var __this = GetType() != typeof(global::Windows.UI.Xaml.Controls.TreeViewList) ? this : null;
+            var __objRef = global::Windows.UI.Xaml.Controls.TreeViewList._ITreeViewListFactory.Instance.CreateInstance(__this, out var __innerInterface);
+            try
+            {
+                global::WinRT.ComWrappersHelper.Init(GetType() != typeof(global::Windows.UI.Xaml.Controls.TreeViewList), this, __objRef, __innerInterface, out _inner);
+                _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Controls.ITreeViewList>(() => (global::Windows.UI.Xaml.Controls.ITreeViewList)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.ITreeViewList), _inner));
+                _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+                {
+                };
+            }
+            finally
+            {
+                global::System.Runtime.InteropServices.Marshal.Release(__innerInterface);
+            }
+        }
+        public static global::Windows.UI.Xaml.Controls.TreeViewList FromAbi(global::System.IntPtr thisPtr)
+        {
+            if(thisPtr == global::System.IntPtr.Zero) return null;
+            return global::WinRT.MarshalInspectable<global::Windows.UI.Xaml.Controls.TreeViewList>.FromAbi(thisPtr);
+        }
+        protected
+#if !EMBED
+         internal
+#endif
+        TreeViewList(global::WinRT.IObjectReference objRef) : base(global::WinRT.DerivedComposed.Instance)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Xaml.Controls.ITreeViewList))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Controls.ITreeViewList>(() => (global::Windows.UI.Xaml.Controls.ITreeViewList)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.ITreeViewList), _inner));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+                {
+                };
+        }
+        public static bool operator ==(TreeViewList x, TreeViewList y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
+        public static bool operator !=(TreeViewList x, TreeViewList y) => !(x == y);
+        public override bool Equals(object obj) => obj is TreeViewList o && this == o;
+        public override int GetHashCode() => ThisPtr.GetHashCode();
+        protected TreeViewList(global::WinRT.DerivedComposed _) : base(_)
+        {
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Controls.ITreeViewList>(() => (global::Windows.UI.Xaml.Controls.ITreeViewList)new global::WinRT.IInspectable(((global::WinRT.IWinRTObject)this).NativeObject));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+            };
+        }
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => GetType() == typeof(global::Windows.UI.Xaml.Controls.TreeViewList);
+    }
+}
+namespace Windows.UI.Xaml.Controls
+{
+    public partial class TreeViewList
+    {
+
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
+        {
+            ppv = default;
+            if (IsOverridableInterface(iid) || typeof(global::WinRT.IInspectable).GUID == iid)
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs<global::WinRT.Interop.IUnknownVftbl>(iid, out var objRef) >= 0)
+            {
+                using (objRef)
+                {
+                    ppv = objRef.GetRef();
+                    return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+                }
+            }
+
+            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+    }
+}

@@ -1,0 +1,61 @@
+namespace Windows.UI.Xaml.Documents
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    [global::WinRT.ProjectedRuntimeClass("_default")]
+    [global::WinRT.ObjectReferenceWrapper("_inner")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
+    [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
+#if EMBED
+    internal
+#else
+    public
+#endif
+    sealed partial class Italic : global::Windows.UI.Xaml.Documents.Span, System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, System.Runtime.InteropServices.IDynamicInterfaceCastable
+    {
+        private System.IntPtr ThisPtr => _inner is null ? ((WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+        public Italic() : this((WinRT.IObjectReference)WinRT.ActivationFactory<Italic>.ActivateInstance<WinRT.Interop.IUnknownVftbl>()) 
+        {
+            WinRT.ComWrappersSupport.RegisterObjectForInterface(this, ThisPtr);
+            WinRT.ComWrappersHelper.Init(_inner, false);
+        }
+
+        public static Italic FromAbi(System.IntPtr thisPtr) => thisPtr == System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<Italic>.FromAbi(thisPtr);
+
+        
+        /// <summary>
+        /// Creates a <see cref="Italic" /> from a <see cref="WinRT.IObjectReference" />.
+        /// </summary>
+        /// <param name="objRef">The <see cref="WinRT.IObjectReference" /> instance.</param>
+        /// <returns>A projected <see cref="Italic" />.</returns>
+        internal Italic(WinRT.IObjectReference objRef) : base(WinRT.DerivedComposed.Instance)
+        {
+            _inner = objRef.As(WinRT.GuidGenerator.GetIID(WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Xaml.Documents.IItalic))));
+            _defaultLazy = new System.Lazy<global::Windows.UI.Xaml.Documents.IItalic>(() => (global::Windows.UI.Xaml.Documents.IItalic)(object)new WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Documents.IItalic), _inner));
+            _lazyInterfaces = new System.Collections.Generic.Dictionary<System.Type, object>();
+        }
+
+        public static bool operator ==(Italic x, Italic y) => (x?.ThisPtr ?? System.IntPtr.Zero) == (y?.ThisPtr ?? System.IntPtr.Zero);
+        public static bool operator !=(Italic x, Italic y) => !(x == y);
+        public override bool Equals(object obj) => obj is Italic that && this == that;
+        public override int GetHashCode() => ThisPtr.GetHashCode();
+
+        System.Runtime.InteropServices.CustomQueryInterfaceResult System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref System.Guid iid, out System.IntPtr ppv)
+        {
+            ppv = System.IntPtr.Zero;
+            if (IsOverridableInterface(iid) || typeof(WinRT.IInspectable).GUID == iid) 
+            {
+                return System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+            }
+            WinRT.ObjectReference<WinRT.Interop.IUnknownVftbl> objRef;
+            if (((WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out objRef) >= 0)
+            {
+                using (objRef)
+                {
+                    ppv = objRef.GetRef();
+                    return System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+                }
+            }
+            return System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+    }
+}

@@ -1,0 +1,77 @@
+/*
+ * Base wrapper for native bitmap sources, sitting between ImageSource and the concrete image
+ * types. It can create a native object through its factory, adopt a native reference, or start
+ * from the composed marker when a subclass creates the native part. Every path builds a lazy
+ * default view and an empty extra-view table, and all but the composed path fill _inner. Native
+ * interface queries are forwarded to the wrapped object.
+ */
+namespace Windows.UI.Xaml.Media.Imaging
+{
+    #nullable enable
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    [global::WinRT.ProjectedRuntimeClass("_default")]
+    [global::WinRT.ObjectReferenceWrapper(nameof(_inner))]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
+    [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
+    public partial class BitmapSource : global::Windows.UI.Xaml.Media.ImageSource, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
+    {
+        protected BitmapSource() :base(global::WinRT.DerivedComposed.Instance)
+        {
+            // When the runtime type is a subclass, this becomes the outer object for aggregation.
+            // For BitmapSource itself null is passed, and the native object stands alone.
+            bool hasWrapperType = GetType() != typeof(BitmapSource);
+            var baseInspectable = hasWrapperType ? this : null;
+            // The factory returns the composed object and, through baseInterface, a pointer that
+            // must be released. The finally below releases it on every path.
+            var composableObj = _IBitmapSourceFactory.Instance.CreateInstance(baseInspectable, out var baseInterface);
+            try
+            {
+                global::WinRT.ComWrappersHelper.Init(hasWrapperType, this, composableObj, baseInterface, out _inner);
+                _defaultLazy = new global::System.Lazy<IBitmapSource>(() => (IBitmapSource)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IBitmapSource), _inner));
+                _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
+            }
+            finally
+            {
+                global::System.Runtime.InteropServices.Marshal.Release(baseInterface);
+            }
+        }
+
+        protected internal BitmapSource(global::WinRT.IObjectReference objRef) : base(global::WinRT.DerivedComposed.Instance)
+        {
+            // Narrows the given reference to IBitmapSource's IID. The constructor is protected
+            // internal so that derived wrappers can adopt an existing reference through it.
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Xaml.Media.Imaging.IBitmapSource))));
+            _defaultLazy = new global::System.Lazy<IBitmapSource>(() => (IBitmapSource)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IBitmapSource), _inner));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
+        }
+
+        protected BitmapSource(global::WinRT.DerivedComposed _) : base(_)
+        {
+            // No _inner is assigned here, so the default view wraps NativeObject. That value is
+            // read when the Lazy is first used rather than during construction.
+            _defaultLazy = new global::System.Lazy<IBitmapSource>(() => (IBitmapSource)(object)new global::WinRT.IInspectable(((global::WinRT.IWinRTObject)this).NativeObject));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
+        }
+
+        unsafe global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
+        {
+            ppv = default;
+            if (IsOverridableInterface(iid) || typeof(global::WinRT.IInspectable).GUID == iid)
+            {
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+            }
+            global::WinRT.ObjectReference<global::WinRT.Interop.IUnknownVftbl> objRef = default;
+            // On success GetRef gives ppv its own reference, and disposing objRef afterward leaves
+            // that reference with the caller.
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs<global::WinRT.Interop.IUnknownVftbl>(iid, out objRef) >= 0)
+            {
+                using (objRef)
+                {
+                    ppv = objRef.GetRef();
+                    return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+                }
+            }
+            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+    }
+}

@@ -1,0 +1,44 @@
+/*
+ * Answers native interface queries for a wrapper that implements the rendering-task overrides
+ * interface. IInspectable and overridable interfaces are left to the runtime so that the managed
+ * implementation answers them. Every other IID is forwarded to the wrapped native object.
+ */
+#pragma warning disable 0169 // warning CS0169: The field '...' is never used
+#pragma warning disable 0414 // warning CS0414: The field '...' is assigned but its value is never used
+#pragma warning disable 0649 // warning CS0649: Field '...' is never assigned to
+#nullable enable
+
+namespace Windows.UI.Xaml.Media.Imaging
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    [global::WinRT.ProjectedRuntimeClass("_default")]
+    [global::WinRT.ObjectReferenceWrapper("_inner")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
+    [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
+    public partial class XamlRenderingBackgroundTask : global::Windows.UI.Xaml.Media.Imaging.IXamlRenderingBackgroundTaskOverrides, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
+    {
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out global::System.IntPtr ppv)
+        {
+            // ppv is set to zero before any check, so a NotHandled result never carries a stale
+            // pointer.
+            ppv = global::System.IntPtr.Zero;
+            // Leaving overridable interfaces to the runtime keeps queries for them on the managed
+            // object, where the overrides live.
+            if (IsOverridableInterface(iid) || (typeof(global::WinRT.IInspectable).GUID == iid))
+            {
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+            }
+            // A successful query gives the caller an added reference via GetRef, and the temporary
+            // objRef is released by the using block.
+            if (((global::WinRT.IWinRTObject) this).NativeObject.TryAs(iid, out global::WinRT.ObjectReference<global::WinRT.Interop.IUnknownVftbl> objRef) >= 0)
+            {
+                using (objRef)
+                {
+                    ppv = objRef.GetRef();
+                    return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+                }
+            }
+            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+    }
+}

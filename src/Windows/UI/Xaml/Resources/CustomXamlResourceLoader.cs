@@ -1,0 +1,56 @@
+/*
+ * CustomXamlResourceLoader implements ICustomXamlResourceLoaderOverrides and answers COM interface
+ * queries for its native object. Requests for IInspectable, or for any interface accepted by
+ * IsOverridableInterface, are declined so the runtime answers them. Every other request is passed
+ * to the native object, and a pointer is returned only when that object supports the interface.
+ */
+using System;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.WindowsRuntime;
+using System.Runtime.CompilerServices;
+using System.Runtime.Versioning;
+using WinRT;
+using WinRT.Interop;
+
+#pragma warning disable 0169 // The field 'xxx' is never used
+#pragma warning disable 0649 // Field 'xxx' is never assigned to, and will always have its default value null
+#pragma warning disable 0108 // xxx hides inherited member yyy, use new keyword if hiding was intended
+
+namespace Windows.UI.Xaml.Resources
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    [global::WinRT.ObjectReferenceWrapper(nameof(_inner))]
+    [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
+    [global::WinRT.ProjectedRuntimeClass(nameof(_default))]
+    public partial class CustomXamlResourceLoader : global::Windows.UI.Xaml.Resources.ICustomXamlResourceLoaderOverrides,
+        global::System.Runtime.InteropServices.ICustomQueryInterface,
+        global::WinRT.IWinRTObject,
+        global::System.Runtime.InteropServices.IDynamicInterfaceCastable
+    {
+        /// <summary>
+        /// ppv starts as IntPtr.Zero, so every NotHandled return leaves it empty.
+        /// </summary>
+        CustomQueryInterfaceResult ICustomQueryInterface.GetInterface(ref Guid iid, out IntPtr ppv)
+        {
+            ppv = IntPtr.Zero;
+            if (IsOverridableInterface(iid) || typeof(global::WinRT.IInspectable).GUID == iid)
+            {
+                return CustomQueryInterfaceResult.NotHandled;
+            }
+            // Success is any HRESULT of 0 or above. For example, S_OK (0) yields Handled, while
+            // E_NOINTERFACE, which is negative as a signed int, yields NotHandled.
+            if (((IWinRTObject)this).NativeObject.TryAs<global::WinRT.Interop.IUnknownVftbl> (iid, out var objRef) >= 0)
+            {
+                // The using block disposes only the temporary reference after GetRef has given ppv
+                // its own, so the returned pointer stays valid.
+                using (objRef)
+                {
+                    ppv = objRef.GetRef();
+                    return CustomQueryInterfaceResult.Handled;
+                }
+            }
+            return CustomQueryInterfaceResult.NotHandled;
+        }
+    }
+}

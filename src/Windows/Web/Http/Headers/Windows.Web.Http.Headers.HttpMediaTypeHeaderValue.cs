@@ -1,0 +1,69 @@
+/*
+ * Wraps a native media-type header value that is built from one string, and passes interface
+ * queries on to that native object. The constructor finishes the factory call, wraps the result
+ * and releases the raw pointer before it registers the wrapper.
+ */
+#pragma warning disable 0169
+using System;
+
+namespace Windows.Web.Http.Headers
+{
+    [global::WinRT.WindowsRuntimeTypeAttribute("Windows.Foundation.UniversalApiContract")]
+    [global::WinRT.ProjectedRuntimeClassAttribute("_default")]
+    [global::WinRT.ObjectReferenceWrapperAttribute("_inner")]
+    [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 65536)]
+    [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
+    public sealed partial class HttpMediaTypeHeaderValue : global::Windows.Foundation.IStringable, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
+    {
+        /// <summary>
+        /// The string goes to the factory as given, and any parsing or rejection happens in the
+        /// native Create call. If that call throws, the constructor throws and no wrapper is
+        /// produced.
+        /// </summary>
+        public HttpMediaTypeHeaderValue(string mediaType)
+        : this(new global::System.Func<global::WinRT.IObjectReference>(() => {
+            var __arg0 = mediaType;
+            var __ret = _IHttpMediaTypeHeaderValueFactory.Instance.Create(__arg0);
+            try
+            {
+                return global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface(__ret);
+            }
+            finally
+            {
+                // This runs even when wrapping fails, so the factory's pointer is always released.
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__ret);
+            }
+        })())
+        {
+            global::WinRT.ComWrappersSupport.RegisterObjectForInterface(this, ThisPtr);
+            // Called after registration, on the _inner reference that the chained constructor set.
+            global::WinRT.ComWrappersHelper.Init(_inner, false);
+        }
+
+        unsafe global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out global::System.IntPtr ppv)
+        {
+            ppv = global::System.IntPtr.Zero;
+            // IInspectable and overridable IIDs go back to the runtime so that its default
+            // handling applies.
+            if (IsOverridableInterface(iid) || typeof(global::WinRT.IInspectable).GUID == iid)
+            {
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+            }
+
+            // On success the pointer is copied out, and the using block then disposes objRef.
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs<global::WinRT.Interop.IUnknownVftbl>(iid, out var objRef) >= 0)
+            {
+                using (objRef)
+                {
+                    // The caller owns the reference that ppv carries.
+                    ppv = objRef.GetRef();
+                    return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+                }
+            }
+
+            // The native object rejected the IID, so ppv stays zero.
+            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+
+    }
+}

@@ -1,0 +1,97 @@
+/*
+ * Wraps a native name/value header value that is created from a name alone or from a name and a
+ * value. Each constructor calls the factory, wraps the returned pointer in an object reference,
+ * releases the raw pointer, then registers this wrapper and initializes it around _inner.
+ * GetInterface answers interface queries from the same native object.
+ */
+#pragma warning disable 0169
+using System;
+
+namespace Windows.Web.Http.Headers
+{
+    [global::WinRT.WindowsRuntimeTypeAttribute("Windows.Foundation.UniversalApiContract")]
+    [global::WinRT.ProjectedRuntimeClassAttribute("_default")]
+    [global::WinRT.ObjectReferenceWrapperAttribute("_inner")]
+    [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 65536)]
+    [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
+    public sealed partial class HttpNameValueHeaderValue : global::Windows.Foundation.IStringable, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
+    {
+        /// <summary>
+        /// Only the name is given, so the native object is created through CreateFromName and has
+        /// no value supplied here.
+        /// </summary>
+        public HttpNameValueHeaderValue(string name)
+        : this(new global::System.Func<global::WinRT.IObjectReference>(() => {
+            var __arg0 = name;
+            var __ret = _IHttpNameValueHeaderValueFactory.Instance.CreateFromName(__arg0);
+            try
+            {
+                // A throw here still reaches the finally block, so the raw pointer is not leaked.
+                return global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface(__ret);
+            }
+            finally
+            {
+                // After this call the native object is held only through the returned object
+                // reference.
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__ret);
+            }
+        })())
+        {
+            // Registration needs ThisPtr, which the chained constructor sets, so it must come
+            // after that constructor.
+            global::WinRT.ComWrappersSupport.RegisterObjectForInterface(this, ThisPtr);
+            global::WinRT.ComWrappersHelper.Init(_inner, false);
+        }
+
+        /// <summary>
+        /// Name and value go to CreateFromNameWithValue in that order; swapping the arguments would
+        /// build a different header value.
+        /// </summary>
+        public HttpNameValueHeaderValue(string name, string value)
+        : this(new global::System.Func<global::WinRT.IObjectReference>(() => {
+            var __arg0 = name;
+            var __arg1 = value;
+            var __ret = _IHttpNameValueHeaderValueFactory.Instance.CreateFromNameWithValue(__arg0, __arg1);
+            try
+            {
+                return global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface(__ret);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__ret);
+            }
+        })())
+        {
+            global::WinRT.ComWrappersSupport.RegisterObjectForInterface(this, ThisPtr);
+            // Same initialization as the name-only constructor.
+            global::WinRT.ComWrappersHelper.Init(_inner, false);
+        }
+
+        unsafe global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out global::System.IntPtr ppv)
+        {
+            ppv = global::System.IntPtr.Zero;
+            // The runtime handles overridable interfaces and IInspectable itself.
+            if (IsOverridableInterface(iid) || typeof(global::WinRT.IInspectable).GUID == iid)
+            {
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+            }
+
+            // The IID is forwarded to the native object, and a non-negative HRESULT means it is
+            // supported.
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs<global::WinRT.Interop.IUnknownVftbl>(iid, out var objRef) >= 0)
+            {
+                using (objRef)
+                {
+                    // The caller owns the reference in ppv, which stays valid after the using
+                    // block disposes objRef.
+                    ppv = objRef.GetRef();
+                    return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+                }
+            }
+
+            // Reached when the native object rejects the IID, with ppv still zero.
+            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+
+    }
+}

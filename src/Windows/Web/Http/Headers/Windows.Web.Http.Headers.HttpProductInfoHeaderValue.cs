@@ -1,0 +1,92 @@
+/*
+ * Wraps a native product-info header value that is built either from a comment string or from a
+ * product name and version. Each constructor calls the matching factory method, wraps the returned
+ * pointer, releases the raw pointer in a finally block, then registers and initializes the wrapper
+ * around _inner. GetInterface answers the runtime's interface queries from the same native object.
+ */
+#pragma warning disable 0169
+using System;
+
+namespace Windows.Web.Http.Headers
+{
+    [global::WinRT.WindowsRuntimeTypeAttribute("Windows.Foundation.UniversalApiContract")]
+    [global::WinRT.ProjectedRuntimeClassAttribute("_default")]
+    [global::WinRT.ObjectReferenceWrapperAttribute("_inner")]
+    [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 65536)]
+    [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
+    public sealed partial class HttpProductInfoHeaderValue : global::Windows.Foundation.IStringable, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
+    {
+        /// <summary>
+        /// The single string is passed to CreateFromComment, so it is treated as a comment rather
+        /// than as a product name.
+        /// </summary>
+        public HttpProductInfoHeaderValue(string productComment)
+        : this(new global::System.Func<global::WinRT.IObjectReference>(() => {
+            var __arg0 = productComment;
+            var __ret = _IHttpProductInfoHeaderValueFactory.Instance.CreateFromComment(__arg0);
+            try
+            {
+                // If this throws, the finally block still releases the factory's pointer.
+                return global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface(__ret);
+            }
+            finally
+            {
+                // The native object now lives on through the object reference returned above.
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__ret);
+            }
+        })())
+        {
+            // Runs after the chained constructor, which is where ThisPtr is set.
+            global::WinRT.ComWrappersSupport.RegisterObjectForInterface(this, ThisPtr);
+            global::WinRT.ComWrappersHelper.Init(_inner, false);
+        }
+
+        /// <summary>
+        /// With two strings, CreateFromNameWithVersion is used instead of the comment factory, with
+        /// name first and version second.
+        /// </summary>
+        public HttpProductInfoHeaderValue(string productName, string productVersion)
+        : this(new global::System.Func<global::WinRT.IObjectReference>(() => {
+            var __arg0 = productName;
+            var __arg1 = productVersion;
+            var __ret = _IHttpProductInfoHeaderValueFactory.Instance.CreateFromNameWithVersion(__arg0, __arg1);
+            try
+            {
+                return global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface(__ret);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__ret);
+            }
+        })())
+        {
+            global::WinRT.ComWrappersSupport.RegisterObjectForInterface(this, ThisPtr);
+            // Same initialization step as the comment constructor.
+            global::WinRT.ComWrappersHelper.Init(_inner, false);
+        }
+
+        unsafe global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out global::System.IntPtr ppv)
+        {
+            ppv = global::System.IntPtr.Zero;
+            // Leaves overridable interfaces and IInspectable to the runtime.
+            if (IsOverridableInterface(iid) || typeof(global::WinRT.IInspectable).GUID == iid)
+            {
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+            }
+
+            // A negative HRESULT, such as E_NOINTERFACE, skips this block.
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs<global::WinRT.Interop.IUnknownVftbl>(iid, out var objRef) >= 0)
+            {
+                using (objRef)
+                {
+                    // The caller owns the reference placed in ppv.
+                    ppv = objRef.GetRef();
+                    return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+                }
+            }
+
+            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+
+    }
+}

@@ -1,0 +1,47 @@
+/*
+ * Wraps a native buffer-result object, which has no public constructor here, so instances come
+ * only from native results. GetInterface forwards each COM interface request to the wrapped object
+ * and returns an owned pointer. Overridable interfaces and IInspectable are left to the runtime.
+ * Use is marked as supported on Windows 10.0.18362.0 and later.
+ */
+using System;
+using System.Runtime.InteropServices;
+using WinRT;
+
+namespace Windows.Web.Http
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    [global::WinRT.ProjectedRuntimeClass("_default")]
+    [global::WinRT.ObjectReferenceWrapper("_inner")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 524288u)]
+    [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.18362.0")]
+    public sealed partial class HttpGetBufferResult : global::System.IDisposable, global::Windows.Foundation.IStringable, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
+    {
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out global::System.IntPtr ppv)
+        {
+            // Clearing ppv first keeps the out value null on both NotHandled returns.
+            ppv = global::System.IntPtr.Zero;
+            // The runtime answers these identities itself, so the native object is never asked for
+            // them.
+            if (IsOverridableInterface(iid) || typeof(global::WinRT.IInspectable).GUID == iid)
+            {
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+            }
+            global::WinRT.ObjectReference<global::WinRT.Interop.IUnknownVftbl> objRef;
+            // A failing HRESULT from TryAs means the interface is absent, and the runtime falls
+            // back to its own handling.
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs<global::WinRT.Interop.IUnknownVftbl>(iid, out objRef) < 0)
+            {
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+            }
+
+            using (objRef)
+            {
+                // The pointer from GetRef carries a reference owned by the caller, and the using
+                // block releases the temporary one.
+                ppv = objRef.GetRef();
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+            }
+        }
+    }
+}
