@@ -25,6 +25,75 @@ namespace Windows.Storage.Compression
         /// NativeObject from IWinRTObject.
         /// </summary>
         private IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Storage.Compression.ICompressor> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors above chain here, and marshaling comes here
+        /// for a native compressor. The interface views are built on first use.
+        /// </summary>
+        internal Compressor(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Storage.Compression.ICompressor))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Storage.Compression.ICompressor>(MakeDefault);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Storage.Streams.IOutputStream), new global::System.Lazy<global::Windows.Storage.Streams.IOutputStream>(MakeOutputStream) },
+                { typeof(global::System.IDisposable), new global::System.Lazy<global::System.IDisposable>(MakeDisposable) },
+            };
+        }
+
+        public static bool operator !=(Compressor x, Compressor y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>ICompressorFactory: CreateCompressor is slot 6, CreateCompressorEx slot 7.</summary>
+        internal sealed class _ICompressorFactory
+        {
+            private static _ICompressorFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _ICompressorFactory Instance => _instance ??= new _ICompressorFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<Compressor>.As(global::WinRT.GuidGenerator.GetIID(typeof(_ICompressorFactory)));
+
+            public unsafe IntPtr CreateCompressor(global::Windows.Storage.Streams.IOutputStream underlyingStream)
+            {
+                var thisPtr = _obj.ThisPtr;
+                IntPtr __underlyingStream = default;
+                IntPtr __retval = default;
+                try
+                {
+                    __underlyingStream = global::WinRT.MarshalInterface<global::Windows.Storage.Streams.IOutputStream>.FromManaged(underlyingStream);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr*, int>)(*(IntPtr**)thisPtr)[6])(thisPtr, __underlyingStream, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInterface<global::Windows.Storage.Streams.IOutputStream>.DisposeAbi(__underlyingStream);
+                }
+            }
+
+            public unsafe IntPtr CreateCompressorEx(global::Windows.Storage.Streams.IOutputStream underlyingStream, global::Windows.Storage.Compression.CompressAlgorithm algorithm, uint blockSize)
+            {
+                var thisPtr = _obj.ThisPtr;
+                IntPtr __underlyingStream = default;
+                IntPtr __retval = default;
+                try
+                {
+                    __underlyingStream = global::WinRT.MarshalInterface<global::Windows.Storage.Streams.IOutputStream>.FromManaged(underlyingStream);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, global::Windows.Storage.Compression.CompressAlgorithm, uint, IntPtr*, int>)(*(IntPtr**)thisPtr)[7])(thisPtr, __underlyingStream, algorithm, blockSize, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInterface<global::Windows.Storage.Streams.IOutputStream>.DisposeAbi(__underlyingStream);
+                }
+            }
+        }
         /// <summary>
         /// The lambda runs at once, before the chained constructor. It turns the factory's raw
         /// pointer into an object reference, which is then passed on to this(...).

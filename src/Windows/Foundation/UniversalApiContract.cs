@@ -1,0 +1,7 @@
+namespace Windows.Foundation
+{
+    /// <summary>The API contract that most projected types name in their ContractVersion attribute.</summary>
+    public enum UniversalApiContract
+    {
+    }
+}

@@ -1,0 +1,16 @@
+namespace Windows.Storage.Compression
+{
+    /// <summary>Compressor's default interface; none of its own members is called here.</summary>
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
+    internal interface ICompressor
+    {
+    }
+
+    /// <summary>Decompressor's default interface; none of its own members is called here.</summary>
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
+    internal interface IDecompressor
+    {
+    }
+}

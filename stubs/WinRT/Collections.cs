@@ -1,0 +1,285 @@
+/*
+ * Stand-in for the runtime support library: the mapped generic collections. A managed
+ * IEnumerable<T> goes to native code as an IIterable<T> CCW whose iterators walk it; a native
+ * IVectorView<T> comes to managed code as an IReadOnlyList<T>. Elements cross as their ABI form:
+ * HSTRINGs for strings, one byte for bool, interface pointers for objects, and blittable values
+ * as they are.
+ */
+using System;
+using System.Collections;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using WinRT;
+using WinRT.Interop;
+
+namespace WinRT
+{
+    internal static unsafe class ElementMarshaler<T>
+    {
+        private static readonly bool IsString = typeof(T) == typeof(string);
+        private static readonly bool IsBool = typeof(T) == typeof(bool);
+        private static readonly bool IsObject = RuntimeHelpers.IsReferenceOrContainsReferences<T>();
+
+        public static readonly int AbiSize = IsString || IsObject ? IntPtr.Size : IsBool ? 1 : Unsafe.SizeOf<T>();
+
+        /// <summary>Writes the ABI form of value to dest; the receiver owns what is written.</summary>
+        public static void ToAbi(T value, void* dest)
+        {
+            if (IsString) *(IntPtr*)dest = MarshalString.FromManaged((string)(object)value);
+            else if (IsBool) *(byte*)dest = (byte)((bool)(object)value ? 1 : 0);
+            else if (IsObject) *(IntPtr*)dest = typeof(T).IsInterface ? MarshalInterface<T>.FromManaged(value) : MarshalInspectable<T>.FromManaged(value);
+            else Unsafe.Write(dest, value);
+        }
+
+        public static T FromAbi(void* src)
+        {
+            if (IsString) return (T)(object)MarshalString.FromAbi(*(IntPtr*)src);
+            if (IsBool) return (T)(object)(*(byte*)src != 0);
+            if (IsObject) return typeof(T).IsInterface ? MarshalInterface<T>.FromAbi(*(IntPtr*)src) : MarshalInspectable<T>.FromAbi(*(IntPtr*)src);
+            return Unsafe.Read<T>(src);
+        }
+
+        public static void DisposeAbi(void* src)
+        {
+            if (IsString) MarshalString.DisposeAbi(*(IntPtr*)src);
+            else if (IsObject) MarshalInspectable<object>.DisposeAbi(*(IntPtr*)src);
+        }
+    }
+
+    /// <summary>The managed side of an IIterator&lt;T&gt; CCW; WinRT iterators start on the first element.</summary>
+    internal abstract unsafe class AbiIterator
+    {
+        public abstract bool HasCurrent { get; }
+        public abstract void WriteCurrent(void* dest);
+        public abstract bool MoveNext();
+        public abstract uint GetMany(uint capacity, void* items);
+    }
+
+    internal sealed unsafe class AbiIterator<T> : AbiIterator, IEnumerator<T>
+    {
+        private readonly IEnumerator<T> _enumerator;
+        private bool _hasCurrent;
+
+        public AbiIterator(IEnumerable<T> enumerable)
+        {
+            _enumerator = enumerable.GetEnumerator();
+            _hasCurrent = _enumerator.MoveNext();
+        }
+
+        public override bool HasCurrent => _hasCurrent;
+
+        public T Current => _hasCurrent ? _enumerator.Current : throw new InvalidOperationException();
+
+        object IEnumerator.Current => Current;
+
+        public override void WriteCurrent(void* dest)
+        {
+            if (!_hasCurrent)
+            {
+                throw new InvalidOperationException { HResult = ExceptionHelpers.E_BOUNDS };
+            }
+            ElementMarshaler<T>.ToAbi(_enumerator.Current, dest);
+        }
+
+        public override bool MoveNext() => _hasCurrent = _hasCurrent && _enumerator.MoveNext();
+
+        public override uint GetMany(uint capacity, void* items)
+        {
+            uint count = 0;
+            for (; count < capacity && _hasCurrent; count++)
+            {
+                ElementMarshaler<T>.ToAbi(_enumerator.Current, (byte*)items + count * ElementMarshaler<T>.AbiSize);
+                MoveNext();
+            }
+            return count;
+        }
+
+        void IEnumerator.Reset() => throw new NotSupportedException();
+
+        void IDisposable.Dispose() => _enumerator.Dispose();
+    }
+
+    internal static unsafe class CollectionVtables
+    {
+        /// <summary>Each IIterable&lt;T&gt; vtable maps to the code that starts an iterator over an IEnumerable&lt;T&gt;.</summary>
+        public static readonly ConcurrentDictionary<IntPtr, Func<object, AbiIterator>> Iterables = new ConcurrentDictionary<IntPtr, Func<object, AbiIterator>>();
+
+        public static IntPtr Allocate(Type owner, params IntPtr[] slots)
+        {
+            var vtable = (IntPtr*)ComWrappersSupport.AllocateVtableMemory(owner, sizeof(IInspectable.Vftbl) + slots.Length * sizeof(IntPtr));
+            *(IInspectable.Vftbl*)vtable = IInspectable.Vftbl.AbiToProjectionVftable;
+            for (int i = 0; i < slots.Length; i++)
+            {
+                vtable[6 + i] = slots[i];
+            }
+            return (IntPtr)vtable;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        public static int Do_Abi_First_0(IntPtr thisPtr, IntPtr* iterator)
+        {
+            *iterator = IntPtr.Zero;
+            try
+            {
+                var start = Iterables[*(IntPtr*)thisPtr];
+                *iterator = MarshalInspectable<object>.FromManaged(start(ComWrappersSupport.FindObject<object>(thisPtr)));
+            }
+            catch (Exception e)
+            {
+                ExceptionHelpers.SetErrorInfo(e);
+                return ExceptionHelpers.GetHRForException(e);
+            }
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        public static int Do_Abi_get_Current_0(IntPtr thisPtr, void* current)
+        {
+            try
+            {
+                ComWrappersSupport.FindObject<AbiIterator>(thisPtr).WriteCurrent(current);
+            }
+            catch (Exception e)
+            {
+                ExceptionHelpers.SetErrorInfo(e);
+                return ExceptionHelpers.GetHRForException(e);
+            }
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        public static int Do_Abi_get_HasCurrent_1(IntPtr thisPtr, byte* hasCurrent)
+        {
+            *hasCurrent = 0;
+            try
+            {
+                *hasCurrent = (byte)(ComWrappersSupport.FindObject<AbiIterator>(thisPtr).HasCurrent ? 1 : 0);
+            }
+            catch (Exception e)
+            {
+                ExceptionHelpers.SetErrorInfo(e);
+                return ExceptionHelpers.GetHRForException(e);
+            }
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        public static int Do_Abi_MoveNext_2(IntPtr thisPtr, byte* hasCurrent)
+        {
+            *hasCurrent = 0;
+            try
+            {
+                *hasCurrent = (byte)(ComWrappersSupport.FindObject<AbiIterator>(thisPtr).MoveNext() ? 1 : 0);
+            }
+            catch (Exception e)
+            {
+                ExceptionHelpers.SetErrorInfo(e);
+                return ExceptionHelpers.GetHRForException(e);
+            }
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        public static int Do_Abi_GetMany_3(IntPtr thisPtr, uint capacity, void* items, uint* actual)
+        {
+            *actual = 0;
+            try
+            {
+                *actual = ComWrappersSupport.FindObject<AbiIterator>(thisPtr).GetMany(capacity, items);
+            }
+            catch (Exception e)
+            {
+                ExceptionHelpers.SetErrorInfo(e);
+                return ExceptionHelpers.GetHRForException(e);
+            }
+            return 0;
+        }
+    }
+}
+
+namespace ABI.System.Collections.Generic
+{
+    /// <summary>IIterable&lt;T&gt;: First is slot 6.</summary>
+    internal static unsafe class IEnumerable<T>
+    {
+        public static readonly IntPtr AbiToProjectionVftablePtr = Create();
+
+        private static IntPtr Create()
+        {
+            var vtable = CollectionVtables.Allocate(typeof(IEnumerable<T>), (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>)&CollectionVtables.Do_Abi_First_0);
+            CollectionVtables.Iterables[vtable] = static enumerable => new AbiIterator<T>((global::System.Collections.Generic.IEnumerable<T>)enumerable);
+            return vtable;
+        }
+    }
+
+    /// <summary>IIterator&lt;T&gt;: Current, HasCurrent, MoveNext and GetMany from slot 6.</summary>
+    internal static unsafe class IEnumerator<T>
+    {
+        public static readonly IntPtr AbiToProjectionVftablePtr = CollectionVtables.Allocate(typeof(IEnumerator<T>),
+            (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, void*, int>)&CollectionVtables.Do_Abi_get_Current_0,
+            (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, byte*, int>)&CollectionVtables.Do_Abi_get_HasCurrent_1,
+            (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, byte*, int>)&CollectionVtables.Do_Abi_MoveNext_2,
+            (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, uint, void*, uint*, int>)&CollectionVtables.Do_Abi_GetMany_3);
+    }
+
+    /// <summary>IVectorView&lt;T&gt; as IReadOnlyList&lt;T&gt;: GetAt, Size, IndexOf and GetMany from slot 6.</summary>
+    public static class IReadOnlyList<T>
+    {
+        public static global::System.Collections.Generic.IReadOnlyList<T> FromAbi(IntPtr thisPtr) =>
+            thisPtr == IntPtr.Zero ? null : new VectorView(ObjectReference<IUnknownVftbl>.FromAbi(thisPtr));
+
+        private sealed unsafe class VectorView : global::System.Collections.Generic.IReadOnlyList<T>, IWinRTObject
+        {
+            private readonly IObjectReference _obj;
+
+            public VectorView(IObjectReference obj) => _obj = obj;
+
+            IObjectReference IWinRTObject.NativeObject => _obj;
+
+            public int Count
+            {
+                get
+                {
+                    uint size = 0;
+                    var thisPtr = _obj.ThisPtr;
+                    ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, uint*, int>)(*(IntPtr**)thisPtr)[7])(thisPtr, &size));
+                    return (int)size;
+                }
+            }
+
+            public T this[int index]
+            {
+                get
+                {
+                    if (index < 0)
+                    {
+                        throw new ArgumentOutOfRangeException(nameof(index));
+                    }
+                    var item = stackalloc byte[ElementMarshaler<T>.AbiSize];
+                    var thisPtr = _obj.ThisPtr;
+                    ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, uint, void*, int>)(*(IntPtr**)thisPtr)[6])(thisPtr, (uint)index, item));
+                    try
+                    {
+                        return ElementMarshaler<T>.FromAbi(item);
+                    }
+                    finally
+                    {
+                        ElementMarshaler<T>.DisposeAbi(item);
+                    }
+                }
+            }
+
+            public global::System.Collections.Generic.IEnumerator<T> GetEnumerator()
+            {
+                for (int i = 0, count = Count; i < count; i++)
+                {
+                    yield return this[i];
+                }
+            }
+
+            IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
+        }
+    }
+}
