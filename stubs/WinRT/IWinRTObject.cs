@@ -83,7 +83,7 @@ namespace WinRT
     /// A wrapper that serves one projected interface from one object reference, queried for that
     /// interface when the wrapper is made; any other interface is asked of the same native object.
     /// </summary>
-    public sealed class SingleInterfaceOptimizedObject : IWinRTObject
+    public class SingleInterfaceOptimizedObject : IWinRTObject
     {
         private readonly Type _type;
         private readonly IObjectReference _obj;

@@ -16,6 +16,51 @@ namespace Windows.Foundation
     {
         private nint ThisPtr => _inner == null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
 
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Foundation.IMemoryBuffer> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>
+        /// Wraps an object reference: the constructor below chains here, and marshaling comes here
+        /// for a native memory buffer. The interface views are built on first use.
+        /// </summary>
+        internal MemoryBuffer(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Foundation.IMemoryBuffer))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Foundation.IMemoryBuffer>(() => _default_IMemoryBuffer);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::System.IDisposable), new global::System.Lazy<global::System.IDisposable>(() => _default_IDisposable) },
+            };
+        }
+
+        public static bool operator !=(global::Windows.Foundation.MemoryBuffer x, global::Windows.Foundation.MemoryBuffer y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>IMemoryBufferFactory: Create is slot 6.</summary>
+        internal sealed class _IMemoryBufferFactory
+        {
+            private static _IMemoryBufferFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IMemoryBufferFactory Instance => _instance ??= new _IMemoryBufferFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<MemoryBuffer>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IMemoryBufferFactory)));
+
+            public unsafe nint Create(uint capacity)
+            {
+                var thisPtr = _obj.ThisPtr;
+                nint __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<nint, uint, nint*, int>)(*(nint**)thisPtr)[6])(thisPtr, capacity, &__retval));
+                return __retval;
+            }
+        }
+
+        /// <summary>Hands out a reference to the buffer's memory through the default interface.</summary>
+        public global::Windows.Foundation.IMemoryBufferReference CreateReference() => _defaultLazy.Value.CreateReference();
+
         /// <summary>
         /// The capacity is a uint, so negative sizes cannot be passed. The factory call runs in a
         /// lambda so the chained constructor receives a finished object reference.

@@ -22,6 +22,52 @@ namespace Windows.Globalization.NumberFormatting
         /// </summary>
         private nint ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
 
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Globalization.NumberFormatting.INumeralSystemTranslator> _defaultLazy;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for
+        /// a native numeral-system translator.
+        /// </summary>
+        internal NumeralSystemTranslator(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Globalization.NumberFormatting.INumeralSystemTranslator))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Globalization.NumberFormatting.INumeralSystemTranslator>(AsINumeralSystemTranslator);
+        }
+
+        public static bool operator !=(NumeralSystemTranslator x, NumeralSystemTranslator y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>INumeralSystemTranslatorFactory: Create is slot 6.</summary>
+        internal sealed class _INumeralSystemTranslatorFactory
+        {
+            private static _INumeralSystemTranslatorFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _INumeralSystemTranslatorFactory Instance => _instance ??= new _INumeralSystemTranslatorFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<NumeralSystemTranslator>.As(global::WinRT.GuidGenerator.GetIID(typeof(_INumeralSystemTranslatorFactory)));
+
+            public unsafe nint Create(global::System.Collections.Generic.IEnumerable<string> languages)
+            {
+                var thisPtr = _obj.ThisPtr;
+                nint __languages = default;
+                nint __retval = default;
+                try
+                {
+                    __languages = global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerable<string>>.FromManaged(languages);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<nint, nint, nint*, int>)(*(nint**)thisPtr)[6])(thisPtr, __languages, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerable<string>>.DisposeAbi(__languages);
+                }
+            }
+        }
+
         public NumeralSystemTranslator() : this(global::WinRT.ActivationFactory<NumeralSystemTranslator>.ActivateInstance<global::WinRT.Interop.IUnknownVftbl>())
         {
             global::WinRT.ComWrappersSupport.RegisterObjectForInterface(this, ThisPtr);

@@ -25,6 +25,67 @@ namespace Windows.Globalization.NumberFormatting
         /// </summary>
         private nint ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
 
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Globalization.NumberFormatting.INumberFormatter> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::Windows.Globalization.NumberFormatting.INumberFormatter _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for
+        /// a native percent formatter. The interface views are built on first use.
+        /// </summary>
+        internal PercentFormatter(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Globalization.NumberFormatting.INumberFormatter))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Globalization.NumberFormatting.INumberFormatter>(AsINumberFormatter);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Globalization.NumberFormatting.INumberFormatterOptions), new global::System.Lazy<global::Windows.Globalization.NumberFormatting.INumberFormatterOptions>(AsINumberFormatterOptions) },
+                { typeof(global::Windows.Globalization.NumberFormatting.INumberFormatter2), new global::System.Lazy<global::Windows.Globalization.NumberFormatting.INumberFormatter2>(AsINumberFormatter2) },
+                { typeof(global::Windows.Globalization.NumberFormatting.INumberParser), new global::System.Lazy<global::Windows.Globalization.NumberFormatting.INumberParser>(AsINumberParser) },
+                { typeof(global::Windows.Globalization.NumberFormatting.ISignificantDigitsOption), new global::System.Lazy<global::Windows.Globalization.NumberFormatting.ISignificantDigitsOption>(AsISignificantDigitsOption) },
+                { typeof(global::Windows.Globalization.NumberFormatting.INumberRounderOption), new global::System.Lazy<global::Windows.Globalization.NumberFormatting.INumberRounderOption>(AsINumberRounderOption) },
+                { typeof(global::Windows.Globalization.NumberFormatting.ISignedZeroOption), new global::System.Lazy<global::Windows.Globalization.NumberFormatting.ISignedZeroOption>(AsISignedZeroOption) },
+            };
+        }
+
+        public static bool operator !=(PercentFormatter x, PercentFormatter y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>IPercentFormatterFactory: CreatePercentFormatter is slot 6.</summary>
+        internal sealed class _IPercentFormatterFactory
+        {
+            private static _IPercentFormatterFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IPercentFormatterFactory Instance => _instance ??= new _IPercentFormatterFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<PercentFormatter>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IPercentFormatterFactory)));
+
+            public unsafe nint CreatePercentFormatter(global::System.Collections.Generic.IEnumerable<string> languages, string geographicRegion)
+            {
+                var thisPtr = _obj.ThisPtr;
+                nint __languages = default;
+                nint __geographicRegion = default;
+                nint __retval = default;
+                try
+                {
+                    __languages = global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerable<string>>.FromManaged(languages);
+                    __geographicRegion = global::WinRT.MarshalString.FromManaged(geographicRegion);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<nint, nint, nint, nint*, int>)(*(nint**)thisPtr)[6])(thisPtr, __languages, __geographicRegion, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerable<string>>.DisposeAbi(__languages);
+                    global::WinRT.MarshalString.DisposeAbi(__geographicRegion);
+                }
+            }
+        }
+
         /// <summary>
         /// Activates the native class with no arguments and hands the reference to the chained
         /// constructor. ThisPtr is read in the body only after that constructor has run, and the
@@ -88,6 +149,9 @@ namespace Windows.Globalization.NumberFormatting
         public string FormatInt(long value) => AsInternal(new InterfaceTag<global::Windows.Globalization.NumberFormatting.INumberFormatter2>()).FormatInt(value);
         public string FormatUInt(ulong value) => AsInternal(new InterfaceTag<global::Windows.Globalization.NumberFormatting.INumberFormatter2>()).FormatUInt(value);
         public string FormatDouble(double value) => AsInternal(new InterfaceTag<global::Windows.Globalization.NumberFormatting.INumberFormatter2>()).FormatDouble(value);
+        public string Format(long value) => _default.Format(value);
+        public string Format(ulong value) => _default.Format(value);
+        public string Format(double value) => _default.Format(value);
         private global::Windows.Globalization.NumberFormatting.INumberParser AsInternal(InterfaceTag<global::Windows.Globalization.NumberFormatting.INumberParser> _) => ((global::System.Lazy<global::Windows.Globalization.NumberFormatting.INumberParser>)_lazyInterfaces[typeof(global::Windows.Globalization.NumberFormatting.INumberParser)]).Value;
         /// <summary>
         /// Each parse result is nullable, so text the native parser cannot read can come back with

@@ -23,6 +23,31 @@ namespace Windows.Globalization.NumberFormatting
         /// null.
         /// </summary>
         private IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr: _inner.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Globalization.NumberFormatting.INumberRounder> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::Windows.Globalization.NumberFormatting.INumberRounder _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for
+        /// a native significant-digits rounder. The interface views are built on first use.
+        /// </summary>
+        internal SignificantDigitsNumberRounder(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Globalization.NumberFormatting.INumberRounder))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Globalization.NumberFormatting.INumberRounder>(AsNumberRounder);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Globalization.NumberFormatting.ISignificantDigitsNumberRounder), new global::System.Lazy<global::Windows.Globalization.NumberFormatting.ISignificantDigitsNumberRounder>(AsSignificantDigitsNumberRounder) },
+            };
+        }
+
+        public static bool operator !=(SignificantDigitsNumberRounder x, SignificantDigitsNumberRounder y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// The activation factory creates the native instance with no arguments, and the resulting
         /// reference reaches the chained constructor before this body runs.
@@ -95,7 +120,7 @@ namespace Windows.Globalization.NumberFormatting
             }
             return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
         }
-        global::Windows.Globalization.NumberFormatting.INumberRounder AsNumberRounder() => (global::Windows.Globalization.NumberFormatting.INumberRounder)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Globalization.NumberFormatting.INumberRounder), _inner);
-        global::Windows.Globalization.NumberFormatting.ISignificantDigitsNumberRounder AsSignificantDigitsNumberRounder() => (global::Windows.Globalization.NumberFormatting.ISignificantDigitsNumberRounder)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Globalization.NumberFormatting.ISignificantDigitsNumberRounder), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+        global::Windows.Globalization.NumberFormatting.INumberRounder AsNumberRounder() => (global::Windows.Globalization.NumberFormatting.INumberRounder)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Globalization.NumberFormatting.INumberRounder), _inner);
+        global::Windows.Globalization.NumberFormatting.ISignificantDigitsNumberRounder AsSignificantDigitsNumberRounder() => (global::Windows.Globalization.NumberFormatting.ISignificantDigitsNumberRounder)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Globalization.NumberFormatting.ISignificantDigitsNumberRounder), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
     }
 }

@@ -22,6 +22,87 @@ namespace Windows.Globalization.NumberFormatting
         /// the same native instance.
         /// </summary>
         private nint ThisPtr => this._inner?.ThisPtr ?? ((WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Globalization.NumberFormatting.ICurrencyFormatter> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for
+        /// a native currency formatter. The interface views are built on first use.
+        /// </summary>
+        internal CurrencyFormatter(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Globalization.NumberFormatting.ICurrencyFormatter))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Globalization.NumberFormatting.ICurrencyFormatter>(CreateCurrencyFormatterInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Globalization.NumberFormatting.INumberParser), new global::System.Lazy<global::Windows.Globalization.NumberFormatting.INumberParser>(CreateNumberParserInterface) },
+                { typeof(global::Windows.Globalization.NumberFormatting.INumberFormatter2), new global::System.Lazy<global::Windows.Globalization.NumberFormatting.INumberFormatter2>(CreateNumberFormatter2Interface) },
+                { typeof(global::Windows.Globalization.NumberFormatting.INumberFormatter), new global::System.Lazy<global::Windows.Globalization.NumberFormatting.INumberFormatter>(CreateNumberFormatterInterface) },
+                { typeof(global::Windows.Globalization.NumberFormatting.INumberFormatterOptions), new global::System.Lazy<global::Windows.Globalization.NumberFormatting.INumberFormatterOptions>(CreateNumberFormatterOptionsInterface) },
+                { typeof(global::Windows.Globalization.NumberFormatting.ICurrencyFormatter2), new global::System.Lazy<global::Windows.Globalization.NumberFormatting.ICurrencyFormatter2>(CreateCurrencyFormatter2Interface) },
+                { typeof(global::Windows.Globalization.NumberFormatting.ISignificantDigitsOption), new global::System.Lazy<global::Windows.Globalization.NumberFormatting.ISignificantDigitsOption>(CreateSignificantDigitsOptionInterface) },
+                { typeof(global::Windows.Globalization.NumberFormatting.INumberRounderOption), new global::System.Lazy<global::Windows.Globalization.NumberFormatting.INumberRounderOption>(CreateNumberRounderOptionInterface) },
+                { typeof(global::Windows.Globalization.NumberFormatting.ISignedZeroOption), new global::System.Lazy<global::Windows.Globalization.NumberFormatting.ISignedZeroOption>(CreateSignedZeroOptionInterface) },
+            };
+        }
+
+        public static bool operator !=(CurrencyFormatter x, CurrencyFormatter y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>ICurrencyFormatterFactory: CreateCurrencyFormatterCode is slot 6, CreateCurrencyFormatterCodeContext slot 7.</summary>
+        internal sealed class _ICurrencyFormatterFactory
+        {
+            private static _ICurrencyFormatterFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _ICurrencyFormatterFactory Instance => _instance ??= new _ICurrencyFormatterFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<CurrencyFormatter>.As(global::WinRT.GuidGenerator.GetIID(typeof(_ICurrencyFormatterFactory)));
+
+            public unsafe nint CreateCurrencyFormatterCode(string currencyCode)
+            {
+                var thisPtr = _obj.ThisPtr;
+                nint __currencyCode = default;
+                nint __retval = default;
+                try
+                {
+                    __currencyCode = global::WinRT.MarshalString.FromManaged(currencyCode);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<nint, nint, nint*, int>)(*(nint**)thisPtr)[6])(thisPtr, __currencyCode, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__currencyCode);
+                }
+            }
+
+            public unsafe nint CreateCurrencyFormatterCodeContext(string currencyCode, global::System.Collections.Generic.IEnumerable<string> languages, string geographicRegion)
+            {
+                var thisPtr = _obj.ThisPtr;
+                nint __currencyCode = default;
+                nint __languages = default;
+                nint __geographicRegion = default;
+                nint __retval = default;
+                try
+                {
+                    __currencyCode = global::WinRT.MarshalString.FromManaged(currencyCode);
+                    __languages = global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerable<string>>.FromManaged(languages);
+                    __geographicRegion = global::WinRT.MarshalString.FromManaged(geographicRegion);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<nint, nint, nint, nint, nint*, int>)(*(nint**)thisPtr)[7])(thisPtr, __currencyCode, __languages, __geographicRegion, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__currencyCode);
+                    global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerable<string>>.DisposeAbi(__languages);
+                    global::WinRT.MarshalString.DisposeAbi(__geographicRegion);
+                }
+            }
+        }
         /// <summary>
         /// Builds the object reference inside a delegate that runs at once, because the chained
         /// this(...) call needs a finished reference before this constructor's body can run.
@@ -331,6 +412,67 @@ namespace Windows.Globalization.NumberFormatting
         /// identity used throughout the class.
         /// </summary>
         private nint ThisPtr => this._inner?.ThisPtr ?? ((WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Globalization.NumberFormatting.INumberFormatter> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::Windows.Globalization.NumberFormatting.INumberFormatter _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for
+        /// a native decimal formatter. The interface views are built on first use.
+        /// </summary>
+        internal DecimalFormatter(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Globalization.NumberFormatting.INumberFormatter))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Globalization.NumberFormatting.INumberFormatter>(CreateNumberFormatterInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Globalization.NumberFormatting.INumberFormatterOptions), new global::System.Lazy<global::Windows.Globalization.NumberFormatting.INumberFormatterOptions>(CreateNumberFormatterOptionsInterface) },
+                { typeof(global::Windows.Globalization.NumberFormatting.INumberFormatter2), new global::System.Lazy<global::Windows.Globalization.NumberFormatting.INumberFormatter2>(CreateNumberFormatter2Interface) },
+                { typeof(global::Windows.Globalization.NumberFormatting.INumberParser), new global::System.Lazy<global::Windows.Globalization.NumberFormatting.INumberParser>(CreateNumberParserInterface) },
+                { typeof(global::Windows.Globalization.NumberFormatting.ISignificantDigitsOption), new global::System.Lazy<global::Windows.Globalization.NumberFormatting.ISignificantDigitsOption>(CreateSignificantDigitsOptionInterface) },
+                { typeof(global::Windows.Globalization.NumberFormatting.INumberRounderOption), new global::System.Lazy<global::Windows.Globalization.NumberFormatting.INumberRounderOption>(CreateNumberRounderOptionInterface) },
+                { typeof(global::Windows.Globalization.NumberFormatting.ISignedZeroOption), new global::System.Lazy<global::Windows.Globalization.NumberFormatting.ISignedZeroOption>(CreateSignedZeroOptionInterface) },
+            };
+        }
+
+        public static bool operator !=(DecimalFormatter x, DecimalFormatter y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>IDecimalFormatterFactory: CreateDecimalFormatter is slot 6.</summary>
+        internal sealed class _IDecimalFormatterFactory
+        {
+            private static _IDecimalFormatterFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IDecimalFormatterFactory Instance => _instance ??= new _IDecimalFormatterFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<DecimalFormatter>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IDecimalFormatterFactory)));
+
+            public unsafe nint CreateDecimalFormatter(global::System.Collections.Generic.IEnumerable<string> languages, string geographicRegion)
+            {
+                var thisPtr = _obj.ThisPtr;
+                nint __languages = default;
+                nint __geographicRegion = default;
+                nint __retval = default;
+                try
+                {
+                    __languages = global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerable<string>>.FromManaged(languages);
+                    __geographicRegion = global::WinRT.MarshalString.FromManaged(geographicRegion);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<nint, nint, nint, nint*, int>)(*(nint**)thisPtr)[6])(thisPtr, __languages, __geographicRegion, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerable<string>>.DisposeAbi(__languages);
+                    global::WinRT.MarshalString.DisposeAbi(__geographicRegion);
+                }
+            }
+        }
         /// <summary>
         /// Activates the native type without arguments, so languages and region are picked on the
         /// native side and can be read back through Languages and the Resolved properties.
@@ -394,6 +536,9 @@ namespace Windows.Globalization.NumberFormatting
         public string FormatInt(long value) => AsInternal(new InterfaceTag<global::Windows.Globalization.NumberFormatting.INumberFormatter2>()).FormatInt(value);
         public string FormatUInt(ulong value) => AsInternal(new InterfaceTag<global::Windows.Globalization.NumberFormatting.INumberFormatter2>()).FormatUInt(value);
         public string FormatDouble(double value) => AsInternal(new InterfaceTag<global::Windows.Globalization.NumberFormatting.INumberFormatter2>()).FormatDouble(value);
+        public string Format(long value) => _default.Format(value);
+        public string Format(ulong value) => _default.Format(value);
+        public string Format(double value) => _default.Format(value);
         private global::Windows.Globalization.NumberFormatting.INumberParser AsInternal(InterfaceTag<global::Windows.Globalization.NumberFormatting.INumberParser> _) => ((global::System.Lazy<global::Windows.Globalization.NumberFormatting.INumberParser>)_lazyInterfaces[typeof(global::Windows.Globalization.NumberFormatting.INumberParser)]).Value;
         
         /// <summary>
@@ -525,6 +670,29 @@ namespace Windows.Globalization.NumberFormatting
         /// equality and hashing.
         /// </summary>
         private nint ThisPtr => this._inner?.ThisPtr ?? ((WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Globalization.NumberFormatting.INumberRounder> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for
+        /// a native increment rounder. The interface views are built on first use.
+        /// </summary>
+        internal IncrementNumberRounder(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Globalization.NumberFormatting.INumberRounder))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Globalization.NumberFormatting.INumberRounder>(CreateNumberRounderInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Globalization.NumberFormatting.IIncrementNumberRounder), new global::System.Lazy<global::Windows.Globalization.NumberFormatting.IIncrementNumberRounder>(CreateIncrementNumberRounderInterface) },
+            };
+        }
+
+        public static bool operator !=(IncrementNumberRounder x, IncrementNumberRounder y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Default activation with no arguments, so Increment and RoundingAlgorithm hold whatever
         /// the native object starts with until they are set.

@@ -25,6 +25,58 @@ namespace Windows.Storage.Compression
         /// NativeObject from IWinRTObject.
         /// </summary>
         private IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Storage.Compression.IDecompressor> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>
+        /// Wraps an object reference: the constructor below chains here, and marshaling comes here
+        /// for a native decompressor. The interface views are built on first use.
+        /// </summary>
+        internal Decompressor(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Storage.Compression.IDecompressor))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Storage.Compression.IDecompressor>(MakeDefault);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Storage.Streams.IInputStream), new global::System.Lazy<global::Windows.Storage.Streams.IInputStream>(MakeInputStream) },
+                { typeof(global::System.IDisposable), new global::System.Lazy<global::System.IDisposable>(MakeDisposable) },
+            };
+        }
+
+        public static bool operator !=(Decompressor x, Decompressor y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>IDecompressorFactory: CreateDecompressor is slot 6.</summary>
+        internal sealed class _IDecompressorFactory
+        {
+            private static _IDecompressorFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IDecompressorFactory Instance => _instance ??= new _IDecompressorFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<Decompressor>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IDecompressorFactory)));
+
+            public unsafe IntPtr CreateDecompressor(global::Windows.Storage.Streams.IInputStream underlyingStream)
+            {
+                var thisPtr = _obj.ThisPtr;
+                IntPtr __underlyingStream = default;
+                IntPtr __retval = default;
+                try
+                {
+                    __underlyingStream = global::WinRT.MarshalInterface<global::Windows.Storage.Streams.IInputStream>.FromManaged(underlyingStream);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr*, int>)(*(IntPtr**)thisPtr)[6])(thisPtr, __underlyingStream, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInterface<global::Windows.Storage.Streams.IInputStream>.DisposeAbi(__underlyingStream);
+                }
+            }
+        }
         /// <summary>
         /// The lambda runs before the chained constructor and hands it an object reference made
         /// from the factory's raw pointer; only the source stream is passed to the factory.

@@ -1,0 +1,9 @@
+using System.Runtime.InteropServices;
+
+namespace ABI.Windows.Foundation
+{
+    [DynamicInterfaceCastableImplementation]
+    internal interface IDeferral : global::Windows.Foundation.IDeferral
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace Windows.Foundation
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.FoundationContract")]
+    public interface IAsyncAction : global::Windows.Foundation.IAsyncInfo
+    {
+    }
+}
