@@ -104,7 +104,7 @@ namespace WinRT
     internal static unsafe class CollectionVtables
     {
         /// <summary>Each IIterable&lt;T&gt; vtable maps to the code that starts an iterator over an IEnumerable&lt;T&gt;.</summary>
-        public static readonly ConcurrentDictionary<IntPtr, Func<object, AbiIterator>> Iterables = new ConcurrentDictionary<IntPtr, Func<object, AbiIterator>>();
+        public static readonly ConcurrentDictionary<IntPtr, Func<object, IntPtr>> Iterables = new ConcurrentDictionary<IntPtr, Func<object, IntPtr>>();
 
         public static IntPtr Allocate(Type owner, params IntPtr[] slots)
         {
@@ -124,7 +124,7 @@ namespace WinRT
             try
             {
                 var start = Iterables[*(IntPtr*)thisPtr];
-                *iterator = MarshalInspectable<object>.FromManaged(start(ComWrappersSupport.FindObject<object>(thisPtr)));
+                *iterator = start(ComWrappersSupport.FindObject<object>(thisPtr));
             }
             catch (Exception e)
             {
@@ -209,7 +209,9 @@ namespace ABI.System.Collections.Generic
         private static IntPtr Create()
         {
             var vtable = CollectionVtables.Allocate(typeof(IEnumerable<T>), (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>)&CollectionVtables.Do_Abi_First_0);
-            CollectionVtables.Iterables[vtable] = static enumerable => new AbiIterator<T>((global::System.Collections.Generic.IEnumerable<T>)enumerable);
+            // The iterator goes out as an IIterator<T> pointer.
+            CollectionVtables.Iterables[vtable] = static enumerable => Wrappers.FromManaged(
+                new AbiIterator<T>((global::System.Collections.Generic.IEnumerable<T>)enumerable), GuidGenerator.GetIID(typeof(IEnumerator<T>)));
             return vtable;
         }
     }

@@ -148,6 +148,25 @@ namespace Windows.Tests
             return 0;
         }
 
+        /// <summary>Reads an IIterable&lt;HSTRING&gt; as a native callee does: First, then HasCurrent, Current and MoveNext.</summary>
+        public static List<string> ReadStrings(IntPtr iterable)
+        {
+            var items = new List<string>();
+            IntPtr iterator;
+            Marshal.ThrowExceptionForHR(((delegate* unmanaged<IntPtr, IntPtr*, int>)(*(IntPtr**)iterable)[6])(iterable, &iterator));
+            byte hasCurrent;
+            for (((delegate* unmanaged<IntPtr, byte*, int>)(*(IntPtr**)iterator)[7])(iterator, &hasCurrent); hasCurrent != 0;
+                ((delegate* unmanaged<IntPtr, byte*, int>)(*(IntPtr**)iterator)[8])(iterator, &hasCurrent))
+            {
+                IntPtr current;
+                Marshal.ThrowExceptionForHR(((delegate* unmanaged<IntPtr, IntPtr*, int>)(*(IntPtr**)iterator)[6])(iterator, &current));
+                items.Add(MarshalString.FromAbi(current));
+                MarshalString.DisposeAbi(current);
+            }
+            Unknown.Release(iterator);
+            return items;
+        }
+
         /// <summary>
         /// Installs this object as the activation factory of a runtime class, as the host registers
         /// it. Every factory answers IActivationFactory: ActivateInstance (slot 6) hands out

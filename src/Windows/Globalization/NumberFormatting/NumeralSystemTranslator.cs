@@ -37,6 +37,9 @@ namespace Windows.Globalization.NumberFormatting
 
         public static bool operator !=(NumeralSystemTranslator x, NumeralSystemTranslator y) => !(x == y);
 
+        /// <summary>Rewrites the digits in value in the translator's numeral system, on the native side.</summary>
+        public string TranslateNumerals(string value) => _defaultLazy.Value.TranslateNumerals(value);
+
         /// <summary>A sealed class has no overridable interfaces.</summary>
         private bool IsOverridableInterface(global::System.Guid iid) => false;
 

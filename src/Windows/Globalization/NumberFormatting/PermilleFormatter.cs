@@ -148,6 +148,7 @@ namespace Windows.Globalization.NumberFormatting
         public string FormatInt(long value) => AsInternal(new InterfaceTag<global::Windows.Globalization.NumberFormatting.INumberFormatter2>()).FormatInt(value);
         public string FormatUInt(ulong value) => AsInternal(new InterfaceTag<global::Windows.Globalization.NumberFormatting.INumberFormatter2>()).FormatUInt(value);
         public string FormatDouble(double value) => AsInternal(new InterfaceTag<global::Windows.Globalization.NumberFormatting.INumberFormatter2>()).FormatDouble(value);
+        /// <summary>The Format overloads go through the default INumberFormatter view.</summary>
         public string Format(long value) => _default.Format(value);
         public string Format(ulong value) => _default.Format(value);
         public string Format(double value) => _default.Format(value);

@@ -536,6 +536,7 @@ namespace Windows.Globalization.NumberFormatting
         public string FormatInt(long value) => AsInternal(new InterfaceTag<global::Windows.Globalization.NumberFormatting.INumberFormatter2>()).FormatInt(value);
         public string FormatUInt(ulong value) => AsInternal(new InterfaceTag<global::Windows.Globalization.NumberFormatting.INumberFormatter2>()).FormatUInt(value);
         public string FormatDouble(double value) => AsInternal(new InterfaceTag<global::Windows.Globalization.NumberFormatting.INumberFormatter2>()).FormatDouble(value);
+        /// <summary>The Format overloads go through the default INumberFormatter view.</summary>
         public string Format(long value) => _default.Format(value);
         public string Format(ulong value) => _default.Format(value);
         public string Format(double value) => _default.Format(value);
@@ -690,6 +691,14 @@ namespace Windows.Globalization.NumberFormatting
         }
 
         public static bool operator !=(IncrementNumberRounder x, IncrementNumberRounder y) => !(x == y);
+
+        /// <summary>INumberRounder: each value is rounded by the native rounder.</summary>
+        public int RoundInt32(int value) => _defaultLazy.Value.RoundInt32(value);
+        public uint RoundUInt32(uint value) => _defaultLazy.Value.RoundUInt32(value);
+        public long RoundInt64(long value) => _defaultLazy.Value.RoundInt64(value);
+        public ulong RoundUInt64(ulong value) => _defaultLazy.Value.RoundUInt64(value);
+        public float RoundSingle(float value) => _defaultLazy.Value.RoundSingle(value);
+        public double RoundDouble(double value) => _defaultLazy.Value.RoundDouble(value);
 
         /// <summary>A sealed class has no overridable interfaces.</summary>
         private bool IsOverridableInterface(global::System.Guid iid) => false;
