@@ -128,7 +128,7 @@ namespace Windows.Globalization.NumberFormatting
             }
             return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
         }
-        global::Windows.Globalization.NumberFormatting.INumberRounder AsNumberRounder() => (global::Windows.Globalization.NumberFormatting.INumberRounder)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Globalization.NumberFormatting.INumberRounder), _inner);
-        global::Windows.Globalization.NumberFormatting.ISignificantDigitsNumberRounder AsSignificantDigitsNumberRounder() => (global::Windows.Globalization.NumberFormatting.ISignificantDigitsNumberRounder)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Globalization.NumberFormatting.ISignificantDigitsNumberRounder), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+        global::Windows.Globalization.NumberFormatting.INumberRounder AsNumberRounder() => (global::Windows.Globalization.NumberFormatting.INumberRounder)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Globalization.NumberFormatting.INumberRounder), _inner);
+        global::Windows.Globalization.NumberFormatting.ISignificantDigitsNumberRounder AsSignificantDigitsNumberRounder() => (global::Windows.Globalization.NumberFormatting.ISignificantDigitsNumberRounder)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Globalization.NumberFormatting.ISignificantDigitsNumberRounder), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
     }
 }
