@@ -137,5 +137,12 @@ namespace WinRT
             objRef = ComWrappersSupport.GetObjectReferenceForInterface(isAggregation ? inner : newInstance);
             ComWrappersSupport.RegisterObjectForInterface(thisInstance, newInstance);
         }
+
+        /// <summary>The composable path, with the object reference returned.</summary>
+        public static IObjectReference Init(bool isAggregation, object thisInstance, IntPtr newInstance, IntPtr inner)
+        {
+            Init(isAggregation, thisInstance, newInstance, inner, out var objRef);
+            return objRef;
+        }
     }
 }

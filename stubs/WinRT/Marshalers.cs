@@ -46,6 +46,9 @@ namespace WinRT
 
         public static void DisposeMarshaler(IObjectReference objRef) => objRef?.Dispose();
 
+        /// <summary>A (length, data) array made by MarshalInterfaceHelper&lt;T&gt;.FromManagedArray, boxed.</summary>
+        public static void DisposeAbiArray(object box) => MarshalInterfaceHelper<T>.DisposeAbiArray(box);
+
         public static void DisposeAbi(IntPtr ptr)
         {
             if (ptr != IntPtr.Zero)
