@@ -65,8 +65,8 @@ namespace Windows.Tests
             Factory.Results["CreateDecompressor"] = null;
 
             Assert.Throws<ArgumentException>(() => new Decompressor(Stream()));
-            var missing = Assert.Throws<COMException>(() => new BaseActivationFactory("Windows.Foundation", "Windows.Foundation.NotInstalled"));
-            Assert.Equal(Platform.REGDB_E_CLASSNOTREG, missing.HResult);
+            var missing = Assert.Throws<TypeInitializationException>(() => global::Windows.Foundation.Diagnostics.AsyncCausalityTracer.As<IGuidHelperStatics>());
+            Assert.Equal(Platform.REGDB_E_CLASSNOTREG, Assert.IsType<COMException>(missing.InnerException).HResult);
         }
 
         [Fact]
