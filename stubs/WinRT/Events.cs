@@ -4,7 +4,6 @@
  */
 using System;
 using System.Collections.Generic;
-using System.Threading;
 
 namespace WinRT
 {
@@ -21,18 +20,7 @@ namespace WinRT
 
     public sealed class EventRegistrationTokenTable<T> where T : class, Delegate
     {
-        private static long _next;
         private readonly Dictionary<EventRegistrationToken, T> _handlers = new Dictionary<EventRegistrationToken, T>();
-
-        public EventRegistrationToken AddEventHandler(T handler)
-        {
-            var token = new EventRegistrationToken { Value = Interlocked.Increment(ref _next) };
-            lock (_handlers)
-            {
-                _handlers[token] = handler;
-            }
-            return token;
-        }
 
         /// <summary>Takes the handler out of the table; false when the token is not in it.</summary>
         public bool RemoveEventHandler(EventRegistrationToken token, out T handler)
