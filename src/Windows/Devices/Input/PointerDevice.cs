@@ -22,12 +22,32 @@ namespace Windows.Devices.Input
         /// <summary>
         /// Prefers _inner and falls back to the IWinRTObject native object when _inner is null.
         /// </summary>
-        internal System.IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+        internal global::System.IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Input.IPointerDevice> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native PointerDevice, and the interface views are built on first use.</summary>
+        internal PointerDevice(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Input.IPointerDevice))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Input.IPointerDevice>(CreateDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Devices.Input.IPointerDevice2), new global::System.Lazy<global::Windows.Devices.Input.IPointerDevice2>(CreatePointerDevice2Interface) },
+            };
+        }
+
+        public static bool operator !=(PointerDevice x, PointerDevice y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// A null side counts as IntPtr.Zero, so null == null is true and null never equals a live
         /// wrapper, while two wrappers around one native pointer are equal.
         /// </summary>
-        public static bool operator ==(PointerDevice x, PointerDevice y) => (x?.ThisPtr ?? System.IntPtr.Zero) == (y?.ThisPtr ?? System.IntPtr.Zero);
+        public static bool operator ==(PointerDevice x, PointerDevice y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
         public override bool Equals(object obj) => obj is PointerDevice other && this == other;
         /// <summary>
         /// Hashes the same pointer that == compares, so equal wrappers hash alike.

@@ -19,7 +19,22 @@ namespace Windows.Devices.Input
         global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
-        internal System.IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+        internal global::System.IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Input.ITouchCapabilities> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native TouchCapabilities, and the interface views are built on first use.</summary>
+        internal TouchCapabilities(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Input.ITouchCapabilities))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Input.ITouchCapabilities>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(TouchCapabilities x, TouchCapabilities y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Activation through the factory yields the new native object, which the chained
         /// constructor receives before this body runs.
@@ -36,7 +51,7 @@ namespace Windows.Devices.Input
         /// Both operands are reduced to pointers, with null read as zero: for example, two
         /// separately built wrappers holding the same pointer compare equal.
         /// </summary>
-        public static bool operator ==(TouchCapabilities x, TouchCapabilities y) => (x?.ThisPtr ?? System.IntPtr.Zero) == (y?.ThisPtr ?? System.IntPtr.Zero);
+        public static bool operator ==(TouchCapabilities x, TouchCapabilities y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
         public override bool Equals(object obj) => obj is TouchCapabilities other && this == other;
         public override int GetHashCode() => ThisPtr.GetHashCode();
 

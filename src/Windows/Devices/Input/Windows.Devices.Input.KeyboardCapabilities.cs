@@ -17,6 +17,20 @@ namespace Windows.Devices.Input
         /// Uses _inner when set, otherwise NativeObject.
         /// </summary>
         private IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Input.IKeyboardCapabilities> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native KeyboardCapabilities, and the interface views are built on first use.</summary>
+        internal KeyboardCapabilities(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Input.IKeyboardCapabilities))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Input.IKeyboardCapabilities>(get_OptimizedInterface_IKeyboardCapabilities);
+        }
+
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Activates the native object and passes it to the chained constructor before the body
         /// runs.

@@ -16,6 +16,21 @@ namespace Windows.Devices.Power
         /// Takes _inner when set, otherwise NativeObject.
         /// </summary>
         private global::System.IntPtr ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Power.IBattery> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native Battery, and the interface views are built on first use.</summary>
+        internal Battery(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Power.IBattery))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Power.IBattery>(CreateBatteryInterface);
+        }
+
+        public static bool operator !=(Battery x, Battery y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Null counts as IntPtr.Zero on either side, so only null equals null.
         /// </summary>

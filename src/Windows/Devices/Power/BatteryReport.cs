@@ -17,6 +17,21 @@ namespace Windows.Devices.Power
         /// Prefers _inner and falls back to the IWinRTObject NativeObject.
         /// </summary>
         private global::System.IntPtr ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Power.IBatteryReport> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native BatteryReport, and the interface views are built on first use.</summary>
+        internal BatteryReport(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Power.IBatteryReport))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Power.IBatteryReport>(CreateBatteryReportInterface);
+        }
+
+        public static bool operator !=(BatteryReport x, BatteryReport y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Both sides fall back to IntPtr.Zero when null, so two nulls are equal and null never
         /// equals a live report.

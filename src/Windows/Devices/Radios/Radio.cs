@@ -16,6 +16,21 @@ namespace Windows.Devices.Radios
         /// Prefers _inner and falls back to the IWinRTObject NativeObject.
         /// </summary>
         private global::System.IntPtr ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Radios.IRadio> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native Radio, and the interface views are built on first use.</summary>
+        internal Radio(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Radios.IRadio))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Radios.IRadio>(CreateRadioInterface);
+        }
+
+        public static bool operator !=(Radio x, Radio y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// A null side counts as IntPtr.Zero, so null equals only null.
         /// </summary>

@@ -33,6 +33,61 @@ namespace ABI.Windows.Devices.Input
         public static IntPtr AbiToProjectionVftablePtr;
 
         /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IPenDockListener's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe IPenDockListener()
+        {
+            AbiToProjectionVftablePtr = ComWrappersSupport.AllocateVtableMemory(typeof(IPenDockListener), sizeof(IntPtr) * (6 + 7));
+            *(IInspectable.Vftbl*)AbiToProjectionVftablePtr = IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (IntPtr*)AbiToProjectionVftablePtr;
+            slots[6 + 0] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, byte*, int>)&Do_Abi_IsSupported_0;
+            slots[6 + 2] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, global::WinRT.EventRegistrationToken, int>)&Do_Abi_remove_IsSupportedChanged_2;
+            slots[6 + 4] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, global::WinRT.EventRegistrationToken, int>)&Do_Abi_remove_Docked_4;
+            slots[6 + 6] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, global::WinRT.EventRegistrationToken, int>)&Do_Abi_remove_Undocked_6;
+        }
+
+        /// <summary>IsSupported at slot 6; the byte it writes is true when nonzero.</summary>
+        unsafe bool global::Windows.Devices.Input.IPenDockListener.IsSupported()
+        {
+            var thisPtr = ((IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Devices.Input.IPenDockListener).TypeHandle).ThisPtr;
+            byte __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>)(*(IntPtr**)thisPtr)[6])(thisPtr, &__retval));
+            return __retval != 0;
+        }
+
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::Windows.Devices.Input.IPenDockListener, EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::Windows.Devices.Input.PenDockListener, object>>> _IsSupportedChanged_TokenTables = new();
+
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::Windows.Devices.Input.IPenDockListener, EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::Windows.Devices.Input.PenDockListener, global::Windows.Devices.Input.PenDockedEventArgs>>> _Docked_TokenTables = new();
+
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::Windows.Devices.Input.IPenDockListener, EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::Windows.Devices.Input.PenDockListener, global::Windows.Devices.Input.PenUndockedEventArgs>>> _Undocked_TokenTables = new();
+
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<IWinRTObject, EventSource<global::Windows.Foundation.TypedEventHandler<global::Windows.Devices.Input.PenDockListener, object>>> _IsSupportedChanged = new();
+
+        event global::Windows.Foundation.TypedEventHandler<global::Windows.Devices.Input.PenDockListener, object> global::Windows.Devices.Input.IPenDockListener.IsSupportedChanged
+        {
+            add => _IsSupportedChanged.GetValue((IWinRTObject)this, (_) => new EventSource<global::Windows.Foundation.TypedEventHandler<global::Windows.Devices.Input.PenDockListener, object>>(_)).Subscribe(value);
+            remove => _IsSupportedChanged.GetValue((IWinRTObject)this, (_) => new EventSource<global::Windows.Foundation.TypedEventHandler<global::Windows.Devices.Input.PenDockListener, object>>(_)).Unsubscribe(value);
+        }
+
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<IWinRTObject, EventSource<global::Windows.Foundation.TypedEventHandler<global::Windows.Devices.Input.PenDockListener, global::Windows.Devices.Input.PenDockedEventArgs>>> _Docked = new();
+
+        event global::Windows.Foundation.TypedEventHandler<global::Windows.Devices.Input.PenDockListener, global::Windows.Devices.Input.PenDockedEventArgs> global::Windows.Devices.Input.IPenDockListener.Docked
+        {
+            add => _Docked.GetValue((IWinRTObject)this, (_) => new EventSource<global::Windows.Foundation.TypedEventHandler<global::Windows.Devices.Input.PenDockListener, global::Windows.Devices.Input.PenDockedEventArgs>>(_)).Subscribe(value);
+            remove => _Docked.GetValue((IWinRTObject)this, (_) => new EventSource<global::Windows.Foundation.TypedEventHandler<global::Windows.Devices.Input.PenDockListener, global::Windows.Devices.Input.PenDockedEventArgs>>(_)).Unsubscribe(value);
+        }
+
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<IWinRTObject, EventSource<global::Windows.Foundation.TypedEventHandler<global::Windows.Devices.Input.PenDockListener, global::Windows.Devices.Input.PenUndockedEventArgs>>> _Undocked = new();
+
+        event global::Windows.Foundation.TypedEventHandler<global::Windows.Devices.Input.PenDockListener, global::Windows.Devices.Input.PenUndockedEventArgs> global::Windows.Devices.Input.IPenDockListener.Undocked
+        {
+            add => _Undocked.GetValue((IWinRTObject)this, (_) => new EventSource<global::Windows.Foundation.TypedEventHandler<global::Windows.Devices.Input.PenDockListener, global::Windows.Devices.Input.PenUndockedEventArgs>>(_)).Subscribe(value);
+            remove => _Undocked.GetValue((IWinRTObject)this, (_) => new EventSource<global::Windows.Foundation.TypedEventHandler<global::Windows.Devices.Input.PenDockListener, global::Windows.Devices.Input.PenUndockedEventArgs>>(_)).Unsubscribe(value);
+        }
+
+        /// <summary>
         /// UnmanagedCallersOnly with stdcall means native code calls this through a function
         /// pointer and managed code cannot call it directly. No exception may escape, so all the
         /// work runs inside try/catch and a failure becomes a returned HRESULT.
@@ -263,6 +318,54 @@ namespace ABI.Windows.Devices.Input
         public static IntPtr AbiToProjectionVftablePtr;
 
         /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IPointerDevice's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe IPointerDevice()
+        {
+            AbiToProjectionVftablePtr = ComWrappersSupport.AllocateVtableMemory(typeof(IPointerDevice), sizeof(IntPtr) * (6 + 3));
+            *(IInspectable.Vftbl*)AbiToProjectionVftablePtr = IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (IntPtr*)AbiToProjectionVftablePtr;
+            slots[6 + 0] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, global::Windows.Devices.Input.PointerDeviceType*, int>)&Do_Abi_get_PointerDeviceType_0;
+            slots[6 + 1] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, byte*, int>)&Do_Abi_get_IsIntegrated_1;
+            slots[6 + 2] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, uint*, int>)&Do_Abi_get_MaxContacts_2;
+        }
+
+        unsafe global::Windows.Devices.Input.PointerDeviceType global::Windows.Devices.Input.IPointerDevice.PointerDeviceType
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Devices.Input.IPointerDevice).TypeHandle).ThisPtr;
+                global::Windows.Devices.Input.PointerDeviceType __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, global::Windows.Devices.Input.PointerDeviceType*, int>)(*(IntPtr**)thisPtr)[6])(thisPtr, &__retval));
+                return __retval;
+            }
+        }
+
+        unsafe bool global::Windows.Devices.Input.IPointerDevice.IsIntegrated
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Devices.Input.IPointerDevice).TypeHandle).ThisPtr;
+                byte __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>)(*(IntPtr**)thisPtr)[7])(thisPtr, &__retval));
+                return __retval != 0;
+            }
+        }
+
+        unsafe uint global::Windows.Devices.Input.IPointerDevice.MaxContacts
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Devices.Input.IPointerDevice).TypeHandle).ThisPtr;
+                uint __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, uint*, int>)(*(IntPtr**)thisPtr)[8])(thisPtr, &__retval));
+                return __retval;
+            }
+        }
+
+        /// <summary>
         /// IsIntegrated is narrowed from bool to one byte, 1 or 0, in the same way as IsSupported.
         /// </summary>
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs=new[]{typeof(global::System.Runtime.CompilerServices.CallConvStdcall)})]
@@ -341,6 +444,30 @@ namespace ABI.Windows.Devices.Input
         public static IntPtr AbiToProjectionVftablePtr;
 
         /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IPointerDevice2's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe IPointerDevice2()
+        {
+            AbiToProjectionVftablePtr = ComWrappersSupport.AllocateVtableMemory(typeof(IPointerDevice2), sizeof(IntPtr) * (6 + 1));
+            *(IInspectable.Vftbl*)AbiToProjectionVftablePtr = IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (IntPtr*)AbiToProjectionVftablePtr;
+            slots[6 + 0] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, uint*, int>)&Do_Abi_get_MaxPointersWithZDistance_0;
+        }
+
+        unsafe uint global::Windows.Devices.Input.IPointerDevice2.MaxPointersWithZDistance
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Devices.Input.IPointerDevice2).TypeHandle).ThisPtr;
+                uint __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, uint*, int>)(*(IntPtr**)thisPtr)[6])(thisPtr, &__retval));
+                return __retval;
+            }
+        }
+
+        /// <summary>
         /// MaxPointersWithZDistance is copied as a uint. The caller's slot stays 0 if the lookup or
         /// getter throws.
         /// </summary>
@@ -368,6 +495,42 @@ namespace ABI.Windows.Devices.Input
     internal interface ITouchCapabilities : global::Windows.Devices.Input.ITouchCapabilities
     {
         public static IntPtr AbiToProjectionVftablePtr;
+
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then ITouchCapabilities's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe ITouchCapabilities()
+        {
+            AbiToProjectionVftablePtr = ComWrappersSupport.AllocateVtableMemory(typeof(ITouchCapabilities), sizeof(IntPtr) * (6 + 2));
+            *(IInspectable.Vftbl*)AbiToProjectionVftablePtr = IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (IntPtr*)AbiToProjectionVftablePtr;
+            slots[6 + 0] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, int*, int>)&Do_Abi_get_TouchPresent_0;
+            slots[6 + 1] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, uint*, int>)&Do_Abi_get_Contacts_1;
+        }
+
+        unsafe int global::Windows.Devices.Input.ITouchCapabilities.TouchPresent
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Devices.Input.ITouchCapabilities).TypeHandle).ThisPtr;
+                int __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, int*, int>)(*(IntPtr**)thisPtr)[6])(thisPtr, &__retval));
+                return __retval;
+            }
+        }
+
+        unsafe uint global::Windows.Devices.Input.ITouchCapabilities.Contacts
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Devices.Input.ITouchCapabilities).TypeHandle).ThisPtr;
+                uint __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, uint*, int>)(*(IntPtr**)thisPtr)[7])(thisPtr, &__retval));
+                return __retval;
+            }
+        }
 
         /// <summary>
         /// Contacts passes through as a uint with no conversion.

@@ -18,6 +18,55 @@ namespace ABI.Windows.Devices.Radios
         public static IntPtr AbiToProjectionVftablePtr;
 
         /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IRadio's members in
+        /// order, each entry point at slot 6 + the index its name gives (remove_StateChanged 2,
+        /// get_State 3, get_Kind 5). The slots of members this file has no entry point for stay empty.
+        /// </summary>
+        static unsafe IRadio()
+        {
+            AbiToProjectionVftablePtr = WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IRadio), sizeof(IntPtr) * (6 + 6));
+            *(WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (IntPtr*)AbiToProjectionVftablePtr;
+            slots[6 + 2] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, WinRT.EventRegistrationToken, int>)&Do_Abi_remove_StateChanged_2;
+            slots[6 + 3] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, global::Windows.Devices.Radios.RadioState*, int>)&Do_Abi_get_State_3;
+            slots[6 + 5] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, global::Windows.Devices.Radios.RadioKind*, int>)&Do_Abi_get_Kind_5;
+        }
+
+        /// <summary>The handlers that native callers registered on each managed radio, by token.</summary>
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::Windows.Devices.Radios.IRadio, WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::Windows.Devices.Radios.Radio, object>>> _StateChanged_TokenTables = new();
+
+        /// <summary>Each native radio's StateChanged source: add_StateChanged at slot 7, remove_StateChanged at slot 8.</summary>
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<WinRT.IWinRTObject, WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::Windows.Devices.Radios.Radio, object>>> _StateChanged = new();
+
+        event global::Windows.Foundation.TypedEventHandler<global::Windows.Devices.Radios.Radio, object> global::Windows.Devices.Radios.IRadio.StateChanged
+        {
+            add => _StateChanged.GetValue((WinRT.IWinRTObject)this, (_) => new WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::Windows.Devices.Radios.Radio, object>>(_)).Subscribe(value);
+            remove => _StateChanged.GetValue((WinRT.IWinRTObject)this, (_) => new WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::Windows.Devices.Radios.Radio, object>>(_)).Unsubscribe(value);
+        }
+
+        unsafe global::Windows.Devices.Radios.RadioState global::Windows.Devices.Radios.IRadio.State
+        {
+            get
+            {
+                var thisPtr = ((WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Devices.Radios.IRadio).TypeHandle).ThisPtr;
+                global::Windows.Devices.Radios.RadioState __retval = default;
+                WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, global::Windows.Devices.Radios.RadioState*, int>)(*(IntPtr**)thisPtr)[9])(thisPtr, &__retval));
+                return __retval;
+            }
+        }
+
+        unsafe global::Windows.Devices.Radios.RadioKind global::Windows.Devices.Radios.IRadio.Kind
+        {
+            get
+            {
+                var thisPtr = ((WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Devices.Radios.IRadio).TypeHandle).ThisPtr;
+                global::Windows.Devices.Radios.RadioKind __retval = default;
+                WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, global::Windows.Devices.Radios.RadioKind*, int>)(*(IntPtr**)thisPtr)[11])(thisPtr, &__retval));
+                return __retval;
+            }
+        }
+
+        /// <summary>
         /// Kind getter: the RadioKind pointer is written through an int pointer, so the enum
         /// crosses the boundary as its 32-bit value, and it is zeroed first so a failure leaves 0.
         /// </summary>

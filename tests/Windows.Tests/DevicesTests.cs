@@ -1,0 +1,124 @@
+using System;
+using System.Runtime.InteropServices;
+using Windows.Devices.Input;
+using Windows.Devices.Power;
+using Windows.Devices.Radios;
+using Windows.Foundation;
+using WinRT;
+using Xunit;
+
+namespace Windows.Tests
+{
+    public unsafe class DevicesTests
+    {
+        [UnmanagedCallersOnly]
+        private static int GetUInt(IntPtr thisPtr, uint* value)
+        {
+            *value = (uint)NativeObject.Record(thisPtr, "get");
+            return 0;
+        }
+
+        /// <summary>A radio that an app implements and hands to native code.</summary>
+        private sealed class ManagedRadio : IRadio
+        {
+            public RadioState State => RadioState.Disabled;
+
+            public RadioKind Kind => throw new InvalidOperationException("no kind");
+
+            public event TypedEventHandler<Radio, object> StateChanged;
+        }
+
+        private sealed class ManagedPointerDevice : IPointerDevice, IPointerDevice2
+        {
+            public PointerDeviceType PointerDeviceType => PointerDeviceType.Pen;
+
+            public bool IsIntegrated => true;
+
+            public uint MaxContacts => 10u;
+
+            public uint MaxPointersWithZDistance => 3u;
+        }
+
+        private static IntPtr Slot(IntPtr ccw, int index) => (*(IntPtr**)ccw)[index];
+
+        private static IntPtr QueryCcw<T>(object managed)
+        {
+            var unknown = ComWrappersSupport.CreateCCWForObject(managed);
+            Marshal.ThrowExceptionForHR(Marshal.QueryInterface(unknown, NativeObject.IID<T>(), out var ptr));
+            Marshal.Release(unknown);
+            return ptr;
+        }
+
+        [Fact]
+        public void InputDevicesAreActivatedAndReadThroughTheirNativeInterfaces()
+        {
+            var touch = new NativeObject("Windows.Devices.Input.TouchCapabilities").Implement<ITouchCapabilities>();
+            NativeObject.Factory("Windows.Devices.Input.TouchCapabilities").Results["ActivateInstance"] = touch;
+            var keyboard = new NativeObject("Windows.Devices.Input.KeyboardCapabilities").Implement<IKeyboardCapabilities>();
+            NativeObject.Factory("Windows.Devices.Input.KeyboardCapabilities").Results["ActivateInstance"] = keyboard;
+            var pointer = new NativeObject("Windows.Devices.Input.PointerDevice").Implement<IPointerDevice>()
+                .Implement<IPointerDevice2>((IntPtr)(delegate* unmanaged<IntPtr, uint*, int>)&GetUInt);
+            pointer.Results["get"] = 4u;
+
+            var capabilities = new TouchCapabilities();
+            var keys = new KeyboardCapabilities();
+            var device = MarshalInspectable<PointerDevice>.FromAbi(pointer.Identity);
+
+            Assert.Equal(touch[NativeObject.IID<ITouchCapabilities>()], ((IWinRTObject)capabilities).NativeObject.ThisPtr);
+            Assert.Same(capabilities, MarshalInspectable<object>.FromAbi(touch.Identity));
+            Assert.Same(keys, MarshalInspectable<object>.FromAbi(keyboard.Identity));
+            Assert.Equal(4u, device.MaxPointersWithZDistance);
+            Assert.Equal(new[] { "get()" }, pointer.Calls);
+            Assert.True(device == MarshalInspectable<PointerDevice>.FromAbi(pointer[NativeObject.IID<IPointerDevice>()]));
+        }
+
+        [Fact]
+        public void BatteriesAndRadiosComeBackAsTheirClassesAndCompareByNativeObject()
+        {
+            var battery = new NativeObject("Windows.Devices.Power.Battery").Implement<IBattery>();
+            var report = new NativeObject("Windows.Devices.Power.BatteryReport").Implement<IBatteryReport>();
+            var radio = new NativeObject("Windows.Devices.Radios.Radio").Implement<IRadio>();
+            var otherRadio = new NativeObject("Windows.Devices.Radios.Radio").Implement<IRadio>();
+
+            var wrapped = MarshalInspectable<object>.FromAbi(battery.Identity);
+
+            Assert.IsType<Battery>(wrapped);
+            Assert.IsType<BatteryReport>(MarshalInspectable<object>.FromAbi(report.Identity));
+            Assert.Equal(battery[NativeObject.IID<IBattery>()], ((IWinRTObject)wrapped).NativeObject.ThisPtr);
+            Assert.True(MarshalInspectable<Radio>.FromAbi(radio.Identity) != MarshalInspectable<Radio>.FromAbi(otherRadio.Identity));
+            Assert.True(MarshalInspectable<Radio>.FromAbi(radio.Identity) == MarshalInspectable<Radio>.FromAbi(radio[NativeObject.IID<IRadio>()]));
+        }
+
+        [Fact]
+        public void NativeCallersReachManagedRadiosAndPointerDevicesThroughTheProjectVtables()
+        {
+            var radio = QueryCcw<IRadio>(new ManagedRadio());
+            var device = new ManagedPointerDevice();
+            var pointer = QueryCcw<IPointerDevice>(device);
+            var pointer2 = QueryCcw<IPointerDevice2>(device);
+            RadioState state;
+            RadioKind kind = RadioKind.Bluetooth;
+            PointerDeviceType type;
+            byte integrated;
+            uint contacts, withZ;
+
+            int stateHr = ((delegate* unmanaged[Stdcall]<IntPtr, RadioState*, int>)Slot(radio, 9))(radio, &state);
+            int kindHr = ((delegate* unmanaged[Stdcall]<IntPtr, RadioKind*, int>)Slot(radio, 11))(radio, &kind);
+            int removeHr = ((delegate* unmanaged[Stdcall]<IntPtr, EventRegistrationToken, int>)Slot(radio, 8))(radio, new EventRegistrationToken { Value = 42 });
+            ((delegate* unmanaged[Stdcall]<IntPtr, PointerDeviceType*, int>)Slot(pointer, 6))(pointer, &type);
+            ((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>)Slot(pointer, 7))(pointer, &integrated);
+            ((delegate* unmanaged[Stdcall]<IntPtr, uint*, int>)Slot(pointer, 8))(pointer, &contacts);
+            ((delegate* unmanaged[Stdcall]<IntPtr, uint*, int>)Slot(pointer2, 6))(pointer2, &withZ);
+
+            Assert.Equal((0, RadioState.Disabled), (stateHr, state));
+            Assert.True(kindHr < 0);
+            Assert.Equal((RadioKind)0, kind);
+            Assert.Equal(0, removeHr);
+            Assert.Equal((PointerDeviceType.Pen, (byte)1, 10u, 3u), (type, integrated, contacts, withZ));
+            foreach (var ptr in new[] { radio, pointer, pointer2 })
+            {
+                Marshal.Release(ptr);
+            }
+        }
+    }
+}
