@@ -2,6 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 using Windows.Devices.Input;
 using Windows.Devices.Power;
+using Windows.Devices.Printers.Extensions;
 using Windows.Devices.Radios;
 using Windows.Foundation;
 using WinRT;
@@ -39,6 +40,39 @@ namespace Windows.Tests
             public uint MaxPointersWithZDistance => 3u;
         }
 
+
+        private static IntPtr _handler;
+
+        [UnmanagedCallersOnly]
+        private static int AddHandler(IntPtr thisPtr, IntPtr handler, EventRegistrationToken* token)
+        {
+            NativeObject.Record(thisPtr, "add");
+            Marshal.AddRef(handler);
+            _handler = handler;
+            *token = new EventRegistrationToken { Value = 77 };
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int RemoveHandler(IntPtr thisPtr, EventRegistrationToken token)
+        {
+            NativeObject.Record(thisPtr, "remove", token.Value);
+            return 0;
+        }
+
+        private sealed class ManagedPrintRequest : IPrint3DWorkflowPrintRequestedEventArgs
+        {
+            public readonly System.Collections.Generic.List<object> Received = new System.Collections.Generic.List<object>();
+
+            public Print3DWorkflowStatus Status => Print3DWorkflowStatus.Slicing;
+
+            public void SetExtendedStatus(Print3DWorkflowDetail value) => Received.Add(value);
+
+            public void SetSource(object source) => Received.Add(source);
+
+            public void SetSourceChanged(bool value) => Received.Add(value);
+        }
+
         private static IntPtr Slot(IntPtr ccw, int index) => (*(IntPtr**)ccw)[index];
 
         private static IntPtr QueryCcw<T>(object managed)
@@ -73,7 +107,7 @@ namespace Windows.Tests
         }
 
         [Fact]
-        public void BatteriesAndRadiosComeBackAsTheirClassesAndCompareByNativeObject()
+        public void BatteriesRadiosAndGazeDevicesComeBackAsTheirClassesAndCompareByNativeObject()
         {
             var battery = new NativeObject("Windows.Devices.Power.Battery").Implement<IBattery>();
             var report = new NativeObject("Windows.Devices.Power.BatteryReport").Implement<IBatteryReport>();
@@ -84,6 +118,7 @@ namespace Windows.Tests
 
             Assert.IsType<Battery>(wrapped);
             Assert.IsType<BatteryReport>(MarshalInspectable<object>.FromAbi(report.Identity));
+            Assert.IsType<Windows.Devices.Input.Preview.GazeDevicePreview>(MarshalInspectable<object>.FromAbi(new NativeObject("Windows.Devices.Input.Preview.GazeDevicePreview").Implement<Windows.Devices.Input.Preview.IGazeDevicePreview>().Identity));
             Assert.Equal(battery[NativeObject.IID<IBattery>()], ((IWinRTObject)wrapped).NativeObject.ThisPtr);
             Assert.True(MarshalInspectable<Radio>.FromAbi(radio.Identity) != MarshalInspectable<Radio>.FromAbi(otherRadio.Identity));
             Assert.True(MarshalInspectable<Radio>.FromAbi(radio.Identity) == MarshalInspectable<Radio>.FromAbi(radio[NativeObject.IID<IRadio>()]));
@@ -119,6 +154,46 @@ namespace Windows.Tests
             {
                 Marshal.Release(ptr);
             }
+        }
+        [Fact]
+        public void PrinterChangedHandlersGoToTheNativeWorkflowAndReceiveItsEvents()
+        {
+            var native = new NativeObject("Windows.Devices.Printers.Extensions.Print3DWorkflow").Implement<IPrint3DWorkflow>()
+                .Implement<IPrint3DWorkflow2>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr, EventRegistrationToken*, int>)&AddHandler, (IntPtr)(delegate* unmanaged<IntPtr, EventRegistrationToken, int>)&RemoveHandler);
+            var args = new NativeObject("Windows.Devices.Printers.Extensions.Print3DWorkflowPrinterChangedEventArgs").Implement<IPrint3DWorkflowPrinterChangedEventArgs>();
+            var workflow = MarshalInspectable<Print3DWorkflow>.FromAbi(native.Identity);
+            (Print3DWorkflow sender, Print3DWorkflowPrinterChangedEventArgs args) received = default;
+            TypedEventHandler<Print3DWorkflow, Print3DWorkflowPrinterChangedEventArgs> handler = (sender, e) => received = (sender, e);
+
+            workflow.PrinterChanged += handler;
+            int hr = ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, int>)Slot(_handler, 3))(_handler, native.Identity, args.Identity);
+            workflow.PrinterChanged -= handler;
+            Marshal.Release(_handler);
+
+            Assert.Equal(0, hr);
+            Assert.Same(workflow, received.sender);
+            Assert.Equal(args[NativeObject.IID<IPrint3DWorkflowPrinterChangedEventArgs>()], ((IWinRTObject)received.args).NativeObject.ThisPtr);
+            Assert.Equal(new[] { "add()", "remove(77)" }, native.Calls);
+        }
+
+        [Fact]
+        public void NativeCallersReachAManagedPrintRequestThroughTheProjectVtable()
+        {
+            var request = new ManagedPrintRequest();
+            var ptr = QueryCcw<IPrint3DWorkflowPrintRequestedEventArgs>(request);
+            var source = new NativeObject().Implement<IBattery>();
+            Print3DWorkflowStatus status;
+
+            ((delegate* unmanaged[Stdcall]<IntPtr, Print3DWorkflowStatus*, int>)Slot(ptr, 6))(ptr, &status);
+            ((delegate* unmanaged[Stdcall]<IntPtr, Print3DWorkflowDetail, int>)Slot(ptr, 7))(ptr, Print3DWorkflowDetail.ModelNotManifold);
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)Slot(ptr, 8))(ptr, source.Identity);
+            ((delegate* unmanaged[Stdcall]<IntPtr, byte, int>)Slot(ptr, 9))(ptr, 1);
+            Marshal.Release(ptr);
+
+            Assert.Equal(Print3DWorkflowStatus.Slicing, status);
+            Assert.Equal(Print3DWorkflowDetail.ModelNotManifold, request.Received[0]);
+            Assert.Equal(source.Identity, ((IWinRTObject)request.Received[1]).NativeObject.ThisPtr);
+            Assert.Equal(true, request.Received[2]);
         }
     }
 }

@@ -22,12 +22,27 @@ namespace Windows.Devices.Input.Preview
         /// <summary>
         /// Reads _inner when present, otherwise the native object exposed through IWinRTObject.
         /// </summary>
-        internal System.IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+        internal global::System.IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Input.Preview.IGazeDevicePreview> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native GazeDevicePreview, and the interface views are built on first use.</summary>
+        internal GazeDevicePreview(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Input.Preview.IGazeDevicePreview))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Input.Preview.IGazeDevicePreview>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(GazeDevicePreview x, GazeDevicePreview y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// A null operand becomes IntPtr.Zero, making two nulls equal and a null never equal to a
         /// live wrapper.
         /// </summary>
-        public static bool operator ==(GazeDevicePreview x, GazeDevicePreview y) => (x?.ThisPtr ?? System.IntPtr.Zero) == (y?.ThisPtr ?? System.IntPtr.Zero);
+        public static bool operator ==(GazeDevicePreview x, GazeDevicePreview y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
         public override bool Equals(object obj) => obj is GazeDevicePreview other && this == other;
         /// <summary>
         /// Hashing the pointer keeps it consistent with ==.

@@ -22,12 +22,27 @@ namespace Windows.Devices.Input.Preview
         /// <summary>
         /// When _inner is null, the pointer is taken from the IWinRTObject native object instead.
         /// </summary>
-        internal System.IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+        internal global::System.IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Input.Preview.IGazeDeviceWatcherAddedPreviewEventArgs> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native GazeDeviceWatcherAddedPreviewEventArgs, and the interface views are built on first use.</summary>
+        internal GazeDeviceWatcherAddedPreviewEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Input.Preview.IGazeDeviceWatcherAddedPreviewEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Input.Preview.IGazeDeviceWatcherAddedPreviewEventArgs>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(GazeDeviceWatcherAddedPreviewEventArgs x, GazeDeviceWatcherAddedPreviewEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Compares native pointers, not managed references, with null mapped to zero on either
         /// side.
         /// </summary>
-        public static bool operator ==(GazeDeviceWatcherAddedPreviewEventArgs x, GazeDeviceWatcherAddedPreviewEventArgs y) => (x?.ThisPtr ?? System.IntPtr.Zero) == (y?.ThisPtr ?? System.IntPtr.Zero);
+        public static bool operator ==(GazeDeviceWatcherAddedPreviewEventArgs x, GazeDeviceWatcherAddedPreviewEventArgs y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
         /// <summary>
         /// Only another instance of this same type can be equal; other objects give false before
         /// any pointer is read.

@@ -22,12 +22,27 @@ namespace Windows.Devices.Input.Preview
         /// <summary>
         /// Uses _inner when set, and otherwise the IWinRTObject native object's pointer.
         /// </summary>
-        internal System.IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+        internal global::System.IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Input.Preview.IGazeDeviceWatcherPreview> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native GazeDeviceWatcherPreview, and the interface views are built on first use.</summary>
+        internal GazeDeviceWatcherPreview(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Input.Preview.IGazeDeviceWatcherPreview))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Input.Preview.IGazeDeviceWatcherPreview>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(GazeDeviceWatcherPreview x, GazeDeviceWatcherPreview y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Null on either side stands for IntPtr.Zero, so null == null holds and a null never
         /// matches a live watcher.
         /// </summary>
-        public static bool operator ==(GazeDeviceWatcherPreview x, GazeDeviceWatcherPreview y) => (x?.ThisPtr ?? System.IntPtr.Zero) == (y?.ThisPtr ?? System.IntPtr.Zero);
+        public static bool operator ==(GazeDeviceWatcherPreview x, GazeDeviceWatcherPreview y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
         public override bool Equals(object obj) => obj is GazeDeviceWatcherPreview other && this == other;
         /// <summary>
         /// Equal watchers share a pointer and therefore share a hash.

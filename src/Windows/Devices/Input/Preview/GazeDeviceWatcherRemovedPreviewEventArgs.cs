@@ -22,12 +22,27 @@ namespace Windows.Devices.Input.Preview
         /// <summary>
         /// Falls back to the IWinRTObject native object when _inner is null.
         /// </summary>
-        internal System.IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+        internal global::System.IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Input.Preview.IGazeDeviceWatcherRemovedPreviewEventArgs> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native GazeDeviceWatcherRemovedPreviewEventArgs, and the interface views are built on first use.</summary>
+        internal GazeDeviceWatcherRemovedPreviewEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Input.Preview.IGazeDeviceWatcherRemovedPreviewEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Input.Preview.IGazeDeviceWatcherRemovedPreviewEventArgs>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(GazeDeviceWatcherRemovedPreviewEventArgs x, GazeDeviceWatcherRemovedPreviewEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Maps null to IntPtr.Zero before comparing, so two nulls are equal and null never equals
         /// a live instance.
         /// </summary>
-        public static bool operator ==(GazeDeviceWatcherRemovedPreviewEventArgs x, GazeDeviceWatcherRemovedPreviewEventArgs y) => (x?.ThisPtr ?? System.IntPtr.Zero) == (y?.ThisPtr ?? System.IntPtr.Zero);
+        public static bool operator ==(GazeDeviceWatcherRemovedPreviewEventArgs x, GazeDeviceWatcherRemovedPreviewEventArgs y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
         public override bool Equals(object obj) => obj is GazeDeviceWatcherRemovedPreviewEventArgs other && this == other;
         /// <summary>
         /// Hashes the pointer that == compares, keeping hashing in line with equality.

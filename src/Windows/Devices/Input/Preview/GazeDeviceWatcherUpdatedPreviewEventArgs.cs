@@ -23,12 +23,27 @@ namespace Windows.Devices.Input.Preview
         /// Reads the pointer from _inner, or from the IWinRTObject native object when _inner is
         /// null.
         /// </summary>
-        internal System.IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+        internal global::System.IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Input.Preview.IGazeDeviceWatcherUpdatedPreviewEventArgs> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native GazeDeviceWatcherUpdatedPreviewEventArgs, and the interface views are built on first use.</summary>
+        internal GazeDeviceWatcherUpdatedPreviewEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Input.Preview.IGazeDeviceWatcherUpdatedPreviewEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Input.Preview.IGazeDeviceWatcherUpdatedPreviewEventArgs>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(GazeDeviceWatcherUpdatedPreviewEventArgs x, GazeDeviceWatcherUpdatedPreviewEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Null becomes zero on either side: null == null is true, and null against a live instance
         /// is false.
         /// </summary>
-        public static bool operator ==(GazeDeviceWatcherUpdatedPreviewEventArgs x, GazeDeviceWatcherUpdatedPreviewEventArgs y) => (x?.ThisPtr ?? System.IntPtr.Zero) == (y?.ThisPtr ?? System.IntPtr.Zero);
+        public static bool operator ==(GazeDeviceWatcherUpdatedPreviewEventArgs x, GazeDeviceWatcherUpdatedPreviewEventArgs y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
         /// <summary>
         /// Any object of another type is rejected before pointers are compared.
         /// </summary>

@@ -22,12 +22,27 @@ namespace Windows.Devices.Input.Preview
         /// <summary>
         /// Takes _inner's pointer, or the IWinRTObject native object's pointer when _inner is null.
         /// </summary>
-        internal System.IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+        internal global::System.IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Input.Preview.IGazeEnteredPreviewEventArgs> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native GazeEnteredPreviewEventArgs, and the interface views are built on first use.</summary>
+        internal GazeEnteredPreviewEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Input.Preview.IGazeEnteredPreviewEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Input.Preview.IGazeEnteredPreviewEventArgs>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(GazeEnteredPreviewEventArgs x, GazeEnteredPreviewEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Null is compared as IntPtr.Zero, so two null references are equal and distinct wrappers
         /// around one pointer are equal too.
         /// </summary>
-        public static bool operator ==(GazeEnteredPreviewEventArgs x, GazeEnteredPreviewEventArgs y) => (x?.ThisPtr ?? System.IntPtr.Zero) == (y?.ThisPtr ?? System.IntPtr.Zero);
+        public static bool operator ==(GazeEnteredPreviewEventArgs x, GazeEnteredPreviewEventArgs y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
         public override bool Equals(object obj) => obj is GazeEnteredPreviewEventArgs other && this == other;
         /// <summary>
         /// Uses the same pointer as == so that hashing agrees with equality.

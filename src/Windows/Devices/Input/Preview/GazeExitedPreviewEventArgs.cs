@@ -23,11 +23,26 @@ namespace Windows.Devices.Input.Preview
         /// Prefers _inner, with the IWinRTObject native object as the fallback source of the
         /// pointer.
         /// </summary>
-        internal System.IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+        internal global::System.IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Input.Preview.IGazeExitedPreviewEventArgs> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native GazeExitedPreviewEventArgs, and the interface views are built on first use.</summary>
+        internal GazeExitedPreviewEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Input.Preview.IGazeExitedPreviewEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Input.Preview.IGazeExitedPreviewEventArgs>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(GazeExitedPreviewEventArgs x, GazeExitedPreviewEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Compares pointers rather than managed references, treating a null operand as zero.
         /// </summary>
-        public static bool operator ==(GazeExitedPreviewEventArgs x, GazeExitedPreviewEventArgs y) => (x?.ThisPtr ?? System.IntPtr.Zero) == (y?.ThisPtr ?? System.IntPtr.Zero);
+        public static bool operator ==(GazeExitedPreviewEventArgs x, GazeExitedPreviewEventArgs y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
         public override bool Equals(object obj) => obj is GazeExitedPreviewEventArgs other && this == other;
         /// <summary>
         /// Agrees with == because both use ThisPtr.

@@ -23,11 +23,26 @@ namespace Windows.Devices.Input.Preview
         /// Reads the pointer from _inner, or from the IWinRTObject native object when _inner is
         /// null.
         /// </summary>
-        internal System.IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+        internal global::System.IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Input.Preview.IGazeInputSourcePreview> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native GazeInputSourcePreview, and the interface views are built on first use.</summary>
+        internal GazeInputSourcePreview(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Input.Preview.IGazeInputSourcePreview))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Input.Preview.IGazeInputSourcePreview>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(GazeInputSourcePreview x, GazeInputSourcePreview y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Null maps to IntPtr.Zero, so null == null is true and null never equals a live source.
         /// </summary>
-        public static bool operator ==(GazeInputSourcePreview x, GazeInputSourcePreview y) => (x?.ThisPtr ?? System.IntPtr.Zero) == (y?.ThisPtr ?? System.IntPtr.Zero);
+        public static bool operator ==(GazeInputSourcePreview x, GazeInputSourcePreview y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
         public override bool Equals(object obj) => obj is GazeInputSourcePreview other && this == other;
         /// <summary>
         /// Hashes the pointer, matching the identity that == uses.

@@ -18,6 +18,26 @@ namespace Windows.Devices.Printers.Extensions
         /// Takes _inner when set and otherwise NativeObject, so all members agree on one pointer.
         /// </summary>
         private global::System.IntPtr ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Printers.Extensions.IPrint3DWorkflow> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native Print3DWorkflow, and the interface views are built on first use.</summary>
+        internal Print3DWorkflow(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Printers.Extensions.IPrint3DWorkflow))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Printers.Extensions.IPrint3DWorkflow>(CreatePrint3DWorkflowInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Devices.Printers.Extensions.IPrint3DWorkflow2), new global::System.Lazy<global::Windows.Devices.Printers.Extensions.IPrint3DWorkflow2>(CreatePrint3DWorkflow2Interface) },
+            };
+        }
+
+        public static bool operator !=(Print3DWorkflow x, Print3DWorkflow y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Null is treated as IntPtr.Zero, so two nulls are equal and null never equals a live
         /// workflow.

@@ -17,6 +17,21 @@ namespace Windows.Devices.Printers.Extensions
         /// Uses _inner if present and otherwise the IWinRTObject NativeObject.
         /// </summary>
         private global::System.IntPtr ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Printers.Extensions.IPrint3DWorkflowPrintRequestedEventArgs> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native Print3DWorkflowPrintRequestedEventArgs, and the interface views are built on first use.</summary>
+        internal Print3DWorkflowPrintRequestedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Printers.Extensions.IPrint3DWorkflowPrintRequestedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Printers.Extensions.IPrint3DWorkflowPrintRequestedEventArgs>(CreatePrintRequestedEventArgsInterface);
+        }
+
+        public static bool operator !=(Print3DWorkflowPrintRequestedEventArgs x, Print3DWorkflowPrintRequestedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// With null mapped to IntPtr.Zero, null == null is true and null never matches a live
         /// object.

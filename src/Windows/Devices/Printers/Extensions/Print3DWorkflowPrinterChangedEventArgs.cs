@@ -17,6 +17,21 @@ namespace Windows.Devices.Printers.Extensions
         /// Prefers _inner and falls back to NativeObject only when _inner is null.
         /// </summary>
         private global::System.IntPtr ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Printers.Extensions.IPrint3DWorkflowPrinterChangedEventArgs> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native Print3DWorkflowPrinterChangedEventArgs, and the interface views are built on first use.</summary>
+        internal Print3DWorkflowPrinterChangedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Printers.Extensions.IPrint3DWorkflowPrinterChangedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Printers.Extensions.IPrint3DWorkflowPrinterChangedEventArgs>(CreatePrinterChangedEventArgsInterface);
+        }
+
+        public static bool operator !=(Print3DWorkflowPrinterChangedEventArgs x, Print3DWorkflowPrinterChangedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// A null operand becomes IntPtr.Zero, so two nulls compare equal and a null never equals a
         /// live object.

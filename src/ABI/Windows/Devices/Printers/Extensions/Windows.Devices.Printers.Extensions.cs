@@ -21,6 +21,47 @@ namespace ABI.Windows.Devices.Printers.Extensions
         public static IntPtr AbiToProjectionVftablePtr;
 
         /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IPrint3DWorkflow's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe IPrint3DWorkflow()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IPrint3DWorkflow), sizeof(IntPtr) * (6 + 6));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (IntPtr*)AbiToProjectionVftablePtr;
+            slots[6 + 2] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, byte*, int>)&Do_Abi_get_IsPrintReady_2;
+            slots[6 + 3] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, byte, int>)&Do_Abi_put_IsPrintReady_3;
+            slots[6 + 5] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, global::WinRT.EventRegistrationToken, int>)&Do_Abi_remove_PrintRequested_5;
+        }
+
+        unsafe bool global::Windows.Devices.Printers.Extensions.IPrint3DWorkflow.IsPrintReady
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Devices.Printers.Extensions.IPrint3DWorkflow).TypeHandle).ThisPtr;
+                byte __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>)(*(IntPtr**)thisPtr)[8])(thisPtr, &__retval));
+                return __retval != 0;
+            }
+            set
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Devices.Printers.Extensions.IPrint3DWorkflow).TypeHandle).ThisPtr;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, byte, int>)(*(IntPtr**)thisPtr)[9])(thisPtr, (byte)(value ? 1 : 0)));
+            }
+        }
+
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::Windows.Devices.Printers.Extensions.IPrint3DWorkflow, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::Windows.Devices.Printers.Extensions.Print3DWorkflow, global::Windows.Devices.Printers.Extensions.Print3DWorkflowPrintRequestedEventArgs>>> _PrintRequested_TokenTables = new();
+
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WinRT.IWinRTObject, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::Windows.Devices.Printers.Extensions.Print3DWorkflow, global::Windows.Devices.Printers.Extensions.Print3DWorkflowPrintRequestedEventArgs>>> _PrintRequested = new();
+
+        event global::Windows.Foundation.TypedEventHandler<global::Windows.Devices.Printers.Extensions.Print3DWorkflow, global::Windows.Devices.Printers.Extensions.Print3DWorkflowPrintRequestedEventArgs> global::Windows.Devices.Printers.Extensions.IPrint3DWorkflow.PrintRequested
+        {
+            add => _PrintRequested.GetValue((global::WinRT.IWinRTObject)this, (_) => new global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::Windows.Devices.Printers.Extensions.Print3DWorkflow, global::Windows.Devices.Printers.Extensions.Print3DWorkflowPrintRequestedEventArgs>>(_)).Subscribe(value);
+            remove => _PrintRequested.GetValue((global::WinRT.IWinRTObject)this, (_) => new global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::Windows.Devices.Printers.Extensions.Print3DWorkflow, global::Windows.Devices.Printers.Extensions.Print3DWorkflowPrintRequestedEventArgs>>(_)).Unsubscribe(value);
+        }
+
+        /// <summary>
         /// IsPrintReady setter; the ABI carries the boolean as a byte.
         /// </summary>
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
@@ -100,6 +141,29 @@ namespace ABI.Windows.Devices.Printers.Extensions
         public static IntPtr AbiToProjectionVftablePtr;
 
         /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IPrint3DWorkflow2's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe IPrint3DWorkflow2()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IPrint3DWorkflow2), sizeof(IntPtr) * (6 + 2));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (IntPtr*)AbiToProjectionVftablePtr;
+            slots[6 + 1] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, global::WinRT.EventRegistrationToken, int>)&Do_Abi_remove_PrinterChanged_1;
+        }
+
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::Windows.Devices.Printers.Extensions.IPrint3DWorkflow2, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::Windows.Devices.Printers.Extensions.Print3DWorkflow, global::Windows.Devices.Printers.Extensions.Print3DWorkflowPrinterChangedEventArgs>>> _PrinterChanged_TokenTables = new();
+
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WinRT.IWinRTObject, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::Windows.Devices.Printers.Extensions.Print3DWorkflow, global::Windows.Devices.Printers.Extensions.Print3DWorkflowPrinterChangedEventArgs>>> _PrinterChanged = new();
+
+        event global::Windows.Foundation.TypedEventHandler<global::Windows.Devices.Printers.Extensions.Print3DWorkflow, global::Windows.Devices.Printers.Extensions.Print3DWorkflowPrinterChangedEventArgs> global::Windows.Devices.Printers.Extensions.IPrint3DWorkflow2.PrinterChanged
+        {
+            add => _PrinterChanged.GetValue((global::WinRT.IWinRTObject)this, (_) => new global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::Windows.Devices.Printers.Extensions.Print3DWorkflow, global::Windows.Devices.Printers.Extensions.Print3DWorkflowPrinterChangedEventArgs>>(_)).Subscribe(value);
+            remove => _PrinterChanged.GetValue((global::WinRT.IWinRTObject)this, (_) => new global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::Windows.Devices.Printers.Extensions.Print3DWorkflow, global::Windows.Devices.Printers.Extensions.Print3DWorkflowPrinterChangedEventArgs>>(_)).Unsubscribe(value);
+        }
+
+        /// <summary>
         /// PrinterChanged unsubscribe follows the same lookup-then-detach order as PrintRequested,
         /// but a token is looked up only in the PrinterChanged table.
         /// </summary>
@@ -135,6 +199,60 @@ namespace ABI.Windows.Devices.Printers.Extensions
     internal interface IPrint3DWorkflowPrintRequestedEventArgs : global::Windows.Devices.Printers.Extensions.IPrint3DWorkflowPrintRequestedEventArgs
     {
         public static IntPtr AbiToProjectionVftablePtr;
+
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IPrint3DWorkflowPrintRequestedEventArgs's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe IPrint3DWorkflowPrintRequestedEventArgs()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IPrint3DWorkflowPrintRequestedEventArgs), sizeof(IntPtr) * (6 + 4));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (IntPtr*)AbiToProjectionVftablePtr;
+            slots[6 + 0] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, global::Windows.Devices.Printers.Extensions.Print3DWorkflowStatus*, int>)&Do_Abi_get_Status_0;
+            slots[6 + 1] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, global::Windows.Devices.Printers.Extensions.Print3DWorkflowDetail, int>)&Do_Abi_SetExtendedStatus_1;
+            slots[6 + 2] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_SetSource_2;
+            slots[6 + 3] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, byte, int>)&Do_Abi_SetSourceChanged_3;
+        }
+
+        unsafe global::Windows.Devices.Printers.Extensions.Print3DWorkflowStatus global::Windows.Devices.Printers.Extensions.IPrint3DWorkflowPrintRequestedEventArgs.Status
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Devices.Printers.Extensions.IPrint3DWorkflowPrintRequestedEventArgs).TypeHandle).ThisPtr;
+                global::Windows.Devices.Printers.Extensions.Print3DWorkflowStatus __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, global::Windows.Devices.Printers.Extensions.Print3DWorkflowStatus*, int>)(*(IntPtr**)thisPtr)[6])(thisPtr, &__retval));
+                return __retval;
+            }
+        }
+
+        unsafe void global::Windows.Devices.Printers.Extensions.IPrint3DWorkflowPrintRequestedEventArgs.SetExtendedStatus(global::Windows.Devices.Printers.Extensions.Print3DWorkflowDetail value)
+        {
+            var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Devices.Printers.Extensions.IPrint3DWorkflowPrintRequestedEventArgs).TypeHandle).ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, global::Windows.Devices.Printers.Extensions.Print3DWorkflowDetail, int>)(*(IntPtr**)thisPtr)[7])(thisPtr, value));
+        }
+
+        unsafe void global::Windows.Devices.Printers.Extensions.IPrint3DWorkflowPrintRequestedEventArgs.SetSource(object source)
+        {
+            var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Devices.Printers.Extensions.IPrint3DWorkflowPrintRequestedEventArgs).TypeHandle).ThisPtr;
+            IntPtr __source = default;
+            try
+            {
+                __source = global::WinRT.MarshalInspectable<object>.FromManaged(source);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)(*(IntPtr**)thisPtr)[8])(thisPtr, __source));
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__source);
+            }
+        }
+
+        unsafe void global::Windows.Devices.Printers.Extensions.IPrint3DWorkflowPrintRequestedEventArgs.SetSourceChanged(bool value)
+        {
+            var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Devices.Printers.Extensions.IPrint3DWorkflowPrintRequestedEventArgs).TypeHandle).ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, byte, int>)(*(IntPtr**)thisPtr)[9])(thisPtr, (byte)(value ? 1 : 0)));
+        }
 
         /// <summary>
         /// The Print3DWorkflowDetail enum arrives by value and is passed to SetExtendedStatus
