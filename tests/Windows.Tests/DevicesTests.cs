@@ -1,6 +1,8 @@
 using System;
 using System.Runtime.InteropServices;
 using Windows.Devices.Input;
+using Windows.Devices.Lights;
+using Windows.Devices.Lights.Effects;
 using Windows.Devices.Power;
 using Windows.Devices.Printers.Extensions;
 using Windows.Devices.Radios;
@@ -71,6 +73,29 @@ namespace Windows.Tests
             public void SetSource(object source) => Received.Add(source);
 
             public void SetSourceChanged(bool value) => Received.Add(value);
+        }
+
+
+        [UnmanagedCallersOnly]
+        private static int CreateEffect(IntPtr thisPtr, IntPtr lampArray, uint count, int* indexes, IntPtr* result)
+        {
+            var effect = (NativeObject)NativeObject.Record(thisPtr, "CreateInstance", lampArray, string.Join(" ", new ReadOnlySpan<int>(indexes, (int)count).ToArray()));
+            *result = effect.GetRef(NativeObject.IID<ILampArrayBlinkEffect>());
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetInt(IntPtr thisPtr, int* value)
+        {
+            *value = (int)NativeObject.Record(thisPtr, "get");
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int PutInt(IntPtr thisPtr, int value)
+        {
+            NativeObject.Record(thisPtr, "put", value);
+            return 0;
         }
 
         private static IntPtr Slot(IntPtr ccw, int index) => (*(IntPtr**)ccw)[index];
@@ -194,6 +219,25 @@ namespace Windows.Tests
             Assert.Equal(Print3DWorkflowDetail.ModelNotManifold, request.Received[0]);
             Assert.Equal(source.Identity, ((IWinRTObject)request.Received[1]).NativeObject.ThisPtr);
             Assert.Equal(true, request.Received[2]);
+        }
+        [Fact]
+        public void LampEffectsAreMadeForTheirLampArrayAndSetTheirZIndexOnTheNativeEffect()
+        {
+            var lamps = new NativeObject("Windows.Devices.Lights.LampArray").Implement<ILampArray>();
+            var native = new NativeObject("Windows.Devices.Lights.Effects.LampArrayBlinkEffect").Implement<ILampArrayBlinkEffect>()
+                .Implement<ILampArrayEffect>((IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&GetInt, (IntPtr)(delegate* unmanaged<IntPtr, int, int>)&PutInt);
+            native.Results["get"] = 5;
+            var factory = NativeObject.Factory("Windows.Devices.Lights.Effects.LampArrayBlinkEffect").Implement(GuidGenerator.GetIID(typeof(LampArrayBlinkEffect._ILampArrayBlinkEffectFactory)),
+                (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, uint, int*, IntPtr*, int>)&CreateEffect);
+            factory.Results["CreateInstance"] = native;
+
+            var effect = new LampArrayBlinkEffect(MarshalInspectable<LampArray>.FromAbi(lamps.Identity), new[] { 2, 7, 9 });
+            effect.ZIndex = 3;
+
+            Assert.Equal(5, effect.ZIndex);
+            Assert.Equal(new[] { NativeObject.Call("CreateInstance", lamps.Identity, "2 7 9") }, factory.Calls);
+            Assert.Equal(new[] { "put(3)", "get()" }, native.Calls);
+            Assert.Same(effect, MarshalInspectable<object>.FromAbi(native.Identity));
         }
     }
 }

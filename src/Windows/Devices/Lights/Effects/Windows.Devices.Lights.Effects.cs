@@ -25,6 +25,56 @@ namespace Windows.Devices.Lights.Effects
         /// object the wrapper stands for.
         /// </summary>
         private IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Lights.Effects.ILampArrayBlinkEffect> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native LampArrayBlinkEffect, and the interface views are built on first use.</summary>
+        internal LampArrayBlinkEffect(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Lights.Effects.ILampArrayBlinkEffect))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Lights.Effects.ILampArrayBlinkEffect>(get_OptimizedInterface_ILampArrayBlinkEffect);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Devices.Lights.Effects.ILampArrayEffect), new global::System.Lazy<global::Windows.Devices.Lights.Effects.ILampArrayEffect>(get_OptimizedInterface_ILampArrayEffect) },
+            };
+        }
+
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>ILampArrayBlinkEffectFactory: CreateInstance is slot 6; the lamp indexes go as their length and first element.</summary>
+        internal sealed class _ILampArrayBlinkEffectFactory
+        {
+            private static _ILampArrayBlinkEffectFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _ILampArrayBlinkEffectFactory Instance => _instance ??= new _ILampArrayBlinkEffectFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<LampArrayBlinkEffect>.As(global::WinRT.GuidGenerator.GetIID(typeof(_ILampArrayBlinkEffectFactory)));
+
+            public unsafe IntPtr CreateInstance(global::Windows.Devices.Lights.LampArray lampArray, int[] lampIndexes)
+            {
+                var thisPtr = _obj.ThisPtr;
+                IntPtr __lampArray = default;
+                IntPtr __retval = default;
+                try
+                {
+                    __lampArray = global::WinRT.MarshalInspectable<global::Windows.Devices.Lights.LampArray>.FromManaged(lampArray);
+                    fixed (int* __lampIndexes = lampIndexes)
+                    {
+                        global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, uint, int*, IntPtr*, int>)(*(IntPtr**)thisPtr)[6])(thisPtr, __lampArray, (uint)(lampIndexes?.Length ?? 0), __lampIndexes, &__retval));
+                    }
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<global::Windows.Devices.Lights.LampArray>.DisposeAbi(__lampArray);
+                }
+            }
+        }
+
         /// <summary>
         /// The native object must exist before the chained this(...) constructor runs, and a
         /// constructor initializer accepts only an expression. So the try/finally is wrapped in a
@@ -134,6 +184,56 @@ namespace Windows.Devices.Lights.Effects
         /// otherwise.
         /// </summary>
         private IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Lights.Effects.ILampArrayColorRampEffect> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native LampArrayColorRampEffect, and the interface views are built on first use.</summary>
+        internal LampArrayColorRampEffect(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Lights.Effects.ILampArrayColorRampEffect))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Lights.Effects.ILampArrayColorRampEffect>(get_OptimizedInterface_ILampArrayColorRampEffect);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Devices.Lights.Effects.ILampArrayEffect), new global::System.Lazy<global::Windows.Devices.Lights.Effects.ILampArrayEffect>(get_OptimizedInterface_ILampArrayEffect) },
+            };
+        }
+
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>ILampArrayColorRampEffectFactory: CreateInstance is slot 6; the lamp indexes go as their length and first element.</summary>
+        internal sealed class _ILampArrayColorRampEffectFactory
+        {
+            private static _ILampArrayColorRampEffectFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _ILampArrayColorRampEffectFactory Instance => _instance ??= new _ILampArrayColorRampEffectFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<LampArrayColorRampEffect>.As(global::WinRT.GuidGenerator.GetIID(typeof(_ILampArrayColorRampEffectFactory)));
+
+            public unsafe IntPtr CreateInstance(global::Windows.Devices.Lights.LampArray lampArray, int[] lampIndexes)
+            {
+                var thisPtr = _obj.ThisPtr;
+                IntPtr __lampArray = default;
+                IntPtr __retval = default;
+                try
+                {
+                    __lampArray = global::WinRT.MarshalInspectable<global::Windows.Devices.Lights.LampArray>.FromManaged(lampArray);
+                    fixed (int* __lampIndexes = lampIndexes)
+                    {
+                        global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, uint, int*, IntPtr*, int>)(*(IntPtr**)thisPtr)[6])(thisPtr, __lampArray, (uint)(lampIndexes?.Length ?? 0), __lampIndexes, &__retval));
+                    }
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<global::Windows.Devices.Lights.LampArray>.DisposeAbi(__lampArray);
+                }
+            }
+        }
+
         /// <summary>
         /// Uses the same immediately invoked lambda as the blink effect, here calling the
         /// colour-ramp factory; the lamp index array is passed through unchanged.
@@ -209,6 +309,56 @@ namespace Windows.Devices.Lights.Effects
         /// Same pointer resolution as the other effect wrappers.
         /// </summary>
         private IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Lights.Effects.ILampArrayCustomEffect> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native LampArrayCustomEffect, and the interface views are built on first use.</summary>
+        internal LampArrayCustomEffect(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Lights.Effects.ILampArrayCustomEffect))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Lights.Effects.ILampArrayCustomEffect>(get_OptimizedInterface_ILampArrayCustomEffect);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Devices.Lights.Effects.ILampArrayEffect), new global::System.Lazy<global::Windows.Devices.Lights.Effects.ILampArrayEffect>(get_OptimizedInterface_ILampArrayEffect) },
+            };
+        }
+
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>ILampArrayCustomEffectFactory: CreateInstance is slot 6; the lamp indexes go as their length and first element.</summary>
+        internal sealed class _ILampArrayCustomEffectFactory
+        {
+            private static _ILampArrayCustomEffectFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _ILampArrayCustomEffectFactory Instance => _instance ??= new _ILampArrayCustomEffectFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<LampArrayCustomEffect>.As(global::WinRT.GuidGenerator.GetIID(typeof(_ILampArrayCustomEffectFactory)));
+
+            public unsafe IntPtr CreateInstance(global::Windows.Devices.Lights.LampArray lampArray, int[] lampIndexes)
+            {
+                var thisPtr = _obj.ThisPtr;
+                IntPtr __lampArray = default;
+                IntPtr __retval = default;
+                try
+                {
+                    __lampArray = global::WinRT.MarshalInspectable<global::Windows.Devices.Lights.LampArray>.FromManaged(lampArray);
+                    fixed (int* __lampIndexes = lampIndexes)
+                    {
+                        global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, uint, int*, IntPtr*, int>)(*(IntPtr**)thisPtr)[6])(thisPtr, __lampArray, (uint)(lampIndexes?.Length ?? 0), __lampIndexes, &__retval));
+                    }
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<global::Windows.Devices.Lights.LampArray>.DisposeAbi(__lampArray);
+                }
+            }
+        }
+
         /// <summary>
         /// The custom-effect factory builds the native object from the lamp array and index array;
         /// the lambda exists so that the release in finally can run inside the constructor
@@ -290,6 +440,26 @@ namespace Windows.Devices.Lights.Effects
         /// Pointer resolution shared by equality, hashing and registration.
         /// </summary>
         private IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Lights.Effects.ILampArrayEffectPlaylist> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native LampArrayEffectPlaylist, and the interface views are built on first use.</summary>
+        internal LampArrayEffectPlaylist(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Lights.Effects.ILampArrayEffectPlaylist))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Lights.Effects.ILampArrayEffectPlaylist>(get_OptimizedInterface_ILampArrayEffectPlaylist);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::System.Collections.Generic.IReadOnlyList<global::Windows.Devices.Lights.Effects.ILampArrayEffect>), new global::System.Lazy<global::System.Collections.Generic.IReadOnlyList<global::Windows.Devices.Lights.Effects.ILampArrayEffect>>(get_OptimizedInterface_IReadOnlyList_global_Windows_Devices_Lights_Effects_ILampArrayEffect_) },
+                { typeof(global::System.Collections.Generic.IEnumerable<global::Windows.Devices.Lights.Effects.ILampArrayEffect>), new global::System.Lazy<global::System.Collections.Generic.IEnumerable<global::Windows.Devices.Lights.Effects.ILampArrayEffect>>(get_OptimizedInterface_IEnumerable_global_Windows_Devices_Lights_Effects_ILampArrayEffect_) },
+            };
+        }
+
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Unlike the effect classes, no factory arguments are needed: the native playlist comes
         /// from a parameterless activation, and the result is passed to the chained constructor.
@@ -372,6 +542,56 @@ namespace Windows.Devices.Lights.Effects
         /// Same pointer choice as the other wrappers.
         /// </summary>
         private IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Lights.Effects.ILampArraySolidEffect> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native LampArraySolidEffect, and the interface views are built on first use.</summary>
+        internal LampArraySolidEffect(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Lights.Effects.ILampArraySolidEffect))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Lights.Effects.ILampArraySolidEffect>(get_OptimizedInterface_ILampArraySolidEffect);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Devices.Lights.Effects.ILampArrayEffect), new global::System.Lazy<global::Windows.Devices.Lights.Effects.ILampArrayEffect>(get_OptimizedInterface_ILampArrayEffect) },
+            };
+        }
+
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>ILampArraySolidEffectFactory: CreateInstance is slot 6; the lamp indexes go as their length and first element.</summary>
+        internal sealed class _ILampArraySolidEffectFactory
+        {
+            private static _ILampArraySolidEffectFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _ILampArraySolidEffectFactory Instance => _instance ??= new _ILampArraySolidEffectFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<LampArraySolidEffect>.As(global::WinRT.GuidGenerator.GetIID(typeof(_ILampArraySolidEffectFactory)));
+
+            public unsafe IntPtr CreateInstance(global::Windows.Devices.Lights.LampArray lampArray, int[] lampIndexes)
+            {
+                var thisPtr = _obj.ThisPtr;
+                IntPtr __lampArray = default;
+                IntPtr __retval = default;
+                try
+                {
+                    __lampArray = global::WinRT.MarshalInspectable<global::Windows.Devices.Lights.LampArray>.FromManaged(lampArray);
+                    fixed (int* __lampIndexes = lampIndexes)
+                    {
+                        global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, uint, int*, IntPtr*, int>)(*(IntPtr**)thisPtr)[6])(thisPtr, __lampArray, (uint)(lampIndexes?.Length ?? 0), __lampIndexes, &__retval));
+                    }
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<global::Windows.Devices.Lights.LampArray>.DisposeAbi(__lampArray);
+                }
+            }
+        }
+
         /// <summary>
         /// The solid-effect factory takes the same lamp array and index array arguments as the
         /// other effect factories.
@@ -454,6 +674,20 @@ namespace Windows.Devices.Lights.Effects
         /// chained construction path.
         /// </summary>
         private IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Lights.Effects.ILampArrayUpdateRequestedEventArgs> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native LampArrayUpdateRequestedEventArgs, and the interface views are built on first use.</summary>
+        internal LampArrayUpdateRequestedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Lights.Effects.ILampArrayUpdateRequestedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Lights.Effects.ILampArrayUpdateRequestedEventArgs>(get_OptimizedInterface_ILampArrayUpdateRequestedEventArgs);
+        }
+
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Two argument wrappers are equal when they wrap the same native object.
         /// </summary>
