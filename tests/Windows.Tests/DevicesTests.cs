@@ -6,6 +6,8 @@ using Windows.Devices.Lights.Effects;
 using Windows.Devices.Power;
 using Windows.Devices.Printers.Extensions;
 using Windows.Devices.Radios;
+using Windows.Devices.Usb;
+using Windows.Storage.Streams;
 using Windows.Foundation;
 using WinRT;
 using Xunit;
@@ -95,6 +97,21 @@ namespace Windows.Tests
         private static int PutInt(IntPtr thisPtr, int value)
         {
             NativeObject.Record(thisPtr, "put", value);
+            return 0;
+        }
+
+
+        [UnmanagedCallersOnly]
+        private static int CreateWithBuffer(IntPtr thisPtr, IntPtr buffer, IntPtr* result)
+        {
+            *result = ((NativeObject)NativeObject.Record(thisPtr, "CreateWithEightByteBuffer", buffer)).GetRef(NativeObject.IID<IUsbSetupPacket>());
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int Close(IntPtr thisPtr)
+        {
+            NativeObject.Record(thisPtr, "Close");
             return 0;
         }
 
@@ -238,6 +255,28 @@ namespace Windows.Tests
             Assert.Equal(new[] { NativeObject.Call("CreateInstance", lamps.Identity, "2 7 9") }, factory.Calls);
             Assert.Equal(new[] { "put(3)", "get()" }, native.Calls);
             Assert.Same(effect, MarshalInspectable<object>.FromAbi(native.Identity));
+        }
+        [Fact]
+        public void UsbSetupPacketsAreMadeFromTheirBufferAndDevicesCloseOnDispose()
+        {
+            var packet = new NativeObject("Windows.Devices.Usb.UsbSetupPacket").Implement<IUsbSetupPacket>();
+            var factory = NativeObject.Factory("Windows.Devices.Usb.UsbSetupPacket").Implement(GuidGenerator.GetIID(typeof(UsbSetupPacket._IUsbSetupPacketFactory)),
+                (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr*, int>)&CreateWithBuffer);
+            factory.Results["CreateWithEightByteBuffer"] = packet;
+            factory.Results["ActivateInstance"] = packet;
+            NativeObject.Factory("Windows.Devices.Usb.UsbDeviceClass").Results["ActivateInstance"] = new NativeObject().Implement<IUsbDeviceClass>();
+            var buffer = new NativeObject().Implement<IBuffer>();
+            var device = new NativeObject("Windows.Devices.Usb.UsbDevice").Implement<IUsbDevice>().Implement<IDisposable>((IntPtr)(delegate* unmanaged<IntPtr, int>)&Close);
+
+            var fromBuffer = new UsbSetupPacket(MarshalInterface<IBuffer>.FromAbi(buffer.Identity));
+            var empty = new UsbSetupPacket();
+            var deviceClass = new UsbDeviceClass();
+            MarshalInspectable<UsbDevice>.FromAbi(device.Identity).Dispose();
+
+            Assert.Equal(new[] { NativeObject.Call("CreateWithEightByteBuffer", buffer[NativeObject.IID<IBuffer>()]), "ActivateInstance()" }, factory.Calls);
+            Assert.True(fromBuffer == empty);
+            Assert.NotNull(deviceClass);
+            Assert.Equal(new[] { "Close()" }, device.Calls);
         }
     }
 }

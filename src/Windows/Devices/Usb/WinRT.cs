@@ -13,7 +13,6 @@ using System.Diagnostics.CodeAnalysis;
 using System.Numerics;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using System.Runtime.InteropServices.WindowsRuntime;
 using static System.Runtime.InteropServices.ComWrappers;
 using static System.Runtime.InteropServices.Marshal;
 using global::Windows.Devices.Usb;
@@ -30,6 +29,20 @@ namespace Windows.Devices.Usb
     [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
     public sealed partial class UsbConfiguration : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Usb.IUsbConfiguration> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native UsbConfiguration, and the interface views are built on first use.</summary>
+        internal UsbConfiguration(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Usb.IUsbConfiguration))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Usb.IUsbConfiguration>(MakeDefaultInterface);
+        }
+
+        public static bool operator !=(UsbConfiguration x, UsbConfiguration y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Identity pointer for the wrapper. It prefers _inner and falls back to the NativeObject
         /// reference only when _inner is null, so every identity check below reads the same native
@@ -108,6 +121,20 @@ namespace Windows.Devices.Usb
     [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
     public sealed partial class UsbConfigurationDescriptor : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Usb.IUsbConfigurationDescriptor> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native UsbConfigurationDescriptor, and the interface views are built on first use.</summary>
+        internal UsbConfigurationDescriptor(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Usb.IUsbConfigurationDescriptor))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Usb.IUsbConfigurationDescriptor>(MakeDefaultInterface);
+        }
+
+        public static bool operator !=(UsbConfigurationDescriptor x, UsbConfigurationDescriptor y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Same identity rule as the other wrappers: _inner first, NativeObject only when _inner is
         /// null.
@@ -174,6 +201,20 @@ namespace Windows.Devices.Usb
     [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
     public sealed partial class UsbControlRequestType : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Usb.IUsbControlRequestType> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native UsbControlRequestType, and the interface views are built on first use.</summary>
+        internal UsbControlRequestType(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Usb.IUsbControlRequestType))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Usb.IUsbControlRequestType>(MakeDefaultInterface);
+        }
+
+        public static bool operator !=(UsbControlRequestType x, UsbControlRequestType y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Identity pointer. Once construction has finished it comes from _inner whenever that
         /// field is set.
@@ -254,6 +295,20 @@ namespace Windows.Devices.Usb
     [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
     public sealed partial class UsbDescriptor : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Usb.IUsbDescriptor> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native UsbDescriptor, and the interface views are built on first use.</summary>
+        internal UsbDescriptor(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Usb.IUsbDescriptor))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Usb.IUsbDescriptor>(MakeDefaultInterface);
+        }
+
+        public static bool operator !=(UsbDescriptor x, UsbDescriptor y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// _inner first, NativeObject otherwise; every identity member below reads this value.
         /// </summary>
@@ -317,6 +372,25 @@ namespace Windows.Devices.Usb
     [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
     public sealed partial class UsbDevice : global::System.IDisposable, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Usb.IUsbDevice> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native UsbDevice, and the interface views are built on first use.</summary>
+        internal UsbDevice(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Usb.IUsbDevice))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Usb.IUsbDevice>(MakeDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::System.IDisposable), new global::System.Lazy<global::System.IDisposable>(MakeDisposableInterface) },
+            };
+        }
+
+        public static bool operator !=(UsbDevice x, UsbDevice y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Identity pointer, shared by equality, hashing and the registration checks.
         /// </summary>
@@ -398,6 +472,20 @@ namespace Windows.Devices.Usb
     [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
     public sealed partial class UsbDeviceClass : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Usb.IUsbDeviceClass> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native UsbDeviceClass, and the interface views are built on first use.</summary>
+        internal UsbDeviceClass(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Usb.IUsbDeviceClass))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Usb.IUsbDeviceClass>(MakeDefaultInterface);
+        }
+
+        public static bool operator !=(UsbDeviceClass x, UsbDeviceClass y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// _inner first, NativeObject only when _inner is null.
         /// </summary>
@@ -469,6 +557,20 @@ namespace Windows.Devices.Usb
     [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
     public sealed partial class UsbDeviceClasses : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Usb.IUsbDeviceClasses> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native UsbDeviceClasses, and the interface views are built on first use.</summary>
+        internal UsbDeviceClasses(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Usb.IUsbDeviceClasses))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Usb.IUsbDeviceClasses>(MakeDefaultInterface);
+        }
+
+        public static bool operator !=(UsbDeviceClasses x, UsbDeviceClasses y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Identity pointer, taken from _inner or else NativeObject.
         /// </summary>
@@ -526,6 +628,20 @@ namespace Windows.Devices.Usb
     [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
     public sealed partial class UsbDeviceDescriptor : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Usb.IUsbDeviceDescriptor> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native UsbDeviceDescriptor, and the interface views are built on first use.</summary>
+        internal UsbDeviceDescriptor(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Usb.IUsbDeviceDescriptor))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Usb.IUsbDeviceDescriptor>(MakeDefaultInterface);
+        }
+
+        public static bool operator !=(UsbDeviceDescriptor x, UsbDeviceDescriptor y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Identity pointer, taken from _inner or else NativeObject.
         /// </summary>
@@ -583,6 +699,20 @@ namespace Windows.Devices.Usb
     [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
     public sealed partial class UsbEndpointDescriptor : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Usb.IUsbEndpointDescriptor> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native UsbEndpointDescriptor, and the interface views are built on first use.</summary>
+        internal UsbEndpointDescriptor(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Usb.IUsbEndpointDescriptor))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Usb.IUsbEndpointDescriptor>(MakeDefaultInterface);
+        }
+
+        public static bool operator !=(UsbEndpointDescriptor x, UsbEndpointDescriptor y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Identity pointer, taken from _inner or else NativeObject.
         /// </summary>
@@ -640,6 +770,20 @@ namespace Windows.Devices.Usb
     [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
     public sealed partial class UsbInterface : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Usb.IUsbInterface> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native UsbInterface, and the interface views are built on first use.</summary>
+        internal UsbInterface(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Usb.IUsbInterface))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Usb.IUsbInterface>(MakeDefaultInterface);
+        }
+
+        public static bool operator !=(UsbInterface x, UsbInterface y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Identity pointer, taken from _inner or else NativeObject.
         /// </summary>
@@ -697,6 +841,20 @@ namespace Windows.Devices.Usb
     [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
     public sealed partial class UsbInterfaceDescriptor : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Usb.IUsbInterfaceDescriptor> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native UsbInterfaceDescriptor, and the interface views are built on first use.</summary>
+        internal UsbInterfaceDescriptor(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Usb.IUsbInterfaceDescriptor))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Usb.IUsbInterfaceDescriptor>(MakeDefaultInterface);
+        }
+
+        public static bool operator !=(UsbInterfaceDescriptor x, UsbInterfaceDescriptor y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Identity pointer, taken from _inner or else NativeObject.
         /// </summary>

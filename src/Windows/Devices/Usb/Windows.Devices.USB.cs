@@ -18,6 +18,20 @@ namespace Windows.Devices.Usb
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class UsbInterfaceSetting : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Usb.IUsbInterfaceSetting> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native UsbInterfaceSetting, and the interface views are built on first use.</summary>
+        internal UsbInterfaceSetting(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Usb.IUsbInterfaceSetting))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Usb.IUsbInterfaceSetting>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(UsbInterfaceSetting x, UsbInterfaceSetting y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Native pointer that stands for this wrapper's identity. The ==, Equals and GetHashCode
         /// members all read it, so any change to how it is chosen changes how wrappers compare and
@@ -80,6 +94,20 @@ namespace Windows.Devices.Usb
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class UsbInterruptInEndpointDescriptor : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Usb.IUsbInterruptInEndpointDescriptor> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native UsbInterruptInEndpointDescriptor, and the interface views are built on first use.</summary>
+        internal UsbInterruptInEndpointDescriptor(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Usb.IUsbInterruptInEndpointDescriptor))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Usb.IUsbInterruptInEndpointDescriptor>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(UsbInterruptInEndpointDescriptor x, UsbInterruptInEndpointDescriptor y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Same pointer source as UsbInterfaceSetting: _inner when it is set, otherwise
         /// NativeObject.
@@ -128,6 +156,20 @@ namespace Windows.Devices.Usb
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class UsbInterruptInEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Usb.IUsbInterruptInEventArgs> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native UsbInterruptInEventArgs, and the interface views are built on first use.</summary>
+        internal UsbInterruptInEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Usb.IUsbInterruptInEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Usb.IUsbInterruptInEventArgs>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(UsbInterruptInEventArgs x, UsbInterruptInEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Pointer used for this event-argument wrapper's identity, taken from _inner or else
         /// NativeObject.
@@ -172,6 +214,20 @@ namespace Windows.Devices.Usb
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class UsbInterruptInPipe : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Usb.IUsbInterruptInPipe> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native UsbInterruptInPipe, and the interface views are built on first use.</summary>
+        internal UsbInterruptInPipe(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Usb.IUsbInterruptInPipe))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Usb.IUsbInterruptInPipe>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(UsbInterruptInPipe x, UsbInterruptInPipe y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Identity pointer for the pipe wrapper, with the same _inner-then-NativeObject order.
         /// </summary>
@@ -219,6 +275,20 @@ namespace Windows.Devices.Usb
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class UsbInterruptOutEndpointDescriptor : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Usb.IUsbInterruptOutEndpointDescriptor> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native UsbInterruptOutEndpointDescriptor, and the interface views are built on first use.</summary>
+        internal UsbInterruptOutEndpointDescriptor(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Usb.IUsbInterruptOutEndpointDescriptor))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Usb.IUsbInterruptOutEndpointDescriptor>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(UsbInterruptOutEndpointDescriptor x, UsbInterruptOutEndpointDescriptor y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Identity pointer for the out-endpoint descriptor, read from _inner first.
         /// </summary>
@@ -262,6 +332,20 @@ namespace Windows.Devices.Usb
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class UsbInterruptOutPipe : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Usb.IUsbInterruptOutPipe> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native UsbInterruptOutPipe, and the interface views are built on first use.</summary>
+        internal UsbInterruptOutPipe(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Usb.IUsbInterruptOutPipe))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Usb.IUsbInterruptOutPipe>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(UsbInterruptOutPipe x, UsbInterruptOutPipe y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Identity pointer for the out-pipe wrapper, with NativeObject used when _inner is null.
         /// </summary>
@@ -305,6 +389,48 @@ namespace Windows.Devices.Usb
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class UsbSetupPacket : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Usb.IUsbSetupPacket> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native UsbSetupPacket, and the interface views are built on first use.</summary>
+        internal UsbSetupPacket(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Usb.IUsbSetupPacket))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Usb.IUsbSetupPacket>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(UsbSetupPacket x, UsbSetupPacket y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>IUsbSetupPacketFactory: CreateWithEightByteBuffer is slot 6.</summary>
+        internal sealed class _IUsbSetupPacketFactory
+        {
+            private static _IUsbSetupPacketFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IUsbSetupPacketFactory Instance => _instance ??= new _IUsbSetupPacketFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<UsbSetupPacket>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IUsbSetupPacketFactory)));
+
+            public unsafe global::System.IntPtr CreateWithEightByteBuffer(global::Windows.Storage.Streams.IBuffer eightByteBuffer)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __eightByteBuffer = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __eightByteBuffer = global::WinRT.MarshalInterface<global::Windows.Storage.Streams.IBuffer>.FromManaged(eightByteBuffer);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __eightByteBuffer, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInterface<global::Windows.Storage.Streams.IBuffer>.DisposeAbi(__eightByteBuffer);
+                }
+            }
+        }
         /// <summary>
         /// Identity pointer for the setup packet. Both constructors also pass it to
         /// RegisterObjectForInterface, so it must already resolve when their bodies run.
@@ -377,8 +503,8 @@ namespace Windows.Devices.Usb
             finally
             {
                 // Releases the raw pointer on both paths, so the pointer is released even if
-                // building the object reference throws. The return value is discarded.
-                _ = global::WinRT.MarshalInspectable<object>.DisposeAbi(ptr);
+                // building the object reference throws.
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(ptr);
             }
         }))())
         {
