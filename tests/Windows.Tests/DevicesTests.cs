@@ -1,5 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
+using Windows.Devices.Enumeration;
 using Windows.Devices.Input;
 using Windows.Devices.Lights;
 using Windows.Devices.Lights.Effects;
@@ -112,6 +113,42 @@ namespace Windows.Tests
         private static int Close(IntPtr thisPtr)
         {
             NativeObject.Record(thisPtr, "Close");
+            return 0;
+        }
+
+
+        [UnmanagedCallersOnly]
+        private static int GetInt32(IntPtr thisPtr, int* value)
+        {
+            *value = (int)NativeObject.Record(thisPtr, "get");
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetObject(IntPtr thisPtr, IntPtr* value)
+        {
+            *value = ((NativeObject)NativeObject.Record(thisPtr, "getObject")).GetRef(typeof(IInspectable).GUID);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetString(IntPtr thisPtr, IntPtr* value)
+        {
+            *value = MarshalString.FromManaged((string)NativeObject.Record(thisPtr, "getString"));
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int PairAsync(IntPtr thisPtr, DevicePairingProtectionLevel level, IntPtr settings, IntPtr* operation)
+        {
+            *operation = ((NativeObject)NativeObject.Record(thisPtr, "PairAsync", level, settings)).GetRef(NativeObject.IID<IAsyncOperation<DevicePairingResult>>());
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int UnpairAsync(IntPtr thisPtr, IntPtr* operation)
+        {
+            *operation = ((NativeObject)NativeObject.Record(thisPtr, "UnpairAsync")).GetRef(NativeObject.IID<IAsyncOperation<DeviceUnpairingResult>>());
             return 0;
         }
 
@@ -277,6 +314,40 @@ namespace Windows.Tests
             Assert.True(fromBuffer == empty);
             Assert.NotNull(deviceClass);
             Assert.Equal(new[] { "Close()" }, device.Calls);
+        }
+        [Fact]
+        public void DeviceInformationReadsItsKindAndPairsThroughItsNativePairing()
+        {
+            var custom = new NativeObject("Windows.Devices.Enumeration.DeviceInformationCustomPairing").Implement<IDeviceInformationCustomPairing>();
+            var pairing = new NativeObject("Windows.Devices.Enumeration.DeviceInformationPairing").Implement<IDeviceInformationPairing>()
+                .Implement<IDeviceInformationPairing2>((IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&GetInt32, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetObject,
+                    (IntPtr)(delegate* unmanaged<IntPtr, DevicePairingProtectionLevel, IntPtr, IntPtr*, int>)&PairAsync, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&UnpairAsync);
+            pairing.Results["get"] = (int)DevicePairingProtectionLevel.Encryption;
+            pairing.Results["getObject"] = custom;
+            pairing.Results["PairAsync"] = new NativeObject().Implement<IAsyncOperation<DevicePairingResult>>();
+            pairing.Results["UnpairAsync"] = new NativeObject().Implement<IAsyncOperation<DeviceUnpairingResult>>();
+            var device = new NativeObject("Windows.Devices.Enumeration.DeviceInformation").Implement<IDeviceInformation>()
+                .Implement<IDeviceInformation2>((IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&GetInt32, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetObject);
+            device.Results["get"] = (int)DeviceInformationKind.AssociationEndpoint;
+            device.Results["getObject"] = pairing;
+            var access = new NativeObject("Windows.Devices.Enumeration.DeviceAccessChangedEventArgs").Implement<IDeviceAccessChangedEventArgs>()
+                .Implement<IDeviceAccessChangedEventArgs2>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetString);
+            access.Results["getString"] = "usb#1";
+            var settings = new NativeObject().Implement<IDevicePairingSettings>();
+
+            var information = MarshalInspectable<DeviceInformation>.FromAbi(device.Identity);
+            var devicePairing = information.Pairing;
+            var paired = devicePairing.PairAsync(DevicePairingProtectionLevel.EncryptionAndAuthentication, MarshalInterface<IDevicePairingSettings>.FromAbi(settings.Identity));
+            var unpaired = devicePairing.UnpairAsync();
+
+            Assert.Equal(DeviceInformationKind.AssociationEndpoint, information.Kind);
+            Assert.Equal(DevicePairingProtectionLevel.Encryption, devicePairing.ProtectionLevel);
+            Assert.IsType<DeviceInformationCustomPairing>(devicePairing.Custom);
+            Assert.Equal(new[] { NativeObject.Call("PairAsync", DevicePairingProtectionLevel.EncryptionAndAuthentication, settings[NativeObject.IID<IDevicePairingSettings>()]), "UnpairAsync()", "get()", "getObject()" }, pairing.Calls);
+            Assert.Equal(new[] { "getObject()", "get()" }, device.Calls);
+            Assert.Equal(((NativeObject)pairing.Results["PairAsync"]).Identity, Unknown.Identity(((IWinRTObject)paired).NativeObject.ThisPtr));
+            Assert.Equal(((NativeObject)pairing.Results["UnpairAsync"]).Identity, Unknown.Identity(((IWinRTObject)unpaired).NativeObject.ThisPtr));
+            Assert.Equal("usb#1", MarshalInspectable<DeviceAccessChangedEventArgs>.FromAbi(access.Identity).Id);
         }
     }
 }

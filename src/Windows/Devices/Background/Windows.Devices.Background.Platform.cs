@@ -18,6 +18,20 @@ namespace Windows.Devices.Background
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class DeviceServicingDetails : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Background.IDeviceServicingDetails> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native DeviceServicingDetails, and the interface views are built on first use.</summary>
+        internal DeviceServicingDetails(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Background.IDeviceServicingDetails))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Background.IDeviceServicingDetails>(MakeDefaultInterface);
+        }
+
+        public static bool operator !=(DeviceServicingDetails x, DeviceServicingDetails y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Prefers _inner and falls back to the IWinRTObject native object, so the pointer is
         /// available in either state.
@@ -69,6 +83,20 @@ namespace Windows.Devices.Background
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class DeviceUseDetails : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Background.IDeviceUseDetails> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native DeviceUseDetails, and the interface views are built on first use.</summary>
+        internal DeviceUseDetails(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Background.IDeviceUseDetails))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Background.IDeviceUseDetails>(MakeDefaultInterface);
+        }
+
+        public static bool operator !=(DeviceUseDetails x, DeviceUseDetails y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         private nint ThisPtr => _inner == null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
         /// <summary>
         /// Same pointer identity as the servicing-details wrapper, with null treated as zero.

@@ -7,7 +7,6 @@
  */
 using System;
 using System.Runtime.InteropServices;
-using System.Runtime.InteropServices.WindowsRuntime;
 using WinRT;
 using System.Runtime.Versioning;
 
@@ -20,6 +19,25 @@ namespace Windows.Devices.Enumeration
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class DeviceAccessChangedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Enumeration.IDeviceAccessChangedEventArgs> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native DeviceAccessChangedEventArgs, and the interface views are built on first use.</summary>
+        internal DeviceAccessChangedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Enumeration.IDeviceAccessChangedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Enumeration.IDeviceAccessChangedEventArgs>(CreateDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Devices.Enumeration.IDeviceAccessChangedEventArgs2), new global::System.Lazy<global::Windows.Devices.Enumeration.IDeviceAccessChangedEventArgs2>(CreateDeviceAccessChangedEventArgs2Interface) },
+            };
+        }
+
+        public static bool operator !=(DeviceAccessChangedEventArgs x, DeviceAccessChangedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Takes _inner's pointer when set, else NativeObject's. ==, Equals and GetHashCode all
         /// depend on this value.

@@ -5,7 +5,6 @@
  */
 using System;
 using System.Runtime.InteropServices;
-using System.Runtime.InteropServices.WindowsRuntime;
 using WinRT;
 using System.Runtime.Versioning;
 
@@ -18,6 +17,20 @@ namespace Windows.Devices.Enumeration
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class DeviceAccessInformation : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Enumeration.IDeviceAccessInformation> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native DeviceAccessInformation, and the interface views are built on first use.</summary>
+        internal DeviceAccessInformation(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Enumeration.IDeviceAccessInformation))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Enumeration.IDeviceAccessInformation>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(DeviceAccessInformation x, DeviceAccessInformation y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Identity pointer: _inner's when present, NativeObject's otherwise.
         /// </summary>

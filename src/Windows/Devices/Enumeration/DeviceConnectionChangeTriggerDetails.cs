@@ -6,7 +6,6 @@
  */
 using System;
 using System.Runtime.InteropServices;
-using System.Runtime.InteropServices.WindowsRuntime;
 using WinRT;
 using System.Runtime.Versioning;
 
@@ -19,6 +18,20 @@ namespace Windows.Devices.Enumeration
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class DeviceConnectionChangeTriggerDetails : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Enumeration.IDeviceConnectionChangeTriggerDetails> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native DeviceConnectionChangeTriggerDetails, and the interface views are built on first use.</summary>
+        internal DeviceConnectionChangeTriggerDetails(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Enumeration.IDeviceConnectionChangeTriggerDetails))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Enumeration.IDeviceConnectionChangeTriggerDetails>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(DeviceConnectionChangeTriggerDetails x, DeviceConnectionChangeTriggerDetails y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Reads the pointer from _inner, or from NativeObject when _inner is null. This single
         /// value decides identity.

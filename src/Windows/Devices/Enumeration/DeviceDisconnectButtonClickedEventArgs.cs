@@ -6,7 +6,6 @@
  */
 using System;
 using System.Runtime.InteropServices;
-using System.Runtime.InteropServices.WindowsRuntime;
 using WinRT;
 using System.Runtime.Versioning;
 
@@ -19,6 +18,20 @@ namespace Windows.Devices.Enumeration
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class DeviceDisconnectButtonClickedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Enumeration.IDeviceDisconnectButtonClickedEventArgs> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native DeviceDisconnectButtonClickedEventArgs, and the interface views are built on first use.</summary>
+        internal DeviceDisconnectButtonClickedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Enumeration.IDeviceDisconnectButtonClickedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Enumeration.IDeviceDisconnectButtonClickedEventArgs>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(DeviceDisconnectButtonClickedEventArgs x, DeviceDisconnectButtonClickedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Picks _inner's pointer when _inner exists and NativeObject's pointer otherwise.
         /// </summary>

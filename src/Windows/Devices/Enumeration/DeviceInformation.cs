@@ -7,7 +7,6 @@
  */
 using System;
 using System.Runtime.InteropServices;
-using System.Runtime.InteropServices.WindowsRuntime;
 using WinRT;
 using System.Runtime.Versioning;
 
@@ -20,6 +19,25 @@ namespace Windows.Devices.Enumeration
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class DeviceInformation : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Enumeration.IDeviceInformation> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native DeviceInformation, and the interface views are built on first use.</summary>
+        internal DeviceInformation(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Enumeration.IDeviceInformation))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Enumeration.IDeviceInformation>(CreateDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Devices.Enumeration.IDeviceInformation2), new global::System.Lazy<global::Windows.Devices.Enumeration.IDeviceInformation2>(CreateDeviceInformation2Interface) },
+            };
+        }
+
+        public static bool operator !=(DeviceInformation x, DeviceInformation y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Identity pointer: _inner's if non-null, otherwise NativeObject's.
         /// </summary>

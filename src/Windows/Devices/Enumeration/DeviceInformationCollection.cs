@@ -10,7 +10,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
-using System.Runtime.InteropServices.WindowsRuntime;
 using WinRT;
 using System.Runtime.Versioning;
 
@@ -23,6 +22,25 @@ namespace Windows.Devices.Enumeration
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class DeviceInformationCollection : global::System.Collections.IEnumerable, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::System.Collections.Generic.IReadOnlyList<Windows.Devices.Enumeration.DeviceInformation>> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native DeviceInformationCollection, and the interface views are built on first use.</summary>
+        internal DeviceInformationCollection(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::System.Collections.Generic.IReadOnlyList<Windows.Devices.Enumeration.DeviceInformation>))));
+            _defaultLazy = new global::System.Lazy<global::System.Collections.Generic.IReadOnlyList<Windows.Devices.Enumeration.DeviceInformation>>(CreateReadOnlyListInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::System.Collections.Generic.IEnumerable<Windows.Devices.Enumeration.DeviceInformation>), new global::System.Lazy<global::System.Collections.Generic.IEnumerable<Windows.Devices.Enumeration.DeviceInformation>>(CreateEnumerableInterface) },
+            };
+        }
+
+        public static bool operator !=(DeviceInformationCollection x, DeviceInformationCollection y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Takes _inner's pointer when available, else NativeObject's. Two collection wrappers over
         /// the same native list are therefore equal.
@@ -54,6 +72,7 @@ namespace Windows.Devices.Enumeration
         /// but each call goes back to it for an enumerator.
         /// </summary>
         public global::System.Collections.Generic.IEnumerator<global::Windows.Devices.Enumeration.DeviceInformation> GetEnumerator() => AsInternal(new InterfaceTag<global::System.Collections.Generic.IEnumerable<global::Windows.Devices.Enumeration.DeviceInformation>>()).GetEnumerator();
+        global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
 
         private global::System.Collections.Generic.IReadOnlyList<global::Windows.Devices.Enumeration.DeviceInformation> CreateReadOnlyListInterface()
         {
