@@ -3,6 +3,7 @@ using System.Runtime.InteropServices;
 using Windows.Devices.Enumeration;
 using Windows.Devices.Input;
 using Windows.Devices.Lights;
+using Windows.Devices.Midi;
 using Windows.Devices.Lights.Effects;
 using Windows.Devices.Power;
 using Windows.Devices.Printers.Extensions;
@@ -150,6 +151,46 @@ namespace Windows.Tests
         {
             *operation = ((NativeObject)NativeObject.Record(thisPtr, "UnpairAsync")).GetRef(NativeObject.IID<IAsyncOperation<DeviceUnpairingResult>>());
             return 0;
+        }
+
+
+        [UnmanagedCallersOnly]
+        private static int CreateChannelPressure(IntPtr thisPtr, byte channel, byte pressure, IntPtr* result)
+        {
+            *result = ((NativeObject)NativeObject.Record(thisPtr, "CreateMidiChannelPressureMessage", channel, pressure)).GetRef(NativeObject.IID<IMidiChannelPressureMessage>());
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetInt64(IntPtr thisPtr, long* value)
+        {
+            *value = (long)NativeObject.Record(thisPtr, "getTicks");
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int Send(IntPtr thisPtr, IntPtr value)
+        {
+            NativeObject.Record(thisPtr, "send", value);
+            return 0;
+        }
+
+        private sealed class ManagedSynthesizerStatics : IMidiSynthesizerStatics
+        {
+            public DeviceInformation Asked;
+
+            public bool IsSynthesizer(DeviceInformation midiDevice)
+            {
+                Asked = midiDevice;
+                return true;
+            }
+        }
+
+        private sealed class ManagedPitchBend : IMidiPitchBendChangeMessage
+        {
+            public byte Channel => 9;
+
+            public ushort Bend => 8192;
         }
 
         private static IntPtr Slot(IntPtr ccw, int index) => (*(IntPtr**)ccw)[index];
@@ -348,6 +389,57 @@ namespace Windows.Tests
             Assert.Equal(((NativeObject)pairing.Results["PairAsync"]).Identity, Unknown.Identity(((IWinRTObject)paired).NativeObject.ThisPtr));
             Assert.Equal(((NativeObject)pairing.Results["UnpairAsync"]).Identity, Unknown.Identity(((IWinRTObject)unpaired).NativeObject.ThisPtr));
             Assert.Equal("usb#1", MarshalInspectable<DeviceAccessChangedEventArgs>.FromAbi(access.Identity).Id);
+        }
+        [Fact]
+        public void MidiMessagesAreMadeByTheirFactoriesAndSynthesizersSendToTheirNativePort()
+        {
+            var message = new NativeObject("Windows.Devices.Midi.MidiChannelPressureMessage").Implement<IMidiChannelPressureMessage>()
+                .Implement<IMidiMessage>((IntPtr)(delegate* unmanaged<IntPtr, long*, int>)&GetInt64, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetObject, (IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&GetInt32);
+            message.Results["getTicks"] = 12345L;
+            message.Results["getObject"] = new NativeObject().Implement<IBuffer>();
+            message.Results["get"] = (int)MidiMessageType.ChannelPressure;
+            var factory = NativeObject.Factory("Windows.Devices.Midi.MidiChannelPressureMessage").Implement(GuidGenerator.GetIID(typeof(MidiChannelPressureMessage._IMidiChannelPressureMessageFactory)),
+                (IntPtr)(delegate* unmanaged<IntPtr, byte, byte, IntPtr*, int>)&CreateChannelPressure);
+            factory.Results["CreateMidiChannelPressureMessage"] = message;
+            var synthesizer = new NativeObject("Windows.Devices.Midi.MidiSynthesizer").Implement<IMidiSynthesizer>()
+                .Implement<IMidiOutPort>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&Send, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&Send)
+                .Implement<IDisposable>((IntPtr)(delegate* unmanaged<IntPtr, int>)&Close);
+            var buffer = new NativeObject().Implement<IBuffer>();
+
+            var pressure = new MidiChannelPressureMessage(3, 90);
+            var port = MarshalInspectable<MidiSynthesizer>.FromAbi(synthesizer.Identity);
+            port.SendMessage(pressure);
+            port.SendBuffer(MarshalInterface<IBuffer>.FromAbi(buffer.Identity));
+            port.Dispose();
+
+            Assert.Equal(new[] { "CreateMidiChannelPressureMessage(3, 90)" }, factory.Calls);
+            Assert.Equal(TimeSpan.FromTicks(12345L), pressure.Timestamp);
+            Assert.Equal(MidiMessageType.ChannelPressure, pressure.Type);
+            Assert.Equal(((NativeObject)message.Results["getObject"]).Identity, Unknown.Identity(((IWinRTObject)pressure.RawData).NativeObject.ThisPtr));
+            Assert.Equal(new[] { NativeObject.Call("send", message[NativeObject.IID<IMidiMessage>()]), NativeObject.Call("send", buffer[NativeObject.IID<IBuffer>()]), "Close()" }, synthesizer.Calls);
+        }
+
+        [Fact]
+        public void NativeCallersReachManagedMidiObjectsThroughTheProjectVtables()
+        {
+            var statics = new ManagedSynthesizerStatics();
+            var staticsPtr = QueryCcw<IMidiSynthesizerStatics>(statics);
+            var bendPtr = QueryCcw<IMidiPitchBendChangeMessage>(new ManagedPitchBend());
+            var device = new NativeObject("Windows.Devices.Enumeration.DeviceInformation").Implement<IDeviceInformation>();
+            byte isSynthesizer;
+            byte channel;
+            ushort bend;
+
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, byte*, int>)Slot(staticsPtr, 8))(staticsPtr, device.Identity, &isSynthesizer);
+            ((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>)Slot(bendPtr, 6))(bendPtr, &channel);
+            ((delegate* unmanaged[Stdcall]<IntPtr, ushort*, int>)Slot(bendPtr, 7))(bendPtr, &bend);
+            Marshal.Release(staticsPtr);
+            Marshal.Release(bendPtr);
+
+            Assert.Equal(1, isSynthesizer);
+            Assert.IsType<DeviceInformation>(statics.Asked);
+            Assert.Equal(device.Identity, Unknown.Identity(((IWinRTObject)statics.Asked).NativeObject.ThisPtr));
+            Assert.Equal((9, 8192), (channel, bend));
         }
     }
 }

@@ -22,11 +22,27 @@ namespace Windows.Devices.Midi
         /// Holds the activated native object; the chained constructor sets it before the body runs.
         /// </summary>
         private global::WinRT.IObjectReference _inner;
-        private System.Collections.Generic.Dictionary<System.Type, object> _lazyInterfaces;
+        private global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
         /// <summary>
         /// Prefers _inner and falls back to NativeObject when _inner is null.
         /// </summary>
         private unsafe global::System.IntPtr ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native MidiActiveSensingMessage, and the interface views are built on first use.</summary>
+        internal MidiActiveSensingMessage(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Midi.IMidiMessage))));
+        }
+
+        public static bool operator !=(MidiActiveSensingMessage x, MidiActiveSensingMessage y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>The message's members, read from its default interface.</summary>
+        public global::System.TimeSpan Timestamp => _default.Timestamp;
+        public global::Windows.Storage.Streams.IBuffer RawData => _default.RawData;
+        public global::Windows.Devices.Midi.MidiMessageType Type => _default.Type;
 
         /// <summary>
         /// Activation takes no parameters, so every instance starts from the factory's default

@@ -28,15 +28,49 @@ namespace Windows.Devices.Midi
         /// Holds Lazy views keyed by interface type; the IMidiMessage entry backs all three
         /// properties.
         /// </summary>
-        private System.Collections.Generic.Dictionary<System.Type, object> _lazyInterfaces;
+        private global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
         private unsafe global::System.IntPtr ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native MidiChannelPressureMessage, and the interface views are built on first use.</summary>
+        internal MidiChannelPressureMessage(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Midi.IMidiChannelPressureMessage))));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Devices.Midi.IMidiMessage), new global::System.Lazy<global::Windows.Devices.Midi.IMidiMessage>(() => __default) },
+            };
+        }
+
+        public static bool operator !=(MidiChannelPressureMessage x, MidiChannelPressureMessage y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>IMidiChannelPressureMessageFactory: CreateMidiChannelPressureMessage is slot 6.</summary>
+        internal sealed class _IMidiChannelPressureMessageFactory
+        {
+            private static _IMidiChannelPressureMessageFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IMidiChannelPressureMessageFactory Instance => _instance ??= new _IMidiChannelPressureMessageFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<MidiChannelPressureMessage>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IMidiChannelPressureMessageFactory)));
+
+            public unsafe global::System.IntPtr CreateMidiChannelPressureMessage(byte channel, byte pressure)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, byte, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, channel, pressure, &__retval));
+                return __retval;
+            }
+        }
 
         /// <summary>
         /// Both bytes pass to the factory unchanged, with no managed check on their values. The
         /// finally block releases the factory's raw pointer even if wrapping throws, which leaves
         /// the reference in _inner as the one this wrapper keeps.
         /// </summary>
-        public unsafe MidiChannelPressureMessage(System.Byte channel, System.Byte pressure) : this(new global::System.Func<global::WinRT.IObjectReference>(() =>  { global::System.IntPtr thisPtr = _IMidiChannelPressureMessageFactory.Instance.CreateMidiChannelPressureMessage(channel, pressure);
+        public unsafe MidiChannelPressureMessage(global::System.Byte channel, global::System.Byte pressure) : this(new global::System.Func<global::WinRT.IObjectReference>(() =>  { global::System.IntPtr thisPtr = _IMidiChannelPressureMessageFactory.Instance.CreateMidiChannelPressureMessage(channel, pressure);
             try  {return global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface(thisPtr);  }  finally { global::WinRT.MarshalInspectable<object>.DisposeAbi(thisPtr);  }})())
         {
             // Needs _inner from the chained constructor, since ThisPtr reads it.

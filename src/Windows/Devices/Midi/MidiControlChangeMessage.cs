@@ -26,15 +26,49 @@ namespace Windows.Devices.Midi
         /// <summary>
         /// Lazy interface views keyed by type; AsInternal reads the IMidiMessage entry.
         /// </summary>
-        private System.Collections.Generic.Dictionary<System.Type, object> _lazyInterfaces;
+        private global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
         private unsafe global::System.IntPtr ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native MidiControlChangeMessage, and the interface views are built on first use.</summary>
+        internal MidiControlChangeMessage(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Midi.IMidiControlChangeMessage))));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Devices.Midi.IMidiMessage), new global::System.Lazy<global::Windows.Devices.Midi.IMidiMessage>(() => __default) },
+            };
+        }
+
+        public static bool operator !=(MidiControlChangeMessage x, MidiControlChangeMessage y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>IMidiControlChangeMessageFactory: CreateMidiControlChangeMessage is slot 6.</summary>
+        internal sealed class _IMidiControlChangeMessageFactory
+        {
+            private static _IMidiControlChangeMessageFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IMidiControlChangeMessageFactory Instance => _instance ??= new _IMidiControlChangeMessageFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<MidiControlChangeMessage>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IMidiControlChangeMessageFactory)));
+
+            public unsafe global::System.IntPtr CreateMidiControlChangeMessage(byte channel, byte controller, byte controlValue)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, byte, byte, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, channel, controller, controlValue, &__retval));
+                return __retval;
+            }
+        }
 
         /// <summary>
         /// The three bytes go to the factory as given, in channel, controller, value order, with no
         /// managed check. The finally block drops the raw factory pointer whether or not wrapping
         /// throws, so only _inner keeps the native message.
         /// </summary>
-        public unsafe MidiControlChangeMessage(System.Byte channel, System.Byte controller, System.Byte controlValue) : this(new global::System.Func<global::WinRT.IObjectReference>(() =>  { global::System.IntPtr thisPtr = _IMidiControlChangeMessageFactory.Instance.CreateMidiControlChangeMessage(channel, controller, controlValue);
+        public unsafe MidiControlChangeMessage(global::System.Byte channel, global::System.Byte controller, global::System.Byte controlValue) : this(new global::System.Func<global::WinRT.IObjectReference>(() =>  { global::System.IntPtr thisPtr = _IMidiControlChangeMessageFactory.Instance.CreateMidiControlChangeMessage(channel, controller, controlValue);
             try  {return global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface(thisPtr);  }  finally { global::WinRT.MarshalInspectable<object>.DisposeAbi(thisPtr);  }})())
         {
             // ThisPtr here depends on _inner having been set by the chained constructor.

@@ -21,11 +21,26 @@ namespace Windows.Devices.Midi
         /// Native port reference; when it is null, ThisPtr and __default use NativeObject instead.
         /// </summary>
         private global::WinRT.IObjectReference _inner;
-        private System.Collections.Generic.Dictionary<System.Type, object> _lazyInterfaces;
+        private global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
         /// <summary>
         /// Reads _inner first and NativeObject otherwise.
         /// </summary>
         private unsafe global::System.IntPtr ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native MidiInPort, and the interface views are built on first use.</summary>
+        internal MidiInPort(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Midi.IMidiInPort))));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::System.IDisposable), new global::System.Lazy<global::System.IDisposable>(() => __default) },
+            };
+        }
+
+        public static bool operator !=(MidiInPort x, MidiInPort y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
 
         /// <summary>
         /// Two wrappers of the same native port are equal; null is treated as IntPtr.Zero, so null

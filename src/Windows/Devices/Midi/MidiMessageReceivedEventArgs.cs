@@ -21,11 +21,22 @@ namespace Windows.Devices.Midi
         /// Native event-data reference read by ThisPtr and _default.
         /// </summary>
         private global::WinRT.IObjectReference _inner;
-        private System.Collections.Generic.Dictionary<System.Type, object> _lazyInterfaces;
+        private global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
         /// <summary>
         /// Falls back to NativeObject's pointer when _inner is null.
         /// </summary>
         private unsafe global::System.IntPtr ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native MidiMessageReceivedEventArgs, and the interface views are built on first use.</summary>
+        internal MidiMessageReceivedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Midi.IMidiMessageReceivedEventArgs))));
+        }
+
+        public static bool operator !=(MidiMessageReceivedEventArgs x, MidiMessageReceivedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
 
         /// <summary>
         /// Null becomes IntPtr.Zero, so two wrappers for the same native object compare equal and

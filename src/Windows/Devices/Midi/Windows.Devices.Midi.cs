@@ -15,6 +15,44 @@ namespace Windows.Devices.Midi
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class MidiSongPositionPointerMessage : global::Windows.Devices.Midi.IMidiMessage, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Midi.IMidiSongPositionPointerMessage> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native MidiSongPositionPointerMessage, and the interface views are built on first use.</summary>
+        internal MidiSongPositionPointerMessage(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Midi.IMidiSongPositionPointerMessage))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Midi.IMidiSongPositionPointerMessage>(CreateSongPositionPointerMessageInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Devices.Midi.IMidiMessage), new global::System.Lazy<global::Windows.Devices.Midi.IMidiMessage>(CreateMidiMessageInterface) },
+            };
+        }
+
+        public static bool operator !=(MidiSongPositionPointerMessage x, MidiSongPositionPointerMessage y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>IMidiSongPositionPointerMessageFactory: CreateMidiSongPositionPointerMessage is slot 6.</summary>
+        internal sealed class _IMidiSongPositionPointerMessageFactory
+        {
+            private static _IMidiSongPositionPointerMessageFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IMidiSongPositionPointerMessageFactory Instance => _instance ??= new _IMidiSongPositionPointerMessageFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<MidiSongPositionPointerMessage>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IMidiSongPositionPointerMessageFactory)));
+
+            public unsafe global::System.IntPtr CreateMidiSongPositionPointerMessage(ushort beats)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, ushort, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, beats, &__retval));
+                return __retval;
+            }
+        }
         /// <summary>
         /// Uses _inner's pointer when _inner is set and the native object's pointer otherwise.
         /// Identity, hashing and registration all read this, so two wrappers holding the same
@@ -136,6 +174,44 @@ namespace Windows.Devices.Midi
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class MidiSongSelectMessage : global::Windows.Devices.Midi.IMidiMessage, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Midi.IMidiSongSelectMessage> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native MidiSongSelectMessage, and the interface views are built on first use.</summary>
+        internal MidiSongSelectMessage(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Midi.IMidiSongSelectMessage))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Midi.IMidiSongSelectMessage>(CreateSongSelectMessageInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Devices.Midi.IMidiMessage), new global::System.Lazy<global::Windows.Devices.Midi.IMidiMessage>(CreateMidiMessageInterface) },
+            };
+        }
+
+        public static bool operator !=(MidiSongSelectMessage x, MidiSongSelectMessage y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>IMidiSongSelectMessageFactory: CreateMidiSongSelectMessage is slot 6.</summary>
+        internal sealed class _IMidiSongSelectMessageFactory
+        {
+            private static _IMidiSongSelectMessageFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IMidiSongSelectMessageFactory Instance => _instance ??= new _IMidiSongSelectMessageFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<MidiSongSelectMessage>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IMidiSongSelectMessageFactory)));
+
+            public unsafe global::System.IntPtr CreateMidiSongSelectMessage(byte song)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, song, &__retval));
+                return __retval;
+            }
+        }
         /// <summary>
         /// Selects the same pointer that equality, hashing and registration use for this message
         /// type.
@@ -239,6 +315,25 @@ namespace Windows.Devices.Midi
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class MidiStartMessage : global::Windows.Devices.Midi.IMidiMessage, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Midi.IMidiMessage> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native MidiStartMessage, and the interface views are built on first use.</summary>
+        internal MidiStartMessage(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Midi.IMidiMessage))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Midi.IMidiMessage>(CreateMidiMessageInterface);
+        }
+
+        public static bool operator !=(MidiStartMessage x, MidiStartMessage y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>The message's members, read from its default interface.</summary>
+        public global::System.TimeSpan Timestamp => _defaultLazy.Value.Timestamp;
+        public global::Windows.Storage.Streams.IBuffer RawData => _defaultLazy.Value.RawData;
+        public global::Windows.Devices.Midi.MidiMessageType Type => _defaultLazy.Value.Type;
         /// <summary>
         /// Same pointer choice as the other message classes; it feeds ==, GetHashCode and
         /// registration.
@@ -311,6 +406,25 @@ namespace Windows.Devices.Midi
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class MidiStopMessage : global::Windows.Devices.Midi.IMidiMessage, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Midi.IMidiMessage> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native MidiStopMessage, and the interface views are built on first use.</summary>
+        internal MidiStopMessage(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Midi.IMidiMessage))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Midi.IMidiMessage>(CreateMidiMessageInterface);
+        }
+
+        public static bool operator !=(MidiStopMessage x, MidiStopMessage y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>The message's members, read from its default interface.</summary>
+        public global::System.TimeSpan Timestamp => _defaultLazy.Value.Timestamp;
+        public global::Windows.Storage.Streams.IBuffer RawData => _defaultLazy.Value.RawData;
+        public global::Windows.Devices.Midi.MidiMessageType Type => _defaultLazy.Value.Type;
         /// <summary>
         /// Provides the pointer that identity and hashing of stop messages rely on.
         /// </summary>
@@ -381,6 +495,26 @@ namespace Windows.Devices.Midi
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class MidiSynthesizer : global::Windows.Devices.Midi.IMidiOutPort, global::System.IDisposable, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Midi.IMidiSynthesizer> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native MidiSynthesizer, and the interface views are built on first use.</summary>
+        internal MidiSynthesizer(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Midi.IMidiSynthesizer))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Midi.IMidiSynthesizer>(CreateSynthesizerInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Devices.Midi.IMidiOutPort), new global::System.Lazy<global::Windows.Devices.Midi.IMidiOutPort>(CreateOutPortInterface) },
+                { typeof(global::System.IDisposable), new global::System.Lazy<global::System.IDisposable>(CreateDisposableInterface) },
+            };
+        }
+
+        public static bool operator !=(MidiSynthesizer x, MidiSynthesizer y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Used by equality and hashing for the synthesizer, and chosen the same way as for the
         /// message classes.
@@ -479,6 +613,53 @@ namespace Windows.Devices.Midi
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class MidiSystemExclusiveMessage : global::Windows.Devices.Midi.IMidiMessage, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Midi.IMidiMessage> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native MidiSystemExclusiveMessage, and the interface views are built on first use.</summary>
+        internal MidiSystemExclusiveMessage(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Midi.IMidiMessage))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Midi.IMidiMessage>(CreateMidiMessageInterface);
+        }
+
+        public static bool operator !=(MidiSystemExclusiveMessage x, MidiSystemExclusiveMessage y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>IMidiSystemExclusiveMessageFactory: CreateMidiSystemExclusiveMessage is slot 6.</summary>
+        internal sealed class _IMidiSystemExclusiveMessageFactory
+        {
+            private static _IMidiSystemExclusiveMessageFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IMidiSystemExclusiveMessageFactory Instance => _instance ??= new _IMidiSystemExclusiveMessageFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<MidiSystemExclusiveMessage>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IMidiSystemExclusiveMessageFactory)));
+
+            public unsafe global::System.IntPtr CreateMidiSystemExclusiveMessage(global::Windows.Storage.Streams.IBuffer rawData)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __rawData = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __rawData = global::WinRT.MarshalInterface<global::Windows.Storage.Streams.IBuffer>.FromManaged(rawData);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __rawData, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInterface<global::Windows.Storage.Streams.IBuffer>.DisposeAbi(__rawData);
+                }
+            }
+        }
+
+        /// <summary>The message's members, read from its default interface.</summary>
+        public global::System.TimeSpan Timestamp => _defaultLazy.Value.Timestamp;
+        public global::Windows.Storage.Streams.IBuffer RawData => _defaultLazy.Value.RawData;
+        public global::Windows.Devices.Midi.MidiMessageType Type => _defaultLazy.Value.Type;
         /// <summary>
         /// Gives the pointer that equality, hashing and registration use for system-exclusive
         /// messages.
@@ -558,6 +739,25 @@ namespace Windows.Devices.Midi
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class MidiSystemResetMessage : global::Windows.Devices.Midi.IMidiMessage, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Midi.IMidiMessage> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native MidiSystemResetMessage, and the interface views are built on first use.</summary>
+        internal MidiSystemResetMessage(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Midi.IMidiMessage))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Midi.IMidiMessage>(CreateMidiMessageInterface);
+        }
+
+        public static bool operator !=(MidiSystemResetMessage x, MidiSystemResetMessage y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>The message's members, read from its default interface.</summary>
+        public global::System.TimeSpan Timestamp => _defaultLazy.Value.Timestamp;
+        public global::Windows.Storage.Streams.IBuffer RawData => _defaultLazy.Value.RawData;
+        public global::Windows.Devices.Midi.MidiMessageType Type => _defaultLazy.Value.Type;
         /// <summary>
         /// Supplies the pointer used for reset-message identity, hashing and registration.
         /// </summary>

@@ -81,6 +81,7 @@ namespace ABI.Windows.Devices.Enumeration
     [EditorBrowsable(EditorBrowsableState.Never)]
     public struct DeviceInformation
     {
+        public static global::Windows.Devices.Enumeration.DeviceInformation FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<global::Windows.Devices.Enumeration.DeviceInformation>.FromAbi(thisPtr);
         /// <summary>
         /// Because this is the only null check, a null reference never reaches the helper, while a
         /// non-null one always does.

@@ -26,6 +26,42 @@ namespace ABI.Windows.Devices.Midi
         public static nint AbiToProjectionVftablePtr;
 
         /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IMidiPitchBendChangeMessage's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe IMidiPitchBendChangeMessage()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IMidiPitchBendChangeMessage), sizeof(nint) * (6 + 2));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (nint*)AbiToProjectionVftablePtr;
+            slots[6 + 0] = (nint)(delegate* unmanaged[Stdcall]<nint, byte*, int>)&Do_Abi_get_Channel_0;
+            slots[6 + 1] = (nint)(delegate* unmanaged[Stdcall]<nint, ushort*, int>)&Do_Abi_get_Bend_1;
+        }
+
+        unsafe byte global::Windows.Devices.Midi.IMidiPitchBendChangeMessage.Channel
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Devices.Midi.IMidiPitchBendChangeMessage).TypeHandle).ThisPtr;
+                byte __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<nint, byte*, int>)(*(nint**)thisPtr)[6])(thisPtr, &__retval));
+                return __retval;
+            }
+        }
+
+        unsafe ushort global::Windows.Devices.Midi.IMidiPitchBendChangeMessage.Bend
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Devices.Midi.IMidiPitchBendChangeMessage).TypeHandle).ThisPtr;
+                ushort __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<nint, ushort*, int>)(*(nint**)thisPtr)[7])(thisPtr, &__retval));
+                return __retval;
+            }
+        }
+
+        /// <summary>
         /// Stdcall entry point that only native code can call, so no exception may escape it; every
         /// failure is turned into an HRESULT return instead.
         /// </summary>
@@ -118,6 +154,54 @@ namespace ABI.Windows.Devices.Midi
         /// pitch-bend one, even though both extend IMidiMessage.
         /// </summary>
         public static nint AbiToProjectionVftablePtr;
+
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IMidiPolyphonicKeyPressureMessage's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe IMidiPolyphonicKeyPressureMessage()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IMidiPolyphonicKeyPressureMessage), sizeof(nint) * (6 + 3));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (nint*)AbiToProjectionVftablePtr;
+            slots[6 + 0] = (nint)(delegate* unmanaged[Stdcall]<nint, byte*, int>)&Do_Abi_get_Channel_0;
+            slots[6 + 1] = (nint)(delegate* unmanaged[Stdcall]<nint, byte*, int>)&Do_Abi_get_Note_1;
+            slots[6 + 2] = (nint)(delegate* unmanaged[Stdcall]<nint, byte*, int>)&Do_Abi_get_Pressure_2;
+        }
+
+        unsafe byte global::Windows.Devices.Midi.IMidiPolyphonicKeyPressureMessage.Channel
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Devices.Midi.IMidiPolyphonicKeyPressureMessage).TypeHandle).ThisPtr;
+                byte __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<nint, byte*, int>)(*(nint**)thisPtr)[6])(thisPtr, &__retval));
+                return __retval;
+            }
+        }
+
+        unsafe byte global::Windows.Devices.Midi.IMidiPolyphonicKeyPressureMessage.Note
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Devices.Midi.IMidiPolyphonicKeyPressureMessage).TypeHandle).ThisPtr;
+                byte __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<nint, byte*, int>)(*(nint**)thisPtr)[7])(thisPtr, &__retval));
+                return __retval;
+            }
+        }
+
+        unsafe byte global::Windows.Devices.Midi.IMidiPolyphonicKeyPressureMessage.Pressure
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Devices.Midi.IMidiPolyphonicKeyPressureMessage).TypeHandle).ThisPtr;
+                byte __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<nint, byte*, int>)(*(nint**)thisPtr)[8])(thisPtr, &__retval));
+                return __retval;
+            }
+        }
 
         /// <summary>
         /// Channel getter for key pressure messages, with the same zero-then-fill and
@@ -218,6 +302,42 @@ namespace ABI.Windows.Devices.Midi
         public static nint AbiToProjectionVftablePtr;
 
         /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IMidiProgramChangeMessage's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe IMidiProgramChangeMessage()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IMidiProgramChangeMessage), sizeof(nint) * (6 + 2));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (nint*)AbiToProjectionVftablePtr;
+            slots[6 + 0] = (nint)(delegate* unmanaged[Stdcall]<nint, byte*, int>)&Do_Abi_get_Channel_0;
+            slots[6 + 1] = (nint)(delegate* unmanaged[Stdcall]<nint, byte*, int>)&Do_Abi_get_Program_1;
+        }
+
+        unsafe byte global::Windows.Devices.Midi.IMidiProgramChangeMessage.Channel
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Devices.Midi.IMidiProgramChangeMessage).TypeHandle).ThisPtr;
+                byte __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<nint, byte*, int>)(*(nint**)thisPtr)[6])(thisPtr, &__retval));
+                return __retval;
+            }
+        }
+
+        unsafe byte global::Windows.Devices.Midi.IMidiProgramChangeMessage.Program
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Devices.Midi.IMidiProgramChangeMessage).TypeHandle).ThisPtr;
+                byte __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<nint, byte*, int>)(*(nint**)thisPtr)[7])(thisPtr, &__retval));
+                return __retval;
+            }
+        }
+
+        /// <summary>
         /// Channel getter for program change messages; a successful call returns 0 and writes the
         /// channel byte.
         /// </summary>
@@ -288,6 +408,30 @@ namespace ABI.Windows.Devices.Midi
         public static nint AbiToProjectionVftablePtr;
 
         /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IMidiSongPositionPointerMessage's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe IMidiSongPositionPointerMessage()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IMidiSongPositionPointerMessage), sizeof(nint) * (6 + 1));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (nint*)AbiToProjectionVftablePtr;
+            slots[6 + 0] = (nint)(delegate* unmanaged[Stdcall]<nint, ushort*, int>)&Do_Abi_get_Beats_0;
+        }
+
+        unsafe ushort global::Windows.Devices.Midi.IMidiSongPositionPointerMessage.Beats
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Devices.Midi.IMidiSongPositionPointerMessage).TypeHandle).ThisPtr;
+                ushort __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<nint, ushort*, int>)(*(nint**)thisPtr)[6])(thisPtr, &__retval));
+                return __retval;
+            }
+        }
+
+        /// <summary>
         /// Beats is a ushort, so the out pointer is two bytes wide; the caller must supply a slot
         /// of that size, because both writes below store two bytes.
         /// </summary>
@@ -336,6 +480,30 @@ namespace ABI.Windows.Devices.Midi
         public static nint AbiToProjectionVftablePtr;
 
         /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IMidiSongSelectMessage's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe IMidiSongSelectMessage()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IMidiSongSelectMessage), sizeof(nint) * (6 + 1));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (nint*)AbiToProjectionVftablePtr;
+            slots[6 + 0] = (nint)(delegate* unmanaged[Stdcall]<nint, byte*, int>)&Do_Abi_get_Song_0;
+        }
+
+        unsafe byte global::Windows.Devices.Midi.IMidiSongSelectMessage.Song
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Devices.Midi.IMidiSongSelectMessage).TypeHandle).ThisPtr;
+                byte __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<nint, byte*, int>)(*(nint**)thisPtr)[6])(thisPtr, &__retval));
+                return __retval;
+            }
+        }
+
+        /// <summary>
         /// Song getter with a single byte result; a successful call returns 0 with the song number
         /// written out.
         /// </summary>
@@ -381,6 +549,36 @@ namespace ABI.Windows.Devices.Midi
         /// setter for Volume.
         /// </summary>
         public static nint AbiToProjectionVftablePtr;
+
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IMidiSynthesizer's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe IMidiSynthesizer()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IMidiSynthesizer), sizeof(nint) * (6 + 3));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (nint*)AbiToProjectionVftablePtr;
+            slots[6 + 1] = (nint)(delegate* unmanaged[Stdcall]<nint, double*, int>)&Do_Abi_get_Volume_1;
+            slots[6 + 2] = (nint)(delegate* unmanaged[Stdcall]<nint, double, int>)&Do_Abi_put_Volume_2;
+        }
+
+        unsafe double global::Windows.Devices.Midi.IMidiSynthesizer.Volume
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Devices.Midi.IMidiSynthesizer).TypeHandle).ThisPtr;
+                double __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<nint, double*, int>)(*(nint**)thisPtr)[7])(thisPtr, &__retval));
+                return __retval;
+            }
+            set
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Devices.Midi.IMidiSynthesizer).TypeHandle).ThisPtr;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<nint, double, int>)(*(nint**)thisPtr)[8])(thisPtr, value));
+            }
+        }
 
         /// <summary>
         /// Volume getter that writes a double; a volume of 0.5 is written as 0.5, and a failure
@@ -468,6 +666,36 @@ namespace ABI.Windows.Devices.Midi
         public static nint AbiToProjectionVftablePtr;
 
         /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IMidiSynthesizerStatics's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe IMidiSynthesizerStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IMidiSynthesizerStatics), sizeof(nint) * (6 + 3));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (nint*)AbiToProjectionVftablePtr;
+            slots[6 + 2] = (nint)(delegate* unmanaged[Stdcall]<nint, nint, byte*, int>)&Do_Abi_IsSynthesizer_2;
+        }
+
+        unsafe bool global::Windows.Devices.Midi.IMidiSynthesizerStatics.IsSynthesizer(global::Windows.Devices.Enumeration.DeviceInformation midiDevice)
+        {
+            var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Devices.Midi.IMidiSynthesizerStatics).TypeHandle).ThisPtr;
+            nint __midiDevice = default;
+            byte __retval = default;
+            try
+            {
+                __midiDevice = global::WinRT.MarshalInspectable<global::Windows.Devices.Enumeration.DeviceInformation>.FromManaged(midiDevice);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<nint, nint, byte*, int>)(*(nint**)thisPtr)[8])(thisPtr, __midiDevice, &__retval));
+                return __retval != 0;
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<global::Windows.Devices.Enumeration.DeviceInformation>.DisposeAbi(__midiDevice);
+            }
+        }
+
+        /// <summary>
         /// Unlike the getters, this takes a second native pointer, the device to test, in addition
         /// to thisPtr.
         /// </summary>
@@ -508,6 +736,42 @@ namespace ABI.Windows.Devices.Midi
         /// Function-table address for the time code interface.
         /// </summary>
         public static nint AbiToProjectionVftablePtr;
+
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IMidiTimeCodeMessage's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe IMidiTimeCodeMessage()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IMidiTimeCodeMessage), sizeof(nint) * (6 + 2));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (nint*)AbiToProjectionVftablePtr;
+            slots[6 + 0] = (nint)(delegate* unmanaged[Stdcall]<nint, byte*, int>)&Do_Abi_get_FrameType_0;
+            slots[6 + 1] = (nint)(delegate* unmanaged[Stdcall]<nint, byte*, int>)&Do_Abi_get_Values_1;
+        }
+
+        unsafe byte global::Windows.Devices.Midi.IMidiTimeCodeMessage.FrameType
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Devices.Midi.IMidiTimeCodeMessage).TypeHandle).ThisPtr;
+                byte __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<nint, byte*, int>)(*(nint**)thisPtr)[6])(thisPtr, &__retval));
+                return __retval;
+            }
+        }
+
+        unsafe byte global::Windows.Devices.Midi.IMidiTimeCodeMessage.Values
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Devices.Midi.IMidiTimeCodeMessage).TypeHandle).ThisPtr;
+                byte __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<nint, byte*, int>)(*(nint**)thisPtr)[7])(thisPtr, &__retval));
+                return __retval;
+            }
+        }
 
         /// <summary>
         /// FrameType getter that returns a single byte.

@@ -1,0 +1,10 @@
+namespace Windows.Devices.Midi
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    internal interface IMidiTimeCodeMessage
+    {
+        byte FrameType { get; }
+
+        byte Values { get; }
+    }
+}
