@@ -18,6 +18,48 @@ namespace Windows.Devices.Sensors
     [global::WinRT.WindowsRuntimeTypeAttribute("Windows.Foundation.UniversalApiContract")]
     public sealed partial class ProximitySensorDataThreshold : global::Windows.Devices.Sensors.ISensorDataThreshold, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Sensors.ISensorDataThreshold> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native ProximitySensorDataThreshold, and the interface views are built on first use.</summary>
+        internal ProximitySensorDataThreshold(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Sensors.ISensorDataThreshold))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Sensors.ISensorDataThreshold>(() => (global::Windows.Devices.Sensors.ISensorDataThreshold)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Devices.Sensors.ISensorDataThreshold), _inner));
+        }
+
+        public static bool operator !=(ProximitySensorDataThreshold x, ProximitySensorDataThreshold y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>IProximitySensorDataThresholdFactory: Create is slot 6.</summary>
+        internal sealed class _IProximitySensorDataThresholdFactory
+        {
+            private static _IProximitySensorDataThresholdFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IProximitySensorDataThresholdFactory Instance => _instance ??= new _IProximitySensorDataThresholdFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<ProximitySensorDataThreshold>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IProximitySensorDataThresholdFactory)));
+
+            public unsafe global::System.IntPtr Create(global::Windows.Devices.Sensors.ProximitySensor sensor)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __sensor = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __sensor = global::WinRT.MarshalInspectable<global::Windows.Devices.Sensors.ProximitySensor>.FromManaged(sensor);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __sensor, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<global::Windows.Devices.Sensors.ProximitySensor>.DisposeAbi(__sensor);
+                }
+            }
+        }
         /// <summary>
         /// Resolves the identity pointer on every call rather than caching it: the _inner reference
         /// wins when present, otherwise the NativeObject from IWinRTObject is used, so equality and
@@ -120,6 +162,23 @@ namespace Windows.Devices.Sensors
     [global::WinRT.WindowsRuntimeTypeAttribute("Windows.Foundation.UniversalApiContract")]
     public sealed partial class ProximitySensorDisplayOnOffController : global::System.IDisposable, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::System.IDisposable> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native ProximitySensorDisplayOnOffController, and the interface views are built on first use.</summary>
+        internal ProximitySensorDisplayOnOffController(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::System.IDisposable))));
+            _defaultLazy = new global::System.Lazy<global::System.IDisposable>(() => (global::System.IDisposable)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner));
+        }
+
+        public static bool operator !=(ProximitySensorDisplayOnOffController x, ProximitySensorDisplayOnOffController y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>Closes the native controller through its default interface.</summary>
+        public void Dispose() => _defaultLazy.Value.Dispose();
         /// <summary>
         /// Resolves which native pointer stands for this display on/off controller, using _inner
         /// when set and the IWinRTObject native object otherwise.
@@ -181,6 +240,20 @@ namespace Windows.Devices.Sensors
     [global::WinRT.WindowsRuntimeTypeAttribute("Windows.Foundation.UniversalApiContract")]
     public sealed partial class ProximitySensorReading : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Sensors.IProximitySensorReading> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native ProximitySensorReading, and the interface views are built on first use.</summary>
+        internal ProximitySensorReading(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Sensors.IProximitySensorReading))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Sensors.IProximitySensorReading>(() => (global::Windows.Devices.Sensors.IProximitySensorReading)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Devices.Sensors.IProximitySensorReading), _inner));
+        }
+
+        public static bool operator !=(ProximitySensorReading x, ProximitySensorReading y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// For a proximity reading the identity pointer comes from _inner when present, otherwise
         /// from the native object behind IWinRTObject.
@@ -239,6 +312,20 @@ namespace Windows.Devices.Sensors
     [global::WinRT.WindowsRuntimeTypeAttribute("Windows.Foundation.UniversalApiContract")]
     public sealed partial class ProximitySensorReadingChangedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Sensors.IProximitySensorReadingChangedEventArgs> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native ProximitySensorReadingChangedEventArgs, and the interface views are built on first use.</summary>
+        internal ProximitySensorReadingChangedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Sensors.IProximitySensorReadingChangedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Sensors.IProximitySensorReadingChangedEventArgs>(() => (global::Windows.Devices.Sensors.IProximitySensorReadingChangedEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Devices.Sensors.IProximitySensorReadingChangedEventArgs), _inner));
+        }
+
+        public static bool operator !=(ProximitySensorReadingChangedEventArgs x, ProximitySensorReadingChangedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Identity for the reading-changed event arguments is the _inner pointer when set, else
         /// the IWinRTObject native object.
@@ -297,6 +384,20 @@ namespace Windows.Devices.Sensors
     [global::WinRT.WindowsRuntimeTypeAttribute("Windows.Foundation.UniversalApiContract")]
     public sealed partial class SensorDataThresholdTriggerDetails : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Sensors.ISensorDataThresholdTriggerDetails> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native SensorDataThresholdTriggerDetails, and the interface views are built on first use.</summary>
+        internal SensorDataThresholdTriggerDetails(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Sensors.ISensorDataThresholdTriggerDetails))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Sensors.ISensorDataThresholdTriggerDetails>(() => (global::Windows.Devices.Sensors.ISensorDataThresholdTriggerDetails)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Devices.Sensors.ISensorDataThresholdTriggerDetails), _inner));
+        }
+
+        public static bool operator !=(SensorDataThresholdTriggerDetails x, SensorDataThresholdTriggerDetails y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Trigger details resolve identity the same way: _inner first, then the IWinRTObject
         /// native object.
@@ -355,6 +456,20 @@ namespace Windows.Devices.Sensors
     [global::WinRT.WindowsRuntimeTypeAttribute("Windows.Foundation.UniversalApiContract")]
     public sealed partial class SensorQuaternion : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Sensors.ISensorQuaternion> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native SensorQuaternion, and the interface views are built on first use.</summary>
+        internal SensorQuaternion(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Sensors.ISensorQuaternion))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Sensors.ISensorQuaternion>(() => (global::Windows.Devices.Sensors.ISensorQuaternion)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Devices.Sensors.ISensorQuaternion), _inner));
+        }
+
+        public static bool operator !=(SensorQuaternion x, SensorQuaternion y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// The quaternion wrapper's identity pointer: _inner when set, otherwise the native object
         /// from IWinRTObject.
@@ -412,6 +527,20 @@ namespace Windows.Devices.Sensors
     [global::WinRT.WindowsRuntimeTypeAttribute("Windows.Foundation.UniversalApiContract")]
     public sealed partial class SensorRotationMatrix : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Sensors.ISensorRotationMatrix> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native SensorRotationMatrix, and the interface views are built on first use.</summary>
+        internal SensorRotationMatrix(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Sensors.ISensorRotationMatrix))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Sensors.ISensorRotationMatrix>(() => (global::Windows.Devices.Sensors.ISensorRotationMatrix)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Devices.Sensors.ISensorRotationMatrix), _inner));
+        }
+
+        public static bool operator !=(SensorRotationMatrix x, SensorRotationMatrix y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// The rotation matrix wrapper resolves its pointer from _inner, or from the IWinRTObject
         /// native object when _inner is null.
@@ -470,6 +599,26 @@ namespace Windows.Devices.Sensors
     [global::WinRT.WindowsRuntimeTypeAttribute("Windows.Foundation.UniversalApiContract")]
     public sealed partial class SimpleOrientationSensor : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Sensors.ISimpleOrientationSensor> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native SimpleOrientationSensor, and the interface views are built on first use.</summary>
+        internal SimpleOrientationSensor(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Sensors.ISimpleOrientationSensor))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Sensors.ISimpleOrientationSensor>(() => (global::Windows.Devices.Sensors.ISimpleOrientationSensor)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Devices.Sensors.ISimpleOrientationSensor), _inner));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Devices.Sensors.ISimpleOrientationSensorDeviceId), new global::System.Lazy<global::Windows.Devices.Sensors.ISimpleOrientationSensorDeviceId>(() => (global::Windows.Devices.Sensors.ISimpleOrientationSensorDeviceId)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Devices.Sensors.ISimpleOrientationSensorDeviceId), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) },
+                { typeof(global::Windows.Devices.Sensors.ISimpleOrientationSensor2), new global::System.Lazy<global::Windows.Devices.Sensors.ISimpleOrientationSensor2>(() => (global::Windows.Devices.Sensors.ISimpleOrientationSensor2)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Devices.Sensors.ISimpleOrientationSensor2), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) },
+            };
+        }
+
+        public static bool operator !=(SimpleOrientationSensor x, SimpleOrientationSensor y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// The orientation sensor's identity pointer comes from _inner when set, else from the
         /// native object behind IWinRTObject.
@@ -549,6 +698,20 @@ namespace Windows.Devices.Sensors
     [global::WinRT.WindowsRuntimeTypeAttribute("Windows.Foundation.UniversalApiContract")]
     public sealed partial class SimpleOrientationSensorOrientationChangedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Sensors.ISimpleOrientationSensorOrientationChangedEventArgs> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native SimpleOrientationSensorOrientationChangedEventArgs, and the interface views are built on first use.</summary>
+        internal SimpleOrientationSensorOrientationChangedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Sensors.ISimpleOrientationSensorOrientationChangedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Sensors.ISimpleOrientationSensorOrientationChangedEventArgs>(() => (global::Windows.Devices.Sensors.ISimpleOrientationSensorOrientationChangedEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Devices.Sensors.ISimpleOrientationSensorOrientationChangedEventArgs), _inner));
+        }
+
+        public static bool operator !=(SimpleOrientationSensorOrientationChangedEventArgs x, SimpleOrientationSensorOrientationChangedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// The orientation-changed event arguments take their identity from _inner, or from the
         /// IWinRTObject native object when _inner is null.

@@ -9,6 +9,20 @@ namespace Windows.Devices.Sensors
     [global::System.Runtime.Versioning.SupportedOSPlatformAttribute("Windows10.0.19041.0")]
     public sealed partial class GyrometerDataThreshold : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Sensors.IGyrometerDataThreshold> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native GyrometerDataThreshold, and the interface views are built on first use.</summary>
+        internal GyrometerDataThreshold(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Sensors.IGyrometerDataThreshold))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Sensors.IGyrometerDataThreshold>(CreateGyrometerDataThresholdInterface);
+        }
+
+        public static bool operator !=(GyrometerDataThreshold x, GyrometerDataThreshold y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Uses _inner's pointer when _inner is set and otherwise the pointer of the IWinRTObject
         /// native object, so identity always comes from the native side.

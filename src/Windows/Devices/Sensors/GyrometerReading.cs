@@ -17,6 +17,25 @@ namespace Windows.Devices.Sensors
     [global::System.Runtime.Versioning.SupportedOSPlatformAttribute("Windows10.0.10240.0")]
     public sealed partial class GyrometerReading : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Sensors.IGyrometerReading> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native GyrometerReading, and the interface views are built on first use.</summary>
+        internal GyrometerReading(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Sensors.IGyrometerReading))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Sensors.IGyrometerReading>(CreateGyrometerReadingInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Devices.Sensors.IGyrometerReading2), new global::System.Lazy<global::Windows.Devices.Sensors.IGyrometerReading2>(CreateGyrometerReading2Interface) },
+            };
+        }
+
+        public static bool operator !=(GyrometerReading x, GyrometerReading y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Prefers _inner and falls back to the native object's pointer only when _inner is null.
         /// </summary>

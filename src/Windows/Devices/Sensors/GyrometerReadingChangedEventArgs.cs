@@ -16,6 +16,20 @@ namespace Windows.Devices.Sensors
     [global::System.Runtime.Versioning.SupportedOSPlatformAttribute("Windows10.0.10240.0")]
     public sealed partial class GyrometerReadingChangedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Sensors.IGyrometerReadingChangedEventArgs> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native GyrometerReadingChangedEventArgs, and the interface views are built on first use.</summary>
+        internal GyrometerReadingChangedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Sensors.IGyrometerReadingChangedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Sensors.IGyrometerReadingChangedEventArgs>(CreateGyrometerReadingChangedEventArgsInterface);
+        }
+
+        public static bool operator !=(GyrometerReadingChangedEventArgs x, GyrometerReadingChangedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         private nint ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
         /// <summary>
         /// Compares native pointers, treating null as IntPtr.Zero, so equality does not depend on

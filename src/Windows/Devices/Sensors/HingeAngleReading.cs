@@ -15,6 +15,20 @@ namespace Windows.Devices.Sensors
     [global::System.Runtime.Versioning.SupportedOSPlatformAttribute("Windows10.0.17763.0")]
     public sealed partial class HingeAngleReading : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Sensors.IHingeAngleReading> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native HingeAngleReading, and the interface views are built on first use.</summary>
+        internal HingeAngleReading(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Sensors.IHingeAngleReading))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Sensors.IHingeAngleReading>(CreateHingeAngleReadingInterface);
+        }
+
+        public static bool operator !=(HingeAngleReading x, HingeAngleReading y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Reads _inner when it is set and otherwise the IWinRTObject native object, so the pointer
         /// is the same one the native object reports.

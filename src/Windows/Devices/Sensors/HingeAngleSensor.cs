@@ -15,6 +15,20 @@ namespace Windows.Devices.Sensors
     [global::System.Runtime.Versioning.SupportedOSPlatformAttribute("Windows10.0.17763.0")]
     public sealed partial class HingeAngleSensor : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Sensors.IHingeAngleSensor> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native HingeAngleSensor, and the interface views are built on first use.</summary>
+        internal HingeAngleSensor(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Sensors.IHingeAngleSensor))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Sensors.IHingeAngleSensor>(CreateHingeAngleSensorInterface);
+        }
+
+        public static bool operator !=(HingeAngleSensor x, HingeAngleSensor y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Identity source: _inner's pointer when _inner exists, otherwise the pointer of the
         /// native object.

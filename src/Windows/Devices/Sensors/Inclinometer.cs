@@ -17,6 +17,28 @@ namespace Windows.Devices.Sensors
     [global::System.Runtime.Versioning.SupportedOSPlatformAttribute("Windows10.0.10240.0")]
     public sealed partial class Inclinometer : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Sensors.IInclinometer> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native Inclinometer, and the interface views are built on first use.</summary>
+        internal Inclinometer(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Sensors.IInclinometer))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Sensors.IInclinometer>(CreateInclinometerInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Devices.Sensors.IInclinometerDeviceId), new global::System.Lazy<global::Windows.Devices.Sensors.IInclinometerDeviceId>(CreateInclinometerDeviceIdInterface) },
+                { typeof(global::Windows.Devices.Sensors.IInclinometer2), new global::System.Lazy<global::Windows.Devices.Sensors.IInclinometer2>(CreateInclinometer2Interface) },
+                { typeof(global::Windows.Devices.Sensors.IInclinometer3), new global::System.Lazy<global::Windows.Devices.Sensors.IInclinometer3>(CreateInclinometer3Interface) },
+                { typeof(global::Windows.Devices.Sensors.IInclinometer4), new global::System.Lazy<global::Windows.Devices.Sensors.IInclinometer4>(CreateInclinometer4Interface) },
+            };
+        }
+
+        public static bool operator !=(Inclinometer x, Inclinometer y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Uses _inner when present and otherwise the native object's pointer, so wrappers made
         /// either way compare by the same value.

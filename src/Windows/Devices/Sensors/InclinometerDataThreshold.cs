@@ -15,6 +15,20 @@ namespace Windows.Devices.Sensors
     [global::System.Runtime.Versioning.SupportedOSPlatformAttribute("Windows10.0.19041.0")]
     public sealed partial class InclinometerDataThreshold : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Sensors.IInclinometerDataThreshold> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native InclinometerDataThreshold, and the interface views are built on first use.</summary>
+        internal InclinometerDataThreshold(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Sensors.IInclinometerDataThreshold))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Sensors.IInclinometerDataThreshold>(CreateInclinometerDataThresholdInterface);
+        }
+
+        public static bool operator !=(InclinometerDataThreshold x, InclinometerDataThreshold y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Takes _inner's pointer when _inner is set and otherwise the native object's pointer.
         /// </summary>

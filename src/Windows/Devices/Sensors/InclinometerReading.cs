@@ -17,6 +17,26 @@ namespace Windows.Devices.Sensors
     [global::System.Runtime.Versioning.SupportedOSPlatformAttribute("Windows10.0.10240.0")]
     public sealed partial class InclinometerReading : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Sensors.IInclinometerReading> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native InclinometerReading, and the interface views are built on first use.</summary>
+        internal InclinometerReading(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Sensors.IInclinometerReading))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Sensors.IInclinometerReading>(CreateInclinometerReadingInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Devices.Sensors.IInclinometerReadingYawAccuracy), new global::System.Lazy<global::Windows.Devices.Sensors.IInclinometerReadingYawAccuracy>(CreateInclinometerReadingYawAccuracyInterface) },
+                { typeof(global::Windows.Devices.Sensors.IInclinometerReading2), new global::System.Lazy<global::Windows.Devices.Sensors.IInclinometerReading2>(CreateInclinometerReading2Interface) },
+            };
+        }
+
+        public static bool operator !=(InclinometerReading x, InclinometerReading y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Chooses _inner's pointer when _inner exists and otherwise the pointer of the native
         /// object.

@@ -20,6 +20,20 @@ namespace Windows.Devices.Sensors
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 0x10000u)]
     public sealed partial class MagnetometerReadingChangedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Sensors.IMagnetometerReadingChangedEventArgs> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native MagnetometerReadingChangedEventArgs, and the interface views are built on first use.</summary>
+        internal MagnetometerReadingChangedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Sensors.IMagnetometerReadingChangedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Sensors.IMagnetometerReadingChangedEventArgs>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(MagnetometerReadingChangedEventArgs x, MagnetometerReadingChangedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// The choice made here decides identity for the whole class: _inner wins whenever it is
         /// non-null, and NativeObject is read only as a fallback.

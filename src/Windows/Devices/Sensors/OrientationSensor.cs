@@ -20,6 +20,27 @@ namespace Windows.Devices.Sensors
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 0x10000u)]
     public sealed partial class OrientationSensor : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Sensors.IOrientationSensor> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native OrientationSensor, and the interface views are built on first use.</summary>
+        internal OrientationSensor(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Sensors.IOrientationSensor))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Sensors.IOrientationSensor>(CreateDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Devices.Sensors.IOrientationSensorDeviceId), new global::System.Lazy<global::Windows.Devices.Sensors.IOrientationSensorDeviceId>(CreateDeviceIdInterface) },
+                { typeof(global::Windows.Devices.Sensors.IOrientationSensor2), new global::System.Lazy<global::Windows.Devices.Sensors.IOrientationSensor2>(CreateSensor2Interface) },
+                { typeof(global::Windows.Devices.Sensors.IOrientationSensor3), new global::System.Lazy<global::Windows.Devices.Sensors.IOrientationSensor3>(CreateSensor3Interface) },
+            };
+        }
+
+        public static bool operator !=(OrientationSensor x, OrientationSensor y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Reads _inner's pointer if present and otherwise NativeObject's. The equality, hashing
         /// and interface code below all depend on this single source.

@@ -20,6 +20,26 @@ namespace Windows.Devices.Sensors
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 0x10000u)]
     public sealed partial class OrientationSensorReading : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Sensors.IOrientationSensorReading> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native OrientationSensorReading, and the interface views are built on first use.</summary>
+        internal OrientationSensorReading(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Sensors.IOrientationSensorReading))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Sensors.IOrientationSensorReading>(CreateDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Devices.Sensors.IOrientationSensorReadingYawAccuracy), new global::System.Lazy<global::Windows.Devices.Sensors.IOrientationSensorReadingYawAccuracy>(CreateYawAccuracyInterface) },
+                { typeof(global::Windows.Devices.Sensors.IOrientationSensorReading2), new global::System.Lazy<global::Windows.Devices.Sensors.IOrientationSensorReading2>(CreateReading2Interface) },
+            };
+        }
+
+        public static bool operator !=(OrientationSensorReading x, OrientationSensorReading y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Chooses _inner's pointer when _inner exists and NativeObject's otherwise. The choice is
         /// re-evaluated on every call.

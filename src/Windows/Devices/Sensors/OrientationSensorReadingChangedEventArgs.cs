@@ -19,6 +19,20 @@ namespace Windows.Devices.Sensors
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 0x10000u)]
     public sealed partial class OrientationSensorReadingChangedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Sensors.IOrientationSensorReadingChangedEventArgs> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native OrientationSensorReadingChangedEventArgs, and the interface views are built on first use.</summary>
+        internal OrientationSensorReadingChangedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Sensors.IOrientationSensorReadingChangedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Sensors.IOrientationSensorReadingChangedEventArgs>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(OrientationSensorReadingChangedEventArgs x, OrientationSensorReadingChangedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// _inner is checked first, and NativeObject is consulted only when _inner is null.
         /// </summary>

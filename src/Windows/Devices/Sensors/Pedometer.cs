@@ -19,6 +19,25 @@ namespace Windows.Devices.Sensors
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 0x10000u)]
     public sealed partial class Pedometer : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Sensors.IPedometer> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native Pedometer, and the interface views are built on first use.</summary>
+        internal Pedometer(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Sensors.IPedometer))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Sensors.IPedometer>(CreateDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Devices.Sensors.IPedometer2), new global::System.Lazy<global::Windows.Devices.Sensors.IPedometer2>(CreatePedometer2Interface) },
+            };
+        }
+
+        public static bool operator !=(Pedometer x, Pedometer y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Takes _inner's pointer when _inner is set and NativeObject's otherwise. Identity,
         /// hashing and nothing else in the class depends on this choice.

@@ -20,6 +20,48 @@ namespace Windows.Devices.Sensors
     [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
     public sealed partial class PedometerDataThreshold : global::Windows.Devices.Sensors.ISensorDataThreshold, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Sensors.ISensorDataThreshold> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native PedometerDataThreshold, and the interface views are built on first use.</summary>
+        internal PedometerDataThreshold(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Sensors.ISensorDataThreshold))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Sensors.ISensorDataThreshold>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(PedometerDataThreshold x, PedometerDataThreshold y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>IPedometerDataThresholdFactory: Create is slot 6.</summary>
+        internal sealed class _IPedometerDataThresholdFactory
+        {
+            private static _IPedometerDataThresholdFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IPedometerDataThresholdFactory Instance => _instance ??= new _IPedometerDataThresholdFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<PedometerDataThreshold>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IPedometerDataThresholdFactory)));
+
+            public unsafe global::System.IntPtr Create(global::Windows.Devices.Sensors.Pedometer sensor, int stepGoal)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __sensor = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __sensor = global::WinRT.MarshalInspectable<global::Windows.Devices.Sensors.Pedometer>.FromManaged(sensor);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __sensor, stepGoal, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<global::Windows.Devices.Sensors.Pedometer>.DisposeAbi(__sensor);
+                }
+            }
+        }
         /// <summary>
         /// Resolves the native pointer from _inner or, when _inner is null, from NativeObject. The
         /// constructor body and equality both use it.
@@ -30,7 +72,7 @@ namespace Windows.Devices.Sensors
         /// does the native creation and produces the object reference. sensor and stepGoal are
         /// passed to the factory unchanged, so any checks on them happen on the native side.
         /// </summary>
-        public PedometerDataThreshold(global::Windows.Devices.Sensors.Pedometer sensor, System.Int32 stepGoal) : this(((global::System.Func<global::WinRT.IObjectReference>)(() =>
+        public PedometerDataThreshold(global::Windows.Devices.Sensors.Pedometer sensor, global::System.Int32 stepGoal) : this(((global::System.Func<global::WinRT.IObjectReference>)(() =>
         {
             global::System.IntPtr ptr = _IPedometerDataThresholdFactory.Instance.Create(sensor, stepGoal);
             // The finally releases the pointer returned by Create whether or not wrapping

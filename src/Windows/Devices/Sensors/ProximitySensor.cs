@@ -19,6 +19,20 @@ namespace Windows.Devices.Sensors
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 0x10000u)]
     public sealed partial class ProximitySensor : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Sensors.IProximitySensor> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native ProximitySensor, and the interface views are built on first use.</summary>
+        internal ProximitySensor(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Sensors.IProximitySensor))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Sensors.IProximitySensor>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(ProximitySensor x, ProximitySensor y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Chooses _inner's pointer if _inner is non-null, otherwise NativeObject's. This is the
         /// single source of identity for the class.

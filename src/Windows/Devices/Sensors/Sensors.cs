@@ -16,6 +16,20 @@ namespace Windows.Devices.Sensors
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class AccelerometerShakenEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Sensors.IAccelerometerShakenEventArgs> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native AccelerometerShakenEventArgs, and the interface views are built on first use.</summary>
+        internal AccelerometerShakenEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Sensors.IAccelerometerShakenEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Sensors.IAccelerometerShakenEventArgs>(MakeDefaultInterface);
+        }
+
+        public static bool operator !=(AccelerometerShakenEventArgs x, AccelerometerShakenEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// This pointer is the basis for every identity check on the class. A wrapper whose _inner
         /// is null still gets a pointer through the NativeObject of IWinRTObject, so equality works
@@ -81,6 +95,20 @@ namespace Windows.Devices.Sensors
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class ActivitySensor : global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Sensors.IActivitySensor> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native ActivitySensor, and the interface views are built on first use.</summary>
+        internal ActivitySensor(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Sensors.IActivitySensor))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Sensors.IActivitySensor>(MakeDefaultInterface);
+        }
+
+        public static bool operator !=(ActivitySensor x, ActivitySensor y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Reads the pointer afresh on each use, with no caching: _inner when it is present,
         /// otherwise the NativeObject.
@@ -137,6 +165,20 @@ namespace Windows.Devices.Sensors
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class ActivitySensorReading : global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Sensors.IActivitySensorReading> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native ActivitySensorReading, and the interface views are built on first use.</summary>
+        internal ActivitySensorReading(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Sensors.IActivitySensorReading))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Sensors.IActivitySensorReading>(MakeDefaultInterface);
+        }
+
+        public static bool operator !=(ActivitySensorReading x, ActivitySensorReading y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// The operator == maps a null side to a zero pointer, so comparing two null references
         /// gives true. A null against a live wrapper gives false whenever the wrapper's pointer is
@@ -196,6 +238,20 @@ namespace Windows.Devices.Sensors
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class ActivitySensorReadingChangeReport : global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Sensors.IActivitySensorReadingChangeReport> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native ActivitySensorReadingChangeReport, and the interface views are built on first use.</summary>
+        internal ActivitySensorReadingChangeReport(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Sensors.IActivitySensorReadingChangeReport))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Sensors.IActivitySensorReadingChangeReport>(MakeDefaultInterface);
+        }
+
+        public static bool operator !=(ActivitySensorReadingChangeReport x, ActivitySensorReadingChangeReport y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Identity for this report wrapper comes from the same _inner-or-NativeObject pointer as
         /// for every other class here.
@@ -250,6 +306,20 @@ namespace Windows.Devices.Sensors
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class ActivitySensorReadingChangedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Sensors.IActivitySensorReadingChangedEventArgs> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native ActivitySensorReadingChangedEventArgs, and the interface views are built on first use.</summary>
+        internal ActivitySensorReadingChangedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Sensors.IActivitySensorReadingChangedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Sensors.IActivitySensorReadingChangedEventArgs>(MakeDefaultInterface);
+        }
+
+        public static bool operator !=(ActivitySensorReadingChangedEventArgs x, ActivitySensorReadingChangedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Supplies the pointer that the equality operator, Equals and GetHashCode all read.
         /// </summary>
@@ -304,6 +374,20 @@ namespace Windows.Devices.Sensors
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class ActivitySensorTriggerDetails : global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Sensors.IActivitySensorTriggerDetails> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native ActivitySensorTriggerDetails, and the interface views are built on first use.</summary>
+        internal ActivitySensorTriggerDetails(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Sensors.IActivitySensorTriggerDetails))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Sensors.IActivitySensorTriggerDetails>(MakeDefaultInterface);
+        }
+
+        public static bool operator !=(ActivitySensorTriggerDetails x, ActivitySensorTriggerDetails y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Falls back to the NativeObject so that trigger-details wrappers without an _inner
         /// reference still have a pointer.
@@ -361,6 +445,25 @@ namespace Windows.Devices.Sensors
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class Altimeter : global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Sensors.IAltimeter> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native Altimeter, and the interface views are built on first use.</summary>
+        internal Altimeter(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Sensors.IAltimeter))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Sensors.IAltimeter>(MakeDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Devices.Sensors.IAltimeter2), new global::System.Lazy<global::Windows.Devices.Sensors.IAltimeter2>(MakeAltimeter2Interface) },
+            };
+        }
+
+        public static bool operator !=(Altimeter x, Altimeter y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// The Altimeter wrapper is compared by this pointer, whether it came through _inner or
         /// through the NativeObject.
@@ -448,6 +551,25 @@ namespace Windows.Devices.Sensors
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class AltimeterReading : global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Sensors.IAltimeterReading> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native AltimeterReading, and the interface views are built on first use.</summary>
+        internal AltimeterReading(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Sensors.IAltimeterReading))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Sensors.IAltimeterReading>(MakeDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Devices.Sensors.IAltimeterReading2), new global::System.Lazy<global::Windows.Devices.Sensors.IAltimeterReading2>(MakeAltimeterReading2Interface) },
+            };
+        }
+
+        public static bool operator !=(AltimeterReading x, AltimeterReading y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Gives the pointer that readings are compared and hashed by.
         /// </summary>
@@ -524,6 +646,20 @@ namespace Windows.Devices.Sensors
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class AltimeterReadingChangedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Sensors.IAltimeterReadingChangedEventArgs> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native AltimeterReadingChangedEventArgs, and the interface views are built on first use.</summary>
+        internal AltimeterReadingChangedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Sensors.IAltimeterReadingChangedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Sensors.IAltimeterReadingChangedEventArgs>(MakeDefaultInterface);
+        }
+
+        public static bool operator !=(AltimeterReadingChangedEventArgs x, AltimeterReadingChangedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Resolves the event-args pointer from _inner first and the NativeObject second.
         /// </summary>
@@ -579,6 +715,26 @@ namespace Windows.Devices.Sensors
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class Barometer : global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Sensors.IBarometer> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native Barometer, and the interface views are built on first use.</summary>
+        internal Barometer(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Sensors.IBarometer))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Sensors.IBarometer>(MakeDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Devices.Sensors.IBarometer2), new global::System.Lazy<global::Windows.Devices.Sensors.IBarometer2>(MakeBarometer2Interface) },
+                { typeof(global::Windows.Devices.Sensors.IBarometer3), new global::System.Lazy<global::Windows.Devices.Sensors.IBarometer3>(MakeBarometer3Interface) },
+            };
+        }
+
+        public static bool operator !=(Barometer x, Barometer y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Every Barometer member that tests identity relies on this pointer.
         /// </summary>

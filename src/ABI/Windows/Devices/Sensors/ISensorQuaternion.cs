@@ -26,10 +26,70 @@ namespace ABI.Windows.Devices.Sensors
         public static new IntPtr AbiToProjectionVftablePtr;
 
         /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then ISensorQuaternion's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe ISensorQuaternion()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ISensorQuaternion), sizeof(IntPtr) * (6 + 4));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (IntPtr*)AbiToProjectionVftablePtr;
+            slots[6 + 0] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, float*, int>)&Do_Abi_get_W_0;
+            slots[6 + 1] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, float*, int>)&Do_Abi_get_X_1;
+            slots[6 + 2] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, float*, int>)&Do_Abi_get_Y_2;
+            slots[6 + 3] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, float*, int>)&Do_Abi_get_Z_3;
+        }
+
+        unsafe float global::Windows.Devices.Sensors.ISensorQuaternion.W
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Devices.Sensors.ISensorQuaternion).TypeHandle).ThisPtr;
+                float __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, float*, int>)(*(IntPtr**)thisPtr)[6])(thisPtr, &__retval));
+                return __retval;
+            }
+        }
+
+        unsafe float global::Windows.Devices.Sensors.ISensorQuaternion.X
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Devices.Sensors.ISensorQuaternion).TypeHandle).ThisPtr;
+                float __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, float*, int>)(*(IntPtr**)thisPtr)[7])(thisPtr, &__retval));
+                return __retval;
+            }
+        }
+
+        unsafe float global::Windows.Devices.Sensors.ISensorQuaternion.Y
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Devices.Sensors.ISensorQuaternion).TypeHandle).ThisPtr;
+                float __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, float*, int>)(*(IntPtr**)thisPtr)[8])(thisPtr, &__retval));
+                return __retval;
+            }
+        }
+
+        unsafe float global::Windows.Devices.Sensors.ISensorQuaternion.Z
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Devices.Sensors.ISensorQuaternion).TypeHandle).ThisPtr;
+                float __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, float*, int>)(*(IntPtr**)thisPtr)[9])(thisPtr, &__retval));
+                return __retval;
+            }
+        }
+
+        /// <summary>
         /// Native code calls this with the stdcall convention, and no exception may escape such a
         /// method, which is why the body catches everything.
         /// </summary>
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] {typeof(CallConvStdcall)})]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] {typeof(CallConvStdcall)})]
         private static int Do_Abi_get_W_0(IntPtr thisPtr, float* value)
         {
             // The slot is zeroed before the lookup, so a throw from FindObject or the getter
@@ -50,7 +110,7 @@ namespace ABI.Windows.Devices.Sensors
             }
             return 0;
         }
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] {typeof(CallConvStdcall)})]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] {typeof(CallConvStdcall)})]
         private static int Do_Abi_get_X_1(IntPtr thisPtr, float* value)
         {
             float __value = default;
@@ -67,7 +127,7 @@ namespace ABI.Windows.Devices.Sensors
             }
             return 0;
         }
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] {typeof(CallConvStdcall)})]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] {typeof(CallConvStdcall)})]
         private static int Do_Abi_get_Y_2(IntPtr thisPtr, float* value)
         {
             float __value = default;
@@ -84,7 +144,7 @@ namespace ABI.Windows.Devices.Sensors
             }
             return 0;
         }
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] {typeof(CallConvStdcall)})]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] {typeof(CallConvStdcall)})]
         private static int Do_Abi_get_Z_3(IntPtr thisPtr, float* value)
         {
             float __value = default;

@@ -22,10 +22,43 @@ namespace ABI.Windows.Devices.Sensors
         public static new IntPtr AbiToProjectionVftablePtr;
 
         /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then ISimpleOrientationSensor's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe ISimpleOrientationSensor()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ISimpleOrientationSensor), sizeof(IntPtr) * (6 + 3));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (IntPtr*)AbiToProjectionVftablePtr;
+            slots[6 + 0] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, global::Windows.Devices.Sensors.SimpleOrientation*, int>)&Do_Abi_GetCurrentOrientation_0;
+            slots[6 + 2] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, global::WinRT.EventRegistrationToken, int>)&Do_Abi_remove_OrientationChanged_2;
+        }
+
+        /// <summary>GetCurrentOrientation at slot 6.</summary>
+        unsafe global::Windows.Devices.Sensors.SimpleOrientation global::Windows.Devices.Sensors.ISimpleOrientationSensor.GetCurrentOrientation()
+        {
+            var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Devices.Sensors.ISimpleOrientationSensor).TypeHandle).ThisPtr;
+            global::Windows.Devices.Sensors.SimpleOrientation __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, global::Windows.Devices.Sensors.SimpleOrientation*, int>)(*(IntPtr**)thisPtr)[6])(thisPtr, &__retval));
+            return __retval;
+        }
+
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::Windows.Devices.Sensors.ISimpleOrientationSensor, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::Windows.Devices.Sensors.SimpleOrientationSensor, global::Windows.Devices.Sensors.SimpleOrientationSensorOrientationChangedEventArgs>>> _OrientationChanged_TokenTables = new();
+
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WinRT.IWinRTObject, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::Windows.Devices.Sensors.SimpleOrientationSensor, global::Windows.Devices.Sensors.SimpleOrientationSensorOrientationChangedEventArgs>>> _OrientationChanged = new();
+
+        event global::Windows.Foundation.TypedEventHandler<global::Windows.Devices.Sensors.SimpleOrientationSensor, global::Windows.Devices.Sensors.SimpleOrientationSensorOrientationChangedEventArgs> global::Windows.Devices.Sensors.ISimpleOrientationSensor.OrientationChanged
+        {
+            add => _OrientationChanged.GetValue((global::WinRT.IWinRTObject)this, (_) => new global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::Windows.Devices.Sensors.SimpleOrientationSensor, global::Windows.Devices.Sensors.SimpleOrientationSensorOrientationChangedEventArgs>>(_)).Subscribe(value);
+            remove => _OrientationChanged.GetValue((global::WinRT.IWinRTObject)this, (_) => new global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::Windows.Devices.Sensors.SimpleOrientationSensor, global::Windows.Devices.Sensors.SimpleOrientationSensorOrientationChangedEventArgs>>(_)).Unsubscribe(value);
+        }
+
+        /// <summary>
         /// The enum travels as a plain int: the slot is zeroed through an int pointer, and on
         /// success the enum's underlying number, for example 3, is stored as the int 3.
         /// </summary>
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] {typeof(CallConvStdcall)})]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] {typeof(CallConvStdcall)})]
         private static int Do_Abi_GetCurrentOrientation_0(IntPtr thisPtr, global::Windows.Devices.Sensors.SimpleOrientation* value)
         {
             global::Windows.Devices.Sensors.SimpleOrientation __value = default;
@@ -42,7 +75,7 @@ namespace ABI.Windows.Devices.Sensors
             }
             return 0;
         }
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] {typeof(CallConvStdcall)})]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] {typeof(CallConvStdcall)})]
         private static int Do_Abi_remove_OrientationChanged_2(IntPtr thisPtr, WinRT.EventRegistrationToken token)
         {
             try

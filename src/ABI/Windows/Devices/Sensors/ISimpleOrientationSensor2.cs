@@ -22,10 +22,40 @@ namespace ABI.Windows.Devices.Sensors
         public static new IntPtr AbiToProjectionVftablePtr;
 
         /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then ISimpleOrientationSensor2's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe ISimpleOrientationSensor2()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ISimpleOrientationSensor2), sizeof(IntPtr) * (6 + 2));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (IntPtr*)AbiToProjectionVftablePtr;
+            slots[6 + 0] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, global::Windows.Graphics.Display.DisplayOrientations, int>)&Do_Abi_put_ReadingTransform_0;
+            slots[6 + 1] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, global::Windows.Graphics.Display.DisplayOrientations*, int>)&Do_Abi_get_ReadingTransform_1;
+        }
+
+        unsafe global::Windows.Graphics.Display.DisplayOrientations global::Windows.Devices.Sensors.ISimpleOrientationSensor2.ReadingTransform
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Devices.Sensors.ISimpleOrientationSensor2).TypeHandle).ThisPtr;
+                global::Windows.Graphics.Display.DisplayOrientations __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, global::Windows.Graphics.Display.DisplayOrientations*, int>)(*(IntPtr**)thisPtr)[7])(thisPtr, &__retval));
+                return __retval;
+            }
+            set
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Devices.Sensors.ISimpleOrientationSensor2).TypeHandle).ThisPtr;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, global::Windows.Graphics.Display.DisplayOrientations, int>)(*(IntPtr**)thisPtr)[6])(thisPtr, value));
+            }
+        }
+
+        /// <summary>
         /// The value arrives by value, so unlike the getters there is no out slot to clear before
         /// the try.
         /// </summary>
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] {typeof(CallConvStdcall)})]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] {typeof(CallConvStdcall)})]
         private static int Do_Abi_put_ReadingTransform_0(IntPtr thisPtr, global::Windows.Graphics.Display.DisplayOrientations value)
         {
             try
@@ -39,7 +69,7 @@ namespace ABI.Windows.Devices.Sensors
             }
             return 0;
         }
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] {typeof(CallConvStdcall)})]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] {typeof(CallConvStdcall)})]
         private static int Do_Abi_get_ReadingTransform_1(IntPtr thisPtr, global::Windows.Graphics.Display.DisplayOrientations* value)
         {
             // The slot is zeroed through an int pointer first, so a failure leaves 0; on success

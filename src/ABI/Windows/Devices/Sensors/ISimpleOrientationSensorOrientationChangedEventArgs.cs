@@ -20,7 +20,31 @@ namespace ABI.Windows.Devices.Sensors
     {
         public static new IntPtr AbiToProjectionVftablePtr;
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] {typeof(CallConvStdcall)})]
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then ISimpleOrientationSensorOrientationChangedEventArgs's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe ISimpleOrientationSensorOrientationChangedEventArgs()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ISimpleOrientationSensorOrientationChangedEventArgs), sizeof(IntPtr) * (6 + 2));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (IntPtr*)AbiToProjectionVftablePtr;
+            slots[6 + 1] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, global::Windows.Devices.Sensors.SimpleOrientation*, int>)&Do_Abi_get_Orientation_1;
+        }
+
+        unsafe global::Windows.Devices.Sensors.SimpleOrientation global::Windows.Devices.Sensors.ISimpleOrientationSensorOrientationChangedEventArgs.Orientation
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Devices.Sensors.ISimpleOrientationSensorOrientationChangedEventArgs).TypeHandle).ThisPtr;
+                global::Windows.Devices.Sensors.SimpleOrientation __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, global::Windows.Devices.Sensors.SimpleOrientation*, int>)(*(IntPtr**)thisPtr)[7])(thisPtr, &__retval));
+                return __retval;
+            }
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] {typeof(CallConvStdcall)})]
         private static int Do_Abi_get_Orientation_1(IntPtr thisPtr, global::Windows.Devices.Sensors.SimpleOrientation* value)
         {
             // Zeroing the slot first means a failed lookup or read hands back 0 rather than stale

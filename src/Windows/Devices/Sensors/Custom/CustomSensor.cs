@@ -15,6 +15,25 @@ namespace Windows.Devices.Sensors.Custom
     [global::WinRT.ObjectReferenceWrapper(nameof(_inner))]
     public sealed partial class CustomSensor : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Sensors.Custom.ICustomSensor> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native CustomSensor, and the interface views are built on first use.</summary>
+        internal CustomSensor(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Sensors.Custom.ICustomSensor))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Sensors.Custom.ICustomSensor>(CreateCustomSensorInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Devices.Sensors.Custom.ICustomSensor2), new global::System.Lazy<global::Windows.Devices.Sensors.Custom.ICustomSensor2>(CreateCustomSensor2Interface) },
+            };
+        }
+
+        public static bool operator !=(CustomSensor x, CustomSensor y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Prefers _inner and falls back to NativeObject only when _inner is null, so every member
         /// below sees the same native pointer.

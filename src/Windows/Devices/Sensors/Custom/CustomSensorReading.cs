@@ -14,6 +14,25 @@ namespace Windows.Devices.Sensors.Custom
     [global::WinRT.ObjectReferenceWrapper(nameof(_inner))]
     public sealed partial class CustomSensorReading : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Sensors.Custom.ICustomSensorReading> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native CustomSensorReading, and the interface views are built on first use.</summary>
+        internal CustomSensorReading(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Sensors.Custom.ICustomSensorReading))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Sensors.Custom.ICustomSensorReading>(CreateCustomSensorReadingInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Devices.Sensors.Custom.ICustomSensorReading2), new global::System.Lazy<global::Windows.Devices.Sensors.Custom.ICustomSensorReading2>(CreateCustomSensorReading2Interface) },
+            };
+        }
+
+        public static bool operator !=(CustomSensorReading x, CustomSensorReading y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Takes _inner when present and otherwise the IWinRTObject NativeObject.
         /// </summary>

@@ -13,6 +13,20 @@ namespace Windows.Devices.Sensors.Custom
     [global::WinRT.ObjectReferenceWrapper(nameof(_inner))]
     public sealed partial class CustomSensorReadingChangedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Sensors.Custom.ICustomSensorReadingChangedEventArgs> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native CustomSensorReadingChangedEventArgs, and the interface views are built on first use.</summary>
+        internal CustomSensorReadingChangedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Sensors.Custom.ICustomSensorReadingChangedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Sensors.Custom.ICustomSensorReadingChangedEventArgs>(CreateReadingChangedEventArgsInterface);
+        }
+
+        public static bool operator !=(CustomSensorReadingChangedEventArgs x, CustomSensorReadingChangedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Uses _inner if set, otherwise NativeObject.
         /// </summary>
