@@ -8,6 +8,9 @@ using Windows.Devices.Lights.Effects;
 using Windows.Devices.Power;
 using Windows.Devices.Printers.Extensions;
 using Windows.Devices.Radios;
+using Windows.Devices.Sensors;
+using Windows.Devices.Sensors.Custom;
+using Windows.Graphics.Display;
 using Windows.Devices.Usb;
 using Windows.Storage.Streams;
 using Windows.Foundation;
@@ -191,6 +194,50 @@ namespace Windows.Tests
             public byte Channel => 9;
 
             public ushort Bend => 8192;
+        }
+
+
+        private static readonly Guid ReferenceIid = new Guid("6d2c9b1e-5a4f-4e37-9c0b-1f2e3d4c5b6a");
+
+        [UnmanagedCallersOnly]
+        private static int GetReference(IntPtr thisPtr, IntPtr* value)
+        {
+            *value = ((NativeObject)NativeObject.Record(thisPtr, "getReference")).GetRef(ReferenceIid);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetBatch(IntPtr thisPtr, uint* value)
+        {
+            *value = (uint)NativeObject.Record(thisPtr, "getBatch");
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int CreatePedometerThreshold(IntPtr thisPtr, IntPtr sensor, int stepGoal, IntPtr* result)
+        {
+            *result = ((NativeObject)NativeObject.Record(thisPtr, "Create", sensor, stepGoal)).GetRef(NativeObject.IID<ISensorDataThreshold>());
+            return 0;
+        }
+
+        private sealed class ManagedQuaternion : ISensorQuaternion
+        {
+            public float W => 1f;
+
+            public float X => 0.5f;
+
+            public float Y => -0.5f;
+
+            public float Z => 0.25f;
+        }
+
+        private sealed class ManagedCustomSensor : ICustomSensor
+        {
+            public uint MinimumReportInterval => 16u;
+
+            public uint ReportInterval { get; set; }
+
+            public event TypedEventHandler<CustomSensor, CustomSensorReadingChangedEventArgs> ReadingChanged;
         }
 
         private static IntPtr Slot(IntPtr ccw, int index) => (*(IntPtr**)ccw)[index];
@@ -440,6 +487,80 @@ namespace Windows.Tests
             Assert.IsType<DeviceInformation>(statics.Asked);
             Assert.Equal(device.Identity, Unknown.Identity(((IWinRTObject)statics.Asked).NativeObject.ThisPtr));
             Assert.Equal((9, 8192), (channel, bend));
+        }
+        [Fact]
+        public void InclinometersReadAndSetTheirSettingsThroughTheirNativeInterfaces()
+        {
+            var threshold = new NativeObject("Windows.Devices.Sensors.InclinometerDataThreshold").Implement<IInclinometerDataThreshold>();
+            var native = new NativeObject("Windows.Devices.Sensors.Inclinometer").Implement<IInclinometer>()
+                .Implement<IInclinometerDeviceId>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetString)
+                .Implement<IInclinometer2>((IntPtr)(delegate* unmanaged<IntPtr, int, int>)&PutInt, (IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&GetInt32, (IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&GetInt32)
+                .Implement<IInclinometer3>((IntPtr)(delegate* unmanaged<IntPtr, int, int>)&PutInt, (IntPtr)(delegate* unmanaged<IntPtr, uint*, int>)&GetBatch, (IntPtr)(delegate* unmanaged<IntPtr, uint*, int>)&GetBatch)
+                .Implement<IInclinometer4>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetObject);
+            native.Results["getString"] = "incl#0";
+            native.Results["get"] = (int)DisplayOrientations.Landscape;
+            native.Results["getBatch"] = 32u;
+            native.Results["getObject"] = threshold;
+
+            var inclinometer = MarshalInspectable<Inclinometer>.FromAbi(native.Identity);
+            inclinometer.ReadingTransform = DisplayOrientations.LandscapeFlipped;
+            inclinometer.ReportLatency = 100u;
+
+            Assert.Equal("incl#0", inclinometer.DeviceId);
+            Assert.Equal(DisplayOrientations.Landscape, inclinometer.ReadingTransform);
+            Assert.Equal(SensorReadingType.Relative, inclinometer.ReadingType);
+            Assert.Equal(32u, inclinometer.MaxBatchSize);
+            Assert.IsType<InclinometerDataThreshold>(inclinometer.ReportThreshold);
+            Assert.Equal(new[] { "put(4)", "put(100)", "getString()", "get()", "get()", "getBatch()", "getObject()" }, native.Calls);
+        }
+
+        [Fact]
+        public void SensorReadingsAndThresholdsCrossToTheirNativeObjects()
+        {
+            var reference = new NativeObject().Implement(ReferenceIid, (IntPtr)(delegate* unmanaged<IntPtr, long*, int>)&GetInt64);
+            reference.Results["getTicks"] = 5000L;
+            var reading = new NativeObject("Windows.Devices.Sensors.OrientationSensorReading").Implement<IOrientationSensorReading>()
+                .Implement<IOrientationSensorReading2>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetReference)
+                .Implement<IOrientationSensorReadingYawAccuracy>((IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&GetInt32);
+            reading.Results["getReference"] = reference;
+            reading.Results["get"] = (int)MagnetometerAccuracy.Approximate;
+            var pedometer = new NativeObject("Windows.Devices.Sensors.Pedometer").Implement<IPedometer>();
+            var factory = NativeObject.Factory("Windows.Devices.Sensors.PedometerDataThreshold").Implement(GuidGenerator.GetIID(typeof(PedometerDataThreshold._IPedometerDataThresholdFactory)),
+                (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int, IntPtr*, int>)&CreatePedometerThreshold);
+            factory.Results["Create"] = new NativeObject("Windows.Devices.Sensors.PedometerDataThreshold").Implement<ISensorDataThreshold>();
+
+            var orientation = MarshalInspectable<OrientationSensorReading>.FromAbi(reading.Identity);
+            var threshold = new PedometerDataThreshold(MarshalInspectable<Pedometer>.FromAbi(pedometer.Identity), 250);
+
+            Assert.Equal(TimeSpan.FromTicks(5000L), orientation.PerformanceCount);
+            Assert.Equal(MagnetometerAccuracy.Approximate, orientation.YawAccuracy);
+            Assert.Equal(new[] { NativeObject.Call("Create", pedometer.Identity, 250) }, factory.Calls);
+            Assert.Same(threshold, MarshalInspectable<object>.FromAbi(((NativeObject)factory.Results["Create"]).Identity));
+        }
+
+        [Fact]
+        public void NativeCallersReachManagedSensorsThroughTheProjectVtables()
+        {
+            var sensor = new ManagedCustomSensor();
+            var sensorPtr = QueryCcw<ICustomSensor>(sensor);
+            var quaternionPtr = QueryCcw<ISensorQuaternion>(new ManagedQuaternion());
+            uint minimum, interval;
+            float w, x, y, z;
+
+            ((delegate* unmanaged[Stdcall]<IntPtr, uint*, int>)Slot(sensorPtr, 7))(sensorPtr, &minimum);
+            ((delegate* unmanaged[Stdcall]<IntPtr, uint, int>)Slot(sensorPtr, 8))(sensorPtr, 50u);
+            ((delegate* unmanaged[Stdcall]<IntPtr, uint*, int>)Slot(sensorPtr, 9))(sensorPtr, &interval);
+            int removed = ((delegate* unmanaged[Stdcall]<IntPtr, EventRegistrationToken, int>)Slot(sensorPtr, 12))(sensorPtr, new EventRegistrationToken { Value = 3 });
+            ((delegate* unmanaged[Stdcall]<IntPtr, float*, int>)Slot(quaternionPtr, 6))(quaternionPtr, &w);
+            ((delegate* unmanaged[Stdcall]<IntPtr, float*, int>)Slot(quaternionPtr, 7))(quaternionPtr, &x);
+            ((delegate* unmanaged[Stdcall]<IntPtr, float*, int>)Slot(quaternionPtr, 8))(quaternionPtr, &y);
+            ((delegate* unmanaged[Stdcall]<IntPtr, float*, int>)Slot(quaternionPtr, 9))(quaternionPtr, &z);
+            Marshal.Release(sensorPtr);
+            Marshal.Release(quaternionPtr);
+
+            Assert.Equal((16u, 50u, 0), (minimum, interval, removed));
+            Assert.Equal(50u, sensor.ReportInterval);
+            Assert.Equal((1f, 0.5f, -0.5f, 0.25f), (w, x, y, z));
         }
     }
 }
