@@ -1,6 +1,8 @@
 using System;
 using System.Runtime.InteropServices;
 using Windows.Devices.Enumeration;
+using Windows.Devices.Geolocation;
+using Windows.Devices.Geolocation.Geofencing;
 using Windows.Devices.Input;
 using Windows.Devices.Lights;
 using Windows.Devices.Midi;
@@ -238,6 +240,23 @@ namespace Windows.Tests
             public uint ReportInterval { get; set; }
 
             public event TypedEventHandler<CustomSensor, CustomSensorReadingChangedEventArgs> ReadingChanged;
+        }
+
+
+        private sealed class ManagedShape : IGeoshape
+        {
+            public GeoshapeType GeoshapeType => GeoshapeType.Geopath;
+
+            public uint SpatialReferenceId => 4326u;
+
+            public AltitudeReferenceSystem AltitudeReferenceSystem => AltitudeReferenceSystem.Geoid;
+        }
+
+        private sealed class ManagedGeofence : IGeofence
+        {
+            public MonitoredGeofenceStates MonitoredStates => MonitoredGeofenceStates.Entered | MonitoredGeofenceStates.Removed;
+
+            public bool SingleUse => true;
         }
 
         private static IntPtr Slot(IntPtr ccw, int index) => (*(IntPtr**)ccw)[index];
@@ -561,6 +580,34 @@ namespace Windows.Tests
             Assert.Equal((16u, 50u, 0), (minimum, interval, removed));
             Assert.Equal(50u, sensor.ReportInterval);
             Assert.Equal((1f, 0.5f, -0.5f, 0.25f), (w, x, y, z));
+        }
+        [Fact]
+        public void PositionsReadTheirVenueAndNativeCallersReachManagedShapesAndGeofences()
+        {
+            var venue = new NativeObject("Windows.Devices.Geolocation.VenueData").Implement<IVenueData>();
+            var position = new NativeObject("Windows.Devices.Geolocation.Geoposition").Implement<IGeoposition>()
+                .Implement<IGeoposition2>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetObject);
+            position.Results["getObject"] = venue;
+            var shapePtr = QueryCcw<IGeoshape>(new ManagedShape());
+            var fencePtr = QueryCcw<IGeofence>(new ManagedGeofence());
+            GeoshapeType type;
+            uint reference;
+            AltitudeReferenceSystem altitude;
+            MonitoredGeofenceStates states;
+            byte singleUse;
+
+            var venueData = MarshalInspectable<Geoposition>.FromAbi(position.Identity).VenueData;
+            ((delegate* unmanaged[Stdcall]<IntPtr, GeoshapeType*, int>)Slot(shapePtr, 6))(shapePtr, &type);
+            ((delegate* unmanaged[Stdcall]<IntPtr, uint*, int>)Slot(shapePtr, 7))(shapePtr, &reference);
+            ((delegate* unmanaged[Stdcall]<IntPtr, AltitudeReferenceSystem*, int>)Slot(shapePtr, 8))(shapePtr, &altitude);
+            ((delegate* unmanaged[Stdcall]<IntPtr, MonitoredGeofenceStates*, int>)Slot(fencePtr, 10))(fencePtr, &states);
+            ((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>)Slot(fencePtr, 12))(fencePtr, &singleUse);
+            Marshal.Release(shapePtr);
+            Marshal.Release(fencePtr);
+
+            Assert.Equal(venue.Identity, Unknown.Identity(((IWinRTObject)venueData).NativeObject.ThisPtr));
+            Assert.Equal((GeoshapeType.Geopath, 4326u, AltitudeReferenceSystem.Geoid), (type, reference, altitude));
+            Assert.Equal((MonitoredGeofenceStates.Entered | MonitoredGeofenceStates.Removed, (byte)1), (states, singleUse));
         }
     }
 }

@@ -11,6 +11,25 @@ namespace Windows.Devices.Geolocation
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class Geoposition : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Geolocation.IGeoposition> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native Geoposition, and the interface views are built on first use.</summary>
+        internal Geoposition(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Geolocation.IGeoposition))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Geolocation.IGeoposition>(CreateIGeoposition);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Devices.Geolocation.IGeoposition2), new global::System.Lazy<global::Windows.Devices.Geolocation.IGeoposition2>(CreateIGeoposition2) },
+            };
+        }
+
+        public static bool operator !=(Geoposition x, Geoposition y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         private global::System.IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
         /// <summary>
         /// Fixes are equal only when both wrappers hold one native pointer; two nulls compare equal

@@ -13,6 +13,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using WinRT;
 using Windows.Devices.Geolocation;
+using Windows.Devices.Geolocation.Geofencing;
 using Windows.Foundation;
 
 namespace ABI.Windows.Devices.Geolocation
@@ -30,13 +31,61 @@ namespace ABI.Windows.Devices.Geolocation
         /// zero until something assigns it.
         /// </summary>
         public static IntPtr AbiToProjectionVftablePtr;
+
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IGeoshape's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe IGeoshape()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IGeoshape), sizeof(IntPtr) * (6 + 3));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (IntPtr*)AbiToProjectionVftablePtr;
+            slots[6 + 0] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, global::Windows.Devices.Geolocation.GeoshapeType*, int>)&Do_Abi_get_GeoshapeType_0;
+            slots[6 + 1] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, uint*, int>)&Do_Abi_get_SpatialReferenceId_1;
+            slots[6 + 2] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, global::Windows.Devices.Geolocation.AltitudeReferenceSystem*, int>)&Do_Abi_get_AltitudeReferenceSystem_2;
+        }
+
+        unsafe global::Windows.Devices.Geolocation.GeoshapeType global::Windows.Devices.Geolocation.IGeoshape.GeoshapeType
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Devices.Geolocation.IGeoshape).TypeHandle).ThisPtr;
+                global::Windows.Devices.Geolocation.GeoshapeType __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, global::Windows.Devices.Geolocation.GeoshapeType*, int>)(*(IntPtr**)thisPtr)[6])(thisPtr, &__retval));
+                return __retval;
+            }
+        }
+
+        unsafe uint global::Windows.Devices.Geolocation.IGeoshape.SpatialReferenceId
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Devices.Geolocation.IGeoshape).TypeHandle).ThisPtr;
+                uint __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, uint*, int>)(*(IntPtr**)thisPtr)[7])(thisPtr, &__retval));
+                return __retval;
+            }
+        }
+
+        unsafe global::Windows.Devices.Geolocation.AltitudeReferenceSystem global::Windows.Devices.Geolocation.IGeoshape.AltitudeReferenceSystem
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Devices.Geolocation.IGeoshape).TypeHandle).ThisPtr;
+                global::Windows.Devices.Geolocation.AltitudeReferenceSystem __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, global::Windows.Devices.Geolocation.AltitudeReferenceSystem*, int>)(*(IntPtr**)thisPtr)[8])(thisPtr, &__retval));
+                return __retval;
+            }
+        }
         /// <summary>
         /// UnmanagedCallersOnly with Stdcall means this method can be entered only from native code
         /// through a function pointer, never called directly from managed code. An exception must
         /// not escape it, which is why the body is wrapped in a catch-all that turns any failure
         /// into a return code.
         /// </summary>
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_get_AltitudeReferenceSystem_2(IntPtr thisPtr, AltitudeReferenceSystem* value)
         {
             // The out slot is cleared before anything can throw, so if the lookup or the getter
@@ -63,7 +112,7 @@ namespace ABI.Windows.Devices.Geolocation
             // Zero is S_OK, telling the caller the out value is valid.
             return 0;
         }
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_get_GeoshapeType_0(IntPtr thisPtr, GeoshapeType* value)
         {
             // Same clear-then-fill order as the altitude getter: on failure the caller gets
@@ -84,7 +133,7 @@ namespace ABI.Windows.Devices.Geolocation
             }
             return 0;
         }
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_get_SpatialReferenceId_1(IntPtr thisPtr, uint* value)
         {
             // Zero is also written on failure, so a caller cannot tell a real id of 0 from an
@@ -113,7 +162,31 @@ namespace ABI.Windows.Devices.Geolocation
     internal interface IGeovisit : global::Windows.Devices.Geolocation.IGeovisit
     {
         public static IntPtr AbiToProjectionVftablePtr;
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IGeovisit's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe IGeovisit()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IGeovisit), sizeof(IntPtr) * (6 + 3));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (IntPtr*)AbiToProjectionVftablePtr;
+            slots[6 + 1] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, global::Windows.Devices.Geolocation.VisitStateChange*, int>)&Do_Abi_get_StateChange_1;
+        }
+
+        unsafe global::Windows.Devices.Geolocation.VisitStateChange global::Windows.Devices.Geolocation.IGeovisit.StateChange
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Devices.Geolocation.IGeovisit).TypeHandle).ThisPtr;
+                global::Windows.Devices.Geolocation.VisitStateChange __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, global::Windows.Devices.Geolocation.VisitStateChange*, int>)(*(IntPtr**)thisPtr)[7])(thisPtr, &__retval));
+                return __retval;
+            }
+        }
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_get_StateChange_1(IntPtr thisPtr, VisitStateChange* value)
         {
             global::Windows.Devices.Geolocation.VisitStateChange __value = default;
@@ -141,7 +214,56 @@ namespace ABI.Windows.Devices.Geolocation
         /// Zero until assigned, like the other interfaces' table pointers.
         /// </summary>
         public static IntPtr AbiToProjectionVftablePtr;
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IGeovisitMonitor's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe IGeovisitMonitor()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IGeovisitMonitor), sizeof(IntPtr) * (6 + 5));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (IntPtr*)AbiToProjectionVftablePtr;
+            slots[6 + 0] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, global::Windows.Devices.Geolocation.VisitMonitoringScope*, int>)&Do_Abi_get_MonitoringScope_0;
+            slots[6 + 1] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, global::Windows.Devices.Geolocation.VisitMonitoringScope, int>)&Do_Abi_Start_1;
+            slots[6 + 2] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, int>)&Do_Abi_Stop_2;
+            slots[6 + 4] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, global::WinRT.EventRegistrationToken, int>)&Do_Abi_remove_VisitStateChanged_4;
+        }
+
+        unsafe global::Windows.Devices.Geolocation.VisitMonitoringScope global::Windows.Devices.Geolocation.IGeovisitMonitor.MonitoringScope
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Devices.Geolocation.IGeovisitMonitor).TypeHandle).ThisPtr;
+                global::Windows.Devices.Geolocation.VisitMonitoringScope __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, global::Windows.Devices.Geolocation.VisitMonitoringScope*, int>)(*(IntPtr**)thisPtr)[6])(thisPtr, &__retval));
+                return __retval;
+            }
+        }
+
+        unsafe void global::Windows.Devices.Geolocation.IGeovisitMonitor.Start(global::Windows.Devices.Geolocation.VisitMonitoringScope value)
+        {
+            var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Devices.Geolocation.IGeovisitMonitor).TypeHandle).ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, global::Windows.Devices.Geolocation.VisitMonitoringScope, int>)(*(IntPtr**)thisPtr)[7])(thisPtr, value));
+        }
+
+        unsafe void global::Windows.Devices.Geolocation.IGeovisitMonitor.Stop()
+        {
+            var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Devices.Geolocation.IGeovisitMonitor).TypeHandle).ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, int>)(*(IntPtr**)thisPtr)[8])(thisPtr));
+        }
+
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::Windows.Devices.Geolocation.IGeovisitMonitor, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::Windows.Devices.Geolocation.GeovisitMonitor, global::Windows.Devices.Geolocation.GeovisitStateChangedEventArgs>>> _VisitStateChanged_TokenTables = new();
+
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WinRT.IWinRTObject, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::Windows.Devices.Geolocation.GeovisitMonitor, global::Windows.Devices.Geolocation.GeovisitStateChangedEventArgs>>> _VisitStateChanged = new();
+
+        event global::Windows.Foundation.TypedEventHandler<global::Windows.Devices.Geolocation.GeovisitMonitor, global::Windows.Devices.Geolocation.GeovisitStateChangedEventArgs> global::Windows.Devices.Geolocation.IGeovisitMonitor.VisitStateChanged
+        {
+            add => _VisitStateChanged.GetValue((global::WinRT.IWinRTObject)this, (_) => new global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::Windows.Devices.Geolocation.GeovisitMonitor, global::Windows.Devices.Geolocation.GeovisitStateChangedEventArgs>>(_)).Subscribe(value);
+            remove => _VisitStateChanged.GetValue((global::WinRT.IWinRTObject)this, (_) => new global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::Windows.Devices.Geolocation.GeovisitMonitor, global::Windows.Devices.Geolocation.GeovisitStateChangedEventArgs>>(_)).Unsubscribe(value);
+        }
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_Start_1(IntPtr thisPtr, VisitMonitoringScope value)
         {
             try
@@ -157,7 +279,7 @@ namespace ABI.Windows.Devices.Geolocation
             }
             return 0;
         }
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_Stop_2(IntPtr thisPtr)
         {
             try
@@ -173,7 +295,7 @@ namespace ABI.Windows.Devices.Geolocation
             }
             return 0;
         }
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_get_MonitoringScope_0(IntPtr thisPtr, VisitMonitoringScope* value)
         {
             // Cleared first so a failed read reports VisitMonitoringScope's zero value.
@@ -191,7 +313,7 @@ namespace ABI.Windows.Devices.Geolocation
             }
             return 0;
         }
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_remove_VisitStateChanged_4(IntPtr thisPtr, global::WinRT.EventRegistrationToken token)
         {
             try
@@ -233,7 +355,31 @@ namespace ABI.Windows.Devices.Geolocation
     internal interface IStatusChangedEventArgs : global::Windows.Devices.Geolocation.IStatusChangedEventArgs
     {
         public static IntPtr AbiToProjectionVftablePtr;
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IStatusChangedEventArgs's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe IStatusChangedEventArgs()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IStatusChangedEventArgs), sizeof(IntPtr) * (6 + 1));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (IntPtr*)AbiToProjectionVftablePtr;
+            slots[6 + 0] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, global::Windows.Devices.Geolocation.PositionStatus*, int>)&Do_Abi_get_Status_0;
+        }
+
+        unsafe global::Windows.Devices.Geolocation.PositionStatus global::Windows.Devices.Geolocation.IStatusChangedEventArgs.Status
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Devices.Geolocation.IStatusChangedEventArgs).TypeHandle).ThisPtr;
+                global::Windows.Devices.Geolocation.PositionStatus __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, global::Windows.Devices.Geolocation.PositionStatus*, int>)(*(IntPtr**)thisPtr)[6])(thisPtr, &__retval));
+                return __retval;
+            }
+        }
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_get_Status_0(IntPtr thisPtr, PositionStatus* value)
         {
             global::Windows.Devices.Geolocation.PositionStatus __value = default;
@@ -344,7 +490,43 @@ namespace ABI.Windows.Devices.Geolocation.Geofencing
         /// Zero until assigned.
         /// </summary>
         public static IntPtr AbiToProjectionVftablePtr;
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IGeofence's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe IGeofence()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IGeofence), sizeof(IntPtr) * (6 + 7));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (IntPtr*)AbiToProjectionVftablePtr;
+            slots[6 + 4] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, global::Windows.Devices.Geolocation.Geofencing.MonitoredGeofenceStates*, int>)&Do_Abi_get_MonitoredStates_4;
+            slots[6 + 6] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, byte*, int>)&Do_Abi_get_SingleUse_6;
+        }
+
+        unsafe global::Windows.Devices.Geolocation.Geofencing.MonitoredGeofenceStates global::Windows.Devices.Geolocation.Geofencing.IGeofence.MonitoredStates
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Devices.Geolocation.Geofencing.IGeofence).TypeHandle).ThisPtr;
+                global::Windows.Devices.Geolocation.Geofencing.MonitoredGeofenceStates __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, global::Windows.Devices.Geolocation.Geofencing.MonitoredGeofenceStates*, int>)(*(IntPtr**)thisPtr)[10])(thisPtr, &__retval));
+                return __retval;
+            }
+        }
+
+        unsafe bool global::Windows.Devices.Geolocation.Geofencing.IGeofence.SingleUse
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Devices.Geolocation.Geofencing.IGeofence).TypeHandle).ThisPtr;
+                byte __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>)(*(IntPtr**)thisPtr)[12])(thisPtr, &__retval));
+                return __retval != 0;
+            }
+        }
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_get_MonitoredStates_4(IntPtr thisPtr, MonitoredGeofenceStates* value)
         {
             // The cast on the store line is to the type the value already has, so it changes
@@ -363,7 +545,7 @@ namespace ABI.Windows.Devices.Geolocation.Geofencing
             }
             return 0;
         }
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_get_SingleUse_6(IntPtr thisPtr, byte* value)
         {
             // Native code sees a boolean as one byte, so the managed bool is staged here and
@@ -393,7 +575,53 @@ namespace ABI.Windows.Devices.Geolocation.Geofencing
         /// Zero until assigned.
         /// </summary>
         public static IntPtr AbiToProjectionVftablePtr;
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IGeofenceMonitor's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe IGeofenceMonitor()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IGeofenceMonitor), sizeof(IntPtr) * (6 + 8));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (IntPtr*)AbiToProjectionVftablePtr;
+            slots[6 + 0] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, global::Windows.Devices.Geolocation.Geofencing.GeofenceMonitorStatus*, int>)&Do_Abi_get_Status_0;
+            slots[6 + 4] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, global::WinRT.EventRegistrationToken, int>)&Do_Abi_remove_GeofenceStateChanged_4;
+            slots[6 + 7] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, global::WinRT.EventRegistrationToken, int>)&Do_Abi_remove_StatusChanged_7;
+        }
+
+        unsafe global::Windows.Devices.Geolocation.Geofencing.GeofenceMonitorStatus global::Windows.Devices.Geolocation.Geofencing.IGeofenceMonitor.Status
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Devices.Geolocation.Geofencing.IGeofenceMonitor).TypeHandle).ThisPtr;
+                global::Windows.Devices.Geolocation.Geofencing.GeofenceMonitorStatus __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, global::Windows.Devices.Geolocation.Geofencing.GeofenceMonitorStatus*, int>)(*(IntPtr**)thisPtr)[6])(thisPtr, &__retval));
+                return __retval;
+            }
+        }
+
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::Windows.Devices.Geolocation.Geofencing.IGeofenceMonitor, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::Windows.Devices.Geolocation.Geofencing.GeofenceMonitor, object>>> _GeofenceStateChanged_TokenTables = new();
+
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::Windows.Devices.Geolocation.Geofencing.IGeofenceMonitor, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::Windows.Devices.Geolocation.Geofencing.GeofenceMonitor, object>>> _StatusChanged_TokenTables = new();
+
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WinRT.IWinRTObject, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::Windows.Devices.Geolocation.Geofencing.GeofenceMonitor, object>>> _GeofenceStateChanged = new();
+
+        event global::Windows.Foundation.TypedEventHandler<global::Windows.Devices.Geolocation.Geofencing.GeofenceMonitor, object> global::Windows.Devices.Geolocation.Geofencing.IGeofenceMonitor.GeofenceStateChanged
+        {
+            add => _GeofenceStateChanged.GetValue((global::WinRT.IWinRTObject)this, (_) => new global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::Windows.Devices.Geolocation.Geofencing.GeofenceMonitor, object>>(_)).Subscribe(value);
+            remove => _GeofenceStateChanged.GetValue((global::WinRT.IWinRTObject)this, (_) => new global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::Windows.Devices.Geolocation.Geofencing.GeofenceMonitor, object>>(_)).Unsubscribe(value);
+        }
+
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WinRT.IWinRTObject, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::Windows.Devices.Geolocation.Geofencing.GeofenceMonitor, object>>> _StatusChanged = new();
+
+        event global::Windows.Foundation.TypedEventHandler<global::Windows.Devices.Geolocation.Geofencing.GeofenceMonitor, object> global::Windows.Devices.Geolocation.Geofencing.IGeofenceMonitor.StatusChanged
+        {
+            add => _StatusChanged.GetValue((global::WinRT.IWinRTObject)this, (_) => new global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::Windows.Devices.Geolocation.Geofencing.GeofenceMonitor, object>>(_)).Subscribe(value);
+            remove => _StatusChanged.GetValue((global::WinRT.IWinRTObject)this, (_) => new global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::Windows.Devices.Geolocation.Geofencing.GeofenceMonitor, object>>(_)).Unsubscribe(value);
+        }
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_get_Status_0(IntPtr thisPtr, GeofenceMonitorStatus* value)
         {
             global::Windows.Devices.Geolocation.Geofencing.GeofenceMonitorStatus __value = default;
@@ -412,7 +640,7 @@ namespace ABI.Windows.Devices.Geolocation.Geofencing
             }
             return 0;
         }
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_remove_GeofenceStateChanged_4(IntPtr thisPtr, global::WinRT.EventRegistrationToken token)
         {
             try
@@ -438,7 +666,7 @@ namespace ABI.Windows.Devices.Geolocation.Geofencing
                 return __exception__.HResult;
             }
         }
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_remove_StatusChanged_7(IntPtr thisPtr, global::WinRT.EventRegistrationToken token)
         {
             try
@@ -475,7 +703,43 @@ namespace ABI.Windows.Devices.Geolocation.Geofencing
     internal interface IGeofenceStateChangeReport : global::Windows.Devices.Geolocation.Geofencing.IGeofenceStateChangeReport
     {
         public static IntPtr AbiToProjectionVftablePtr;
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IGeofenceStateChangeReport's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe IGeofenceStateChangeReport()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IGeofenceStateChangeReport), sizeof(IntPtr) * (6 + 4));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (IntPtr*)AbiToProjectionVftablePtr;
+            slots[6 + 0] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, global::Windows.Devices.Geolocation.Geofencing.GeofenceState*, int>)&Do_Abi_get_NewState_0;
+            slots[6 + 3] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, global::Windows.Devices.Geolocation.Geofencing.GeofenceRemovalReason*, int>)&Do_Abi_get_RemovalReason_3;
+        }
+
+        unsafe global::Windows.Devices.Geolocation.Geofencing.GeofenceState global::Windows.Devices.Geolocation.Geofencing.IGeofenceStateChangeReport.NewState
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Devices.Geolocation.Geofencing.IGeofenceStateChangeReport).TypeHandle).ThisPtr;
+                global::Windows.Devices.Geolocation.Geofencing.GeofenceState __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, global::Windows.Devices.Geolocation.Geofencing.GeofenceState*, int>)(*(IntPtr**)thisPtr)[6])(thisPtr, &__retval));
+                return __retval;
+            }
+        }
+
+        unsafe global::Windows.Devices.Geolocation.Geofencing.GeofenceRemovalReason global::Windows.Devices.Geolocation.Geofencing.IGeofenceStateChangeReport.RemovalReason
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Devices.Geolocation.Geofencing.IGeofenceStateChangeReport).TypeHandle).ThisPtr;
+                global::Windows.Devices.Geolocation.Geofencing.GeofenceRemovalReason __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, global::Windows.Devices.Geolocation.Geofencing.GeofenceRemovalReason*, int>)(*(IntPtr**)thisPtr)[9])(thisPtr, &__retval));
+                return __retval;
+            }
+        }
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_get_NewState_0(IntPtr thisPtr, GeofenceState* value)
         {
             global::Windows.Devices.Geolocation.Geofencing.GeofenceState __value = default;
@@ -494,7 +758,7 @@ namespace ABI.Windows.Devices.Geolocation.Geofencing
             }
             return 0;
         }
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_get_RemovalReason_3(IntPtr thisPtr, GeofenceRemovalReason* value)
         {
             global::Windows.Devices.Geolocation.Geofencing.GeofenceRemovalReason __value = default;

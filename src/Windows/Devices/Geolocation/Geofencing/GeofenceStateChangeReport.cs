@@ -5,7 +5,6 @@
  */
 using System;
 using System.Runtime.InteropServices;
-using System.Runtime.InteropServices.WindowsRuntime;
 using WinRT;
 using WinRT.Interop;
 using System.Runtime.Versioning;
@@ -19,6 +18,20 @@ namespace Windows.Devices.Geolocation.Geofencing
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class GeofenceStateChangeReport : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Geolocation.Geofencing.IGeofenceStateChangeReport> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native GeofenceStateChangeReport, and the interface views are built on first use.</summary>
+        internal GeofenceStateChangeReport(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Geolocation.Geofencing.IGeofenceStateChangeReport))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Geolocation.Geofencing.IGeofenceStateChangeReport>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(GeofenceStateChangeReport x, GeofenceStateChangeReport y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Uses _inner's pointer when _inner is set and falls back to the NativeObject pointer only
         /// when it is null. Equality and hashing below both rest on this one address.

@@ -1,0 +1,12 @@
+namespace Windows.Devices.Geolocation.Geofencing
+{
+    [global::System.Flags]
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    public enum MonitoredGeofenceStates
+    {
+        None = 0,
+        Entered = 1,
+        Exited = 2,
+        Removed = 4,
+    }
+}
