@@ -26,6 +26,24 @@ namespace Windows.Management
         /// </summary>
         private nint ThisPtr => _inner is not null ? _inner.ThisPtr : ((IWinRTObject)this).NativeObject.ThisPtr;
 
+        private IObjectReference _inner = null;
+        private readonly global::System.Lazy<IMdmAlert> _defaultLazy;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native mdmAlert.
+        /// The default interface view is built on first use.
+        /// </summary>
+        internal MdmAlert(IObjectReference objRef)
+        {
+            _inner = objRef.As(GuidGenerator.GetIID(typeof(IMdmAlert).GetHelperType()));
+            _defaultLazy = new global::System.Lazy<IMdmAlert>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(MdmAlert x, MdmAlert y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Creates the projected type.
         /// </summary>

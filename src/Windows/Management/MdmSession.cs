@@ -26,6 +26,24 @@ namespace Windows.Management
         /// </summary>
         private nint ThisPtr => _inner is not null ? _inner.ThisPtr : ((IWinRTObject)this).NativeObject.ThisPtr;
 
+        private IObjectReference _inner = null;
+        private readonly global::System.Lazy<IMdmSession> _defaultLazy;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native mdmSession.
+        /// The default interface view is built on first use.
+        /// </summary>
+        internal MdmSession(IObjectReference objRef)
+        {
+            _inner = objRef.As(GuidGenerator.GetIID(typeof(IMdmSession).GetHelperType()));
+            _defaultLazy = new global::System.Lazy<IMdmSession>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(MdmSession x, MdmSession y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Pointer comparison: two wrappers of one native session are equal, and nulls become
         /// IntPtr.Zero.

@@ -20,6 +20,27 @@ namespace ABI.Windows.Management
         /// </summary>
         public static IntPtr AbiToProjectionVftablePtr;
 
+        /// <summary>IInspectable's six slots, then the interface's 13 members in order.</summary>
+        unsafe static IMdmAlert()
+        {
+            AbiToProjectionVftablePtr = ComWrappersSupport.AllocateVtableMemory(typeof(IMdmAlert), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(IntPtr) * 13);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (IntPtr*)AbiToProjectionVftablePtr;
+            slots[6] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>)&Do_Abi_get_Data_0;
+            slots[7] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_put_Data_1;
+            slots[8] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, global::Windows.Management.MdmAlertDataType*, int>)&Do_Abi_get_Format_2;
+            slots[9] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, global::Windows.Management.MdmAlertDataType, int>)&Do_Abi_put_Format_3;
+            slots[10] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, global::Windows.Management.MdmAlertMark*, int>)&Do_Abi_get_Mark_4;
+            slots[11] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, global::Windows.Management.MdmAlertMark, int>)&Do_Abi_put_Mark_5;
+            slots[12] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>)&Do_Abi_get_Source_6;
+            slots[13] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_put_Source_7;
+            slots[14] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, uint*, int>)&Do_Abi_get_Status_8;
+            slots[15] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>)&Do_Abi_get_Target_9;
+            slots[16] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_put_Target_10;
+            slots[17] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>)&Do_Abi_get_Type_11;
+            slots[18] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_put_Type_12;
+        }
+
         // Type
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static int Do_Abi_put_Type_12(IntPtr thisPtr, IntPtr value)
@@ -183,6 +204,71 @@ namespace ABI.Windows.Management
                 // Target is converted and assigned in one expression, so the managed setter never
                 // sees the raw native handle.
                 ComWrappersSupport.FindObject<global::Windows.Management.IMdmAlert>(thisPtr).Target = MarshalString.FromAbi(value);
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        // The string getters hand the caller a new string that it frees.
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private unsafe static int Do_Abi_get_Data_0(IntPtr thisPtr, IntPtr* value)
+        {
+            *value = default;
+            try
+            {
+                *value = MarshalString.FromManaged(ComWrappersSupport.FindObject<global::Windows.Management.IMdmAlert>(thisPtr).Data);
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private unsafe static int Do_Abi_get_Source_6(IntPtr thisPtr, IntPtr* value)
+        {
+            *value = default;
+            try
+            {
+                *value = MarshalString.FromManaged(ComWrappersSupport.FindObject<global::Windows.Management.IMdmAlert>(thisPtr).Source);
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private unsafe static int Do_Abi_get_Target_9(IntPtr thisPtr, IntPtr* value)
+        {
+            *value = default;
+            try
+            {
+                *value = MarshalString.FromManaged(ComWrappersSupport.FindObject<global::Windows.Management.IMdmAlert>(thisPtr).Target);
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private unsafe static int Do_Abi_get_Type_11(IntPtr thisPtr, IntPtr* value)
+        {
+            *value = default;
+            try
+            {
+                *value = MarshalString.FromManaged(ComWrappersSupport.FindObject<global::Windows.Management.IMdmAlert>(thisPtr).Type);
             }
             catch (Exception __exception__)
             {

@@ -14,6 +14,25 @@ namespace ABI.Windows.Management
     {
         public static IntPtr AbiToProjectionVftablePtr;
 
+        /// <summary>IInspectable's six slots, then the interface's 8 members in order; a member this projection does not carry answers E_NOTIMPL.</summary>
+        unsafe static IMdmSession()
+        {
+            AbiToProjectionVftablePtr = ComWrappersSupport.AllocateVtableMemory(typeof(IMdmSession), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(IntPtr) * 8);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (IntPtr*)AbiToProjectionVftablePtr;
+            slots[6] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, int>)&Do_Abi_NotImplemented;
+            slots[7] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, int>)&Do_Abi_NotImplemented;
+            slots[8] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, int>)&Do_Abi_NotImplemented;
+            slots[9] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, global::Windows.Management.MdmSessionState*, int>)&Do_Abi_get_State_3;
+            slots[10] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, int>)&Do_Abi_NotImplemented;
+            slots[11] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, int>)&Do_Abi_Delete_5;
+            slots[12] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, int>)&Do_Abi_NotImplemented;
+            slots[13] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, int>)&Do_Abi_NotImplemented;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static int Do_Abi_NotImplemented(IntPtr thisPtr) => ExceptionHelpers.E_NOTIMPL;
+
         // State
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private unsafe static int Do_Abi_get_State_3(IntPtr thisPtr, global::Windows.Management.MdmSessionState* value)

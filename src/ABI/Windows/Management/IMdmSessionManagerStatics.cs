@@ -14,6 +14,21 @@ namespace ABI.Windows.Management
     {
         public static IntPtr AbiToProjectionVftablePtr;
 
+        /// <summary>IInspectable's six slots, then the interface's 4 members in order; a member this projection does not carry answers E_NOTIMPL.</summary>
+        unsafe static IMdmSessionManagerStatics()
+        {
+            AbiToProjectionVftablePtr = ComWrappersSupport.AllocateVtableMemory(typeof(IMdmSessionManagerStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(IntPtr) * 4);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (IntPtr*)AbiToProjectionVftablePtr;
+            slots[6] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, int>)&Do_Abi_NotImplemented;
+            slots[7] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, int>)&Do_Abi_NotImplemented;
+            slots[8] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_DeleteSessionById_2;
+            slots[9] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, int>)&Do_Abi_NotImplemented;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static int Do_Abi_NotImplemented(IntPtr thisPtr) => ExceptionHelpers.E_NOTIMPL;
+
         // DeleteSessionById
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static int Do_Abi_DeleteSessionById_2(IntPtr thisPtr, IntPtr sessionId)

@@ -26,6 +26,24 @@ namespace Windows.Management.Update
         /// </summary>
         private nint ThisPtr => _inner is not null ? _inner.ThisPtr : ((IWinRTObject)this).NativeObject.ThisPtr;
 
+        private IObjectReference _inner = null;
+        private readonly global::System.Lazy<IPreviewBuildsManager> _defaultLazy;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native previewBuildsManager.
+        /// The default interface view is built on first use.
+        /// </summary>
+        internal PreviewBuildsManager(IObjectReference objRef)
+        {
+            _inner = objRef.As(GuidGenerator.GetIID(typeof(IPreviewBuildsManager).GetHelperType()));
+            _defaultLazy = new global::System.Lazy<IPreviewBuildsManager>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(PreviewBuildsManager x, PreviewBuildsManager y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Equal when both point to the same native manager; null is read as IntPtr.Zero on either
         /// side.

@@ -14,6 +14,21 @@ namespace ABI.Windows.Management.Update
     {
         public static IntPtr AbiToProjectionVftablePtr;
 
+        /// <summary>IInspectable's six slots, then the interface's 4 members in order; a member this projection does not carry answers E_NOTIMPL.</summary>
+        unsafe static IPreviewBuildsManager()
+        {
+            AbiToProjectionVftablePtr = ComWrappersSupport.AllocateVtableMemory(typeof(IPreviewBuildsManager), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(IntPtr) * 4);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (IntPtr*)AbiToProjectionVftablePtr;
+            slots[6] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, byte*, int>)&Do_Abi_get_ArePreviewBuildsAllowed_0;
+            slots[7] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, byte, int>)&Do_Abi_put_ArePreviewBuildsAllowed_1;
+            slots[8] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, int>)&Do_Abi_NotImplemented;
+            slots[9] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, int>)&Do_Abi_NotImplemented;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static int Do_Abi_NotImplemented(IntPtr thisPtr) => ExceptionHelpers.E_NOTIMPL;
+
         // ArePreviewBuildsAllowed
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private unsafe static int Do_Abi_get_ArePreviewBuildsAllowed_0(IntPtr thisPtr, byte* value)

@@ -14,6 +14,19 @@ namespace ABI.Windows.Management.Update
     {
         public static IntPtr AbiToProjectionVftablePtr;
 
+        /// <summary>IInspectable's six slots, then the interface's 2 members in order; a member this projection does not carry answers E_NOTIMPL.</summary>
+        unsafe static IPreviewBuildsManagerStatics()
+        {
+            AbiToProjectionVftablePtr = ComWrappersSupport.AllocateVtableMemory(typeof(IPreviewBuildsManagerStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(IntPtr) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (IntPtr*)AbiToProjectionVftablePtr;
+            slots[6] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, int>)&Do_Abi_NotImplemented;
+            slots[7] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, byte*, int>)&Do_Abi_IsSupported_1;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static int Do_Abi_NotImplemented(IntPtr thisPtr) => ExceptionHelpers.E_NOTIMPL;
+
         // IsSupported
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private unsafe static int Do_Abi_IsSupported_1(IntPtr thisPtr, byte* result)

@@ -19,6 +19,18 @@ namespace ABI.Windows.Management.Workplace
         /// </summary>
         public static IntPtr AbiToProjectionVftablePtr;
 
+        /// <summary>IInspectable's six slots, then the interface's 4 members in order.</summary>
+        unsafe static IMdmAllowPolicyStatics()
+        {
+            AbiToProjectionVftablePtr = ComWrappersSupport.AllocateVtableMemory(typeof(IMdmAllowPolicyStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(IntPtr) * 4);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (IntPtr*)AbiToProjectionVftablePtr;
+            slots[6] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, byte*, int>)&Do_Abi_IsBrowserAllowed_0;
+            slots[7] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, byte*, int>)&Do_Abi_IsCameraAllowed_1;
+            slots[8] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, byte*, int>)&Do_Abi_IsMicrosoftAccountAllowed_2;
+            slots[9] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, byte*, int>)&Do_Abi_IsStoreAllowed_3;
+        }
+
         // IsBrowserAllowed
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private unsafe static int Do_Abi_IsBrowserAllowed_0(IntPtr thisPtr, byte* value)

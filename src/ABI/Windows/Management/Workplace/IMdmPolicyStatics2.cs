@@ -14,6 +14,15 @@ namespace ABI.Windows.Management.Workplace
     {
         public static IntPtr AbiToProjectionVftablePtr;
 
+        /// <summary>IInspectable's six slots, then the interface's 1 members in order.</summary>
+        unsafe static IMdmPolicyStatics2()
+        {
+            AbiToProjectionVftablePtr = ComWrappersSupport.AllocateVtableMemory(typeof(IMdmPolicyStatics2), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (IntPtr*)AbiToProjectionVftablePtr;
+            slots[6] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, global::Windows.Management.Workplace.MessagingSyncPolicy*, int>)&Do_Abi_GetMessagingSyncPolicy_0;
+        }
+
         // GetMessagingSyncPolicy
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private unsafe static int Do_Abi_GetMessagingSyncPolicy_0(IntPtr thisPtr, global::Windows.Management.Workplace.MessagingSyncPolicy* value)

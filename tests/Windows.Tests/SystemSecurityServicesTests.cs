@@ -1,0 +1,106 @@
+using System;
+using System.Runtime.InteropServices;
+using Windows.Management;
+using Windows.Management.Workplace;
+using WinRT;
+using Xunit;
+
+namespace Windows.Tests
+{
+    /// <summary>A device-management alert as an app implements it, for native callers to set and read.</summary>
+    internal sealed class ManagedAlert : IMdmAlert
+    {
+        public string Data { get; set; }
+        public MdmAlertDataType Format { get; set; }
+        public MdmAlertMark Mark { get; set; }
+        public string Source { get; set; }
+        public uint Status => 200u;
+        public string Target { get; set; }
+        public string Type { get; set; } = "initial";
+    }
+
+    /// <summary>A policy object whose store check fails, to show the failure reaching the native caller.</summary>
+    internal sealed class ManagedPolicy : IMdmAllowPolicyStatics, IMdmSession
+    {
+        public bool IsBrowserAllowed() => true;
+        public bool IsCameraAllowed() => false;
+        public bool IsMicrosoftAccountAllowed() => true;
+        public bool IsStoreAllowed() => throw new UnauthorizedAccessException();
+        public MdmSessionState State => MdmSessionState.Communicating;
+        public void Delete() => throw new NotImplementedException();
+    }
+
+    public unsafe class SystemSecurityServicesTests
+    {
+        /// <summary>The interface pointer a native caller gets for managed obj's projected interface T.</summary>
+        private static IntPtr Ccw<T>(object obj)
+        {
+            var unknown = ComWrappersSupport.CreateCCWForObject(obj);
+            Assert.Equal(0, Marshal.QueryInterface(unknown, GuidGenerator.GetIID(typeof(T).GetHelperType()), out var ptr));
+            Marshal.Release(unknown);
+            return ptr;
+        }
+
+        private static IntPtr Slot(IntPtr ptr, int index) => (*(IntPtr**)ptr)[index];
+
+        [Fact]
+        public void MdmAlertIsActivatedThroughItsFactory()
+        {
+            var native = new NativeObject("Windows.Management.MdmAlert").Implement<IMdmAlert>();
+            NativeObject.Factory("Windows.Management.MdmAlert").Results["ActivateInstance"] = native;
+
+            var alert = new MdmAlert();
+
+            Assert.Equal("ActivateInstance()", NativeObject.Factory("Windows.Management.MdmAlert").Calls[^1]);
+            Assert.Same(alert, MarshalInspectable<object>.FromAbi(native.Identity));
+            Assert.False(alert != (MdmAlert)MarshalInspectable<object>.FromAbi(native.Identity));
+        }
+
+        [Fact]
+        public void NativeCallersSetAndReadAManagedAlertThroughItsVtable()
+        {
+            var alert = new ManagedAlert();
+            var ptr = Ccw<IMdmAlert>(alert);
+            var type = MarshalString.FromManaged("Reboot");
+
+            Assert.Equal(0, ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)Slot(ptr, 18))(ptr, type));
+            Assert.Equal(0, ((delegate* unmanaged[Stdcall]<IntPtr, MdmAlertMark, int>)Slot(ptr, 11))(ptr, MdmAlertMark.Critical));
+            IntPtr read;
+            Assert.Equal(0, ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>)Slot(ptr, 17))(ptr, &read));
+            uint status;
+            Assert.Equal(0, ((delegate* unmanaged[Stdcall]<IntPtr, uint*, int>)Slot(ptr, 14))(ptr, &status));
+            MdmAlertMark mark;
+            Assert.Equal(0, ((delegate* unmanaged[Stdcall]<IntPtr, MdmAlertMark*, int>)Slot(ptr, 10))(ptr, &mark));
+
+            Assert.Equal("Reboot", alert.Type);
+            Assert.Equal("Reboot", MarshalString.FromAbi(read));
+            Assert.Equal(200u, status);
+            Assert.Equal(MdmAlertMark.Critical, mark);
+            MarshalString.DisposeAbi(type);
+            MarshalString.DisposeAbi(read);
+            Marshal.Release(ptr);
+        }
+
+        [Fact]
+        public void ManagedFailuresAndMissingMembersReachNativeCallersAsHResults()
+        {
+            var policy = new ManagedPolicy();
+            var allow = Ccw<IMdmAllowPolicyStatics>(policy);
+            var session = Ccw<IMdmSession>(policy);
+            byte camera = 1, store = 1;
+            MdmSessionState state;
+
+            Assert.Equal(0, ((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>)Slot(allow, 7))(allow, &camera));
+            Assert.Equal(ExceptionHelpers.E_ACCESSDENIED, ((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>)Slot(allow, 9))(allow, &store));
+            Assert.Equal(0, ((delegate* unmanaged[Stdcall]<IntPtr, MdmSessionState*, int>)Slot(session, 9))(session, &state));
+            Assert.Equal(ExceptionHelpers.E_NOTIMPL, ((delegate* unmanaged[Stdcall]<IntPtr, int>)Slot(session, 11))(session));
+            Assert.Equal(ExceptionHelpers.E_NOTIMPL, ((delegate* unmanaged[Stdcall]<IntPtr, int>)Slot(session, 6))(session));
+
+            Assert.Equal(0, camera);
+            Assert.Equal(0, store);
+            Assert.Equal(MdmSessionState.Communicating, state);
+            Marshal.Release(allow);
+            Marshal.Release(session);
+        }
+    }
+}
