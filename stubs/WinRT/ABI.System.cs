@@ -1,6 +1,6 @@
 /*
  * Stand-in for the runtime support library: the ABI side of the System types that the Windows
- * Runtime maps (IDisposable as IClosable, TimeSpan, DateTimeOffset).
+ * Runtime maps (IDisposable as IClosable, Nullable as IReference, TimeSpan, DateTimeOffset).
  */
 using System;
 using System.Runtime.CompilerServices;
@@ -58,6 +58,49 @@ namespace ABI.System
             var value = stackalloc byte[ElementMarshaler<T>.AbiSize];
             ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, void*, int>)(*(IntPtr**)thisPtr)[6])(thisPtr, value));
             return ElementMarshaler<T>.FromAbi(value);
+        }
+
+        /// <summary>A value boxed for a native receiver: an IReference&lt;T&gt; pointer that it owns, or null.</summary>
+        public static IntPtr FromManaged(T? value) => value is null ? IntPtr.Zero : Wrappers.FromManaged(new Box(value.Value), GuidGenerator.GetIID(typeof(IReferenceBox)));
+
+        private sealed unsafe class Box : IReferenceBox
+        {
+            private readonly T _value;
+
+            public Box(T value) => _value = value;
+
+            public void WriteValue(void* dest) => ElementMarshaler<T>.ToAbi(_value, dest);
+        }
+    }
+
+    /// <summary>The managed side of an IReference&lt;T&gt; CCW: get_Value is slot 6.</summary>
+    internal unsafe interface IReferenceBox
+    {
+        public static readonly IntPtr AbiToProjectionVftablePtr = Create();
+
+        void WriteValue(void* dest);
+
+        private static IntPtr Create()
+        {
+            var vtable = (IntPtr*)ComWrappersSupport.AllocateVtableMemory(typeof(IReferenceBox), sizeof(IInspectable.Vftbl) + sizeof(IntPtr));
+            *(IInspectable.Vftbl*)vtable = IInspectable.Vftbl.AbiToProjectionVftable;
+            vtable[6] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, void*, int>)&Do_Abi_get_Value_0;
+            return (IntPtr)vtable;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_get_Value_0(IntPtr thisPtr, void* value)
+        {
+            try
+            {
+                ComWrappersSupport.FindObject<IReferenceBox>(thisPtr).WriteValue(value);
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
         }
     }
 

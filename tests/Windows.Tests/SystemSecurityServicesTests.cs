@@ -2,6 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 using Windows.Management;
 using Windows.Management.Workplace;
+using Windows.Services.Maps;
 using WinRT;
 using Xunit;
 
@@ -101,6 +102,75 @@ namespace Windows.Tests
             Assert.Equal(MdmSessionState.Communicating, state);
             Marshal.Release(allow);
             Marshal.Release(session);
+        }
+        [UnmanagedCallersOnly]
+        private static int GetDepartureTime(IntPtr thisPtr, IntPtr* value)
+        {
+            var stored = (IntPtr)NativeObject.Record(thisPtr, "get_DepartureTime");
+            if (stored != IntPtr.Zero)
+            {
+                Marshal.AddRef(stored);
+            }
+            *value = stored;
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int PutDepartureTime(IntPtr thisPtr, IntPtr value)
+        {
+            NativeObject.Record(thisPtr, "put_DepartureTime");
+            if (value != IntPtr.Zero)
+            {
+                Marshal.AddRef(value);
+            }
+            NativeObject.From(thisPtr).Results["get_DepartureTime"] = value;
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetDurationWithoutTraffic(IntPtr thisPtr, long* value)
+        {
+            *value = (long)NativeObject.Record(thisPtr, "get_DurationWithoutTraffic");
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetTrafficCongestion(IntPtr thisPtr, TrafficCongestion* value)
+        {
+            *value = (TrafficCongestion)NativeObject.Record(thisPtr, "get_TrafficCongestion");
+            return 0;
+        }
+
+        [Fact]
+        public void MapRouteDrivingOptionsSendsItsDepartureTimeToTheNativeOptions()
+        {
+            var native = new NativeObject("Windows.Services.Maps.MapRouteDrivingOptions").Implement<IMapRouteDrivingOptions>()
+                .Implement<IMapRouteDrivingOptions2>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetDepartureTime, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&PutDepartureTime);
+            native.Results["get_DepartureTime"] = IntPtr.Zero;
+            NativeObject.Factory("Windows.Services.Maps.MapRouteDrivingOptions").Results["ActivateInstance"] = native;
+            var departure = new DateTimeOffset(2026, 5, 1, 8, 30, 0, TimeSpan.Zero);
+
+            var options = new MapRouteDrivingOptions();
+            var before = options.DepartureTime;
+            options.DepartureTime = departure;
+
+            Assert.Null(before);
+            Assert.Equal(departure, options.DepartureTime);
+            Assert.Equal(new[] { "get_DepartureTime()", "put_DepartureTime()", "get_DepartureTime()" }, native.Calls);
+        }
+
+        [Fact]
+        public void MapRouteLegReadsTrafficFromTheNativeLeg()
+        {
+            var native = new NativeObject("Windows.Services.Maps.MapRouteLeg").Implement<IMapRouteLeg>()
+                .Implement<IMapRouteLeg2>((IntPtr)(delegate* unmanaged<IntPtr, long*, int>)&GetDurationWithoutTraffic, (IntPtr)(delegate* unmanaged<IntPtr, TrafficCongestion*, int>)&GetTrafficCongestion);
+            native.Results["get_DurationWithoutTraffic"] = TimeSpan.FromMinutes(12).Ticks;
+            native.Results["get_TrafficCongestion"] = TrafficCongestion.Heavy;
+
+            var leg = MapRouteLeg.FromAbi(native.Identity);
+
+            Assert.Equal(TimeSpan.FromMinutes(12), leg.DurationWithoutTraffic);
+            Assert.Equal(TrafficCongestion.Heavy, leg.TrafficCongestion);
         }
     }
 }

@@ -17,6 +17,29 @@ namespace Windows.Services.Maps
         /// Falls back to the IWinRTObject native object only when _inner is null.
         /// </summary>
         private nint ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Services.Maps.IMapRouteFinderResult> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class.
+        /// The interface views are built on first use.
+        /// </summary>
+        internal MapRouteFinderResult(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Services.Maps.IMapRouteFinderResult))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Services.Maps.IMapRouteFinderResult>(AsMapRouteFinderResultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Services.Maps.IMapRouteFinderResult2), new global::System.Lazy<global::Windows.Services.Maps.IMapRouteFinderResult2>(AsMapRouteFinderResult2Interface) },
+            };
+        }
+
+        public static bool operator !=(MapRouteFinderResult x, MapRouteFinderResult y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         public static MapRouteFinderResult FromAbi(global::System.IntPtr thisPtr)
         {
             // For a zero pointer this returns null and never reaches MarshalInspectable.

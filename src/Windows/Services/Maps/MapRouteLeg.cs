@@ -18,6 +18,29 @@ namespace Windows.Services.Maps
         /// object.
         /// </summary>
         private nint ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Services.Maps.IMapRouteLeg> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class.
+        /// The interface views are built on first use.
+        /// </summary>
+        internal MapRouteLeg(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Services.Maps.IMapRouteLeg))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Services.Maps.IMapRouteLeg>(AsMapRouteLegInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Services.Maps.IMapRouteLeg2), new global::System.Lazy<global::Windows.Services.Maps.IMapRouteLeg2>(AsMapRouteLeg2Interface) },
+            };
+        }
+
+        public static bool operator !=(MapRouteLeg x, MapRouteLeg y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         public static MapRouteLeg FromAbi(global::System.IntPtr thisPtr)
         {
             if (thisPtr == (nint)0)

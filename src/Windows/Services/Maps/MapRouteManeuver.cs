@@ -17,6 +17,30 @@ namespace Windows.Services.Maps
         /// Picks _inner when it is set, otherwise the pointer of the IWinRTObject native object.
         /// </summary>
         private nint ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Services.Maps.IMapRouteManeuver> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class.
+        /// The interface views are built on first use.
+        /// </summary>
+        internal MapRouteManeuver(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Services.Maps.IMapRouteManeuver))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Services.Maps.IMapRouteManeuver>(AsMapRouteManeuverInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Services.Maps.IMapRouteManeuver2), new global::System.Lazy<global::Windows.Services.Maps.IMapRouteManeuver2>(AsMapRouteManeuver2Interface) },
+                { typeof(global::Windows.Services.Maps.IMapRouteManeuver3), new global::System.Lazy<global::Windows.Services.Maps.IMapRouteManeuver3>(AsMapRouteManeuver3Interface) },
+            };
+        }
+
+        public static bool operator !=(MapRouteManeuver x, MapRouteManeuver y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         public static MapRouteManeuver FromAbi(global::System.IntPtr thisPtr)
         {
             if (thisPtr == (nint)0)

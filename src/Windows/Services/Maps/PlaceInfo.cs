@@ -16,6 +16,24 @@ namespace Windows.Services.Maps
         /// Reads _inner first and uses the IWinRTObject native object only if _inner is null.
         /// </summary>
         private nint ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Services.Maps.IPlaceInfo> _defaultLazy;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class.
+        /// The interface views are built on first use.
+        /// </summary>
+        internal PlaceInfo(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Services.Maps.IPlaceInfo))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Services.Maps.IPlaceInfo>(AsPlaceInfoInterface);
+        }
+
+        public static bool operator !=(PlaceInfo x, PlaceInfo y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         public static PlaceInfo FromAbi(global::System.IntPtr thisPtr)
         {
             if (thisPtr == (nint)0)

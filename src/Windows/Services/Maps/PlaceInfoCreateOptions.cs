@@ -14,6 +14,24 @@ namespace Windows.Services.Maps
     public sealed partial class PlaceInfoCreateOptions : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
         private nint ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Services.Maps.IPlaceInfoCreateOptions> _defaultLazy;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class.
+        /// The interface views are built on first use.
+        /// </summary>
+        internal PlaceInfoCreateOptions(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Services.Maps.IPlaceInfoCreateOptions))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Services.Maps.IPlaceInfoCreateOptions>(AsPlaceInfoCreateOptionsInterface);
+        }
+
+        public static bool operator !=(PlaceInfoCreateOptions x, PlaceInfoCreateOptions y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// The activation factory builds the native instance, and the chained constructor receives
         /// it as an object reference.

@@ -17,6 +17,24 @@ namespace Windows.Services.Maps.OfflineMaps
         /// object's pointer when _inner is null.
         /// </summary>
         private nint ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Services.Maps.OfflineMaps.IOfflineMapPackage> _defaultLazy;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class.
+        /// The interface views are built on first use.
+        /// </summary>
+        internal OfflineMapPackage(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Services.Maps.OfflineMaps.IOfflineMapPackage))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Services.Maps.OfflineMaps.IOfflineMapPackage>(AsOfflineMapPackageInterface);
+        }
+
+        public static bool operator !=(OfflineMapPackage x, OfflineMapPackage y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         public static OfflineMapPackage FromAbi(global::System.IntPtr thisPtr)
         {
             if (thisPtr == (nint)0)
