@@ -2,6 +2,8 @@ using System;
 using System.Runtime.InteropServices;
 using Windows.Management;
 using Windows.Management.Workplace;
+using Windows.Perception;
+using Windows.Perception.Spatial;
 using Windows.Services.Maps;
 using WinRT;
 using Xunit;
@@ -171,6 +173,57 @@ namespace Windows.Tests
 
             Assert.Equal(TimeSpan.FromMinutes(12), leg.DurationWithoutTraffic);
             Assert.Equal(TrafficCongestion.Heavy, leg.TrafficCongestion);
+        }
+        [UnmanagedCallersOnly]
+        private static int GetAngularVelocity(IntPtr thisPtr, System.Numerics.Vector3* value)
+        {
+            *value = (System.Numerics.Vector3)NativeObject.Record(thisPtr, "get_AbsoluteAngularVelocityAxisAngle");
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetAngularAcceleration(IntPtr thisPtr, System.Numerics.Vector3* value)
+        {
+            *value = (System.Numerics.Vector3)NativeObject.Record(thisPtr, "get_AbsoluteAngularAccelerationAxisAngle");
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetRemovedByUser(IntPtr thisPtr, byte* value)
+        {
+            *value = (byte)((bool)NativeObject.Record(thisPtr, "get_RemovedByUser") ? 1 : 0);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetSystemRelativeTargetTime(IntPtr thisPtr, long* value)
+        {
+            *value = (long)NativeObject.Record(thisPtr, "get_SystemRelativeTargetTime");
+            return 0;
+        }
+
+        [Fact]
+        public void SpatialLocationAnchorAndTimestampReadTheirNativeObjects()
+        {
+            var location = new NativeObject("Windows.Perception.Spatial.SpatialLocation").Implement<ISpatialLocation>()
+                .Implement<ISpatialLocation2>((IntPtr)(delegate* unmanaged<IntPtr, System.Numerics.Vector3*, int>)&GetAngularVelocity, (IntPtr)(delegate* unmanaged<IntPtr, System.Numerics.Vector3*, int>)&GetAngularAcceleration);
+            location.Results["get_AbsoluteAngularVelocityAxisAngle"] = new System.Numerics.Vector3(1f, 2f, 3f);
+            location.Results["get_AbsoluteAngularAccelerationAxisAngle"] = new System.Numerics.Vector3(-1f, 0f, 0.5f);
+            var anchor = new NativeObject("Windows.Perception.Spatial.SpatialAnchor").Implement<ISpatialAnchor>()
+                .Implement<ISpatialAnchor2>((IntPtr)(delegate* unmanaged<IntPtr, byte*, int>)&GetRemovedByUser);
+            anchor.Results["get_RemovedByUser"] = true;
+            var timestamp = new NativeObject("Windows.Perception.PerceptionTimestamp").Implement<IPerceptionTimestamp>()
+                .Implement<IPerceptionTimestamp2>((IntPtr)(delegate* unmanaged<IntPtr, long*, int>)&GetSystemRelativeTargetTime);
+            timestamp.Results["get_SystemRelativeTargetTime"] = TimeSpan.FromMilliseconds(16).Ticks;
+
+            var spatialLocation = MarshalInspectable<SpatialLocation>.FromAbi(location.Identity);
+            var spatialAnchor = MarshalInspectable<object>.FromAbi(anchor.Identity) as SpatialAnchor;
+            var perceptionTimestamp = MarshalInspectable<PerceptionTimestamp>.FromAbi(timestamp.Identity);
+
+            Assert.Equal(new System.Numerics.Vector3(1f, 2f, 3f), spatialLocation.AbsoluteAngularVelocityAxisAngle);
+            Assert.Equal(new System.Numerics.Vector3(-1f, 0f, 0.5f), spatialLocation.AbsoluteAngularAccelerationAxisAngle);
+            Assert.True(spatialAnchor.RemovedByUser);
+            Assert.Equal(TimeSpan.FromMilliseconds(16), perceptionTimestamp.SystemRelativeTargetTime);
         }
     }
 }

@@ -20,6 +20,24 @@ namespace Windows.Perception.People
         /// </summary>
         private global::System.IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
 
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Perception.People.IEyesPose> _defaultLazy;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class.
+        /// The interface views are built on first use.
+        /// </summary>
+        internal EyesPose(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Perception.People.IEyesPose))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Perception.People.IEyesPose>(() => _default);
+        }
+
+        public static bool operator !=(EyesPose x, EyesPose y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         public static EyesPose FromAbi(global::System.IntPtr thisPtr)
         {
             if (thisPtr == global::System.IntPtr.Zero)

@@ -9,7 +9,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using System.Runtime.InteropServices.WindowsRuntime;
 using System.Runtime.Versioning;
 using Windows.Foundation.Metadata;
 using Windows.Perception.Spatial;
@@ -25,6 +24,29 @@ namespace Windows.Perception.Spatial
     public sealed unsafe partial class SpatialAnchor : global::System.Runtime.InteropServices.ICustomQueryInterface, IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
         private IntPtr ThisPtr => _inner is not null ? _inner.ThisPtr : ((IWinRTObject)this).NativeObject.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Perception.Spatial.ISpatialAnchor> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class.
+        /// The interface views are built on first use.
+        /// </summary>
+        internal SpatialAnchor(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Perception.Spatial.ISpatialAnchor))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Perception.Spatial.ISpatialAnchor>(AsInternal);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Perception.Spatial.ISpatialAnchor2), new global::System.Lazy<global::Windows.Perception.Spatial.ISpatialAnchor2>(AsInternal2) },
+            };
+        }
+
+        public static bool operator !=(SpatialAnchor x, SpatialAnchor y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Zero maps to null, so a native call that returned no object surfaces as a null wrapper
         /// instead of throwing.

@@ -8,7 +8,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using System.Runtime.InteropServices.WindowsRuntime;
 using System.Runtime.Versioning;
 using Windows.Foundation.Metadata;
 using Windows.Perception.Spatial;
@@ -28,6 +27,24 @@ namespace Windows.Perception.Spatial
         /// both equality and hashing.
         /// </summary>
         private IntPtr ThisPtr => _inner is not null ? _inner.ThisPtr : ((IWinRTObject)this).NativeObject.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Perception.Spatial.ISpatialAnchorExportSufficiency> _defaultLazy;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class.
+        /// The interface views are built on first use.
+        /// </summary>
+        internal SpatialAnchorExportSufficiency(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Perception.Spatial.ISpatialAnchorExportSufficiency))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Perception.Spatial.ISpatialAnchorExportSufficiency>(AsInternal);
+        }
+
+        public static bool operator !=(SpatialAnchorExportSufficiency x, SpatialAnchorExportSufficiency y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         public static SpatialAnchorExportSufficiency FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<SpatialAnchorExportSufficiency>.FromAbi(thisPtr);
         /// <summary>
         /// For example, comparing a wrapper with null is true only if its pointer is also

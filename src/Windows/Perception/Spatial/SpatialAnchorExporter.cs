@@ -8,7 +8,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using System.Runtime.InteropServices.WindowsRuntime;
 using System.Runtime.Versioning;
 using Windows.Foundation.Metadata;
 using Windows.Perception.Spatial;
@@ -24,6 +23,24 @@ namespace Windows.Perception.Spatial
     public sealed unsafe partial class SpatialAnchorExporter : global::System.Runtime.InteropServices.ICustomQueryInterface, IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
         private IntPtr ThisPtr => _inner is not null ? _inner.ThisPtr : ((IWinRTObject)this).NativeObject.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Perception.Spatial.ISpatialAnchorExporter> _defaultLazy;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class.
+        /// The interface views are built on first use.
+        /// </summary>
+        internal SpatialAnchorExporter(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Perception.Spatial.ISpatialAnchorExporter))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Perception.Spatial.ISpatialAnchorExporter>(AsInternal);
+        }
+
+        public static bool operator !=(SpatialAnchorExporter x, SpatialAnchorExporter y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Returns null for IntPtr.Zero; any other pointer goes to MarshalInspectable to obtain the
         /// wrapper.

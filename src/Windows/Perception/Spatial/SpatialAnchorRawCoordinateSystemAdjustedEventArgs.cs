@@ -7,7 +7,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using System.Runtime.InteropServices.WindowsRuntime;
 using System.Runtime.Versioning;
 using Windows.Foundation.Metadata;
 using Windows.Perception.Spatial;
@@ -26,6 +25,24 @@ namespace Windows.Perception.Spatial
         /// The fallback to the native object keeps identity defined even when _inner is null.
         /// </summary>
         private IntPtr ThisPtr => _inner is not null ? _inner.ThisPtr : ((IWinRTObject)this).NativeObject.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Perception.Spatial.ISpatialAnchorRawCoordinateSystemAdjustedEventArgs> _defaultLazy;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class.
+        /// The interface views are built on first use.
+        /// </summary>
+        internal SpatialAnchorRawCoordinateSystemAdjustedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Perception.Spatial.ISpatialAnchorRawCoordinateSystemAdjustedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Perception.Spatial.ISpatialAnchorRawCoordinateSystemAdjustedEventArgs>(AsInternal);
+        }
+
+        public static bool operator !=(SpatialAnchorRawCoordinateSystemAdjustedEventArgs x, SpatialAnchorRawCoordinateSystemAdjustedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         public static SpatialAnchorRawCoordinateSystemAdjustedEventArgs FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<SpatialAnchorRawCoordinateSystemAdjustedEventArgs>.FromAbi(thisPtr);
         /// <summary>
         /// Both nulls give IntPtr.Zero and so compare equal; otherwise the native addresses decide.

@@ -9,7 +9,6 @@
 #pragma warning disable 0108 // implicit \'new\' in this member hides inherited member
 using System;
 using System.Runtime.InteropServices;
-using System.Runtime.InteropServices.WindowsRuntime;
 using WinRT;
 
 namespace Windows.Perception.Spatial
@@ -41,6 +40,24 @@ namespace Windows.Perception.Spatial
         /// IWinRTObject view.
         /// </summary>
         private IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Perception.Spatial.ISpatialLocatorAttachedFrameOfReference> _defaultLazy;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class.
+        /// The interface views are built on first use.
+        /// </summary>
+        internal SpatialLocatorAttachedFrameOfReference(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Perception.Spatial.ISpatialLocatorAttachedFrameOfReference))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Perception.Spatial.ISpatialLocatorAttachedFrameOfReference>(() => (global::Windows.Perception.Spatial.ISpatialLocatorAttachedFrameOfReference)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Perception.Spatial.ISpatialLocatorAttachedFrameOfReference), _inner));
+        }
+
+        public static bool operator !=(SpatialLocatorAttachedFrameOfReference x, SpatialLocatorAttachedFrameOfReference y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         // All Windows Runtime classes implement IInspectable
         // Omit the mapping if we're being asked for an interface we couldn't
         // possibly implement due to missing OverridableAttribute

@@ -10,7 +10,6 @@
 #pragma warning disable 0108 // implicit \'new\' in this member hides inherited member
 using System;
 using System.Runtime.InteropServices;
-using System.Runtime.InteropServices.WindowsRuntime;
 using WinRT;
 
 namespace Windows.Perception.Spatial.Surfaces
@@ -38,6 +37,24 @@ namespace Windows.Perception.Spatial.Surfaces
         /// </summary>
         public override int GetHashCode() => ThisPtr.GetHashCode();
         private IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Perception.Spatial.Surfaces.ISpatialSurfaceMeshBuffer> _defaultLazy;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class.
+        /// The interface views are built on first use.
+        /// </summary>
+        internal SpatialSurfaceMeshBuffer(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Perception.Spatial.Surfaces.ISpatialSurfaceMeshBuffer))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Perception.Spatial.Surfaces.ISpatialSurfaceMeshBuffer>(() => (global::Windows.Perception.Spatial.Surfaces.ISpatialSurfaceMeshBuffer)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Perception.Spatial.Surfaces.ISpatialSurfaceMeshBuffer), _inner));
+        }
+
+        public static bool operator !=(SpatialSurfaceMeshBuffer x, SpatialSurfaceMeshBuffer y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         // All Windows Runtime classes implement IInspectable
         // Omit the mapping if we're being asked for an interface we couldn't
         // possibly implement due to missing OverridableAttribute

@@ -20,6 +20,24 @@ namespace Windows.Perception.Spatial.Surfaces
         /// </summary>
         private global::System.IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
 
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Perception.Spatial.Surfaces.ISpatialSurfaceMeshOptions> _defaultLazy;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class.
+        /// The interface views are built on first use.
+        /// </summary>
+        internal SpatialSurfaceMeshOptions(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Perception.Spatial.Surfaces.ISpatialSurfaceMeshOptions))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Perception.Spatial.Surfaces.ISpatialSurfaceMeshOptions>(() => _default);
+        }
+
+        public static bool operator !=(SpatialSurfaceMeshOptions x, SpatialSurfaceMeshOptions y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         public SpatialSurfaceMeshOptions() :
             this(global::WinRT.ActivationFactory<SpatialSurfaceMeshOptions>.ActivateInstance<global::WinRT.Interop.IUnknownVftbl>())
         {

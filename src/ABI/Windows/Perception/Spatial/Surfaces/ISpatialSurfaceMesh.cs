@@ -1,0 +1,9 @@
+using System.Runtime.InteropServices;
+
+namespace ABI.Windows.Perception.Spatial.Surfaces
+{
+    [DynamicInterfaceCastableImplementation]
+    internal interface ISpatialSurfaceMesh : global::Windows.Perception.Spatial.Surfaces.ISpatialSurfaceMesh
+    {
+    }
+}
