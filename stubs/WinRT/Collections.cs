@@ -1,9 +1,9 @@
 /*
  * Stand-in for the runtime support library: the mapped generic collections. A managed
  * IEnumerable<T> goes to native code as an IIterable<T> CCW whose iterators walk it; a native
- * IVectorView<T> comes to managed code as an IReadOnlyList<T>. Elements cross as their ABI form:
- * HSTRINGs for strings, one byte for bool, interface pointers for objects, and blittable values
- * as they are.
+ * IVectorView<T> comes to managed code as an IReadOnlyList<T>, and a native IVector<T> as an
+ * IList<T>. Elements cross as their ABI form: HSTRINGs for strings, one byte for bool, interface
+ * pointers for objects, and blittable values as they are.
  */
 using System;
 using System.Collections;
@@ -270,6 +270,141 @@ namespace ABI.System.Collections.Generic
                     {
                         ElementMarshaler<T>.DisposeAbi(item);
                     }
+                }
+            }
+
+            public global::System.Collections.Generic.IEnumerator<T> GetEnumerator()
+            {
+                for (int i = 0, count = Count; i < count; i++)
+                {
+                    yield return this[i];
+                }
+            }
+
+            IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
+        }
+    }
+
+    /// <summary>
+    /// IVector&lt;T&gt; as IList&lt;T&gt;: GetAt 6, Size 7, GetView 8, IndexOf 9, SetAt 10, InsertAt 11,
+    /// RemoveAt 12, Append 13, RemoveAtEnd 14, Clear 15.
+    /// </summary>
+    public static class IList<T>
+    {
+        public static global::System.Collections.Generic.IList<T> FromAbi(IntPtr thisPtr) =>
+            thisPtr == IntPtr.Zero ? null : new Vector(ObjectReference<IUnknownVftbl>.FromAbi(thisPtr));
+
+        private sealed unsafe class Vector : global::System.Collections.Generic.IList<T>, IWinRTObject
+        {
+            private readonly IObjectReference _obj;
+
+            public Vector(IObjectReference obj) => _obj = obj;
+
+            IObjectReference IWinRTObject.NativeObject => _obj;
+
+            public int Count
+            {
+                get
+                {
+                    uint size = 0;
+                    var thisPtr = _obj.ThisPtr;
+                    ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, uint*, int>)(*(IntPtr**)thisPtr)[7])(thisPtr, &size));
+                    return (int)size;
+                }
+            }
+
+            public bool IsReadOnly => false;
+
+            public T this[int index]
+            {
+                get
+                {
+                    var item = stackalloc byte[ElementMarshaler<T>.AbiSize];
+                    var thisPtr = _obj.ThisPtr;
+                    ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, uint, void*, int>)(*(IntPtr**)thisPtr)[6])(thisPtr, Index(index), item));
+                    try
+                    {
+                        return ElementMarshaler<T>.FromAbi(item);
+                    }
+                    finally
+                    {
+                        ElementMarshaler<T>.DisposeAbi(item);
+                    }
+                }
+                set => Send(10, Index(index), value);
+            }
+
+            private static uint Index(int index) => index < 0 ? throw new ArgumentOutOfRangeException(nameof(index)) : (uint)index;
+
+            /// <summary>Calls SetAt or InsertAt (index, value) or Append (value, when index is null).</summary>
+            private void Send(int slot, uint? index, T value)
+            {
+                var item = stackalloc byte[ElementMarshaler<T>.AbiSize];
+                ElementMarshaler<T>.ToAbi(value, item);
+                try
+                {
+                    var thisPtr = _obj.ThisPtr;
+                    int hr = ElementMarshaler<T>.AbiSize switch
+                    {
+                        1 => index is uint i1 ? ((delegate* unmanaged[Stdcall]<IntPtr, uint, byte, int>)(*(IntPtr**)thisPtr)[slot])(thisPtr, i1, *item) : ((delegate* unmanaged[Stdcall]<IntPtr, byte, int>)(*(IntPtr**)thisPtr)[slot])(thisPtr, *item),
+                        4 => index is uint i4 ? ((delegate* unmanaged[Stdcall]<IntPtr, uint, int, int>)(*(IntPtr**)thisPtr)[slot])(thisPtr, i4, *(int*)item) : ((delegate* unmanaged[Stdcall]<IntPtr, int, int>)(*(IntPtr**)thisPtr)[slot])(thisPtr, *(int*)item),
+                        8 => index is uint i8 ? ((delegate* unmanaged[Stdcall]<IntPtr, uint, long, int>)(*(IntPtr**)thisPtr)[slot])(thisPtr, i8, *(long*)item) : ((delegate* unmanaged[Stdcall]<IntPtr, long, int>)(*(IntPtr**)thisPtr)[slot])(thisPtr, *(long*)item),
+                        _ => throw new NotSupportedException($"{typeof(T)} elements are not passed by value here."),
+                    };
+                    ExceptionHelpers.ThrowExceptionForHR(hr);
+                }
+                finally
+                {
+                    ElementMarshaler<T>.DisposeAbi(item);
+                }
+            }
+
+            public void Add(T item) => Send(13, null, item);
+
+            public void Insert(int index, T item) => Send(11, Index(index), item);
+
+            public void RemoveAt(int index)
+            {
+                var thisPtr = _obj.ThisPtr;
+                ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, uint, int>)(*(IntPtr**)thisPtr)[12])(thisPtr, Index(index)));
+            }
+
+            public void Clear()
+            {
+                var thisPtr = _obj.ThisPtr;
+                ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, int>)(*(IntPtr**)thisPtr)[15])(thisPtr));
+            }
+
+            public int IndexOf(T item)
+            {
+                for (int i = 0, count = Count; i < count; i++)
+                {
+                    if (global::System.Collections.Generic.EqualityComparer<T>.Default.Equals(this[i], item))
+                    {
+                        return i;
+                    }
+                }
+                return -1;
+            }
+
+            public bool Contains(T item) => IndexOf(item) >= 0;
+
+            public bool Remove(T item)
+            {
+                int index = IndexOf(item);
+                if (index < 0)
+                {
+                    return false;
+                }
+                RemoveAt(index);
+                return true;
+            }
+
+            public void CopyTo(T[] array, int arrayIndex)
+            {
+                foreach (var item in this)
+                {
+                    array[arrayIndex++] = item;
                 }
             }
 

@@ -4,7 +4,10 @@ using Windows.Management;
 using Windows.Management.Workplace;
 using Windows.Perception;
 using Windows.Perception.Spatial;
+using Windows.Security.Cryptography.Certificates;
 using Windows.Services.Maps;
+using Windows.Storage.Streams;
+using System.Collections.Generic;
 using WinRT;
 using Xunit;
 
@@ -224,6 +227,94 @@ namespace Windows.Tests
             Assert.Equal(new System.Numerics.Vector3(-1f, 0f, 0.5f), spatialLocation.AbsoluteAngularAccelerationAxisAngle);
             Assert.True(spatialAnchor.RemovedByUser);
             Assert.Equal(TimeSpan.FromMilliseconds(16), perceptionTimestamp.SystemRelativeTargetTime);
+        }
+        [UnmanagedCallersOnly]
+        private static int CreateCertificate(IntPtr thisPtr, IntPtr blob, IntPtr* result)
+        {
+            *result = ((NativeObject)NativeObject.Record(thisPtr, "CreateCertificate", blob)).GetRef(NativeObject.IID<ICertificate>());
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetString(IntPtr thisPtr, IntPtr* value)
+        {
+            *value = MarshalString.FromManaged((string)NativeObject.Record(thisPtr, "GetString"));
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetObject(IntPtr thisPtr, IntPtr* value)
+        {
+            *value = ((NativeObject)NativeObject.Record(thisPtr, "GetObject")).GetRef(typeof(IInspectable).GUID);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetVector(IntPtr thisPtr, IntPtr* value)
+        {
+            *value = ((NativeObject)NativeObject.Record(thisPtr, "GetVector")).GetRef(NativeObject.IID<IList<string>>());
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetVectorSize(IntPtr thisPtr, uint* size)
+        {
+            *size = (uint)((List<string>)NativeObject.Record(thisPtr, "Size")).Count;
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetVectorAt(IntPtr thisPtr, uint index, IntPtr* item)
+        {
+            *item = MarshalString.FromManaged(((List<string>)NativeObject.Record(thisPtr, "GetAt", index))[(int)index]);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int AppendToVector(IntPtr thisPtr, IntPtr item)
+        {
+            ((List<string>)NativeObject.Record(thisPtr, "Append", MarshalString.FromAbi(item))).Add(MarshalString.FromAbi(item));
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetTrue(IntPtr thisPtr, byte* value)
+        {
+            NativeObject.Record(thisPtr, "GetTrue");
+            *value = 1;
+            return 0;
+        }
+
+        [Fact]
+        public void CertificateIsMadeFromItsBlobAndReadsItsNamesAndStore()
+        {
+            var names = new List<string> { "example.test" };
+            var vector = new NativeObject().Implement<IList<string>>(
+                (IntPtr)(delegate* unmanaged<IntPtr, uint, IntPtr*, int>)&GetVectorAt, (IntPtr)(delegate* unmanaged<IntPtr, uint*, int>)&GetVectorSize,
+                IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&AppendToVector);
+            vector.Results["Size"] = vector.Results["GetAt"] = vector.Results["Append"] = names;
+            var san = new NativeObject("Windows.Security.Cryptography.Certificates.SubjectAlternativeNameInfo").Implement<ISubjectAlternativeNameInfo>()
+                .Implement<ISubjectAlternativeNameInfo2>(IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetVector);
+            san.Results["GetVector"] = vector;
+            var native = new NativeObject("Windows.Security.Cryptography.Certificates.Certificate").Implement<ICertificate>()
+                .Implement<ICertificate2>(IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetString, IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetObject)
+                .Implement<ICertificate3>((IntPtr)(delegate* unmanaged<IntPtr, byte*, int>)&GetTrue);
+            native.Results["GetString"] = "RSA";
+            native.Results["GetObject"] = san;
+            var factory = NativeObject.Factory("Windows.Security.Cryptography.Certificates.Certificate").Implement(GuidGenerator.GetIID(typeof(Certificate._ICertificateFactory)),
+                (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr*, int>)&CreateCertificate);
+            factory.Results["CreateCertificate"] = native;
+            var blob = new NativeObject().Implement<IBuffer>();
+
+            var certificate = new Certificate(MarshalInterface<IBuffer>.FromAbi(blob.Identity));
+            var dnsNames = certificate.SubjectAlternativeName.DnsNames;
+            dnsNames.Add("www.example.test");
+
+            Assert.Equal(NativeObject.Call("CreateCertificate", blob[NativeObject.IID<IBuffer>()]), factory.Calls[^1]);
+            Assert.Equal("RSA", certificate.KeyAlgorithmName);
+            Assert.True(certificate.IsPerUser);
+            Assert.Equal(new[] { "example.test", "www.example.test" }, dnsNames);
+            Assert.Equal("Append(www.example.test)", vector.Calls[0]);
         }
     }
 }

@@ -29,6 +29,24 @@ namespace Windows.Security.Cryptography.Certificates
         /// hashing still have a pointer to use.
         /// </summary>
         private nint ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Security.Cryptography.Certificates.ICmsTimestampInfo> _defaultLazy;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class.
+        /// The interface views are built on first use.
+        /// </summary>
+        internal CmsTimestampInfo(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Security.Cryptography.Certificates.ICmsTimestampInfo))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Security.Cryptography.Certificates.ICmsTimestampInfo>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(CmsTimestampInfo x, CmsTimestampInfo y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// A zero pointer maps to null instead of producing an empty wrapper.
         /// </summary>

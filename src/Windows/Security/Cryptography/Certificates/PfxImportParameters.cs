@@ -21,6 +21,24 @@ namespace Windows.Security.Cryptography.Certificates
             return (IPfxImportParameters)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IPfxImportParameters), _inner);
         }
         private nint ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Security.Cryptography.Certificates.IPfxImportParameters> _defaultLazy;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class.
+        /// The interface views are built on first use.
+        /// </summary>
+        internal PfxImportParameters(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Security.Cryptography.Certificates.IPfxImportParameters))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Security.Cryptography.Certificates.IPfxImportParameters>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(PfxImportParameters x, PfxImportParameters y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         public static global::Windows.Security.Cryptography.Certificates.PfxImportParameters FromAbi(global::System.IntPtr thisPtr) => thisPtr == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<global::Windows.Security.Cryptography.Certificates.PfxImportParameters>.FromAbi(thisPtr);
 
         /// <summary>

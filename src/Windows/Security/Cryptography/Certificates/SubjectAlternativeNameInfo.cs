@@ -38,6 +38,29 @@ namespace Windows.Security.Cryptography.Certificates
         /// Picks _inner's pointer when it is present, and otherwise the native object's pointer.
         /// </summary>
         private nint ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Security.Cryptography.Certificates.ISubjectAlternativeNameInfo> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class.
+        /// The interface views are built on first use.
+        /// </summary>
+        internal SubjectAlternativeNameInfo(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Security.Cryptography.Certificates.ISubjectAlternativeNameInfo))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Security.Cryptography.Certificates.ISubjectAlternativeNameInfo>(CreateDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Security.Cryptography.Certificates.ISubjectAlternativeNameInfo2), new global::System.Lazy<global::Windows.Security.Cryptography.Certificates.ISubjectAlternativeNameInfo2>(CreateInterface2) },
+            };
+        }
+
+        public static bool operator !=(SubjectAlternativeNameInfo x, SubjectAlternativeNameInfo y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         public static global::Windows.Security.Cryptography.Certificates.SubjectAlternativeNameInfo FromAbi(global::System.IntPtr thisPtr) => thisPtr == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<global::Windows.Security.Cryptography.Certificates.SubjectAlternativeNameInfo>.FromAbi(thisPtr);
 
         /// <summary>

@@ -31,6 +31,31 @@ namespace Windows.Security.Cryptography.Certificates
             return (IUserCertificateEnrollmentManager2)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IUserCertificateEnrollmentManager2), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
         }
         private nint ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Security.Cryptography.Certificates.IUserCertificateEnrollmentManager> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::Windows.Security.Cryptography.Certificates.IUserCertificateEnrollmentManager _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class.
+        /// The interface views are built on first use.
+        /// </summary>
+        internal UserCertificateEnrollmentManager(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Security.Cryptography.Certificates.IUserCertificateEnrollmentManager))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Security.Cryptography.Certificates.IUserCertificateEnrollmentManager>(CreateDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Security.Cryptography.Certificates.IUserCertificateEnrollmentManager2), new global::System.Lazy<global::Windows.Security.Cryptography.Certificates.IUserCertificateEnrollmentManager2>(CreateInterface2) },
+            };
+        }
+
+        public static bool operator !=(UserCertificateEnrollmentManager x, UserCertificateEnrollmentManager y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// A zero pointer gives null, and any other pointer is marshaled into a wrapper.
         /// </summary>

@@ -36,6 +36,28 @@ namespace Windows.Security.Cryptography.Certificates
 
         private nint ThisPtr => _inner == null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
 
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Security.Cryptography.Certificates.ICertificate> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class.
+        /// The interface views are built on first use.
+        /// </summary>
+        internal Certificate(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Security.Cryptography.Certificates.ICertificate))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Security.Cryptography.Certificates.ICertificate>(() => _ObjRef_Windows_Security_Cryptography_Certificates_ICertificate);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Security.Cryptography.Certificates.ICertificate2), new global::System.Lazy<global::Windows.Security.Cryptography.Certificates.ICertificate2>(() => _ObjRef_Windows_Security_Cryptography_Certificates_ICertificate2) },
+                { typeof(global::Windows.Security.Cryptography.Certificates.ICertificate3), new global::System.Lazy<global::Windows.Security.Cryptography.Certificates.ICertificate3>(() => _ObjRef_Windows_Security_Cryptography_Certificates_ICertificate3) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// The argument for the chained constructor comes from a lambda that is invoked at once,
         /// since the factory call has to finish before this(...) runs. The lambda asks the factory
@@ -129,6 +151,34 @@ namespace Windows.Security.Cryptography.Certificates
             }
 
             return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+
+        /// <summary>ICertificateFactory: CreateCertificate is slot 6.</summary>
+        internal sealed class _ICertificateFactory
+        {
+            private static _ICertificateFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _ICertificateFactory Instance => _instance ??= new _ICertificateFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<Certificate>.As(global::WinRT.GuidGenerator.GetIID(typeof(_ICertificateFactory)));
+
+            public unsafe global::System.IntPtr CreateCertificate(global::Windows.Storage.Streams.IBuffer certBlob)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __certBlob = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __certBlob = global::WinRT.MarshalInterface<global::Windows.Storage.Streams.IBuffer>.FromManaged(certBlob);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __certBlob, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__certBlob);
+                }
+            }
         }
     }
 }

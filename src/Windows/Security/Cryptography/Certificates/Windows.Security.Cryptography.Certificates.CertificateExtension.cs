@@ -28,6 +28,22 @@ namespace Windows.Security.Cryptography.Certificates
         /// </summary>
         private nint ThisPtr => _inner == null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
 
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Security.Cryptography.Certificates.ICertificateExtension> _defaultLazy;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class.
+        /// The interface views are built on first use.
+        /// </summary>
+        internal CertificateExtension(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Security.Cryptography.Certificates.ICertificateExtension))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Security.Cryptography.Certificates.ICertificateExtension>(() => _ObjRef_Windows_Security_Cryptography_Certificates_ICertificateExtension);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Activates a new native instance with no arguments and hands it to the chained
         /// constructor, which stores the reference before this body runs.

@@ -33,6 +33,27 @@ namespace Windows.Security.Cryptography.Certificates
 
         private nint ThisPtr => _inner == null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
 
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Security.Cryptography.Certificates.ICertificateQuery> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class.
+        /// The interface views are built on first use.
+        /// </summary>
+        internal CertificateQuery(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Security.Cryptography.Certificates.ICertificateQuery))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Security.Cryptography.Certificates.ICertificateQuery>(() => _ObjRef_Windows_Security_Cryptography_Certificates_ICertificateQuery);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Security.Cryptography.Certificates.ICertificateQuery2), new global::System.Lazy<global::Windows.Security.Cryptography.Certificates.ICertificateQuery2>(() => _ObjRef_Windows_Security_Cryptography_Certificates_ICertificateQuery2) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Activates a new native query with no arguments and hands it to the chained constructor,
         /// which stores its reference first.
