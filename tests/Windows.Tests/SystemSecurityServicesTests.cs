@@ -4,6 +4,8 @@ using Windows.Management;
 using Windows.Management.Workplace;
 using Windows.Perception;
 using Windows.Perception.Spatial;
+using Windows.Security.Authentication.OnlineId;
+using Windows.Security.Authentication.Web.Provider;
 using Windows.Security.Cryptography.Certificates;
 using Windows.Services.Maps;
 using Windows.Storage.Streams;
@@ -315,6 +317,64 @@ namespace Windows.Tests
             Assert.True(certificate.IsPerUser);
             Assert.Equal(new[] { "example.test", "www.example.test" }, dnsNames);
             Assert.Equal("Append(www.example.test)", vector.Calls[0]);
+        }
+        [UnmanagedCallersOnly]
+        private static int CreateTicketRequest(IntPtr thisPtr, IntPtr service, IntPtr policy, IntPtr* result)
+        {
+            *result = ((NativeObject)NativeObject.Record(thisPtr, "CreateOnlineIdServiceTicketRequest", MarshalString.FromAbi(service), MarshalString.FromAbi(policy))).GetRef(NativeObject.IID<IOnlineIdServiceTicketRequest>());
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int CreateTicketRequestAdvanced(IntPtr thisPtr, IntPtr service, IntPtr* result)
+        {
+            *result = ((NativeObject)NativeObject.Record(thisPtr, "CreateOnlineIdServiceTicketRequestAdvanced", MarshalString.FromAbi(service))).GetRef(NativeObject.IID<IOnlineIdServiceTicketRequest>());
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetKind(IntPtr thisPtr, WebAccountProviderOperationKind* kind)
+        {
+            *kind = (WebAccountProviderOperationKind)NativeObject.Record(thisPtr, "get_Kind");
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int ReportCompleted(IntPtr thisPtr)
+        {
+            NativeObject.Record(thisPtr, "ReportCompleted");
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int ReportError(IntPtr thisPtr, IntPtr error)
+        {
+            NativeObject.Record(thisPtr, "ReportError", error);
+            return ExceptionHelpers.E_ACCESSDENIED;
+        }
+
+        [Fact]
+        public void OnlineIdTicketRequestsAndProviderOperationsReachTheirNativeObjects()
+        {
+            var request = new NativeObject("Windows.Security.Authentication.OnlineId.OnlineIdServiceTicketRequest").Implement<IOnlineIdServiceTicketRequest>();
+            var factory = NativeObject.Factory("Windows.Security.Authentication.OnlineId.OnlineIdServiceTicketRequest").Implement(GuidGenerator.GetIID(typeof(OnlineIdServiceTicketRequest._IOnlineIdServiceTicketRequestFactory)),
+                (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr*, int>)&CreateTicketRequest, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr*, int>)&CreateTicketRequestAdvanced);
+            factory.Results["CreateOnlineIdServiceTicketRequest"] = factory.Results["CreateOnlineIdServiceTicketRequestAdvanced"] = request;
+            var operation = new NativeObject("Windows.Security.Authentication.Web.Provider.WebAccountProviderSignOutAccountOperation").Implement<IWebAccountProviderSignOutAccountOperation>()
+                .Implement<IWebAccountProviderOperation>((IntPtr)(delegate* unmanaged<IntPtr, WebAccountProviderOperationKind*, int>)&GetKind)
+                .Implement<IWebAccountProviderBaseReportOperation>((IntPtr)(delegate* unmanaged<IntPtr, int>)&ReportCompleted, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&ReportError);
+            operation.Results["get_Kind"] = WebAccountProviderOperationKind.SignOutAccount;
+
+            var advanced = new OnlineIdServiceTicketRequest("ssl.live.test");
+            var withPolicy = new OnlineIdServiceTicketRequest("ssl.live.test", "MBI_SSL");
+            var signOut = MarshalInspectable<WebAccountProviderSignOutAccountOperation>.FromAbi(operation.Identity);
+            signOut.ReportCompleted();
+
+            Assert.Equal(new[] { "CreateOnlineIdServiceTicketRequestAdvanced(ssl.live.test)", "CreateOnlineIdServiceTicketRequest(ssl.live.test, MBI_SSL)" }, factory.Calls);
+            Assert.Equal(advanced, withPolicy);
+            Assert.Equal(WebAccountProviderOperationKind.SignOutAccount, signOut.Kind);
+            Assert.Throws<UnauthorizedAccessException>(() => signOut.ReportError(null));
+            Assert.Equal(new[] { "ReportCompleted()", "get_Kind()", "ReportError(0x0)" }, operation.Calls);
         }
     }
 }

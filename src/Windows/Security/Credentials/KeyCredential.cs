@@ -27,6 +27,24 @@ namespace Windows.Security.Credentials
         /// Prefers _inner's pointer and falls back to the IWinRTObject native reference.
         /// </summary>
         private nint ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Security.Credentials.IKeyCredential> _defaultLazy;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class.
+        /// The interface views are built on first use.
+        /// </summary>
+        internal KeyCredential(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Security.Credentials.IKeyCredential))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Security.Credentials.IKeyCredential>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(KeyCredential x, KeyCredential y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Returns null for a zero pointer, and otherwise marshals the pointer into a wrapper.
         /// </summary>

@@ -27,6 +27,24 @@ namespace Windows.Security.Credentials
         /// Uses _inner's pointer when set, and otherwise the IWinRTObject native reference.
         /// </summary>
         private nint ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Security.Credentials.IKeyCredentialAttestationResult> _defaultLazy;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class.
+        /// The interface views are built on first use.
+        /// </summary>
+        internal KeyCredentialAttestationResult(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Security.Credentials.IKeyCredentialAttestationResult))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Security.Credentials.IKeyCredentialAttestationResult>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(KeyCredentialAttestationResult x, KeyCredentialAttestationResult y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// A zero pointer becomes null and is never wrapped.
         /// </summary>

@@ -29,6 +29,24 @@ namespace Windows.Security.Credentials
         /// Falls back to the IWinRTObject native reference when _inner is null.
         /// </summary>
         private nint ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Security.Credentials.IKeyCredentialOperationResult> _defaultLazy;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class.
+        /// The interface views are built on first use.
+        /// </summary>
+        internal KeyCredentialOperationResult(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Security.Credentials.IKeyCredentialOperationResult))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Security.Credentials.IKeyCredentialOperationResult>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(KeyCredentialOperationResult x, KeyCredentialOperationResult y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// A zero pointer yields null instead of an empty wrapper.
         /// </summary>

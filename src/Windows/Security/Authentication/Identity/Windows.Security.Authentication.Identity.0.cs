@@ -17,6 +17,24 @@ namespace Windows.Security.Authentication.Identity
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
         private nint ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Security.Authentication.Identity.IEnterpriseKeyCredentialRegistrationManager> _defaultLazy;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class.
+        /// The interface views are built on first use.
+        /// </summary>
+        internal EnterpriseKeyCredentialRegistrationManager(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Security.Authentication.Identity.IEnterpriseKeyCredentialRegistrationManager))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Security.Authentication.Identity.IEnterpriseKeyCredentialRegistrationManager>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(EnterpriseKeyCredentialRegistrationManager x, EnterpriseKeyCredentialRegistrationManager y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         public static global::Windows.Security.Authentication.Identity.EnterpriseKeyCredentialRegistrationManager FromAbi(nint thisPtr) => thisPtr == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<global::Windows.Security.Authentication.Identity.EnterpriseKeyCredentialRegistrationManager>.FromAbi(thisPtr);
         public static bool operator ==(global::Windows.Security.Authentication.Identity.EnterpriseKeyCredentialRegistrationManager x, global::Windows.Security.Authentication.Identity.EnterpriseKeyCredentialRegistrationManager y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
         public override bool Equals(object obj) => obj is global::Windows.Security.Authentication.Identity.EnterpriseKeyCredentialRegistrationManager that && this == that;

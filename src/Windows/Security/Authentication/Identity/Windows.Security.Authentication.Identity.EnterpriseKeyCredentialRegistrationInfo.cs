@@ -24,6 +24,24 @@ namespace Windows.Security.Authentication.Identity
         /// pointer is always produced.
         /// </summary>
         private global::System.IntPtr ThisPtr { get => (_inner is null) ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr; }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Security.Authentication.Identity.IEnterpriseKeyCredentialRegistrationInfo> _defaultLazy;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class.
+        /// The interface views are built on first use.
+        /// </summary>
+        internal EnterpriseKeyCredentialRegistrationInfo(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Security.Authentication.Identity.IEnterpriseKeyCredentialRegistrationInfo))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Security.Authentication.Identity.IEnterpriseKeyCredentialRegistrationInfo>(() => (global::Windows.Security.Authentication.Identity.IEnterpriseKeyCredentialRegistrationInfo)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Security.Authentication.Identity.IEnterpriseKeyCredentialRegistrationInfo), _inner));
+        }
+
+        public static bool operator !=(EnterpriseKeyCredentialRegistrationInfo x, EnterpriseKeyCredentialRegistrationInfo y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// A zero pointer returns null. Any other pointer is wrapped by MarshalInspectable.
         /// </summary>

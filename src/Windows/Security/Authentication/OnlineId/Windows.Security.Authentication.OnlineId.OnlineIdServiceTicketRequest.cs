@@ -26,6 +26,24 @@ namespace Windows.Security.Authentication.OnlineId
         /// yields a pointer for either kind of wrapper.
         /// </summary>
         private global::System.IntPtr ThisPtr { get => (_inner is null) ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr; }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Security.Authentication.OnlineId.IOnlineIdServiceTicketRequest> _defaultLazy;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class.
+        /// The interface views are built on first use.
+        /// </summary>
+        internal OnlineIdServiceTicketRequest(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Security.Authentication.OnlineId.IOnlineIdServiceTicketRequest))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Security.Authentication.OnlineId.IOnlineIdServiceTicketRequest>(As);
+        }
+
+        public static bool operator !=(OnlineIdServiceTicketRequest x, OnlineIdServiceTicketRequest y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         public OnlineIdServiceTicketRequest(string service, string policy) : this(((global::System.Func<global::WinRT.IObjectReference>)(() =>
         {
             var __retval = _IOnlineIdServiceTicketRequestFactory.Instance.CreateOnlineIdServiceTicketRequest(service, policy);
@@ -121,6 +139,54 @@ namespace Windows.Security.Authentication.OnlineId
         private global::Windows.Security.Authentication.OnlineId.IOnlineIdServiceTicketRequest As()
         {
             return (global::Windows.Security.Authentication.OnlineId.IOnlineIdServiceTicketRequest)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Security.Authentication.OnlineId.IOnlineIdServiceTicketRequest), _inner);
+        }
+
+        /// <summary>IOnlineIdServiceTicketRequestFactory: CreateOnlineIdServiceTicketRequest is slot 6, CreateOnlineIdServiceTicketRequestAdvanced slot 7.</summary>
+        internal sealed class _IOnlineIdServiceTicketRequestFactory
+        {
+            private static _IOnlineIdServiceTicketRequestFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IOnlineIdServiceTicketRequestFactory Instance => _instance ??= new _IOnlineIdServiceTicketRequestFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<OnlineIdServiceTicketRequest>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IOnlineIdServiceTicketRequestFactory)));
+
+            public unsafe global::System.IntPtr CreateOnlineIdServiceTicketRequest(string service, string policy)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __service = default;
+                global::System.IntPtr __policy = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __service = global::WinRT.MarshalString.FromManaged(service);
+                    __policy = global::WinRT.MarshalString.FromManaged(policy);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __service, __policy, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__service);
+                    global::WinRT.MarshalString.DisposeAbi(__policy);
+                }
+            }
+
+            public unsafe global::System.IntPtr CreateOnlineIdServiceTicketRequestAdvanced(string service)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __service = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __service = global::WinRT.MarshalString.FromManaged(service);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[7])(thisPtr, __service, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__service);
+                }
+            }
         }
     }
 }

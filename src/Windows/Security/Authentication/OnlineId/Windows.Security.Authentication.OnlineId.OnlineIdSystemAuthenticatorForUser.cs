@@ -23,6 +23,24 @@ namespace Windows.Security.Authentication.OnlineId
         /// object held through IWinRTObject.
         /// </summary>
         private global::System.IntPtr ThisPtr { get => (_inner is null) ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr; }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Security.Authentication.OnlineId.IOnlineIdSystemAuthenticatorForUser> _defaultLazy;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class.
+        /// The interface views are built on first use.
+        /// </summary>
+        internal OnlineIdSystemAuthenticatorForUser(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Security.Authentication.OnlineId.IOnlineIdSystemAuthenticatorForUser))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Security.Authentication.OnlineId.IOnlineIdSystemAuthenticatorForUser>(As);
+        }
+
+        public static bool operator !=(OnlineIdSystemAuthenticatorForUser x, OnlineIdSystemAuthenticatorForUser y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// A zero pointer yields null. Any other pointer is wrapped by MarshalInspectable.
         /// </summary>

@@ -23,6 +23,24 @@ namespace Windows.Security.Authentication.OnlineId
         /// native object reached through IWinRTObject.
         /// </summary>
         private global::System.IntPtr ThisPtr { get => (_inner is null) ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr; }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Security.Authentication.OnlineId.IOnlineIdSystemTicketResult> _defaultLazy;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class.
+        /// The interface views are built on first use.
+        /// </summary>
+        internal OnlineIdSystemTicketResult(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Security.Authentication.OnlineId.IOnlineIdSystemTicketResult))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Security.Authentication.OnlineId.IOnlineIdSystemTicketResult>(As);
+        }
+
+        public static bool operator !=(OnlineIdSystemTicketResult x, OnlineIdSystemTicketResult y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// A zero pointer returns null. Any other pointer becomes a wrapper through
         /// MarshalInspectable.

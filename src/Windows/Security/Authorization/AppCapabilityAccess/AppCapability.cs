@@ -17,6 +17,24 @@ namespace Windows.Security.Authorization.AppCapabilityAccess
         /// Reads _inner's pointer when _inner is set and NativeObject's pointer otherwise.
         /// </summary>
         private nint ThisPtr => _inner != null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Security.Authorization.AppCapabilityAccess.IAppCapability> _defaultLazy;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class.
+        /// The interface views are built on first use.
+        /// </summary>
+        internal AppCapability(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Security.Authorization.AppCapabilityAccess.IAppCapability))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Security.Authorization.AppCapabilityAccess.IAppCapability>(GetAppCapabilityInterface);
+        }
+
+        public static bool operator !=(AppCapability x, AppCapability y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// IntPtr.Zero becomes null; other pointers go through MarshalInspectable.
         /// </summary>

@@ -18,6 +18,24 @@ namespace Windows.Security.Authorization.AppCapabilityAccess
         /// this value.
         /// </summary>
         private nint ThisPtr => _inner != null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Security.Authorization.AppCapabilityAccess.IAppCapabilityAccessChangedEventArgs> _defaultLazy;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class.
+        /// The interface views are built on first use.
+        /// </summary>
+        internal AppCapabilityAccessChangedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Security.Authorization.AppCapabilityAccess.IAppCapabilityAccessChangedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Security.Authorization.AppCapabilityAccess.IAppCapabilityAccessChangedEventArgs>(GetAppCapabilityAccessChangedEventArgsInterface);
+        }
+
+        public static bool operator !=(AppCapabilityAccessChangedEventArgs x, AppCapabilityAccessChangedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// A null native pointer gives a null wrapper instead of an exception.
         /// </summary>

@@ -18,6 +18,24 @@ namespace Windows.Security.Credentials.UI
         /// identity and registration depend on it.
         /// </summary>
         private nint ThisPtr => _inner != null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Security.Credentials.UI.ICredentialPickerOptions> _defaultLazy;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class.
+        /// The interface views are built on first use.
+        /// </summary>
+        internal CredentialPickerOptions(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Security.Credentials.UI.ICredentialPickerOptions))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Security.Credentials.UI.ICredentialPickerOptions>(GetCredentialPickerOptionsInterface);
+        }
+
+        public static bool operator !=(CredentialPickerOptions x, CredentialPickerOptions y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// ActivateInstance runs before the chained constructor, so the native object exists and
         /// _inner is set by the time the body runs.

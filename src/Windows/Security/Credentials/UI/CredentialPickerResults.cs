@@ -17,6 +17,24 @@ namespace Windows.Security.Credentials.UI
         /// Prefers _inner's pointer and otherwise uses the pointer behind NativeObject.
         /// </summary>
         private nint ThisPtr => _inner != null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Security.Credentials.UI.ICredentialPickerResults> _defaultLazy;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class.
+        /// The interface views are built on first use.
+        /// </summary>
+        internal CredentialPickerResults(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Security.Credentials.UI.ICredentialPickerResults))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Security.Credentials.UI.ICredentialPickerResults>(GetCredentialPickerResultsInterface);
+        }
+
+        public static bool operator !=(CredentialPickerResults x, CredentialPickerResults y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// A zero pointer gives null; otherwise MarshalInspectable finds or creates the managed
         /// wrapper for that pointer.

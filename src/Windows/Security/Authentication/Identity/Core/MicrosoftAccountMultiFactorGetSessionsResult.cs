@@ -8,7 +8,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using System.Runtime.InteropServices.WindowsRuntime;
 using System.Runtime.Versioning;
 using Windows.Foundation.Metadata;
 using Windows.Security.Authentication.Identity.Core;
@@ -28,6 +27,24 @@ namespace Windows.Security.Authentication.Identity.Core
         /// reads the same address whichever source is set.
         /// </summary>
         private IntPtr ThisPtr => _inner is not null ? _inner.ThisPtr : ((IWinRTObject)this).NativeObject.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Security.Authentication.Identity.Core.IMicrosoftAccountMultiFactorGetSessionsResult> _defaultLazy;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class.
+        /// The interface views are built on first use.
+        /// </summary>
+        internal MicrosoftAccountMultiFactorGetSessionsResult(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Security.Authentication.Identity.Core.IMicrosoftAccountMultiFactorGetSessionsResult))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Security.Authentication.Identity.Core.IMicrosoftAccountMultiFactorGetSessionsResult>(AsInternal);
+        }
+
+        public static bool operator !=(MicrosoftAccountMultiFactorGetSessionsResult x, MicrosoftAccountMultiFactorGetSessionsResult y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         public static MicrosoftAccountMultiFactorGetSessionsResult FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<MicrosoftAccountMultiFactorGetSessionsResult>.FromAbi(thisPtr);
         /// <summary>
         /// Two nulls compare equal because both map to IntPtr.Zero; otherwise two wrappers match

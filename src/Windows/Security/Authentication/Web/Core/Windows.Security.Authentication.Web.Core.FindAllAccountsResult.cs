@@ -21,6 +21,22 @@ namespace Windows.Security.Authentication.Web.Core
         /// </summary>
         private global::System.IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
 
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Security.Authentication.Web.Core.IFindAllAccountsResult> _defaultLazy;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class.
+        /// The interface views are built on first use.
+        /// </summary>
+        internal FindAllAccountsResult(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Security.Authentication.Web.Core.IFindAllAccountsResult))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Security.Authentication.Web.Core.IFindAllAccountsResult>(AsFindAllAccountsResult);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// A zero pointer becomes null, and any other pointer becomes the wrapper from
         /// MarshalInspectable.

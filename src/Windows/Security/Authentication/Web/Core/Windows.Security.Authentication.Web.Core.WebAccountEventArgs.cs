@@ -21,6 +21,22 @@ namespace Windows.Security.Authentication.Web.Core
         /// </summary>
         private global::System.IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
 
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Security.Authentication.Web.Core.IWebAccountEventArgs> _defaultLazy;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class.
+        /// The interface views are built on first use.
+        /// </summary>
+        internal WebAccountEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Security.Authentication.Web.Core.IWebAccountEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Security.Authentication.Web.Core.IWebAccountEventArgs>(AsWebAccountEventArgs);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Returns null for a zero pointer, and otherwise the wrapper that MarshalInspectable gives
         /// for it.

@@ -18,6 +18,29 @@ namespace Windows.Security.Authentication.Web.Provider
         /// Prefers _inner's pointer and otherwise falls back to NativeObject's pointer.
         /// </summary>
         private nint ThisPtr => _inner != null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Security.Authentication.Web.Provider.IWebAccountProviderAddAccountOperation> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class.
+        /// The interface views are built on first use.
+        /// </summary>
+        internal WebAccountProviderAddAccountOperation(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Security.Authentication.Web.Provider.IWebAccountProviderAddAccountOperation))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Security.Authentication.Web.Provider.IWebAccountProviderAddAccountOperation>(GetWebAccountProviderAddAccountOperationInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Security.Authentication.Web.Provider.IWebAccountProviderOperation), new global::System.Lazy<global::Windows.Security.Authentication.Web.Provider.IWebAccountProviderOperation>(GetWebAccountProviderOperationInterface) },
+            };
+        }
+
+        public static bool operator !=(WebAccountProviderAddAccountOperation x, WebAccountProviderAddAccountOperation y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// IntPtr.Zero gives null; other pointers are resolved by MarshalInspectable.
         /// </summary>

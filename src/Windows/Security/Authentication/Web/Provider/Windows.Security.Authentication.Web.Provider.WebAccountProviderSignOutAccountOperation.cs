@@ -24,6 +24,28 @@ namespace Windows.Security.Authentication.Web.Provider
         /// </summary>
         private global::System.IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
 
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Security.Authentication.Web.Provider.IWebAccountProviderSignOutAccountOperation> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class.
+        /// The interface views are built on first use.
+        /// </summary>
+        internal WebAccountProviderSignOutAccountOperation(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Security.Authentication.Web.Provider.IWebAccountProviderSignOutAccountOperation))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Security.Authentication.Web.Provider.IWebAccountProviderSignOutAccountOperation>(AsSignOutAccountOperation);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Security.Authentication.Web.Provider.IWebAccountProviderOperation), new global::System.Lazy<global::Windows.Security.Authentication.Web.Provider.IWebAccountProviderOperation>(AsProviderOperation) },
+                { typeof(global::Windows.Security.Authentication.Web.Provider.IWebAccountProviderBaseReportOperation), new global::System.Lazy<global::Windows.Security.Authentication.Web.Provider.IWebAccountProviderBaseReportOperation>(AsBaseReportOperation) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// A zero pointer gives null instead of a wrapper. Any other pointer is passed to
         /// MarshalInspectable, which returns the managed object for it.

@@ -23,6 +23,22 @@ namespace Windows.Security.Authentication.Web.Provider
         /// </summary>
         private global::System.IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
 
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Security.Authentication.Web.Provider.IWebProviderTokenResponse> _defaultLazy;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class.
+        /// The interface views are built on first use.
+        /// </summary>
+        internal WebProviderTokenResponse(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Security.Authentication.Web.Provider.IWebProviderTokenResponse))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Security.Authentication.Web.Provider.IWebProviderTokenResponse>(AsTokenResponse);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Initializes a new instance of the <see cref="WebProviderTokenResponse"/> class.
         /// </summary>
@@ -93,5 +109,33 @@ namespace Windows.Security.Authentication.Web.Provider
         /// Wraps _inner in a single-interface object for IWebProviderTokenResponse.
         /// </summary>
         private global::Windows.Security.Authentication.Web.Provider.IWebProviderTokenResponse AsTokenResponse() => (global::Windows.Security.Authentication.Web.Provider.IWebProviderTokenResponse)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Security.Authentication.Web.Provider.IWebProviderTokenResponse), _inner);
+
+        /// <summary>IWebProviderTokenResponseFactory: Create is slot 6.</summary>
+        internal sealed class _IWebProviderTokenResponseFactory
+        {
+            private static _IWebProviderTokenResponseFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IWebProviderTokenResponseFactory Instance => _instance ??= new _IWebProviderTokenResponseFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<WebProviderTokenResponse>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IWebProviderTokenResponseFactory)));
+
+            public unsafe global::System.IntPtr Create(global::Windows.Security.Authentication.Web.Core.WebTokenResponse webTokenResponse)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __webTokenResponse = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __webTokenResponse = global::WinRT.MarshalInspectable<global::Windows.Security.Authentication.Web.Core.WebTokenResponse>.FromManaged(webTokenResponse);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __webTokenResponse, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__webTokenResponse);
+                }
+            }
+        }
     }
 }
