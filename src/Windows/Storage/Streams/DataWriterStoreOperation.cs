@@ -19,6 +19,26 @@ namespace Windows.Storage.Streams
     public sealed partial class DataWriterStoreOperation : global::Windows.Foundation.IAsyncOperation<uint>, global::Windows.Foundation.IAsyncInfo, global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
         private IntPtr ThisPtr => _inner?.ThisPtr ?? ((WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Foundation.IAsyncOperation<uint>> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: the constructors chain here, and marshaling comes here for a native object of this class.</summary>
+        internal DataWriterStoreOperation(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Foundation.IAsyncOperation<uint>))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Foundation.IAsyncOperation<uint>>(AsIAsyncOperation);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Foundation.IAsyncInfo), new global::System.Lazy<global::Windows.Foundation.IAsyncInfo>(AsIAsyncInfo) },
+            };
+        }
+
+        public static bool operator !=(DataWriterStoreOperation x, DataWriterStoreOperation y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// A zero pointer returns null without any marshaling call. Any other pointer is handed to
         /// MarshalInspectable to obtain the managed wrapper.

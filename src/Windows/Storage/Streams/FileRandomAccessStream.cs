@@ -19,6 +19,38 @@ namespace Windows.Storage.Streams
     public sealed partial class FileRandomAccessStream : IRandomAccessStream, global::System.IDisposable, IInputStream, IOutputStream, global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
         private IntPtr ThisPtr => _inner?.ThisPtr ?? ((WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IRandomAccessStream> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: the constructors chain here, and marshaling comes here for a native object of this class.</summary>
+        internal FileRandomAccessStream(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IRandomAccessStream))));
+            _defaultLazy = new global::System.Lazy<IRandomAccessStream>(AsIRandomAccessStream);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Storage.Streams.IOutputStream), new global::System.Lazy<global::Windows.Storage.Streams.IOutputStream>(AsIOutputStream) },
+                { typeof(global::System.IDisposable), new global::System.Lazy<global::System.IDisposable>(AsIDisposable) },
+                { typeof(global::Windows.Storage.Streams.IInputStream), new global::System.Lazy<global::Windows.Storage.Streams.IInputStream>(AsIInputStream) },
+            };
+        }
+
+        public static bool operator !=(FileRandomAccessStream x, FileRandomAccessStream y) => !(x == y);
+
+        /// <summary>The random-access members go through the default interface, the native stream.</summary>
+        public ulong Size { get => _defaultLazy.Value.Size; set => _defaultLazy.Value.Size = value; }
+        public global::Windows.Storage.Streams.IInputStream GetInputStreamAt(ulong position) => _defaultLazy.Value.GetInputStreamAt(position);
+        public global::Windows.Storage.Streams.IOutputStream GetOutputStreamAt(ulong position) => _defaultLazy.Value.GetOutputStreamAt(position);
+        public ulong Position => _defaultLazy.Value.Position;
+        public void Seek(ulong position) => _defaultLazy.Value.Seek(position);
+        public global::Windows.Storage.Streams.IRandomAccessStream CloneStream() => _defaultLazy.Value.CloneStream();
+        public bool CanRead => _defaultLazy.Value.CanRead;
+        public bool CanWrite => _defaultLazy.Value.CanWrite;
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Zero yields null; any other pointer is marshaled to a managed wrapper by
         /// MarshalInspectable.

@@ -17,6 +17,30 @@ namespace Windows.Storage.Streams
     public sealed partial class OutputStreamOverStream : IOutputStream, global::System.IDisposable, global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
         private IntPtr ThisPtr => _inner?.ThisPtr ?? ((WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IOutputStream> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: the constructors chain here, and marshaling comes here for a native object of this class.</summary>
+        internal OutputStreamOverStream(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IOutputStream))));
+            _defaultLazy = new global::System.Lazy<IOutputStream>(AsIOutputStream);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::System.IDisposable), new global::System.Lazy<global::System.IDisposable>(AsIDisposable) },
+            };
+        }
+
+        public static bool operator !=(OutputStreamOverStream x, OutputStreamOverStream y) => !(x == y);
+
+        /// <summary>Writes and flushes through the default interface, the native output stream.</summary>
+        public global::Windows.Foundation.IAsyncOperationWithProgress<uint, uint> WriteAsync(global::Windows.Storage.Streams.IBuffer buffer) => _defaultLazy.Value.WriteAsync(buffer);
+        public global::Windows.Foundation.IAsyncOperation<bool> FlushAsync() => _defaultLazy.Value.FlushAsync();
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Zero maps straight to null. Any other pointer is turned into a wrapper by
         /// MarshalInspectable.
