@@ -1,7 +1,8 @@
 /*
  * Stand-in for the runtime support library: the mapped generic collections. A managed
  * IEnumerable<T> goes to native code as an IIterable<T> CCW whose iterators walk it; a native
- * IVectorView<T> comes to managed code as an IReadOnlyList<T>. Elements cross as their ABI form:
+ * IVectorView<T> comes to managed code as an IReadOnlyList<T>, and a native IIterable<T> as an
+ * IEnumerable<T> that walks the native iterator. Elements cross as their ABI form:
  * HSTRINGs for strings, one byte for bool, interface pointers for objects, and blittable values
  * as they are.
  */
@@ -201,8 +202,12 @@ namespace WinRT
 
 namespace ABI.System.Collections.Generic
 {
-    /// <summary>IIterable&lt;T&gt;: First is slot 6.</summary>
-    internal static unsafe class IEnumerable<T>
+    /// <summary>
+    /// IIterable&lt;T&gt;: First is slot 6. A managed IEnumerable&lt;T&gt; goes out through this vtable;
+    /// a native iterable is cast to IEnumerable&lt;T&gt; through this interface and walked with its iterator.
+    /// </summary>
+    [DynamicInterfaceCastableImplementation]
+    internal unsafe interface IEnumerable<T> : global::System.Collections.Generic.IEnumerable<T>
     {
         public static readonly IntPtr AbiToProjectionVftablePtr = Create();
 
@@ -213,6 +218,58 @@ namespace ABI.System.Collections.Generic
             CollectionVtables.Iterables[vtable] = static enumerable => Wrappers.FromManaged(
                 new AbiIterator<T>((global::System.Collections.Generic.IEnumerable<T>)enumerable), GuidGenerator.GetIID(typeof(IEnumerator<T>)));
             return vtable;
+        }
+
+        global::System.Collections.Generic.IEnumerator<T> global::System.Collections.Generic.IEnumerable<T>.GetEnumerator()
+        {
+            var thisPtr = ((IWinRTObject)this).GetObjectReferenceForType(typeof(global::System.Collections.Generic.IEnumerable<T>).TypeHandle).ThisPtr;
+            IntPtr iterator;
+            ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>)(*(IntPtr**)thisPtr)[6])(thisPtr, &iterator));
+            return new NativeIterator(ObjectReference<IUnknownVftbl>.Attach(ref iterator));
+        }
+
+        IEnumerator IEnumerable.GetEnumerator() => ((global::System.Collections.Generic.IEnumerable<T>)this).GetEnumerator();
+
+        /// <summary>A native IIterator&lt;T&gt;: Current 6, HasCurrent 7, MoveNext 8; the first MoveNext reads HasCurrent.</summary>
+        private sealed class NativeIterator : global::System.Collections.Generic.IEnumerator<T>
+        {
+            private readonly IObjectReference _obj;
+            private bool _started;
+            private T _current;
+
+            public NativeIterator(IObjectReference obj) => _obj = obj;
+
+            public T Current => _current;
+
+            object IEnumerator.Current => _current;
+
+            public bool MoveNext()
+            {
+                var thisPtr = _obj.ThisPtr;
+                byte has;
+                ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>)(*(IntPtr**)thisPtr)[_started ? 8 : 7])(thisPtr, &has));
+                _started = true;
+                if (has == 0)
+                {
+                    _current = default;
+                    return false;
+                }
+                var item = stackalloc byte[ElementMarshaler<T>.AbiSize];
+                ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, void*, int>)(*(IntPtr**)thisPtr)[6])(thisPtr, item));
+                try
+                {
+                    _current = ElementMarshaler<T>.FromAbi(item);
+                }
+                finally
+                {
+                    ElementMarshaler<T>.DisposeAbi(item);
+                }
+                return true;
+            }
+
+            public void Reset() => throw new NotSupportedException();
+
+            public void Dispose() => _obj.Dispose();
         }
     }
 
@@ -226,13 +283,30 @@ namespace ABI.System.Collections.Generic
             (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, uint, void*, uint*, int>)&CollectionVtables.Do_Abi_GetMany_3);
     }
 
-    /// <summary>IVectorView&lt;T&gt; as IReadOnlyList&lt;T&gt;: GetAt, Size, IndexOf and GetMany from slot 6.</summary>
-    public static class IReadOnlyList<T>
+    /// <summary>
+    /// IVectorView&lt;T&gt; as IReadOnlyList&lt;T&gt;: GetAt, Size, IndexOf and GetMany from slot 6. FromAbi
+    /// wraps a native vector view; a wrapper that holds one is cast to IReadOnlyList&lt;T&gt; through
+    /// this interface.
+    /// </summary>
+    [DynamicInterfaceCastableImplementation]
+    public interface IReadOnlyList<T> : global::System.Collections.Generic.IReadOnlyList<T>
     {
+        private VectorView View => ViewOf(this);
+
+        internal static VectorView ViewOf(object self) => new VectorView(((IWinRTObject)self).GetObjectReferenceForType(typeof(global::System.Collections.Generic.IReadOnlyList<T>).TypeHandle));
+
+        int global::System.Collections.Generic.IReadOnlyCollection<T>.Count => View.Count;
+
+        T global::System.Collections.Generic.IReadOnlyList<T>.this[int index] => View[index];
+
+        global::System.Collections.Generic.IEnumerator<T> global::System.Collections.Generic.IEnumerable<T>.GetEnumerator() => View.GetEnumerator();
+
+        IEnumerator IEnumerable.GetEnumerator() => View.GetEnumerator();
+
         public static global::System.Collections.Generic.IReadOnlyList<T> FromAbi(IntPtr thisPtr) =>
             thisPtr == IntPtr.Zero ? null : new VectorView(ObjectReference<IUnknownVftbl>.FromAbi(thisPtr));
 
-        private sealed unsafe class VectorView : global::System.Collections.Generic.IReadOnlyList<T>, IWinRTObject
+        internal sealed unsafe class VectorView : global::System.Collections.Generic.IReadOnlyList<T>, IWinRTObject
         {
             private readonly IObjectReference _obj;
 
@@ -283,5 +357,16 @@ namespace ABI.System.Collections.Generic
 
             IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
         }
+    }
+
+    /// <summary>Count, which IReadOnlyList&lt;T&gt; inherits, read from the native vector view's Size.</summary>
+    [DynamicInterfaceCastableImplementation]
+    internal interface IReadOnlyCollection<T> : global::System.Collections.Generic.IReadOnlyCollection<T>
+    {
+        int global::System.Collections.Generic.IReadOnlyCollection<T>.Count => IReadOnlyList<T>.ViewOf(this).Count;
+
+        global::System.Collections.Generic.IEnumerator<T> global::System.Collections.Generic.IEnumerable<T>.GetEnumerator() => IReadOnlyList<T>.ViewOf(this).GetEnumerator();
+
+        IEnumerator IEnumerable.GetEnumerator() => IReadOnlyList<T>.ViewOf(this).GetEnumerator();
     }
 }

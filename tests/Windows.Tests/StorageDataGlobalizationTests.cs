@@ -1,6 +1,11 @@
 using System;
 using System.Runtime.InteropServices;
+using System.Collections.Generic;
+using System.Linq;
 using Windows.Foundation;
+using Windows.Globalization;
+using Windows.Globalization.Collation;
+using Windows.Globalization.DateTimeFormatting;
 using Windows.Storage.Streams;
 using WinRT;
 using Xunit;
@@ -116,6 +121,165 @@ namespace Windows.Tests
             var b = buffer[NativeObject.IID<IBuffer>()];
             Assert.Equal(new[] { NativeObject.Call("ReadAsync", b, 8u, InputStreamOptions.None) }, nativeIn.Calls);
             Assert.Equal(new[] { NativeObject.Call("WriteAsync", b), "Close()" }, nativeOut.Calls);
+        }
+
+        [UnmanagedCallersOnly]
+        private static int CreateCalendar(IntPtr thisPtr, IntPtr languages, IntPtr calendar, IntPtr clock, IntPtr timeZoneId, IntPtr* result)
+        {
+            var native = (NativeObject)NativeObject.Record(thisPtr, "CreateCalendarWithTimeZone", string.Join("|", NativeObject.ReadStrings(languages)), MarshalString.FromAbi(calendar), MarshalString.FromAbi(clock), MarshalString.FromAbi(timeZoneId));
+            *result = native.GetRef(NativeObject.IID<ICalendar>());
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetString(IntPtr thisPtr, IntPtr* value)
+        {
+            *value = MarshalString.FromManaged((string)NativeObject.Record(thisPtr, "GetString"));
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int PutString(IntPtr thisPtr, IntPtr value)
+        {
+            NativeObject.Record(thisPtr, "PutString", MarshalString.FromAbi(value));
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int StringAtLength(IntPtr thisPtr, int length, IntPtr* value)
+        {
+            *value = MarshalString.FromManaged((string)NativeObject.Record(thisPtr, "StringAtLength", length));
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int CreateFormatterDate(IntPtr thisPtr, YearFormat year, MonthFormat month, DayFormat day, DayOfWeekFormat dayOfWeek, IntPtr* result)
+        {
+            *result = ((NativeObject)NativeObject.Record(thisPtr, "CreateDateTimeFormatterDate", year, month, day, dayOfWeek)).GetRef(NativeObject.IID<IDateTimeFormatter>());
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int FormatInZone(IntPtr thisPtr, ABI.System.DateTimeOffset datetime, IntPtr timeZoneId, IntPtr* result)
+        {
+            *result = MarshalString.FromManaged((string)NativeObject.Record(thisPtr, "Format", datetime.UniversalTime, MarshalString.FromAbi(timeZoneId)));
+            return 0;
+        }
+
+        [Fact]
+        public void CalendarAndDateTimeFormatterAreMadeByTheirFactoriesAndCallTheirNativeObjects()
+        {
+            IntPtr getString = (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetString;
+            var calendar = new NativeObject("Windows.Globalization.Calendar").Implement<ICalendar>()
+                .Implement<ITimeZoneOnCalendar>(getString, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&PutString, getString, (IntPtr)(delegate* unmanaged<IntPtr, int, IntPtr*, int>)&StringAtLength);
+            calendar.Results["GetString"] = "Europe/Amsterdam";
+            calendar.Results["StringAtLength"] = "CET";
+            var calendars = NativeObject.Factory("Windows.Globalization.Calendar").Implement(GuidGenerator.GetIID(typeof(Calendar._ICalendarFactory2)),
+                (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr, IntPtr, IntPtr*, int>)&CreateCalendar);
+            calendars.Results["CreateCalendarWithTimeZone"] = calendar;
+            var formatter = new NativeObject("Windows.Globalization.DateTimeFormatting.DateTimeFormatter").Implement<IDateTimeFormatter>()
+                .Implement<IDateTimeFormatter2>((IntPtr)(delegate* unmanaged<IntPtr, ABI.System.DateTimeOffset, IntPtr, IntPtr*, int>)&FormatInZone);
+            formatter.Results["Format"] = "1 January 2000";
+            var formatters = NativeObject.Factory("Windows.Globalization.DateTimeFormatting.DateTimeFormatter").Implement(GuidGenerator.GetIID(typeof(DateTimeFormatter._IDateTimeFormatterFactory)),
+                IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, YearFormat, MonthFormat, DayFormat, DayOfWeekFormat, IntPtr*, int>)&CreateFormatterDate);
+            formatters.Results["CreateDateTimeFormatterDate"] = formatter;
+
+            var cal = new Calendar(new[] { "nl-NL", "en-US" }, "GregorianCalendar", "24HourClock", "UTC");
+            cal.ChangeTimeZone("Europe/Amsterdam");
+            var zone = cal.GetTimeZone();
+            var shortName = cal.TimeZoneAsString(3);
+            var date = new DateTimeOffset(2000, 1, 1, 0, 0, 0, TimeSpan.Zero);
+            var text = new DateTimeFormatter(YearFormat.Full, MonthFormat.Numeric, DayFormat.Default, DayOfWeekFormat.None).Format(date, "UTC");
+
+            Assert.Equal(new[] { "CreateCalendarWithTimeZone(nl-NL|en-US, GregorianCalendar, 24HourClock, UTC)" }, calendars.Calls);
+            Assert.Equal(new[] { "PutString(Europe/Amsterdam)", "GetString()", "StringAtLength(3)" }, calendar.Calls);
+            Assert.Equal(("Europe/Amsterdam", "CET"), (zone, shortName));
+            Assert.Equal(NativeObject.Call("CreateDateTimeFormatterDate", YearFormat.Full, MonthFormat.Numeric, DayFormat.Default, DayOfWeekFormat.None), formatters.Calls[^1]);
+            Assert.Equal(new[] { NativeObject.Call("Format", ABI.System.DateTimeOffset.FromManaged(date).UniversalTime, "UTC") }, formatter.Calls);
+            Assert.Equal("1 January 2000", text);
+        }
+
+        [UnmanagedCallersOnly]
+        private static int CreateGroupings(IntPtr thisPtr, IntPtr language, IntPtr* result)
+        {
+            *result = ((NativeObject)NativeObject.Record(thisPtr, "Create", MarshalString.FromAbi(language))).GetRef(NativeObject.IID<ICharacterGroupings>());
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetAt(IntPtr thisPtr, uint index, IntPtr* item)
+        {
+            var items = (NativeObject[])NativeObject.Record(thisPtr, "GetAt", index);
+            *item = items[index].GetRef(NativeObject.IID<ICharacterGrouping>());
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetSize(IntPtr thisPtr, uint* size)
+        {
+            *size = (uint)((NativeObject[])NativeObject.Record(thisPtr, "Size")).Length;
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int First(IntPtr thisPtr, IntPtr* iterator)
+        {
+            *iterator = ((NativeObject)NativeObject.Record(thisPtr, "First")).GetRef(NativeObject.IID<IEnumerator<CharacterGrouping>>());
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int IteratorCurrent(IntPtr thisPtr, IntPtr* item)
+        {
+            var self = NativeObject.From(thisPtr);
+            *item = ((NativeObject[])self.Results["Items"])[(int)self.Results["At"]].GetRef(NativeObject.IID<ICharacterGrouping>());
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int IteratorHasCurrent(IntPtr thisPtr, byte* has)
+        {
+            var self = NativeObject.From(thisPtr);
+            *has = (int)self.Results["At"] < ((NativeObject[])self.Results["Items"]).Length ? (byte)1 : (byte)0;
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int IteratorMoveNext(IntPtr thisPtr, byte* has)
+        {
+            var self = NativeObject.From(thisPtr);
+            self.Results["At"] = (int)self.Results["At"] + 1;
+            *has = (int)self.Results["At"] < ((NativeObject[])self.Results["Items"]).Length ? (byte)1 : (byte)0;
+            return 0;
+        }
+
+        [Fact]
+        public void CharacterGroupingsReadsItsNativeVectorViewAndWalksItsIterator()
+        {
+            var items = new[] { new NativeObject("Windows.Globalization.Collation.CharacterGrouping").Implement<ICharacterGrouping>(), new NativeObject("Windows.Globalization.Collation.CharacterGrouping").Implement<ICharacterGrouping>() };
+            var iterator = new NativeObject().Implement<IEnumerator<CharacterGrouping>>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&IteratorCurrent,
+                (IntPtr)(delegate* unmanaged<IntPtr, byte*, int>)&IteratorHasCurrent, (IntPtr)(delegate* unmanaged<IntPtr, byte*, int>)&IteratorMoveNext);
+            iterator.Results["Items"] = items;
+            iterator.Results["At"] = 0;
+            var native = new NativeObject("Windows.Globalization.Collation.CharacterGroupings").Implement<ICharacterGroupings>()
+                .Implement<IReadOnlyList<CharacterGrouping>>((IntPtr)(delegate* unmanaged<IntPtr, uint, IntPtr*, int>)&GetAt, (IntPtr)(delegate* unmanaged<IntPtr, uint*, int>)&GetSize)
+                .Implement<IEnumerable<CharacterGrouping>>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&First);
+            native.Results["GetAt"] = native.Results["Size"] = items;
+            native.Results["First"] = iterator;
+            var factory = NativeObject.Factory("Windows.Globalization.Collation.CharacterGroupings").Implement(GuidGenerator.GetIID(typeof(CharacterGroupings._ICharacterGroupingsFactory)),
+                (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr*, int>)&CreateGroupings);
+            factory.Results["Create"] = native;
+
+            var groupings = new CharacterGroupings("ja");
+            var count = groupings.Count;
+            var second = groupings[1];
+            var all = groupings.ToList();
+
+            Assert.Equal(new[] { "Create(ja)" }, factory.Calls);
+            Assert.Equal(new[] { "Size()", "GetAt(1)", "First()" }, native.Calls);
+            Assert.Equal(2, count);
+            Assert.Equal(items[1][NativeObject.IID<ICharacterGrouping>()], ((IWinRTObject)second).NativeObject.ThisPtr);
+            Assert.Equal(items.Select(i => i[NativeObject.IID<ICharacterGrouping>()]), all.Select(g => ((IWinRTObject)g).NativeObject.ThisPtr));
         }
     }
 }

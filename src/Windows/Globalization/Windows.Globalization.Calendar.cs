@@ -28,6 +28,113 @@ namespace Windows.Globalization
         /// constructor body below depends on this pointer.
         /// </summary>
         private nint ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Globalization.ICalendar> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private global::Windows.Globalization.ICalendar _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: the constructors chain here, and marshaling comes here for a native object of this class.</summary>
+        internal Calendar(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Globalization.ICalendar))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Globalization.ICalendar>(CreateDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Globalization.ITimeZoneOnCalendar), new global::System.Lazy<global::Windows.Globalization.ITimeZoneOnCalendar>(CreateTimeZoneOnCalendarInterface) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>ICalendarFactory2: CreateCalendarWithTimeZone is slot 6.</summary>
+        internal sealed class _ICalendarFactory2
+        {
+            private static _ICalendarFactory2 _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _ICalendarFactory2 Instance => _instance ??= new _ICalendarFactory2();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<Calendar>.As(global::WinRT.GuidGenerator.GetIID(typeof(_ICalendarFactory2)));
+
+            public unsafe global::System.IntPtr CreateCalendarWithTimeZone(global::System.Collections.Generic.IEnumerable<string> languages, string calendar, string clock, string timeZoneId)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __languages = default;
+                global::System.IntPtr __calendar = default;
+                global::System.IntPtr __clock = default;
+                global::System.IntPtr __timeZoneId = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __languages = global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerable<string>>.FromManaged(languages);
+                    __calendar = global::WinRT.MarshalString.FromManaged(calendar);
+                    __clock = global::WinRT.MarshalString.FromManaged(clock);
+                    __timeZoneId = global::WinRT.MarshalString.FromManaged(timeZoneId);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __languages, __calendar, __clock, __timeZoneId, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerable<string>>.DisposeAbi(__languages);
+                    global::WinRT.MarshalString.DisposeAbi(__calendar);
+                    global::WinRT.MarshalString.DisposeAbi(__clock);
+                    global::WinRT.MarshalString.DisposeAbi(__timeZoneId);
+                }
+            }
+        }
+
+        /// <summary>ICalendarFactory: CreateCalendarDefaultCalendarAndClock is slot 6, CreateCalendar is slot 7.</summary>
+        internal sealed class _ICalendarFactory
+        {
+            private static _ICalendarFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _ICalendarFactory Instance => _instance ??= new _ICalendarFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<Calendar>.As(global::WinRT.GuidGenerator.GetIID(typeof(_ICalendarFactory)));
+
+            public unsafe global::System.IntPtr CreateCalendarDefaultCalendarAndClock(global::System.Collections.Generic.IEnumerable<string> languages)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __languages = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __languages = global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerable<string>>.FromManaged(languages);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __languages, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerable<string>>.DisposeAbi(__languages);
+                }
+            }
+
+            public unsafe global::System.IntPtr CreateCalendar(global::System.Collections.Generic.IEnumerable<string> languages, string calendar, string clock)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __languages = default;
+                global::System.IntPtr __calendar = default;
+                global::System.IntPtr __clock = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __languages = global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerable<string>>.FromManaged(languages);
+                    __calendar = global::WinRT.MarshalString.FromManaged(calendar);
+                    __clock = global::WinRT.MarshalString.FromManaged(clock);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[7])(thisPtr, __languages, __calendar, __clock, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerable<string>>.DisposeAbi(__languages);
+                    global::WinRT.MarshalString.DisposeAbi(__calendar);
+                    global::WinRT.MarshalString.DisposeAbi(__clock);
+                }
+            }
+        }
         /// <summary>
         /// Initializes a new instance of the <see cref="Calendar"/> class.
         /// </summary>

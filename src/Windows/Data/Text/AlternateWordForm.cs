@@ -21,7 +21,7 @@ namespace Windows.Data.Text
         /// Two wrappers are equal when they point to the same native object, even if they are
         /// different instances; null maps to IntPtr.Zero, so null == null holds.
         /// </summary>
-        public static bool operator ==(AlternateWordForm x, AlternateWordForm y) => (x?.ThisPtr ?? System.IntPtr.Zero) == (y?.ThisPtr ?? System.IntPtr.Zero);
+        public static bool operator ==(AlternateWordForm x, AlternateWordForm y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
         public static bool operator !=(AlternateWordForm x, AlternateWordForm y) => !(x == y);
         public override bool Equals(object obj) => obj is AlternateWordForm that && this == that;
         /// <summary>

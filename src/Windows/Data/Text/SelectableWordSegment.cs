@@ -22,7 +22,7 @@ namespace Windows.Data.Text
         /// Pointer comparison makes separately obtained wrappers for one native segment equal; a
         /// null side becomes IntPtr.Zero, so null == null is true.
         /// </summary>
-        public static bool operator ==(SelectableWordSegment x, SelectableWordSegment y) => (x?.ThisPtr ?? System.IntPtr.Zero) == (y?.ThisPtr ?? System.IntPtr.Zero);
+        public static bool operator ==(SelectableWordSegment x, SelectableWordSegment y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
         public static bool operator !=(SelectableWordSegment x, SelectableWordSegment y) => !(x == y);
         public override bool Equals(object obj) => obj is SelectableWordSegment that && this == that;
         /// <summary>

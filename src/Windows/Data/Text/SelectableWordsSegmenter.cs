@@ -53,7 +53,7 @@ namespace Windows.Data.Text
         /// <summary>
         /// Equal when both wrappers point to the same native segmenter; null counts as IntPtr.Zero.
         /// </summary>
-        public static bool operator ==(SelectableWordsSegmenter x, SelectableWordsSegmenter y) => (x?.ThisPtr ?? System.IntPtr.Zero) == (y?.ThisPtr ?? System.IntPtr.Zero);
+        public static bool operator ==(SelectableWordsSegmenter x, SelectableWordsSegmenter y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
         public static bool operator !=(SelectableWordsSegmenter x, SelectableWordsSegmenter y) => !(x == y);
         public override bool Equals(object obj) => obj is SelectableWordsSegmenter that && this == that;
         /// <summary>

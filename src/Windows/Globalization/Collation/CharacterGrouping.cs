@@ -19,6 +19,22 @@ namespace Windows.Globalization.Collation
         /// Reads _inner first and falls back to NativeObject only when _inner is null.
         /// </summary>
         private IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr: _inner.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Globalization.Collation.ICharacterGrouping> _defaultLazy;
+        private global::Windows.Globalization.Collation.ICharacterGrouping _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: the constructors chain here, and marshaling comes here for a native object of this class.</summary>
+        internal CharacterGrouping(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Globalization.Collation.ICharacterGrouping))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Globalization.Collation.ICharacterGrouping>(AsCharacterGrouping);
+        }
+
+        public static bool operator !=(CharacterGrouping x, CharacterGrouping y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         public static bool operator ==(CharacterGrouping x, CharacterGrouping y) => (x?.ThisPtr ?? IntPtr.Zero) == (y?.ThisPtr ?? IntPtr.Zero);
         public override bool Equals(object obj) => obj is CharacterGrouping that && this == that;
         /// <summary>

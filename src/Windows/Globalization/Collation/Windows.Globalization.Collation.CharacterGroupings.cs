@@ -38,6 +38,55 @@ namespace Windows.Globalization.Collation
             }
         }
 
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Globalization.Collation.ICharacterGroupings> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: the constructors chain here, and marshaling comes here for a native object of this class.</summary>
+        internal CharacterGroupings(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Globalization.Collation.ICharacterGroupings))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Globalization.Collation.ICharacterGroupings>(CreateCharacterGroupingsInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::System.Collections.Generic.IReadOnlyList<global::Windows.Globalization.Collation.CharacterGrouping>), new global::System.Lazy<global::System.Collections.Generic.IReadOnlyList<global::Windows.Globalization.Collation.CharacterGrouping>>(CreateReadOnlyListInterface) },
+                { typeof(global::System.Collections.Generic.IEnumerable<global::Windows.Globalization.Collation.CharacterGrouping>), new global::System.Lazy<global::System.Collections.Generic.IEnumerable<global::Windows.Globalization.Collation.CharacterGrouping>>(CreateEnumerableInterface) },
+            };
+        }
+
+        public static bool operator !=(CharacterGroupings x, CharacterGroupings y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>ICharacterGroupingsFactory: Create is slot 6.</summary>
+        internal sealed class _ICharacterGroupingsFactory
+        {
+            private static _ICharacterGroupingsFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _ICharacterGroupingsFactory Instance => _instance ??= new _ICharacterGroupingsFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<CharacterGroupings>.As(global::WinRT.GuidGenerator.GetIID(typeof(_ICharacterGroupingsFactory)));
+
+            public unsafe global::System.IntPtr Create(string language)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __language = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __language = global::WinRT.MarshalString.FromManaged(language);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __language, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__language);
+                }
+            }
+        }
+
         /// <summary>
         /// Activates a default instance through the activation factory and hands it to the chained
         /// constructor. Registration against ThisPtr comes after that chained constructor has run,
@@ -83,7 +132,7 @@ namespace Windows.Globalization.Collation
         /// object compare equal, and two nulls compare equal because both map to IntPtr.Zero.
         /// </summary>
         public static bool operator ==(CharacterGroupings x, CharacterGroupings y) =>
-            (x is null ? System.IntPtr.Zero : x.ThisPtr) == (y is null ? System.IntPtr.Zero : y.ThisPtr);
+            (x is null ? global::System.IntPtr.Zero : x.ThisPtr) == (y is null ? global::System.IntPtr.Zero : y.ThisPtr);
 
         public override bool Equals(object obj) => obj is CharacterGroupings other && this == other;
 

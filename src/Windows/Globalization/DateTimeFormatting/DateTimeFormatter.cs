@@ -21,6 +21,163 @@ namespace Windows.Globalization.DateTimeFormatting
     public sealed partial class DateTimeFormatter : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
         private IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr: _inner.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Globalization.DateTimeFormatting.IDateTimeFormatter> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private global::Windows.Globalization.DateTimeFormatting.IDateTimeFormatter _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: the constructors chain here, and marshaling comes here for a native object of this class.</summary>
+        internal DateTimeFormatter(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Globalization.DateTimeFormatting.IDateTimeFormatter))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Globalization.DateTimeFormatting.IDateTimeFormatter>(AsDateTimeFormatter);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Globalization.DateTimeFormatting.IDateTimeFormatter2), new global::System.Lazy<global::Windows.Globalization.DateTimeFormatting.IDateTimeFormatter2>(AsDateTimeFormatter2) },
+            };
+        }
+
+        public static bool operator !=(DateTimeFormatter x, DateTimeFormatter y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>IDateTimeFormatterFactory: CreateDateTimeFormatter is slot 6, CreateDateTimeFormatterLanguages is slot 7, CreateDateTimeFormatterContext is slot 8, CreateDateTimeFormatterDate is slot 9, CreateDateTimeFormatterTime is slot 10, CreateDateTimeFormatterDateTimeLanguages is slot 11, CreateDateTimeFormatterDateTimeContext is slot 12.</summary>
+        internal sealed class _IDateTimeFormatterFactory
+        {
+            private static _IDateTimeFormatterFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IDateTimeFormatterFactory Instance => _instance ??= new _IDateTimeFormatterFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<DateTimeFormatter>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IDateTimeFormatterFactory)));
+
+            public unsafe global::System.IntPtr CreateDateTimeFormatter(string formatTemplate)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __formatTemplate = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __formatTemplate = global::WinRT.MarshalString.FromManaged(formatTemplate);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __formatTemplate, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__formatTemplate);
+                }
+            }
+
+            public unsafe global::System.IntPtr CreateDateTimeFormatterLanguages(string formatTemplate, global::System.Collections.Generic.IEnumerable<string> languages)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __formatTemplate = default;
+                global::System.IntPtr __languages = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __formatTemplate = global::WinRT.MarshalString.FromManaged(formatTemplate);
+                    __languages = global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerable<string>>.FromManaged(languages);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[7])(thisPtr, __formatTemplate, __languages, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__formatTemplate);
+                    global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerable<string>>.DisposeAbi(__languages);
+                }
+            }
+
+            public unsafe global::System.IntPtr CreateDateTimeFormatterContext(string formatTemplate, global::System.Collections.Generic.IEnumerable<string> languages, string geographicRegion, string calendar, string clock)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __formatTemplate = default;
+                global::System.IntPtr __languages = default;
+                global::System.IntPtr __geographicRegion = default;
+                global::System.IntPtr __calendar = default;
+                global::System.IntPtr __clock = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __formatTemplate = global::WinRT.MarshalString.FromManaged(formatTemplate);
+                    __languages = global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerable<string>>.FromManaged(languages);
+                    __geographicRegion = global::WinRT.MarshalString.FromManaged(geographicRegion);
+                    __calendar = global::WinRT.MarshalString.FromManaged(calendar);
+                    __clock = global::WinRT.MarshalString.FromManaged(clock);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[8])(thisPtr, __formatTemplate, __languages, __geographicRegion, __calendar, __clock, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__formatTemplate);
+                    global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerable<string>>.DisposeAbi(__languages);
+                    global::WinRT.MarshalString.DisposeAbi(__geographicRegion);
+                    global::WinRT.MarshalString.DisposeAbi(__calendar);
+                    global::WinRT.MarshalString.DisposeAbi(__clock);
+                }
+            }
+
+            public unsafe global::System.IntPtr CreateDateTimeFormatterDate(global::Windows.Globalization.DateTimeFormatting.YearFormat yearFormat, global::Windows.Globalization.DateTimeFormatting.MonthFormat monthFormat, global::Windows.Globalization.DateTimeFormatting.DayFormat dayFormat, global::Windows.Globalization.DateTimeFormatting.DayOfWeekFormat dayOfWeekFormat)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Globalization.DateTimeFormatting.YearFormat, global::Windows.Globalization.DateTimeFormatting.MonthFormat, global::Windows.Globalization.DateTimeFormatting.DayFormat, global::Windows.Globalization.DateTimeFormatting.DayOfWeekFormat, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[9])(thisPtr, yearFormat, monthFormat, dayFormat, dayOfWeekFormat, &__retval));
+                return __retval;
+            }
+
+            public unsafe global::System.IntPtr CreateDateTimeFormatterTime(global::Windows.Globalization.DateTimeFormatting.HourFormat hourFormat, global::Windows.Globalization.DateTimeFormatting.MinuteFormat minuteFormat, global::Windows.Globalization.DateTimeFormatting.SecondFormat secondFormat)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Globalization.DateTimeFormatting.HourFormat, global::Windows.Globalization.DateTimeFormatting.MinuteFormat, global::Windows.Globalization.DateTimeFormatting.SecondFormat, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[10])(thisPtr, hourFormat, minuteFormat, secondFormat, &__retval));
+                return __retval;
+            }
+
+            public unsafe global::System.IntPtr CreateDateTimeFormatterDateTimeLanguages(global::Windows.Globalization.DateTimeFormatting.YearFormat yearFormat, global::Windows.Globalization.DateTimeFormatting.MonthFormat monthFormat, global::Windows.Globalization.DateTimeFormatting.DayFormat dayFormat, global::Windows.Globalization.DateTimeFormatting.DayOfWeekFormat dayOfWeekFormat, global::Windows.Globalization.DateTimeFormatting.HourFormat hourFormat, global::Windows.Globalization.DateTimeFormatting.MinuteFormat minuteFormat, global::Windows.Globalization.DateTimeFormatting.SecondFormat secondFormat, global::System.Collections.Generic.IEnumerable<string> languages)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __languages = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __languages = global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerable<string>>.FromManaged(languages);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Globalization.DateTimeFormatting.YearFormat, global::Windows.Globalization.DateTimeFormatting.MonthFormat, global::Windows.Globalization.DateTimeFormatting.DayFormat, global::Windows.Globalization.DateTimeFormatting.DayOfWeekFormat, global::Windows.Globalization.DateTimeFormatting.HourFormat, global::Windows.Globalization.DateTimeFormatting.MinuteFormat, global::Windows.Globalization.DateTimeFormatting.SecondFormat, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[11])(thisPtr, yearFormat, monthFormat, dayFormat, dayOfWeekFormat, hourFormat, minuteFormat, secondFormat, __languages, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerable<string>>.DisposeAbi(__languages);
+                }
+            }
+
+            public unsafe global::System.IntPtr CreateDateTimeFormatterDateTimeContext(global::Windows.Globalization.DateTimeFormatting.YearFormat yearFormat, global::Windows.Globalization.DateTimeFormatting.MonthFormat monthFormat, global::Windows.Globalization.DateTimeFormatting.DayFormat dayFormat, global::Windows.Globalization.DateTimeFormatting.DayOfWeekFormat dayOfWeekFormat, global::Windows.Globalization.DateTimeFormatting.HourFormat hourFormat, global::Windows.Globalization.DateTimeFormatting.MinuteFormat minuteFormat, global::Windows.Globalization.DateTimeFormatting.SecondFormat secondFormat, global::System.Collections.Generic.IEnumerable<string> languages, string geographicRegion, string calendar, string clock)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __languages = default;
+                global::System.IntPtr __geographicRegion = default;
+                global::System.IntPtr __calendar = default;
+                global::System.IntPtr __clock = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __languages = global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerable<string>>.FromManaged(languages);
+                    __geographicRegion = global::WinRT.MarshalString.FromManaged(geographicRegion);
+                    __calendar = global::WinRT.MarshalString.FromManaged(calendar);
+                    __clock = global::WinRT.MarshalString.FromManaged(clock);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Globalization.DateTimeFormatting.YearFormat, global::Windows.Globalization.DateTimeFormatting.MonthFormat, global::Windows.Globalization.DateTimeFormatting.DayFormat, global::Windows.Globalization.DateTimeFormatting.DayOfWeekFormat, global::Windows.Globalization.DateTimeFormatting.HourFormat, global::Windows.Globalization.DateTimeFormatting.MinuteFormat, global::Windows.Globalization.DateTimeFormatting.SecondFormat, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[12])(thisPtr, yearFormat, monthFormat, dayFormat, dayOfWeekFormat, hourFormat, minuteFormat, secondFormat, __languages, __geographicRegion, __calendar, __clock, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerable<string>>.DisposeAbi(__languages);
+                    global::WinRT.MarshalString.DisposeAbi(__geographicRegion);
+                    global::WinRT.MarshalString.DisposeAbi(__calendar);
+                    global::WinRT.MarshalString.DisposeAbi(__clock);
+                }
+            }
+        }
         /// <summary>
         /// This template-only overload passes no languages, region, calendar or clock, so any such
         /// settings are left to the native factory.

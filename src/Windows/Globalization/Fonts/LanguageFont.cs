@@ -19,6 +19,22 @@ namespace Windows.Globalization.Fonts
     public sealed partial class LanguageFont : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
         private IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr: _inner.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Globalization.Fonts.ILanguageFont> _defaultLazy;
+        private global::Windows.Globalization.Fonts.ILanguageFont _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: the constructors chain here, and marshaling comes here for a native object of this class.</summary>
+        internal LanguageFont(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Globalization.Fonts.ILanguageFont))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Globalization.Fonts.ILanguageFont>(AsLanguageFont);
+        }
+
+        public static bool operator !=(LanguageFont x, LanguageFont y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Null operands map to IntPtr.Zero, so two nulls are equal, and a null differs from any
         /// wrapper whose pointer is non-zero.
@@ -58,6 +74,50 @@ namespace Windows.Globalization.Fonts
     public sealed partial class LanguageFontGroup : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
         private IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr: _inner.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Globalization.Fonts.ILanguageFontGroup> _defaultLazy;
+        private global::Windows.Globalization.Fonts.ILanguageFontGroup _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: the constructors chain here, and marshaling comes here for a native object of this class.</summary>
+        internal LanguageFontGroup(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Globalization.Fonts.ILanguageFontGroup))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Globalization.Fonts.ILanguageFontGroup>(AsLanguageFontGroup);
+        }
+
+        public static bool operator !=(LanguageFontGroup x, LanguageFontGroup y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>ILanguageFontGroupFactory: CreateLanguageFontGroup is slot 6.</summary>
+        internal sealed class _ILanguageFontGroupFactory
+        {
+            private static _ILanguageFontGroupFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _ILanguageFontGroupFactory Instance => _instance ??= new _ILanguageFontGroupFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<LanguageFontGroup>.As(global::WinRT.GuidGenerator.GetIID(typeof(_ILanguageFontGroupFactory)));
+
+            public unsafe global::System.IntPtr CreateLanguageFontGroup(string languageTag)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __languageTag = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __languageTag = global::WinRT.MarshalString.FromManaged(languageTag);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __languageTag, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__languageTag);
+                }
+            }
+        }
         /// <summary>
         /// The factory call sits in a lambda that is invoked at once. A constructor initializer
         /// must be a single expression and cannot hold a try/finally block directly.

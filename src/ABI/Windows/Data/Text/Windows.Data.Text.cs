@@ -22,7 +22,7 @@ namespace ABI.Windows.Data.Text
     internal interface IAlternateWordForm : global::Windows.Data.Text.IAlternateWordForm
     {
         public static IntPtr AbiToProjectionVftablePtr;
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_get_NormalizationFormat_2(IntPtr thisPtr, global::Windows.Data.Text.AlternateNormalizationFormat* value)
         {
             global::Windows.Data.Text.AlternateNormalizationFormat __value = default;

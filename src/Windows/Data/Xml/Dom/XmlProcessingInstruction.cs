@@ -28,7 +28,7 @@ namespace Windows.Data.Xml.Dom
         /// native node are equal; a null operand counts as IntPtr.Zero, so null == null is true and
         /// neither side is dereferenced when null.
         /// </summary>
-        public static bool operator ==(XmlProcessingInstruction x, XmlProcessingInstruction y) => (x?.ThisPtr ?? System.IntPtr.Zero) == (y?.ThisPtr ?? System.IntPtr.Zero);
+        public static bool operator ==(XmlProcessingInstruction x, XmlProcessingInstruction y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
         public static bool operator !=(XmlProcessingInstruction x, XmlProcessingInstruction y) => !(x == y);
         /// <summary>
         /// The type pattern rejects null and objects of other types before any pointer comparison

@@ -26,7 +26,7 @@ namespace Windows.Data.Xml.Dom
         /// Equality is pointer equality on the native node, so two wrappers obtained separately for
         /// one text node compare equal; a null side becomes IntPtr.Zero, making null == null true.
         /// </summary>
-        public static bool operator ==(XmlText x, XmlText y) => (x?.ThisPtr ?? System.IntPtr.Zero) == (y?.ThisPtr ?? System.IntPtr.Zero);
+        public static bool operator ==(XmlText x, XmlText y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
         public static bool operator !=(XmlText x, XmlText y) => !(x == y);
         /// <summary>
         /// A non-XmlText argument, including null, fails the pattern and returns false before the

@@ -218,7 +218,7 @@ namespace ABI.Windows.Data.Xml.Dom
         /// code cannot call an UnmanagedCallersOnly method directly, and its parameters and int
         /// return type must stay blittable.
         /// </summary>
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static int Do_Abi_put_Data_2(IntPtr thisPtr, IntPtr value)
         {
             // No exception may leave this method, because an exception escaping an
