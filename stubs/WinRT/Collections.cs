@@ -1,8 +1,8 @@
 /*
  * Stand-in for the runtime support library: the mapped generic collections. A managed
  * IEnumerable<T> goes to native code as an IIterable<T> CCW whose iterators walk it; a native
- * IVectorView<T> comes to managed code as an IReadOnlyList<T>, and a native IIterable<T> as an
- * IEnumerable<T> that walks the native iterator. Elements cross as their ABI form:
+ * IVectorView<T> comes to managed code as an IReadOnlyList<T>, a native IVector<T> as an IList<T>,
+ * and a native IIterable<T> as an IEnumerable<T> that walks the native iterator. Elements cross as their ABI form:
  * HSTRINGs for strings, one byte for bool, interface pointers for objects, and blittable values
  * as they are.
  */
@@ -368,5 +368,181 @@ namespace ABI.System.Collections.Generic
         global::System.Collections.Generic.IEnumerator<T> global::System.Collections.Generic.IEnumerable<T>.GetEnumerator() => IReadOnlyList<T>.ViewOf(this).GetEnumerator();
 
         IEnumerator IEnumerable.GetEnumerator() => IReadOnlyList<T>.ViewOf(this).GetEnumerator();
+    }
+
+    /// <summary>
+    /// IVector&lt;T&gt; as IList&lt;T&gt;: GetAt 6, get_Size 7, GetView 8, IndexOf 9, SetAt 10, InsertAt 11,
+    /// RemoveAt 12, Append 13, RemoveAtEnd 14, Clear 15. A wrapper that holds a native vector is cast to
+    /// IList&lt;T&gt; through this interface.
+    /// </summary>
+    [DynamicInterfaceCastableImplementation]
+    internal unsafe interface IList<T> : global::System.Collections.Generic.IList<T>
+    {
+        internal static IntPtr ThisPtrOf(object self) => ((IWinRTObject)self).GetObjectReferenceForType(typeof(global::System.Collections.Generic.IList<T>).TypeHandle).ThisPtr;
+
+        internal static T GetAt(IntPtr thisPtr, int index)
+        {
+            if (index < 0)
+            {
+                throw new ArgumentOutOfRangeException(nameof(index));
+            }
+            var item = stackalloc byte[ElementMarshaler<T>.AbiSize];
+            ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, uint, void*, int>)(*(IntPtr**)thisPtr)[6])(thisPtr, (uint)index, item));
+            try
+            {
+                return ElementMarshaler<T>.FromAbi(item);
+            }
+            finally
+            {
+                ElementMarshaler<T>.DisposeAbi(item);
+            }
+        }
+
+        internal static int Size(IntPtr thisPtr)
+        {
+            uint size;
+            ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, uint*, int>)(*(IntPtr**)thisPtr)[7])(thisPtr, &size));
+            return (int)size;
+        }
+
+        /// <summary>
+        /// Calls a slot that takes an index (or none, where index is null) and one element. The
+        /// element goes by value in its ABI form: a pointer, or an integer of its size.
+        /// </summary>
+        internal static int WithItem(IntPtr thisPtr, int slot, uint? index, T value)
+        {
+            if (typeof(T) == typeof(float) || typeof(T) == typeof(double) || ElementMarshaler<T>.AbiSize > sizeof(long))
+            {
+                throw new NotSupportedException($"{typeof(T)} elements are not passed by value here.");
+            }
+            long abi = 0;
+            ElementMarshaler<T>.ToAbi(value, &abi);
+            try
+            {
+                var fn = (*(IntPtr**)thisPtr)[slot];
+                return (index, ElementMarshaler<T>.AbiSize) switch
+                {
+                    (null, 1) => ((delegate* unmanaged[Stdcall]<IntPtr, byte, int>)fn)(thisPtr, (byte)abi),
+                    (null, 2) => ((delegate* unmanaged[Stdcall]<IntPtr, ushort, int>)fn)(thisPtr, (ushort)abi),
+                    (null, 4) => ((delegate* unmanaged[Stdcall]<IntPtr, uint, int>)fn)(thisPtr, (uint)abi),
+                    (null, _) => ((delegate* unmanaged[Stdcall]<IntPtr, long, int>)fn)(thisPtr, abi),
+                    (_, 1) => ((delegate* unmanaged[Stdcall]<IntPtr, uint, byte, int>)fn)(thisPtr, index.Value, (byte)abi),
+                    (_, 2) => ((delegate* unmanaged[Stdcall]<IntPtr, uint, ushort, int>)fn)(thisPtr, index.Value, (ushort)abi),
+                    (_, 4) => ((delegate* unmanaged[Stdcall]<IntPtr, uint, uint, int>)fn)(thisPtr, index.Value, (uint)abi),
+                    _ => ((delegate* unmanaged[Stdcall]<IntPtr, uint, long, int>)fn)(thisPtr, index.Value, abi),
+                };
+            }
+            finally
+            {
+                ElementMarshaler<T>.DisposeAbi(&abi);
+            }
+        }
+
+        internal static int IndexOf(IntPtr thisPtr, T value)
+        {
+            uint index;
+            byte found;
+            var fn = (*(IntPtr**)thisPtr)[9];
+            if (typeof(T) == typeof(float) || typeof(T) == typeof(double) || ElementMarshaler<T>.AbiSize > sizeof(long))
+            {
+                throw new NotSupportedException($"{typeof(T)} elements are not passed by value here.");
+            }
+            long abi = 0;
+            ElementMarshaler<T>.ToAbi(value, &abi);
+            try
+            {
+                ExceptionHelpers.ThrowExceptionForHR(ElementMarshaler<T>.AbiSize switch
+                {
+                    1 => ((delegate* unmanaged[Stdcall]<IntPtr, byte, uint*, byte*, int>)fn)(thisPtr, (byte)abi, &index, &found),
+                    2 => ((delegate* unmanaged[Stdcall]<IntPtr, ushort, uint*, byte*, int>)fn)(thisPtr, (ushort)abi, &index, &found),
+                    4 => ((delegate* unmanaged[Stdcall]<IntPtr, uint, uint*, byte*, int>)fn)(thisPtr, (uint)abi, &index, &found),
+                    _ => ((delegate* unmanaged[Stdcall]<IntPtr, long, uint*, byte*, int>)fn)(thisPtr, abi, &index, &found),
+                });
+            }
+            finally
+            {
+                ElementMarshaler<T>.DisposeAbi(&abi);
+            }
+            return found != 0 ? (int)index : -1;
+        }
+
+        internal static void RemoveAt(IntPtr thisPtr, int index)
+        {
+            if (index < 0)
+            {
+                throw new ArgumentOutOfRangeException(nameof(index));
+            }
+            ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, uint, int>)(*(IntPtr**)thisPtr)[12])(thisPtr, (uint)index));
+        }
+
+        T global::System.Collections.Generic.IList<T>.this[int index]
+        {
+            get => GetAt(ThisPtrOf(this), index);
+            set => ExceptionHelpers.ThrowExceptionForHR(WithItem(ThisPtrOf(this), 10, index >= 0 ? (uint)index : throw new ArgumentOutOfRangeException(nameof(index)), value));
+        }
+
+        int global::System.Collections.Generic.IList<T>.IndexOf(T item) => IndexOf(ThisPtrOf(this), item);
+
+        void global::System.Collections.Generic.IList<T>.Insert(int index, T item) => ExceptionHelpers.ThrowExceptionForHR(WithItem(ThisPtrOf(this), 11, index >= 0 ? (uint)index : throw new ArgumentOutOfRangeException(nameof(index)), item));
+
+        void global::System.Collections.Generic.IList<T>.RemoveAt(int index) => RemoveAt(ThisPtrOf(this), index);
+    }
+
+    /// <summary>The ICollection&lt;T&gt; members that IList&lt;T&gt; inherits, over the same native vector.</summary>
+    [DynamicInterfaceCastableImplementation]
+    internal unsafe interface ICollection<T> : global::System.Collections.Generic.ICollection<T>
+    {
+        int global::System.Collections.Generic.ICollection<T>.Count => IList<T>.Size(IList<T>.ThisPtrOf(this));
+
+        bool global::System.Collections.Generic.ICollection<T>.IsReadOnly => false;
+
+        void global::System.Collections.Generic.ICollection<T>.Add(T item) => ExceptionHelpers.ThrowExceptionForHR(IList<T>.WithItem(IList<T>.ThisPtrOf(this), 13, null, item));
+
+        void global::System.Collections.Generic.ICollection<T>.Clear()
+        {
+            var thisPtr = IList<T>.ThisPtrOf(this);
+            ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, int>)(*(IntPtr**)thisPtr)[15])(thisPtr));
+        }
+
+        bool global::System.Collections.Generic.ICollection<T>.Contains(T item) => IList<T>.IndexOf(IList<T>.ThisPtrOf(this), item) >= 0;
+
+        void global::System.Collections.Generic.ICollection<T>.CopyTo(T[] array, int arrayIndex)
+        {
+            var thisPtr = IList<T>.ThisPtrOf(this);
+            int count = IList<T>.Size(thisPtr);
+            if (array.Length - arrayIndex < count)
+            {
+                throw new ArgumentException("The array is too small.", nameof(array));
+            }
+            for (int i = 0; i < count; i++)
+            {
+                array[arrayIndex + i] = IList<T>.GetAt(thisPtr, i);
+            }
+        }
+
+        bool global::System.Collections.Generic.ICollection<T>.Remove(T item)
+        {
+            var thisPtr = IList<T>.ThisPtrOf(this);
+            int index = IList<T>.IndexOf(thisPtr, item);
+            if (index < 0)
+            {
+                return false;
+            }
+            IList<T>.RemoveAt(thisPtr, index);
+            return true;
+        }
+
+        global::System.Collections.Generic.IEnumerator<T> global::System.Collections.Generic.IEnumerable<T>.GetEnumerator()
+        {
+            var thisPtr = IList<T>.ThisPtrOf(this);
+            var items = new global::System.Collections.Generic.List<T>();
+            for (int i = 0, count = IList<T>.Size(thisPtr); i < count; i++)
+            {
+                items.Add(IList<T>.GetAt(thisPtr, i));
+            }
+            return items.GetEnumerator();
+        }
+
+        IEnumerator IEnumerable.GetEnumerator() => ((global::System.Collections.Generic.IEnumerable<T>)this).GetEnumerator();
     }
 }

@@ -2,6 +2,8 @@ using System;
 using System.Runtime.InteropServices;
 using System.Collections.Generic;
 using System.Linq;
+using Windows.Data.Json;
+using Windows.Data.Text;
 using Windows.Foundation;
 using Windows.Globalization;
 using Windows.Globalization.Collation;
@@ -280,6 +282,121 @@ namespace Windows.Tests
             Assert.Equal(2, count);
             Assert.Equal(items[1][NativeObject.IID<ICharacterGrouping>()], ((IWinRTObject)second).NativeObject.ThisPtr);
             Assert.Equal(items.Select(i => i[NativeObject.IID<ICharacterGrouping>()]), all.Select(g => ((IWinRTObject)g).NativeObject.ThisPtr));
+        }
+
+        [UnmanagedCallersOnly]
+        private static int Append(IntPtr thisPtr, IntPtr item)
+        {
+            var self = NativeObject.From(thisPtr);
+            self.Calls.Add(NativeObject.Call("Append", item));
+            ((List<IntPtr>)self.Results["Items"]).Add(item);
+            Unknown.AddRef(item);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int VectorSize(IntPtr thisPtr, uint* size)
+        {
+            var self = NativeObject.From(thisPtr);
+            self.Calls.Add("Size()");
+            *size = (uint)((List<IntPtr>)self.Results["Items"]).Count;
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int VectorGetAt(IntPtr thisPtr, uint index, IntPtr* item)
+        {
+            var self = NativeObject.From(thisPtr);
+            self.Calls.Add(NativeObject.Call("GetAt", index));
+            *item = ((List<IntPtr>)self.Results["Items"])[(int)index];
+            Unknown.AddRef(*item);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetNumber(IntPtr thisPtr, double* value)
+        {
+            *value = (double)NativeObject.Record(thisPtr, "GetNumber");
+            return 0;
+        }
+
+        [Fact]
+        public void JsonArrayIsActivatedAndItsListAndValueMembersReachTheNativeArray()
+        {
+            IntPtr getString = (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetString, getNumber = (IntPtr)(delegate* unmanaged<IntPtr, double*, int>)&GetNumber;
+            var native = new NativeObject("Windows.Data.Json.JsonArray").Implement<IJsonArray>()
+                .Implement<IJsonValue>(IntPtr.Zero, getString)
+                .Implement<IList<IJsonValue>>((IntPtr)(delegate* unmanaged<IntPtr, uint, IntPtr*, int>)&VectorGetAt, (IntPtr)(delegate* unmanaged<IntPtr, uint*, int>)&VectorSize,
+                    IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&Append);
+            native.Results["Items"] = new List<IntPtr>();
+            native.Results["GetString"] = "[42]";
+            NativeObject.Factory("Windows.Data.Json.JsonArray").Results["ActivateInstance"] = native;
+            var number = new NativeObject().Implement<IJsonValue>(IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, getNumber);
+            number.Results["GetNumber"] = 42.0;
+
+            var array = new JsonArray();
+            array.Add(MarshalInterface<IJsonValue>.FromAbi(number.Identity));
+            var count = array.Count;
+            var first = array[0].GetNumber();
+            var text = array.Stringify();
+
+            Assert.Equal(new[] { NativeObject.Call("Append", number[NativeObject.IID<IJsonValue>()]), "Size()", "GetAt(0)", "GetString()" }, native.Calls);
+            Assert.Equal((1, 42.0, "[42]"), (count, first, text));
+        }
+
+        [UnmanagedCallersOnly]
+        private static int CreateWithTag(IntPtr thisPtr, IntPtr languageTag, IntPtr* result)
+        {
+            *result = ((NativeObject)NativeObject.Record(thisPtr, "Create", MarshalString.FromAbi(languageTag))).GetRef(NativeObject.IID<ITextPredictionGenerator>());
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetCandidates(IntPtr thisPtr, IntPtr input, uint max, TextPredictionOptions options, IntPtr previous, IntPtr* operation)
+        {
+            NativeObject.Record(thisPtr, "GetCandidatesAsync", MarshalString.FromAbi(input), max, options, string.Join("|", NativeObject.ReadStrings(previous)));
+            *operation = IntPtr.Zero;
+            return 0;
+        }
+
+        [Fact]
+        public void TextPredictionGeneratorPassesItsOptionsAndPreviousStringsToTheNativeGenerator()
+        {
+            var native = new NativeObject("Windows.Data.Text.TextPredictionGenerator").Implement<ITextPredictionGenerator>()
+                .Implement<ITextPredictionGenerator2>(IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, uint, TextPredictionOptions, IntPtr, IntPtr*, int>)&GetCandidates);
+            var factory = NativeObject.Factory("Windows.Data.Text.TextPredictionGenerator").Implement(GuidGenerator.GetIID(typeof(TextPredictionGenerator._ITextPredictionGeneratorFactory)),
+                (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr*, int>)&CreateWithTag);
+            factory.Results["Create"] = native;
+
+            var generator = new TextPredictionGenerator("ja");
+            var candidates = generator.GetCandidatesAsync("kyou", 5u, TextPredictionOptions.Predictions | TextPredictionOptions.Corrections, new[] { "ashita", "wa" });
+
+            Assert.Null(candidates);
+            Assert.Equal(new[] { "Create(ja)" }, factory.Calls);
+            Assert.Equal(new[] { NativeObject.Call("GetCandidatesAsync", "kyou", 5u, TextPredictionOptions.Predictions | TextPredictionOptions.Corrections, "ashita|wa") }, native.Calls);
+        }
+
+        private sealed class ManagedWordForm : IAlternateWordForm
+        {
+            public AlternateNormalizationFormat NormalizationFormat => AlternateNormalizationFormat.Currency;
+        }
+
+        [Fact]
+        public void NativeCallerReadsAManagedAlternateWordFormThroughTheBuiltVtable()
+        {
+            var ptr = MarshalInterface<IAlternateWordForm>.FromManaged(new ManagedWordForm());
+            try
+            {
+                AlternateNormalizationFormat format;
+                var hr = ((delegate* unmanaged[Stdcall]<IntPtr, AlternateNormalizationFormat*, int>)(*(IntPtr**)ptr)[8])(ptr, &format);
+
+                Assert.Equal(0, hr);
+                Assert.Equal(AlternateNormalizationFormat.Currency, format);
+            }
+            finally
+            {
+                MarshalInterface<IAlternateWordForm>.DisposeAbi(ptr);
+            }
         }
     }
 }

@@ -30,12 +30,31 @@ namespace Windows.Data.Pdf
         /// </summary>
         private global::System.IntPtr ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
 
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IPdfPage> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: the constructors chain here, and marshaling comes here for a native object of this class.</summary>
+        internal PdfPage(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IPdfPage))));
+            _defaultLazy = new global::System.Lazy<IPdfPage>(AsPdfPageInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::System.IDisposable), new global::System.Lazy<global::System.IDisposable>(AsDisposableInterface) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// A null operand counts as IntPtr.Zero, so two nulls are equal and null never equals a
         /// wrapper with a live pointer; two separate wrappers over one native object are equal
         /// because only pointers are compared.
         /// </summary>
         public static bool operator ==(global::Windows.Data.Pdf.PdfPage x, global::Windows.Data.Pdf.PdfPage y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
+        public static bool operator !=(global::Windows.Data.Pdf.PdfPage x, global::Windows.Data.Pdf.PdfPage y) => !(x == y);
         /// <summary>
         /// The pattern test rejects null and other types before the pointer comparison, so a
         /// foreign argument simply yields false.
@@ -120,11 +139,25 @@ namespace Windows.Data.Pdf
         /// </summary>
         private global::System.IntPtr ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
 
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IPdfPageDimensions> _defaultLazy;
+
+        /// <summary>Wraps an object reference: the constructors chain here, and marshaling comes here for a native object of this class.</summary>
+        internal PdfPageDimensions(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IPdfPageDimensions))));
+            _defaultLazy = new global::System.Lazy<IPdfPageDimensions>(AsPdfPageDimensionsInterface);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Compares native pointers with null treated as IntPtr.Zero, so dimension objects obtained
         /// separately for one native instance compare equal.
         /// </summary>
         public static bool operator ==(global::Windows.Data.Pdf.PdfPageDimensions x, global::Windows.Data.Pdf.PdfPageDimensions y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
+        public static bool operator !=(global::Windows.Data.Pdf.PdfPageDimensions x, global::Windows.Data.Pdf.PdfPageDimensions y) => !(x == y);
         public override bool Equals(object obj) => obj is PdfPageDimensions that && this == that;
         /// <summary>
         /// Uses the pointer compared by ==, keeping hashing consistent with Equals.
@@ -182,6 +215,19 @@ namespace Windows.Data.Pdf
         /// </summary>
         private global::System.IntPtr ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
 
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IPdfPageRenderOptions> _defaultLazy;
+
+        /// <summary>Wraps an object reference: the constructors chain here, and marshaling comes here for a native object of this class.</summary>
+        internal PdfPageRenderOptions(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IPdfPageRenderOptions))));
+            _defaultLazy = new global::System.Lazy<IPdfPageRenderOptions>(AsPdfPageRenderOptionsInterface);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Activates a new native instance through the class's activation factory and passes that
         /// reference to the chained constructor. That constructor has to set _inner before this
@@ -202,6 +248,7 @@ namespace Windows.Data.Pdf
         /// IntPtr.Zero.
         /// </summary>
         public static bool operator ==(global::Windows.Data.Pdf.PdfPageRenderOptions x, global::Windows.Data.Pdf.PdfPageRenderOptions y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
+        public static bool operator !=(global::Windows.Data.Pdf.PdfPageRenderOptions x, global::Windows.Data.Pdf.PdfPageRenderOptions y) => !(x == y);
         public override bool Equals(object obj) => obj is PdfPageRenderOptions that && this == that;
         /// <summary>
         /// Hashes the pointer used by ==, so hashing agrees with Equals.
@@ -258,6 +305,27 @@ namespace Windows.Data.Json
         /// </summary>
         private global::System.IntPtr ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
 
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IJsonArray> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: the constructors chain here, and marshaling comes here for a native object of this class.</summary>
+        internal JsonArray(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IJsonArray))));
+            _defaultLazy = new global::System.Lazy<IJsonArray>(AsJsonArrayInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Data.Json.IJsonValue), new global::System.Lazy<global::Windows.Data.Json.IJsonValue>(AsJsonValueInterface) },
+                { typeof(global::System.Collections.Generic.IList<global::Windows.Data.Json.IJsonValue>), new global::System.Lazy<global::System.Collections.Generic.IList<global::Windows.Data.Json.IJsonValue>>(AsListInterface) },
+                { typeof(global::System.Collections.Generic.IEnumerable<global::Windows.Data.Json.IJsonValue>), new global::System.Lazy<global::System.Collections.Generic.IEnumerable<global::Windows.Data.Json.IJsonValue>>(AsEnumerableInterface) },
+                { typeof(global::Windows.Foundation.IStringable), new global::System.Lazy<global::Windows.Foundation.IStringable>(AsStringableInterface) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Same activation sequence as PdfPageRenderOptions: activate through the factory, chain to
         /// set _inner, register the wrapper against ThisPtr, then call Init.
@@ -273,6 +341,7 @@ namespace Windows.Data.Json
         /// native arrays compare unequal, while two wrappers of one native array compare equal.
         /// </summary>
         public static bool operator ==(global::Windows.Data.Json.JsonArray x, global::Windows.Data.Json.JsonArray y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
+        public static bool operator !=(global::Windows.Data.Json.JsonArray x, global::Windows.Data.Json.JsonArray y) => !(x == y);
         public override bool Equals(object obj) => obj is JsonArray that && this == that;
         public override int GetHashCode() => ThisPtr.GetHashCode();
         /// <summary>
@@ -337,6 +406,7 @@ namespace Windows.Data.Json
         /// </summary>
         private global::System.Collections.Generic.IEnumerable<global::Windows.Data.Json.IJsonValue> AsInternal(InterfaceTag<global::System.Collections.Generic.IEnumerable<global::Windows.Data.Json.IJsonValue>> _) => ((global::System.Lazy<global::System.Collections.Generic.IEnumerable<global::Windows.Data.Json.IJsonValue>>)_lazyInterfaces[typeof(global::System.Collections.Generic.IEnumerable<global::Windows.Data.Json.IJsonValue>)]).Value;
         public global::System.Collections.Generic.IEnumerator<global::Windows.Data.Json.IJsonValue> GetEnumerator() => this.AsInternal(new InterfaceTag<global::System.Collections.Generic.IEnumerable<global::Windows.Data.Json.IJsonValue>>()).GetEnumerator();
+        global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
         /// <summary>
         /// The IStringable entry is used only by ToString.
         /// </summary>

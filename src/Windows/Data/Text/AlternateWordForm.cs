@@ -17,6 +17,20 @@ namespace Windows.Data.Text
         /// Takes the pointer from _inner and falls back to NativeObject when _inner is null.
         /// </summary>
         private global::System.IntPtr ThisPtr => _inner == null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Data.Text.IAlternateWordForm> _defaultLazy;
+        private global::Windows.Data.Text.IAlternateWordForm _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: the constructors chain here, and marshaling comes here for a native object of this class.</summary>
+        internal AlternateWordForm(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Data.Text.IAlternateWordForm))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Data.Text.IAlternateWordForm>(CreateDefaultInterface);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Two wrappers are equal when they point to the same native object, even if they are
         /// different instances; null maps to IntPtr.Zero, so null == null holds.

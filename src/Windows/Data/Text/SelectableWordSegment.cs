@@ -18,6 +18,20 @@ namespace Windows.Data.Text
         /// works in both cases.
         /// </summary>
         private global::System.IntPtr ThisPtr => _inner == null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Data.Text.ISelectableWordSegment> _defaultLazy;
+        private global::Windows.Data.Text.ISelectableWordSegment _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: the constructors chain here, and marshaling comes here for a native object of this class.</summary>
+        internal SelectableWordSegment(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Data.Text.ISelectableWordSegment))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Data.Text.ISelectableWordSegment>(CreateDefaultInterface);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Pointer comparison makes separately obtained wrappers for one native segment equal; a
         /// null side becomes IntPtr.Zero, so null == null is true.

@@ -19,6 +19,48 @@ namespace Windows.Data.Text
         /// chaining to register the new wrapper.
         /// </summary>
         private global::System.IntPtr ThisPtr => _inner == null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Data.Text.ISelectableWordsSegmenter> _defaultLazy;
+        private global::Windows.Data.Text.ISelectableWordsSegmenter _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: the constructors chain here, and marshaling comes here for a native object of this class.</summary>
+        internal SelectableWordsSegmenter(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Data.Text.ISelectableWordsSegmenter))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Data.Text.ISelectableWordsSegmenter>(CreateDefaultInterface);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>ISelectableWordsSegmenterFactory: CreateWithLanguage is slot 6.</summary>
+        internal sealed class _ISelectableWordsSegmenterFactory
+        {
+            private static _ISelectableWordsSegmenterFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _ISelectableWordsSegmenterFactory Instance => _instance ??= new _ISelectableWordsSegmenterFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<SelectableWordsSegmenter>.As(global::WinRT.GuidGenerator.GetIID(typeof(_ISelectableWordsSegmenterFactory)));
+
+            public unsafe global::System.IntPtr CreateWithLanguage(string language)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __language = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __language = global::WinRT.MarshalString.FromManaged(language);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __language, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__language);
+                }
+            }
+        }
         /// <summary>
         /// A constructor initializer accepts only an expression, so the factory call and its
         /// try/finally sit in a lambda that is invoked at once; its object reference goes to the

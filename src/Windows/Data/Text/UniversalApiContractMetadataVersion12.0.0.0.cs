@@ -34,6 +34,68 @@ namespace Windows.Data.Text
         /// Gets a pointer to the native IInspectable representing this object.
         /// </summary>
         private IntPtr ThisPtr { get => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr; }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<ISemanticTextQuery> _defaultLazy;
+        private ISemanticTextQuery _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: the constructors chain here, and marshaling comes here for a native object of this class.</summary>
+        internal SemanticTextQuery(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(ISemanticTextQuery))));
+            _defaultLazy = new global::System.Lazy<ISemanticTextQuery>(RefineInterface);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>ISemanticTextQueryFactory: Create is slot 6, CreateWithLanguage is slot 7.</summary>
+        internal sealed class _ISemanticTextQueryFactory
+        {
+            private static _ISemanticTextQueryFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _ISemanticTextQueryFactory Instance => _instance ??= new _ISemanticTextQueryFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<SemanticTextQuery>.As(global::WinRT.GuidGenerator.GetIID(typeof(_ISemanticTextQueryFactory)));
+
+            public unsafe global::System.IntPtr Create(string aqsFilter)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __aqsFilter = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __aqsFilter = global::WinRT.MarshalString.FromManaged(aqsFilter);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __aqsFilter, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__aqsFilter);
+                }
+            }
+
+            public unsafe global::System.IntPtr CreateWithLanguage(string aqsFilter, string filterLanguage)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __aqsFilter = default;
+                global::System.IntPtr __filterLanguage = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __aqsFilter = global::WinRT.MarshalString.FromManaged(aqsFilter);
+                    __filterLanguage = global::WinRT.MarshalString.FromManaged(filterLanguage);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[7])(thisPtr, __aqsFilter, __filterLanguage, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__aqsFilter);
+                    global::WinRT.MarshalString.DisposeAbi(__filterLanguage);
+                }
+            }
+        }
         /// <summary>
         /// Creates an instance of '<see cref="global::Windows.Data.Text.SemanticTextQuery"/>' that represents the parsing of the input Advanced Query Syntax (AQS) filter.
         /// </summary>
@@ -146,6 +208,48 @@ namespace Windows.Data.Text
         /// Gets a pointer to the native IInspectable representing this object.
         /// </summary>
         private IntPtr ThisPtr { get => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr; }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<ITextConversionGenerator> _defaultLazy;
+        private ITextConversionGenerator _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: the constructors chain here, and marshaling comes here for a native object of this class.</summary>
+        internal TextConversionGenerator(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(ITextConversionGenerator))));
+            _defaultLazy = new global::System.Lazy<ITextConversionGenerator>(RefineInterface);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>ITextConversionGeneratorFactory: Create is slot 6.</summary>
+        internal sealed class _ITextConversionGeneratorFactory
+        {
+            private static _ITextConversionGeneratorFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _ITextConversionGeneratorFactory Instance => _instance ??= new _ITextConversionGeneratorFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<TextConversionGenerator>.As(global::WinRT.GuidGenerator.GetIID(typeof(_ITextConversionGeneratorFactory)));
+
+            public unsafe global::System.IntPtr Create(string languageTag)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __languageTag = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __languageTag = global::WinRT.MarshalString.FromManaged(languageTag);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __languageTag, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__languageTag);
+                }
+            }
+        }
         /// <summary>
         /// Initializes a new instance of the class using a text language tag.
         /// </summary>
@@ -237,6 +341,20 @@ namespace Windows.Data.Text
         /// Gets a pointer to the native IInspectable representing this object.
         /// </summary>
         private IntPtr ThisPtr { get => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr; }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<ITextPhoneme> _defaultLazy;
+        private ITextPhoneme _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: the constructors chain here, and marshaling comes here for a native object of this class.</summary>
+        internal TextPhoneme(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(ITextPhoneme))));
+            _defaultLazy = new global::System.Lazy<ITextPhoneme>(RefineInterface);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Checks whether two <see cref="global::Windows.Data.Text.TextPhoneme"/> instances are equal.
         /// </summary>
@@ -312,6 +430,53 @@ namespace Windows.Data.Text
         /// Gets a pointer to the native IInspectable representing this object.
         /// </summary>
         private IntPtr ThisPtr { get => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr; }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<ITextPredictionGenerator> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private ITextPredictionGenerator _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: the constructors chain here, and marshaling comes here for a native object of this class.</summary>
+        internal TextPredictionGenerator(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(ITextPredictionGenerator))));
+            _defaultLazy = new global::System.Lazy<ITextPredictionGenerator>(RefineInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(ITextPredictionGenerator2), new global::System.Lazy<ITextPredictionGenerator2>(RefineInterface2) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>ITextPredictionGeneratorFactory: Create is slot 6.</summary>
+        internal sealed class _ITextPredictionGeneratorFactory
+        {
+            private static _ITextPredictionGeneratorFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _ITextPredictionGeneratorFactory Instance => _instance ??= new _ITextPredictionGeneratorFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<TextPredictionGenerator>.As(global::WinRT.GuidGenerator.GetIID(typeof(_ITextPredictionGeneratorFactory)));
+
+            public unsafe global::System.IntPtr Create(string languageTag)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __languageTag = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __languageTag = global::WinRT.MarshalString.FromManaged(languageTag);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __languageTag, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__languageTag);
+                }
+            }
+        }
         /// <summary>
         /// Creates an object which can be used to generate text predictions for a language.
         /// </summary>
@@ -452,6 +617,53 @@ namespace Windows.Data.Text
         /// Gets a pointer to the native IInspectable representing this object.
         /// </summary>
         private IntPtr ThisPtr { get => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr; }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<ITextReverseConversionGenerator> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private ITextReverseConversionGenerator _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: the constructors chain here, and marshaling comes here for a native object of this class.</summary>
+        internal TextReverseConversionGenerator(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(ITextReverseConversionGenerator))));
+            _defaultLazy = new global::System.Lazy<ITextReverseConversionGenerator>(RefineInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(ITextReverseConversionGenerator2), new global::System.Lazy<ITextReverseConversionGenerator2>(RefineInterface2) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>ITextReverseConversionGeneratorFactory: Create is slot 6.</summary>
+        internal sealed class _ITextReverseConversionGeneratorFactory
+        {
+            private static _ITextReverseConversionGeneratorFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _ITextReverseConversionGeneratorFactory Instance => _instance ??= new _ITextReverseConversionGeneratorFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<TextReverseConversionGenerator>.As(global::WinRT.GuidGenerator.GetIID(typeof(_ITextReverseConversionGeneratorFactory)));
+
+            public unsafe global::System.IntPtr Create(string languageTag)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __languageTag = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __languageTag = global::WinRT.MarshalString.FromManaged(languageTag);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __languageTag, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__languageTag);
+                }
+            }
+        }
         /// <summary>
         /// Initializes a new instance of the class using a text language tag.
         /// </summary>
@@ -562,6 +774,20 @@ namespace Windows.Data.Text
         /// Gets a pointer to the native IInspectable representing this object.
         /// </summary>
         private IntPtr ThisPtr { get => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr; }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IWordSegment> _defaultLazy;
+        private IWordSegment _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: the constructors chain here, and marshaling comes here for a native object of this class.</summary>
+        internal WordSegment(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IWordSegment))));
+            _defaultLazy = new global::System.Lazy<IWordSegment>(RefineInterface);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Checks whether two <see cref="global::Windows.Data.Text.WordSegment"/> instances are equal.
         /// </summary>
@@ -636,6 +862,48 @@ namespace Windows.Data.Text
         /// Gets a pointer to the native IInspectable representing this object.
         /// </summary>
         private IntPtr ThisPtr { get => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr; }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IWordsSegmenter> _defaultLazy;
+        private IWordsSegmenter _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: the constructors chain here, and marshaling comes here for a native object of this class.</summary>
+        internal WordsSegmenter(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IWordsSegmenter))));
+            _defaultLazy = new global::System.Lazy<IWordsSegmenter>(RefineInterface);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>IWordsSegmenterFactory: CreateWithLanguage is slot 6.</summary>
+        internal sealed class _IWordsSegmenterFactory
+        {
+            private static _IWordsSegmenterFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IWordsSegmenterFactory Instance => _instance ??= new _IWordsSegmenterFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<WordsSegmenter>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IWordsSegmenterFactory)));
+
+            public unsafe global::System.IntPtr CreateWithLanguage(string language)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __language = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __language = global::WinRT.MarshalString.FromManaged(language);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __language, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__language);
+                }
+            }
+        }
         /// <summary>
         /// Creates an instance of class using the provided language.
         /// </summary>
@@ -720,6 +988,20 @@ namespace Windows.Data.Pdf
         /// Gets a pointer to the native IInspectable representing this object.
         /// </summary>
         private IntPtr ThisPtr { get => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr; }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IPdfDocument> _defaultLazy;
+        private IPdfDocument _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: the constructors chain here, and marshaling comes here for a native object of this class.</summary>
+        internal PdfDocument(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IPdfDocument))));
+            _defaultLazy = new global::System.Lazy<IPdfDocument>(RefineInterface);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Checks whether two <see cref="global::Windows.Data.Pdf.PdfDocument"/> instances are equal.
         /// </summary>

@@ -22,6 +22,30 @@ namespace ABI.Windows.Data.Text
     internal interface IAlternateWordForm : global::Windows.Data.Text.IAlternateWordForm
     {
         public static IntPtr AbiToProjectionVftablePtr;
+
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then AlternateText (6),
+        /// SourceTextSegment (7) and NormalizationFormat (8); only the last has an entry point here,
+        /// so the other two slots stay empty.
+        /// </summary>
+        static unsafe IAlternateWordForm()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IAlternateWordForm), sizeof(IntPtr) * (6 + 3));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((IntPtr*)AbiToProjectionVftablePtr)[6 + 2] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, global::Windows.Data.Text.AlternateNormalizationFormat*, int>)&Do_Abi_get_NormalizationFormat_2;
+        }
+
+        /// <summary>NormalizationFormat at slot 8, read from a native alternate word form.</summary>
+        unsafe global::Windows.Data.Text.AlternateNormalizationFormat global::Windows.Data.Text.IAlternateWordForm.NormalizationFormat
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Data.Text.IAlternateWordForm).TypeHandle).ThisPtr;
+                global::Windows.Data.Text.AlternateNormalizationFormat __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, global::Windows.Data.Text.AlternateNormalizationFormat*, int>)(*(IntPtr**)thisPtr)[8])(thisPtr, &__retval));
+                return __retval;
+            }
+        }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_get_NormalizationFormat_2(IntPtr thisPtr, global::Windows.Data.Text.AlternateNormalizationFormat* value)
         {
