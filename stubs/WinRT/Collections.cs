@@ -1,9 +1,10 @@
 /*
  * Stand-in for the runtime support library: the mapped generic collections. A managed
  * IEnumerable<T> goes to native code as an IIterable<T> CCW whose iterators walk it; a native
- * IVectorView<T> comes to managed code as an IReadOnlyList<T>, and a native IVector<T> as an
- * IList<T>. Elements cross as their ABI form: HSTRINGs for strings, one byte for bool, interface
- * pointers for objects, and blittable values as they are.
+ * IVectorView<T> comes to managed code as an IReadOnlyList<T>, a native IVector<T> as an IList<T>,
+ * and a native IIterable<T> as an IEnumerable<T> that walks the native iterator. Elements cross as their ABI form:
+ * HSTRINGs for strings, one byte for bool, interface pointers for objects, and blittable values
+ * as they are.
  */
 using System;
 using System.Collections;
@@ -201,8 +202,12 @@ namespace WinRT
 
 namespace ABI.System.Collections.Generic
 {
-    /// <summary>IIterable&lt;T&gt;: First is slot 6.</summary>
-    internal static unsafe class IEnumerable<T>
+    /// <summary>
+    /// IIterable&lt;T&gt;: First is slot 6. A managed IEnumerable&lt;T&gt; goes out through this vtable;
+    /// a native iterable is cast to IEnumerable&lt;T&gt; through this interface and walked with its iterator.
+    /// </summary>
+    [DynamicInterfaceCastableImplementation]
+    internal unsafe interface IEnumerable<T> : global::System.Collections.Generic.IEnumerable<T>
     {
         public static readonly IntPtr AbiToProjectionVftablePtr = Create();
 
@@ -213,6 +218,58 @@ namespace ABI.System.Collections.Generic
             CollectionVtables.Iterables[vtable] = static enumerable => Wrappers.FromManaged(
                 new AbiIterator<T>((global::System.Collections.Generic.IEnumerable<T>)enumerable), GuidGenerator.GetIID(typeof(IEnumerator<T>)));
             return vtable;
+        }
+
+        global::System.Collections.Generic.IEnumerator<T> global::System.Collections.Generic.IEnumerable<T>.GetEnumerator()
+        {
+            var thisPtr = ((IWinRTObject)this).GetObjectReferenceForType(typeof(global::System.Collections.Generic.IEnumerable<T>).TypeHandle).ThisPtr;
+            IntPtr iterator;
+            ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>)(*(IntPtr**)thisPtr)[6])(thisPtr, &iterator));
+            return new NativeIterator(ObjectReference<IUnknownVftbl>.Attach(ref iterator));
+        }
+
+        IEnumerator IEnumerable.GetEnumerator() => ((global::System.Collections.Generic.IEnumerable<T>)this).GetEnumerator();
+
+        /// <summary>A native IIterator&lt;T&gt;: Current 6, HasCurrent 7, MoveNext 8; the first MoveNext reads HasCurrent.</summary>
+        private sealed class NativeIterator : global::System.Collections.Generic.IEnumerator<T>
+        {
+            private readonly IObjectReference _obj;
+            private bool _started;
+            private T _current;
+
+            public NativeIterator(IObjectReference obj) => _obj = obj;
+
+            public T Current => _current;
+
+            object IEnumerator.Current => _current;
+
+            public bool MoveNext()
+            {
+                var thisPtr = _obj.ThisPtr;
+                byte has;
+                ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>)(*(IntPtr**)thisPtr)[_started ? 8 : 7])(thisPtr, &has));
+                _started = true;
+                if (has == 0)
+                {
+                    _current = default;
+                    return false;
+                }
+                var item = stackalloc byte[ElementMarshaler<T>.AbiSize];
+                ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, void*, int>)(*(IntPtr**)thisPtr)[6])(thisPtr, item));
+                try
+                {
+                    _current = ElementMarshaler<T>.FromAbi(item);
+                }
+                finally
+                {
+                    ElementMarshaler<T>.DisposeAbi(item);
+                }
+                return true;
+            }
+
+            public void Reset() => throw new NotSupportedException();
+
+            public void Dispose() => _obj.Dispose();
         }
     }
 
@@ -226,13 +283,30 @@ namespace ABI.System.Collections.Generic
             (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, uint, void*, uint*, int>)&CollectionVtables.Do_Abi_GetMany_3);
     }
 
-    /// <summary>IVectorView&lt;T&gt; as IReadOnlyList&lt;T&gt;: GetAt, Size, IndexOf and GetMany from slot 6.</summary>
-    public static class IReadOnlyList<T>
+    /// <summary>
+    /// IVectorView&lt;T&gt; as IReadOnlyList&lt;T&gt;: GetAt, Size, IndexOf and GetMany from slot 6. FromAbi
+    /// wraps a native vector view; a wrapper that holds one is cast to IReadOnlyList&lt;T&gt; through
+    /// this interface.
+    /// </summary>
+    [DynamicInterfaceCastableImplementation]
+    public interface IReadOnlyList<T> : global::System.Collections.Generic.IReadOnlyList<T>
     {
+        private VectorView View => ViewOf(this);
+
+        internal static VectorView ViewOf(object self) => new VectorView(((IWinRTObject)self).GetObjectReferenceForType(typeof(global::System.Collections.Generic.IReadOnlyList<T>).TypeHandle));
+
+        int global::System.Collections.Generic.IReadOnlyCollection<T>.Count => View.Count;
+
+        T global::System.Collections.Generic.IReadOnlyList<T>.this[int index] => View[index];
+
+        global::System.Collections.Generic.IEnumerator<T> global::System.Collections.Generic.IEnumerable<T>.GetEnumerator() => View.GetEnumerator();
+
+        IEnumerator IEnumerable.GetEnumerator() => View.GetEnumerator();
+
         public static global::System.Collections.Generic.IReadOnlyList<T> FromAbi(IntPtr thisPtr) =>
             thisPtr == IntPtr.Zero ? null : new VectorView(ObjectReference<IUnknownVftbl>.FromAbi(thisPtr));
 
-        private sealed unsafe class VectorView : global::System.Collections.Generic.IReadOnlyList<T>, IWinRTObject
+        internal sealed unsafe class VectorView : global::System.Collections.Generic.IReadOnlyList<T>, IWinRTObject
         {
             private readonly IObjectReference _obj;
 
@@ -285,138 +359,192 @@ namespace ABI.System.Collections.Generic
         }
     }
 
-    /// <summary>
-    /// IVector&lt;T&gt; as IList&lt;T&gt;: GetAt 6, Size 7, GetView 8, IndexOf 9, SetAt 10, InsertAt 11,
-    /// RemoveAt 12, Append 13, RemoveAtEnd 14, Clear 15.
-    /// </summary>
-    public static class IList<T>
+    /// <summary>Count, which IReadOnlyList&lt;T&gt; inherits, read from the native vector view's Size.</summary>
+    [DynamicInterfaceCastableImplementation]
+    internal interface IReadOnlyCollection<T> : global::System.Collections.Generic.IReadOnlyCollection<T>
     {
-        public static global::System.Collections.Generic.IList<T> FromAbi(IntPtr thisPtr) =>
-            thisPtr == IntPtr.Zero ? null : new Vector(ObjectReference<IUnknownVftbl>.FromAbi(thisPtr));
+        int global::System.Collections.Generic.IReadOnlyCollection<T>.Count => IReadOnlyList<T>.ViewOf(this).Count;
 
-        private sealed unsafe class Vector : global::System.Collections.Generic.IList<T>, IWinRTObject
+        global::System.Collections.Generic.IEnumerator<T> global::System.Collections.Generic.IEnumerable<T>.GetEnumerator() => IReadOnlyList<T>.ViewOf(this).GetEnumerator();
+
+        IEnumerator IEnumerable.GetEnumerator() => IReadOnlyList<T>.ViewOf(this).GetEnumerator();
+    }
+
+    /// <summary>
+    /// IVector&lt;T&gt; as IList&lt;T&gt;: GetAt 6, get_Size 7, GetView 8, IndexOf 9, SetAt 10, InsertAt 11,
+    /// RemoveAt 12, Append 13, RemoveAtEnd 14, Clear 15. A wrapper that holds a native vector is cast to
+    /// IList&lt;T&gt; through this interface.
+    /// </summary>
+    [DynamicInterfaceCastableImplementation]
+    public unsafe interface IList<T> : global::System.Collections.Generic.IList<T>
+    {
+        public static global::System.Collections.Generic.IList<T> FromAbi(IntPtr thisPtr) => MarshalInterface<global::System.Collections.Generic.IList<T>>.FromAbi(thisPtr);
+
+        internal static IntPtr ThisPtrOf(object self) => ((IWinRTObject)self).GetObjectReferenceForType(typeof(global::System.Collections.Generic.IList<T>).TypeHandle).ThisPtr;
+
+        internal static T GetAt(IntPtr thisPtr, int index)
         {
-            private readonly IObjectReference _obj;
-
-            public Vector(IObjectReference obj) => _obj = obj;
-
-            IObjectReference IWinRTObject.NativeObject => _obj;
-
-            public int Count
+            if (index < 0)
             {
-                get
-                {
-                    uint size = 0;
-                    var thisPtr = _obj.ThisPtr;
-                    ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, uint*, int>)(*(IntPtr**)thisPtr)[7])(thisPtr, &size));
-                    return (int)size;
-                }
+                throw new ArgumentOutOfRangeException(nameof(index));
             }
-
-            public bool IsReadOnly => false;
-
-            public T this[int index]
+            var item = stackalloc byte[ElementMarshaler<T>.AbiSize];
+            ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, uint, void*, int>)(*(IntPtr**)thisPtr)[6])(thisPtr, (uint)index, item));
+            try
             {
-                get
-                {
-                    var item = stackalloc byte[ElementMarshaler<T>.AbiSize];
-                    var thisPtr = _obj.ThisPtr;
-                    ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, uint, void*, int>)(*(IntPtr**)thisPtr)[6])(thisPtr, Index(index), item));
-                    try
-                    {
-                        return ElementMarshaler<T>.FromAbi(item);
-                    }
-                    finally
-                    {
-                        ElementMarshaler<T>.DisposeAbi(item);
-                    }
-                }
-                set => Send(10, Index(index), value);
+                return ElementMarshaler<T>.FromAbi(item);
             }
-
-            private static uint Index(int index) => index < 0 ? throw new ArgumentOutOfRangeException(nameof(index)) : (uint)index;
-
-            /// <summary>Calls SetAt or InsertAt (index, value) or Append (value, when index is null).</summary>
-            private void Send(int slot, uint? index, T value)
+            finally
             {
-                var item = stackalloc byte[ElementMarshaler<T>.AbiSize];
-                ElementMarshaler<T>.ToAbi(value, item);
-                try
-                {
-                    var thisPtr = _obj.ThisPtr;
-                    int hr = ElementMarshaler<T>.AbiSize switch
-                    {
-                        1 => index is uint i1 ? ((delegate* unmanaged[Stdcall]<IntPtr, uint, byte, int>)(*(IntPtr**)thisPtr)[slot])(thisPtr, i1, *item) : ((delegate* unmanaged[Stdcall]<IntPtr, byte, int>)(*(IntPtr**)thisPtr)[slot])(thisPtr, *item),
-                        4 => index is uint i4 ? ((delegate* unmanaged[Stdcall]<IntPtr, uint, int, int>)(*(IntPtr**)thisPtr)[slot])(thisPtr, i4, *(int*)item) : ((delegate* unmanaged[Stdcall]<IntPtr, int, int>)(*(IntPtr**)thisPtr)[slot])(thisPtr, *(int*)item),
-                        8 => index is uint i8 ? ((delegate* unmanaged[Stdcall]<IntPtr, uint, long, int>)(*(IntPtr**)thisPtr)[slot])(thisPtr, i8, *(long*)item) : ((delegate* unmanaged[Stdcall]<IntPtr, long, int>)(*(IntPtr**)thisPtr)[slot])(thisPtr, *(long*)item),
-                        _ => throw new NotSupportedException($"{typeof(T)} elements are not passed by value here."),
-                    };
-                    ExceptionHelpers.ThrowExceptionForHR(hr);
-                }
-                finally
-                {
-                    ElementMarshaler<T>.DisposeAbi(item);
-                }
+                ElementMarshaler<T>.DisposeAbi(item);
             }
-
-            public void Add(T item) => Send(13, null, item);
-
-            public void Insert(int index, T item) => Send(11, Index(index), item);
-
-            public void RemoveAt(int index)
-            {
-                var thisPtr = _obj.ThisPtr;
-                ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, uint, int>)(*(IntPtr**)thisPtr)[12])(thisPtr, Index(index)));
-            }
-
-            public void Clear()
-            {
-                var thisPtr = _obj.ThisPtr;
-                ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, int>)(*(IntPtr**)thisPtr)[15])(thisPtr));
-            }
-
-            public int IndexOf(T item)
-            {
-                for (int i = 0, count = Count; i < count; i++)
-                {
-                    if (global::System.Collections.Generic.EqualityComparer<T>.Default.Equals(this[i], item))
-                    {
-                        return i;
-                    }
-                }
-                return -1;
-            }
-
-            public bool Contains(T item) => IndexOf(item) >= 0;
-
-            public bool Remove(T item)
-            {
-                int index = IndexOf(item);
-                if (index < 0)
-                {
-                    return false;
-                }
-                RemoveAt(index);
-                return true;
-            }
-
-            public void CopyTo(T[] array, int arrayIndex)
-            {
-                foreach (var item in this)
-                {
-                    array[arrayIndex++] = item;
-                }
-            }
-
-            public global::System.Collections.Generic.IEnumerator<T> GetEnumerator()
-            {
-                for (int i = 0, count = Count; i < count; i++)
-                {
-                    yield return this[i];
-                }
-            }
-
-            IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
         }
+
+        internal static int Size(IntPtr thisPtr)
+        {
+            uint size;
+            ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, uint*, int>)(*(IntPtr**)thisPtr)[7])(thisPtr, &size));
+            return (int)size;
+        }
+
+        /// <summary>
+        /// Calls a slot that takes an index (or none, where index is null) and one element. The
+        /// element goes by value in its ABI form: a pointer, or an integer of its size.
+        /// </summary>
+        internal static int WithItem(IntPtr thisPtr, int slot, uint? index, T value)
+        {
+            if (typeof(T) == typeof(float) || typeof(T) == typeof(double) || ElementMarshaler<T>.AbiSize > sizeof(long))
+            {
+                throw new NotSupportedException($"{typeof(T)} elements are not passed by value here.");
+            }
+            long abi = 0;
+            ElementMarshaler<T>.ToAbi(value, &abi);
+            try
+            {
+                var fn = (*(IntPtr**)thisPtr)[slot];
+                return (index, ElementMarshaler<T>.AbiSize) switch
+                {
+                    (null, 1) => ((delegate* unmanaged[Stdcall]<IntPtr, byte, int>)fn)(thisPtr, (byte)abi),
+                    (null, 2) => ((delegate* unmanaged[Stdcall]<IntPtr, ushort, int>)fn)(thisPtr, (ushort)abi),
+                    (null, 4) => ((delegate* unmanaged[Stdcall]<IntPtr, uint, int>)fn)(thisPtr, (uint)abi),
+                    (null, _) => ((delegate* unmanaged[Stdcall]<IntPtr, long, int>)fn)(thisPtr, abi),
+                    (_, 1) => ((delegate* unmanaged[Stdcall]<IntPtr, uint, byte, int>)fn)(thisPtr, index.Value, (byte)abi),
+                    (_, 2) => ((delegate* unmanaged[Stdcall]<IntPtr, uint, ushort, int>)fn)(thisPtr, index.Value, (ushort)abi),
+                    (_, 4) => ((delegate* unmanaged[Stdcall]<IntPtr, uint, uint, int>)fn)(thisPtr, index.Value, (uint)abi),
+                    _ => ((delegate* unmanaged[Stdcall]<IntPtr, uint, long, int>)fn)(thisPtr, index.Value, abi),
+                };
+            }
+            finally
+            {
+                ElementMarshaler<T>.DisposeAbi(&abi);
+            }
+        }
+
+        internal static int IndexOf(IntPtr thisPtr, T value)
+        {
+            uint index;
+            byte found;
+            var fn = (*(IntPtr**)thisPtr)[9];
+            if (typeof(T) == typeof(float) || typeof(T) == typeof(double) || ElementMarshaler<T>.AbiSize > sizeof(long))
+            {
+                throw new NotSupportedException($"{typeof(T)} elements are not passed by value here.");
+            }
+            long abi = 0;
+            ElementMarshaler<T>.ToAbi(value, &abi);
+            try
+            {
+                ExceptionHelpers.ThrowExceptionForHR(ElementMarshaler<T>.AbiSize switch
+                {
+                    1 => ((delegate* unmanaged[Stdcall]<IntPtr, byte, uint*, byte*, int>)fn)(thisPtr, (byte)abi, &index, &found),
+                    2 => ((delegate* unmanaged[Stdcall]<IntPtr, ushort, uint*, byte*, int>)fn)(thisPtr, (ushort)abi, &index, &found),
+                    4 => ((delegate* unmanaged[Stdcall]<IntPtr, uint, uint*, byte*, int>)fn)(thisPtr, (uint)abi, &index, &found),
+                    _ => ((delegate* unmanaged[Stdcall]<IntPtr, long, uint*, byte*, int>)fn)(thisPtr, abi, &index, &found),
+                });
+            }
+            finally
+            {
+                ElementMarshaler<T>.DisposeAbi(&abi);
+            }
+            return found != 0 ? (int)index : -1;
+        }
+
+        internal static void RemoveAt(IntPtr thisPtr, int index)
+        {
+            if (index < 0)
+            {
+                throw new ArgumentOutOfRangeException(nameof(index));
+            }
+            ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, uint, int>)(*(IntPtr**)thisPtr)[12])(thisPtr, (uint)index));
+        }
+
+        T global::System.Collections.Generic.IList<T>.this[int index]
+        {
+            get => GetAt(ThisPtrOf(this), index);
+            set => ExceptionHelpers.ThrowExceptionForHR(WithItem(ThisPtrOf(this), 10, index >= 0 ? (uint)index : throw new ArgumentOutOfRangeException(nameof(index)), value));
+        }
+
+        int global::System.Collections.Generic.IList<T>.IndexOf(T item) => IndexOf(ThisPtrOf(this), item);
+
+        void global::System.Collections.Generic.IList<T>.Insert(int index, T item) => ExceptionHelpers.ThrowExceptionForHR(WithItem(ThisPtrOf(this), 11, index >= 0 ? (uint)index : throw new ArgumentOutOfRangeException(nameof(index)), item));
+
+        void global::System.Collections.Generic.IList<T>.RemoveAt(int index) => RemoveAt(ThisPtrOf(this), index);
+    }
+
+    /// <summary>The ICollection&lt;T&gt; members that IList&lt;T&gt; inherits, over the same native vector.</summary>
+    [DynamicInterfaceCastableImplementation]
+    internal unsafe interface ICollection<T> : global::System.Collections.Generic.ICollection<T>
+    {
+        int global::System.Collections.Generic.ICollection<T>.Count => IList<T>.Size(IList<T>.ThisPtrOf(this));
+
+        bool global::System.Collections.Generic.ICollection<T>.IsReadOnly => false;
+
+        void global::System.Collections.Generic.ICollection<T>.Add(T item) => ExceptionHelpers.ThrowExceptionForHR(IList<T>.WithItem(IList<T>.ThisPtrOf(this), 13, null, item));
+
+        void global::System.Collections.Generic.ICollection<T>.Clear()
+        {
+            var thisPtr = IList<T>.ThisPtrOf(this);
+            ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, int>)(*(IntPtr**)thisPtr)[15])(thisPtr));
+        }
+
+        bool global::System.Collections.Generic.ICollection<T>.Contains(T item) => IList<T>.IndexOf(IList<T>.ThisPtrOf(this), item) >= 0;
+
+        void global::System.Collections.Generic.ICollection<T>.CopyTo(T[] array, int arrayIndex)
+        {
+            var thisPtr = IList<T>.ThisPtrOf(this);
+            int count = IList<T>.Size(thisPtr);
+            if (array.Length - arrayIndex < count)
+            {
+                throw new ArgumentException("The array is too small.", nameof(array));
+            }
+            for (int i = 0; i < count; i++)
+            {
+                array[arrayIndex + i] = IList<T>.GetAt(thisPtr, i);
+            }
+        }
+
+        bool global::System.Collections.Generic.ICollection<T>.Remove(T item)
+        {
+            var thisPtr = IList<T>.ThisPtrOf(this);
+            int index = IList<T>.IndexOf(thisPtr, item);
+            if (index < 0)
+            {
+                return false;
+            }
+            IList<T>.RemoveAt(thisPtr, index);
+            return true;
+        }
+
+        global::System.Collections.Generic.IEnumerator<T> global::System.Collections.Generic.IEnumerable<T>.GetEnumerator()
+        {
+            var thisPtr = IList<T>.ThisPtrOf(this);
+            var items = new global::System.Collections.Generic.List<T>();
+            for (int i = 0, count = IList<T>.Size(thisPtr); i < count; i++)
+            {
+                items.Add(IList<T>.GetAt(thisPtr, i));
+            }
+            return items.GetEnumerator();
+        }
+
+        IEnumerator IEnumerable.GetEnumerator() => ((global::System.Collections.Generic.IEnumerable<T>)this).GetEnumerator();
     }
 }
