@@ -315,7 +315,8 @@ namespace Windows.Tests
             Assert.Equal(NativeObject.Call("CreateCertificate", blob[NativeObject.IID<IBuffer>()]), factory.Calls[^1]);
             Assert.Equal("RSA", certificate.KeyAlgorithmName);
             Assert.True(certificate.IsPerUser);
-            Assert.Equal(new[] { "example.test", "www.example.test" }, dnsNames);
+            Assert.Equal(new[] { "example.test", "www.example.test" }, new[] { dnsNames[0], dnsNames[1] });
+            Assert.Equal(2, dnsNames.Count);
             Assert.Equal("Append(www.example.test)", vector.Calls[0]);
         }
         [UnmanagedCallersOnly]
