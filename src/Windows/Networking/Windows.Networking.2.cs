@@ -14,6 +14,55 @@ namespace Windows.Networking
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class HostName : global::Windows.Foundation.IStringable, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for
+        /// a native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal HostName(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Networking.IHostName))));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Foundation.IStringable), new global::System.Lazy<global::Windows.Foundation.IStringable>(MakeStringableInterface) },
+            };
+        }
+
+        public static bool operator !=(HostName x, HostName y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>IHostNameFactory: CreateHostName is slot 6.</summary>
+        internal sealed class _IHostNameFactory
+        {
+            private static _IHostNameFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IHostNameFactory Instance => _instance ??= new _IHostNameFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<global::Windows.Networking.HostName>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IHostNameFactory)));
+
+            public unsafe nint CreateHostName(string hostName)
+            {
+                var thisPtr = _obj.ThisPtr;
+                nint __hostName = default;
+                nint __retval = default;
+                try
+                {
+                    __hostName = global::WinRT.MarshalString.FromManaged(hostName);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<nint, nint, nint*, int>)(*(nint**)thisPtr)[6])(thisPtr, __hostName, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__hostName);
+                }
+            }
+        }
+
         /// <summary>
         /// Falls back to NativeObject when _inner is null, so a pointer is available either way;
         /// equality and hashing depend on it.

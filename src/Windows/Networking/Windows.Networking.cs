@@ -15,6 +15,59 @@ namespace Windows.Networking
     public sealed partial class EndpointPair :
         global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for
+        /// a native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal EndpointPair(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+        }
+
+        public static bool operator !=(EndpointPair x, EndpointPair y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>IEndpointPairFactory: CreateEndpointPair is slot 6.</summary>
+        internal sealed class _IEndpointPairFactory
+        {
+            private static _IEndpointPairFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IEndpointPairFactory Instance => _instance ??= new _IEndpointPairFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<global::Windows.Networking.EndpointPair>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IEndpointPairFactory)));
+
+            public unsafe nint CreateEndpointPair(global::Windows.Networking.HostName localHostName, string localServiceName, global::Windows.Networking.HostName remoteHostName, string remoteServiceName)
+            {
+                var thisPtr = _obj.ThisPtr;
+                nint __localHostName = default;
+                nint __localServiceName = default;
+                nint __remoteHostName = default;
+                nint __remoteServiceName = default;
+                nint __retval = default;
+                try
+                {
+                    __localHostName = global::WinRT.MarshalInspectable<global::Windows.Networking.HostName>.FromManaged(localHostName);
+                    __localServiceName = global::WinRT.MarshalString.FromManaged(localServiceName);
+                    __remoteHostName = global::WinRT.MarshalInspectable<global::Windows.Networking.HostName>.FromManaged(remoteHostName);
+                    __remoteServiceName = global::WinRT.MarshalString.FromManaged(remoteServiceName);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<nint, nint, nint, nint, nint, nint*, int>)(*(nint**)thisPtr)[6])(thisPtr, __localHostName, __localServiceName, __remoteHostName, __remoteServiceName, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__localHostName);
+                    global::WinRT.MarshalString.DisposeAbi(__localServiceName);
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__remoteHostName);
+                    global::WinRT.MarshalString.DisposeAbi(__remoteServiceName);
+                }
+            }
+        }
+
         private global::System.IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
         /// <summary>
         /// The lambda is invoked at once because a constructor initializer accepts only one

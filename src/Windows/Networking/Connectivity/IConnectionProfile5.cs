@@ -1,0 +1,10 @@
+namespace Windows.Networking.Connectivity
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
+    internal interface IConnectionProfile5
+    {
+        bool CanDelete { get; }
+        global::Windows.Foundation.IAsyncOperation<global::Windows.Networking.Connectivity.ConnectionProfileDeleteStatus> TryDeleteAsync();
+    }
+}

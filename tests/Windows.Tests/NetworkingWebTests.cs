@@ -1,0 +1,143 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+using Windows.Foundation;
+using Windows.Networking;
+using Windows.Networking.Connectivity;
+using WinRT;
+using Xunit;
+
+namespace Windows.Tests
+{
+    public unsafe class NetworkingWebTests
+    {
+        [UnmanagedCallersOnly]
+        private static int CreateHostName(IntPtr thisPtr, IntPtr name, IntPtr* result)
+        {
+            *result = ((NativeObject)NativeObject.Record(thisPtr, "CreateHostName", MarshalString.FromAbi(name))).GetRef(NativeObject.IID<IHostName>());
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int CreateEndpointPair(IntPtr thisPtr, IntPtr local, IntPtr localService, IntPtr remote, IntPtr remoteService, IntPtr* result)
+        {
+            *result = ((NativeObject)NativeObject.Record(thisPtr, "CreateEndpointPair", local, MarshalString.FromAbi(localService), remote, MarshalString.FromAbi(remoteService))).GetRef(NativeObject.IID<IEndpointPair>());
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetString(IntPtr thisPtr, IntPtr* result)
+        {
+            *result = MarshalString.FromManaged((string)NativeObject.Record(thisPtr, "GetString"));
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int PutString(IntPtr thisPtr, IntPtr value)
+        {
+            NativeObject.Record(thisPtr, "PutString", MarshalString.FromAbi(value));
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetTrue(IntPtr thisPtr, byte* result)
+        {
+            NativeObject.Record(thisPtr, "GetTrue");
+            *result = 1;
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetFalse(IntPtr thisPtr, byte* result)
+        {
+            NativeObject.Record(thisPtr, "GetFalse");
+            *result = 0;
+            return 0;
+        }
+
+        /// <summary>Hands out the object set in Results under "GetObject" (null where none is set).</summary>
+        [UnmanagedCallersOnly]
+        private static int GetObject(IntPtr thisPtr, IntPtr* result)
+        {
+            var native = (NativeObject)NativeObject.Record(thisPtr, "GetObject");
+            *result = native?.GetRef(typeof(IInspectable).GUID) ?? IntPtr.Zero;
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetNetworkUsageAsync(IntPtr thisPtr, ABI.System.DateTimeOffset start, ABI.System.DateTimeOffset end, DataUsageGranularity granularity, NetworkUsageStates states, IntPtr* result)
+        {
+            var native = (NativeObject)NativeObject.Record(thisPtr, "GetNetworkUsageAsync", ABI.System.DateTimeOffset.FromAbi(start).ToUniversalTime().ToString("u"), ABI.System.DateTimeOffset.FromAbi(end).ToUniversalTime().ToString("u"), granularity, states.Roaming + "/" + states.Shared);
+            *result = native.GetRef(typeof(IInspectable).GUID);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetInt(IntPtr thisPtr, int* result)
+        {
+            *result = (int)NativeObject.Record(thisPtr, "GetInt");
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetSignalBars(IntPtr thisPtr, IntPtr* result)
+        {
+            NativeObject.Record(thisPtr, "GetSignalBars");
+            *result = IntPtr.Zero;
+            return 0;
+        }
+
+        private static IntPtr Fn(delegate* unmanaged<IntPtr, IntPtr*, int> f) => (IntPtr)f;
+        private static IntPtr Fn(delegate* unmanaged<IntPtr, byte*, int> f) => (IntPtr)f;
+
+        [Fact]
+        public void HostNameAndEndpointPairAreCreatedByTheirFactoriesAndNameThemselves()
+        {
+            var native = new NativeObject("Windows.Networking.HostName").Implement<IHostName>().Implement<IStringable>(Fn(&GetString));
+            native.Results["GetString"] = "example.test";
+            var hostFactory = NativeObject.Factory("Windows.Networking.HostName").Implement(GuidGenerator.GetIID(typeof(HostName._IHostNameFactory)),
+                (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr*, int>)&CreateHostName);
+            hostFactory.Results["CreateHostName"] = native;
+            var pairFactory = NativeObject.Factory("Windows.Networking.EndpointPair").Implement(GuidGenerator.GetIID(typeof(EndpointPair._IEndpointPairFactory)),
+                (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr, IntPtr, IntPtr*, int>)&CreateEndpointPair);
+            var pair = new NativeObject().Implement<IEndpointPair>();
+            pairFactory.Results["CreateEndpointPair"] = pair;
+
+            var host = new HostName("example.test");
+            var endpoints = new EndpointPair(host, "80", null, "8080");
+
+            Assert.Equal("example.test", host.ToString());
+            Assert.Equal(new[] { "CreateHostName(example.test)" }, hostFactory.Calls);
+            Assert.Equal(new[] { NativeObject.Call("CreateEndpointPair", native.Identity, "80", IntPtr.Zero, "8080") }, pairFactory.Calls);
+            Assert.Same(endpoints, MarshalInspectable<object>.FromAbi(pair.Identity));
+            Assert.Same(host, HostName.FromAbi(native.Identity));
+        }
+
+        [Fact]
+        public void ConnectionProfileReadsItsLaterInterfacesFromTheNativeProfile()
+        {
+            var usage = new NativeObject().Implement<IAsyncOperation<IReadOnlyList<NetworkUsage>>>();
+            var profile = new NativeObject("Windows.Networking.Connectivity.ConnectionProfile").Implement<IConnectionProfile>()
+                .Implement<IConnectionProfile2>(Fn(&GetFalse), Fn(&GetTrue), Fn(&GetObject), Fn(&GetObject), Fn(&GetObject), Fn(&GetSignalBars), (IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&GetInt,
+                    (IntPtr)(delegate* unmanaged<IntPtr, ABI.System.DateTimeOffset, ABI.System.DateTimeOffset, DataUsageGranularity, NetworkUsageStates, IntPtr*, int>)&GetNetworkUsageAsync)
+                .Implement<IConnectionProfile5>(Fn(&GetTrue));
+            profile.Results["GetInt"] = (int)DomainConnectivityLevel.Authenticated;
+            profile.Results["GetNetworkUsageAsync"] = usage;
+            var details = new NativeObject();
+            profile.Results["GetObject"] = details;
+
+            var connection = ConnectionProfile.FromAbi(profile.Identity);
+            var start = new DateTimeOffset(2024, 1, 2, 3, 4, 5, TimeSpan.Zero);
+
+            Assert.False(connection.IsWwanConnectionProfile);
+            Assert.True(connection.IsWlanConnectionProfile);
+            Assert.Null(connection.GetSignalBars());
+            Assert.Equal(DomainConnectivityLevel.Authenticated, connection.GetDomainConnectivityLevel());
+            Assert.Equal(details.Identity, ((IWinRTObject)connection.WlanConnectionProfileDetails).NativeObject.ThisPtr);
+            var operation = connection.GetNetworkUsageAsync(start, start.AddDays(1), DataUsageGranularity.PerHour, new NetworkUsageStates { Roaming = TriStates.Yes, Shared = TriStates.No });
+            Assert.True(connection.CanDelete);
+            Assert.Equal(usage.Identity, ((IWinRTObject)operation).NativeObject.ThisPtr);
+            Assert.Equal(new[] { "GetFalse()", "GetTrue()", "GetSignalBars()", "GetInt()", "GetObject()", "GetNetworkUsageAsync(2024-01-02 03:04:05Z, 2024-01-03 03:04:05Z, PerHour, Yes/No)", "GetTrue()" }, profile.Calls);
+        }
+    }
+}
