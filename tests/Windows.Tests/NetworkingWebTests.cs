@@ -4,6 +4,10 @@ using System.Runtime.InteropServices;
 using Windows.Foundation;
 using Windows.Networking;
 using Windows.Networking.Connectivity;
+using Windows.Networking.Proximity;
+using Windows.Networking.PushNotifications;
+using Windows.Networking.ServiceDiscovery.Dnssd;
+using Windows.Storage.Streams;
 using WinRT;
 using Xunit;
 
@@ -87,6 +91,28 @@ namespace Windows.Tests
             return 0;
         }
 
+        [UnmanagedCallersOnly]
+        private static int CreateDnssdServiceInstance(IntPtr thisPtr, IntPtr name, IntPtr host, ushort port, IntPtr* result)
+        {
+            *result = ((NativeObject)NativeObject.Record(thisPtr, "Create", MarshalString.FromAbi(name), host, port)).GetRef(NativeObject.IID<IDnssdServiceInstance>());
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int CreateRawChannel(IntPtr thisPtr, IntPtr key, IntPtr channelId, IntPtr appId, IntPtr* result)
+        {
+            var native = (NativeObject)NativeObject.Record(thisPtr, "CreateRawChannel", key, MarshalString.FromAbi(channelId), MarshalString.FromAbi(appId));
+            *result = native.GetRef(NativeObject.IID<IAsyncOperation<PushNotificationChannel>>());
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetHostName(IntPtr thisPtr, IntPtr* result)
+        {
+            *result = ((NativeObject)NativeObject.Record(thisPtr, "GetHostName")).GetRef(NativeObject.IID<IHostName>());
+            return 0;
+        }
+
         private static IntPtr Fn(delegate* unmanaged<IntPtr, IntPtr*, int> f) => (IntPtr)f;
         private static IntPtr Fn(delegate* unmanaged<IntPtr, byte*, int> f) => (IntPtr)f;
 
@@ -138,6 +164,38 @@ namespace Windows.Tests
             Assert.True(connection.CanDelete);
             Assert.Equal(usage.Identity, ((IWinRTObject)operation).NativeObject.ThisPtr);
             Assert.Equal(new[] { "GetFalse()", "GetTrue()", "GetSignalBars()", "GetInt()", "GetObject()", "GetNetworkUsageAsync(2024-01-02 03:04:05Z, 2024-01-03 03:04:05Z, PerHour, Yes/No)", "GetTrue()" }, profile.Calls);
+        }
+
+        [Fact]
+        public void ServiceInstancePeerAndPushChannelManagerReachTheirNativeObjects()
+        {
+            var host = new NativeObject("Windows.Networking.HostName").Implement<IHostName>();
+            var instance = new NativeObject().Implement<IDnssdServiceInstance>().Implement<IStringable>(Fn(&GetString));
+            instance.Results["GetString"] = "printer._ipp._tcp.local";
+            var factory = NativeObject.Factory("Windows.Networking.ServiceDiscovery.Dnssd.DnssdServiceInstance").Implement(GuidGenerator.GetIID(typeof(DnssdServiceInstance._IDnssdServiceInstanceFactory)),
+                (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr, ushort, IntPtr*, int>)&CreateDnssdServiceInstance);
+            factory.Results["Create"] = instance;
+            var peer = new NativeObject("Windows.Networking.Proximity.PeerInformation").Implement<IPeerInformation>()
+                .Implement<IPeerInformationWithHostAndService>(Fn(&GetHostName), Fn(&GetString));
+            peer.Results["GetHostName"] = host;
+            peer.Results["GetString"] = "5000";
+            var operation = new NativeObject().Implement<IAsyncOperation<PushNotificationChannel>>();
+            var manager = new NativeObject().Implement<IPushNotificationChannelManagerForUser>()
+                .Implement<IPushNotificationChannelManagerForUser2>(IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr, IntPtr*, int>)&CreateRawChannel);
+            manager.Results["CreateRawChannel"] = operation;
+            var key = new NativeObject().Implement<IBuffer>();
+
+            var service = new DnssdServiceInstance("printer", MarshalInspectable<HostName>.FromAbi(host.Identity), 631);
+            var information = MarshalInspectable<PeerInformation>.FromAbi(peer.Identity);
+            var created = MarshalInspectable<PushNotificationChannelManagerForUser>.FromAbi(manager.Identity)
+                .CreateRawPushNotificationChannelWithAlternateKeyForApplicationAsync(MarshalInterface<IBuffer>.FromAbi(key.Identity), "channel", "app");
+
+            Assert.Equal("printer._ipp._tcp.local", service.ToString());
+            Assert.Equal(new[] { NativeObject.Call("Create", "printer", host.Identity, 631) }, factory.Calls);
+            Assert.Equal(host[NativeObject.IID<IHostName>()], ((IWinRTObject)information.HostName).NativeObject.ThisPtr);
+            Assert.Equal("5000", information.ServiceName);
+            Assert.Equal(new[] { NativeObject.Call("CreateRawChannel", key[NativeObject.IID<IBuffer>()], "channel", "app") }, manager.Calls);
+            Assert.Equal(operation[NativeObject.IID<IAsyncOperation<PushNotificationChannel>>()], ((IWinRTObject)created).NativeObject.ThisPtr);
         }
     }
 }

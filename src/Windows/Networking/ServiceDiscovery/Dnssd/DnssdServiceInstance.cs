@@ -14,6 +14,62 @@ namespace Windows.Networking.ServiceDiscovery.Dnssd
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     public sealed partial class DnssdServiceInstance : global::Windows.Foundation.IStringable, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Networking.ServiceDiscovery.Dnssd.IDnssdServiceInstance> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::Windows.Networking.ServiceDiscovery.Dnssd.IDnssdServiceInstance _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for
+        /// a native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal DnssdServiceInstance(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Networking.ServiceDiscovery.Dnssd.IDnssdServiceInstance))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Networking.ServiceDiscovery.Dnssd.IDnssdServiceInstance>(() => ___IDnssdServiceInstance);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Foundation.IStringable), new global::System.Lazy<global::Windows.Foundation.IStringable>(() => ___IStringable) },
+            };
+        }
+
+        public static bool operator !=(DnssdServiceInstance x, DnssdServiceInstance y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>IDnssdServiceInstanceFactory: Create is slot 6.</summary>
+        internal sealed class _IDnssdServiceInstanceFactory
+        {
+            private static _IDnssdServiceInstanceFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IDnssdServiceInstanceFactory Instance => _instance ??= new _IDnssdServiceInstanceFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<global::Windows.Networking.ServiceDiscovery.Dnssd.DnssdServiceInstance>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IDnssdServiceInstanceFactory)));
+
+            public unsafe nint Create(string dnssdServiceInstanceName, global::Windows.Networking.HostName hostName, ushort port)
+            {
+                var thisPtr = _obj.ThisPtr;
+                nint __dnssdServiceInstanceName = default;
+                nint __hostName = default;
+                nint __retval = default;
+                try
+                {
+                    __dnssdServiceInstanceName = global::WinRT.MarshalString.FromManaged(dnssdServiceInstanceName);
+                    __hostName = global::WinRT.MarshalInspectable<global::Windows.Networking.HostName>.FromManaged(hostName);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<nint, nint, nint, ushort, nint*, int>)(*(nint**)thisPtr)[6])(thisPtr, __dnssdServiceInstanceName, __hostName, port, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__dnssdServiceInstanceName);
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__hostName);
+                }
+            }
+        }
+
         // This is a helper to get the pointer value from _inner without force creating the object for the default interface if _inner is null in case of Sealed classes.
         private global::System.IntPtr ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
 

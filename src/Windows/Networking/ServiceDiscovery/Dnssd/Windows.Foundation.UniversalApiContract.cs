@@ -31,6 +31,33 @@ namespace Windows.Networking.ServiceDiscovery.Dnssd
     global::System.Runtime.InteropServices.ICustomQueryInterface, IWinRTObject,
     global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::System.Collections.Generic.IReadOnlyList<global::Windows.Networking.ServiceDiscovery.Dnssd.DnssdServiceInstance>> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::System.Collections.Generic.IReadOnlyList<global::Windows.Networking.ServiceDiscovery.Dnssd.DnssdServiceInstance> _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native collection, whose
+        /// default interface is the read-only list. The interface views are built on first use.
+        /// </summary>
+        internal DnssdServiceInstanceCollection(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::System.Collections.Generic.IReadOnlyList<global::Windows.Networking.ServiceDiscovery.Dnssd.DnssdServiceInstance>))));
+            _defaultLazy = new global::System.Lazy<global::System.Collections.Generic.IReadOnlyList<global::Windows.Networking.ServiceDiscovery.Dnssd.DnssdServiceInstance>>(CreateIReadOnlyList);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::System.Collections.Generic.IEnumerable<global::Windows.Networking.ServiceDiscovery.Dnssd.DnssdServiceInstance>), new global::System.Lazy<global::System.Collections.Generic.IEnumerable<global::Windows.Networking.ServiceDiscovery.Dnssd.DnssdServiceInstance>>(CreateIEnumerable) },
+            };
+        }
+
+        global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
+
+        public static bool operator !=(DnssdServiceInstanceCollection x, DnssdServiceInstanceCollection y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Single source of the native pointer for this wrapper; ==, Equals and GetHashCode all
         /// read it, so two distinct managed wrappers over the same native object count as equal.
@@ -134,6 +161,26 @@ namespace Windows.Networking.ServiceDiscovery.Dnssd
     global::System.Runtime.InteropServices.ICustomQueryInterface, IWinRTObject,
     global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Networking.ServiceDiscovery.Dnssd.IDnssdServiceWatcher> _defaultLazy;
+
+        private global::Windows.Networking.ServiceDiscovery.Dnssd.IDnssdServiceWatcher _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for
+        /// a native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal DnssdServiceWatcher(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Networking.ServiceDiscovery.Dnssd.IDnssdServiceWatcher))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Networking.ServiceDiscovery.Dnssd.IDnssdServiceWatcher>(CreateIDnssdServiceWatcher);
+        }
+
+        public static bool operator !=(DnssdServiceWatcher x, DnssdServiceWatcher y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Same pointer rule as the collection: _inner first, NativeObject otherwise.
         /// </summary>
@@ -209,6 +256,26 @@ namespace Windows.Networking.PushNotifications
     global::System.Runtime.InteropServices.ICustomQueryInterface, IWinRTObject,
     global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Networking.PushNotifications.IPushNotificationChannel> _defaultLazy;
+
+        private global::Windows.Networking.PushNotifications.IPushNotificationChannel _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for
+        /// a native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal PushNotificationChannel(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Networking.PushNotifications.IPushNotificationChannel))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Networking.PushNotifications.IPushNotificationChannel>(CreateIPushNotificationChannel);
+        }
+
+        public static bool operator !=(PushNotificationChannel x, PushNotificationChannel y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Pointer for equality and hashing of a channel wrapper.
         /// </summary>
@@ -281,6 +348,31 @@ namespace Windows.Networking.PushNotifications
     global::System.Runtime.InteropServices.ICustomQueryInterface, IWinRTObject,
     global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Networking.PushNotifications.IPushNotificationChannelManagerForUser> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::Windows.Networking.PushNotifications.IPushNotificationChannelManagerForUser _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for
+        /// a native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal PushNotificationChannelManagerForUser(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Networking.PushNotifications.IPushNotificationChannelManagerForUser))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Networking.PushNotifications.IPushNotificationChannelManagerForUser>(CreateIPushNotificationChannelManagerForUser);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Networking.PushNotifications.IPushNotificationChannelManagerForUser2), new global::System.Lazy<global::Windows.Networking.PushNotifications.IPushNotificationChannelManagerForUser2>(CreateIPushNotificationChannelManagerForUser2) },
+            };
+        }
+
+        public static bool operator !=(PushNotificationChannelManagerForUser x, PushNotificationChannelManagerForUser y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Pointer for equality and hashing of the per-user manager.
         /// </summary>
@@ -380,6 +472,26 @@ namespace Windows.Networking.PushNotifications
     global::System.Runtime.InteropServices.ICustomQueryInterface, IWinRTObject,
     global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Networking.PushNotifications.IPushNotificationChannelsRevokedEventArgs> _defaultLazy;
+
+        private global::Windows.Networking.PushNotifications.IPushNotificationChannelsRevokedEventArgs _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for
+        /// a native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal PushNotificationChannelsRevokedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Networking.PushNotifications.IPushNotificationChannelsRevokedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Networking.PushNotifications.IPushNotificationChannelsRevokedEventArgs>(CreateIPushNotificationChannelsRevokedEventArgs);
+        }
+
+        public static bool operator !=(PushNotificationChannelsRevokedEventArgs x, PushNotificationChannelsRevokedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Pointer used for equality and hashing of revocation event arguments.
         /// </summary>
@@ -452,6 +564,26 @@ namespace Windows.Networking.PushNotifications
     global::System.Runtime.InteropServices.ICustomQueryInterface, IWinRTObject,
     global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Networking.PushNotifications.IPushNotificationReceivedEventArgs> _defaultLazy;
+
+        private global::Windows.Networking.PushNotifications.IPushNotificationReceivedEventArgs _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for
+        /// a native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal PushNotificationReceivedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Networking.PushNotifications.IPushNotificationReceivedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Networking.PushNotifications.IPushNotificationReceivedEventArgs>(CreateIPushNotificationReceivedEventArgs);
+        }
+
+        public static bool operator !=(PushNotificationReceivedEventArgs x, PushNotificationReceivedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Pointer for equality and hashing of received-notification arguments.
         /// </summary>
@@ -524,6 +656,32 @@ namespace Windows.Networking.PushNotifications
     global::System.Runtime.InteropServices.ICustomQueryInterface, IWinRTObject,
     global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Networking.PushNotifications.IRawNotification> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::Windows.Networking.PushNotifications.IRawNotification _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for
+        /// a native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal RawNotification(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Networking.PushNotifications.IRawNotification))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Networking.PushNotifications.IRawNotification>(CreateIRawNotification);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Networking.PushNotifications.IRawNotification2), new global::System.Lazy<global::Windows.Networking.PushNotifications.IRawNotification2>(CreateIRawNotification2) },
+                { typeof(global::Windows.Networking.PushNotifications.IRawNotification3), new global::System.Lazy<global::Windows.Networking.PushNotifications.IRawNotification3>(CreateIRawNotification3) },
+            };
+        }
+
+        public static bool operator !=(RawNotification x, RawNotification y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Pointer for equality and hashing of a raw notification.
         /// </summary>
@@ -650,6 +808,26 @@ namespace Windows.Networking.Proximity
     global::System.Runtime.InteropServices.ICustomQueryInterface, IWinRTObject,
     global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Networking.Proximity.IConnectionRequestedEventArgs> _defaultLazy;
+
+        private global::Windows.Networking.Proximity.IConnectionRequestedEventArgs _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for
+        /// a native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal ConnectionRequestedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Networking.Proximity.IConnectionRequestedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Networking.Proximity.IConnectionRequestedEventArgs>(CreateIConnectionRequestedEventArgs);
+        }
+
+        public static bool operator !=(ConnectionRequestedEventArgs x, ConnectionRequestedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Pointer for equality and hashing of proximity connection request arguments.
         /// </summary>

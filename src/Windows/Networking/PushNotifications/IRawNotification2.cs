@@ -1,0 +1,10 @@
+namespace Windows.Networking.PushNotifications
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
+    internal interface IRawNotification2
+    {
+        global::System.Collections.Generic.IReadOnlyDictionary<string, string> Headers { get; }
+        string ChannelId { get; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace Windows.Networking.PushNotifications
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
+    internal interface IRawNotification3
+    {
+        global::Windows.Storage.Streams.IBuffer ContentBytes { get; }
+    }
+}
