@@ -7,6 +7,8 @@ using Windows.Networking.Connectivity;
 using Windows.Networking.Proximity;
 using Windows.Networking.PushNotifications;
 using Windows.Networking.ServiceDiscovery.Dnssd;
+using Windows.Networking.Sockets;
+using Windows.ApplicationModel.Background;
 using Windows.Storage.Streams;
 using WinRT;
 using Xunit;
@@ -113,6 +115,76 @@ namespace Windows.Tests
             return 0;
         }
 
+        [UnmanagedCallersOnly]
+        private static int ConnectAsync(IntPtr thisPtr, IntPtr uri, IntPtr* result)
+        {
+            IntPtr text;
+            Marshal.ThrowExceptionForHR(((delegate* unmanaged<IntPtr, IntPtr*, int>)(*(IntPtr**)uri)[6])(uri, &text));
+            *result = ((NativeObject)NativeObject.Record(thisPtr, "ConnectAsync", MarshalString.FromAbi(text))).GetRef(NativeObject.IID<IAsyncAction>());
+            MarshalString.DisposeAbi(text);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int SetRequestHeader(IntPtr thisPtr, IntPtr name, IntPtr value)
+        {
+            NativeObject.Record(thisPtr, "SetRequestHeader", MarshalString.FromAbi(name), MarshalString.FromAbi(value));
+            return 0;
+        }
+
+        /// <summary>Keeps the handler (with a reference) in Results["Handler"] and answers token 42.</summary>
+        [UnmanagedCallersOnly]
+        private static int AddHandler(IntPtr thisPtr, IntPtr handler, EventRegistrationToken* token)
+        {
+            NativeObject.Record(thisPtr, "AddHandler");
+            Marshal.AddRef(handler);
+            NativeObject.From(thisPtr).Results["Handler"] = handler;
+            *token = new EventRegistrationToken { Value = 42 };
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int RemoveHandler(IntPtr thisPtr, EventRegistrationToken token)
+        {
+            NativeObject.Record(thisPtr, "RemoveHandler", token.Value);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int CloseWithStatus(IntPtr thisPtr, ushort code, IntPtr reason)
+        {
+            NativeObject.Record(thisPtr, "Close", code, MarshalString.FromAbi(reason));
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int Close(IntPtr thisPtr)
+        {
+            NativeObject.Record(thisPtr, "Close");
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int PutPointer(IntPtr thisPtr, IntPtr value)
+        {
+            NativeObject.Record(thisPtr, "Put", value);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int PutUInt(IntPtr thisPtr, uint value)
+        {
+            NativeObject.Record(thisPtr, "PutUInt", value);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int PutBool(IntPtr thisPtr, byte value)
+        {
+            NativeObject.Record(thisPtr, "PutBool", value);
+            return 0;
+        }
+
         private static IntPtr Fn(delegate* unmanaged<IntPtr, IntPtr*, int> f) => (IntPtr)f;
         private static IntPtr Fn(delegate* unmanaged<IntPtr, byte*, int> f) => (IntPtr)f;
 
@@ -196,6 +268,50 @@ namespace Windows.Tests
             Assert.Equal("5000", information.ServiceName);
             Assert.Equal(new[] { NativeObject.Call("CreateRawChannel", key[NativeObject.IID<IBuffer>()], "channel", "app") }, manager.Calls);
             Assert.Equal(operation[NativeObject.IID<IAsyncOperation<PushNotificationChannel>>()], ((IWinRTObject)created).NativeObject.ThisPtr);
+        }
+
+        [Fact]
+        public void StreamWebSocketConnectsRaisesClosedThroughItsHandlerVtableAndCloses()
+        {
+            var closedArgs = new NativeObject("Windows.Networking.Sockets.WebSocketClosedEventArgs").Implement<IWebSocketClosedEventArgs>();
+            var native = new NativeObject("Windows.Networking.Sockets.StreamWebSocket").Implement<IStreamWebSocket>()
+                .Implement<IWebSocket>(Fn(&GetObject), (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr*, int>)&ConnectAsync, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr, int>)&SetRequestHeader,
+                    (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, EventRegistrationToken*, int>)&AddHandler, (IntPtr)(delegate* unmanaged<IntPtr, EventRegistrationToken, int>)&RemoveHandler,
+                    (IntPtr)(delegate* unmanaged<IntPtr, ushort, IntPtr, int>)&CloseWithStatus)
+                .Implement<IDisposable>((IntPtr)(delegate* unmanaged<IntPtr, int>)&Close);
+            native.Results["ConnectAsync"] = new NativeObject().Implement<IAsyncAction>();
+            NativeObject.Factory("Windows.Networking.Sockets.StreamWebSocket").Results["ActivateInstance"] = native;
+            var control = new NativeObject().Implement<IStreamSocketListenerControl>()
+                .Implement<IStreamSocketListenerControl2>(Fn(&GetTrue), (IntPtr)(delegate* unmanaged<IntPtr, byte, int>)&PutBool, Fn(&GetFalse), (IntPtr)(delegate* unmanaged<IntPtr, byte, int>)&PutBool,
+                    IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, uint, int>)&PutUInt);
+            var keepAlive = new NativeObject().Implement<IBackgroundTask>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&PutPointer);
+            NativeObject.Factory("Windows.Networking.Sockets.WebSocketKeepAlive").Results["ActivateInstance"] = keepAlive;
+            var task = new NativeObject().Implement<IBackgroundTaskInstance>();
+            var received = new List<(IWebSocket, WebSocketClosedEventArgs)>();
+            TypedEventHandler<IWebSocket, WebSocketClosedEventArgs> handler = (sender, args) => received.Add((sender, args));
+
+            var socket = new StreamWebSocket();
+            socket.SetRequestHeader("Sec-WebSocket-Protocol", "chat");
+            socket.ConnectAsync(new Uri("ws://example.test/chat"));
+            socket.Closed += handler;
+            var nativeHandler = (IntPtr)native.Results["Handler"];
+            Marshal.ThrowExceptionForHR(((delegate* unmanaged<IntPtr, IntPtr, IntPtr, int>)(*(IntPtr**)nativeHandler)[3])(nativeHandler, native[NativeObject.IID<IWebSocket>()], closedArgs.Identity));
+            socket.Closed -= handler;
+            socket.Close(1000, "done");
+            socket.Dispose();
+            var listenerControl = MarshalInspectable<StreamSocketListenerControl>.FromAbi(control.Identity);
+            listenerControl.KeepAlive = true;
+            listenerControl.OutboundBufferSizeInBytes = 8192u;
+            new WebSocketKeepAlive().Run(MarshalInterface<IBackgroundTaskInstance>.FromAbi(task.Identity));
+
+            Assert.Equal(new[] { "SetRequestHeader(Sec-WebSocket-Protocol, chat)", "ConnectAsync(ws://example.test/chat)", "AddHandler()", "RemoveHandler(42)", "Close(1000, done)", "Close()" }, native.Calls);
+            var (sender, closed) = Assert.Single(received);
+            Assert.Same(socket, sender);
+            Assert.Equal(closedArgs[NativeObject.IID<IWebSocketClosedEventArgs>()], ((IWinRTObject)closed).NativeObject.ThisPtr);
+            Assert.True(listenerControl.NoDelay);
+            Assert.Equal(new[] { "PutBool(1)", "PutUInt(8192)", "GetTrue()" }, control.Calls);
+            Assert.Equal(new[] { NativeObject.Call("Put", task[NativeObject.IID<IBackgroundTaskInstance>()]) }, keepAlive.Calls);
+            Marshal.Release(nativeHandler);
         }
     }
 }

@@ -1,0 +1,10 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace ABI.Windows.ApplicationModel.Background
+{
+    [DynamicInterfaceCastableImplementation]
+    internal unsafe interface IBackgroundTaskInstance : global::Windows.ApplicationModel.Background.IBackgroundTaskInstance
+    {
+    }
+}

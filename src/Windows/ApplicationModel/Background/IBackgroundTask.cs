@@ -1,0 +1,9 @@
+namespace Windows.ApplicationModel.Background
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
+    public interface IBackgroundTask
+    {
+        void Run(global::Windows.ApplicationModel.Background.IBackgroundTaskInstance taskInstance);
+    }
+}

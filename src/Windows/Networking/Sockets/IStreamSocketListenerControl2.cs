@@ -1,0 +1,12 @@
+namespace Windows.Networking.Sockets
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
+    internal interface IStreamSocketListenerControl2
+    {
+        bool NoDelay { get; set; }
+        bool KeepAlive { get; set; }
+        uint OutboundBufferSizeInBytes { get; set; }
+        byte OutboundUnicastHopLimit { get; set; }
+    }
+}
