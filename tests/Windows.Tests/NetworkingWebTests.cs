@@ -8,6 +8,7 @@ using Windows.Networking.Proximity;
 using Windows.Networking.PushNotifications;
 using Windows.Networking.ServiceDiscovery.Dnssd;
 using Windows.Networking.Sockets;
+using Windows.Networking.NetworkOperators;
 using Windows.ApplicationModel.Background;
 using Windows.Storage.Streams;
 using WinRT;
@@ -185,6 +186,62 @@ namespace Windows.Tests
             return 0;
         }
 
+        [UnmanagedCallersOnly]
+        private static int CreateUssdMessage(IntPtr thisPtr, IntPtr text, IntPtr* result)
+        {
+            *result = ((NativeObject)NativeObject.Record(thisPtr, "CreateMessage", MarshalString.FromAbi(text))).GetRef(NativeObject.IID<IUssdMessage>());
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int CreateAntennaSar(IntPtr thisPtr, int antenna, int backoff, IntPtr* result)
+        {
+            *result = ((NativeObject)NativeObject.Record(thisPtr, "CreateWithIndex", antenna, backoff)).GetRef(NativeObject.IID<IMobileBroadbandAntennaSar>());
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int IssueCredentialsAsync(IntPtr thisPtr, IntPtr user, IntPtr password, IntPtr extra, byte manual, IntPtr* result)
+        {
+            var native = (NativeObject)NativeObject.Record(thisPtr, "IssueCredentialsAsync", MarshalString.FromAbi(user), MarshalString.FromAbi(password), MarshalString.FromAbi(extra), manual);
+            *result = native.GetRef(NativeObject.IID<IAsyncOperation<HotspotCredentialsAuthenticationResult>>());
+            return 0;
+        }
+
+        /// <summary>A vector view of the objects in Results["Items"]: GetAt is slot 6, Size slot 7.</summary>
+        [UnmanagedCallersOnly]
+        private static int GetView(IntPtr thisPtr, IntPtr* result)
+        {
+            var view = new NativeObject().Implement(Guid.Empty, (IntPtr)(delegate* unmanaged<IntPtr, uint, IntPtr*, int>)&GetAt, (IntPtr)(delegate* unmanaged<IntPtr, uint*, int>)&GetSize);
+            view.Results["Items"] = NativeObject.Record(thisPtr, "GetView");
+            *result = view.GetRef(Guid.Empty);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetAt(IntPtr thisPtr, uint index, IntPtr* item)
+        {
+            *item = ((NativeObject[])NativeObject.From(thisPtr).Results["Items"])[index].GetRef(typeof(IInspectable).GUID);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetSize(IntPtr thisPtr, uint* size)
+        {
+            *size = (uint)((NativeObject[])NativeObject.From(thisPtr).Results["Items"]).Length;
+            return 0;
+        }
+
+        /// <summary>A native Uri for the text in Results["GetUri"]: AbsoluteUri is its slot 6.</summary>
+        [UnmanagedCallersOnly]
+        private static int GetUri(IntPtr thisPtr, IntPtr* result)
+        {
+            var uri = new NativeObject().Implement(Guid.Empty, Fn(&GetString));
+            uri.Results["GetString"] = NativeObject.Record(thisPtr, "GetUri");
+            *result = uri.GetRef(Guid.Empty);
+            return 0;
+        }
+
         private static IntPtr Fn(delegate* unmanaged<IntPtr, IntPtr*, int> f) => (IntPtr)f;
         private static IntPtr Fn(delegate* unmanaged<IntPtr, byte*, int> f) => (IntPtr)f;
 
@@ -312,6 +369,40 @@ namespace Windows.Tests
             Assert.Equal(new[] { "PutBool(1)", "PutUInt(8192)", "GetTrue()" }, control.Calls);
             Assert.Equal(new[] { NativeObject.Call("Put", task[NativeObject.IID<IBackgroundTaskInstance>()]) }, keepAlive.Calls);
             Marshal.Release(nativeHandler);
+        }
+
+        [Fact]
+        public void MobileBroadbandAccountUssdAndHotspotReachTheirNativeOperators()
+        {
+            var ussd = new NativeObject().Implement<IUssdMessage>();
+            var ussdFactory = NativeObject.Factory("Windows.Networking.NetworkOperators.UssdMessage").Implement(GuidGenerator.GetIID(typeof(UssdMessage._IUssdMessageFactory)),
+                (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr*, int>)&CreateUssdMessage);
+            ussdFactory.Results["CreateMessage"] = ussd;
+            var sar = new NativeObject().Implement<IMobileBroadbandAntennaSar>();
+            var sarFactory = NativeObject.Factory("Windows.Networking.NetworkOperators.MobileBroadbandAntennaSar").Implement(GuidGenerator.GetIID(typeof(MobileBroadbandAntennaSar._IMobileBroadbandAntennaSarFactory)),
+                (IntPtr)(delegate* unmanaged<IntPtr, int, int, IntPtr*, int>)&CreateAntennaSar);
+            sarFactory.Results["CreateWithIndex"] = sar;
+            var profile = new NativeObject("Windows.Networking.Connectivity.ConnectionProfile").Implement<IConnectionProfile>();
+            var account = new NativeObject().Implement<IMobileBroadbandAccount>().Implement<IMobileBroadbandAccount2>(Fn(&GetView)).Implement<IMobileBroadbandAccount3>(Fn(&GetUri));
+            account.Results["GetView"] = new[] { profile };
+            account.Results["GetUri"] = "https://operator.test/account";
+            var context = new NativeObject().Implement<IHotspotAuthenticationContext>()
+                .Implement<IHotspotAuthenticationContext2>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr, byte, IntPtr*, int>)&IssueCredentialsAsync);
+            var issued = new NativeObject().Implement<IAsyncOperation<HotspotCredentialsAuthenticationResult>>();
+            context.Results["IssueCredentialsAsync"] = issued;
+
+            new UssdMessage("*100#");
+            new MobileBroadbandAntennaSar(1, 3);
+            var broadband = MarshalInspectable<MobileBroadbandAccount>.FromAbi(account.Identity);
+            var profiles = broadband.GetConnectionProfiles();
+            var operation = MarshalInspectable<HotspotAuthenticationContext>.FromAbi(context.Identity).IssueCredentialsAsync("user", "secret", "", true);
+
+            Assert.Equal(new[] { "CreateMessage(*100#)" }, ussdFactory.Calls);
+            Assert.Equal(new[] { "CreateWithIndex(1, 3)" }, sarFactory.Calls);
+            Assert.Equal(new Uri("https://operator.test/account"), broadband.AccountExperienceUrl);
+            Assert.Equal(profile[NativeObject.IID<IConnectionProfile>()], ((IWinRTObject)Assert.Single(profiles)).NativeObject.ThisPtr);
+            Assert.Equal(new[] { "IssueCredentialsAsync(user, secret, , 1)" }, context.Calls);
+            Assert.Equal(issued[NativeObject.IID<IAsyncOperation<HotspotCredentialsAuthenticationResult>>()], ((IWinRTObject)operation).NativeObject.ThisPtr);
         }
     }
 }

@@ -15,6 +15,28 @@ namespace Windows.Networking.NetworkOperators
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class MobileBroadbandAccount : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for
+        /// a native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal MobileBroadbandAccount(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Networking.NetworkOperators.IMobileBroadbandAccount))));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Networking.NetworkOperators.IMobileBroadbandAccount2), new global::System.Lazy<global::Windows.Networking.NetworkOperators.IMobileBroadbandAccount2>(CreateIMobileBroadbandAccount2) },
+                { typeof(global::Windows.Networking.NetworkOperators.IMobileBroadbandAccount3), new global::System.Lazy<global::Windows.Networking.NetworkOperators.IMobileBroadbandAccount3>(CreateIMobileBroadbandAccount3) },
+            };
+        }
+
+        public static bool operator !=(MobileBroadbandAccount x, MobileBroadbandAccount y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private nint ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
         public static global::Windows.Networking.NetworkOperators.MobileBroadbandAccount FromAbi(nint thisPtr) => thisPtr == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<Windows.Networking.NetworkOperators.MobileBroadbandAccount>.FromAbi(thisPtr);
 

@@ -14,6 +14,41 @@ namespace Windows.Networking.NetworkOperators
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.16299.0")]
     public sealed partial class MobileBroadbandAntennaSar : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for
+        /// a native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal MobileBroadbandAntennaSar(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Networking.NetworkOperators.IMobileBroadbandAntennaSar))));
+        }
+
+        public static bool operator !=(MobileBroadbandAntennaSar x, MobileBroadbandAntennaSar y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>IMobileBroadbandAntennaSarFactory: CreateWithIndex is slot 6.</summary>
+        internal sealed class _IMobileBroadbandAntennaSarFactory
+        {
+            private static _IMobileBroadbandAntennaSarFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IMobileBroadbandAntennaSarFactory Instance => _instance ??= new _IMobileBroadbandAntennaSarFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<global::Windows.Networking.NetworkOperators.MobileBroadbandAntennaSar>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IMobileBroadbandAntennaSarFactory)));
+
+            public unsafe nint CreateWithIndex(int antennaIndex, int sarBackoffIndex)
+            {
+                var thisPtr = _obj.ThisPtr;
+                nint __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<nint, int, int, nint*, int>)(*(nint**)thisPtr)[6])(thisPtr, antennaIndex, sarBackoffIndex, &__retval));
+                return __retval;
+            }
+        }
+
         private nint ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
         /// <summary>
         /// The constructor declares a newer platform than the class. Code that targets the class's

@@ -17,6 +17,26 @@ namespace Windows.Networking.NetworkOperators
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class MobileBroadbandPinOperationResult : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IMobileBroadbandPinOperationResult> _defaultLazy;
+
+        private IMobileBroadbandPinOperationResult _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for
+        /// a native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal MobileBroadbandPinOperationResult(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IMobileBroadbandPinOperationResult))));
+            _defaultLazy = new global::System.Lazy<IMobileBroadbandPinOperationResult>(As_default_);
+        }
+
+        public static bool operator !=(MobileBroadbandPinOperationResult x, MobileBroadbandPinOperationResult y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Uses the pointer from _inner when _inner is set. When _inner is null, it falls back to
         /// the native object exposed through IWinRTObject.

@@ -15,6 +15,26 @@ namespace Windows.Networking.NetworkOperators
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class MobileBroadbandUiccAppRecordDetailsResult : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IMobileBroadbandUiccAppRecordDetailsResult> _defaultLazy;
+
+        private IMobileBroadbandUiccAppRecordDetailsResult _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for
+        /// a native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal MobileBroadbandUiccAppRecordDetailsResult(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IMobileBroadbandUiccAppRecordDetailsResult))));
+            _defaultLazy = new global::System.Lazy<IMobileBroadbandUiccAppRecordDetailsResult>(As_default_);
+        }
+
+        public static bool operator !=(MobileBroadbandUiccAppRecordDetailsResult x, MobileBroadbandUiccAppRecordDetailsResult y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// The pointer comes from _inner when it is non-null, and otherwise from NativeObject.
         /// </summary>

@@ -11,6 +11,26 @@ namespace Windows.Networking.NetworkOperators
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.17134.0")]
     public sealed partial class NetworkOperatorDataUsageTriggerDetails : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<INetworkOperatorDataUsageTriggerDetails> _defaultLazy;
+
+        private INetworkOperatorDataUsageTriggerDetails _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for
+        /// a native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal NetworkOperatorDataUsageTriggerDetails(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(INetworkOperatorDataUsageTriggerDetails))));
+            _defaultLazy = new global::System.Lazy<INetworkOperatorDataUsageTriggerDetails>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(NetworkOperatorDataUsageTriggerDetails x, NetworkOperatorDataUsageTriggerDetails y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         // Abi Helper Properties
         private nint ThisPtr
         {
@@ -72,6 +92,31 @@ namespace Windows.Networking.NetworkOperators
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class NetworkOperatorTetheringAccessPointConfiguration : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<INetworkOperatorTetheringAccessPointConfiguration> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private INetworkOperatorTetheringAccessPointConfiguration _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for
+        /// a native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal NetworkOperatorTetheringAccessPointConfiguration(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(INetworkOperatorTetheringAccessPointConfiguration))));
+            _defaultLazy = new global::System.Lazy<INetworkOperatorTetheringAccessPointConfiguration>(CreateDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(INetworkOperatorTetheringAccessPointConfiguration2), new global::System.Lazy<INetworkOperatorTetheringAccessPointConfiguration2>(CreateConfiguration2Interface) },
+            };
+        }
+
+        public static bool operator !=(NetworkOperatorTetheringAccessPointConfiguration x, NetworkOperatorTetheringAccessPointConfiguration y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         // Abi Helper Properties
         private nint ThisPtr
         {
@@ -177,6 +222,26 @@ namespace Windows.Networking.NetworkOperators
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class NetworkOperatorTetheringClient : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<INetworkOperatorTetheringClient> _defaultLazy;
+
+        private INetworkOperatorTetheringClient _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for
+        /// a native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal NetworkOperatorTetheringClient(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(INetworkOperatorTetheringClient))));
+            _defaultLazy = new global::System.Lazy<INetworkOperatorTetheringClient>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(NetworkOperatorTetheringClient x, NetworkOperatorTetheringClient y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         // Abi Helper Properties
         private nint ThisPtr
         {
@@ -238,6 +303,31 @@ namespace Windows.Networking.NetworkOperators
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class NetworkOperatorTetheringManager : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<INetworkOperatorTetheringManager> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private INetworkOperatorTetheringManager _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for
+        /// a native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal NetworkOperatorTetheringManager(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(INetworkOperatorTetheringManager))));
+            _defaultLazy = new global::System.Lazy<INetworkOperatorTetheringManager>(CreateDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(INetworkOperatorTetheringClientManager), new global::System.Lazy<INetworkOperatorTetheringClientManager>(CreateClientManagerInterface) },
+            };
+        }
+
+        public static bool operator !=(NetworkOperatorTetheringManager x, NetworkOperatorTetheringManager y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         // Abi Helper Properties
         private nint ThisPtr
         {
@@ -316,6 +406,26 @@ namespace Windows.Networking.NetworkOperators
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class NetworkOperatorTetheringOperationResult : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<INetworkOperatorTetheringOperationResult> _defaultLazy;
+
+        private INetworkOperatorTetheringOperationResult _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for
+        /// a native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal NetworkOperatorTetheringOperationResult(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(INetworkOperatorTetheringOperationResult))));
+            _defaultLazy = new global::System.Lazy<INetworkOperatorTetheringOperationResult>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(NetworkOperatorTetheringOperationResult x, NetworkOperatorTetheringOperationResult y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         // Abi Helper Properties
         private nint ThisPtr
         {
@@ -377,6 +487,26 @@ namespace Windows.Networking.NetworkOperators
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class ProvisionFromXmlDocumentResults : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IProvisionFromXmlDocumentResults> _defaultLazy;
+
+        private IProvisionFromXmlDocumentResults _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for
+        /// a native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal ProvisionFromXmlDocumentResults(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IProvisionFromXmlDocumentResults))));
+            _defaultLazy = new global::System.Lazy<IProvisionFromXmlDocumentResults>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(ProvisionFromXmlDocumentResults x, ProvisionFromXmlDocumentResults y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         // Abi Helper Properties
         private nint ThisPtr
         {
@@ -438,6 +568,26 @@ namespace Windows.Networking.NetworkOperators
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class ProvisionedProfile : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IProvisionedProfile> _defaultLazy;
+
+        private IProvisionedProfile _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for
+        /// a native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal ProvisionedProfile(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IProvisionedProfile))));
+            _defaultLazy = new global::System.Lazy<IProvisionedProfile>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(ProvisionedProfile x, ProvisionedProfile y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         // Abi Helper Properties
         private nint ThisPtr
         {
@@ -499,6 +649,26 @@ namespace Windows.Networking.NetworkOperators
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class ProvisioningAgent : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IProvisioningAgent> _defaultLazy;
+
+        private IProvisioningAgent _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for
+        /// a native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal ProvisioningAgent(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IProvisioningAgent))));
+            _defaultLazy = new global::System.Lazy<IProvisioningAgent>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(ProvisioningAgent x, ProvisioningAgent y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         // Abi Helper Properties
         private nint ThisPtr
         {
@@ -565,6 +735,26 @@ namespace Windows.Networking.NetworkOperators
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.17134.0")]
     public sealed partial class TetheringEntitlementCheckTriggerDetails : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<ITetheringEntitlementCheckTriggerDetails> _defaultLazy;
+
+        private ITetheringEntitlementCheckTriggerDetails _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for
+        /// a native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal TetheringEntitlementCheckTriggerDetails(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(ITetheringEntitlementCheckTriggerDetails))));
+            _defaultLazy = new global::System.Lazy<ITetheringEntitlementCheckTriggerDetails>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(TetheringEntitlementCheckTriggerDetails x, TetheringEntitlementCheckTriggerDetails y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         // Abi Helper Properties
         private nint ThisPtr
         {

@@ -17,6 +17,48 @@ namespace Windows.Networking.NetworkOperators
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class UssdMessage : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for
+        /// a native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal UssdMessage(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Networking.NetworkOperators.IUssdMessage))));
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>IUssdMessageFactory: CreateMessage is slot 6.</summary>
+        internal sealed class _IUssdMessageFactory
+        {
+            private static _IUssdMessageFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IUssdMessageFactory Instance => _instance ??= new _IUssdMessageFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<global::Windows.Networking.NetworkOperators.UssdMessage>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IUssdMessageFactory)));
+
+            public unsafe nint CreateMessage(string messageText)
+            {
+                var thisPtr = _obj.ThisPtr;
+                nint __messageText = default;
+                nint __retval = default;
+                try
+                {
+                    __messageText = global::WinRT.MarshalString.FromManaged(messageText);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<nint, nint, nint*, int>)(*(nint**)thisPtr)[6])(thisPtr, __messageText, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__messageText);
+                }
+            }
+        }
+
         /// <summary>
         /// Uses _inner's pointer when _inner is set and otherwise falls back to the native object
         /// reached through IWinRTObject. Registration, equality and hashing all read this one

@@ -1,0 +1,9 @@
+namespace Windows.Networking.NetworkOperators
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
+    internal interface IMobileBroadbandAccount2
+    {
+        global::System.Collections.Generic.IReadOnlyList<global::Windows.Networking.Connectivity.ConnectionProfile> GetConnectionProfiles();
+    }
+}
