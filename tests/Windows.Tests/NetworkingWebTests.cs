@@ -9,6 +9,7 @@ using Windows.Networking.PushNotifications;
 using Windows.Networking.ServiceDiscovery.Dnssd;
 using Windows.Networking.Sockets;
 using Windows.Networking.NetworkOperators;
+using Windows.Networking.Vpn;
 using Windows.ApplicationModel.Background;
 using Windows.Storage.Streams;
 using WinRT;
@@ -242,6 +243,21 @@ namespace Windows.Tests
             return 0;
         }
 
+        [UnmanagedCallersOnly]
+        private static int CreateVpnRoute(IntPtr thisPtr, IntPtr address, byte prefixSize, IntPtr* result)
+        {
+            *result = ((NativeObject)NativeObject.Record(thisPtr, "CreateVpnRoute", address, prefixSize)).GetRef(NativeObject.IID<IVpnRoute>());
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int CreateVpnDomainNameInfo(IntPtr thisPtr, IntPtr name, VpnDomainNameType type, IntPtr dnsServers, IntPtr proxyServers, IntPtr* result)
+        {
+            var native = (NativeObject)NativeObject.Record(thisPtr, "CreateVpnDomainNameInfo", MarshalString.FromAbi(name), type, dnsServers, proxyServers);
+            *result = native.GetRef(NativeObject.IID<IVpnDomainNameInfo>());
+            return 0;
+        }
+
         private static IntPtr Fn(delegate* unmanaged<IntPtr, IntPtr*, int> f) => (IntPtr)f;
         private static IntPtr Fn(delegate* unmanaged<IntPtr, byte*, int> f) => (IntPtr)f;
 
@@ -403,6 +419,37 @@ namespace Windows.Tests
             Assert.Equal(profile[NativeObject.IID<IConnectionProfile>()], ((IWinRTObject)Assert.Single(profiles)).NativeObject.ThisPtr);
             Assert.Equal(new[] { "IssueCredentialsAsync(user, secret, , 1)" }, context.Calls);
             Assert.Equal(issued[NativeObject.IID<IAsyncOperation<HotspotCredentialsAuthenticationResult>>()], ((IWinRTObject)operation).NativeObject.ThisPtr);
+        }
+
+        [Fact]
+        public void VpnRouteDomainNameInfoAndCustomPromptsReachTheirNativeObjects()
+        {
+            var host = new NativeObject("Windows.Networking.HostName").Implement<IHostName>();
+            var route = new NativeObject().Implement<IVpnRoute>();
+            var routeFactory = NativeObject.Factory("Windows.Networking.Vpn.VpnRoute").Implement(GuidGenerator.GetIID(typeof(VpnRoute._IVpnRouteFactory)),
+                (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, byte, IntPtr*, int>)&CreateVpnRoute);
+            routeFactory.Results["CreateVpnRoute"] = route;
+            var domain = new NativeObject().Implement<IVpnDomainNameInfo>();
+            var domainFactory = NativeObject.Factory("Windows.Networking.Vpn.VpnDomainNameInfo").Implement(GuidGenerator.GetIID(typeof(VpnDomainNameInfo._IVpnDomainNameInfoFactory)),
+                (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, VpnDomainNameType, IntPtr, IntPtr, IntPtr*, int>)&CreateVpnDomainNameInfo);
+            domainFactory.Results["CreateVpnDomainNameInfo"] = domain;
+            var textBox = new NativeObject().Implement<IVpnCustomTextBox>()
+                .Implement<IVpnCustomPrompt>(Fn(&GetString), (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&PutString, Fn(&GetFalse), (IntPtr)(delegate* unmanaged<IntPtr, byte, int>)&PutBool);
+            textBox.Results["GetString"] = "Password";
+            NativeObject.Factory("Windows.Networking.Vpn.VpnCustomTextBox").Results["ActivateInstance"] = textBox;
+            var text = new NativeObject().Implement<IVpnCustomPromptText>()
+                .Implement<IVpnCustomPromptElement>(IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, Fn(&GetTrue));
+
+            new VpnRoute(MarshalInspectable<HostName>.FromAbi(host.Identity), 24);
+            new VpnDomainNameInfo("corp.test", VpnDomainNameType.Suffix, null, null);
+            var prompt = new VpnCustomTextBox { Label = "Token", Compulsory = true };
+
+            Assert.Equal(new[] { NativeObject.Call("CreateVpnRoute", host.Identity, (byte)24) }, routeFactory.Calls);
+            Assert.Equal(new[] { NativeObject.Call("CreateVpnDomainNameInfo", "corp.test", VpnDomainNameType.Suffix, IntPtr.Zero, IntPtr.Zero) }, domainFactory.Calls);
+            Assert.Equal("Password", prompt.Label);
+            Assert.False(prompt.Compulsory);
+            Assert.Equal(new[] { "PutString(Token)", "PutBool(1)", "GetString()", "GetFalse()" }, textBox.Calls);
+            Assert.True(MarshalInspectable<VpnCustomPromptText>.FromAbi(text.Identity).Emphasized);
         }
     }
 }

@@ -16,6 +16,30 @@ namespace Windows.Networking.Vpn
     public sealed partial class VpnCustomPromptText :
         global::Windows.Networking.Vpn.IVpnCustomPromptElement, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IVpnCustomPromptText> _defaultLazy;
+        /// <summary>One view, read as _lazyInterfaces[type].Value.</summary>
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, global::System.Lazy<IVpnCustomPromptElement>> _lazyInterfaces;
+
+        private IVpnCustomPromptText _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for
+        /// a native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal VpnCustomPromptText(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IVpnCustomPromptText))));
+            _defaultLazy = new global::System.Lazy<IVpnCustomPromptText>(CreateDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, global::System.Lazy<IVpnCustomPromptElement>>
+            {
+                { typeof(IVpnCustomPromptElement), new global::System.Lazy<IVpnCustomPromptElement>(CreatePromptElementInterface) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Views _inner through the text element's default interface, using dynamic interface
         /// casting of the SingleInterfaceOptimizedObject.

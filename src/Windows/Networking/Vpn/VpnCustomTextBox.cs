@@ -16,6 +16,30 @@ namespace Windows.Networking.Vpn
     public sealed partial class VpnCustomTextBox :
         global::Windows.Networking.Vpn.IVpnCustomPrompt, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IVpnCustomTextBox> _defaultLazy;
+        /// <summary>One view, read as _lazyInterfaces[type].Value.</summary>
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, global::System.Lazy<IVpnCustomPrompt>> _lazyInterfaces;
+
+        private IVpnCustomTextBox _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for
+        /// a native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal VpnCustomTextBox(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IVpnCustomTextBox))));
+            _defaultLazy = new global::System.Lazy<IVpnCustomTextBox>(CreateDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, global::System.Lazy<IVpnCustomPrompt>>
+            {
+                { typeof(IVpnCustomPrompt), new global::System.Lazy<IVpnCustomPrompt>(CreatePromptInterface) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// The SingleInterfaceOptimizedObject presents _inner as the text box's default interface,
         /// and the cast relies on dynamic interface casting.

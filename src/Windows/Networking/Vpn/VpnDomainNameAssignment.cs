@@ -14,6 +14,24 @@ namespace Windows.Networking.Vpn
     public sealed partial class VpnDomainNameAssignment :
         global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IVpnDomainNameAssignment> _defaultLazy;
+
+        private IVpnDomainNameAssignment _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for
+        /// a native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal VpnDomainNameAssignment(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IVpnDomainNameAssignment))));
+            _defaultLazy = new global::System.Lazy<IVpnDomainNameAssignment>(CreateDefaultInterface);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Presents _inner as the assignment's default interface, with the cast resolved through
         /// dynamic interface casting.

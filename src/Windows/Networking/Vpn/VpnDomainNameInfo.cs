@@ -16,6 +16,64 @@ namespace Windows.Networking.Vpn
     public sealed partial class VpnDomainNameInfo :
         global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IVpnDomainNameInfo> _defaultLazy;
+        /// <summary>One view, read as _lazyInterfaces[type].Value.</summary>
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, global::System.Lazy<IVpnDomainNameInfo2>> _lazyInterfaces;
+
+        private IVpnDomainNameInfo _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for
+        /// a native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal VpnDomainNameInfo(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IVpnDomainNameInfo))));
+            _defaultLazy = new global::System.Lazy<IVpnDomainNameInfo>(CreateDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, global::System.Lazy<IVpnDomainNameInfo2>>
+            {
+                { typeof(IVpnDomainNameInfo2), new global::System.Lazy<IVpnDomainNameInfo2>(CreateDomainNameInfo2Interface) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>IVpnDomainNameInfoFactory: CreateVpnDomainNameInfo is slot 6.</summary>
+        internal sealed class _IVpnDomainNameInfoFactory
+        {
+            private static _IVpnDomainNameInfoFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IVpnDomainNameInfoFactory Instance => _instance ??= new _IVpnDomainNameInfoFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<global::Windows.Networking.Vpn.VpnDomainNameInfo>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IVpnDomainNameInfoFactory)));
+
+            public unsafe nint CreateVpnDomainNameInfo(string name, global::Windows.Networking.Vpn.VpnDomainNameType nameType, global::System.Collections.Generic.IEnumerable<global::Windows.Networking.HostName> dnsServerList, global::System.Collections.Generic.IEnumerable<global::Windows.Networking.HostName> proxyServerList)
+            {
+                var thisPtr = _obj.ThisPtr;
+                nint __name = default;
+                nint __dnsServerList = default;
+                nint __proxyServerList = default;
+                nint __retval = default;
+                try
+                {
+                    __name = global::WinRT.MarshalString.FromManaged(name);
+                    __dnsServerList = global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerable<global::Windows.Networking.HostName>>.FromManaged(dnsServerList);
+                    __proxyServerList = global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerable<global::Windows.Networking.HostName>>.FromManaged(proxyServerList);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<nint, nint, global::Windows.Networking.Vpn.VpnDomainNameType, nint, nint, nint*, int>)(*(nint**)thisPtr)[6])(thisPtr, __name, nameType, __dnsServerList, __proxyServerList, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__name);
+                    global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerable<global::Windows.Networking.HostName>>.DisposeAbi(__dnsServerList);
+                    global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerable<global::Windows.Networking.HostName>>.DisposeAbi(__proxyServerList);
+                }
+            }
+        }
+
         /// <summary>
         /// Presents _inner as the entry's default interface, with the cast resolved through dynamic
         /// interface casting.

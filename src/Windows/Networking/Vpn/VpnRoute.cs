@@ -20,6 +20,50 @@ namespace Windows.Networking.Vpn
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for
+        /// a native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal VpnRoute(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Networking.Vpn.IVpnRoute))));
+        }
+
+        public static bool operator !=(VpnRoute x, VpnRoute y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>IVpnRouteFactory: CreateVpnRoute is slot 6.</summary>
+        internal sealed class _IVpnRouteFactory
+        {
+            private static _IVpnRouteFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IVpnRouteFactory Instance => _instance ??= new _IVpnRouteFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<global::Windows.Networking.Vpn.VpnRoute>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IVpnRouteFactory)));
+
+            public unsafe nint CreateVpnRoute(global::Windows.Networking.HostName address, byte prefixSize)
+            {
+                var thisPtr = _obj.ThisPtr;
+                nint __address = default;
+                nint __retval = default;
+                try
+                {
+                    __address = global::WinRT.MarshalInspectable<global::Windows.Networking.HostName>.FromManaged(address);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<nint, nint, byte, nint*, int>)(*(nint**)thisPtr)[6])(thisPtr, __address, prefixSize, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__address);
+                }
+            }
+        }
+
         /// <summary>
         /// Gives _inner's address, or NativeObject's when _inner is null.
         /// </summary>

@@ -1,0 +1,11 @@
+namespace Windows.Networking.Vpn
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
+    public enum VpnDomainNameType : int
+    {
+        Suffix = 0,
+        FullyQualified = 1,
+        Reserved = 65535,
+    }
+}
