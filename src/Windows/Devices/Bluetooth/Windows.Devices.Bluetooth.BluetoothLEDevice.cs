@@ -16,6 +16,29 @@ namespace Windows.Devices.Bluetooth
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class BluetoothLEDevice : global::System.IDisposable, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Bluetooth.IBluetoothLEDevice> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native BluetoothLEDevice, and the interface views are built on first use.</summary>
+        internal BluetoothLEDevice(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Bluetooth.IBluetoothLEDevice))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Bluetooth.IBluetoothLEDevice>(CreateDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::System.IDisposable), new global::System.Lazy<global::System.IDisposable>(CreateDisposableInterface) },
+                { typeof(global::Windows.Devices.Bluetooth.IBluetoothLEDevice2), new global::System.Lazy<global::Windows.Devices.Bluetooth.IBluetoothLEDevice2>(CreateDevice2Interface) },
+                { typeof(global::Windows.Devices.Bluetooth.IBluetoothLEDevice3), new global::System.Lazy<global::Windows.Devices.Bluetooth.IBluetoothLEDevice3>(CreateDevice3Interface) },
+                { typeof(global::Windows.Devices.Bluetooth.IBluetoothLEDevice4), new global::System.Lazy<global::Windows.Devices.Bluetooth.IBluetoothLEDevice4>(CreateDevice4Interface) },
+                { typeof(global::Windows.Devices.Bluetooth.IBluetoothLEDevice5), new global::System.Lazy<global::Windows.Devices.Bluetooth.IBluetoothLEDevice5>(CreateDevice5Interface) },
+            };
+        }
+
+        public static bool operator !=(BluetoothLEDevice x, BluetoothLEDevice y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Uses _inner when it is set and otherwise the object reference the runtime attached
         /// through IWinRTObject. Equality and hashing both rely on this pointer, so two wrappers

@@ -22,6 +22,20 @@ namespace Windows.Devices.Bluetooth.Advertisement
     [global::WinRT.ProjectedRuntimeClass("_default")]
     public sealed partial class BluetoothLEAdvertisement : global::System.Runtime.InteropServices.ICustomQueryInterface, IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisement> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native BluetoothLEAdvertisement, and the interface views are built on first use.</summary>
+        internal BluetoothLEAdvertisement(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisement))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisement>(CastToDefault);
+        }
+
+        public static bool operator !=(BluetoothLEAdvertisement x, BluetoothLEAdvertisement y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         private global::System.IntPtr ThisPtr => _inner is null ? ((IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
 
         /// <summary>

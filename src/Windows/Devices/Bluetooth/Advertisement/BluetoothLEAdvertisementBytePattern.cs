@@ -22,6 +22,48 @@ namespace Windows.Devices.Bluetooth.Advertisement
     [global::WinRT.ProjectedRuntimeClass("_default")]
     public sealed partial class BluetoothLEAdvertisementBytePattern : global::System.Runtime.InteropServices.ICustomQueryInterface, IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementBytePattern> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native BluetoothLEAdvertisementBytePattern, and the interface views are built on first use.</summary>
+        internal BluetoothLEAdvertisementBytePattern(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementBytePattern))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementBytePattern>(CastToDefault);
+        }
+
+        public static bool operator !=(BluetoothLEAdvertisementBytePattern x, BluetoothLEAdvertisementBytePattern y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>IBluetoothLEAdvertisementBytePatternFactory: Create is slot 6.</summary>
+        internal sealed class _IBluetoothLEAdvertisementBytePatternFactory
+        {
+            private static _IBluetoothLEAdvertisementBytePatternFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IBluetoothLEAdvertisementBytePatternFactory Instance => _instance ??= new _IBluetoothLEAdvertisementBytePatternFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<BluetoothLEAdvertisementBytePattern>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IBluetoothLEAdvertisementBytePatternFactory)));
+
+            public unsafe global::System.IntPtr Create(byte dataType, short offset, global::Windows.Storage.Streams.IBuffer data)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __data = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __data = global::WinRT.MarshalInterface<global::Windows.Storage.Streams.IBuffer>.FromManaged(data);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, short, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, dataType, offset, __data, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInterface<global::Windows.Storage.Streams.IBuffer>.DisposeAbi(__data);
+                }
+            }
+        }
         private global::System.IntPtr ThisPtr => _inner is null ? ((IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
 
         /// <summary>

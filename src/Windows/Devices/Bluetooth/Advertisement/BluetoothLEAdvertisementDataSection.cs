@@ -22,6 +22,48 @@ namespace Windows.Devices.Bluetooth.Advertisement
     [global::WinRT.ProjectedRuntimeClass("_default")]
     public sealed partial class BluetoothLEAdvertisementDataSection : global::System.Runtime.InteropServices.ICustomQueryInterface, IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementDataSection> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native BluetoothLEAdvertisementDataSection, and the interface views are built on first use.</summary>
+        internal BluetoothLEAdvertisementDataSection(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementDataSection))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementDataSection>(CastToDefault);
+        }
+
+        public static bool operator !=(BluetoothLEAdvertisementDataSection x, BluetoothLEAdvertisementDataSection y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>IBluetoothLEAdvertisementDataSectionFactory: Create is slot 6.</summary>
+        internal sealed class _IBluetoothLEAdvertisementDataSectionFactory
+        {
+            private static _IBluetoothLEAdvertisementDataSectionFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IBluetoothLEAdvertisementDataSectionFactory Instance => _instance ??= new _IBluetoothLEAdvertisementDataSectionFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<BluetoothLEAdvertisementDataSection>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IBluetoothLEAdvertisementDataSectionFactory)));
+
+            public unsafe global::System.IntPtr Create(byte dataType, global::Windows.Storage.Streams.IBuffer data)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __data = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __data = global::WinRT.MarshalInterface<global::Windows.Storage.Streams.IBuffer>.FromManaged(data);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, dataType, __data, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInterface<global::Windows.Storage.Streams.IBuffer>.DisposeAbi(__data);
+                }
+            }
+        }
         private global::System.IntPtr ThisPtr => _inner is null ? ((IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
 
         /// <summary>

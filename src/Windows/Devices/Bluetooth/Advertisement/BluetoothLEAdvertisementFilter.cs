@@ -17,6 +17,20 @@ namespace Windows.Devices.Bluetooth.Advertisement
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class BluetoothLEAdvertisementFilter : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementFilter> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native BluetoothLEAdvertisementFilter, and the interface views are built on first use.</summary>
+        internal BluetoothLEAdvertisementFilter(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementFilter))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementFilter>(rmf);
+        }
+
+        public static bool operator !=(BluetoothLEAdvertisementFilter x, BluetoothLEAdvertisementFilter y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Uses _inner when it is set and falls back to the native object from IWinRTObject only
         /// when _inner is null, so the pointer-based members work however the wrapper was built.
@@ -54,7 +68,7 @@ namespace Windows.Devices.Bluetooth.Advertisement
         /// <remarks>
         /// The hash code for the projected object is defined as the value of the pointer to the object.
         /// <br />
-        /// And based on this, the pointer is resolved to a <b>System.Int32</b> and returned.
+        /// And based on this, the pointer is resolved to a <b>global::System.Int32</b> and returned.
         /// </remarks>
         /// <returns>The hash code.</returns>
         public override int GetHashCode() => ThisPtr.GetHashCode();

@@ -18,6 +18,53 @@ namespace Windows.Devices.Bluetooth.Advertisement
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class BluetoothLEAdvertisementPublisher : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementPublisher> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native BluetoothLEAdvertisementPublisher, and the interface views are built on first use.</summary>
+        internal BluetoothLEAdvertisementPublisher(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementPublisher))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementPublisher>(rmg);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementPublisher2), new global::System.Lazy<global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementPublisher2>(rmh) },
+            };
+        }
+
+        public static bool operator !=(BluetoothLEAdvertisementPublisher x, BluetoothLEAdvertisementPublisher y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>IBluetoothLEAdvertisementPublisherFactory: Create is slot 6.</summary>
+        internal sealed class _IBluetoothLEAdvertisementPublisherFactory
+        {
+            private static _IBluetoothLEAdvertisementPublisherFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IBluetoothLEAdvertisementPublisherFactory Instance => _instance ??= new _IBluetoothLEAdvertisementPublisherFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<BluetoothLEAdvertisementPublisher>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IBluetoothLEAdvertisementPublisherFactory)));
+
+            public unsafe global::System.IntPtr Create(global::Windows.Devices.Bluetooth.Advertisement.BluetoothLEAdvertisement advertisement)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __advertisement = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __advertisement = global::WinRT.MarshalInspectable<global::Windows.Devices.Bluetooth.Advertisement.BluetoothLEAdvertisement>.FromManaged(advertisement);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __advertisement, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<global::Windows.Devices.Bluetooth.Advertisement.BluetoothLEAdvertisement>.DisposeAbi(__advertisement);
+                }
+            }
+        }
         /// <summary>
         /// Prefers _inner and falls back to the IWinRTObject native object only when _inner is
         /// null. Equality maps a null operand to IntPtr.Zero, so two null publishers are equal, and
@@ -82,7 +129,7 @@ namespace Windows.Devices.Bluetooth.Advertisement
         /// <remarks>
         /// The hash code for the projected object is defined as the value of the pointer to the object.
         /// <br />
-        /// And based on this, the pointer is resolved to a <b>System.Int32</b> and returned.
+        /// And based on this, the pointer is resolved to a <b>global::System.Int32</b> and returned.
         /// </remarks>
         /// <returns>The hash code.</returns>
         public override int GetHashCode() => ThisPtr.GetHashCode();
@@ -93,7 +140,7 @@ namespace Windows.Devices.Bluetooth.Advertisement
         /// IBluetoothLEAdvertisementPublisher2 wrapper is built on first access and the same
         /// wrapper is returned on every later access.
         /// </summary>
-        private global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementPublisher2 AsInternal(global::Windows.Devices.Bluetooth.Advertisement.BluetoothLEAdvertisementPublisher.InterfaceTag<global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementPublisher2> _)
+        private global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementPublisher2 AsInternal(InterfaceTag<global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementPublisher2> _)
         {
             return ((global::System.Lazy<global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementPublisher2>)_lazyInterfaces[typeof(global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementPublisher2)]).Value;
         }

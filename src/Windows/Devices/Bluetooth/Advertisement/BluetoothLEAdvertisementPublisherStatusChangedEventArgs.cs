@@ -17,6 +17,25 @@ namespace Windows.Devices.Bluetooth.Advertisement
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class BluetoothLEAdvertisementPublisherStatusChangedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementPublisherStatusChangedEventArgs> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native BluetoothLEAdvertisementPublisherStatusChangedEventArgs, and the interface views are built on first use.</summary>
+        internal BluetoothLEAdvertisementPublisherStatusChangedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementPublisherStatusChangedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementPublisherStatusChangedEventArgs>(rmi);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementPublisherStatusChangedEventArgs2), new global::System.Lazy<global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementPublisherStatusChangedEventArgs2>(rmj) },
+            };
+        }
+
+        public static bool operator !=(BluetoothLEAdvertisementPublisherStatusChangedEventArgs x, BluetoothLEAdvertisementPublisherStatusChangedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Uses _inner when present and otherwise the IWinRTObject native object. Because == turns
         /// a null operand into IntPtr.Zero, comparing two null arguments gives true, and comparing
@@ -37,7 +56,7 @@ namespace Windows.Devices.Bluetooth.Advertisement
         /// <remarks>
         /// The hash code for the projected object is defined as the value of the pointer to the object.
         /// <br />
-        /// And based on this, the pointer is resolved to a <b>System.Int32</b> and returned.
+        /// And based on this, the pointer is resolved to a <b>global::System.Int32</b> and returned.
         /// </remarks>
         /// <returns>The hash code.</returns>
         public override int GetHashCode() => ThisPtr.GetHashCode();
@@ -46,7 +65,7 @@ namespace Windows.Devices.Bluetooth.Advertisement
         /// The tag parameter only picks this overload, and its value is discarded. The cast to Lazy
         /// means the second-interface wrapper is created on the first read and reused afterwards.
         /// </summary>
-        private global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementPublisherStatusChangedEventArgs2 AsInternal(global::Windows.Devices.Bluetooth.Advertisement.BluetoothLEAdvertisementPublisherStatusChangedEventArgs.InterfaceTag<global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementPublisherStatusChangedEventArgs2> _)
+        private global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementPublisherStatusChangedEventArgs2 AsInternal(InterfaceTag<global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementPublisherStatusChangedEventArgs2> _)
         {
             return ((global::System.Lazy<global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementPublisherStatusChangedEventArgs2>)_lazyInterfaces[typeof(global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementPublisherStatusChangedEventArgs2)]).Value;
         }

@@ -17,6 +17,25 @@ namespace Windows.Devices.Bluetooth.Advertisement
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class BluetoothLEAdvertisementReceivedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementReceivedEventArgs> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native BluetoothLEAdvertisementReceivedEventArgs, and the interface views are built on first use.</summary>
+        internal BluetoothLEAdvertisementReceivedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementReceivedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementReceivedEventArgs>(rmk);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementReceivedEventArgs2), new global::System.Lazy<global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementReceivedEventArgs2>(rml) },
+            };
+        }
+
+        public static bool operator !=(BluetoothLEAdvertisementReceivedEventArgs x, BluetoothLEAdvertisementReceivedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Prefers _inner and otherwise takes the pointer from the IWinRTObject native object. With
         /// == mapping null to IntPtr.Zero, two null event-args objects are equal, and two wrappers
@@ -37,7 +56,7 @@ namespace Windows.Devices.Bluetooth.Advertisement
         /// <remarks>
         /// The hash code for the projected object is defined as the value of the pointer to the object.
         /// <br />
-        /// And based on this, the pointer is resolved to a <b>System.Int32</b> and returned.
+        /// And based on this, the pointer is resolved to a <b>global::System.Int32</b> and returned.
         /// </remarks>
         /// <returns>The hash code.</returns>
         public override int GetHashCode() => ThisPtr.GetHashCode();
@@ -47,7 +66,7 @@ namespace Windows.Devices.Bluetooth.Advertisement
         /// type. Through Lazy, the wrapper for the second interface is built once on the first call
         /// and returned on every call after that.
         /// </summary>
-        private global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementReceivedEventArgs2 AsInternal(global::Windows.Devices.Bluetooth.Advertisement.BluetoothLEAdvertisementReceivedEventArgs.InterfaceTag<global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementReceivedEventArgs2> _)
+        private global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementReceivedEventArgs2 AsInternal(InterfaceTag<global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementReceivedEventArgs2> _)
         {
             return ((global::System.Lazy<global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementReceivedEventArgs2>)_lazyInterfaces[typeof(global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementReceivedEventArgs2)]).Value;
         }

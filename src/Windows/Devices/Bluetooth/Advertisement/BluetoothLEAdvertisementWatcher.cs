@@ -18,6 +18,53 @@ namespace Windows.Devices.Bluetooth.Advertisement
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class BluetoothLEAdvertisementWatcher : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementWatcher> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native BluetoothLEAdvertisementWatcher, and the interface views are built on first use.</summary>
+        internal BluetoothLEAdvertisementWatcher(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementWatcher))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementWatcher>(rmm);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementWatcher2), new global::System.Lazy<global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementWatcher2>(rmn) },
+            };
+        }
+
+        public static bool operator !=(BluetoothLEAdvertisementWatcher x, BluetoothLEAdvertisementWatcher y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>IBluetoothLEAdvertisementWatcherFactory: Create is slot 6.</summary>
+        internal sealed class _IBluetoothLEAdvertisementWatcherFactory
+        {
+            private static _IBluetoothLEAdvertisementWatcherFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IBluetoothLEAdvertisementWatcherFactory Instance => _instance ??= new _IBluetoothLEAdvertisementWatcherFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<BluetoothLEAdvertisementWatcher>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IBluetoothLEAdvertisementWatcherFactory)));
+
+            public unsafe global::System.IntPtr Create(global::Windows.Devices.Bluetooth.Advertisement.BluetoothLEAdvertisementFilter advertisementFilter)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __advertisementFilter = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __advertisementFilter = global::WinRT.MarshalInspectable<global::Windows.Devices.Bluetooth.Advertisement.BluetoothLEAdvertisementFilter>.FromManaged(advertisementFilter);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __advertisementFilter, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<global::Windows.Devices.Bluetooth.Advertisement.BluetoothLEAdvertisementFilter>.DisposeAbi(__advertisementFilter);
+                }
+            }
+        }
         /// <summary>
         /// Uses _inner when set and otherwise the IWinRTObject native object. Since == maps null to
         /// IntPtr.Zero, two null watchers compare equal, and a null watcher never equals a live
@@ -81,7 +128,7 @@ namespace Windows.Devices.Bluetooth.Advertisement
         /// <remarks>
         /// The hash code for the projected object is defined as the value of the pointer to the object.
         /// <br />
-        /// And based on this, the pointer is resolved to a <b>System.Int32</b> and returned.
+        /// And based on this, the pointer is resolved to a <b>global::System.Int32</b> and returned.
         /// </remarks>
         /// <returns>The hash code.</returns>
         public override int GetHashCode() => ThisPtr.GetHashCode();
@@ -91,7 +138,7 @@ namespace Windows.Devices.Bluetooth.Advertisement
         /// cast to Lazy, so the IBluetoothLEAdvertisementWatcher2 wrapper is created on first use
         /// and reused afterwards.
         /// </summary>
-        private global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementWatcher2 AsInternal(global::Windows.Devices.Bluetooth.Advertisement.BluetoothLEAdvertisementWatcher.InterfaceTag<global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementWatcher2> _)
+        private global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementWatcher2 AsInternal(InterfaceTag<global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementWatcher2> _)
         {
             return ((global::System.Lazy<global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementWatcher2>)_lazyInterfaces[typeof(global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementWatcher2)]).Value;
         }

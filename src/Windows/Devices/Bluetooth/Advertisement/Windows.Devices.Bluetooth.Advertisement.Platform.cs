@@ -17,6 +17,48 @@ namespace Windows.Devices.Bluetooth.Advertisement
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class BluetoothLEManufacturerData : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEManufacturerData> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native BluetoothLEManufacturerData, and the interface views are built on first use.</summary>
+        internal BluetoothLEManufacturerData(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEManufacturerData))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEManufacturerData>(MakeDefaultInterface);
+        }
+
+        public static bool operator !=(BluetoothLEManufacturerData x, BluetoothLEManufacturerData y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>IBluetoothLEManufacturerDataFactory: Create is slot 6.</summary>
+        internal sealed class _IBluetoothLEManufacturerDataFactory
+        {
+            private static _IBluetoothLEManufacturerDataFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IBluetoothLEManufacturerDataFactory Instance => _instance ??= new _IBluetoothLEManufacturerDataFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<BluetoothLEManufacturerData>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IBluetoothLEManufacturerDataFactory)));
+
+            public unsafe global::System.IntPtr Create(ushort companyId, global::Windows.Storage.Streams.IBuffer data)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __data = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __data = global::WinRT.MarshalInterface<global::Windows.Storage.Streams.IBuffer>.FromManaged(data);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, ushort, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, companyId, __data, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInterface<global::Windows.Storage.Streams.IBuffer>.DisposeAbi(__data);
+                }
+            }
+        }
         /// <summary>
         /// Reads the pointer from _inner when it is set and otherwise from the native object
         /// exposed through IWinRTObject, so every member below can call it in either state.

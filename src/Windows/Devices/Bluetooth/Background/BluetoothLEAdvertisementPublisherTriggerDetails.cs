@@ -16,6 +16,25 @@ namespace Windows.Devices.Bluetooth.Background
 	[global::WinRT.ObjectReferenceWrapperAttribute("_inner")]
 	public sealed partial class BluetoothLEAdvertisementPublisherTriggerDetails : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
 	{
+	    private global::WinRT.IObjectReference _inner = null;
+	    private readonly global::System.Lazy<global::Windows.Devices.Bluetooth.Background.IBluetoothLEAdvertisementPublisherTriggerDetails> _defaultLazy;
+	    private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+	    /// <summary>Wraps an object reference: marshaling comes here for a native BluetoothLEAdvertisementPublisherTriggerDetails, and the interface views are built on first use.</summary>
+	    internal BluetoothLEAdvertisementPublisherTriggerDetails(global::WinRT.IObjectReference objRef)
+	    {
+	        _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Bluetooth.Background.IBluetoothLEAdvertisementPublisherTriggerDetails))));
+	        _defaultLazy = new global::System.Lazy<global::Windows.Devices.Bluetooth.Background.IBluetoothLEAdvertisementPublisherTriggerDetails>(CreateDefaultInterface);
+	        _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+	        {
+	            { typeof(global::Windows.Devices.Bluetooth.Background.IBluetoothLEAdvertisementPublisherTriggerDetails2), new global::System.Lazy<global::Windows.Devices.Bluetooth.Background.IBluetoothLEAdvertisementPublisherTriggerDetails2>(CreateTriggerDetails2Interface) },
+	        };
+	    }
+
+	    public static bool operator !=(BluetoothLEAdvertisementPublisherTriggerDetails x, BluetoothLEAdvertisementPublisherTriggerDetails y) => !(x == y);
+
+	    /// <summary>A sealed class has no overridable interfaces.</summary>
+	    private bool IsOverridableInterface(global::System.Guid iid) => false;
 		/// <summary>
 		/// Falls back to the IWinRTObject native object when _inner is null.
 		/// </summary>

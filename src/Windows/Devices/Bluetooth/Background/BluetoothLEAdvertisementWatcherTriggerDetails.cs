@@ -15,6 +15,20 @@ namespace Windows.Devices.Bluetooth.Background
 	[global::WinRT.ObjectReferenceWrapperAttribute("_inner")]
 	public sealed partial class BluetoothLEAdvertisementWatcherTriggerDetails : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
 	{
+	    private global::WinRT.IObjectReference _inner = null;
+	    private readonly global::System.Lazy<global::Windows.Devices.Bluetooth.Background.IBluetoothLEAdvertisementWatcherTriggerDetails> _defaultLazy;
+
+	    /// <summary>Wraps an object reference: marshaling comes here for a native BluetoothLEAdvertisementWatcherTriggerDetails, and the interface views are built on first use.</summary>
+	    internal BluetoothLEAdvertisementWatcherTriggerDetails(global::WinRT.IObjectReference objRef)
+	    {
+	        _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Bluetooth.Background.IBluetoothLEAdvertisementWatcherTriggerDetails))));
+	        _defaultLazy = new global::System.Lazy<global::Windows.Devices.Bluetooth.Background.IBluetoothLEAdvertisementWatcherTriggerDetails>(CreateDefaultInterface);
+	    }
+
+	    public static bool operator !=(BluetoothLEAdvertisementWatcherTriggerDetails x, BluetoothLEAdvertisementWatcherTriggerDetails y) => !(x == y);
+
+	    /// <summary>A sealed class has no overridable interfaces.</summary>
+	    private bool IsOverridableInterface(global::System.Guid iid) => false;
 		private IntPtr ThisPtr => _inner != null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
 
 		/// <summary>

@@ -23,6 +23,25 @@ namespace Windows.Devices.Bluetooth.Background
     [global::WinRT.ProjectedRuntimeClass("_default")]
     public sealed partial class GattCharacteristicNotificationTriggerDetails : global::System.Runtime.InteropServices.ICustomQueryInterface, IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Bluetooth.Background.IGattCharacteristicNotificationTriggerDetails> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native GattCharacteristicNotificationTriggerDetails, and the interface views are built on first use.</summary>
+        internal GattCharacteristicNotificationTriggerDetails(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Bluetooth.Background.IGattCharacteristicNotificationTriggerDetails))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Bluetooth.Background.IGattCharacteristicNotificationTriggerDetails>(CastToDefault);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Devices.Bluetooth.Background.IGattCharacteristicNotificationTriggerDetails2), new global::System.Lazy<global::Windows.Devices.Bluetooth.Background.IGattCharacteristicNotificationTriggerDetails2>(CastToDetails2) },
+            };
+        }
+
+        public static bool operator !=(GattCharacteristicNotificationTriggerDetails x, GattCharacteristicNotificationTriggerDetails y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Uses _inner when it is set, and otherwise the pointer of the native object reached
         /// through IWinRTObject. Every comparison and hash below depends on this choice.
@@ -45,13 +64,13 @@ namespace Windows.Devices.Bluetooth.Background
         private IGattCharacteristicNotificationTriggerDetails2 AsInternal(InterfaceTag<IGattCharacteristicNotificationTriggerDetails2> _) => ((global::System.Lazy<IGattCharacteristicNotificationTriggerDetails2>)_lazyInterfaces[typeof(IGattCharacteristicNotificationTriggerDetails2)]).Value;
         [SupportedOSPlatform("Windows10.0.15063.0")]
 
-        public global::Windows.Devices.Bluetooth.BluetoothError Error => AsInternal(InterfaceTag<IGattCharacteristicNotificationTriggerDetails2>.Default).Error;
+        public global::Windows.Devices.Bluetooth.BluetoothError Error => AsInternal(default(InterfaceTag<IGattCharacteristicNotificationTriggerDetails2>)).Error;
 
         [SupportedOSPlatform("Windows10.0.15063.0")]
-        public global::Windows.Devices.Bluetooth.BluetoothEventTriggeringMode EventTriggeringMode => AsInternal(InterfaceTag<IGattCharacteristicNotificationTriggerDetails2>.Default).EventTriggeringMode;
+        public global::Windows.Devices.Bluetooth.BluetoothEventTriggeringMode EventTriggeringMode => AsInternal(default(InterfaceTag<IGattCharacteristicNotificationTriggerDetails2>)).EventTriggeringMode;
 
         [SupportedOSPlatform("Windows10.0.15063.0")]
-        public global::System.Collections.Generic.IReadOnlyList<global::Windows.Devices.Bluetooth.GenericAttributeProfile.GattValueChangedEventArgs> ValueChangedEvents => AsInternal(InterfaceTag<IGattCharacteristicNotificationTriggerDetails2>.Default).ValueChangedEvents;
+        public global::System.Collections.Generic.IReadOnlyList<global::Windows.Devices.Bluetooth.GenericAttributeProfile.GattValueChangedEventArgs> ValueChangedEvents => AsInternal(default(InterfaceTag<IGattCharacteristicNotificationTriggerDetails2>)).ValueChangedEvents;
 
         /// <summary>
         /// Runs when a COM caller queries this wrapper for an interface. Returning NotHandled

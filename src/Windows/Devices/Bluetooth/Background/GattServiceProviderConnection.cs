@@ -20,6 +20,20 @@ namespace Windows.Devices.Bluetooth.Background
     [global::WinRT.ProjectedRuntimeClass("_default")]
     public sealed partial class GattServiceProviderConnection : global::System.Runtime.InteropServices.ICustomQueryInterface, IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Bluetooth.Background.IGattServiceProviderConnection> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native GattServiceProviderConnection, and the interface views are built on first use.</summary>
+        internal GattServiceProviderConnection(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Bluetooth.Background.IGattServiceProviderConnection))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Bluetooth.Background.IGattServiceProviderConnection>(CastToDefault);
+        }
+
+        public static bool operator !=(GattServiceProviderConnection x, GattServiceProviderConnection y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Prefers _inner and falls back to the IWinRTObject native object when _inner is null.
         /// </summary>

@@ -21,6 +21,20 @@ namespace Windows.Devices.Bluetooth.Background
     [global::WinRT.ProjectedRuntimeClass("_default")]
     public sealed partial class GattServiceProviderTriggerDetails : global::System.Runtime.InteropServices.ICustomQueryInterface, IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Bluetooth.Background.IGattServiceProviderTriggerDetails> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native GattServiceProviderTriggerDetails, and the interface views are built on first use.</summary>
+        internal GattServiceProviderTriggerDetails(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Bluetooth.Background.IGattServiceProviderTriggerDetails))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Bluetooth.Background.IGattServiceProviderTriggerDetails>(CastToDefault);
+        }
+
+        public static bool operator !=(GattServiceProviderTriggerDetails x, GattServiceProviderTriggerDetails y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// The pointer that every identity check in this class relies on comes from here.
         /// </summary>

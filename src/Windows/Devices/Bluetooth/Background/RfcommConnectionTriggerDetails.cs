@@ -21,6 +21,20 @@ namespace Windows.Devices.Bluetooth.Background
     [global::WinRT.ProjectedRuntimeClass("_default")]
     public sealed partial class RfcommConnectionTriggerDetails : global::System.Runtime.InteropServices.ICustomQueryInterface, IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Bluetooth.Background.IRfcommConnectionTriggerDetails> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native RfcommConnectionTriggerDetails, and the interface views are built on first use.</summary>
+        internal RfcommConnectionTriggerDetails(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Bluetooth.Background.IRfcommConnectionTriggerDetails))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Bluetooth.Background.IRfcommConnectionTriggerDetails>(CastToDefault);
+        }
+
+        public static bool operator !=(RfcommConnectionTriggerDetails x, RfcommConnectionTriggerDetails y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Chooses _inner when present and otherwise the IWinRTObject native object's pointer.
         /// </summary>

@@ -21,6 +21,20 @@ namespace Windows.Devices.Bluetooth.Background
     [global::WinRT.ProjectedRuntimeClass("_default")]
     public sealed partial class RfcommInboundConnectionInformation : global::System.Runtime.InteropServices.ICustomQueryInterface, IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Bluetooth.Background.IRfcommInboundConnectionInformation> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native RfcommInboundConnectionInformation, and the interface views are built on first use.</summary>
+        internal RfcommInboundConnectionInformation(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Bluetooth.Background.IRfcommInboundConnectionInformation))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Bluetooth.Background.IRfcommInboundConnectionInformation>(CastToDefault);
+        }
+
+        public static bool operator !=(RfcommInboundConnectionInformation x, RfcommInboundConnectionInformation y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Falls back to the IWinRTObject native object only when _inner is null.
         /// </summary>

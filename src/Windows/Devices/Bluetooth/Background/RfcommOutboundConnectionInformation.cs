@@ -21,6 +21,20 @@ namespace Windows.Devices.Bluetooth.Background
     [global::WinRT.ProjectedRuntimeClass("_default")]
     public sealed partial class RfcommOutboundConnectionInformation : global::System.Runtime.InteropServices.ICustomQueryInterface, IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Bluetooth.Background.IRfcommOutboundConnectionInformation> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native RfcommOutboundConnectionInformation, and the interface views are built on first use.</summary>
+        internal RfcommOutboundConnectionInformation(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Bluetooth.Background.IRfcommOutboundConnectionInformation))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Bluetooth.Background.IRfcommOutboundConnectionInformation>(CastToDefault);
+        }
+
+        public static bool operator !=(RfcommOutboundConnectionInformation x, RfcommOutboundConnectionInformation y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Returns the pointer of _inner, or of the IWinRTObject native object if _inner is null.
         /// </summary>

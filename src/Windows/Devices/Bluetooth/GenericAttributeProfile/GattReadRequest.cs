@@ -20,6 +20,20 @@ namespace Windows.Devices.Bluetooth.GenericAttributeProfile
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.15063.0")]
     public sealed partial class GattReadRequest : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::ABI.Windows.Devices.Bluetooth.GenericAttributeProfile.IGattReadRequest> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native GattReadRequest, and the interface views are built on first use.</summary>
+        internal GattReadRequest(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::ABI.Windows.Devices.Bluetooth.GenericAttributeProfile.IGattReadRequest))));
+            _defaultLazy = new global::System.Lazy<global::ABI.Windows.Devices.Bluetooth.GenericAttributeProfile.IGattReadRequest>(MakeDefaultInterface);
+        }
+
+        public static bool operator !=(GattReadRequest x, GattReadRequest y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Prefers the pointer held by _inner, and falls back to the NativeObject of IWinRTObject
         /// only when _inner is null.
@@ -29,7 +43,7 @@ namespace Windows.Devices.Bluetooth.GenericAttributeProfile
         /// Null maps to IntPtr.Zero, so two nulls are equal, and two distinct wrappers around the
         /// same native object are equal too.
         /// </summary>
-        public static bool operator ==(GattReadRequest x, GattReadRequest y) => (x?.ThisPtr ?? System.IntPtr.Zero) == (y?.ThisPtr ?? System.IntPtr.Zero);
+        public static bool operator ==(GattReadRequest x, GattReadRequest y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
         public override bool Equals(object obj) => obj is GattReadRequest other && this == other;
         public override int GetHashCode() => ThisPtr.GetHashCode();
         global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out IntPtr ppv)

@@ -20,6 +20,20 @@ namespace Windows.Devices.Bluetooth.GenericAttributeProfile
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.15063.0")]
     public sealed partial class GattReadRequestedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::ABI.Windows.Devices.Bluetooth.GenericAttributeProfile.IGattReadRequestedEventArgs> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native GattReadRequestedEventArgs, and the interface views are built on first use.</summary>
+        internal GattReadRequestedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::ABI.Windows.Devices.Bluetooth.GenericAttributeProfile.IGattReadRequestedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::ABI.Windows.Devices.Bluetooth.GenericAttributeProfile.IGattReadRequestedEventArgs>(MakeDefaultInterface);
+        }
+
+        public static bool operator !=(GattReadRequestedEventArgs x, GattReadRequestedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Uses _inner when it is set, and otherwise the pointer from IWinRTObject.NativeObject;
         /// equality and hashing both rely on this one value.
@@ -29,7 +43,7 @@ namespace Windows.Devices.Bluetooth.GenericAttributeProfile
         /// Example: wrappers a and b over one native pointer give a == b true, even though
         /// ReferenceEquals(a, b) is false; null on both sides compares as Zero == Zero.
         /// </summary>
-        public static bool operator ==(GattReadRequestedEventArgs x, GattReadRequestedEventArgs y) => (x?.ThisPtr ?? System.IntPtr.Zero) == (y?.ThisPtr ?? System.IntPtr.Zero);
+        public static bool operator ==(GattReadRequestedEventArgs x, GattReadRequestedEventArgs y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
         public override bool Equals(object obj) => obj is GattReadRequestedEventArgs other && this == other;
         /// <summary>
         /// Hashing the pointer keeps hash codes in step with Equals.

@@ -20,6 +20,25 @@ namespace Windows.Devices.Bluetooth.GenericAttributeProfile
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class GattReadResult : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::ABI.Windows.Devices.Bluetooth.GenericAttributeProfile.IGattReadResult> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native GattReadResult, and the interface views are built on first use.</summary>
+        internal GattReadResult(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::ABI.Windows.Devices.Bluetooth.GenericAttributeProfile.IGattReadResult))));
+            _defaultLazy = new global::System.Lazy<global::ABI.Windows.Devices.Bluetooth.GenericAttributeProfile.IGattReadResult>(MakeDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::ABI.Windows.Devices.Bluetooth.GenericAttributeProfile.IGattReadResult2), new global::System.Lazy<global::ABI.Windows.Devices.Bluetooth.GenericAttributeProfile.IGattReadResult2>(MakeReadResult2Interface) },
+            };
+        }
+
+        public static bool operator !=(GattReadResult x, GattReadResult y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Falls back to IWinRTObject.NativeObject when _inner is null, so equality still works for
         /// wrappers that have no _inner.
@@ -28,7 +47,7 @@ namespace Windows.Devices.Bluetooth.GenericAttributeProfile
         /// <summary>
         /// Compares native pointers, not .NET references; a null operand counts as IntPtr.Zero.
         /// </summary>
-        public static bool operator ==(GattReadResult x, GattReadResult y) => (x?.ThisPtr ?? System.IntPtr.Zero) == (y?.ThisPtr ?? System.IntPtr.Zero);
+        public static bool operator ==(GattReadResult x, GattReadResult y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
         public override bool Equals(object obj) => obj is GattReadResult other && this == other;
         public override int GetHashCode() => ThisPtr.GetHashCode();
         /// <summary>

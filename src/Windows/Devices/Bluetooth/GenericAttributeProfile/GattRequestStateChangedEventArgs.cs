@@ -20,6 +20,20 @@ namespace Windows.Devices.Bluetooth.GenericAttributeProfile
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.15063.0")]
     public sealed partial class GattRequestStateChangedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::ABI.Windows.Devices.Bluetooth.GenericAttributeProfile.IGattRequestStateChangedEventArgs> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native GattRequestStateChangedEventArgs, and the interface views are built on first use.</summary>
+        internal GattRequestStateChangedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::ABI.Windows.Devices.Bluetooth.GenericAttributeProfile.IGattRequestStateChangedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::ABI.Windows.Devices.Bluetooth.GenericAttributeProfile.IGattRequestStateChangedEventArgs>(MakeDefaultInterface);
+        }
+
+        public static bool operator !=(GattRequestStateChangedEventArgs x, GattRequestStateChangedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// _inner wins when it is non-null; otherwise the pointer comes from
         /// IWinRTObject.NativeObject.
@@ -29,7 +43,7 @@ namespace Windows.Devices.Bluetooth.GenericAttributeProfile
         /// Worked case: x null and y null gives Zero == Zero, so true; x null and y live gives
         /// false as long as y's pointer is nonzero.
         /// </summary>
-        public static bool operator ==(GattRequestStateChangedEventArgs x, GattRequestStateChangedEventArgs y) => (x?.ThisPtr ?? System.IntPtr.Zero) == (y?.ThisPtr ?? System.IntPtr.Zero);
+        public static bool operator ==(GattRequestStateChangedEventArgs x, GattRequestStateChangedEventArgs y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
         /// <summary>
         /// Any object that is not this type, null included, yields false before any pointers are
         /// compared.

@@ -20,6 +20,20 @@ namespace Windows.Devices.Bluetooth.GenericAttributeProfile
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.15063.0")]
     public sealed partial class GattServiceProvider : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::ABI.Windows.Devices.Bluetooth.GenericAttributeProfile.IGattServiceProvider> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native GattServiceProvider, and the interface views are built on first use.</summary>
+        internal GattServiceProvider(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::ABI.Windows.Devices.Bluetooth.GenericAttributeProfile.IGattServiceProvider))));
+            _defaultLazy = new global::System.Lazy<global::ABI.Windows.Devices.Bluetooth.GenericAttributeProfile.IGattServiceProvider>(MakeDefaultInterface);
+        }
+
+        public static bool operator !=(GattServiceProvider x, GattServiceProvider y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// The same pointer is used by ==, Equals and GetHashCode, taken from _inner or else from
         /// NativeObject.
@@ -28,7 +42,7 @@ namespace Windows.Devices.Bluetooth.GenericAttributeProfile
         /// <summary>
         /// Compares addresses rather than wrapper instances, with null treated as IntPtr.Zero.
         /// </summary>
-        public static bool operator ==(GattServiceProvider x, GattServiceProvider y) => (x?.ThisPtr ?? System.IntPtr.Zero) == (y?.ThisPtr ?? System.IntPtr.Zero);
+        public static bool operator ==(GattServiceProvider x, GattServiceProvider y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
         public override bool Equals(object obj) => obj is GattServiceProvider other && this == other;
         /// <summary>
         /// Two wrappers that are equal by pointer hash alike, as dictionaries and sets require.

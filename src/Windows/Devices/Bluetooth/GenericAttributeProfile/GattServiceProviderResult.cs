@@ -20,6 +20,20 @@ namespace Windows.Devices.Bluetooth.GenericAttributeProfile
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.15063.0")]
     public sealed partial class GattServiceProviderResult : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::ABI.Windows.Devices.Bluetooth.GenericAttributeProfile.IGattServiceProviderResult> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native GattServiceProviderResult, and the interface views are built on first use.</summary>
+        internal GattServiceProviderResult(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::ABI.Windows.Devices.Bluetooth.GenericAttributeProfile.IGattServiceProviderResult))));
+            _defaultLazy = new global::System.Lazy<global::ABI.Windows.Devices.Bluetooth.GenericAttributeProfile.IGattServiceProviderResult>(MakeDefaultInterface);
+        }
+
+        public static bool operator !=(GattServiceProviderResult x, GattServiceProviderResult y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// _inner supplies the pointer when it is set; otherwise IWinRTObject.NativeObject does.
         /// </summary>
@@ -28,7 +42,7 @@ namespace Windows.Devices.Bluetooth.GenericAttributeProfile
         /// Null on either side becomes IntPtr.Zero, so a null wrapper equals another null but not a
         /// live one.
         /// </summary>
-        public static bool operator ==(GattServiceProviderResult x, GattServiceProviderResult y) => (x?.ThisPtr ?? System.IntPtr.Zero) == (y?.ThisPtr ?? System.IntPtr.Zero);
+        public static bool operator ==(GattServiceProviderResult x, GattServiceProviderResult y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
         /// <summary>
         /// Returns false for null or for other types without reading any pointer.
         /// </summary>

@@ -16,6 +16,25 @@ namespace Windows.Devices.Bluetooth.GenericAttributeProfile
 	[global::WinRT.ObjectReferenceWrapperAttribute("_inner")]
 	public sealed partial class GattSession : global::System.IDisposable, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
 	{
+	    private global::WinRT.IObjectReference _inner = null;
+	    private readonly global::System.Lazy<global::Windows.Devices.Bluetooth.GenericAttributeProfile.IGattSession> _defaultLazy;
+	    private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+	    /// <summary>Wraps an object reference: marshaling comes here for a native GattSession, and the interface views are built on first use.</summary>
+	    internal GattSession(global::WinRT.IObjectReference objRef)
+	    {
+	        _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Bluetooth.GenericAttributeProfile.IGattSession))));
+	        _defaultLazy = new global::System.Lazy<global::Windows.Devices.Bluetooth.GenericAttributeProfile.IGattSession>(CreateDefaultInterface);
+	        _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+	        {
+	            { typeof(global::System.IDisposable), new global::System.Lazy<global::System.IDisposable>(CreateDisposableInterface) },
+	        };
+	    }
+
+	    public static bool operator !=(GattSession x, GattSession y) => !(x == y);
+
+	    /// <summary>A sealed class has no overridable interfaces.</summary>
+	    private bool IsOverridableInterface(global::System.Guid iid) => false;
 		/// <summary>
 		/// Prefers _inner and falls back to the native object from IWinRTObject when _inner is
 		/// null.

@@ -15,6 +15,20 @@ namespace Windows.Devices.Bluetooth.GenericAttributeProfile
 	[global::WinRT.ObjectReferenceWrapperAttribute("_inner")]
 	public sealed partial class GattValueChangedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
 	{
+	    private global::WinRT.IObjectReference _inner = null;
+	    private readonly global::System.Lazy<global::Windows.Devices.Bluetooth.GenericAttributeProfile.IGattValueChangedEventArgs> _defaultLazy;
+
+	    /// <summary>Wraps an object reference: marshaling comes here for a native GattValueChangedEventArgs, and the interface views are built on first use.</summary>
+	    internal GattValueChangedEventArgs(global::WinRT.IObjectReference objRef)
+	    {
+	        _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Bluetooth.GenericAttributeProfile.IGattValueChangedEventArgs))));
+	        _defaultLazy = new global::System.Lazy<global::Windows.Devices.Bluetooth.GenericAttributeProfile.IGattValueChangedEventArgs>(CreateDefaultInterface);
+	    }
+
+	    public static bool operator !=(GattValueChangedEventArgs x, GattValueChangedEventArgs y) => !(x == y);
+
+	    /// <summary>A sealed class has no overridable interfaces.</summary>
+	    private bool IsOverridableInterface(global::System.Guid iid) => false;
 		private IntPtr ThisPtr => _inner != null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
 
 		public static bool operator ==(GattValueChangedEventArgs x, GattValueChangedEventArgs y) => (((x is null) ? global::System.IntPtr.Zero : x.ThisPtr) == ((y is null) ? global::System.IntPtr.Zero : y.ThisPtr));

@@ -14,6 +14,20 @@ namespace Windows.Devices.Bluetooth.GenericAttributeProfile
 	[global::WinRT.ObjectReferenceWrapperAttribute("_inner")]
 	public sealed partial class GattWriteRequest : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
 	{
+	    private global::WinRT.IObjectReference _inner = null;
+	    private readonly global::System.Lazy<global::Windows.Devices.Bluetooth.GenericAttributeProfile.IGattWriteRequest> _defaultLazy;
+
+	    /// <summary>Wraps an object reference: marshaling comes here for a native GattWriteRequest, and the interface views are built on first use.</summary>
+	    internal GattWriteRequest(global::WinRT.IObjectReference objRef)
+	    {
+	        _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Bluetooth.GenericAttributeProfile.IGattWriteRequest))));
+	        _defaultLazy = new global::System.Lazy<global::Windows.Devices.Bluetooth.GenericAttributeProfile.IGattWriteRequest>(CreateDefaultInterface);
+	    }
+
+	    public static bool operator !=(GattWriteRequest x, GattWriteRequest y) => !(x == y);
+
+	    /// <summary>A sealed class has no overridable interfaces.</summary>
+	    private bool IsOverridableInterface(global::System.Guid iid) => false;
 		/// <summary>
 		/// Reads through _inner when it is set; otherwise the native object from IWinRTObject
 		/// supplies the pointer.

@@ -14,6 +14,20 @@ namespace Windows.Devices.Bluetooth.GenericAttributeProfile
 	[global::WinRT.ObjectReferenceWrapperAttribute("_inner")]
 	public sealed partial class GattWriteResult : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
 	{
+	    private global::WinRT.IObjectReference _inner = null;
+	    private readonly global::System.Lazy<global::Windows.Devices.Bluetooth.GenericAttributeProfile.IGattWriteResult> _defaultLazy;
+
+	    /// <summary>Wraps an object reference: marshaling comes here for a native GattWriteResult, and the interface views are built on first use.</summary>
+	    internal GattWriteResult(global::WinRT.IObjectReference objRef)
+	    {
+	        _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Bluetooth.GenericAttributeProfile.IGattWriteResult))));
+	        _defaultLazy = new global::System.Lazy<global::Windows.Devices.Bluetooth.GenericAttributeProfile.IGattWriteResult>(CreateDefaultInterface);
+	    }
+
+	    public static bool operator !=(GattWriteResult x, GattWriteResult y) => !(x == y);
+
+	    /// <summary>A sealed class has no overridable interfaces.</summary>
+	    private bool IsOverridableInterface(global::System.Guid iid) => false;
 		private IntPtr ThisPtr => _inner != null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
 
 		/// <summary>

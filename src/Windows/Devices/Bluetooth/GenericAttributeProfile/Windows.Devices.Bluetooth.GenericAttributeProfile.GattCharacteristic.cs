@@ -27,6 +27,26 @@ namespace Windows.Devices.Bluetooth.GenericAttributeProfile
         IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Bluetooth.GenericAttributeProfile.IGattCharacteristic> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native GattCharacteristic, and the interface views are built on first use.</summary>
+        internal GattCharacteristic(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Bluetooth.GenericAttributeProfile.IGattCharacteristic))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Bluetooth.GenericAttributeProfile.IGattCharacteristic>(MakeIGattCharacteristic);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Devices.Bluetooth.GenericAttributeProfile.IGattCharacteristic2), new global::System.Lazy<global::Windows.Devices.Bluetooth.GenericAttributeProfile.IGattCharacteristic2>(MakeIGattCharacteristic2) },
+                { typeof(global::Windows.Devices.Bluetooth.GenericAttributeProfile.IGattCharacteristic3), new global::System.Lazy<global::Windows.Devices.Bluetooth.GenericAttributeProfile.IGattCharacteristic3>(MakeIGattCharacteristic3) },
+            };
+        }
+
+        public static bool operator !=(GattCharacteristic x, GattCharacteristic y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Uses the held _inner reference when there is one, otherwise the object reached through
         /// IWinRTObject.NativeObject, so both ways of holding the object give the same pointer.

@@ -23,6 +23,20 @@ namespace Windows.Devices.Bluetooth.GenericAttributeProfile
         IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Bluetooth.GenericAttributeProfile.IGattCharacteristicsResult> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native GattCharacteristicsResult, and the interface views are built on first use.</summary>
+        internal GattCharacteristicsResult(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Bluetooth.GenericAttributeProfile.IGattCharacteristicsResult))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Bluetooth.GenericAttributeProfile.IGattCharacteristicsResult>(MakeIGattCharacteristicsResult);
+        }
+
+        public static bool operator !=(GattCharacteristicsResult x, GattCharacteristicsResult y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Prefers _inner and otherwise uses NativeObject, so the pointer is defined whichever way
         /// the wrapper holds its object.

@@ -24,6 +24,25 @@ namespace Windows.Devices.Bluetooth.GenericAttributeProfile
         IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Bluetooth.GenericAttributeProfile.IGattClientNotificationResult> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native GattClientNotificationResult, and the interface views are built on first use.</summary>
+        internal GattClientNotificationResult(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Bluetooth.GenericAttributeProfile.IGattClientNotificationResult))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Bluetooth.GenericAttributeProfile.IGattClientNotificationResult>(MakeIGattClientNotificationResult);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Devices.Bluetooth.GenericAttributeProfile.IGattClientNotificationResult2), new global::System.Lazy<global::Windows.Devices.Bluetooth.GenericAttributeProfile.IGattClientNotificationResult2>(MakeIGattClientNotificationResult2) },
+            };
+        }
+
+        public static bool operator !=(GattClientNotificationResult x, GattClientNotificationResult y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Takes the pointer from _inner when set, otherwise from NativeObject.
         /// </summary>

@@ -25,6 +25,25 @@ namespace Windows.Devices.Bluetooth.GenericAttributeProfile
         IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Bluetooth.GenericAttributeProfile.IGattDescriptor> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native GattDescriptor, and the interface views are built on first use.</summary>
+        internal GattDescriptor(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Bluetooth.GenericAttributeProfile.IGattDescriptor))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Bluetooth.GenericAttributeProfile.IGattDescriptor>(MakeIGattDescriptor);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Devices.Bluetooth.GenericAttributeProfile.IGattDescriptor2), new global::System.Lazy<global::Windows.Devices.Bluetooth.GenericAttributeProfile.IGattDescriptor2>(MakeIGattDescriptor2) },
+            };
+        }
+
+        public static bool operator !=(GattDescriptor x, GattDescriptor y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Falls back from _inner to NativeObject, so identity is defined either way.
         /// </summary>

@@ -23,6 +23,20 @@ namespace Windows.Devices.Bluetooth.GenericAttributeProfile
         IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Bluetooth.GenericAttributeProfile.IGattDescriptorsResult> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native GattDescriptorsResult, and the interface views are built on first use.</summary>
+        internal GattDescriptorsResult(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Bluetooth.GenericAttributeProfile.IGattDescriptorsResult))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Bluetooth.GenericAttributeProfile.IGattDescriptorsResult>(MakeIGattDescriptorsResult);
+        }
+
+        public static bool operator !=(GattDescriptorsResult x, GattDescriptorsResult y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Reads the pointer from _inner when present, otherwise from NativeObject.
         /// </summary>

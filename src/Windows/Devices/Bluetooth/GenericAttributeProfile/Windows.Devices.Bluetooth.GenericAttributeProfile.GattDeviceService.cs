@@ -30,6 +30,27 @@ namespace Windows.Devices.Bluetooth.GenericAttributeProfile
         IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Bluetooth.GenericAttributeProfile.IGattDeviceService> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native GattDeviceService, and the interface views are built on first use.</summary>
+        internal GattDeviceService(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Bluetooth.GenericAttributeProfile.IGattDeviceService))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Bluetooth.GenericAttributeProfile.IGattDeviceService>(MakeIGattDeviceService);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::System.IDisposable), new global::System.Lazy<global::System.IDisposable>(MakeIDisposable) },
+                { typeof(global::Windows.Devices.Bluetooth.GenericAttributeProfile.IGattDeviceService2), new global::System.Lazy<global::Windows.Devices.Bluetooth.GenericAttributeProfile.IGattDeviceService2>(MakeIGattDeviceService2) },
+                { typeof(global::Windows.Devices.Bluetooth.GenericAttributeProfile.IGattDeviceService3), new global::System.Lazy<global::Windows.Devices.Bluetooth.GenericAttributeProfile.IGattDeviceService3>(MakeIGattDeviceService3) },
+            };
+        }
+
+        public static bool operator !=(GattDeviceService x, GattDeviceService y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Uses _inner when set and NativeObject otherwise, so the pointer is the same whichever
         /// way the object is held.

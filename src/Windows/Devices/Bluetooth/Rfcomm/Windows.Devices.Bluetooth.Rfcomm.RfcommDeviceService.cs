@@ -15,6 +15,27 @@ namespace Windows.Devices.Bluetooth.Rfcomm
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class RfcommDeviceService : global::System.IDisposable, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Bluetooth.Rfcomm.IRfcommDeviceService> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native RfcommDeviceService, and the interface views are built on first use.</summary>
+        internal RfcommDeviceService(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Bluetooth.Rfcomm.IRfcommDeviceService))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Bluetooth.Rfcomm.IRfcommDeviceService>(CreateDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Devices.Bluetooth.Rfcomm.IRfcommDeviceService2), new global::System.Lazy<global::Windows.Devices.Bluetooth.Rfcomm.IRfcommDeviceService2>(CreateService2Interface) },
+                { typeof(global::System.IDisposable), new global::System.Lazy<global::System.IDisposable>(CreateDisposableInterface) },
+                { typeof(global::Windows.Devices.Bluetooth.Rfcomm.IRfcommDeviceService3), new global::System.Lazy<global::Windows.Devices.Bluetooth.Rfcomm.IRfcommDeviceService3>(CreateService3Interface) },
+            };
+        }
+
+        public static bool operator !=(RfcommDeviceService x, RfcommDeviceService y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Prefers _inner and falls back to the IWinRTObject object reference, so a pointer is
         /// available whichever way the wrapper was set up.

@@ -14,6 +14,20 @@ namespace Windows.Devices.Bluetooth.Rfcomm
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.14393.0")]
     public sealed partial class RfcommDeviceServicesResult : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Bluetooth.Rfcomm.IRfcommDeviceServicesResult> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native RfcommDeviceServicesResult, and the interface views are built on first use.</summary>
+        internal RfcommDeviceServicesResult(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Bluetooth.Rfcomm.IRfcommDeviceServicesResult))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Bluetooth.Rfcomm.IRfcommDeviceServicesResult>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(RfcommDeviceServicesResult x, RfcommDeviceServicesResult y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         private global::System.IntPtr ThisPtr => (_inner is null) ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
 
         /// <summary>

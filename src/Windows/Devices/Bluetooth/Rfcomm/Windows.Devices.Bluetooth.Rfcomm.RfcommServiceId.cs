@@ -13,6 +13,20 @@ namespace Windows.Devices.Bluetooth.Rfcomm
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class RfcommServiceId : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Bluetooth.Rfcomm.IRfcommServiceId> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native RfcommServiceId, and the interface views are built on first use.</summary>
+        internal RfcommServiceId(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Bluetooth.Rfcomm.IRfcommServiceId))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Bluetooth.Rfcomm.IRfcommServiceId>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(RfcommServiceId x, RfcommServiceId y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Reads from _inner when it is set, and otherwise from the object reference that
         /// IWinRTObject provides.

@@ -1,0 +1,8 @@
+namespace Windows.Devices.Bluetooth
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    internal interface IBluetoothLEDevice5
+    {
+        bool WasSecureConnectionUsedForPairing { get; }
+    }
+}
