@@ -1,5 +1,8 @@
 using System;
 using System.Runtime.InteropServices;
+using Windows.Devices.Bluetooth;
+using Windows.Devices.Bluetooth.Advertisement;
+using Windows.Devices.Bluetooth.GenericAttributeProfile;
 using Windows.Devices.Enumeration;
 using Windows.Devices.Geolocation;
 using Windows.Devices.Geolocation.Geofencing;
@@ -257,6 +260,44 @@ namespace Windows.Tests
             public MonitoredGeofenceStates MonitoredStates => MonitoredGeofenceStates.Entered | MonitoredGeofenceStates.Removed;
 
             public bool SingleUse => true;
+        }
+
+
+        [UnmanagedCallersOnly]
+        private static int CreatePublisher(IntPtr thisPtr, IntPtr advertisement, IntPtr* result)
+        {
+            *result = ((NativeObject)NativeObject.Record(thisPtr, "Create", advertisement)).GetRef(NativeObject.IID<IBluetoothLEAdvertisementPublisher>());
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetBool(IntPtr thisPtr, byte* value)
+        {
+            *value = (byte)((bool)NativeObject.Record(thisPtr, "getBool") ? 1 : 0);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int PutBool(IntPtr thisPtr, byte value)
+        {
+            NativeObject.Record(thisPtr, "putBool", value);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int PutShortReference(IntPtr thisPtr, IntPtr reference)
+        {
+            short value;
+            Marshal.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, short*, int>)Slot(reference, 6))(reference, &value));
+            NativeObject.Record(thisPtr, "putReference", value);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetCharacteristicsForUuid(IntPtr thisPtr, Guid uuid, BluetoothCacheMode mode, IntPtr* operation)
+        {
+            *operation = ((NativeObject)NativeObject.Record(thisPtr, "GetCharacteristicsForUuidAsync", uuid, mode)).GetRef(NativeObject.IID<IAsyncOperation<GattCharacteristicsResult>>());
+            return 0;
         }
 
         private static IntPtr Slot(IntPtr ccw, int index) => (*(IntPtr**)ccw)[index];
@@ -608,6 +649,36 @@ namespace Windows.Tests
             Assert.Equal(venue.Identity, Unknown.Identity(((IWinRTObject)venueData).NativeObject.ThisPtr));
             Assert.Equal((GeoshapeType.Geopath, 4326u, AltitudeReferenceSystem.Geoid), (type, reference, altitude));
             Assert.Equal((MonitoredGeofenceStates.Entered | MonitoredGeofenceStates.Removed, (byte)1), (states, singleUse));
+        }
+        [Fact]
+        public void BluetoothPublishersAndGattServicesReachTheirNativeObjects()
+        {
+            var advertisement = new NativeObject("Windows.Devices.Bluetooth.Advertisement.BluetoothLEAdvertisement").Implement<IBluetoothLEAdvertisement>();
+            var native = new NativeObject("Windows.Devices.Bluetooth.Advertisement.BluetoothLEAdvertisementPublisher").Implement<IBluetoothLEAdvertisementPublisher>()
+                .Implement<IBluetoothLEAdvertisementPublisher2>(IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&PutShortReference,
+                    (IntPtr)(delegate* unmanaged<IntPtr, byte*, int>)&GetBool, (IntPtr)(delegate* unmanaged<IntPtr, byte, int>)&PutBool,
+                    (IntPtr)(delegate* unmanaged<IntPtr, byte*, int>)&GetBool, (IntPtr)(delegate* unmanaged<IntPtr, byte, int>)&PutBool);
+            native.Results["getBool"] = true;
+            var factory = NativeObject.Factory("Windows.Devices.Bluetooth.Advertisement.BluetoothLEAdvertisementPublisher").Implement(GuidGenerator.GetIID(typeof(BluetoothLEAdvertisementPublisher._IBluetoothLEAdvertisementPublisherFactory)),
+                (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr*, int>)&CreatePublisher);
+            factory.Results["Create"] = native;
+            var getCharacteristics = (IntPtr)(delegate* unmanaged<IntPtr, Guid, BluetoothCacheMode, IntPtr*, int>)&GetCharacteristicsForUuid;
+            var service = new NativeObject("Windows.Devices.Bluetooth.GenericAttributeProfile.GattDeviceService").Implement<IGattDeviceService>()
+                .Implement<IGattDeviceService3>(IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, getCharacteristics);
+            service.Results["GetCharacteristicsForUuidAsync"] = new NativeObject().Implement<IAsyncOperation<GattCharacteristicsResult>>();
+            var uuid = new Guid("0000180d-0000-1000-8000-00805f9b34fb");
+
+            var publisher = new BluetoothLEAdvertisementPublisher(MarshalInspectable<BluetoothLEAdvertisement>.FromAbi(advertisement.Identity));
+            publisher.PreferredTransmitPowerLevelInDBm = -12;
+            publisher.IsAnonymous = false;
+            var extended = publisher.UseExtendedAdvertisement;
+            var operation = MarshalInspectable<GattDeviceService>.FromAbi(service.Identity).GetCharacteristicsForUuidAsync(uuid, BluetoothCacheMode.Uncached);
+
+            Assert.Equal(new[] { NativeObject.Call("Create", advertisement.Identity) }, factory.Calls);
+            Assert.True(extended);
+            Assert.Equal(new[] { "putReference(-12)", "putBool(0)", "getBool()" }, native.Calls);
+            Assert.Equal(new[] { NativeObject.Call("GetCharacteristicsForUuidAsync", uuid, BluetoothCacheMode.Uncached) }, service.Calls);
+            Assert.Equal(((NativeObject)service.Results["GetCharacteristicsForUuidAsync"]).Identity, Unknown.Identity(((IWinRTObject)operation).NativeObject.ThisPtr));
         }
     }
 }
