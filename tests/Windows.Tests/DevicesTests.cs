@@ -300,6 +300,14 @@ namespace Windows.Tests
             return 0;
         }
 
+
+        [UnmanagedCallersOnly]
+        private static int GetEffectAt(IntPtr thisPtr, uint index, IntPtr* item)
+        {
+            *item = ((NativeObject)NativeObject.Record(thisPtr, "GetAt", index)).GetRef(NativeObject.IID<ILampArrayEffect>());
+            return 0;
+        }
+
         private static IntPtr Slot(IntPtr ccw, int index) => (*(IntPtr**)ccw)[index];
 
         private static IntPtr QueryCcw<T>(object managed)
@@ -440,6 +448,17 @@ namespace Windows.Tests
             Assert.Equal(new[] { NativeObject.Call("CreateInstance", lamps.Identity, "2 7 9") }, factory.Calls);
             Assert.Equal(new[] { "put(3)", "get()" }, native.Calls);
             Assert.Same(effect, MarshalInspectable<object>.FromAbi(native.Identity));
+
+            var list = new NativeObject("Windows.Devices.Lights.Effects.LampArrayEffectPlaylist").Implement<ILampArrayEffectPlaylist>()
+                .Implement<System.Collections.Generic.IReadOnlyList<ILampArrayEffect>>((IntPtr)(delegate* unmanaged<IntPtr, uint, IntPtr*, int>)&GetEffectAt, (IntPtr)(delegate* unmanaged<IntPtr, uint*, int>)&GetUInt);
+            list.Results["get"] = 1u;
+            list.Results["GetAt"] = native;
+            NativeObject.Factory("Windows.Devices.Lights.Effects.LampArrayEffectPlaylist").Results["ActivateInstance"] = list;
+
+            var playlist = new LampArrayEffectPlaylist();
+
+            Assert.Equal((1, effect), (playlist.Count, playlist[0]));
+            Assert.Equal(new[] { "get()", "GetAt(0)" }, list.Calls);
         }
         [Fact]
         public void UsbSetupPacketsAreMadeFromTheirBufferAndDevicesCloseOnDispose()
