@@ -58,6 +58,9 @@ namespace WinRT
 
         public int TryAs(Guid iid, out ObjectReference<IUnknownVftbl> objRef) => TryAs<IUnknownVftbl>(iid, out objRef);
 
+        /// <summary>The reference for iid, or null when the native object does not answer it.</summary>
+        public ObjectReference<T> TryAs<T>(Guid iid) => TryAs<T>(iid, out var objRef) >= 0 ? objRef : null;
+
         /// <summary>Hands out the pointer with a reference of its own for the caller to release.</summary>
         public IntPtr GetRef()
         {

@@ -80,7 +80,7 @@ namespace Windows.Tests
 
         /// <summary>How a call is written in Calls: name(arg, ...), pointers in hex.</summary>
         public static string Call(string name, params object[] args) =>
-            name + "(" + string.Join(", ", Array.ConvertAll(args, a => a is IntPtr p ? "0x" + p.ToString("x") : Convert.ToString(a, System.Globalization.CultureInfo.InvariantCulture))) + ")";
+            name + "(" + string.Join(", ", Array.ConvertAll(args, a => a is IntPtr p ? "0x" + p.ToString("x") : Convert.ToString(a, global::System.Globalization.CultureInfo.InvariantCulture))) + ")";
 
         private IntPtr Block(IntPtr vtable)
         {

@@ -9,6 +9,7 @@ using Windows.Security.Authentication.Web.Provider;
 using Windows.Security.Cryptography.Certificates;
 using Windows.Services.Maps;
 using Windows.Storage.Streams;
+using Windows.System.RemoteSystems;
 using System.Collections.Generic;
 using WinRT;
 using Xunit;
@@ -180,16 +181,16 @@ namespace Windows.Tests
             Assert.Equal(TrafficCongestion.Heavy, leg.TrafficCongestion);
         }
         [UnmanagedCallersOnly]
-        private static int GetAngularVelocity(IntPtr thisPtr, System.Numerics.Vector3* value)
+        private static int GetAngularVelocity(IntPtr thisPtr, global::System.Numerics.Vector3* value)
         {
-            *value = (System.Numerics.Vector3)NativeObject.Record(thisPtr, "get_AbsoluteAngularVelocityAxisAngle");
+            *value = (global::System.Numerics.Vector3)NativeObject.Record(thisPtr, "get_AbsoluteAngularVelocityAxisAngle");
             return 0;
         }
 
         [UnmanagedCallersOnly]
-        private static int GetAngularAcceleration(IntPtr thisPtr, System.Numerics.Vector3* value)
+        private static int GetAngularAcceleration(IntPtr thisPtr, global::System.Numerics.Vector3* value)
         {
-            *value = (System.Numerics.Vector3)NativeObject.Record(thisPtr, "get_AbsoluteAngularAccelerationAxisAngle");
+            *value = (global::System.Numerics.Vector3)NativeObject.Record(thisPtr, "get_AbsoluteAngularAccelerationAxisAngle");
             return 0;
         }
 
@@ -211,9 +212,9 @@ namespace Windows.Tests
         public void SpatialLocationAnchorAndTimestampReadTheirNativeObjects()
         {
             var location = new NativeObject("Windows.Perception.Spatial.SpatialLocation").Implement<ISpatialLocation>()
-                .Implement<ISpatialLocation2>((IntPtr)(delegate* unmanaged<IntPtr, System.Numerics.Vector3*, int>)&GetAngularVelocity, (IntPtr)(delegate* unmanaged<IntPtr, System.Numerics.Vector3*, int>)&GetAngularAcceleration);
-            location.Results["get_AbsoluteAngularVelocityAxisAngle"] = new System.Numerics.Vector3(1f, 2f, 3f);
-            location.Results["get_AbsoluteAngularAccelerationAxisAngle"] = new System.Numerics.Vector3(-1f, 0f, 0.5f);
+                .Implement<ISpatialLocation2>((IntPtr)(delegate* unmanaged<IntPtr, global::System.Numerics.Vector3*, int>)&GetAngularVelocity, (IntPtr)(delegate* unmanaged<IntPtr, global::System.Numerics.Vector3*, int>)&GetAngularAcceleration);
+            location.Results["get_AbsoluteAngularVelocityAxisAngle"] = new global::System.Numerics.Vector3(1f, 2f, 3f);
+            location.Results["get_AbsoluteAngularAccelerationAxisAngle"] = new global::System.Numerics.Vector3(-1f, 0f, 0.5f);
             var anchor = new NativeObject("Windows.Perception.Spatial.SpatialAnchor").Implement<ISpatialAnchor>()
                 .Implement<ISpatialAnchor2>((IntPtr)(delegate* unmanaged<IntPtr, byte*, int>)&GetRemovedByUser);
             anchor.Results["get_RemovedByUser"] = true;
@@ -225,8 +226,8 @@ namespace Windows.Tests
             var spatialAnchor = MarshalInspectable<object>.FromAbi(anchor.Identity) as SpatialAnchor;
             var perceptionTimestamp = MarshalInspectable<PerceptionTimestamp>.FromAbi(timestamp.Identity);
 
-            Assert.Equal(new System.Numerics.Vector3(1f, 2f, 3f), spatialLocation.AbsoluteAngularVelocityAxisAngle);
-            Assert.Equal(new System.Numerics.Vector3(-1f, 0f, 0.5f), spatialLocation.AbsoluteAngularAccelerationAxisAngle);
+            Assert.Equal(new global::System.Numerics.Vector3(1f, 2f, 3f), spatialLocation.AbsoluteAngularVelocityAxisAngle);
+            Assert.Equal(new global::System.Numerics.Vector3(-1f, 0f, 0.5f), spatialLocation.AbsoluteAngularAccelerationAxisAngle);
             Assert.True(spatialAnchor.RemovedByUser);
             Assert.Equal(TimeSpan.FromMilliseconds(16), perceptionTimestamp.SystemRelativeTargetTime);
         }
@@ -375,6 +376,32 @@ namespace Windows.Tests
             Assert.Equal(WebAccountProviderOperationKind.SignOutAccount, signOut.Kind);
             Assert.Throws<UnauthorizedAccessException>(() => signOut.ReportError(null));
             Assert.Equal(new[] { "ReportCompleted()", "get_Kind()", "ReportError(0x0)" }, operation.Calls);
+        }
+        [UnmanagedCallersOnly]
+        private static int CreateKindFilter(IntPtr thisPtr, IntPtr kinds, IntPtr* result)
+        {
+            var self = NativeObject.From(thisPtr);
+            self.Calls.Add(NativeObject.Call("Create", string.Join("|", NativeObject.ReadStrings(kinds))));
+            *result = ((NativeObject)self.Results["Create"]).GetRef(NativeObject.IID<IRemoteSystemKindFilter>());
+            return 0;
+        }
+
+        [Fact]
+        public void RemoteSystemKindFilterHandsItsKindsToTheFactoryAndSessionsClose()
+        {
+            var filter = new NativeObject("Windows.System.RemoteSystems.RemoteSystemKindFilter").Implement<IRemoteSystemKindFilter>().Implement<IRemoteSystemFilter>();
+            var factory = NativeObject.Factory("Windows.System.RemoteSystems.RemoteSystemKindFilter").Implement(GuidGenerator.GetIID(typeof(RemoteSystemKindFilter._IRemoteSystemKindFilterFactory)),
+                (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr*, int>)&CreateKindFilter);
+            factory.Results["Create"] = filter;
+            var session = new NativeObject("Windows.System.RemoteSystems.RemoteSystemSession").Implement<IRemoteSystemSession>()
+                .Implement<IDisposable>((IntPtr)(delegate* unmanaged<IntPtr, int>)&ReportCompleted);
+
+            var kindFilter = new RemoteSystemKindFilter(new[] { "Desktop", "Xbox" });
+            MarshalInspectable<RemoteSystemSession>.FromAbi(session.Identity).Dispose();
+
+            Assert.Equal("Create(Desktop|Xbox)", factory.Calls[^1]);
+            Assert.IsAssignableFrom<IRemoteSystemFilter>(kindFilter);
+            Assert.Equal(new[] { "ReportCompleted()" }, session.Calls);
         }
     }
 }

@@ -20,6 +20,24 @@ namespace Windows.System
         /// IntPtr.Zero from a null wrapper they are not.
         /// </summary>
         private global::System.IntPtr ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.System.IAppResourceGroupStateReport> _defaultLazy;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class.
+        /// The interface views are built on first use.
+        /// </summary>
+        internal AppResourceGroupStateReport(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.System.IAppResourceGroupStateReport))));
+            _defaultLazy = new global::System.Lazy<global::Windows.System.IAppResourceGroupStateReport>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(AppResourceGroupStateReport x, AppResourceGroupStateReport y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>Creates an RCW type called <see cref="global::Windows.System.AppResourceGroupStateReport"/> for the given <see cref="global::System.IntPtr"/>.</summary>
         /// <param name="thisPtr">Pointer to a native WinRT object that supports <c>Windows.System.AppResourceGroupStateReport</c></param>
         /// <returns>An instance of the RCW type.</returns>

@@ -20,6 +20,24 @@ namespace Windows.System
         /// over pointer 0x9000 are equal even when built separately.
         /// </summary>
         private global::System.IntPtr ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.System.IAppUriHandlerHost> _defaultLazy;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class.
+        /// The interface views are built on first use.
+        /// </summary>
+        internal AppUriHandlerHost(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.System.IAppUriHandlerHost))));
+            _defaultLazy = new global::System.Lazy<global::Windows.System.IAppUriHandlerHost>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(AppUriHandlerHost x, AppUriHandlerHost y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Activates the native class through its activation factory and hands the resulting object
         /// reference to another constructor, which runs before the body below.
@@ -118,5 +136,33 @@ namespace Windows.System
 
         // Fast ABI helper for default interface type.
         private global::Windows.System.IAppUriHandlerHost CreateDefaultInterface() => (global::Windows.System.IAppUriHandlerHost)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.System.IAppUriHandlerHost), _inner);
+
+        /// <summary>IAppUriHandlerHostFactory: CreateInstance is slot 6.</summary>
+        internal sealed class _IAppUriHandlerHostFactory
+        {
+            private static _IAppUriHandlerHostFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IAppUriHandlerHostFactory Instance => _instance ??= new _IAppUriHandlerHostFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<AppUriHandlerHost>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IAppUriHandlerHostFactory)));
+
+            public unsafe global::System.IntPtr CreateInstance(string name)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __name = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __name = global::WinRT.MarshalString.FromManaged(name);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __name, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__name);
+                }
+            }
+        }
     }
 }

@@ -21,6 +21,29 @@ namespace Windows.System
         /// native queues, not .NET references.
         /// </summary>
         private global::System.IntPtr ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.System.IDispatcherQueue> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class.
+        /// The interface views are built on first use.
+        /// </summary>
+        internal DispatcherQueue(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.System.IDispatcherQueue))));
+            _defaultLazy = new global::System.Lazy<global::Windows.System.IDispatcherQueue>(CreateDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.System.IDispatcherQueue2), new global::System.Lazy<global::Windows.System.IDispatcherQueue2>(CreateDispatcherQueue2Interface) },
+            };
+        }
+
+        public static bool operator !=(DispatcherQueue x, DispatcherQueue y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>Creates an RCW type called <see cref="global::Windows.System.DispatcherQueue"/> for the given <see cref="global::System.IntPtr"/>.</summary>
         /// <param name="thisPtr">Pointer to a native WinRT object that supports <c>Windows.System.DispatcherQueue</c></param>
         /// <returns>An instance of the RCW type.</returns>

@@ -20,6 +20,24 @@ namespace Windows.System.Diagnostics
         /// give the same pointer identity.
         /// </summary>
         private global::System.IntPtr ThisPtr => this._inner != null ? this._inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.System.Diagnostics.IProcessCpuUsage> _defaultLazy;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class.
+        /// The interface views are built on first use.
+        /// </summary>
+        internal ProcessCpuUsage(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.System.Diagnostics.IProcessCpuUsage))));
+            _defaultLazy = new global::System.Lazy<global::Windows.System.Diagnostics.IProcessCpuUsage>(CreateIProcessCpuUsage);
+        }
+
+        public static bool operator !=(ProcessCpuUsage x, ProcessCpuUsage y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         public static global::Windows.System.Diagnostics.ProcessCpuUsage FromAbi(global::System.IntPtr thisPtr) => thisPtr == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<global::Windows.System.Diagnostics.ProcessCpuUsage>.FromAbi(thisPtr);
         /// <summary>
         /// Two wrappers over the same native object are equal even when they are separate managed

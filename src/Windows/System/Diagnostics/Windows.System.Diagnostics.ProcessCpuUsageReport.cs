@@ -17,6 +17,24 @@ namespace Windows.System.Diagnostics
     public sealed partial class ProcessCpuUsageReport : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
         private global::System.IntPtr ThisPtr => this._inner != null ? this._inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.System.Diagnostics.IProcessCpuUsageReport> _defaultLazy;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class.
+        /// The interface views are built on first use.
+        /// </summary>
+        internal ProcessCpuUsageReport(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.System.Diagnostics.IProcessCpuUsageReport))));
+            _defaultLazy = new global::System.Lazy<global::Windows.System.Diagnostics.IProcessCpuUsageReport>(CreateIProcessCpuUsageReport);
+        }
+
+        public static bool operator !=(ProcessCpuUsageReport x, ProcessCpuUsageReport y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// A zero pointer yields null rather than a wrapper; any other pointer goes to
         /// MarshalInspectable to get the managed object.

@@ -19,6 +19,24 @@ namespace Windows.System.Diagnostics
         /// Falls back to the IWinRTObject native object only when _inner is null.
         /// </summary>
         private global::System.IntPtr ThisPtr => this._inner != null ? this._inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.System.Diagnostics.IProcessDiskUsage> _defaultLazy;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class.
+        /// The interface views are built on first use.
+        /// </summary>
+        internal ProcessDiskUsage(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.System.Diagnostics.IProcessDiskUsage))));
+            _defaultLazy = new global::System.Lazy<global::Windows.System.Diagnostics.IProcessDiskUsage>(CreateIProcessDiskUsage);
+        }
+
+        public static bool operator !=(ProcessDiskUsage x, ProcessDiskUsage y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         public static global::Windows.System.Diagnostics.ProcessDiskUsage FromAbi(global::System.IntPtr thisPtr) => thisPtr == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<global::Windows.System.Diagnostics.ProcessDiskUsage>.FromAbi(thisPtr);
         /// <summary>
         /// When both sides are null they compare equal, because each one becomes IntPtr.Zero.

@@ -16,6 +16,24 @@ namespace Windows.System.Diagnostics
     public sealed partial class ProcessDiskUsageReport : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
         private global::System.IntPtr ThisPtr => this._inner != null ? this._inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.System.Diagnostics.IProcessDiskUsageReport> _defaultLazy;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class.
+        /// The interface views are built on first use.
+        /// </summary>
+        internal ProcessDiskUsageReport(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.System.Diagnostics.IProcessDiskUsageReport))));
+            _defaultLazy = new global::System.Lazy<global::Windows.System.Diagnostics.IProcessDiskUsageReport>(CreateIProcessDiskUsageReport);
+        }
+
+        public static bool operator !=(ProcessDiskUsageReport x, ProcessDiskUsageReport y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// IntPtr.Zero maps to null, so a zero native pointer reaches callers as a null wrapper
         /// rather than as an exception.

@@ -19,6 +19,24 @@ namespace Windows.System.Diagnostics
         /// Prefers _inner; without it, the pointer comes from the IWinRTObject native object.
         /// </summary>
         private global::System.IntPtr ThisPtr => this._inner != null ? this._inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.System.Diagnostics.IProcessMemoryUsage> _defaultLazy;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class.
+        /// The interface views are built on first use.
+        /// </summary>
+        internal ProcessMemoryUsage(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.System.Diagnostics.IProcessMemoryUsage))));
+            _defaultLazy = new global::System.Lazy<global::Windows.System.Diagnostics.IProcessMemoryUsage>(CreateIProcessMemoryUsage);
+        }
+
+        public static bool operator !=(ProcessMemoryUsage x, ProcessMemoryUsage y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         public static global::Windows.System.Diagnostics.ProcessMemoryUsage FromAbi(global::System.IntPtr thisPtr) => thisPtr == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<global::Windows.System.Diagnostics.ProcessMemoryUsage>.FromAbi(thisPtr);
         /// <summary>
         /// For example, a null wrapper compared with a live one sets IntPtr.Zero against a non-zero

@@ -19,6 +19,24 @@ namespace Windows.System.Diagnostics
         /// Both branches return a native pointer, and _inner is used whenever it is set.
         /// </summary>
         private global::System.IntPtr ThisPtr => this._inner != null ? this._inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.System.Diagnostics.IProcessMemoryUsageReport> _defaultLazy;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class.
+        /// The interface views are built on first use.
+        /// </summary>
+        internal ProcessMemoryUsageReport(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.System.Diagnostics.IProcessMemoryUsageReport))));
+            _defaultLazy = new global::System.Lazy<global::Windows.System.Diagnostics.IProcessMemoryUsageReport>(CreateIProcessMemoryUsageReport);
+        }
+
+        public static bool operator !=(ProcessMemoryUsageReport x, ProcessMemoryUsageReport y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Zero gives null, so FromAbi never wraps a zero pointer.
         /// </summary>

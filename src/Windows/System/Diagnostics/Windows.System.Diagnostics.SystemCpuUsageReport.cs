@@ -16,6 +16,24 @@ namespace Windows.System.Diagnostics
     public sealed partial class SystemCpuUsageReport : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
         private global::System.IntPtr ThisPtr => this._inner != null ? this._inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.System.Diagnostics.ISystemCpuUsageReport> _defaultLazy;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class.
+        /// The interface views are built on first use.
+        /// </summary>
+        internal SystemCpuUsageReport(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.System.Diagnostics.ISystemCpuUsageReport))));
+            _defaultLazy = new global::System.Lazy<global::Windows.System.Diagnostics.ISystemCpuUsageReport>(CreateISystemCpuUsageReport);
+        }
+
+        public static bool operator !=(SystemCpuUsageReport x, SystemCpuUsageReport y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// A zero pointer gives null; any other pointer goes to MarshalInspectable for the managed
         /// wrapper.

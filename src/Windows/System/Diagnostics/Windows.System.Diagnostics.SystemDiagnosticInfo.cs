@@ -19,6 +19,24 @@ namespace Windows.System.Diagnostics
         /// Chooses _inner first and the IWinRTObject native object otherwise.
         /// </summary>
         private global::System.IntPtr ThisPtr => this._inner != null ? this._inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.System.Diagnostics.ISystemDiagnosticInfo> _defaultLazy;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class.
+        /// The interface views are built on first use.
+        /// </summary>
+        internal SystemDiagnosticInfo(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.System.Diagnostics.ISystemDiagnosticInfo))));
+            _defaultLazy = new global::System.Lazy<global::Windows.System.Diagnostics.ISystemDiagnosticInfo>(CreateISystemDiagnosticInfo);
+        }
+
+        public static bool operator !=(SystemDiagnosticInfo x, SystemDiagnosticInfo y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// IntPtr.Zero returns null instead of a wrapper.
         /// </summary>

@@ -23,6 +23,30 @@ namespace Windows.System.RemoteSystems
         /// so identity, hashing and queries all use one pointer whichever path built the wrapper.
         /// </summary>
         private global::System.IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.System.RemoteSystems.IRemoteSystemConnectionRequest> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class.
+        /// The interface views are built on first use.
+        /// </summary>
+        internal RemoteSystemConnectionRequest(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.System.RemoteSystems.IRemoteSystemConnectionRequest))));
+            _defaultLazy = new global::System.Lazy<global::Windows.System.RemoteSystems.IRemoteSystemConnectionRequest>(GetDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.System.RemoteSystems.IRemoteSystemConnectionRequest2), new global::System.Lazy<global::Windows.System.RemoteSystems.IRemoteSystemConnectionRequest2>(GetRemoteSystemConnectionRequest2) },
+                { typeof(global::Windows.System.RemoteSystems.IRemoteSystemConnectionRequest3), new global::System.Lazy<global::Windows.System.RemoteSystems.IRemoteSystemConnectionRequest3>(GetRemoteSystemConnectionRequest3) },
+            };
+        }
+
+        public static bool operator !=(RemoteSystemConnectionRequest x, RemoteSystemConnectionRequest y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Constructs an instance of class RemoteSystemConnectionRequest that implements IRemoteSystemConnectionRequest.
         /// </summary>
@@ -146,5 +170,33 @@ namespace Windows.System.RemoteSystems
         private IRemoteSystemConnectionRequest2 GetRemoteSystemConnectionRequest2() => (IRemoteSystemConnectionRequest2)(object)new WinRT.SingleInterfaceOptimizedObject(typeof(IRemoteSystemConnectionRequest2), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
         /// <summary>Gets the specified interface over the object reference.</summary>
         private IRemoteSystemConnectionRequest3 GetRemoteSystemConnectionRequest3() => (IRemoteSystemConnectionRequest3)(object)new WinRT.SingleInterfaceOptimizedObject(typeof(IRemoteSystemConnectionRequest3), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+
+        /// <summary>IRemoteSystemConnectionRequestFactory: Create is slot 6.</summary>
+        internal sealed class _IRemoteSystemConnectionRequestFactory
+        {
+            private static _IRemoteSystemConnectionRequestFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IRemoteSystemConnectionRequestFactory Instance => _instance ??= new _IRemoteSystemConnectionRequestFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<RemoteSystemConnectionRequest>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IRemoteSystemConnectionRequestFactory)));
+
+            public unsafe global::System.IntPtr Create(global::Windows.System.RemoteSystems.RemoteSystem remoteSystem)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __remoteSystem = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __remoteSystem = global::WinRT.MarshalInspectable<global::Windows.System.RemoteSystems.RemoteSystem>.FromManaged(remoteSystem);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __remoteSystem, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__remoteSystem);
+                }
+            }
+        }
     }
 }

@@ -22,6 +22,29 @@ namespace Windows.System.RemoteSystems
         /// identity of the wrapper.
         /// </summary>
         private global::System.IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.System.RemoteSystems.IRemoteSystemDiscoveryTypeFilter> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class.
+        /// The interface views are built on first use.
+        /// </summary>
+        internal RemoteSystemDiscoveryTypeFilter(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.System.RemoteSystems.IRemoteSystemDiscoveryTypeFilter))));
+            _defaultLazy = new global::System.Lazy<global::Windows.System.RemoteSystems.IRemoteSystemDiscoveryTypeFilter>(GetDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.System.RemoteSystems.IRemoteSystemFilter), new global::System.Lazy<global::Windows.System.RemoteSystems.IRemoteSystemFilter>(GetRemoteSystemFilter) },
+            };
+        }
+
+        public static bool operator !=(RemoteSystemDiscoveryTypeFilter x, RemoteSystemDiscoveryTypeFilter y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Constructs an instance of class RemoteSystemDiscoveryTypeFilter that implements IRemoteSystemFilter.
         /// </summary>
@@ -109,5 +132,24 @@ namespace Windows.System.RemoteSystems
         private IRemoteSystemDiscoveryTypeFilter GetDefaultInterface() => (IRemoteSystemDiscoveryTypeFilter)(object)new WinRT.SingleInterfaceOptimizedObject(typeof(IRemoteSystemDiscoveryTypeFilter), _inner);
         /// <summary>Gets the specified interface over the object reference.</summary>
         private IRemoteSystemFilter GetRemoteSystemFilter() => (IRemoteSystemFilter)(object)new WinRT.SingleInterfaceOptimizedObject(typeof(IRemoteSystemFilter), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+
+        /// <summary>IRemoteSystemDiscoveryTypeFilterFactory: Create is slot 6.</summary>
+        internal sealed class _IRemoteSystemDiscoveryTypeFilterFactory
+        {
+            private static _IRemoteSystemDiscoveryTypeFilterFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IRemoteSystemDiscoveryTypeFilterFactory Instance => _instance ??= new _IRemoteSystemDiscoveryTypeFilterFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<RemoteSystemDiscoveryTypeFilter>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IRemoteSystemDiscoveryTypeFilterFactory)));
+
+            public unsafe global::System.IntPtr Create(global::Windows.System.RemoteSystems.RemoteSystemDiscoveryType discoveryType)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.System.RemoteSystems.RemoteSystemDiscoveryType, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, discoveryType, &__retval));
+                return __retval;
+            }
+        }
     }
 }

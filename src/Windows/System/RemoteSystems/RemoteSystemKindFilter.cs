@@ -21,6 +21,29 @@ namespace Windows.System.RemoteSystems
         /// Picks _inner when it exists and otherwise the native object's pointer.
         /// </summary>
         private global::System.IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.System.RemoteSystems.IRemoteSystemKindFilter> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class.
+        /// The interface views are built on first use.
+        /// </summary>
+        internal RemoteSystemKindFilter(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.System.RemoteSystems.IRemoteSystemKindFilter))));
+            _defaultLazy = new global::System.Lazy<global::Windows.System.RemoteSystems.IRemoteSystemKindFilter>(GetDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.System.RemoteSystems.IRemoteSystemFilter), new global::System.Lazy<global::Windows.System.RemoteSystems.IRemoteSystemFilter>(GetRemoteSystemFilter) },
+            };
+        }
+
+        public static bool operator !=(RemoteSystemKindFilter x, RemoteSystemKindFilter y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Constructs an instance of class RemoteSystemKindFilter that implements IRemoteSystemFilter.
         /// </summary>
@@ -107,5 +130,33 @@ namespace Windows.System.RemoteSystems
         private IRemoteSystemKindFilter GetDefaultInterface() => (IRemoteSystemKindFilter)(object)new WinRT.SingleInterfaceOptimizedObject(typeof(IRemoteSystemKindFilter), _inner);
         /// <summary>Gets the specified interface over the object reference.</summary>
         private IRemoteSystemFilter GetRemoteSystemFilter() => (IRemoteSystemFilter)(object)new WinRT.SingleInterfaceOptimizedObject(typeof(IRemoteSystemFilter), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+
+        /// <summary>IRemoteSystemKindFilterFactory: Create is slot 6.</summary>
+        internal sealed class _IRemoteSystemKindFilterFactory
+        {
+            private static _IRemoteSystemKindFilterFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IRemoteSystemKindFilterFactory Instance => _instance ??= new _IRemoteSystemKindFilterFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<RemoteSystemKindFilter>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IRemoteSystemKindFilterFactory)));
+
+            public unsafe global::System.IntPtr Create(global::System.Collections.Generic.IEnumerable<string> remoteSystemKinds)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __remoteSystemKinds = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __remoteSystemKinds = global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerable<string>>.FromManaged(remoteSystemKinds);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __remoteSystemKinds, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__remoteSystemKinds);
+                }
+            }
+        }
     }
 }

@@ -20,6 +20,24 @@ namespace Windows.System.RemoteSystems
         /// Returns _inner's pointer if set, else the native object's.
         /// </summary>
         private global::System.IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.System.RemoteSystems.IRemoteSystemRemovedEventArgs> _defaultLazy;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class.
+        /// The interface views are built on first use.
+        /// </summary>
+        internal RemoteSystemRemovedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.System.RemoteSystems.IRemoteSystemRemovedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.System.RemoteSystems.IRemoteSystemRemovedEventArgs>(GetDefaultInterface);
+        }
+
+        public static bool operator !=(RemoteSystemRemovedEventArgs x, RemoteSystemRemovedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Gets an object from the native ABI.
         /// </summary>

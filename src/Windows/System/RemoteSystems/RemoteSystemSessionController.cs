@@ -25,6 +25,24 @@ public sealed partial class RemoteSystemSessionController : global::System.Runti
     /// this value.
     /// </summary>
     private nint ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.System.RemoteSystems.IRemoteSystemSessionController> _defaultLazy;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class.
+        /// The interface views are built on first use.
+        /// </summary>
+        internal RemoteSystemSessionController(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.System.RemoteSystems.IRemoteSystemSessionController))));
+            _defaultLazy = new global::System.Lazy<global::Windows.System.RemoteSystems.IRemoteSystemSessionController>(GetDefaultInterface);
+        }
+
+        public static bool operator !=(RemoteSystemSessionController x, RemoteSystemSessionController y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
     /// <summary>Initializes a new instance of the <see cref="RemoteSystemSessionController"/> class.</summary>
     public RemoteSystemSessionController(string displayName) : this(new global::System.Func<global::WinRT.IObjectReference>(() =>
     {
@@ -110,7 +128,55 @@ public sealed partial class RemoteSystemSessionController : global::System.Runti
     /// is checked at run time.
     /// </summary>
     private global::Windows.System.RemoteSystems.IRemoteSystemSessionController GetDefaultInterface() => (global::Windows.System.RemoteSystems.IRemoteSystemSessionController)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.System.RemoteSystems.IRemoteSystemSessionController), _inner);
-}
+
+        /// <summary>IRemoteSystemSessionControllerFactory: CreateController is slot 6, and with options slot 7.</summary>
+        internal sealed class _IRemoteSystemSessionControllerFactory
+        {
+            private static _IRemoteSystemSessionControllerFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IRemoteSystemSessionControllerFactory Instance => _instance ??= new _IRemoteSystemSessionControllerFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<RemoteSystemSessionController>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IRemoteSystemSessionControllerFactory)));
+
+            public unsafe global::System.IntPtr CreateController(string displayName)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __displayName = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __displayName = global::WinRT.MarshalString.FromManaged(displayName);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __displayName, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__displayName);
+                }
+            }
+
+            public unsafe global::System.IntPtr CreateController(string displayName, global::Windows.System.RemoteSystems.RemoteSystemSessionOptions options)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __displayName = default;
+                global::System.IntPtr __options = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __displayName = global::WinRT.MarshalString.FromManaged(displayName);
+                    __options = global::WinRT.MarshalInspectable<global::Windows.System.RemoteSystems.RemoteSystemSessionOptions>.FromManaged(options);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[7])(thisPtr, __displayName, __options, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__displayName);
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__options);
+                }
+            }
+        }
+    }
 }
 #pragma warning restore 0108
 #pragma warning restore 0169

@@ -23,6 +23,24 @@ public sealed partial class RemoteSystemSessionCreationResult : global::System.R
     /// still have a pointer to read.
     /// </summary>
     private nint ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.System.RemoteSystems.IRemoteSystemSessionCreationResult> _defaultLazy;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class.
+        /// The interface views are built on first use.
+        /// </summary>
+        internal RemoteSystemSessionCreationResult(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.System.RemoteSystems.IRemoteSystemSessionCreationResult))));
+            _defaultLazy = new global::System.Lazy<global::Windows.System.RemoteSystems.IRemoteSystemSessionCreationResult>(GetDefaultInterface);
+        }
+
+        public static bool operator !=(RemoteSystemSessionCreationResult x, RemoteSystemSessionCreationResult y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
     /// <summary>Creates a <see cref="RemoteSystemSessionCreationResult"/> from the provided ABI pointer.</summary>
     /// <param name="thisPtr">The ABI pointer to the native RemoteSystemSessionCreationResult instance.</param>
     public static global::Windows.System.RemoteSystems.RemoteSystemSessionCreationResult FromAbi(nint thisPtr) => (thisPtr == global::System.IntPtr.Zero) ? null : global::WinRT.MarshalInspectable<global::Windows.System.RemoteSystems.RemoteSystemSessionCreationResult>.FromAbi(thisPtr);

@@ -23,6 +23,24 @@ public sealed partial class RemoteSystemSessionInvitation : global::System.Runti
     /// prefers _inner and uses the IWinRTObject native object when _inner is null.
     /// </summary>
     private nint ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.System.RemoteSystems.IRemoteSystemSessionInvitation> _defaultLazy;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class.
+        /// The interface views are built on first use.
+        /// </summary>
+        internal RemoteSystemSessionInvitation(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.System.RemoteSystems.IRemoteSystemSessionInvitation))));
+            _defaultLazy = new global::System.Lazy<global::Windows.System.RemoteSystems.IRemoteSystemSessionInvitation>(GetDefaultInterface);
+        }
+
+        public static bool operator !=(RemoteSystemSessionInvitation x, RemoteSystemSessionInvitation y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
     /// <summary>Creates a <see cref="RemoteSystemSessionInvitation"/> from the provided ABI pointer.</summary>
     /// <param name="thisPtr">The ABI pointer to the native RemoteSystemSessionInvitation instance.</param>
     public static global::Windows.System.RemoteSystems.RemoteSystemSessionInvitation FromAbi(nint thisPtr) => (thisPtr == global::System.IntPtr.Zero) ? null : global::WinRT.MarshalInspectable<global::Windows.System.RemoteSystems.RemoteSystemSessionInvitation>.FromAbi(thisPtr);

@@ -24,6 +24,24 @@ public sealed partial class RemoteSystemSessionInvitationListener : global::Syst
     /// and hashing all use it.
     /// </summary>
     private nint ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.System.RemoteSystems.IRemoteSystemSessionInvitationListener> _defaultLazy;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class.
+        /// The interface views are built on first use.
+        /// </summary>
+        internal RemoteSystemSessionInvitationListener(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.System.RemoteSystems.IRemoteSystemSessionInvitationListener))));
+            _defaultLazy = new global::System.Lazy<global::Windows.System.RemoteSystems.IRemoteSystemSessionInvitationListener>(GetDefaultInterface);
+        }
+
+        public static bool operator !=(RemoteSystemSessionInvitationListener x, RemoteSystemSessionInvitationListener y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
     /// <summary>Initializes a new instance of the <see cref="RemoteSystemSessionInvitationListener"/> class.</summary>
     public RemoteSystemSessionInvitationListener() : this(global::WinRT.ActivationFactory<RemoteSystemSessionInvitationListener>.ActivateInstance<WinRT.Interop.IUnknownVftbl>())
     {

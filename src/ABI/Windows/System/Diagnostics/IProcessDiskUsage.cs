@@ -1,0 +1,9 @@
+using System.Runtime.InteropServices;
+
+namespace ABI.Windows.System.Diagnostics
+{
+    [DynamicInterfaceCastableImplementation]
+    internal interface IProcessDiskUsage : global::Windows.System.Diagnostics.IProcessDiskUsage
+    {
+    }
+}
