@@ -1,5 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
+using Windows.Foundation;
 using Windows.Management;
 using Windows.Management.Workplace;
 using Windows.Perception;
@@ -10,6 +11,8 @@ using Windows.Security.Cryptography.Certificates;
 using Windows.Services.Maps;
 using Windows.Storage.Streams;
 using Windows.System.RemoteSystems;
+using Windows.System.Threading;
+using Windows.System.Threading.Core;
 using System.Collections.Generic;
 using WinRT;
 using Xunit;
@@ -402,6 +405,34 @@ namespace Windows.Tests
             Assert.Equal("Create(Desktop|Xbox)", factory.Calls[^1]);
             Assert.IsAssignableFrom<IRemoteSystemFilter>(kindFilter);
             Assert.Equal(new[] { "ReportCompleted()" }, session.Calls);
+        }
+        [UnmanagedCallersOnly]
+        private static int CreateWorkItemWithPriority(IntPtr thisPtr, IntPtr handler, WorkItemPriority priority, IntPtr* result)
+        {
+            var self = NativeObject.From(thisPtr);
+            self.Calls.Add(NativeObject.Call("CreateWorkItemWithPriority", priority));
+            var action = (NativeObject)self.Results["Action"];
+            // The host runs the work item at once: Invoke is the delegate's slot 3.
+            int hr = ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)(*(IntPtr**)handler)[3])(handler, action[NativeObject.IID<IAsyncAction>()]);
+            *result = ((NativeObject)self.Results["CreateWorkItem"]).GetRef(NativeObject.IID<IPreallocatedWorkItem>());
+            return hr;
+        }
+
+        [Fact]
+        public void PreallocatedWorkItemHandsItsHandlerToTheNativeThreadPool()
+        {
+            var action = new NativeObject().Implement<IAsyncAction>();
+            var factory = NativeObject.Factory("Windows.System.Threading.Core.PreallocatedWorkItem").Implement(GuidGenerator.GetIID(typeof(PreallocatedWorkItem._IPreallocatedWorkItemFactory)),
+                IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, WorkItemPriority, IntPtr*, int>)&CreateWorkItemWithPriority);
+            factory.Results["Action"] = action;
+            factory.Results["CreateWorkItem"] = new NativeObject("Windows.System.Threading.Core.PreallocatedWorkItem").Implement<IPreallocatedWorkItem>();
+            IAsyncAction received = null;
+
+            var item = new PreallocatedWorkItem(operation => received = operation, WorkItemPriority.High);
+
+            Assert.Equal("CreateWorkItemWithPriority(High)", factory.Calls[^1]);
+            Assert.NotNull(received);
+            Assert.Throws<InvalidOperationException>(() => new PreallocatedWorkItem(operation => throw new InvalidOperationException(), WorkItemPriority.Low));
         }
     }
 }

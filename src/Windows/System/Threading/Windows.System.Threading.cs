@@ -18,6 +18,26 @@ namespace Windows.System.Threading
     public sealed partial class ThreadPoolTimer : global::WinRT.IWinRTObject, ICustomQueryInterface, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
         private IntPtr ThisPtr => _inner is object ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.System.Threading.IThreadPoolTimer> _defaultLazy;
+
+        private global::Windows.System.Threading.IThreadPoolTimer _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class.
+        /// The interface views are built on first use.
+        /// </summary>
+        internal ThreadPoolTimer(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.System.Threading.IThreadPoolTimer))));
+            _defaultLazy = new global::System.Lazy<global::Windows.System.Threading.IThreadPoolTimer>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(ThreadPoolTimer x, ThreadPoolTimer y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>Gets the object representing the given ABI pointer.</summary>
         /// <param name="thisPtr">The object's ABI pointer.</param>
         /// <returns>An instance of this type.</returns>

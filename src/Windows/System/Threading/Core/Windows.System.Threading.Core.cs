@@ -24,6 +24,25 @@ namespace Windows.System.Threading.Core
         /// _inner or NativeObject being in place once the chained constructor has returned.
         /// </summary>
         private IntPtr ThisPtr => _inner is object ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.System.Threading.Core.IPreallocatedWorkItem> _defaultLazy;
+        private global::Windows.System.Threading.Core.IPreallocatedWorkItem _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class.
+        /// The interface views are built on first use.
+        /// </summary>
+        internal PreallocatedWorkItem(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.System.Threading.Core.IPreallocatedWorkItem))));
+            _defaultLazy = new global::System.Lazy<global::Windows.System.Threading.Core.IPreallocatedWorkItem>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(PreallocatedWorkItem x, PreallocatedWorkItem y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>Initializes a new instance of the Windows.System.Threading.Core.PreallocatedWorkItem class by passing in a work item delegate.</summary>
         /// <param name="handler">The delegate that contains the code that the preallocated work item runs.</param>
         public PreallocatedWorkItem(global::Windows.System.Threading.WorkItemHandler handler) : this(((global::System.Func<global::WinRT.IObjectReference>)(() => {
@@ -129,6 +148,68 @@ namespace Windows.System.Threading.Core
             // Default-interface wrapper over _inner, typed as IPreallocatedWorkItem.
             return (global::Windows.System.Threading.Core.IPreallocatedWorkItem)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.System.Threading.Core.IPreallocatedWorkItem), _inner);
         }
+
+        /// <summary>IPreallocatedWorkItemFactory: CreateWorkItem is slot 6, CreateWorkItemWithPriority slot 7, CreateWorkItemWithPriorityAndOptions slot 8.</summary>
+        internal sealed class _IPreallocatedWorkItemFactory
+        {
+            private static _IPreallocatedWorkItemFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IPreallocatedWorkItemFactory Instance => _instance ??= new _IPreallocatedWorkItemFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<PreallocatedWorkItem>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IPreallocatedWorkItemFactory)));
+
+            public unsafe global::System.IntPtr CreateWorkItem(global::Windows.System.Threading.WorkItemHandler handler)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __handler = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __handler = global::WinRT.MarshalInterface<global::Windows.System.Threading.WorkItemHandler>.FromManaged(handler);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __handler, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__handler);
+                }
+            }
+
+            public unsafe global::System.IntPtr CreateWorkItemWithPriority(global::Windows.System.Threading.WorkItemHandler handler, global::Windows.System.Threading.WorkItemPriority priority)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __handler = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __handler = global::WinRT.MarshalInterface<global::Windows.System.Threading.WorkItemHandler>.FromManaged(handler);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::Windows.System.Threading.WorkItemPriority, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[7])(thisPtr, __handler, priority, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__handler);
+                }
+            }
+
+            public unsafe global::System.IntPtr CreateWorkItemWithPriorityAndOptions(global::Windows.System.Threading.WorkItemHandler handler, global::Windows.System.Threading.WorkItemPriority priority, global::Windows.System.Threading.WorkItemOptions options)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __handler = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __handler = global::WinRT.MarshalInterface<global::Windows.System.Threading.WorkItemHandler>.FromManaged(handler);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::Windows.System.Threading.WorkItemPriority, global::Windows.System.Threading.WorkItemOptions, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[8])(thisPtr, __handler, priority, options, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__handler);
+                }
+            }
+        }
     }
 
     [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
@@ -142,6 +223,25 @@ namespace Windows.System.Threading.Core
         /// Identity pointer: _inner when set, else NativeObject.
         /// </summary>
         private IntPtr ThisPtr => _inner is object ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.System.Threading.Core.ISignalNotifier> _defaultLazy;
+        private global::Windows.System.Threading.Core.ISignalNotifier _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class.
+        /// The interface views are built on first use.
+        /// </summary>
+        internal SignalNotifier(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.System.Threading.Core.ISignalNotifier))));
+            _defaultLazy = new global::System.Lazy<global::Windows.System.Threading.Core.ISignalNotifier>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(SignalNotifier x, SignalNotifier y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>Gets the object representing the given ABI pointer.</summary>
         /// <param name="thisPtr">The object's ABI pointer.</param>
         /// <returns>An instance of this type.</returns>
