@@ -17,6 +17,24 @@ namespace Windows.System
     [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
     public sealed partial class ProtocolForResultsOperation : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.System.IProtocolForResultsOperation> _defaultLazy;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class.
+        /// The interface views are built on first use.
+        /// </summary>
+        internal ProtocolForResultsOperation(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.System.IProtocolForResultsOperation))));
+            _defaultLazy = new global::System.Lazy<global::Windows.System.IProtocolForResultsOperation>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(ProtocolForResultsOperation x, ProtocolForResultsOperation y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Native interface pointer behind this wrapper, read by equality, hashing and constructor
         /// registration; it uses _inner when present and otherwise the pointer of the IWinRTObject
@@ -101,6 +119,24 @@ namespace Windows.System
     [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
     public sealed partial class RemoteLauncherOptions : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.System.IRemoteLauncherOptions> _defaultLazy;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class.
+        /// The interface views are built on first use.
+        /// </summary>
+        internal RemoteLauncherOptions(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.System.IRemoteLauncherOptions))));
+            _defaultLazy = new global::System.Lazy<global::Windows.System.IRemoteLauncherOptions>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(RemoteLauncherOptions x, RemoteLauncherOptions y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Resolved with the same _inner-then-NativeObject rule; the constructor below depends on
         /// it returning the freshly activated instance.
@@ -176,6 +212,24 @@ namespace Windows.System
     [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
     public sealed partial class User : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.System.IUser> _defaultLazy;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class.
+        /// The interface views are built on first use.
+        /// </summary>
+        internal User(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.System.IUser))));
+            _defaultLazy = new global::System.Lazy<global::Windows.System.IUser>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(User x, User y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Reads _inner when set, otherwise the native object pointer, giving the identity used by
         /// the User comparisons.
@@ -241,6 +295,24 @@ namespace Windows.System
     [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
     public sealed partial class UserAuthenticationStatusChangeDeferral : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.System.IUserAuthenticationStatusChangeDeferral> _defaultLazy;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class.
+        /// The interface views are built on first use.
+        /// </summary>
+        internal UserAuthenticationStatusChangeDeferral(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.System.IUserAuthenticationStatusChangeDeferral))));
+            _defaultLazy = new global::System.Lazy<global::Windows.System.IUserAuthenticationStatusChangeDeferral>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(UserAuthenticationStatusChangeDeferral x, UserAuthenticationStatusChangeDeferral y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Deferral wrappers resolve their pointer by the same _inner-first rule.
         /// </summary>
@@ -299,6 +371,24 @@ namespace Windows.System
     [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
     public sealed partial class UserAuthenticationStatusChangingEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.System.IUserAuthenticationStatusChangingEventArgs> _defaultLazy;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class.
+        /// The interface views are built on first use.
+        /// </summary>
+        internal UserAuthenticationStatusChangingEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.System.IUserAuthenticationStatusChangingEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.System.IUserAuthenticationStatusChangingEventArgs>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(UserAuthenticationStatusChangingEventArgs x, UserAuthenticationStatusChangingEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Pointer for this event-args wrapper, taken from _inner or else the IWinRTObject native
         /// object.
@@ -360,6 +450,29 @@ namespace Windows.System
     [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
     public sealed partial class UserChangedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.System.IUserChangedEventArgs> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class.
+        /// The interface views are built on first use.
+        /// </summary>
+        internal UserChangedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.System.IUserChangedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.System.IUserChangedEventArgs>(CreateDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.System.IUserChangedEventArgs2), new global::System.Lazy<global::Windows.System.IUserChangedEventArgs2>(CreateUserChangedEventArgs2Interface) },
+            };
+        }
+
+        public static bool operator !=(UserChangedEventArgs x, UserChangedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Pointer lookup for this wrapper; the second interface view below also falls back to
         /// NativeObject when _inner is null.
@@ -441,6 +554,24 @@ namespace Windows.System
     [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
     public sealed partial class UserDeviceAssociationChangedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.System.IUserDeviceAssociationChangedEventArgs> _defaultLazy;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class.
+        /// The interface views are built on first use.
+        /// </summary>
+        internal UserDeviceAssociationChangedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.System.IUserDeviceAssociationChangedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.System.IUserDeviceAssociationChangedEventArgs>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(UserDeviceAssociationChangedEventArgs x, UserDeviceAssociationChangedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Pointer for this association event-args wrapper, _inner first and NativeObject
         /// otherwise.
@@ -499,6 +630,24 @@ namespace Windows.System
     [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
     public sealed partial class UserPicker : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.System.IUserPicker> _defaultLazy;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class.
+        /// The interface views are built on first use.
+        /// </summary>
+        internal UserPicker(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.System.IUserPicker))));
+            _defaultLazy = new global::System.Lazy<global::Windows.System.IUserPicker>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(UserPicker x, UserPicker y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Pointer for this picker; the constructor reads it to register the new instance.
         /// </summary>
@@ -570,6 +719,24 @@ namespace Windows.System
     [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
     public sealed partial class UserWatcher : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.System.IUserWatcher> _defaultLazy;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class.
+        /// The interface views are built on first use.
+        /// </summary>
+        internal UserWatcher(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.System.IUserWatcher))));
+            _defaultLazy = new global::System.Lazy<global::Windows.System.IUserWatcher>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(UserWatcher x, UserWatcher y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Pointer for this watcher, _inner first and NativeObject otherwise.
         /// </summary>
@@ -633,6 +800,24 @@ namespace Windows.System.UserProfile
     [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
     public sealed partial class AdvertisingManagerForUser : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.System.UserProfile.IAdvertisingManagerForUser> _defaultLazy;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class.
+        /// The interface views are built on first use.
+        /// </summary>
+        internal AdvertisingManagerForUser(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.System.UserProfile.IAdvertisingManagerForUser))));
+            _defaultLazy = new global::System.Lazy<global::Windows.System.UserProfile.IAdvertisingManagerForUser>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(AdvertisingManagerForUser x, AdvertisingManagerForUser y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Pointer for this advertising wrapper, _inner first and NativeObject otherwise.
         /// </summary>
