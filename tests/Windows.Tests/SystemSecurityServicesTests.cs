@@ -7,6 +7,7 @@ using Windows.Perception;
 using Windows.Perception.Spatial;
 using Windows.Security.Authentication.OnlineId;
 using Windows.Security.Authentication.Web.Provider;
+using Windows.Security.Credentials;
 using Windows.Security.Cryptography.Certificates;
 using Windows.Services.Maps;
 using Windows.Storage.Streams;
@@ -433,6 +434,48 @@ namespace Windows.Tests
             Assert.Equal("CreateWorkItemWithPriority(High)", factory.Calls[^1]);
             Assert.NotNull(received);
             Assert.Throws<InvalidOperationException>(() => new PreallocatedWorkItem(operation => throw new InvalidOperationException(), WorkItemPriority.Low));
+        }
+        private static readonly Guid UriRuntimeClass = new Guid("6b8c3a4e-6f42-4c2a-9a35-1d5e3c7b2f10");
+
+        [UnmanagedCallersOnly]
+        private static int CreateUri(IntPtr thisPtr, IntPtr text, IntPtr* result)
+        {
+            // The Uri answers its default interface, whose slot 6 is AbsoluteUri; the key is this test's own.
+            var uri = new NativeObject("Windows.Foundation.Uri").Implement(UriRuntimeClass, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetString);
+            uri.Results["GetString"] = MarshalString.FromAbi(text);
+            NativeObject.Record(thisPtr, "CreateUri", MarshalString.FromAbi(text));
+            *result = uri.GetRef(UriRuntimeClass);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int CreateWebAccountProvider(IntPtr thisPtr, IntPtr id, IntPtr displayName, IntPtr iconUri, IntPtr* result)
+        {
+            var self = NativeObject.From(thisPtr);
+            self.Calls.Add(NativeObject.Call("CreateWebAccountProvider", MarshalString.FromAbi(id), MarshalString.FromAbi(displayName), ABI.System.Uri.FromAbi(iconUri)));
+            *result = ((NativeObject)self.Results["CreateWebAccountProvider"]).GetRef(NativeObject.IID<IWebAccountProvider>());
+            return 0;
+        }
+
+        [Fact]
+        public void WebAccountProviderIsMadeWithItsIconUriAndReadsItsUser()
+        {
+            NativeObject.Factory("Windows.Foundation.Uri").Implement(GuidGenerator.GetIID(typeof(ABI.System.Uri.IUriRuntimeClassFactory)), (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr*, int>)&CreateUri);
+            var user = new NativeObject("Windows.System.User").Implement<Windows.System.IUser>();
+            var native = new NativeObject("Windows.Security.Credentials.WebAccountProvider").Implement<IWebAccountProvider>()
+                .Implement<IWebAccountProvider2>(IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetString)
+                .Implement<IWebAccountProvider3>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetObject);
+            native.Results["GetString"] = "login.example.test";
+            native.Results["GetObject"] = user;
+            var factory = NativeObject.Factory("Windows.Security.Credentials.WebAccountProvider").Implement(GuidGenerator.GetIID(typeof(WebAccountProvider._IWebAccountProviderFactory)),
+                (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr, IntPtr*, int>)&CreateWebAccountProvider);
+            factory.Results["CreateWebAccountProvider"] = native;
+
+            var provider = new WebAccountProvider("contoso", "Contoso", new Uri("https://example.test/icon.png"));
+
+            Assert.Equal("CreateWebAccountProvider(contoso, Contoso, https://example.test/icon.png)", factory.Calls[^1]);
+            Assert.Equal("login.example.test", provider.Authority);
+            Assert.Same(MarshalInspectable<Windows.System.User>.FromAbi(user.Identity), provider.User);
         }
     }
 }

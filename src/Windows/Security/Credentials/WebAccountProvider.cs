@@ -22,6 +22,33 @@ namespace Windows.Security.Credentials
         /// IWinRTObject.NativeObject; equality, hashing and registration all read this value.
         /// </summary>
         private nint ThisPtr => _inner != null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Security.Credentials.IWebAccountProvider> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::Windows.Security.Credentials.IWebAccountProvider _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class.
+        /// The interface views are built on first use.
+        /// </summary>
+        internal WebAccountProvider(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Security.Credentials.IWebAccountProvider))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Security.Credentials.IWebAccountProvider>(GetWebAccountProviderInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Security.Credentials.IWebAccountProvider2), new global::System.Lazy<global::Windows.Security.Credentials.IWebAccountProvider2>(GetWebAccountProvider2Interface) },
+                { typeof(global::Windows.Security.Credentials.IWebAccountProvider3), new global::System.Lazy<global::Windows.Security.Credentials.IWebAccountProvider3>(GetWebAccountProvider3Interface) },
+                { typeof(global::Windows.Security.Credentials.IWebAccountProvider4), new global::System.Lazy<global::Windows.Security.Credentials.IWebAccountProvider4>(GetWebAccountProvider4Interface) },
+            };
+        }
+
+        public static bool operator !=(WebAccountProvider x, WebAccountProvider y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// The lambda runs before the chained constructor, so the factory result is turned into an
         /// object reference first and the chained constructor receives only that reference.
@@ -132,5 +159,39 @@ namespace Windows.Security.Credentials
         private global::Windows.Security.Credentials.IWebAccountProvider2 GetWebAccountProvider2Interface() => (global::Windows.Security.Credentials.IWebAccountProvider2)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Security.Credentials.IWebAccountProvider2), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
         private global::Windows.Security.Credentials.IWebAccountProvider3 GetWebAccountProvider3Interface() => (global::Windows.Security.Credentials.IWebAccountProvider3)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Security.Credentials.IWebAccountProvider3), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
         private global::Windows.Security.Credentials.IWebAccountProvider4 GetWebAccountProvider4Interface() => (global::Windows.Security.Credentials.IWebAccountProvider4)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Security.Credentials.IWebAccountProvider4), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+
+        /// <summary>IWebAccountProviderFactory: CreateWebAccountProvider is slot 6.</summary>
+        internal sealed class _IWebAccountProviderFactory
+        {
+            private static _IWebAccountProviderFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IWebAccountProviderFactory Instance => _instance ??= new _IWebAccountProviderFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<WebAccountProvider>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IWebAccountProviderFactory)));
+
+            public unsafe global::System.IntPtr CreateWebAccountProvider(string id, string displayName, global::System.Uri iconUri)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __id = default;
+                global::System.IntPtr __displayName = default;
+                global::System.IntPtr __iconUri = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __id = global::WinRT.MarshalString.FromManaged(id);
+                    __displayName = global::WinRT.MarshalString.FromManaged(displayName);
+                    __iconUri = global::ABI.System.Uri.FromManaged(iconUri);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __id, __displayName, __iconUri, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__id);
+                    global::WinRT.MarshalString.DisposeAbi(__displayName);
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__iconUri);
+                }
+            }
+        }
     }
 }

@@ -19,6 +19,26 @@ namespace Windows.Security.Authentication.Web.Provider
         /// registration and identity depend on it.
         /// </summary>
         private nint ThisPtr => _inner != null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Security.Authentication.Web.Provider.IWebAccountClientView> _defaultLazy;
+
+        private global::Windows.Security.Authentication.Web.Provider.IWebAccountClientView _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class.
+        /// The interface views are built on first use.
+        /// </summary>
+        internal WebAccountClientView(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Security.Authentication.Web.Provider.IWebAccountClientView))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Security.Authentication.Web.Provider.IWebAccountClientView>(GetWebAccountClientViewInterface);
+        }
+
+        public static bool operator !=(WebAccountClientView x, WebAccountClientView y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// The lambda runs inside the constructor initializer, so the factory call and conversion
         /// finish before the chained constructor receives the object reference.
@@ -104,5 +124,53 @@ namespace Windows.Security.Authentication.Web.Provider
         /// Builds an IWebAccountClientView view over _inner.
         /// </summary>
         private global::Windows.Security.Authentication.Web.Provider.IWebAccountClientView GetWebAccountClientViewInterface() => (global::Windows.Security.Authentication.Web.Provider.IWebAccountClientView)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Security.Authentication.Web.Provider.IWebAccountClientView), _inner);
+
+        /// <summary>IWebAccountClientViewFactory: Create is slot 6, CreateWithPairwiseId slot 7.</summary>
+        internal sealed class _IWebAccountClientViewFactory
+        {
+            private static _IWebAccountClientViewFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IWebAccountClientViewFactory Instance => _instance ??= new _IWebAccountClientViewFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<WebAccountClientView>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IWebAccountClientViewFactory)));
+
+            public unsafe global::System.IntPtr Create(global::Windows.Security.Authentication.Web.Provider.WebAccountClientViewType viewType, global::System.Uri applicationCallbackUri)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __applicationCallbackUri = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __applicationCallbackUri = global::ABI.System.Uri.FromManaged(applicationCallbackUri);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Security.Authentication.Web.Provider.WebAccountClientViewType, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, viewType, __applicationCallbackUri, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__applicationCallbackUri);
+                }
+            }
+
+            public unsafe global::System.IntPtr CreateWithPairwiseId(global::Windows.Security.Authentication.Web.Provider.WebAccountClientViewType viewType, global::System.Uri applicationCallbackUri, string accountPairwiseId)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __applicationCallbackUri = default;
+                global::System.IntPtr __accountPairwiseId = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __applicationCallbackUri = global::ABI.System.Uri.FromManaged(applicationCallbackUri);
+                    __accountPairwiseId = global::WinRT.MarshalString.FromManaged(accountPairwiseId);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Security.Authentication.Web.Provider.WebAccountClientViewType, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[7])(thisPtr, viewType, __applicationCallbackUri, __accountPairwiseId, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__applicationCallbackUri);
+                    global::WinRT.MarshalString.DisposeAbi(__accountPairwiseId);
+                }
+            }
+        }
     }
 }

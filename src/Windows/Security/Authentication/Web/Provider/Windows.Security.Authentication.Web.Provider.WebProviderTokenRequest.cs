@@ -24,6 +24,30 @@ namespace Windows.Security.Authentication.Web.Provider
         /// </summary>
         private global::System.IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
 
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Security.Authentication.Web.Provider.IWebProviderTokenRequest> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::Windows.Security.Authentication.Web.Provider.IWebProviderTokenRequest _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class.
+        /// The interface views are built on first use.
+        /// </summary>
+        internal WebProviderTokenRequest(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Security.Authentication.Web.Provider.IWebProviderTokenRequest))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Security.Authentication.Web.Provider.IWebProviderTokenRequest>(AsTokenRequest);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Security.Authentication.Web.Provider.IWebProviderTokenRequest2), new global::System.Lazy<global::Windows.Security.Authentication.Web.Provider.IWebProviderTokenRequest2>(AsTokenRequest2) },
+                { typeof(global::Windows.Security.Authentication.Web.Provider.IWebProviderTokenRequest3), new global::System.Lazy<global::Windows.Security.Authentication.Web.Provider.IWebProviderTokenRequest3>(AsTokenRequest3) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// A zero pointer maps to null, and any other pointer maps to the managed wrapper from
         /// MarshalInspectable.
