@@ -17,6 +17,24 @@ namespace Windows.Security.Authentication.Identity.Provider
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
         private nint ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Security.Authentication.Identity.Provider.ISecondaryAuthenticationFactorAuthentication> _defaultLazy;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class.
+        /// The interface views are built on first use.
+        /// </summary>
+        internal SecondaryAuthenticationFactorAuthentication(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Security.Authentication.Identity.Provider.ISecondaryAuthenticationFactorAuthentication))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Security.Authentication.Identity.Provider.ISecondaryAuthenticationFactorAuthentication>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(SecondaryAuthenticationFactorAuthentication x, SecondaryAuthenticationFactorAuthentication y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         public static global::Windows.Security.Authentication.Identity.Provider.SecondaryAuthenticationFactorAuthentication FromAbi(nint thisPtr) => thisPtr == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<global::Windows.Security.Authentication.Identity.Provider.SecondaryAuthenticationFactorAuthentication>.FromAbi(thisPtr);
         public static bool operator ==(global::Windows.Security.Authentication.Identity.Provider.SecondaryAuthenticationFactorAuthentication x, global::Windows.Security.Authentication.Identity.Provider.SecondaryAuthenticationFactorAuthentication y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
         public override bool Equals(object obj) => obj is global::Windows.Security.Authentication.Identity.Provider.SecondaryAuthenticationFactorAuthentication that && this == that;
@@ -57,6 +75,24 @@ namespace Windows.Security.Authentication.Identity.Provider
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
         private nint ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Security.Authentication.Identity.Provider.ISecondaryAuthenticationFactorAuthenticationResult> _defaultLazy;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class.
+        /// The interface views are built on first use.
+        /// </summary>
+        internal SecondaryAuthenticationFactorAuthenticationResult(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Security.Authentication.Identity.Provider.ISecondaryAuthenticationFactorAuthenticationResult))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Security.Authentication.Identity.Provider.ISecondaryAuthenticationFactorAuthenticationResult>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(SecondaryAuthenticationFactorAuthenticationResult x, SecondaryAuthenticationFactorAuthenticationResult y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         public static global::Windows.Security.Authentication.Identity.Provider.SecondaryAuthenticationFactorAuthenticationResult FromAbi(nint thisPtr) => thisPtr == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<global::Windows.Security.Authentication.Identity.Provider.SecondaryAuthenticationFactorAuthenticationResult>.FromAbi(thisPtr);
         public static bool operator ==(global::Windows.Security.Authentication.Identity.Provider.SecondaryAuthenticationFactorAuthenticationResult x, global::Windows.Security.Authentication.Identity.Provider.SecondaryAuthenticationFactorAuthenticationResult y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
         public override bool Equals(object obj) => obj is global::Windows.Security.Authentication.Identity.Provider.SecondaryAuthenticationFactorAuthenticationResult that && this == that;
@@ -97,6 +133,24 @@ namespace Windows.Security.Authentication.Identity.Provider
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
         private nint ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Security.Authentication.Identity.Provider.ISecondaryAuthenticationFactorAuthenticationStageChangedEventArgs> _defaultLazy;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class.
+        /// The interface views are built on first use.
+        /// </summary>
+        internal SecondaryAuthenticationFactorAuthenticationStageChangedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Security.Authentication.Identity.Provider.ISecondaryAuthenticationFactorAuthenticationStageChangedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Security.Authentication.Identity.Provider.ISecondaryAuthenticationFactorAuthenticationStageChangedEventArgs>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(SecondaryAuthenticationFactorAuthenticationStageChangedEventArgs x, SecondaryAuthenticationFactorAuthenticationStageChangedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         public static global::Windows.Security.Authentication.Identity.Provider.SecondaryAuthenticationFactorAuthenticationStageChangedEventArgs FromAbi(nint thisPtr) => thisPtr == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<global::Windows.Security.Authentication.Identity.Provider.SecondaryAuthenticationFactorAuthenticationStageChangedEventArgs>.FromAbi(thisPtr);
         public static bool operator ==(global::Windows.Security.Authentication.Identity.Provider.SecondaryAuthenticationFactorAuthenticationStageChangedEventArgs x, global::Windows.Security.Authentication.Identity.Provider.SecondaryAuthenticationFactorAuthenticationStageChangedEventArgs y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
         public override bool Equals(object obj) => obj is global::Windows.Security.Authentication.Identity.Provider.SecondaryAuthenticationFactorAuthenticationStageChangedEventArgs that && this == that;
@@ -137,6 +191,24 @@ namespace Windows.Security.Authentication.Identity.Provider
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
         private nint ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Security.Authentication.Identity.Provider.ISecondaryAuthenticationFactorAuthenticationStageInfo> _defaultLazy;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class.
+        /// The interface views are built on first use.
+        /// </summary>
+        internal SecondaryAuthenticationFactorAuthenticationStageInfo(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Security.Authentication.Identity.Provider.ISecondaryAuthenticationFactorAuthenticationStageInfo))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Security.Authentication.Identity.Provider.ISecondaryAuthenticationFactorAuthenticationStageInfo>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(SecondaryAuthenticationFactorAuthenticationStageInfo x, SecondaryAuthenticationFactorAuthenticationStageInfo y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         public static global::Windows.Security.Authentication.Identity.Provider.SecondaryAuthenticationFactorAuthenticationStageInfo FromAbi(nint thisPtr) => thisPtr == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<global::Windows.Security.Authentication.Identity.Provider.SecondaryAuthenticationFactorAuthenticationStageInfo>.FromAbi(thisPtr);
         public static bool operator ==(global::Windows.Security.Authentication.Identity.Provider.SecondaryAuthenticationFactorAuthenticationStageInfo x, global::Windows.Security.Authentication.Identity.Provider.SecondaryAuthenticationFactorAuthenticationStageInfo y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
         public override bool Equals(object obj) => obj is global::Windows.Security.Authentication.Identity.Provider.SecondaryAuthenticationFactorAuthenticationStageInfo that && this == that;
@@ -177,6 +249,29 @@ namespace Windows.Security.Authentication.Identity.Provider
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
         private nint ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Security.Authentication.Identity.Provider.ISecondaryAuthenticationFactorInfo> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class.
+        /// The interface views are built on first use.
+        /// </summary>
+        internal SecondaryAuthenticationFactorInfo(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Security.Authentication.Identity.Provider.ISecondaryAuthenticationFactorInfo))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Security.Authentication.Identity.Provider.ISecondaryAuthenticationFactorInfo>(CreateDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Security.Authentication.Identity.Provider.ISecondaryAuthenticationFactorInfo2), new global::System.Lazy<global::Windows.Security.Authentication.Identity.Provider.ISecondaryAuthenticationFactorInfo2>(CreateInfo2Interface) },
+            };
+        }
+
+        public static bool operator !=(SecondaryAuthenticationFactorInfo x, SecondaryAuthenticationFactorInfo y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         public static global::Windows.Security.Authentication.Identity.Provider.SecondaryAuthenticationFactorInfo FromAbi(nint thisPtr) => thisPtr == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<global::Windows.Security.Authentication.Identity.Provider.SecondaryAuthenticationFactorInfo>.FromAbi(thisPtr);
         public static bool operator ==(global::Windows.Security.Authentication.Identity.Provider.SecondaryAuthenticationFactorInfo x, global::Windows.Security.Authentication.Identity.Provider.SecondaryAuthenticationFactorInfo y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
         public override bool Equals(object obj) => obj is global::Windows.Security.Authentication.Identity.Provider.SecondaryAuthenticationFactorInfo that && this == that;
@@ -226,6 +321,24 @@ namespace Windows.Security.Authentication.Identity.Provider
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
         private nint ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Security.Authentication.Identity.Provider.ISecondaryAuthenticationFactorRegistration> _defaultLazy;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class.
+        /// The interface views are built on first use.
+        /// </summary>
+        internal SecondaryAuthenticationFactorRegistration(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Security.Authentication.Identity.Provider.ISecondaryAuthenticationFactorRegistration))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Security.Authentication.Identity.Provider.ISecondaryAuthenticationFactorRegistration>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(SecondaryAuthenticationFactorRegistration x, SecondaryAuthenticationFactorRegistration y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         public static global::Windows.Security.Authentication.Identity.Provider.SecondaryAuthenticationFactorRegistration FromAbi(nint thisPtr) => thisPtr == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<global::Windows.Security.Authentication.Identity.Provider.SecondaryAuthenticationFactorRegistration>.FromAbi(thisPtr);
         public static bool operator ==(global::Windows.Security.Authentication.Identity.Provider.SecondaryAuthenticationFactorRegistration x, global::Windows.Security.Authentication.Identity.Provider.SecondaryAuthenticationFactorRegistration y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
         public override bool Equals(object obj) => obj is global::Windows.Security.Authentication.Identity.Provider.SecondaryAuthenticationFactorRegistration that && this == that;
@@ -266,6 +379,24 @@ namespace Windows.Security.Authentication.Identity.Provider
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
         private nint ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Security.Authentication.Identity.Provider.ISecondaryAuthenticationFactorRegistrationResult> _defaultLazy;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class.
+        /// The interface views are built on first use.
+        /// </summary>
+        internal SecondaryAuthenticationFactorRegistrationResult(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Security.Authentication.Identity.Provider.ISecondaryAuthenticationFactorRegistrationResult))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Security.Authentication.Identity.Provider.ISecondaryAuthenticationFactorRegistrationResult>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(SecondaryAuthenticationFactorRegistrationResult x, SecondaryAuthenticationFactorRegistrationResult y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         public static global::Windows.Security.Authentication.Identity.Provider.SecondaryAuthenticationFactorRegistrationResult FromAbi(nint thisPtr) => thisPtr == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<global::Windows.Security.Authentication.Identity.Provider.SecondaryAuthenticationFactorRegistrationResult>.FromAbi(thisPtr);
         public static bool operator ==(global::Windows.Security.Authentication.Identity.Provider.SecondaryAuthenticationFactorRegistrationResult x, global::Windows.Security.Authentication.Identity.Provider.SecondaryAuthenticationFactorRegistrationResult y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
         public override bool Equals(object obj) => obj is global::Windows.Security.Authentication.Identity.Provider.SecondaryAuthenticationFactorRegistrationResult that && this == that;

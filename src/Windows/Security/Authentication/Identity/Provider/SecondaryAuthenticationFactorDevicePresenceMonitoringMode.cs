@@ -1,0 +1,11 @@
+namespace Windows.Security.Authentication.Identity.Provider
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 327680u)]
+    public enum SecondaryAuthenticationFactorDevicePresenceMonitoringMode
+    {
+        Unsupported = 0,
+        AppManaged = 1,
+        SystemManaged = 2,
+    }
+}
