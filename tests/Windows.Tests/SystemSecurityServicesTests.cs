@@ -6,6 +6,7 @@ using Windows.Management.Workplace;
 using Windows.Perception;
 using Windows.Perception.Spatial;
 using Windows.Security.Authentication.OnlineId;
+using Windows.Security.Authentication.Web.Core;
 using Windows.Security.Authentication.Web.Provider;
 using Windows.Security.Credentials;
 using Windows.Security.Cryptography.Certificates;
@@ -476,6 +477,42 @@ namespace Windows.Tests
             Assert.Equal("CreateWebAccountProvider(contoso, Contoso, https://example.test/icon.png)", factory.Calls[^1]);
             Assert.Equal("login.example.test", provider.Authority);
             Assert.Same(MarshalInspectable<Windows.System.User>.FromAbi(user.Identity), provider.User);
+        }
+        [UnmanagedCallersOnly]
+        private static int AddAccountPictureUpdated(IntPtr thisPtr, IntPtr handler, EventRegistrationToken* token)
+        {
+            var self = NativeObject.From(thisPtr);
+            self.Calls.Add("add_AccountPictureUpdated");
+            *token = new EventRegistrationToken { Value = 42 };
+            // The native monitor raises the event at once: Invoke(sender, args) is the delegate's slot 3.
+            var args = (NativeObject)self.Results["Args"];
+            return ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, int>)(*(IntPtr**)handler)[3])(handler, self.Identity, args.Identity);
+        }
+
+        [UnmanagedCallersOnly]
+        private static int RemoveAccountPictureUpdated(IntPtr thisPtr, EventRegistrationToken token)
+        {
+            NativeObject.Record(thisPtr, "remove_AccountPictureUpdated", token.Value);
+            return 0;
+        }
+
+        [Fact]
+        public void WebAccountMonitorSubscribesItsHandlerAndReceivesTheEvent()
+        {
+            var native = new NativeObject("Windows.Security.Authentication.Web.Core.WebAccountMonitor").Implement<IWebAccountMonitor>()
+                .Implement<IWebAccountMonitor2>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr, EventRegistrationToken*, int>)&AddAccountPictureUpdated, (IntPtr)(delegate* unmanaged<IntPtr, EventRegistrationToken, int>)&RemoveAccountPictureUpdated);
+            native.Results["Args"] = new NativeObject("Windows.Security.Authentication.Web.Core.WebAccountEventArgs").Implement<IWebAccountEventArgs>();
+            var monitor = MarshalInspectable<WebAccountMonitor>.FromAbi(native.Identity);
+            WebAccountMonitor sender = null;
+            WebAccountEventArgs received = null;
+            TypedEventHandler<WebAccountMonitor, WebAccountEventArgs> handler = (s, e) => (sender, received) = (s, e);
+
+            monitor.AccountPictureUpdated += handler;
+            monitor.AccountPictureUpdated -= handler;
+
+            Assert.Same(monitor, sender);
+            Assert.NotNull(received);
+            Assert.Equal(new[] { "add_AccountPictureUpdated", "remove_AccountPictureUpdated(42)" }, native.Calls);
         }
     }
 }

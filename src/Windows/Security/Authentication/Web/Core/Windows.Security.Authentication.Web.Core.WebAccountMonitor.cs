@@ -23,6 +23,29 @@ namespace Windows.Security.Authentication.Web.Core
         /// </summary>
         private global::System.IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
 
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Security.Authentication.Web.Core.IWebAccountMonitor> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::Windows.Security.Authentication.Web.Core.IWebAccountMonitor _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class.
+        /// The interface views are built on first use.
+        /// </summary>
+        internal WebAccountMonitor(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Security.Authentication.Web.Core.IWebAccountMonitor))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Security.Authentication.Web.Core.IWebAccountMonitor>(AsWebAccountMonitor);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Security.Authentication.Web.Core.IWebAccountMonitor2), new global::System.Lazy<global::Windows.Security.Authentication.Web.Core.IWebAccountMonitor2>(AsWebAccountMonitor2) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// A zero pointer yields null, and any other pointer yields the wrapper from
         /// MarshalInspectable.
