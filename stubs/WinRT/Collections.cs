@@ -2,8 +2,10 @@
  * Stand-in for the runtime support library: the mapped generic collections. A managed
  * IEnumerable<T> goes to native code as an IIterable<T> CCW whose iterators walk it; a native
  * IVectorView<T> comes to managed code as an IReadOnlyList<T>, and a native IVector<T> as an
- * IList<T>. Elements cross as their ABI form: HSTRINGs for strings, one byte for bool, interface
- * pointers for objects, and blittable values as they are.
+ * IList<T>, a native IMapView<K, V> as an IReadOnlyDictionary<K, V>, and a native IIterable<T> cast
+ * to IEnumerable<T> is walked through its iterator. Elements cross as their ABI form: HSTRINGs for
+ * strings, one byte for bool, interface pointers for objects (an IKeyValuePair for a map's pairs),
+ * and blittable values as they are.
  */
 using System;
 using System.Collections;
@@ -33,8 +35,13 @@ namespace WinRT
             else Unsafe.Write(dest, value);
         }
 
+        private static readonly Func<IntPtr, T> FromKeyValuePair = typeof(T).IsGenericType && typeof(T).GetGenericTypeDefinition() == typeof(KeyValuePair<,>)
+            ? (Func<IntPtr, T>)typeof(KeyValuePairMarshaler).GetMethod(nameof(KeyValuePairMarshaler.FromAbi)).MakeGenericMethod(typeof(T).GetGenericArguments()).CreateDelegate(typeof(Func<IntPtr, T>))
+            : null;
+
         public static T FromAbi(void* src)
         {
+            if (FromKeyValuePair != null) return FromKeyValuePair(*(IntPtr*)src);
             if (IsString) return (T)(object)MarshalString.FromAbi(*(IntPtr*)src);
             if (IsBool) return (T)(object)(*(byte*)src != 0);
             if (IsObject) return typeof(T).IsInterface ? MarshalInterface<T>.FromAbi(*(IntPtr*)src) : MarshalInspectable<T>.FromAbi(*(IntPtr*)src);
@@ -45,6 +52,76 @@ namespace WinRT
         {
             if (IsString) MarshalString.DisposeAbi(*(IntPtr*)src);
             else if (IsObject) MarshalInspectable<object>.DisposeAbi(*(IntPtr*)src);
+        }
+    }
+
+    /// <summary>IKeyValuePair&lt;K, V&gt;, the element of a native map: Key is slot 6, Value slot 7.</summary>
+    internal static unsafe class KeyValuePairMarshaler
+    {
+        public static KeyValuePair<K, V> FromAbi<K, V>(IntPtr pair)
+        {
+            var key = stackalloc byte[ElementMarshaler<K>.AbiSize];
+            var value = stackalloc byte[ElementMarshaler<V>.AbiSize];
+            ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, void*, int>)(*(IntPtr**)pair)[6])(pair, key));
+            try
+            {
+                ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, void*, int>)(*(IntPtr**)pair)[7])(pair, value));
+                try
+                {
+                    return new KeyValuePair<K, V>(ElementMarshaler<K>.FromAbi(key), ElementMarshaler<V>.FromAbi(value));
+                }
+                finally
+                {
+                    ElementMarshaler<V>.DisposeAbi(value);
+                }
+            }
+            finally
+            {
+                ElementMarshaler<K>.DisposeAbi(key);
+            }
+        }
+
+        /// <summary>Walks a native IIterable&lt;T&gt;: First (slot 6), then the iterator's Current, HasCurrent and MoveNext (slots 6 to 8).</summary>
+        public static global::System.Collections.Generic.IEnumerable<T> Iterate<T>(IObjectReference iterable)
+        {
+            using var it = First(iterable);
+            while (Step(it.ThisPtr, 7))
+            {
+                yield return Current<T>(it.ThisPtr);
+                if (!Step(it.ThisPtr, 8))
+                {
+                    yield break;
+                }
+            }
+        }
+
+        private static ObjectReference<IUnknownVftbl> First(IObjectReference iterable)
+        {
+            IntPtr iterator = IntPtr.Zero;
+            var thisPtr = iterable.ThisPtr;
+            ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>)(*(IntPtr**)thisPtr)[6])(thisPtr, &iterator));
+            return ObjectReference<IUnknownVftbl>.Attach(ref iterator);
+        }
+
+        private static bool Step(IntPtr iterator, int slot)
+        {
+            byte result;
+            ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>)(*(IntPtr**)iterator)[slot])(iterator, &result));
+            return result != 0;
+        }
+
+        private static T Current<T>(IntPtr iterator)
+        {
+            var item = stackalloc byte[ElementMarshaler<T>.AbiSize];
+            ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, void*, int>)(*(IntPtr**)iterator)[6])(iterator, item));
+            try
+            {
+                return ElementMarshaler<T>.FromAbi(item);
+            }
+            finally
+            {
+                ElementMarshaler<T>.DisposeAbi(item);
+            }
         }
     }
 
@@ -201,9 +278,15 @@ namespace WinRT
 
 namespace ABI.System.Collections.Generic
 {
-    /// <summary>IIterable&lt;T&gt;: First is slot 6.</summary>
-    internal static unsafe class IEnumerable<T>
+    /// <summary>IIterable&lt;T&gt;: First is slot 6. A native iterable cast to IEnumerable&lt;T&gt; is walked through it.</summary>
+    [DynamicInterfaceCastableImplementation]
+    internal unsafe interface IEnumerable<T> : global::System.Collections.Generic.IEnumerable<T>
     {
+        global::System.Collections.Generic.IEnumerator<T> global::System.Collections.Generic.IEnumerable<T>.GetEnumerator() =>
+            KeyValuePairMarshaler.Iterate<T>(((IWinRTObject)this).GetObjectReferenceForType(typeof(global::System.Collections.Generic.IEnumerable<T>).TypeHandle)).GetEnumerator();
+
+        IEnumerator IEnumerable.GetEnumerator() => ((global::System.Collections.Generic.IEnumerable<T>)this).GetEnumerator();
+
         public static readonly IntPtr AbiToProjectionVftablePtr = Create();
 
         private static IntPtr Create()
@@ -224,6 +307,97 @@ namespace ABI.System.Collections.Generic
             (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, byte*, int>)&CollectionVtables.Do_Abi_get_HasCurrent_1,
             (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, byte*, int>)&CollectionVtables.Do_Abi_MoveNext_2,
             (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, uint, void*, uint*, int>)&CollectionVtables.Do_Abi_GetMany_3);
+    }
+
+    /// <summary>
+    /// IMapView&lt;K, V&gt; as IReadOnlyDictionary&lt;K, V&gt;: Lookup 6, Size 7, HasKey 8; its pairs
+    /// come from the map's IIterable&lt;IKeyValuePair&lt;K, V&gt;&gt;.
+    /// </summary>
+    [DynamicInterfaceCastableImplementation]
+    internal unsafe interface IReadOnlyDictionary<K, V> : global::System.Collections.Generic.IReadOnlyDictionary<K, V>
+    {
+        private IntPtr Map => ((IWinRTObject)this).GetObjectReferenceForType(typeof(global::System.Collections.Generic.IReadOnlyDictionary<K, V>).TypeHandle).ThisPtr;
+
+        private global::System.Collections.Generic.IEnumerable<KeyValuePair<K, V>> Pairs =>
+            KeyValuePairMarshaler.Iterate<KeyValuePair<K, V>>(((IWinRTObject)this).GetObjectReferenceForType(typeof(global::System.Collections.Generic.IEnumerable<KeyValuePair<K, V>>).TypeHandle));
+
+        /// <summary>Calls slot (key, out result) with the key in its ABI form.</summary>
+        private int Call(int slot, K key, void* result)
+        {
+            var abi = stackalloc byte[sizeof(long)];
+            ElementMarshaler<K>.ToAbi(key, abi);
+            try
+            {
+                var thisPtr = Map;
+                return ElementMarshaler<K>.AbiSize <= sizeof(int)
+                    ? ((delegate* unmanaged[Stdcall]<IntPtr, int, void*, int>)(*(IntPtr**)thisPtr)[slot])(thisPtr, *(int*)abi, result)
+                    : ((delegate* unmanaged[Stdcall]<IntPtr, long, void*, int>)(*(IntPtr**)thisPtr)[slot])(thisPtr, *(long*)abi, result);
+            }
+            finally
+            {
+                ElementMarshaler<K>.DisposeAbi(abi);
+            }
+        }
+
+        V global::System.Collections.Generic.IReadOnlyDictionary<K, V>.this[K key]
+        {
+            get
+            {
+                var value = stackalloc byte[ElementMarshaler<V>.AbiSize];
+                int hr = Call(6, key, value);
+                if (hr == ExceptionHelpers.E_BOUNDS)
+                {
+                    throw new KeyNotFoundException();
+                }
+                ExceptionHelpers.ThrowExceptionForHR(hr);
+                try
+                {
+                    return ElementMarshaler<V>.FromAbi(value);
+                }
+                finally
+                {
+                    ElementMarshaler<V>.DisposeAbi(value);
+                }
+            }
+        }
+
+        int global::System.Collections.Generic.IReadOnlyCollection<KeyValuePair<K, V>>.Count
+        {
+            get
+            {
+                uint size = 0;
+                var thisPtr = Map;
+                ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, uint*, int>)(*(IntPtr**)thisPtr)[7])(thisPtr, &size));
+                return (int)size;
+            }
+        }
+
+        bool global::System.Collections.Generic.IReadOnlyDictionary<K, V>.ContainsKey(K key)
+        {
+            byte found = 0;
+            ExceptionHelpers.ThrowExceptionForHR(Call(8, key, &found));
+            return found != 0;
+        }
+
+        bool global::System.Collections.Generic.IReadOnlyDictionary<K, V>.TryGetValue(K key, out V value)
+        {
+            var self = (global::System.Collections.Generic.IReadOnlyDictionary<K, V>)this;
+            if (!self.ContainsKey(key))
+            {
+                value = default;
+                return false;
+            }
+            value = self[key];
+            return true;
+        }
+
+        global::System.Collections.Generic.IEnumerable<K> global::System.Collections.Generic.IReadOnlyDictionary<K, V>.Keys => global::System.Linq.Enumerable.Select(Pairs, p => p.Key);
+
+        global::System.Collections.Generic.IEnumerable<V> global::System.Collections.Generic.IReadOnlyDictionary<K, V>.Values => global::System.Linq.Enumerable.Select(Pairs, p => p.Value);
+
+        global::System.Collections.Generic.IEnumerator<KeyValuePair<K, V>> global::System.Collections.Generic.IEnumerable<KeyValuePair<K, V>>.GetEnumerator() => Pairs.GetEnumerator();
+
+        IEnumerator IEnumerable.GetEnumerator() => Pairs.GetEnumerator();
     }
 
     /// <summary>IVectorView&lt;T&gt; as IReadOnlyList&lt;T&gt;: GetAt, Size, IndexOf and GetMany from slot 6.</summary>

@@ -15,6 +15,7 @@ using Windows.Storage.Streams;
 using Windows.System.RemoteSystems;
 using Windows.System.Threading;
 using Windows.System.Threading.Core;
+using Windows.System.UserProfile;
 using System.Collections.Generic;
 using WinRT;
 using Xunit;
@@ -513,6 +514,90 @@ namespace Windows.Tests
             Assert.Same(monitor, sender);
             Assert.NotNull(received);
             Assert.Equal(new[] { "add_AccountPictureUpdated", "remove_AccountPictureUpdated(42)" }, native.Calls);
+        }
+        // Keys of this test's own for the pair's and the iterator's interfaces, which are reached by pointer.
+        private static readonly Guid PairIid = new Guid("0d6c2a8b-3f1e-4b7a-9c5d-2e8f1a3b4c60");
+        private static readonly Guid IteratorIid = new Guid("5a9e1c7d-2b4f-4e8a-8d3c-6f1b2a9e0c71");
+
+        [UnmanagedCallersOnly]
+        private static int Lookup(IntPtr thisPtr, IntPtr key, IntPtr* value)
+        {
+            var entries = (Dictionary<string, NativeObject>)NativeObject.Record(thisPtr, "Lookup", MarshalString.FromAbi(key));
+            *value = IntPtr.Zero;
+            if (!entries.TryGetValue(MarshalString.FromAbi(key), out var found))
+            {
+                return ExceptionHelpers.E_BOUNDS;
+            }
+            *value = found.GetRef(typeof(IInspectable).GUID);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int HasKey(IntPtr thisPtr, IntPtr key, byte* found)
+        {
+            *found = (byte)(((Dictionary<string, NativeObject>)NativeObject.Record(thisPtr, "HasKey", MarshalString.FromAbi(key))).ContainsKey(MarshalString.FromAbi(key)) ? 1 : 0);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetCurrentPair(IntPtr thisPtr, IntPtr* pair)
+        {
+            *pair = ((NativeObject)NativeObject.Record(thisPtr, "Current")).GetRef(PairIid);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetHasCurrent(IntPtr thisPtr, byte* value)
+        {
+            *value = (byte)(NativeObject.From(thisPtr).Calls.Count < 2 ? 1 : 0);
+            NativeObject.Record(thisPtr, "HasCurrent");
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int MoveNextPair(IntPtr thisPtr, byte* value)
+        {
+            NativeObject.Record(thisPtr, "MoveNext");
+            *value = 0;
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int First(IntPtr thisPtr, IntPtr* iterator)
+        {
+            *iterator = ((NativeObject)NativeObject.Record(thisPtr, "First")).GetRef(IteratorIid);
+            return 0;
+        }
+
+        [Fact]
+        public void FirstSignInSettingsReadTheNativeMapAndItsPairs()
+        {
+            var value = new NativeObject();
+            var entries = new Dictionary<string, NativeObject> { ["Theme"] = value };
+            // A pair answers Key (slot 6) and Value (slot 7); an iterator Current, HasCurrent and MoveNext.
+            var pair = new NativeObject().Implement(PairIid, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetString, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetObject);
+            pair.Results["GetString"] = "Theme";
+            pair.Results["GetObject"] = value;
+            var iterator = new NativeObject().Implement(IteratorIid, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetCurrentPair,
+                (IntPtr)(delegate* unmanaged<IntPtr, byte*, int>)&GetHasCurrent, (IntPtr)(delegate* unmanaged<IntPtr, byte*, int>)&MoveNextPair);
+            iterator.Results["Current"] = pair;
+            var native = new NativeObject("Windows.System.UserProfile.FirstSignInSettings").Implement<IFirstSignInSettings>()
+                .Implement<IReadOnlyDictionary<string, object>>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr*, int>)&Lookup, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, byte*, int>)&HasKey)
+                .Implement<IEnumerable<KeyValuePair<string, object>>>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&First);
+            native.Results["Lookup"] = native.Results["HasKey"] = entries;
+            native.Results["First"] = iterator;
+            var settings = MarshalInspectable<FirstSignInSettings>.FromAbi(native.Identity);
+
+            var theme = settings["Theme"];
+            var found = settings.TryGetValue("Missing", out var missing);
+            var pairs = new List<KeyValuePair<string, object>>(settings);
+
+            Assert.Same(MarshalInspectable<object>.FromAbi(value.Identity), theme);
+            Assert.False(found);
+            Assert.Null(missing);
+            Assert.Throws<KeyNotFoundException>(() => settings["Missing"]);
+            Assert.Equal("Theme", Assert.Single(pairs).Key);
+            Assert.Same(theme, pairs[0].Value);
         }
     }
 }

@@ -27,6 +27,25 @@ namespace Windows.System.UserProfile
         /// hashing both read it, so they follow whichever of the two is in use.
         /// </summary>
         private IntPtr ThisPtr => _inner is object ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.System.UserProfile.IAssignedAccessSettings> _defaultLazy;
+        private global::Windows.System.UserProfile.IAssignedAccessSettings _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class.
+        /// The interface views are built on first use.
+        /// </summary>
+        internal AssignedAccessSettings(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.System.UserProfile.IAssignedAccessSettings))));
+            _defaultLazy = new global::System.Lazy<global::Windows.System.UserProfile.IAssignedAccessSettings>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(AssignedAccessSettings x, AssignedAccessSettings y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>Gets the object representing the given ABI pointer.</summary>
         /// <param name="thisPtr">The object's ABI pointer.</param>
         /// <returns>An instance of this type.</returns>
@@ -111,6 +130,25 @@ namespace Windows.System.UserProfile
         /// NativeObject.
         /// </summary>
         private IntPtr ThisPtr => _inner is object ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.System.UserProfile.IDiagnosticsSettings> _defaultLazy;
+        private global::Windows.System.UserProfile.IDiagnosticsSettings _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class.
+        /// The interface views are built on first use.
+        /// </summary>
+        internal DiagnosticsSettings(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.System.UserProfile.IDiagnosticsSettings))));
+            _defaultLazy = new global::System.Lazy<global::Windows.System.UserProfile.IDiagnosticsSettings>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(DiagnosticsSettings x, DiagnosticsSettings y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>Gets the object representing the given ABI pointer.</summary>
         /// <param name="thisPtr">The object's ABI pointer.</param>
         /// <returns>An instance of this type.</returns>
@@ -171,6 +209,31 @@ namespace Windows.System.UserProfile
         /// Identity pointer, chosen as in the other classes: _inner when set, else NativeObject.
         /// </summary>
         private IntPtr ThisPtr => _inner is object ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.System.UserProfile.IFirstSignInSettings> _defaultLazy;
+        private global::Windows.System.UserProfile.IFirstSignInSettings _default => _defaultLazy.Value;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class.
+        /// The interface views are built on first use.
+        /// </summary>
+        internal FirstSignInSettings(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.System.UserProfile.IFirstSignInSettings))));
+            _defaultLazy = new global::System.Lazy<global::Windows.System.UserProfile.IFirstSignInSettings>(CreateDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::System.Collections.Generic.IReadOnlyDictionary<string, object>), new global::System.Lazy<global::System.Collections.Generic.IReadOnlyDictionary<string, object>>(CreateReadOnlyDictionaryInterface) },
+                { typeof(global::System.Collections.Generic.IEnumerable<global::System.Collections.Generic.KeyValuePair<string, object>>), new global::System.Lazy<global::System.Collections.Generic.IEnumerable<global::System.Collections.Generic.KeyValuePair<string, object>>>(CreateEnumerableInterface) },
+            };
+        }
+
+        public static bool operator !=(FirstSignInSettings x, FirstSignInSettings y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>Gets the object representing the given ABI pointer.</summary>
         /// <param name="thisPtr">The object's ABI pointer.</param>
         /// <returns>An instance of this type.</returns>
@@ -286,6 +349,8 @@ namespace Windows.System.UserProfile
             // NativeObject, here typed as the pair enumerable.
             return (global::System.Collections.Generic.IEnumerable<global::System.Collections.Generic.KeyValuePair<string, object>>)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.Collections.Generic.IEnumerable<global::System.Collections.Generic.KeyValuePair<string, object>>), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
         }
+
+        global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
     }
     /// <summary>Provides global access to language, region format, home region, and calendar preferences for a user.</summary>
     [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
@@ -299,6 +364,25 @@ namespace Windows.System.UserProfile
         /// Identity pointer: _inner first, then NativeObject.
         /// </summary>
         private IntPtr ThisPtr => _inner is object ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.System.UserProfile.IGlobalizationPreferencesForUser> _defaultLazy;
+        private global::Windows.System.UserProfile.IGlobalizationPreferencesForUser _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class.
+        /// The interface views are built on first use.
+        /// </summary>
+        internal GlobalizationPreferencesForUser(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.System.UserProfile.IGlobalizationPreferencesForUser))));
+            _defaultLazy = new global::System.Lazy<global::Windows.System.UserProfile.IGlobalizationPreferencesForUser>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(GlobalizationPreferencesForUser x, GlobalizationPreferencesForUser y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>Gets the object representing the given ABI pointer.</summary>
         /// <param name="thisPtr">The object's ABI pointer.</param>
         /// <returns>An instance of this type.</returns>
@@ -358,6 +442,25 @@ namespace Windows.System.UserProfile
         /// Identity pointer: _inner when set, else NativeObject.
         /// </summary>
         private IntPtr ThisPtr => _inner is object ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.System.UserProfile.IUserProfilePersonalizationSettings> _defaultLazy;
+        private global::Windows.System.UserProfile.IUserProfilePersonalizationSettings _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class.
+        /// The interface views are built on first use.
+        /// </summary>
+        internal UserProfilePersonalizationSettings(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.System.UserProfile.IUserProfilePersonalizationSettings))));
+            _defaultLazy = new global::System.Lazy<global::Windows.System.UserProfile.IUserProfilePersonalizationSettings>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(UserProfilePersonalizationSettings x, UserProfilePersonalizationSettings y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>Gets the object representing the given ABI pointer.</summary>
         /// <param name="thisPtr">The object's ABI pointer.</param>
         /// <returns>An instance of this type.</returns>
