@@ -197,6 +197,32 @@ namespace Windows.Tests
             }
         }
 
+        /// <summary>
+        /// The host's Windows.Foundation.Uri class, which a System.Uri going to native code is made
+        /// with: CreateUri(text) is its factory's slot 6, and each Uri it makes gives text back from
+        /// its default interface's slot 6 (AbsoluteUri). That interface's IID is the tests' own.
+        /// </summary>
+        public static NativeObject InstallUriClass() => Factory("Windows.Foundation.Uri").Implement(GuidGenerator.GetIID(typeof(ABI.System.Uri.IUriRuntimeClassFactory)), (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr*, int>)&CreateUri);
+
+        private static readonly Guid IID_IUriRuntimeClass = new Guid("6b8c3a4e-6f42-4c2a-9a35-1d5e3c7b2f10");
+
+        [UnmanagedCallersOnly]
+        private static int CreateUri(IntPtr thisPtr, IntPtr text, IntPtr* result)
+        {
+            var uri = new NativeObject("Windows.Foundation.Uri").Implement(IID_IUriRuntimeClass, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetAbsoluteUri);
+            uri.Results["AbsoluteUri"] = MarshalString.FromAbi(text);
+            Record(thisPtr, "CreateUri", MarshalString.FromAbi(text));
+            *result = uri.GetRef(IID_IUriRuntimeClass);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetAbsoluteUri(IntPtr thisPtr, IntPtr* value)
+        {
+            *value = MarshalString.FromManaged((string)From(thisPtr).Results["AbsoluteUri"]);
+            return 0;
+        }
+
         [UnmanagedCallersOnly]
         private static int ActivateInstance(IntPtr thisPtr, IntPtr* instance)
         {

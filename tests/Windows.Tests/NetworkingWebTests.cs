@@ -363,6 +363,7 @@ namespace Windows.Tests
             var received = new List<(IWebSocket, WebSocketClosedEventArgs)>();
             TypedEventHandler<IWebSocket, WebSocketClosedEventArgs> handler = (sender, args) => received.Add((sender, args));
 
+            NativeObject.InstallUriClass();
             var socket = new StreamWebSocket();
             socket.SetRequestHeader("Sec-WebSocket-Protocol", "chat");
             socket.ConnectAsync(new Uri("ws://example.test/chat"));

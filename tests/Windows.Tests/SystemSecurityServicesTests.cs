@@ -438,19 +438,6 @@ namespace Windows.Tests
             Assert.NotNull(received);
             Assert.Throws<InvalidOperationException>(() => new PreallocatedWorkItem(operation => throw new InvalidOperationException(), WorkItemPriority.Low));
         }
-        private static readonly Guid UriRuntimeClass = new Guid("6b8c3a4e-6f42-4c2a-9a35-1d5e3c7b2f10");
-
-        [UnmanagedCallersOnly]
-        private static int CreateUri(IntPtr thisPtr, IntPtr text, IntPtr* result)
-        {
-            // The Uri answers its default interface, whose slot 6 is AbsoluteUri; the key is this test's own.
-            var uri = new NativeObject("Windows.Foundation.Uri").Implement(UriRuntimeClass, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetString);
-            uri.Results["GetString"] = MarshalString.FromAbi(text);
-            NativeObject.Record(thisPtr, "CreateUri", MarshalString.FromAbi(text));
-            *result = uri.GetRef(UriRuntimeClass);
-            return 0;
-        }
-
         [UnmanagedCallersOnly]
         private static int CreateWebAccountProvider(IntPtr thisPtr, IntPtr id, IntPtr displayName, IntPtr iconUri, IntPtr* result)
         {
@@ -463,7 +450,7 @@ namespace Windows.Tests
         [Fact]
         public void WebAccountProviderIsMadeWithItsIconUriAndReadsItsUser()
         {
-            NativeObject.Factory("Windows.Foundation.Uri").Implement(GuidGenerator.GetIID(typeof(ABI.System.Uri.IUriRuntimeClassFactory)), (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr*, int>)&CreateUri);
+            NativeObject.InstallUriClass();
             var user = new NativeObject("Windows.System.User").Implement<Windows.System.IUser>();
             var native = new NativeObject("Windows.Security.Credentials.WebAccountProvider").Implement<IWebAccountProvider>()
                 .Implement<IWebAccountProvider2>(IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetString)
