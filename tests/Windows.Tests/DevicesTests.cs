@@ -76,7 +76,7 @@ namespace Windows.Tests
 
         private sealed class ManagedPrintRequest : IPrint3DWorkflowPrintRequestedEventArgs
         {
-            public readonly System.Collections.Generic.List<object> Received = new System.Collections.Generic.List<object>();
+            public readonly global::System.Collections.Generic.List<object> Received = new global::System.Collections.Generic.List<object>();
 
             public Print3DWorkflowStatus Status => Print3DWorkflowStatus.Slicing;
 
@@ -450,7 +450,7 @@ namespace Windows.Tests
             Assert.Same(effect, MarshalInspectable<object>.FromAbi(native.Identity));
 
             var list = new NativeObject("Windows.Devices.Lights.Effects.LampArrayEffectPlaylist").Implement<ILampArrayEffectPlaylist>()
-                .Implement<System.Collections.Generic.IReadOnlyList<ILampArrayEffect>>((IntPtr)(delegate* unmanaged<IntPtr, uint, IntPtr*, int>)&GetEffectAt, (IntPtr)(delegate* unmanaged<IntPtr, uint*, int>)&GetUInt);
+                .Implement<global::System.Collections.Generic.IReadOnlyList<ILampArrayEffect>>((IntPtr)(delegate* unmanaged<IntPtr, uint, IntPtr*, int>)&GetEffectAt, (IntPtr)(delegate* unmanaged<IntPtr, uint*, int>)&GetUInt);
             list.Results["get"] = 1u;
             list.Results["GetAt"] = native;
             NativeObject.Factory("Windows.Devices.Lights.Effects.LampArrayEffectPlaylist").Results["ActivateInstance"] = list;

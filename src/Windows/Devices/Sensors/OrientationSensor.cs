@@ -76,7 +76,7 @@ namespace Windows.Devices.Sensors
         /// platform-compatibility analysis warns callers that target older builds.
         /// </summary>
         [global::System.Runtime.Versioning.SupportedOSPlatformAttribute("Windows10.0.16299.0")]
-        public System.UInt32 MaxBatchSize
+        public global::System.UInt32 MaxBatchSize
         {
             get => AsInternal(new InterfaceTag<global::Windows.Devices.Sensors.IOrientationSensor3>()).MaxBatchSize;
         }
@@ -94,7 +94,7 @@ namespace Windows.Devices.Sensors
             get => AsInternal(new InterfaceTag<global::Windows.Devices.Sensors.IOrientationSensor2>()).ReadingType;
         }
         [global::System.Runtime.Versioning.SupportedOSPlatformAttribute("Windows10.0.16299.0")]
-        public System.UInt32 ReportLatency
+        public global::System.UInt32 ReportLatency
         {
             // Uses the same IOrientationSensor3 view as MaxBatchSize. The setter forwards the
             // value unchanged, so ranges and validation are whatever the native side enforces.
