@@ -308,6 +308,14 @@ namespace Windows.Tests
             return 0;
         }
 
+
+        [UnmanagedCallersOnly]
+        private static int GetOperation(IntPtr thisPtr, IntPtr* operation)
+        {
+            *operation = ((NativeObject)NativeObject.Record(thisPtr, "operation")).GetRef(typeof(IInspectable).GUID);
+            return 0;
+        }
+
         private static IntPtr Slot(IntPtr ccw, int index) => (*(IntPtr**)ccw)[index];
 
         private static IntPtr QueryCcw<T>(object managed)
@@ -698,6 +706,18 @@ namespace Windows.Tests
             Assert.Equal(new[] { "putReference(-12)", "putBool(0)", "getBool()" }, native.Calls);
             Assert.Equal(new[] { NativeObject.Call("GetCharacteristicsForUuidAsync", uuid, BluetoothCacheMode.Uncached) }, service.Calls);
             Assert.Equal(((NativeObject)service.Results["GetCharacteristicsForUuidAsync"]).Identity, Unknown.Identity(((IWinRTObject)operation).NativeObject.ThisPtr));
+
+            // The transaction's class casts straight to the ABI interface that the first commit names.
+            var transaction = new NativeObject("Windows.Devices.Bluetooth.GenericAttributeProfile.GattReliableWriteTransaction")
+                .Implement<ABI.Windows.Devices.Bluetooth.GenericAttributeProfile.IGattReliableWriteTransaction>()
+                .Implement<ABI.Windows.Devices.Bluetooth.GenericAttributeProfile.IGattReliableWriteTransaction2>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetOperation);
+            transaction.Results["operation"] = new NativeObject().Implement<IAsyncOperation<GattWriteResult>>();
+            NativeObject.Factory("Windows.Devices.Bluetooth.GenericAttributeProfile.GattReliableWriteTransaction").Results["ActivateInstance"] = transaction;
+
+            var committed = new GattReliableWriteTransaction().CommitWithResultAsync();
+
+            Assert.Equal(new[] { "operation()" }, transaction.Calls);
+            Assert.Equal(((NativeObject)transaction.Results["operation"]).Identity, Unknown.Identity(((IWinRTObject)committed).NativeObject.ThisPtr));
         }
     }
 }
