@@ -316,6 +316,15 @@ namespace Windows.Tests
             return 0;
         }
 
+
+        [UnmanagedCallersOnly]
+        private static int HasKey(IntPtr thisPtr, IntPtr key, byte* found)
+        {
+            NativeObject.Record(thisPtr, "HasKey", MarshalString.FromAbi(key));
+            *found = 1;
+            return 0;
+        }
+
         private static IntPtr Slot(IntPtr ccw, int index) => (*(IntPtr**)ccw)[index];
 
         private static IntPtr QueryCcw<T>(object managed)
@@ -607,10 +616,12 @@ namespace Windows.Tests
             var reference = new NativeObject().Implement(ReferenceIid, (IntPtr)(delegate* unmanaged<IntPtr, long*, int>)&GetInt64);
             reference.Results["getTicks"] = 5000L;
             var reading = new NativeObject("Windows.Devices.Sensors.OrientationSensorReading").Implement<IOrientationSensorReading>()
-                .Implement<IOrientationSensorReading2>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetReference)
+                .Implement<IOrientationSensorReading2>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetReference, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetObject)
                 .Implement<IOrientationSensorReadingYawAccuracy>((IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&GetInt32);
             reading.Results["getReference"] = reference;
             reading.Results["get"] = (int)MagnetometerAccuracy.Approximate;
+            var properties = new NativeObject().Implement<global::System.Collections.Generic.IReadOnlyDictionary<string, object>>(IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, byte*, int>)&HasKey);
+            reading.Results["getObject"] = properties;
             var pedometer = new NativeObject("Windows.Devices.Sensors.Pedometer").Implement<IPedometer>();
             var factory = NativeObject.Factory("Windows.Devices.Sensors.PedometerDataThreshold").Implement(GuidGenerator.GetIID(typeof(PedometerDataThreshold._IPedometerDataThresholdFactory)),
                 (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int, IntPtr*, int>)&CreatePedometerThreshold);
@@ -621,6 +632,8 @@ namespace Windows.Tests
 
             Assert.Equal(TimeSpan.FromTicks(5000L), orientation.PerformanceCount);
             Assert.Equal(MagnetometerAccuracy.Approximate, orientation.YawAccuracy);
+            Assert.True(orientation.Properties.ContainsKey("Accuracy"));
+            Assert.Equal(new[] { "HasKey(Accuracy)" }, properties.Calls);
             Assert.Equal(new[] { NativeObject.Call("Create", pedometer.Identity, 250) }, factory.Calls);
             Assert.Same(threshold, MarshalInspectable<object>.FromAbi(((NativeObject)factory.Results["Create"]).Identity));
         }
