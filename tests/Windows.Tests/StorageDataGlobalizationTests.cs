@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Windows.Data.Json;
 using Windows.Data.Text;
+using Windows.Data.Xml.Dom;
 using Windows.Foundation;
 using Windows.Globalization;
 using Windows.Globalization.Collation;
@@ -396,6 +397,84 @@ namespace Windows.Tests
             finally
             {
                 MarshalInterface<IAlternateWordForm>.DisposeAbi(ptr);
+            }
+        }
+
+        [UnmanagedCallersOnly]
+        private static int TakeString(IntPtr thisPtr, IntPtr value)
+        {
+            NativeObject.Record(thisPtr, "LoadXml", MarshalString.FromAbi(value));
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int FirstChild(IntPtr thisPtr, IntPtr* node)
+        {
+            *node = ((NativeObject)NativeObject.Record(thisPtr, "FirstChild")).GetRef(NativeObject.IID<IXmlNode>());
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int AppendChild(IntPtr thisPtr, IntPtr child, IntPtr* result)
+        {
+            NativeObject.Record(thisPtr, "AppendChild", child);
+            Unknown.AddRef(child);
+            *result = child;
+            return 0;
+        }
+
+        [Fact]
+        public void XmlDocumentLoadsTextAndEditsItsTreeThroughTheNativeDocument()
+        {
+            IntPtr getString = (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetString;
+            var element = new NativeObject("Windows.Data.Xml.Dom.XmlElement").Implement<IXmlElement>().Implement<IXmlNode>();
+            var nodeSlots = new IntPtr[17];
+            nodeSlots[12 - 6] = (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&FirstChild;
+            nodeSlots[16] = (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr*, int>)&AppendChild;
+            var native = new NativeObject("Windows.Data.Xml.Dom.XmlDocument").Implement<IXmlDocument>()
+                .Implement<IXmlDocumentIO>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&TakeString)
+                .Implement<IXmlNode>(nodeSlots)
+                .Implement<IXmlNodeSerializer>(getString);
+            native.Results["FirstChild"] = element;
+            native.Results["GetString"] = "<root><item/></root>";
+            NativeObject.Factory("Windows.Data.Xml.Dom.XmlDocument").Results["ActivateInstance"] = native;
+            var item = new NativeObject().Implement<IXmlNode>();
+
+            var document = new XmlDocument();
+            document.LoadXml("<root/>");
+            var root = document.FirstChild;
+            var itemNode = MarshalInterface<IXmlNode>.FromAbi(item.Identity);
+            var appended = document.AppendChild(itemNode);
+            var xml = document.GetXml();
+
+            Assert.Equal(new[] { "LoadXml(<root/>)", "FirstChild()", NativeObject.Call("AppendChild", item[NativeObject.IID<IXmlNode>()]), "GetString()" }, native.Calls);
+            Assert.IsType<XmlElement>(root);
+            Assert.Same(itemNode, appended);
+            Assert.Equal("<root><item/></root>", xml);
+        }
+
+        private sealed class ManagedInstruction : IXmlProcessingInstruction
+        {
+            public string Data { get; set; }
+        }
+
+        [Fact]
+        public void NativeCallerSetsAManagedProcessingInstructionsDataThroughTheBuiltVtable()
+        {
+            var instruction = new ManagedInstruction();
+            var ptr = MarshalInterface<IXmlProcessingInstruction>.FromManaged(instruction);
+            var data = MarshalString.FromManaged("href=\"style.css\"");
+            try
+            {
+                var hr = ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)(*(IntPtr**)ptr)[8])(ptr, data);
+
+                Assert.Equal(0, hr);
+                Assert.Equal("href=\"style.css\"", instruction.Data);
+            }
+            finally
+            {
+                MarshalString.DisposeAbi(data);
+                MarshalInterface<IXmlProcessingInstruction>.DisposeAbi(ptr);
             }
         }
     }

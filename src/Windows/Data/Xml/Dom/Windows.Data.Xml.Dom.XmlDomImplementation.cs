@@ -24,6 +24,19 @@ namespace Windows.Data.Xml.Dom
         /// </summary>
         private IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
 
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Data.Xml.Dom.IXmlDomImplementation> _defaultLazy;
+
+        /// <summary>Wraps an object reference: the constructors chain here, and marshaling comes here for a native object of this class.</summary>
+        internal XmlDomImplementation(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Data.Xml.Dom.IXmlDomImplementation))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Data.Xml.Dom.IXmlDomImplementation>(CreateDefaultInterface);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Equal when both sides wrap the same native pointer; null counts as IntPtr.Zero.
         /// </summary>

@@ -24,6 +24,29 @@ namespace Windows.Data.Xml.Dom
         /// pointer; equality and hashing both depend on this value.
         /// </summary>
         private IntPtr ThisPtr => (this._inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr);
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IXmlComment> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: the constructors chain here, and marshaling comes here for a native object of this class.</summary>
+        internal XmlComment(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IXmlComment))));
+            _defaultLazy = new global::System.Lazy<IXmlComment>(CreateXmlCommentWrapper);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(IXmlCharacterData), new global::System.Lazy<IXmlCharacterData>(CreateXmlCharacterDataWrapper) },
+                { typeof(IXmlNode), new global::System.Lazy<IXmlNode>(CreateXmlNodeWrapper) },
+                { typeof(IXmlNodeSerializer), new global::System.Lazy<IXmlNodeSerializer>(CreateXmlNodeSerializerWrapper) },
+                { typeof(IXmlNodeSelector), new global::System.Lazy<IXmlNodeSelector>(CreateXmlNodeSelectorWrapper) },
+            };
+        }
+
+        public static bool operator !=(XmlComment x, XmlComment y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Compares native pointers, not managed references, so two wrapper instances over one
         /// native comment are equal; null maps to IntPtr.Zero, so null == null is true.
@@ -199,6 +222,30 @@ namespace Windows.Data.Xml.Dom
         /// object.
         /// </summary>
         private IntPtr ThisPtr => (this._inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr);
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IXmlDocument> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: the constructors chain here, and marshaling comes here for a native object of this class.</summary>
+        internal XmlDocument(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IXmlDocument))));
+            _defaultLazy = new global::System.Lazy<IXmlDocument>(CreateXmlDocumentWrapper);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(IXmlNode), new global::System.Lazy<IXmlNode>(CreateXmlNodeWrapper) },
+                { typeof(IXmlNodeSerializer), new global::System.Lazy<IXmlNodeSerializer>(CreateXmlNodeSerializerWrapper) },
+                { typeof(IXmlNodeSelector), new global::System.Lazy<IXmlNodeSelector>(CreateXmlNodeSelectorWrapper) },
+                { typeof(IXmlDocumentIO), new global::System.Lazy<IXmlDocumentIO>(CreateXmlDocumentIOWrapper) },
+                { typeof(IXmlDocumentIO2), new global::System.Lazy<IXmlDocumentIO2>(CreateXmlDocumentIO2Wrapper) },
+            };
+        }
+
+        public static bool operator !=(XmlDocument x, XmlDocument y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Activates a new native document through its activation factory and passes the resulting
         /// IUnknown object reference to another constructor before this body runs.

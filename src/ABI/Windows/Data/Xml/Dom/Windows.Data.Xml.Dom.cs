@@ -213,6 +213,52 @@ namespace ABI.Windows.Data.Xml.Dom
         /// declared in this interface.
         /// </summary>
         public static IntPtr AbiToProjectionVftablePtr;
+
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then get_Target (6), get_Data (7)
+        /// and put_Data (8); only put_Data has an entry point here, so the other two slots stay empty.
+        /// </summary>
+        static unsafe IXmlProcessingInstruction()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IXmlProcessingInstruction), sizeof(IntPtr) * (6 + 3));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((IntPtr*)AbiToProjectionVftablePtr)[6 + 2] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_put_Data_2;
+        }
+
+        /// <summary>Data through a native processing instruction: get_Data is slot 7, put_Data slot 8.</summary>
+        unsafe string global::Windows.Data.Xml.Dom.IXmlProcessingInstruction.Data
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Data.Xml.Dom.IXmlProcessingInstruction).TypeHandle).ThisPtr;
+                IntPtr __retval = default;
+                try
+                {
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>)(*(IntPtr**)thisPtr)[7])(thisPtr, &__retval));
+                    return global::WinRT.MarshalString.FromAbi(__retval);
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__retval);
+                }
+            }
+
+            set
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Data.Xml.Dom.IXmlProcessingInstruction).TypeHandle).ThisPtr;
+                IntPtr __value = default;
+                try
+                {
+                    __value = global::WinRT.MarshalString.FromManaged(value);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)(*(IntPtr**)thisPtr)[8])(thisPtr, __value));
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__value);
+                }
+            }
+        }
+
         /// <summary>
         /// Native code calls this through a function pointer using the stdcall convention. Managed
         /// code cannot call an UnmanagedCallersOnly method directly, and its parameters and int
