@@ -376,8 +376,10 @@ namespace ABI.System.Collections.Generic
     /// IList&lt;T&gt; through this interface.
     /// </summary>
     [DynamicInterfaceCastableImplementation]
-    internal unsafe interface IList<T> : global::System.Collections.Generic.IList<T>
+    public unsafe interface IList<T> : global::System.Collections.Generic.IList<T>
     {
+        public static global::System.Collections.Generic.IList<T> FromAbi(IntPtr thisPtr) => MarshalInterface<global::System.Collections.Generic.IList<T>>.FromAbi(thisPtr);
+
         internal static IntPtr ThisPtrOf(object self) => ((IWinRTObject)self).GetObjectReferenceForType(typeof(global::System.Collections.Generic.IList<T>).TypeHandle).ThisPtr;
 
         internal static T GetAt(IntPtr thisPtr, int index)

@@ -1,0 +1,455 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+using Windows.Foundation;
+using Windows.Networking;
+using Windows.Networking.Connectivity;
+using Windows.Networking.Proximity;
+using Windows.Networking.PushNotifications;
+using Windows.Networking.ServiceDiscovery.Dnssd;
+using Windows.Networking.Sockets;
+using Windows.Networking.NetworkOperators;
+using Windows.Networking.Vpn;
+using Windows.ApplicationModel.Background;
+using Windows.Storage.Streams;
+using WinRT;
+using Xunit;
+
+namespace Windows.Tests
+{
+    public unsafe class NetworkingWebTests
+    {
+        [UnmanagedCallersOnly]
+        private static int CreateHostName(IntPtr thisPtr, IntPtr name, IntPtr* result)
+        {
+            *result = ((NativeObject)NativeObject.Record(thisPtr, "CreateHostName", MarshalString.FromAbi(name))).GetRef(NativeObject.IID<IHostName>());
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int CreateEndpointPair(IntPtr thisPtr, IntPtr local, IntPtr localService, IntPtr remote, IntPtr remoteService, IntPtr* result)
+        {
+            *result = ((NativeObject)NativeObject.Record(thisPtr, "CreateEndpointPair", local, MarshalString.FromAbi(localService), remote, MarshalString.FromAbi(remoteService))).GetRef(NativeObject.IID<IEndpointPair>());
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetString(IntPtr thisPtr, IntPtr* result)
+        {
+            *result = MarshalString.FromManaged((string)NativeObject.Record(thisPtr, "GetString"));
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int PutString(IntPtr thisPtr, IntPtr value)
+        {
+            NativeObject.Record(thisPtr, "PutString", MarshalString.FromAbi(value));
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetTrue(IntPtr thisPtr, byte* result)
+        {
+            NativeObject.Record(thisPtr, "GetTrue");
+            *result = 1;
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetFalse(IntPtr thisPtr, byte* result)
+        {
+            NativeObject.Record(thisPtr, "GetFalse");
+            *result = 0;
+            return 0;
+        }
+
+        /// <summary>Hands out the object set in Results under "GetObject" (null where none is set).</summary>
+        [UnmanagedCallersOnly]
+        private static int GetObject(IntPtr thisPtr, IntPtr* result)
+        {
+            var native = (NativeObject)NativeObject.Record(thisPtr, "GetObject");
+            *result = native?.GetRef(typeof(IInspectable).GUID) ?? IntPtr.Zero;
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetNetworkUsageAsync(IntPtr thisPtr, ABI.System.DateTimeOffset start, ABI.System.DateTimeOffset end, DataUsageGranularity granularity, NetworkUsageStates states, IntPtr* result)
+        {
+            var native = (NativeObject)NativeObject.Record(thisPtr, "GetNetworkUsageAsync", ABI.System.DateTimeOffset.FromAbi(start).ToUniversalTime().ToString("u"), ABI.System.DateTimeOffset.FromAbi(end).ToUniversalTime().ToString("u"), granularity, states.Roaming + "/" + states.Shared);
+            *result = native.GetRef(typeof(IInspectable).GUID);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetInt(IntPtr thisPtr, int* result)
+        {
+            *result = (int)NativeObject.Record(thisPtr, "GetInt");
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetSignalBars(IntPtr thisPtr, IntPtr* result)
+        {
+            NativeObject.Record(thisPtr, "GetSignalBars");
+            *result = IntPtr.Zero;
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int CreateDnssdServiceInstance(IntPtr thisPtr, IntPtr name, IntPtr host, ushort port, IntPtr* result)
+        {
+            *result = ((NativeObject)NativeObject.Record(thisPtr, "Create", MarshalString.FromAbi(name), host, port)).GetRef(NativeObject.IID<IDnssdServiceInstance>());
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int CreateRawChannel(IntPtr thisPtr, IntPtr key, IntPtr channelId, IntPtr appId, IntPtr* result)
+        {
+            var native = (NativeObject)NativeObject.Record(thisPtr, "CreateRawChannel", key, MarshalString.FromAbi(channelId), MarshalString.FromAbi(appId));
+            *result = native.GetRef(NativeObject.IID<IAsyncOperation<PushNotificationChannel>>());
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetHostName(IntPtr thisPtr, IntPtr* result)
+        {
+            *result = ((NativeObject)NativeObject.Record(thisPtr, "GetHostName")).GetRef(NativeObject.IID<IHostName>());
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int ConnectAsync(IntPtr thisPtr, IntPtr uri, IntPtr* result)
+        {
+            IntPtr text;
+            Marshal.ThrowExceptionForHR(((delegate* unmanaged<IntPtr, IntPtr*, int>)(*(IntPtr**)uri)[6])(uri, &text));
+            *result = ((NativeObject)NativeObject.Record(thisPtr, "ConnectAsync", MarshalString.FromAbi(text))).GetRef(NativeObject.IID<IAsyncAction>());
+            MarshalString.DisposeAbi(text);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int SetRequestHeader(IntPtr thisPtr, IntPtr name, IntPtr value)
+        {
+            NativeObject.Record(thisPtr, "SetRequestHeader", MarshalString.FromAbi(name), MarshalString.FromAbi(value));
+            return 0;
+        }
+
+        /// <summary>Keeps the handler (with a reference) in Results["Handler"] and answers token 42.</summary>
+        [UnmanagedCallersOnly]
+        private static int AddHandler(IntPtr thisPtr, IntPtr handler, EventRegistrationToken* token)
+        {
+            NativeObject.Record(thisPtr, "AddHandler");
+            Marshal.AddRef(handler);
+            NativeObject.From(thisPtr).Results["Handler"] = handler;
+            *token = new EventRegistrationToken { Value = 42 };
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int RemoveHandler(IntPtr thisPtr, EventRegistrationToken token)
+        {
+            NativeObject.Record(thisPtr, "RemoveHandler", token.Value);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int CloseWithStatus(IntPtr thisPtr, ushort code, IntPtr reason)
+        {
+            NativeObject.Record(thisPtr, "Close", code, MarshalString.FromAbi(reason));
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int Close(IntPtr thisPtr)
+        {
+            NativeObject.Record(thisPtr, "Close");
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int PutPointer(IntPtr thisPtr, IntPtr value)
+        {
+            NativeObject.Record(thisPtr, "Put", value);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int PutUInt(IntPtr thisPtr, uint value)
+        {
+            NativeObject.Record(thisPtr, "PutUInt", value);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int PutBool(IntPtr thisPtr, byte value)
+        {
+            NativeObject.Record(thisPtr, "PutBool", value);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int CreateUssdMessage(IntPtr thisPtr, IntPtr text, IntPtr* result)
+        {
+            *result = ((NativeObject)NativeObject.Record(thisPtr, "CreateMessage", MarshalString.FromAbi(text))).GetRef(NativeObject.IID<IUssdMessage>());
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int CreateAntennaSar(IntPtr thisPtr, int antenna, int backoff, IntPtr* result)
+        {
+            *result = ((NativeObject)NativeObject.Record(thisPtr, "CreateWithIndex", antenna, backoff)).GetRef(NativeObject.IID<IMobileBroadbandAntennaSar>());
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int IssueCredentialsAsync(IntPtr thisPtr, IntPtr user, IntPtr password, IntPtr extra, byte manual, IntPtr* result)
+        {
+            var native = (NativeObject)NativeObject.Record(thisPtr, "IssueCredentialsAsync", MarshalString.FromAbi(user), MarshalString.FromAbi(password), MarshalString.FromAbi(extra), manual);
+            *result = native.GetRef(NativeObject.IID<IAsyncOperation<HotspotCredentialsAuthenticationResult>>());
+            return 0;
+        }
+
+        /// <summary>A vector view of the objects in Results["Items"]: GetAt is slot 6, Size slot 7.</summary>
+        [UnmanagedCallersOnly]
+        private static int GetView(IntPtr thisPtr, IntPtr* result)
+        {
+            var view = new NativeObject().Implement(Guid.Empty, (IntPtr)(delegate* unmanaged<IntPtr, uint, IntPtr*, int>)&GetAt, (IntPtr)(delegate* unmanaged<IntPtr, uint*, int>)&GetSize);
+            view.Results["Items"] = NativeObject.Record(thisPtr, "GetView");
+            *result = view.GetRef(Guid.Empty);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetAt(IntPtr thisPtr, uint index, IntPtr* item)
+        {
+            *item = ((NativeObject[])NativeObject.From(thisPtr).Results["Items"])[index].GetRef(typeof(IInspectable).GUID);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetSize(IntPtr thisPtr, uint* size)
+        {
+            *size = (uint)((NativeObject[])NativeObject.From(thisPtr).Results["Items"]).Length;
+            return 0;
+        }
+
+        /// <summary>A native Uri for the text in Results["GetUri"]: AbsoluteUri is its slot 6.</summary>
+        [UnmanagedCallersOnly]
+        private static int GetUri(IntPtr thisPtr, IntPtr* result)
+        {
+            var uri = new NativeObject().Implement(Guid.Empty, Fn(&GetString));
+            uri.Results["GetString"] = NativeObject.Record(thisPtr, "GetUri");
+            *result = uri.GetRef(Guid.Empty);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int CreateVpnRoute(IntPtr thisPtr, IntPtr address, byte prefixSize, IntPtr* result)
+        {
+            *result = ((NativeObject)NativeObject.Record(thisPtr, "CreateVpnRoute", address, prefixSize)).GetRef(NativeObject.IID<IVpnRoute>());
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int CreateVpnDomainNameInfo(IntPtr thisPtr, IntPtr name, VpnDomainNameType type, IntPtr dnsServers, IntPtr proxyServers, IntPtr* result)
+        {
+            var native = (NativeObject)NativeObject.Record(thisPtr, "CreateVpnDomainNameInfo", MarshalString.FromAbi(name), type, dnsServers, proxyServers);
+            *result = native.GetRef(NativeObject.IID<IVpnDomainNameInfo>());
+            return 0;
+        }
+
+        private static IntPtr Fn(delegate* unmanaged<IntPtr, IntPtr*, int> f) => (IntPtr)f;
+        private static IntPtr Fn(delegate* unmanaged<IntPtr, byte*, int> f) => (IntPtr)f;
+
+        [Fact]
+        public void HostNameAndEndpointPairAreCreatedByTheirFactoriesAndNameThemselves()
+        {
+            var native = new NativeObject("Windows.Networking.HostName").Implement<IHostName>().Implement<IStringable>(Fn(&GetString));
+            native.Results["GetString"] = "example.test";
+            var hostFactory = NativeObject.Factory("Windows.Networking.HostName").Implement(GuidGenerator.GetIID(typeof(HostName._IHostNameFactory)),
+                (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr*, int>)&CreateHostName);
+            hostFactory.Results["CreateHostName"] = native;
+            var pairFactory = NativeObject.Factory("Windows.Networking.EndpointPair").Implement(GuidGenerator.GetIID(typeof(EndpointPair._IEndpointPairFactory)),
+                (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr, IntPtr, IntPtr*, int>)&CreateEndpointPair);
+            var pair = new NativeObject().Implement<IEndpointPair>();
+            pairFactory.Results["CreateEndpointPair"] = pair;
+
+            var host = new HostName("example.test");
+            var endpoints = new EndpointPair(host, "80", null, "8080");
+
+            Assert.Equal("example.test", host.ToString());
+            Assert.Equal(new[] { "CreateHostName(example.test)" }, hostFactory.Calls);
+            Assert.Equal(new[] { NativeObject.Call("CreateEndpointPair", native.Identity, "80", IntPtr.Zero, "8080") }, pairFactory.Calls);
+            Assert.Same(endpoints, MarshalInspectable<object>.FromAbi(pair.Identity));
+            Assert.Same(host, HostName.FromAbi(native.Identity));
+        }
+
+        [Fact]
+        public void ConnectionProfileReadsItsLaterInterfacesFromTheNativeProfile()
+        {
+            var usage = new NativeObject().Implement<IAsyncOperation<IReadOnlyList<NetworkUsage>>>();
+            var profile = new NativeObject("Windows.Networking.Connectivity.ConnectionProfile").Implement<IConnectionProfile>()
+                .Implement<IConnectionProfile2>(Fn(&GetFalse), Fn(&GetTrue), Fn(&GetObject), Fn(&GetObject), Fn(&GetObject), Fn(&GetSignalBars), (IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&GetInt,
+                    (IntPtr)(delegate* unmanaged<IntPtr, ABI.System.DateTimeOffset, ABI.System.DateTimeOffset, DataUsageGranularity, NetworkUsageStates, IntPtr*, int>)&GetNetworkUsageAsync)
+                .Implement<IConnectionProfile5>(Fn(&GetTrue));
+            profile.Results["GetInt"] = (int)DomainConnectivityLevel.Authenticated;
+            profile.Results["GetNetworkUsageAsync"] = usage;
+            var details = new NativeObject();
+            profile.Results["GetObject"] = details;
+
+            var connection = ConnectionProfile.FromAbi(profile.Identity);
+            var start = new DateTimeOffset(2024, 1, 2, 3, 4, 5, TimeSpan.Zero);
+
+            Assert.False(connection.IsWwanConnectionProfile);
+            Assert.True(connection.IsWlanConnectionProfile);
+            Assert.Null(connection.GetSignalBars());
+            Assert.Equal(DomainConnectivityLevel.Authenticated, connection.GetDomainConnectivityLevel());
+            Assert.Equal(details.Identity, ((IWinRTObject)connection.WlanConnectionProfileDetails).NativeObject.ThisPtr);
+            var operation = connection.GetNetworkUsageAsync(start, start.AddDays(1), DataUsageGranularity.PerHour, new NetworkUsageStates { Roaming = TriStates.Yes, Shared = TriStates.No });
+            Assert.True(connection.CanDelete);
+            Assert.Equal(usage.Identity, ((IWinRTObject)operation).NativeObject.ThisPtr);
+            Assert.Equal(new[] { "GetFalse()", "GetTrue()", "GetSignalBars()", "GetInt()", "GetObject()", "GetNetworkUsageAsync(2024-01-02 03:04:05Z, 2024-01-03 03:04:05Z, PerHour, Yes/No)", "GetTrue()" }, profile.Calls);
+        }
+
+        [Fact]
+        public void ServiceInstancePeerAndPushChannelManagerReachTheirNativeObjects()
+        {
+            var host = new NativeObject("Windows.Networking.HostName").Implement<IHostName>();
+            var instance = new NativeObject().Implement<IDnssdServiceInstance>().Implement<IStringable>(Fn(&GetString));
+            instance.Results["GetString"] = "printer._ipp._tcp.local";
+            var factory = NativeObject.Factory("Windows.Networking.ServiceDiscovery.Dnssd.DnssdServiceInstance").Implement(GuidGenerator.GetIID(typeof(DnssdServiceInstance._IDnssdServiceInstanceFactory)),
+                (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr, ushort, IntPtr*, int>)&CreateDnssdServiceInstance);
+            factory.Results["Create"] = instance;
+            var peer = new NativeObject("Windows.Networking.Proximity.PeerInformation").Implement<IPeerInformation>()
+                .Implement<IPeerInformationWithHostAndService>(Fn(&GetHostName), Fn(&GetString));
+            peer.Results["GetHostName"] = host;
+            peer.Results["GetString"] = "5000";
+            var operation = new NativeObject().Implement<IAsyncOperation<PushNotificationChannel>>();
+            var manager = new NativeObject().Implement<IPushNotificationChannelManagerForUser>()
+                .Implement<IPushNotificationChannelManagerForUser2>(IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr, IntPtr*, int>)&CreateRawChannel);
+            manager.Results["CreateRawChannel"] = operation;
+            var key = new NativeObject().Implement<IBuffer>();
+
+            var service = new DnssdServiceInstance("printer", MarshalInspectable<HostName>.FromAbi(host.Identity), 631);
+            var information = MarshalInspectable<PeerInformation>.FromAbi(peer.Identity);
+            var created = MarshalInspectable<PushNotificationChannelManagerForUser>.FromAbi(manager.Identity)
+                .CreateRawPushNotificationChannelWithAlternateKeyForApplicationAsync(MarshalInterface<IBuffer>.FromAbi(key.Identity), "channel", "app");
+
+            Assert.Equal("printer._ipp._tcp.local", service.ToString());
+            Assert.Equal(new[] { NativeObject.Call("Create", "printer", host.Identity, 631) }, factory.Calls);
+            Assert.Equal(host[NativeObject.IID<IHostName>()], ((IWinRTObject)information.HostName).NativeObject.ThisPtr);
+            Assert.Equal("5000", information.ServiceName);
+            Assert.Equal(new[] { NativeObject.Call("CreateRawChannel", key[NativeObject.IID<IBuffer>()], "channel", "app") }, manager.Calls);
+            Assert.Equal(operation[NativeObject.IID<IAsyncOperation<PushNotificationChannel>>()], ((IWinRTObject)created).NativeObject.ThisPtr);
+        }
+
+        [Fact]
+        public void StreamWebSocketConnectsRaisesClosedThroughItsHandlerVtableAndCloses()
+        {
+            var closedArgs = new NativeObject("Windows.Networking.Sockets.WebSocketClosedEventArgs").Implement<IWebSocketClosedEventArgs>();
+            var native = new NativeObject("Windows.Networking.Sockets.StreamWebSocket").Implement<IStreamWebSocket>()
+                .Implement<IWebSocket>(Fn(&GetObject), (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr*, int>)&ConnectAsync, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr, int>)&SetRequestHeader,
+                    (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, EventRegistrationToken*, int>)&AddHandler, (IntPtr)(delegate* unmanaged<IntPtr, EventRegistrationToken, int>)&RemoveHandler,
+                    (IntPtr)(delegate* unmanaged<IntPtr, ushort, IntPtr, int>)&CloseWithStatus)
+                .Implement<IDisposable>((IntPtr)(delegate* unmanaged<IntPtr, int>)&Close);
+            native.Results["ConnectAsync"] = new NativeObject().Implement<IAsyncAction>();
+            NativeObject.Factory("Windows.Networking.Sockets.StreamWebSocket").Results["ActivateInstance"] = native;
+            var control = new NativeObject().Implement<IStreamSocketListenerControl>()
+                .Implement<IStreamSocketListenerControl2>(Fn(&GetTrue), (IntPtr)(delegate* unmanaged<IntPtr, byte, int>)&PutBool, Fn(&GetFalse), (IntPtr)(delegate* unmanaged<IntPtr, byte, int>)&PutBool,
+                    IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, uint, int>)&PutUInt);
+            var keepAlive = new NativeObject().Implement<IBackgroundTask>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&PutPointer);
+            NativeObject.Factory("Windows.Networking.Sockets.WebSocketKeepAlive").Results["ActivateInstance"] = keepAlive;
+            var task = new NativeObject().Implement<IBackgroundTaskInstance>();
+            var received = new List<(IWebSocket, WebSocketClosedEventArgs)>();
+            TypedEventHandler<IWebSocket, WebSocketClosedEventArgs> handler = (sender, args) => received.Add((sender, args));
+
+            var socket = new StreamWebSocket();
+            socket.SetRequestHeader("Sec-WebSocket-Protocol", "chat");
+            socket.ConnectAsync(new Uri("ws://example.test/chat"));
+            socket.Closed += handler;
+            var nativeHandler = (IntPtr)native.Results["Handler"];
+            Marshal.ThrowExceptionForHR(((delegate* unmanaged<IntPtr, IntPtr, IntPtr, int>)(*(IntPtr**)nativeHandler)[3])(nativeHandler, native[NativeObject.IID<IWebSocket>()], closedArgs.Identity));
+            socket.Closed -= handler;
+            socket.Close(1000, "done");
+            socket.Dispose();
+            var listenerControl = MarshalInspectable<StreamSocketListenerControl>.FromAbi(control.Identity);
+            listenerControl.KeepAlive = true;
+            listenerControl.OutboundBufferSizeInBytes = 8192u;
+            new WebSocketKeepAlive().Run(MarshalInterface<IBackgroundTaskInstance>.FromAbi(task.Identity));
+
+            Assert.Equal(new[] { "SetRequestHeader(Sec-WebSocket-Protocol, chat)", "ConnectAsync(ws://example.test/chat)", "AddHandler()", "RemoveHandler(42)", "Close(1000, done)", "Close()" }, native.Calls);
+            var (sender, closed) = Assert.Single(received);
+            Assert.Same(socket, sender);
+            Assert.Equal(closedArgs[NativeObject.IID<IWebSocketClosedEventArgs>()], ((IWinRTObject)closed).NativeObject.ThisPtr);
+            Assert.True(listenerControl.NoDelay);
+            Assert.Equal(new[] { "PutBool(1)", "PutUInt(8192)", "GetTrue()" }, control.Calls);
+            Assert.Equal(new[] { NativeObject.Call("Put", task[NativeObject.IID<IBackgroundTaskInstance>()]) }, keepAlive.Calls);
+            Marshal.Release(nativeHandler);
+        }
+
+        [Fact]
+        public void MobileBroadbandAccountUssdAndHotspotReachTheirNativeOperators()
+        {
+            var ussd = new NativeObject().Implement<IUssdMessage>();
+            var ussdFactory = NativeObject.Factory("Windows.Networking.NetworkOperators.UssdMessage").Implement(GuidGenerator.GetIID(typeof(UssdMessage._IUssdMessageFactory)),
+                (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr*, int>)&CreateUssdMessage);
+            ussdFactory.Results["CreateMessage"] = ussd;
+            var sar = new NativeObject().Implement<IMobileBroadbandAntennaSar>();
+            var sarFactory = NativeObject.Factory("Windows.Networking.NetworkOperators.MobileBroadbandAntennaSar").Implement(GuidGenerator.GetIID(typeof(MobileBroadbandAntennaSar._IMobileBroadbandAntennaSarFactory)),
+                (IntPtr)(delegate* unmanaged<IntPtr, int, int, IntPtr*, int>)&CreateAntennaSar);
+            sarFactory.Results["CreateWithIndex"] = sar;
+            var profile = new NativeObject("Windows.Networking.Connectivity.ConnectionProfile").Implement<IConnectionProfile>();
+            var account = new NativeObject().Implement<IMobileBroadbandAccount>().Implement<IMobileBroadbandAccount2>(Fn(&GetView)).Implement<IMobileBroadbandAccount3>(Fn(&GetUri));
+            account.Results["GetView"] = new[] { profile };
+            account.Results["GetUri"] = "https://operator.test/account";
+            var context = new NativeObject().Implement<IHotspotAuthenticationContext>()
+                .Implement<IHotspotAuthenticationContext2>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr, byte, IntPtr*, int>)&IssueCredentialsAsync);
+            var issued = new NativeObject().Implement<IAsyncOperation<HotspotCredentialsAuthenticationResult>>();
+            context.Results["IssueCredentialsAsync"] = issued;
+
+            new UssdMessage("*100#");
+            new MobileBroadbandAntennaSar(1, 3);
+            var broadband = MarshalInspectable<MobileBroadbandAccount>.FromAbi(account.Identity);
+            var profiles = broadband.GetConnectionProfiles();
+            var operation = MarshalInspectable<HotspotAuthenticationContext>.FromAbi(context.Identity).IssueCredentialsAsync("user", "secret", "", true);
+
+            Assert.Equal(new[] { "CreateMessage(*100#)" }, ussdFactory.Calls);
+            Assert.Equal(new[] { "CreateWithIndex(1, 3)" }, sarFactory.Calls);
+            Assert.Equal(new Uri("https://operator.test/account"), broadband.AccountExperienceUrl);
+            Assert.Equal(profile[NativeObject.IID<IConnectionProfile>()], ((IWinRTObject)Assert.Single(profiles)).NativeObject.ThisPtr);
+            Assert.Equal(new[] { "IssueCredentialsAsync(user, secret, , 1)" }, context.Calls);
+            Assert.Equal(issued[NativeObject.IID<IAsyncOperation<HotspotCredentialsAuthenticationResult>>()], ((IWinRTObject)operation).NativeObject.ThisPtr);
+        }
+
+        [Fact]
+        public void VpnRouteDomainNameInfoAndCustomPromptsReachTheirNativeObjects()
+        {
+            var host = new NativeObject("Windows.Networking.HostName").Implement<IHostName>();
+            var route = new NativeObject().Implement<IVpnRoute>();
+            var routeFactory = NativeObject.Factory("Windows.Networking.Vpn.VpnRoute").Implement(GuidGenerator.GetIID(typeof(VpnRoute._IVpnRouteFactory)),
+                (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, byte, IntPtr*, int>)&CreateVpnRoute);
+            routeFactory.Results["CreateVpnRoute"] = route;
+            var domain = new NativeObject().Implement<IVpnDomainNameInfo>();
+            var domainFactory = NativeObject.Factory("Windows.Networking.Vpn.VpnDomainNameInfo").Implement(GuidGenerator.GetIID(typeof(VpnDomainNameInfo._IVpnDomainNameInfoFactory)),
+                (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, VpnDomainNameType, IntPtr, IntPtr, IntPtr*, int>)&CreateVpnDomainNameInfo);
+            domainFactory.Results["CreateVpnDomainNameInfo"] = domain;
+            var textBox = new NativeObject().Implement<IVpnCustomTextBox>()
+                .Implement<IVpnCustomPrompt>(Fn(&GetString), (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&PutString, Fn(&GetFalse), (IntPtr)(delegate* unmanaged<IntPtr, byte, int>)&PutBool);
+            textBox.Results["GetString"] = "Password";
+            NativeObject.Factory("Windows.Networking.Vpn.VpnCustomTextBox").Results["ActivateInstance"] = textBox;
+            var text = new NativeObject().Implement<IVpnCustomPromptText>()
+                .Implement<IVpnCustomPromptElement>(IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, Fn(&GetTrue));
+
+            new VpnRoute(MarshalInspectable<HostName>.FromAbi(host.Identity), 24);
+            new VpnDomainNameInfo("corp.test", VpnDomainNameType.Suffix, null, null);
+            var prompt = new VpnCustomTextBox { Label = "Token", Compulsory = true };
+
+            Assert.Equal(new[] { NativeObject.Call("CreateVpnRoute", host.Identity, (byte)24) }, routeFactory.Calls);
+            Assert.Equal(new[] { NativeObject.Call("CreateVpnDomainNameInfo", "corp.test", VpnDomainNameType.Suffix, IntPtr.Zero, IntPtr.Zero) }, domainFactory.Calls);
+            Assert.Equal("Password", prompt.Label);
+            Assert.False(prompt.Compulsory);
+            Assert.Equal(new[] { "PutString(Token)", "PutBool(1)", "GetString()", "GetFalse()" }, textBox.Calls);
+            Assert.True(MarshalInspectable<VpnCustomPromptText>.FromAbi(text.Identity).Emphasized);
+        }
+    }
+}
