@@ -6,6 +6,8 @@ using Windows.Data.Json;
 using Windows.Data.Text;
 using Windows.Data.Xml.Dom;
 using Windows.Foundation;
+using Windows.Storage;
+using Windows.Storage.FileProperties;
 using Windows.Globalization;
 using Windows.Globalization.Collation;
 using Windows.Globalization.DateTimeFormatting;
@@ -476,6 +478,57 @@ namespace Windows.Tests
                 MarshalString.DisposeAbi(data);
                 MarshalInterface<IXmlProcessingInstruction>.DisposeAbi(ptr);
             }
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetUInt(IntPtr thisPtr, uint* value)
+        {
+            *value = (uint)NativeObject.Record(thisPtr, "GetUInt");
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int RetrieveProperties(IntPtr thisPtr, IntPtr names, IntPtr* operation)
+        {
+            NativeObject.Record(thisPtr, "RetrievePropertiesAsync", string.Join("|", NativeObject.ReadStrings(names)));
+            *operation = IntPtr.Zero;
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int FailAndClose(IntPtr thisPtr, StreamedFileFailureMode mode)
+        {
+            NativeObject.Record(thisPtr, "FailAndClose", mode);
+            return 0;
+        }
+
+        [Fact]
+        public void StorageObjectsFromNativeReachTheirThumbnailPropertyAndRequestInterfaces()
+        {
+            IntPtr getString = (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetString, getULong = (IntPtr)(delegate* unmanaged<IntPtr, ulong*, int>)&GetULong;
+            var thumbnail = new NativeObject("Windows.Storage.FileProperties.StorageItemThumbnail").Implement<IRandomAccessStreamWithContentType>()
+                .Implement<IRandomAccessStream>(getULong)
+                .Implement<IContentTypeProvider>(getString)
+                .Implement<IThumbnailProperties>(IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, uint*, int>)&GetUInt)
+                .Implement<IDisposable>((IntPtr)(delegate* unmanaged<IntPtr, int>)&Close);
+            thumbnail.Results["get"] = 2048ul;
+            thumbnail.Results["GetString"] = "image/png";
+            thumbnail.Results["GetUInt"] = 96u;
+            var video = new NativeObject("Windows.Storage.FileProperties.VideoProperties").Implement<IVideoProperties>()
+                .Implement<IStorageItemExtraProperties>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr*, int>)&RetrieveProperties);
+            var request = new NativeObject("Windows.Storage.StreamedFileDataRequest").Implement<IOutputStream>()
+                .Implement<IStreamedFileDataRequest>((IntPtr)(delegate* unmanaged<IntPtr, StreamedFileFailureMode, int>)&FailAndClose);
+
+            var image = MarshalInspectable<StorageItemThumbnail>.FromAbi(thumbnail.Identity);
+            var (type, size, height) = (image.ContentType, image.Size, image.OriginalHeight);
+            image.Dispose();
+            MarshalInspectable<VideoProperties>.FromAbi(video.Identity).RetrievePropertiesAsync(new[] { "System.Video.FrameRate", "System.Video.Compression" });
+            MarshalInspectable<StreamedFileDataRequest>.FromAbi(request.Identity).FailAndClose(StreamedFileFailureMode.Incomplete);
+
+            Assert.Equal(new[] { "GetString()", "get()", "GetUInt()", "Close()" }, thumbnail.Calls);
+            Assert.Equal(("image/png", 2048ul, 96u), (type, size, height));
+            Assert.Equal(new[] { "RetrievePropertiesAsync(System.Video.FrameRate|System.Video.Compression)" }, video.Calls);
+            Assert.Equal(new[] { "FailAndClose(Incomplete)" }, request.Calls);
         }
     }
 }

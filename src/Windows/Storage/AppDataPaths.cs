@@ -18,6 +18,21 @@ namespace Windows.Storage
         /// of the wrapper.
         /// </summary>
         private nint ThisPtr => ((_inner is null) ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr);
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Storage.IAppDataPaths> _defaultLazy;
+
+        /// <summary>Wraps an object reference: the constructors chain here, and marshaling comes here for a native object of this class.</summary>
+        internal AppDataPaths(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Storage.IAppDataPaths))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Storage.IAppDataPaths>(nyk);
+        }
+
+        public static bool operator !=(AppDataPaths x, AppDataPaths y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Marshals non-zero pointers through MarshalInspectable; zero gives null.
         /// </summary>

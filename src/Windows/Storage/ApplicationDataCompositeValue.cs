@@ -36,6 +36,30 @@ namespace Windows.Storage
         /// null, from the native object.
         /// </summary>
         private nint ThisPtr => ((_inner is null) ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr);
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Foundation.Collections.IPropertySet> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: the constructors chain here, and marshaling comes here for a native object of this class.</summary>
+        internal ApplicationDataCompositeValue(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Foundation.Collections.IPropertySet))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Foundation.Collections.IPropertySet>(nyo);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Foundation.Collections.IObservableMap<string, object>), new global::System.Lazy<global::Windows.Foundation.Collections.IObservableMap<string, object>>(nyp) },
+                { typeof(global::System.Collections.Generic.IDictionary<string, object>), new global::System.Lazy<global::System.Collections.Generic.IDictionary<string, object>>(nyq) },
+                { typeof(global::System.Collections.Generic.IEnumerable<global::System.Collections.Generic.KeyValuePair<string, object>>), new global::System.Lazy<global::System.Collections.Generic.IEnumerable<global::System.Collections.Generic.KeyValuePair<string, object>>>(nyr) },
+            };
+        }
+
+        public static bool operator !=(ApplicationDataCompositeValue x, ApplicationDataCompositeValue y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
         /// <summary>
         /// A zero pointer gives null; any other pointer is marshaled by MarshalInspectable.
         /// </summary>

@@ -19,6 +19,21 @@ namespace Windows.Storage
         /// as the same object.
         /// </summary>
         private nint ThisPtr => ((_inner is null) ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr);
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Storage.IApplicationDataContainer> _defaultLazy;
+
+        /// <summary>Wraps an object reference: the constructors chain here, and marshaling comes here for a native object of this class.</summary>
+        internal ApplicationDataContainer(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Storage.IApplicationDataContainer))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Storage.IApplicationDataContainer>(nys);
+        }
+
+        public static bool operator !=(ApplicationDataContainer x, ApplicationDataContainer y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Non-zero pointers go through MarshalInspectable; zero gives null.
         /// </summary>

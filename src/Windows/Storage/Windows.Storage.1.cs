@@ -21,6 +21,21 @@ namespace Windows.Storage
         /// identity still works for objects created that way.
         /// </summary>
         private nint ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Storage.ISystemAudioProperties> _defaultLazy;
+
+        /// <summary>Wraps an object reference: the constructors chain here, and marshaling comes here for a native object of this class.</summary>
+        internal SystemAudioProperties(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Storage.ISystemAudioProperties))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Storage.ISystemAudioProperties>(() => _ISystemAudioProperties);
+        }
+
+        public static bool operator !=(SystemAudioProperties x, SystemAudioProperties y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         public static SystemAudioProperties FromAbi(nint thisPtr) => thisPtr == default ? null : global::WinRT.MarshalInspectable<SystemAudioProperties>.FromAbi(thisPtr);
         /// <summary>
         /// Both sides turn null into a zero pointer before comparing. An instance and null are
@@ -77,6 +92,21 @@ namespace Windows.Storage
         /// rather than the managed wrapper.
         /// </summary>
         private nint ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Storage.IStorageLibraryChangeTracker> _defaultLazy;
+
+        /// <summary>Wraps an object reference: the constructors chain here, and marshaling comes here for a native object of this class.</summary>
+        internal StorageLibraryChangeTracker(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Storage.IStorageLibraryChangeTracker))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Storage.IStorageLibraryChangeTracker>(() => _IStorageLibraryChangeTracker);
+        }
+
+        public static bool operator !=(StorageLibraryChangeTracker x, StorageLibraryChangeTracker y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         public static StorageLibraryChangeTracker FromAbi(nint thisPtr) => thisPtr == default ? null : global::WinRT.MarshalInspectable<StorageLibraryChangeTracker>.FromAbi(thisPtr);
         /// <summary>
         /// Compares native pointers, not managed references, so two trackers obtained separately
@@ -131,6 +161,21 @@ namespace Windows.Storage
     public sealed partial class SystemDataPaths : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
         private nint ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Storage.ISystemDataPaths> _defaultLazy;
+
+        /// <summary>Wraps an object reference: the constructors chain here, and marshaling comes here for a native object of this class.</summary>
+        internal SystemDataPaths(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Storage.ISystemDataPaths))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Storage.ISystemDataPaths>(() => _ISystemDataPaths);
+        }
+
+        public static bool operator !=(SystemDataPaths x, SystemDataPaths y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Zero maps to null, so a missing native object never yields an empty wrapper.
         /// </summary>
@@ -188,6 +233,31 @@ namespace Windows.Storage
         /// one from NativeObject.
         /// </summary>
         private nint ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Storage.Streams.IOutputStream> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: the constructors chain here, and marshaling comes here for a native object of this class.</summary>
+        internal StreamedFileDataRequest(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Storage.Streams.IOutputStream))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Storage.Streams.IOutputStream>(() => _IOutputStream);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::System.IDisposable), new global::System.Lazy<global::System.IDisposable>(() => _IDisposable) },
+                { typeof(global::Windows.Storage.IStreamedFileDataRequest), new global::System.Lazy<global::Windows.Storage.IStreamedFileDataRequest>(() => _IStreamedFileDataRequest) },
+            };
+        }
+
+        public static bool operator !=(StreamedFileDataRequest x, StreamedFileDataRequest y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>Writes and flushes through the default interface, the output stream the data goes to.</summary>
+        public global::Windows.Foundation.IAsyncOperationWithProgress<uint, uint> WriteAsync(global::Windows.Storage.Streams.IBuffer buffer) => _defaultLazy.Value.WriteAsync(buffer);
+        public global::Windows.Foundation.IAsyncOperation<bool> FlushAsync() => _defaultLazy.Value.FlushAsync();
         public static StreamedFileDataRequest FromAbi(nint thisPtr) => thisPtr == default ? null : global::WinRT.MarshalInspectable<StreamedFileDataRequest>.FromAbi(thisPtr);
         public static bool operator ==(StreamedFileDataRequest x, StreamedFileDataRequest y) => (x is not null ? x.ThisPtr : default) == (y is not null ? y.ThisPtr : default);
         public override bool Equals(object obj) => obj is StreamedFileDataRequest other && this == other;
@@ -271,6 +341,21 @@ namespace Windows.Storage
         /// It is read again on every comparison.
         /// </summary>
         private nint ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Storage.ISystemGPSProperties> _defaultLazy;
+
+        /// <summary>Wraps an object reference: the constructors chain here, and marshaling comes here for a native object of this class.</summary>
+        internal SystemGPSProperties(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Storage.ISystemGPSProperties))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Storage.ISystemGPSProperties>(() => _ISystemGPSProperties);
+        }
+
+        public static bool operator !=(SystemGPSProperties x, SystemGPSProperties y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Zero in, null out; any other pointer goes through MarshalInspectable to get the managed
         /// wrapper.
@@ -320,6 +405,21 @@ namespace Windows.Storage
     public sealed partial class SystemImageProperties : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
         private nint ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Storage.ISystemImageProperties> _defaultLazy;
+
+        /// <summary>Wraps an object reference: the constructors chain here, and marshaling comes here for a native object of this class.</summary>
+        internal SystemImageProperties(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Storage.ISystemImageProperties))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Storage.ISystemImageProperties>(() => _ISystemImageProperties);
+        }
+
+        public static bool operator !=(SystemImageProperties x, SystemImageProperties y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         public static SystemImageProperties FromAbi(nint thisPtr) => thisPtr == default ? null : global::WinRT.MarshalInspectable<SystemImageProperties>.FromAbi(thisPtr);
         /// <summary>
         /// A null on either side compares as a zero pointer. Equal non-null operands share a native
@@ -369,6 +469,21 @@ namespace Windows.Storage
     public sealed partial class SystemMediaProperties : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
         private nint ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Storage.ISystemMediaProperties> _defaultLazy;
+
+        /// <summary>Wraps an object reference: the constructors chain here, and marshaling comes here for a native object of this class.</summary>
+        internal SystemMediaProperties(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Storage.ISystemMediaProperties))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Storage.ISystemMediaProperties>(() => _ISystemMediaProperties);
+        }
+
+        public static bool operator !=(SystemMediaProperties x, SystemMediaProperties y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Returns null for a zero pointer, so callers holding a possibly empty native pointer must
         /// check the result.

@@ -37,6 +37,29 @@ namespace Windows.Storage.AccessCache
         /// GetHashCode both depend on this pointer.
         /// </summary>
         private nint ThisPtr => _inner == null ? ((IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::System.Collections.Generic.IReadOnlyList<global::Windows.Storage.AccessCache.AccessListEntry>> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: the constructors chain here, and marshaling comes here for a native object of this class.</summary>
+        internal AccessListEntryView(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::System.Collections.Generic.IReadOnlyList<global::Windows.Storage.AccessCache.AccessListEntry>))));
+            _defaultLazy = new global::System.Lazy<global::System.Collections.Generic.IReadOnlyList<global::Windows.Storage.AccessCache.AccessListEntry>>(() => ABI_System_Collections_Generic_IReadOnlyList_Windows_Storage_AccessCache_AccessListEntry_);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::System.Collections.Generic.IEnumerable<global::Windows.Storage.AccessCache.AccessListEntry>), new global::System.Lazy<global::System.Collections.Generic.IEnumerable<global::Windows.Storage.AccessCache.AccessListEntry>>(() => ABI_System_Collections_Generic_IEnumerable_Windows_Storage_AccessCache_AccessListEntry_) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>Count and the indexer read the default interface, the native vector view.</summary>
+        public int Count => _defaultLazy.Value.Count;
+        public global::Windows.Storage.AccessCache.AccessListEntry this[int index] => _defaultLazy.Value[index];
+        global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
         /// <summary>
         /// A zero pointer yields null instead of a wrapper, so callers must check the result before
         /// using it.

@@ -27,6 +27,19 @@ namespace Windows.Storage.AccessCache
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
         private nint ThisPtr => _inner == null ? ((IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Storage.AccessCache.IItemRemovedEventArgs> _defaultLazy;
+
+        /// <summary>Wraps an object reference: the constructors chain here, and marshaling comes here for a native object of this class.</summary>
+        internal ItemRemovedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Storage.AccessCache.IItemRemovedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Storage.AccessCache.IItemRemovedEventArgs>(() => ABI_Windows_Storage_AccessCache_IItemRemovedEventArgs);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         public static ItemRemovedEventArgs FromAbi(nint thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<ItemRemovedEventArgs>.FromAbi(thisPtr);
         /// <summary>
         /// Two wrappers are equal when they point at the same native object. Two null sides are

@@ -31,6 +31,19 @@ namespace Windows.Storage.AccessCache
         /// Uses _inner when present and otherwise the pointer of the IWinRTObject native object.
         /// </summary>
         private nint ThisPtr => _inner == null ? ((IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Storage.AccessCache.IStorageItemAccessList> _defaultLazy;
+
+        /// <summary>Wraps an object reference: the constructors chain here, and marshaling comes here for a native object of this class.</summary>
+        internal StorageItemAccessList(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Storage.AccessCache.IStorageItemAccessList))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Storage.AccessCache.IStorageItemAccessList>(() => ABI_Windows_Storage_AccessCache_IStorageItemAccessList);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Returns null for a zero pointer; otherwise MarshalInspectable supplies the wrapper.
         /// </summary>

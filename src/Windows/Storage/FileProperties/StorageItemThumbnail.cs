@@ -29,6 +29,31 @@ namespace Windows.Storage.FileProperties
         /// </summary>
         private IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
 
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Storage.Streams.IRandomAccessStreamWithContentType> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: the constructors chain here, and marshaling comes here for a native object of this class.</summary>
+        internal StorageItemThumbnail(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Storage.Streams.IRandomAccessStreamWithContentType))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Storage.Streams.IRandomAccessStreamWithContentType>(MakeDefault);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Storage.Streams.IContentTypeProvider), new global::System.Lazy<global::Windows.Storage.Streams.IContentTypeProvider>(MakeContentTypeProvider) },
+                { typeof(global::Windows.Storage.Streams.IRandomAccessStream), new global::System.Lazy<global::Windows.Storage.Streams.IRandomAccessStream>(MakeRandomAccessStream) },
+                { typeof(global::Windows.Storage.Streams.IOutputStream), new global::System.Lazy<global::Windows.Storage.Streams.IOutputStream>(MakeOutputStream) },
+                { typeof(global::System.IDisposable), new global::System.Lazy<global::System.IDisposable>(MakeDisposable) },
+                { typeof(global::Windows.Storage.Streams.IInputStream), new global::System.Lazy<global::Windows.Storage.Streams.IInputStream>(MakeInputStream) },
+                { typeof(global::Windows.Storage.FileProperties.IThumbnailProperties), new global::System.Lazy<global::Windows.Storage.FileProperties.IThumbnailProperties>(MakeThumbnailProperties) },
+            };
+        }
+
+        public static bool operator !=(StorageItemThumbnail x, StorageItemThumbnail y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// A zero pointer maps to null rather than to a wrapper. Any other pointer goes to
         /// MarshalInspectable, and the cast throws if the result is not a StorageItemThumbnail.

@@ -26,6 +26,26 @@ namespace Windows.Storage.FileProperties
         /// </summary>
         private IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
 
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Storage.FileProperties.IVideoProperties> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: the constructors chain here, and marshaling comes here for a native object of this class.</summary>
+        internal VideoProperties(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Storage.FileProperties.IVideoProperties))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Storage.FileProperties.IVideoProperties>(MakeDefault);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Storage.FileProperties.IStorageItemExtraProperties), new global::System.Lazy<global::Windows.Storage.FileProperties.IStorageItemExtraProperties>(MakeStorageItemExtraProperties) },
+            };
+        }
+
+        public static bool operator !=(VideoProperties x, VideoProperties y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// A zero pointer gives null. Any other pointer is marshalled and cast, and the cast throws
         /// if the result is not VideoProperties.

@@ -15,6 +15,22 @@ namespace Windows.Storage.Pickers.Provider
     public sealed partial class FileRemovedEventArgs : global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.ICustomQueryInterface, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
         private nint ThisPtr => _inner != null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Storage.Pickers.Provider.IFileRemovedEventArgs> _defaultLazy;
+        private global::Windows.Storage.Pickers.Provider.IFileRemovedEventArgs _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: the constructors chain here, and marshaling comes here for a native object of this class.</summary>
+        internal FileRemovedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Storage.Pickers.Provider.IFileRemovedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Storage.Pickers.Provider.IFileRemovedEventArgs>(MakeIFileRemovedEventArgs);
+        }
+
+        public static bool operator !=(FileRemovedEventArgs x, FileRemovedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// A zero pointer maps to null; every other pointer is marshaled through
         /// MarshalInspectable.

@@ -19,6 +19,22 @@ namespace Windows.Storage.Pickers.Provider
         /// identity checks consistent.
         /// </summary>
         private nint ThisPtr => _inner != null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Storage.Pickers.Provider.IFileSavePickerUI> _defaultLazy;
+        private global::Windows.Storage.Pickers.Provider.IFileSavePickerUI _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: the constructors chain here, and marshaling comes here for a native object of this class.</summary>
+        internal FileSavePickerUI(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Storage.Pickers.Provider.IFileSavePickerUI))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Storage.Pickers.Provider.IFileSavePickerUI>(MakeIFileSavePickerUI);
+        }
+
+        public static bool operator !=(FileSavePickerUI x, FileSavePickerUI y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         public static global::Windows.Storage.Pickers.Provider.FileSavePickerUI FromAbi(nint thisPtr) =>
             thisPtr == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<global::Windows.Storage.Pickers.Provider.FileSavePickerUI>.FromAbi(thisPtr);
         

@@ -19,6 +19,22 @@ namespace Windows.Storage.Pickers.Provider
         /// Chooses _inner's address when available and the native object's otherwise.
         /// </summary>
         private nint ThisPtr => _inner != null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Storage.Pickers.Provider.IPickerClosingEventArgs> _defaultLazy;
+        private global::Windows.Storage.Pickers.Provider.IPickerClosingEventArgs _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: the constructors chain here, and marshaling comes here for a native object of this class.</summary>
+        internal PickerClosingEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Storage.Pickers.Provider.IPickerClosingEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Storage.Pickers.Provider.IPickerClosingEventArgs>(MakeIPickerClosingEventArgs);
+        }
+
+        public static bool operator !=(PickerClosingEventArgs x, PickerClosingEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Zero maps to null, so an absent native object surfaces as a null wrapper.
         /// </summary>

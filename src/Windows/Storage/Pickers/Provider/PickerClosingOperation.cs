@@ -15,6 +15,22 @@ namespace Windows.Storage.Pickers.Provider
     public sealed partial class PickerClosingOperation : global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.ICustomQueryInterface, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
         private nint ThisPtr => _inner != null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Storage.Pickers.Provider.IPickerClosingOperation> _defaultLazy;
+        private global::Windows.Storage.Pickers.Provider.IPickerClosingOperation _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: the constructors chain here, and marshaling comes here for a native object of this class.</summary>
+        internal PickerClosingOperation(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Storage.Pickers.Provider.IPickerClosingOperation))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Storage.Pickers.Provider.IPickerClosingOperation>(MakeIPickerClosingOperation);
+        }
+
+        public static bool operator !=(PickerClosingOperation x, PickerClosingOperation y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Returns null for a zero pointer rather than wrapping it.
         /// </summary>

@@ -19,6 +19,22 @@ namespace Windows.Storage.Pickers.Provider
         /// Reads _inner's pointer first and falls back to the native object's.
         /// </summary>
         private nint ThisPtr => _inner != null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Storage.Pickers.Provider.ITargetFileRequest> _defaultLazy;
+        private global::Windows.Storage.Pickers.Provider.ITargetFileRequest _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: the constructors chain here, and marshaling comes here for a native object of this class.</summary>
+        internal TargetFileRequest(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Storage.Pickers.Provider.ITargetFileRequest))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Storage.Pickers.Provider.ITargetFileRequest>(MakeITargetFileRequest);
+        }
+
+        public static bool operator !=(TargetFileRequest x, TargetFileRequest y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         public static global::Windows.Storage.Pickers.Provider.TargetFileRequest FromAbi(nint thisPtr) =>
             thisPtr == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<global::Windows.Storage.Pickers.Provider.TargetFileRequest>.FromAbi(thisPtr);
         

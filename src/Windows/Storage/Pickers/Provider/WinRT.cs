@@ -14,7 +14,6 @@ namespace Windows.Storage.Pickers.Provider
     using global::System.ComponentModel;
     using global::System.Runtime.CompilerServices;
     using global::System.Runtime.InteropServices;
-    using global::System.Runtime.InteropServices.WindowsRuntime;
     using global::WinRT;
     using global::WinRT.Interop;
 
@@ -30,6 +29,21 @@ namespace Windows.Storage.Pickers.Provider
         /// equality and hashing below work for wrappers built either way.
         /// </summary>
         private IntPtr ThisPtr => _inner is object ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Storage.Pickers.Provider.ITargetFileRequestDeferral> _defaultLazy;
+
+        /// <summary>Wraps an object reference: the constructors chain here, and marshaling comes here for a native object of this class.</summary>
+        internal TargetFileRequestDeferral(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Storage.Pickers.Provider.ITargetFileRequestDeferral))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Storage.Pickers.Provider.ITargetFileRequestDeferral>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(TargetFileRequestDeferral x, TargetFileRequestDeferral y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// A zero pointer yields null rather than a wrapper. Any other pointer goes through
         /// MarshalInspectable, and the explicit cast throws if the marshaled object is not this
@@ -92,7 +106,6 @@ namespace Windows.Storage.Pickers.Provider
     using global::System.ComponentModel;
     using global::System.Runtime.CompilerServices;
     using global::System.Runtime.InteropServices;
-    using global::System.Runtime.InteropServices.WindowsRuntime;
     using global::WinRT;
     using global::WinRT.Interop;
 
@@ -108,6 +121,21 @@ namespace Windows.Storage.Pickers.Provider
         /// native object is the fallback.
         /// </summary>
         private IntPtr ThisPtr => _inner is object ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Storage.Pickers.Provider.ITargetFileRequestedEventArgs> _defaultLazy;
+
+        /// <summary>Wraps an object reference: the constructors chain here, and marshaling comes here for a native object of this class.</summary>
+        internal TargetFileRequestedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Storage.Pickers.Provider.ITargetFileRequestedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Storage.Pickers.Provider.ITargetFileRequestedEventArgs>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(TargetFileRequestedEventArgs x, TargetFileRequestedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Returns null for a zero pointer. Otherwise the marshaled object must be this class, or
         /// the cast throws.
@@ -162,7 +190,6 @@ namespace Windows.Storage.FileProperties
     using global::System.ComponentModel;
     using global::System.Runtime.CompilerServices;
     using global::System.Runtime.InteropServices;
-    using global::System.Runtime.InteropServices.WindowsRuntime;
     using global::WinRT;
     using global::WinRT.Interop;
 
@@ -183,6 +210,26 @@ namespace Windows.Storage.FileProperties
         /// and hashing depend on this choice.
         /// </summary>
         private IntPtr ThisPtr => _inner is object ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Storage.FileProperties.IBasicProperties> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: the constructors chain here, and marshaling comes here for a native object of this class.</summary>
+        internal BasicProperties(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Storage.FileProperties.IBasicProperties))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Storage.FileProperties.IBasicProperties>(CreateDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Storage.FileProperties.IStorageItemExtraProperties), new global::System.Lazy<global::Windows.Storage.FileProperties.IStorageItemExtraProperties>(CreateExtraPropertiesInterface) },
+            };
+        }
+
+        public static bool operator !=(BasicProperties x, BasicProperties y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Treats two wrappers as equal exactly when they resolve to the same native pointer, with
         /// null treated as zero.
@@ -253,7 +300,6 @@ namespace Windows.Storage.FileProperties
     using global::System.ComponentModel;
     using global::System.Runtime.CompilerServices;
     using global::System.Runtime.InteropServices;
-    using global::System.Runtime.InteropServices.WindowsRuntime;
     using global::WinRT;
     using global::WinRT.Interop;
 
@@ -273,6 +319,26 @@ namespace Windows.Storage.FileProperties
         /// The pointer comes from _inner, or from the native object when _inner is absent.
         /// </summary>
         private IntPtr ThisPtr => _inner is object ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Storage.FileProperties.IDocumentProperties> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: the constructors chain here, and marshaling comes here for a native object of this class.</summary>
+        internal DocumentProperties(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Storage.FileProperties.IDocumentProperties))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Storage.FileProperties.IDocumentProperties>(CreateDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Storage.FileProperties.IStorageItemExtraProperties), new global::System.Lazy<global::Windows.Storage.FileProperties.IStorageItemExtraProperties>(CreateExtraPropertiesInterface) },
+            };
+        }
+
+        public static bool operator !=(DocumentProperties x, DocumentProperties y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Tests whether both sides wrap the same native document-properties object. Two nulls
         /// compare equal.
@@ -342,7 +408,6 @@ namespace Windows.Storage.FileProperties
     using global::System.ComponentModel;
     using global::System.Runtime.CompilerServices;
     using global::System.Runtime.InteropServices;
-    using global::System.Runtime.InteropServices.WindowsRuntime;
     using global::WinRT;
     using global::WinRT.Interop;
 
@@ -362,6 +427,26 @@ namespace Windows.Storage.FileProperties
         /// Resolves the pointer that equality, hashing and query forwarding rely on.
         /// </summary>
         private IntPtr ThisPtr => _inner is object ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Storage.FileProperties.IImageProperties> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: the constructors chain here, and marshaling comes here for a native object of this class.</summary>
+        internal ImageProperties(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Storage.FileProperties.IImageProperties))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Storage.FileProperties.IImageProperties>(CreateDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Storage.FileProperties.IStorageItemExtraProperties), new global::System.Lazy<global::Windows.Storage.FileProperties.IStorageItemExtraProperties>(CreateExtraPropertiesInterface) },
+            };
+        }
+
+        public static bool operator !=(ImageProperties x, ImageProperties y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Compares by native pointer, so the result depends on object identity, never on image
         /// metadata.
@@ -428,7 +513,6 @@ namespace Windows.Storage.FileProperties
     using global::System.ComponentModel;
     using global::System.Runtime.CompilerServices;
     using global::System.Runtime.InteropServices;
-    using global::System.Runtime.InteropServices.WindowsRuntime;
     using global::WinRT;
     using global::WinRT.Interop;
 
@@ -447,6 +531,26 @@ namespace Windows.Storage.FileProperties
         /// Chooses _inner's pointer first, then the native object's.
         /// </summary>
         private IntPtr ThisPtr => _inner is object ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Storage.FileProperties.IMusicProperties> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: the constructors chain here, and marshaling comes here for a native object of this class.</summary>
+        internal MusicProperties(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Storage.FileProperties.IMusicProperties))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Storage.FileProperties.IMusicProperties>(CreateDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Storage.FileProperties.IStorageItemExtraProperties), new global::System.Lazy<global::Windows.Storage.FileProperties.IStorageItemExtraProperties>(CreateExtraPropertiesInterface) },
+            };
+        }
+
+        public static bool operator !=(MusicProperties x, MusicProperties y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Wrappers from separate FromAbi calls on one pointer compare equal here.
         /// </summary>
@@ -512,7 +616,6 @@ namespace Windows.Storage.FileProperties
     using global::System.ComponentModel;
     using global::System.Runtime.CompilerServices;
     using global::System.Runtime.InteropServices;
-    using global::System.Runtime.InteropServices.WindowsRuntime;
     using global::WinRT;
     using global::WinRT.Interop;
 
@@ -532,6 +635,26 @@ namespace Windows.Storage.FileProperties
         /// Prefers _inner, then the native object, for the pointer used throughout the class.
         /// </summary>
         private IntPtr ThisPtr => _inner is object ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Storage.FileProperties.IStorageItemContentProperties> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: the constructors chain here, and marshaling comes here for a native object of this class.</summary>
+        internal StorageItemContentProperties(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Storage.FileProperties.IStorageItemContentProperties))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Storage.FileProperties.IStorageItemContentProperties>(CreateDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Storage.FileProperties.IStorageItemExtraProperties), new global::System.Lazy<global::Windows.Storage.FileProperties.IStorageItemExtraProperties>(CreateExtraPropertiesInterface) },
+            };
+        }
+
+        public static bool operator !=(StorageItemContentProperties x, StorageItemContentProperties y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Identity comparison on native pointers, with null treated as zero on either side.
         /// </summary>
