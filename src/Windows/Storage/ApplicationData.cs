@@ -19,6 +19,27 @@ namespace Windows.Storage
         /// Prefers _inner; when it is null the pointer is read from the IWinRTObject native object.
         /// </summary>
         private nint ThisPtr => ((_inner is null) ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr);
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Storage.IApplicationData> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: the constructors chain here, and marshaling comes here for a native object of this class.</summary>
+        internal ApplicationData(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Storage.IApplicationData))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Storage.IApplicationData>(nyl);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Storage.IApplicationData2), new global::System.Lazy<global::Windows.Storage.IApplicationData2>(nym) },
+                { typeof(global::Windows.Storage.IApplicationData3), new global::System.Lazy<global::Windows.Storage.IApplicationData3>(nyn) },
+            };
+        }
+
+        public static bool operator !=(ApplicationData x, ApplicationData y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         public static ApplicationData FromAbi(nint thisPtr) => (thisPtr == global::System.IntPtr.Zero) ? null : global::WinRT.MarshalInspectable<ApplicationData>.FromAbi(thisPtr);
         /// <summary>
         /// A null operand counts as a zero pointer, so null equals null and never equals a live

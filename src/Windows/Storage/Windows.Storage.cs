@@ -30,6 +30,45 @@ namespace Windows.Storage
         /// </summary>
         private global::System.IntPtr ThisPtr => _inner == null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
 
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Storage.IStorageFolder> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: the constructors chain here, and marshaling comes here for a native object of this class.</summary>
+        internal StorageFolder(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Storage.IStorageFolder))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Storage.IStorageFolder>(nzj);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Storage.IStorageItem), new global::System.Lazy<global::Windows.Storage.IStorageItem>(nzk) },
+                { typeof(global::Windows.Storage.Search.IStorageFolderQueryOperations), new global::System.Lazy<global::Windows.Storage.Search.IStorageFolderQueryOperations>(nzl) },
+                { typeof(global::Windows.Storage.IStorageItemProperties), new global::System.Lazy<global::Windows.Storage.IStorageItemProperties>(nzm) },
+                { typeof(global::Windows.Storage.IStorageItemProperties2), new global::System.Lazy<global::Windows.Storage.IStorageItemProperties2>(nzn) },
+                { typeof(global::Windows.Storage.IStorageItem2), new global::System.Lazy<global::Windows.Storage.IStorageItem2>(nzo) },
+                { typeof(global::Windows.Storage.IStorageFolder2), new global::System.Lazy<global::Windows.Storage.IStorageFolder2>(nzp) },
+                { typeof(global::Windows.Storage.IStorageItemPropertiesWithProvider), new global::System.Lazy<global::Windows.Storage.IStorageItemPropertiesWithProvider>(nzq) },
+                { typeof(global::Windows.Storage.IStorageFolder3), new global::System.Lazy<global::Windows.Storage.IStorageFolder3>(nzr) },
+            };
+        }
+
+        public static bool operator !=(StorageFolder x, StorageFolder y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>The folder's own members go through the default interface, the native folder.</summary>
+        public global::Windows.Foundation.IAsyncOperation<global::Windows.Storage.StorageFile> CreateFileAsync(string desiredName) => _defaultLazy.Value.CreateFileAsync(desiredName);
+        public global::Windows.Foundation.IAsyncOperation<global::Windows.Storage.StorageFile> CreateFileAsync(string desiredName, global::Windows.Storage.CreationCollisionOption options) => _defaultLazy.Value.CreateFileAsync(desiredName, options);
+        public global::Windows.Foundation.IAsyncOperation<global::Windows.Storage.StorageFolder> CreateFolderAsync(string desiredName) => _defaultLazy.Value.CreateFolderAsync(desiredName);
+        public global::Windows.Foundation.IAsyncOperation<global::Windows.Storage.StorageFolder> CreateFolderAsync(string desiredName, global::Windows.Storage.CreationCollisionOption options) => _defaultLazy.Value.CreateFolderAsync(desiredName, options);
+        public global::Windows.Foundation.IAsyncOperation<global::Windows.Storage.StorageFile> GetFileAsync(string name) => _defaultLazy.Value.GetFileAsync(name);
+        public global::Windows.Foundation.IAsyncOperation<global::Windows.Storage.StorageFolder> GetFolderAsync(string name) => _defaultLazy.Value.GetFolderAsync(name);
+        public global::Windows.Foundation.IAsyncOperation<global::Windows.Storage.IStorageItem> GetItemAsync(string name) => _defaultLazy.Value.GetItemAsync(name);
+        public global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::Windows.Storage.StorageFile>> GetFilesAsync() => _defaultLazy.Value.GetFilesAsync();
+        public global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::Windows.Storage.StorageFolder>> GetFoldersAsync() => _defaultLazy.Value.GetFoldersAsync();
+        public global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::Windows.Storage.IStorageItem>> GetItemsAsync() => _defaultLazy.Value.GetItemsAsync();
+
         /// <summary>
         /// A zero pointer maps to null without calling the marshaler, so callers get null rather
         /// than a wrapper around nothing. Any other pointer goes through MarshalInspectable to
@@ -486,6 +525,27 @@ namespace Windows.Storage
         /// </summary>
         private global::System.IntPtr ThisPtr => _inner == null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
 
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Storage.IStorageLibrary> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: the constructors chain here, and marshaling comes here for a native object of this class.</summary>
+        internal StorageLibrary(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Storage.IStorageLibrary))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Storage.IStorageLibrary>(nzs);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Storage.IStorageLibrary2), new global::System.Lazy<global::Windows.Storage.IStorageLibrary2>(nzt) },
+                { typeof(global::Windows.Storage.IStorageLibrary3), new global::System.Lazy<global::Windows.Storage.IStorageLibrary3>(nzu) },
+            };
+        }
+
+        public static bool operator !=(StorageLibrary x, StorageLibrary y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// A zero pointer again maps to null before the marshaler is called.
         /// </summary>
@@ -605,6 +665,21 @@ namespace Windows.Storage
         /// </summary>
         private global::System.IntPtr ThisPtr => _inner == null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
 
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Storage.IStorageLibraryChange> _defaultLazy;
+
+        /// <summary>Wraps an object reference: the constructors chain here, and marshaling comes here for a native object of this class.</summary>
+        internal StorageLibraryChange(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Storage.IStorageLibraryChange))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Storage.IStorageLibraryChange>(nzv);
+        }
+
+        public static bool operator !=(StorageLibraryChange x, StorageLibraryChange y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Zero maps to null; any other pointer is marshaled into a StorageLibraryChange.
         /// </summary>
@@ -674,6 +749,21 @@ namespace Windows.Storage
         /// otherwise NativeObject.
         /// </summary>
         private global::System.IntPtr ThisPtr => _inner == null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Storage.IStorageLibraryChangeReader> _defaultLazy;
+
+        /// <summary>Wraps an object reference: the constructors chain here, and marshaling comes here for a native object of this class.</summary>
+        internal StorageLibraryChangeReader(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Storage.IStorageLibraryChangeReader))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Storage.IStorageLibraryChangeReader>(nzw);
+        }
+
+        public static bool operator !=(StorageLibraryChangeReader x, StorageLibraryChangeReader y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
 
         /// <summary>
         /// A zero pointer gives null; any other pointer goes through MarshalInspectable.

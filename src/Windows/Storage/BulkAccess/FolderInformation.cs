@@ -47,6 +47,30 @@ namespace Windows.Storage.BulkAccess
         /// folder count as the same folder.
         /// </summary>
         private nint ThisPtr => _inner == null ? ((IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IStorageItemInformation> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: the constructors chain here, and marshaling comes here for a native object of this class.</summary>
+        internal FolderInformation(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IStorageItemInformation))));
+            _defaultLazy = new global::System.Lazy<IStorageItemInformation>(() => ABI_Windows_Storage_BulkAccess_IStorageItemInformation);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(IStorageFolder), new global::System.Lazy<IStorageFolder>(() => ABI_Windows_Storage_IStorageFolder) },
+                { typeof(IStorageItem), new global::System.Lazy<IStorageItem>(() => ABI_Windows_Storage_IStorageItem) },
+                { typeof(IStorageItemProperties), new global::System.Lazy<IStorageItemProperties>(() => ABI_Windows_Storage_IStorageItemProperties) },
+                { typeof(global::Windows.Storage.Search.IStorageFolderQueryOperations), new global::System.Lazy<global::Windows.Storage.Search.IStorageFolderQueryOperations>(() => ABI_Windows_Storage_Search_IStorageFolderQueryOperations) },
+                { typeof(IStorageItem2), new global::System.Lazy<IStorageItem2>(() => ABI_Windows_Storage_IStorageItem2) },
+                { typeof(IStorageFolder2), new global::System.Lazy<IStorageFolder2>(() => ABI_Windows_Storage_IStorageFolder2) },
+                { typeof(IStorageItemPropertiesWithProvider), new global::System.Lazy<IStorageItemPropertiesWithProvider>(() => ABI_Windows_Storage_IStorageItemPropertiesWithProvider) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// A zero pointer maps to null rather than to a wrapper; any other pointer goes to
         /// MarshalInspectable, which supplies the FolderInformation.

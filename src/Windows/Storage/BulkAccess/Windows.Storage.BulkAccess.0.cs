@@ -15,7 +15,7 @@ namespace Windows.Storage.BulkAccess
     [global::WinRT.ObjectReferenceWrapperAttribute("_inner")]
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
-    public sealed partial class FileInformation : global::Windows.Storage.IStorageItemInformation, global::Windows.Storage.IStorageFile, global::Windows.Storage.IStorageItem, global::Windows.Storage.Streams.IRandomAccessStreamReference, global::Windows.Storage.Streams.IInputStreamReference, global::Windows.Storage.IStorageItemProperties, global::Windows.Storage.IStorageItem2, global::Windows.Storage.IStorageItemPropertiesWithProvider, global::Windows.Storage.IStorageFilePropertiesWithAvailability, global::Windows.Storage.IStorageFile2, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
+    public sealed partial class FileInformation : global::Windows.Storage.BulkAccess.IStorageItemInformation, global::Windows.Storage.IStorageFile, global::Windows.Storage.IStorageItem, global::Windows.Storage.Streams.IRandomAccessStreamReference, global::Windows.Storage.Streams.IInputStreamReference, global::Windows.Storage.IStorageItemProperties, global::Windows.Storage.IStorageItem2, global::Windows.Storage.IStorageItemPropertiesWithProvider, global::Windows.Storage.IStorageFilePropertiesWithAvailability, global::Windows.Storage.IStorageFile2, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
         /// <summary>
         /// Uses the held object reference when there is one, and otherwise asks the runtime's
@@ -23,6 +23,32 @@ namespace Windows.Storage.BulkAccess
         /// managed wrappers over the same native pointer count as the same object.
         /// </summary>
         private global::System.IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Storage.BulkAccess.IStorageItemInformation> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: the constructors chain here, and marshaling comes here for a native object of this class.</summary>
+        internal FileInformation(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Storage.BulkAccess.IStorageItemInformation))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Storage.BulkAccess.IStorageItemInformation>(CreateStorageItemInformation);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Storage.IStorageFile), new global::System.Lazy<global::Windows.Storage.IStorageFile>(CreateStorageFile) },
+                { typeof(global::Windows.Storage.Streams.IInputStreamReference), new global::System.Lazy<global::Windows.Storage.Streams.IInputStreamReference>(CreateInputStreamReference) },
+                { typeof(global::Windows.Storage.Streams.IRandomAccessStreamReference), new global::System.Lazy<global::Windows.Storage.Streams.IRandomAccessStreamReference>(CreateRandomAccessStreamReference) },
+                { typeof(global::Windows.Storage.IStorageItem), new global::System.Lazy<global::Windows.Storage.IStorageItem>(CreateStorageItem) },
+                { typeof(global::Windows.Storage.IStorageItemProperties), new global::System.Lazy<global::Windows.Storage.IStorageItemProperties>(CreateStorageItemProperties) },
+                { typeof(global::Windows.Storage.IStorageItem2), new global::System.Lazy<global::Windows.Storage.IStorageItem2>(CreateStorageItem2) },
+                { typeof(global::Windows.Storage.IStorageItemPropertiesWithProvider), new global::System.Lazy<global::Windows.Storage.IStorageItemPropertiesWithProvider>(CreateStorageItemPropertiesWithProvider) },
+                { typeof(global::Windows.Storage.IStorageFilePropertiesWithAvailability), new global::System.Lazy<global::Windows.Storage.IStorageFilePropertiesWithAvailability>(CreateStorageFilePropertiesWithAvailability) },
+                { typeof(global::Windows.Storage.IStorageFile2), new global::System.Lazy<global::Windows.Storage.IStorageFile2>(CreateStorageFile2) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// A zero pointer yields null rather than a wrapper, so an absent native result marshals to
         /// a plain null. Any other pointer goes through the inspectable marshaler typed for
@@ -192,9 +218,9 @@ namespace Windows.Storage.BulkAccess
         /// Builds the IStorageItemInformation view from _inner alone, without the NativeObject
         /// fallback that the creators below use.
         /// </summary>
-        private global::Windows.Storage.IStorageItemInformation CreateStorageItemInformation()
+        private global::Windows.Storage.BulkAccess.IStorageItemInformation CreateStorageItemInformation()
         {
-            return (global::Windows.Storage.IStorageItemInformation)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Storage.IStorageItemInformation), _inner);
+            return (global::Windows.Storage.BulkAccess.IStorageItemInformation)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Storage.BulkAccess.IStorageItemInformation), _inner);
         }
 
         /// <summary>
@@ -259,6 +285,98 @@ namespace Windows.Storage.BulkAccess
         /// once the new object reference has been passed in.
         /// </summary>
         private global::System.IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Storage.BulkAccess.IFileInformationFactory> _defaultLazy;
+
+        /// <summary>Wraps an object reference: the constructors chain here, and marshaling comes here for a native object of this class.</summary>
+        internal FileInformationFactory(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Storage.BulkAccess.IFileInformationFactory))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Storage.BulkAccess.IFileInformationFactory>(CreateFileInformationFactory);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>IFileInformationFactoryFactory: CreateWithMode is slot 6, CreateWithModeAndSize is slot 7, CreateWithModeAndSizeAndOptions is slot 8, CreateWithModeAndSizeAndOptionsAndFlags is slot 9.</summary>
+        internal sealed class _IFileInformationFactoryFactory
+        {
+            private static _IFileInformationFactoryFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IFileInformationFactoryFactory Instance => _instance ??= new _IFileInformationFactoryFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<FileInformationFactory>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IFileInformationFactoryFactory)));
+
+            public unsafe global::System.IntPtr CreateWithMode(global::Windows.Storage.Search.IStorageQueryResultBase queryResult, global::Windows.Storage.FileProperties.ThumbnailMode mode)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __queryResult = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __queryResult = global::WinRT.MarshalInterface<global::Windows.Storage.Search.IStorageQueryResultBase>.FromManaged(queryResult);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::Windows.Storage.FileProperties.ThumbnailMode, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __queryResult, mode, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInterface<global::Windows.Storage.Search.IStorageQueryResultBase>.DisposeAbi(__queryResult);
+                }
+            }
+
+            public unsafe global::System.IntPtr CreateWithModeAndSize(global::Windows.Storage.Search.IStorageQueryResultBase queryResult, global::Windows.Storage.FileProperties.ThumbnailMode mode, uint requestedThumbnailSize)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __queryResult = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __queryResult = global::WinRT.MarshalInterface<global::Windows.Storage.Search.IStorageQueryResultBase>.FromManaged(queryResult);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::Windows.Storage.FileProperties.ThumbnailMode, uint, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[7])(thisPtr, __queryResult, mode, requestedThumbnailSize, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInterface<global::Windows.Storage.Search.IStorageQueryResultBase>.DisposeAbi(__queryResult);
+                }
+            }
+
+            public unsafe global::System.IntPtr CreateWithModeAndSizeAndOptions(global::Windows.Storage.Search.IStorageQueryResultBase queryResult, global::Windows.Storage.FileProperties.ThumbnailMode mode, uint requestedThumbnailSize, global::Windows.Storage.FileProperties.ThumbnailOptions thumbnailOptions)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __queryResult = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __queryResult = global::WinRT.MarshalInterface<global::Windows.Storage.Search.IStorageQueryResultBase>.FromManaged(queryResult);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::Windows.Storage.FileProperties.ThumbnailMode, uint, global::Windows.Storage.FileProperties.ThumbnailOptions, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[8])(thisPtr, __queryResult, mode, requestedThumbnailSize, thumbnailOptions, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInterface<global::Windows.Storage.Search.IStorageQueryResultBase>.DisposeAbi(__queryResult);
+                }
+            }
+
+            public unsafe global::System.IntPtr CreateWithModeAndSizeAndOptionsAndFlags(global::Windows.Storage.Search.IStorageQueryResultBase queryResult, global::Windows.Storage.FileProperties.ThumbnailMode mode, uint requestedThumbnailSize, global::Windows.Storage.FileProperties.ThumbnailOptions thumbnailOptions, bool delayLoad)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __queryResult = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __queryResult = global::WinRT.MarshalInterface<global::Windows.Storage.Search.IStorageQueryResultBase>.FromManaged(queryResult);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::Windows.Storage.FileProperties.ThumbnailMode, uint, global::Windows.Storage.FileProperties.ThumbnailOptions, byte, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[9])(thisPtr, __queryResult, mode, requestedThumbnailSize, thumbnailOptions, (byte)(delayLoad ? 1 : 0), &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInterface<global::Windows.Storage.Search.IStorageQueryResultBase>.DisposeAbi(__queryResult);
+                }
+            }
+        }
         /// <summary>
         /// Activation runs inside a lambda invoked in the this(...) initializer, because the native
         /// object must exist before the chained constructor can take its reference. The factory

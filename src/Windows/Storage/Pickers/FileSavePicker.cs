@@ -21,6 +21,29 @@ namespace Windows.Storage.Pickers
         /// hashing and registration all see the same address.
         /// </summary>
         private nint ThisPtr => _inner != null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Storage.Pickers.IFileSavePicker> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private global::Windows.Storage.Pickers.IFileSavePicker _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: the constructors chain here, and marshaling comes here for a native object of this class.</summary>
+        internal FileSavePicker(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Storage.Pickers.IFileSavePicker))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Storage.Pickers.IFileSavePicker>(MakeIFileSavePicker);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Storage.Pickers.IFileSavePicker2), new global::System.Lazy<global::Windows.Storage.Pickers.IFileSavePicker2>(MakeIFileSavePicker2) },
+                { typeof(global::Windows.Storage.Pickers.IFileSavePicker3), new global::System.Lazy<global::Windows.Storage.Pickers.IFileSavePicker3>(MakeIFileSavePicker3) },
+                { typeof(global::Windows.Storage.Pickers.IFileSavePicker4), new global::System.Lazy<global::Windows.Storage.Pickers.IFileSavePicker4>(MakeIFileSavePicker4) },
+            };
+        }
+
+        public static bool operator !=(FileSavePicker x, FileSavePicker y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// The chained constructor runs first, so _inner is set before the body reads ThisPtr and
         /// passes _inner to Init.

@@ -16,6 +16,28 @@ namespace Windows.Storage.Pickers
     public sealed partial class FolderPicker : global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.ICustomQueryInterface, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
         private nint ThisPtr => _inner != null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Storage.Pickers.IFolderPicker> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private global::Windows.Storage.Pickers.IFolderPicker _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: the constructors chain here, and marshaling comes here for a native object of this class.</summary>
+        internal FolderPicker(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Storage.Pickers.IFolderPicker))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Storage.Pickers.IFolderPicker>(MakeIFolderPicker);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Storage.Pickers.IFolderPicker2), new global::System.Lazy<global::Windows.Storage.Pickers.IFolderPicker2>(MakeIFolderPicker2) },
+                { typeof(global::Windows.Storage.Pickers.IFolderPicker3), new global::System.Lazy<global::Windows.Storage.Pickers.IFolderPicker3>(MakeIFolderPicker3) },
+            };
+        }
+
+        public static bool operator !=(FolderPicker x, FolderPicker y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Activation yields a reference to a brand-new native picker, which goes to the chained
         /// constructor before the body registers it.

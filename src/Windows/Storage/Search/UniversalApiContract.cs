@@ -25,6 +25,27 @@ namespace Windows.Storage.Search
         /// </summary>
         private global::System.IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
 
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IStorageFileQueryResult> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: the constructors chain here, and marshaling comes here for a native object of this class.</summary>
+        internal StorageFileQueryResult(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IStorageFileQueryResult))));
+            _defaultLazy = new global::System.Lazy<IStorageFileQueryResult>(MakeStorageFileQueryResult);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(IStorageQueryResultBase), new global::System.Lazy<IStorageQueryResultBase>(MakeStorageQueryResultBase) },
+                { typeof(IStorageFileQueryResult2), new global::System.Lazy<IStorageFileQueryResult2>(MakeStorageFileQueryResult2) },
+            };
+        }
+
+        public static bool operator !=(StorageFileQueryResult x, StorageFileQueryResult y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// A zero pointer maps to null without touching the marshaller. Any other pointer goes
         /// through MarshalInspectable, and the result is cast to this class, so an object of any
@@ -180,6 +201,26 @@ namespace Windows.Storage.Search
         /// </summary>
         private global::System.IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
 
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IStorageFolderQueryResult> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: the constructors chain here, and marshaling comes here for a native object of this class.</summary>
+        internal StorageFolderQueryResult(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IStorageFolderQueryResult))));
+            _defaultLazy = new global::System.Lazy<IStorageFolderQueryResult>(MakeStorageFolderQueryResult);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(IStorageQueryResultBase), new global::System.Lazy<IStorageQueryResultBase>(MakeStorageQueryResultBase) },
+            };
+        }
+
+        public static bool operator !=(StorageFolderQueryResult x, StorageFolderQueryResult y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Zero maps to null; otherwise the marshalled object must cast to
         /// StorageFolderQueryResult.
@@ -297,6 +338,26 @@ namespace Windows.Storage.Search
         /// </summary>
         private global::System.IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
 
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IStorageItemQueryResult> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: the constructors chain here, and marshaling comes here for a native object of this class.</summary>
+        internal StorageItemQueryResult(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IStorageItemQueryResult))));
+            _defaultLazy = new global::System.Lazy<IStorageItemQueryResult>(MakeStorageItemQueryResult);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(IStorageQueryResultBase), new global::System.Lazy<IStorageQueryResultBase>(MakeStorageQueryResultBase) },
+            };
+        }
+
+        public static bool operator !=(StorageItemQueryResult x, StorageItemQueryResult y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// A zero pointer gives null; other pointers are marshalled and cast to
         /// StorageItemQueryResult.
@@ -408,6 +469,21 @@ namespace Windows.Storage.Search
         /// </summary>
         private global::System.IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
 
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IStorageLibraryChangeTrackerTriggerDetails> _defaultLazy;
+
+        /// <summary>Wraps an object reference: the constructors chain here, and marshaling comes here for a native object of this class.</summary>
+        internal StorageLibraryChangeTrackerTriggerDetails(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IStorageLibraryChangeTrackerTriggerDetails))));
+            _defaultLazy = new global::System.Lazy<IStorageLibraryChangeTrackerTriggerDetails>(MakeStorageLibraryChangeTrackerTriggerDetails);
+        }
+
+        public static bool operator !=(StorageLibraryChangeTrackerTriggerDetails x, StorageLibraryChangeTrackerTriggerDetails y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Null for a zero pointer, else the marshalled object cast to this class.
         /// </summary>
@@ -471,6 +547,21 @@ namespace Windows.Storage.Search
         /// _inner first, else the NativeObject pointer.
         /// </summary>
         private global::System.IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IStorageLibraryContentChangedTriggerDetails> _defaultLazy;
+
+        /// <summary>Wraps an object reference: the constructors chain here, and marshaling comes here for a native object of this class.</summary>
+        internal StorageLibraryContentChangedTriggerDetails(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IStorageLibraryContentChangedTriggerDetails))));
+            _defaultLazy = new global::System.Lazy<IStorageLibraryContentChangedTriggerDetails>(MakeStorageLibraryContentChangedTriggerDetails);
+        }
+
+        public static bool operator !=(StorageLibraryContentChangedTriggerDetails x, StorageLibraryContentChangedTriggerDetails y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
 
         /// <summary>
         /// Zero gives null; other pointers are marshalled and cast.
@@ -546,6 +637,21 @@ namespace Windows.Storage.Search
         /// </summary>
         private global::System.IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
 
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IValueAndLanguage> _defaultLazy;
+
+        /// <summary>Wraps an object reference: the constructors chain here, and marshaling comes here for a native object of this class.</summary>
+        internal ValueAndLanguage(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IValueAndLanguage))));
+            _defaultLazy = new global::System.Lazy<IValueAndLanguage>(MakeValueAndLanguage);
+        }
+
+        public static bool operator !=(ValueAndLanguage x, ValueAndLanguage y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// A zero pointer yields null rather than an activated instance; only the public
         /// constructor creates a new native object.
@@ -612,6 +718,26 @@ namespace Windows.Storage.Provider
         /// _inner's pointer, else the NativeObject's.
         /// </summary>
         private global::System.IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<ICachedFileUpdaterUI> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: the constructors chain here, and marshaling comes here for a native object of this class.</summary>
+        internal CachedFileUpdaterUI(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(ICachedFileUpdaterUI))));
+            _defaultLazy = new global::System.Lazy<ICachedFileUpdaterUI>(MakeCachedFileUpdaterUI);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(ICachedFileUpdaterUI2), new global::System.Lazy<ICachedFileUpdaterUI2>(MakeCachedFileUpdaterUI2) },
+            };
+        }
+
+        public static bool operator !=(CachedFileUpdaterUI x, CachedFileUpdaterUI y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
 
         /// <summary>
         /// Zero gives null; otherwise the marshalled object is cast to CachedFileUpdaterUI.

@@ -1,0 +1,30 @@
+/*
+ * Calls a native folder's third interface. Slots: TryGetChangeTracker 6.
+ */
+using System;
+using System.Runtime.InteropServices;
+using WinRT;
+
+namespace ABI.Windows.Storage
+{
+    [DynamicInterfaceCastableImplementation]
+    internal unsafe interface IStorageFolder3 : global::Windows.Storage.IStorageFolder3
+    {
+        private static IntPtr GetThisPtr(object self) => ((IWinRTObject)self).GetObjectReferenceForType(typeof(global::Windows.Storage.IStorageFolder3).TypeHandle).ThisPtr;
+
+        global::Windows.Storage.StorageLibraryChangeTracker global::Windows.Storage.IStorageFolder3.TryGetChangeTracker()
+        {
+            var thisPtr = GetThisPtr(this);
+            IntPtr __retval = default;
+            try
+            {
+                ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>)(*(IntPtr**)thisPtr)[6])(thisPtr, &__retval));
+                return MarshalInspectable<global::Windows.Storage.StorageLibraryChangeTracker>.FromAbi(__retval);
+            }
+            finally
+            {
+                MarshalInspectable<global::Windows.Storage.StorageLibraryChangeTracker>.DisposeAbi(__retval);
+            }
+        }
+    }
+}

@@ -1,0 +1,11 @@
+namespace Windows.Storage.Pickers
+{
+    /// <summary>Picking a folder and continuing the app afterwards.</summary>
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
+    internal interface IFolderPicker2
+    {
+        global::Windows.Foundation.Collections.ValueSet ContinuationData { get; }
+        void PickFolderAndContinue();
+    }
+}
