@@ -1,10 +1,11 @@
 /*
  * Stand-in for the runtime support library: the mapped generic collections. A managed
  * IEnumerable<T> goes to native code as an IIterable<T> CCW whose iterators walk it; a native
- * IVectorView<T> comes to managed code as an IReadOnlyList<T>, a native IVector<T> as an IList<T>,
- * and a native IIterable<T> as an IEnumerable<T> that walks the native iterator. Elements cross as their ABI form:
- * HSTRINGs for strings, one byte for bool, interface pointers for objects, and blittable values
- * as they are.
+ * IVectorView<T> comes to managed code as an IReadOnlyList<T>, and a native IVector<T> as an
+ * IList<T>, a native IMapView<K, V> as an IReadOnlyDictionary<K, V>, and a native IIterable<T> cast
+ * to IEnumerable<T> is walked through its iterator. Elements cross as their ABI form: HSTRINGs for
+ * strings, one byte for bool, interface pointers for objects (an IKeyValuePair for a map's pairs),
+ * and blittable values as they are.
  */
 using System;
 using System.Collections;
@@ -34,8 +35,13 @@ namespace WinRT
             else Unsafe.Write(dest, value);
         }
 
+        private static readonly Func<IntPtr, T> FromKeyValuePair = typeof(T).IsGenericType && typeof(T).GetGenericTypeDefinition() == typeof(KeyValuePair<,>)
+            ? (Func<IntPtr, T>)typeof(KeyValuePairMarshaler).GetMethod(nameof(KeyValuePairMarshaler.FromAbi)).MakeGenericMethod(typeof(T).GetGenericArguments()).CreateDelegate(typeof(Func<IntPtr, T>))
+            : null;
+
         public static T FromAbi(void* src)
         {
+            if (FromKeyValuePair != null) return FromKeyValuePair(*(IntPtr*)src);
             if (IsString) return (T)(object)MarshalString.FromAbi(*(IntPtr*)src);
             if (IsBool) return (T)(object)(*(byte*)src != 0);
             if (IsObject) return typeof(T).IsInterface ? MarshalInterface<T>.FromAbi(*(IntPtr*)src) : MarshalInspectable<T>.FromAbi(*(IntPtr*)src);
@@ -46,6 +52,76 @@ namespace WinRT
         {
             if (IsString) MarshalString.DisposeAbi(*(IntPtr*)src);
             else if (IsObject) MarshalInspectable<object>.DisposeAbi(*(IntPtr*)src);
+        }
+    }
+
+    /// <summary>IKeyValuePair&lt;K, V&gt;, the element of a native map: Key is slot 6, Value slot 7.</summary>
+    internal static unsafe class KeyValuePairMarshaler
+    {
+        public static KeyValuePair<K, V> FromAbi<K, V>(IntPtr pair)
+        {
+            var key = stackalloc byte[ElementMarshaler<K>.AbiSize];
+            var value = stackalloc byte[ElementMarshaler<V>.AbiSize];
+            ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, void*, int>)(*(IntPtr**)pair)[6])(pair, key));
+            try
+            {
+                ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, void*, int>)(*(IntPtr**)pair)[7])(pair, value));
+                try
+                {
+                    return new KeyValuePair<K, V>(ElementMarshaler<K>.FromAbi(key), ElementMarshaler<V>.FromAbi(value));
+                }
+                finally
+                {
+                    ElementMarshaler<V>.DisposeAbi(value);
+                }
+            }
+            finally
+            {
+                ElementMarshaler<K>.DisposeAbi(key);
+            }
+        }
+
+        /// <summary>Walks a native IIterable&lt;T&gt;: First (slot 6), then the iterator's Current, HasCurrent and MoveNext (slots 6 to 8).</summary>
+        public static global::System.Collections.Generic.IEnumerable<T> Iterate<T>(IObjectReference iterable)
+        {
+            using var it = First(iterable);
+            while (Step(it.ThisPtr, 7))
+            {
+                yield return Current<T>(it.ThisPtr);
+                if (!Step(it.ThisPtr, 8))
+                {
+                    yield break;
+                }
+            }
+        }
+
+        private static ObjectReference<IUnknownVftbl> First(IObjectReference iterable)
+        {
+            IntPtr iterator = IntPtr.Zero;
+            var thisPtr = iterable.ThisPtr;
+            ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>)(*(IntPtr**)thisPtr)[6])(thisPtr, &iterator));
+            return ObjectReference<IUnknownVftbl>.Attach(ref iterator);
+        }
+
+        private static bool Step(IntPtr iterator, int slot)
+        {
+            byte result;
+            ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>)(*(IntPtr**)iterator)[slot])(iterator, &result));
+            return result != 0;
+        }
+
+        private static T Current<T>(IntPtr iterator)
+        {
+            var item = stackalloc byte[ElementMarshaler<T>.AbiSize];
+            ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, void*, int>)(*(IntPtr**)iterator)[6])(iterator, item));
+            try
+            {
+                return ElementMarshaler<T>.FromAbi(item);
+            }
+            finally
+            {
+                ElementMarshaler<T>.DisposeAbi(item);
+            }
         }
     }
 
@@ -209,6 +285,11 @@ namespace ABI.System.Collections.Generic
     [DynamicInterfaceCastableImplementation]
     internal unsafe interface IEnumerable<T> : global::System.Collections.Generic.IEnumerable<T>
     {
+        global::System.Collections.Generic.IEnumerator<T> global::System.Collections.Generic.IEnumerable<T>.GetEnumerator() =>
+            KeyValuePairMarshaler.Iterate<T>(((IWinRTObject)this).GetObjectReferenceForType(typeof(global::System.Collections.Generic.IEnumerable<T>).TypeHandle)).GetEnumerator();
+
+        IEnumerator IEnumerable.GetEnumerator() => ((global::System.Collections.Generic.IEnumerable<T>)this).GetEnumerator();
+
         public static readonly IntPtr AbiToProjectionVftablePtr = Create();
 
         private static IntPtr Create()
@@ -218,58 +299,6 @@ namespace ABI.System.Collections.Generic
             CollectionVtables.Iterables[vtable] = static enumerable => Wrappers.FromManaged(
                 new AbiIterator<T>((global::System.Collections.Generic.IEnumerable<T>)enumerable), GuidGenerator.GetIID(typeof(IEnumerator<T>)));
             return vtable;
-        }
-
-        global::System.Collections.Generic.IEnumerator<T> global::System.Collections.Generic.IEnumerable<T>.GetEnumerator()
-        {
-            var thisPtr = ((IWinRTObject)this).GetObjectReferenceForType(typeof(global::System.Collections.Generic.IEnumerable<T>).TypeHandle).ThisPtr;
-            IntPtr iterator;
-            ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>)(*(IntPtr**)thisPtr)[6])(thisPtr, &iterator));
-            return new NativeIterator(ObjectReference<IUnknownVftbl>.Attach(ref iterator));
-        }
-
-        IEnumerator IEnumerable.GetEnumerator() => ((global::System.Collections.Generic.IEnumerable<T>)this).GetEnumerator();
-
-        /// <summary>A native IIterator&lt;T&gt;: Current 6, HasCurrent 7, MoveNext 8; the first MoveNext reads HasCurrent.</summary>
-        private sealed class NativeIterator : global::System.Collections.Generic.IEnumerator<T>
-        {
-            private readonly IObjectReference _obj;
-            private bool _started;
-            private T _current;
-
-            public NativeIterator(IObjectReference obj) => _obj = obj;
-
-            public T Current => _current;
-
-            object IEnumerator.Current => _current;
-
-            public bool MoveNext()
-            {
-                var thisPtr = _obj.ThisPtr;
-                byte has;
-                ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>)(*(IntPtr**)thisPtr)[_started ? 8 : 7])(thisPtr, &has));
-                _started = true;
-                if (has == 0)
-                {
-                    _current = default;
-                    return false;
-                }
-                var item = stackalloc byte[ElementMarshaler<T>.AbiSize];
-                ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, void*, int>)(*(IntPtr**)thisPtr)[6])(thisPtr, item));
-                try
-                {
-                    _current = ElementMarshaler<T>.FromAbi(item);
-                }
-                finally
-                {
-                    ElementMarshaler<T>.DisposeAbi(item);
-                }
-                return true;
-            }
-
-            public void Reset() => throw new NotSupportedException();
-
-            public void Dispose() => _obj.Dispose();
         }
     }
 
@@ -281,6 +310,97 @@ namespace ABI.System.Collections.Generic
             (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, byte*, int>)&CollectionVtables.Do_Abi_get_HasCurrent_1,
             (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, byte*, int>)&CollectionVtables.Do_Abi_MoveNext_2,
             (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, uint, void*, uint*, int>)&CollectionVtables.Do_Abi_GetMany_3);
+    }
+
+    /// <summary>
+    /// IMapView&lt;K, V&gt; as IReadOnlyDictionary&lt;K, V&gt;: Lookup 6, Size 7, HasKey 8; its pairs
+    /// come from the map's IIterable&lt;IKeyValuePair&lt;K, V&gt;&gt;.
+    /// </summary>
+    [DynamicInterfaceCastableImplementation]
+    internal unsafe interface IReadOnlyDictionary<K, V> : global::System.Collections.Generic.IReadOnlyDictionary<K, V>
+    {
+        private IntPtr Map => ((IWinRTObject)this).GetObjectReferenceForType(typeof(global::System.Collections.Generic.IReadOnlyDictionary<K, V>).TypeHandle).ThisPtr;
+
+        private global::System.Collections.Generic.IEnumerable<KeyValuePair<K, V>> Pairs =>
+            KeyValuePairMarshaler.Iterate<KeyValuePair<K, V>>(((IWinRTObject)this).GetObjectReferenceForType(typeof(global::System.Collections.Generic.IEnumerable<KeyValuePair<K, V>>).TypeHandle));
+
+        /// <summary>Calls slot (key, out result) with the key in its ABI form.</summary>
+        private int Call(int slot, K key, void* result)
+        {
+            var abi = stackalloc byte[sizeof(long)];
+            ElementMarshaler<K>.ToAbi(key, abi);
+            try
+            {
+                var thisPtr = Map;
+                return ElementMarshaler<K>.AbiSize <= sizeof(int)
+                    ? ((delegate* unmanaged[Stdcall]<IntPtr, int, void*, int>)(*(IntPtr**)thisPtr)[slot])(thisPtr, *(int*)abi, result)
+                    : ((delegate* unmanaged[Stdcall]<IntPtr, long, void*, int>)(*(IntPtr**)thisPtr)[slot])(thisPtr, *(long*)abi, result);
+            }
+            finally
+            {
+                ElementMarshaler<K>.DisposeAbi(abi);
+            }
+        }
+
+        V global::System.Collections.Generic.IReadOnlyDictionary<K, V>.this[K key]
+        {
+            get
+            {
+                var value = stackalloc byte[ElementMarshaler<V>.AbiSize];
+                int hr = Call(6, key, value);
+                if (hr == ExceptionHelpers.E_BOUNDS)
+                {
+                    throw new KeyNotFoundException();
+                }
+                ExceptionHelpers.ThrowExceptionForHR(hr);
+                try
+                {
+                    return ElementMarshaler<V>.FromAbi(value);
+                }
+                finally
+                {
+                    ElementMarshaler<V>.DisposeAbi(value);
+                }
+            }
+        }
+
+        int global::System.Collections.Generic.IReadOnlyCollection<KeyValuePair<K, V>>.Count
+        {
+            get
+            {
+                uint size = 0;
+                var thisPtr = Map;
+                ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, uint*, int>)(*(IntPtr**)thisPtr)[7])(thisPtr, &size));
+                return (int)size;
+            }
+        }
+
+        bool global::System.Collections.Generic.IReadOnlyDictionary<K, V>.ContainsKey(K key)
+        {
+            byte found = 0;
+            ExceptionHelpers.ThrowExceptionForHR(Call(8, key, &found));
+            return found != 0;
+        }
+
+        bool global::System.Collections.Generic.IReadOnlyDictionary<K, V>.TryGetValue(K key, out V value)
+        {
+            var self = (global::System.Collections.Generic.IReadOnlyDictionary<K, V>)this;
+            if (!self.ContainsKey(key))
+            {
+                value = default;
+                return false;
+            }
+            value = self[key];
+            return true;
+        }
+
+        global::System.Collections.Generic.IEnumerable<K> global::System.Collections.Generic.IReadOnlyDictionary<K, V>.Keys => global::System.Linq.Enumerable.Select(Pairs, p => p.Key);
+
+        global::System.Collections.Generic.IEnumerable<V> global::System.Collections.Generic.IReadOnlyDictionary<K, V>.Values => global::System.Linq.Enumerable.Select(Pairs, p => p.Value);
+
+        global::System.Collections.Generic.IEnumerator<KeyValuePair<K, V>> global::System.Collections.Generic.IEnumerable<KeyValuePair<K, V>>.GetEnumerator() => Pairs.GetEnumerator();
+
+        IEnumerator IEnumerable.GetEnumerator() => Pairs.GetEnumerator();
     }
 
     /// <summary>

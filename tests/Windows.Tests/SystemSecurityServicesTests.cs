@@ -1,14 +1,21 @@
 using System;
 using System.Runtime.InteropServices;
+using Windows.Foundation;
 using Windows.Management;
 using Windows.Management.Workplace;
 using Windows.Perception;
 using Windows.Perception.Spatial;
 using Windows.Security.Authentication.OnlineId;
+using Windows.Security.Authentication.Web.Core;
 using Windows.Security.Authentication.Web.Provider;
+using Windows.Security.Credentials;
 using Windows.Security.Cryptography.Certificates;
 using Windows.Services.Maps;
 using Windows.Storage.Streams;
+using Windows.System.RemoteSystems;
+using Windows.System.Threading;
+using Windows.System.Threading.Core;
+using Windows.System.UserProfile;
 using System.Collections.Generic;
 using WinRT;
 using Xunit;
@@ -180,16 +187,16 @@ namespace Windows.Tests
             Assert.Equal(TrafficCongestion.Heavy, leg.TrafficCongestion);
         }
         [UnmanagedCallersOnly]
-        private static int GetAngularVelocity(IntPtr thisPtr, System.Numerics.Vector3* value)
+        private static int GetAngularVelocity(IntPtr thisPtr, global::System.Numerics.Vector3* value)
         {
-            *value = (System.Numerics.Vector3)NativeObject.Record(thisPtr, "get_AbsoluteAngularVelocityAxisAngle");
+            *value = (global::System.Numerics.Vector3)NativeObject.Record(thisPtr, "get_AbsoluteAngularVelocityAxisAngle");
             return 0;
         }
 
         [UnmanagedCallersOnly]
-        private static int GetAngularAcceleration(IntPtr thisPtr, System.Numerics.Vector3* value)
+        private static int GetAngularAcceleration(IntPtr thisPtr, global::System.Numerics.Vector3* value)
         {
-            *value = (System.Numerics.Vector3)NativeObject.Record(thisPtr, "get_AbsoluteAngularAccelerationAxisAngle");
+            *value = (global::System.Numerics.Vector3)NativeObject.Record(thisPtr, "get_AbsoluteAngularAccelerationAxisAngle");
             return 0;
         }
 
@@ -211,9 +218,9 @@ namespace Windows.Tests
         public void SpatialLocationAnchorAndTimestampReadTheirNativeObjects()
         {
             var location = new NativeObject("Windows.Perception.Spatial.SpatialLocation").Implement<ISpatialLocation>()
-                .Implement<ISpatialLocation2>((IntPtr)(delegate* unmanaged<IntPtr, System.Numerics.Vector3*, int>)&GetAngularVelocity, (IntPtr)(delegate* unmanaged<IntPtr, System.Numerics.Vector3*, int>)&GetAngularAcceleration);
-            location.Results["get_AbsoluteAngularVelocityAxisAngle"] = new System.Numerics.Vector3(1f, 2f, 3f);
-            location.Results["get_AbsoluteAngularAccelerationAxisAngle"] = new System.Numerics.Vector3(-1f, 0f, 0.5f);
+                .Implement<ISpatialLocation2>((IntPtr)(delegate* unmanaged<IntPtr, global::System.Numerics.Vector3*, int>)&GetAngularVelocity, (IntPtr)(delegate* unmanaged<IntPtr, global::System.Numerics.Vector3*, int>)&GetAngularAcceleration);
+            location.Results["get_AbsoluteAngularVelocityAxisAngle"] = new global::System.Numerics.Vector3(1f, 2f, 3f);
+            location.Results["get_AbsoluteAngularAccelerationAxisAngle"] = new global::System.Numerics.Vector3(-1f, 0f, 0.5f);
             var anchor = new NativeObject("Windows.Perception.Spatial.SpatialAnchor").Implement<ISpatialAnchor>()
                 .Implement<ISpatialAnchor2>((IntPtr)(delegate* unmanaged<IntPtr, byte*, int>)&GetRemovedByUser);
             anchor.Results["get_RemovedByUser"] = true;
@@ -225,8 +232,8 @@ namespace Windows.Tests
             var spatialAnchor = MarshalInspectable<object>.FromAbi(anchor.Identity) as SpatialAnchor;
             var perceptionTimestamp = MarshalInspectable<PerceptionTimestamp>.FromAbi(timestamp.Identity);
 
-            Assert.Equal(new System.Numerics.Vector3(1f, 2f, 3f), spatialLocation.AbsoluteAngularVelocityAxisAngle);
-            Assert.Equal(new System.Numerics.Vector3(-1f, 0f, 0.5f), spatialLocation.AbsoluteAngularAccelerationAxisAngle);
+            Assert.Equal(new global::System.Numerics.Vector3(1f, 2f, 3f), spatialLocation.AbsoluteAngularVelocityAxisAngle);
+            Assert.Equal(new global::System.Numerics.Vector3(-1f, 0f, 0.5f), spatialLocation.AbsoluteAngularAccelerationAxisAngle);
             Assert.True(spatialAnchor.RemovedByUser);
             Assert.Equal(TimeSpan.FromMilliseconds(16), perceptionTimestamp.SystemRelativeTargetTime);
         }
@@ -376,6 +383,209 @@ namespace Windows.Tests
             Assert.Equal(WebAccountProviderOperationKind.SignOutAccount, signOut.Kind);
             Assert.Throws<UnauthorizedAccessException>(() => signOut.ReportError(null));
             Assert.Equal(new[] { "ReportCompleted()", "get_Kind()", "ReportError(0x0)" }, operation.Calls);
+        }
+        [UnmanagedCallersOnly]
+        private static int CreateKindFilter(IntPtr thisPtr, IntPtr kinds, IntPtr* result)
+        {
+            var self = NativeObject.From(thisPtr);
+            self.Calls.Add(NativeObject.Call("Create", string.Join("|", NativeObject.ReadStrings(kinds))));
+            *result = ((NativeObject)self.Results["Create"]).GetRef(NativeObject.IID<IRemoteSystemKindFilter>());
+            return 0;
+        }
+
+        [Fact]
+        public void RemoteSystemKindFilterHandsItsKindsToTheFactoryAndSessionsClose()
+        {
+            var filter = new NativeObject("Windows.System.RemoteSystems.RemoteSystemKindFilter").Implement<IRemoteSystemKindFilter>().Implement<IRemoteSystemFilter>();
+            var factory = NativeObject.Factory("Windows.System.RemoteSystems.RemoteSystemKindFilter").Implement(GuidGenerator.GetIID(typeof(RemoteSystemKindFilter._IRemoteSystemKindFilterFactory)),
+                (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr*, int>)&CreateKindFilter);
+            factory.Results["Create"] = filter;
+            var session = new NativeObject("Windows.System.RemoteSystems.RemoteSystemSession").Implement<IRemoteSystemSession>()
+                .Implement<IDisposable>((IntPtr)(delegate* unmanaged<IntPtr, int>)&ReportCompleted);
+
+            var kindFilter = new RemoteSystemKindFilter(new[] { "Desktop", "Xbox" });
+            MarshalInspectable<RemoteSystemSession>.FromAbi(session.Identity).Dispose();
+
+            Assert.Equal("Create(Desktop|Xbox)", factory.Calls[^1]);
+            Assert.IsAssignableFrom<IRemoteSystemFilter>(kindFilter);
+            Assert.Equal(new[] { "ReportCompleted()" }, session.Calls);
+        }
+        [UnmanagedCallersOnly]
+        private static int CreateWorkItemWithPriority(IntPtr thisPtr, IntPtr handler, WorkItemPriority priority, IntPtr* result)
+        {
+            var self = NativeObject.From(thisPtr);
+            self.Calls.Add(NativeObject.Call("CreateWorkItemWithPriority", priority));
+            var action = (NativeObject)self.Results["Action"];
+            // The host runs the work item at once: Invoke is the delegate's slot 3.
+            int hr = ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)(*(IntPtr**)handler)[3])(handler, action[NativeObject.IID<IAsyncAction>()]);
+            *result = ((NativeObject)self.Results["CreateWorkItem"]).GetRef(NativeObject.IID<IPreallocatedWorkItem>());
+            return hr;
+        }
+
+        [Fact]
+        public void PreallocatedWorkItemHandsItsHandlerToTheNativeThreadPool()
+        {
+            var action = new NativeObject().Implement<IAsyncAction>();
+            var factory = NativeObject.Factory("Windows.System.Threading.Core.PreallocatedWorkItem").Implement(GuidGenerator.GetIID(typeof(PreallocatedWorkItem._IPreallocatedWorkItemFactory)),
+                IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, WorkItemPriority, IntPtr*, int>)&CreateWorkItemWithPriority);
+            factory.Results["Action"] = action;
+            factory.Results["CreateWorkItem"] = new NativeObject("Windows.System.Threading.Core.PreallocatedWorkItem").Implement<IPreallocatedWorkItem>();
+            IAsyncAction received = null;
+
+            var item = new PreallocatedWorkItem(operation => received = operation, WorkItemPriority.High);
+
+            Assert.Equal("CreateWorkItemWithPriority(High)", factory.Calls[^1]);
+            Assert.NotNull(received);
+            Assert.Throws<InvalidOperationException>(() => new PreallocatedWorkItem(operation => throw new InvalidOperationException(), WorkItemPriority.Low));
+        }
+        [UnmanagedCallersOnly]
+        private static int CreateWebAccountProvider(IntPtr thisPtr, IntPtr id, IntPtr displayName, IntPtr iconUri, IntPtr* result)
+        {
+            var self = NativeObject.From(thisPtr);
+            self.Calls.Add(NativeObject.Call("CreateWebAccountProvider", MarshalString.FromAbi(id), MarshalString.FromAbi(displayName), ABI.System.Uri.FromAbi(iconUri)));
+            *result = ((NativeObject)self.Results["CreateWebAccountProvider"]).GetRef(NativeObject.IID<IWebAccountProvider>());
+            return 0;
+        }
+
+        [Fact]
+        public void WebAccountProviderIsMadeWithItsIconUriAndReadsItsUser()
+        {
+            NativeObject.InstallUriClass();
+            var user = new NativeObject("Windows.System.User").Implement<Windows.System.IUser>();
+            var native = new NativeObject("Windows.Security.Credentials.WebAccountProvider").Implement<IWebAccountProvider>()
+                .Implement<IWebAccountProvider2>(IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetString)
+                .Implement<IWebAccountProvider3>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetObject);
+            native.Results["GetString"] = "login.example.test";
+            native.Results["GetObject"] = user;
+            var factory = NativeObject.Factory("Windows.Security.Credentials.WebAccountProvider").Implement(GuidGenerator.GetIID(typeof(WebAccountProvider._IWebAccountProviderFactory)),
+                (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr, IntPtr*, int>)&CreateWebAccountProvider);
+            factory.Results["CreateWebAccountProvider"] = native;
+
+            var provider = new WebAccountProvider("contoso", "Contoso", new Uri("https://example.test/icon.png"));
+
+            Assert.Equal("CreateWebAccountProvider(contoso, Contoso, https://example.test/icon.png)", factory.Calls[^1]);
+            Assert.Equal("login.example.test", provider.Authority);
+            Assert.Same(MarshalInspectable<Windows.System.User>.FromAbi(user.Identity), provider.User);
+        }
+        [UnmanagedCallersOnly]
+        private static int AddAccountPictureUpdated(IntPtr thisPtr, IntPtr handler, EventRegistrationToken* token)
+        {
+            var self = NativeObject.From(thisPtr);
+            self.Calls.Add("add_AccountPictureUpdated");
+            *token = new EventRegistrationToken { Value = 42 };
+            // The native monitor raises the event at once: Invoke(sender, args) is the delegate's slot 3.
+            var args = (NativeObject)self.Results["Args"];
+            return ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, int>)(*(IntPtr**)handler)[3])(handler, self.Identity, args.Identity);
+        }
+
+        [UnmanagedCallersOnly]
+        private static int RemoveAccountPictureUpdated(IntPtr thisPtr, EventRegistrationToken token)
+        {
+            NativeObject.Record(thisPtr, "remove_AccountPictureUpdated", token.Value);
+            return 0;
+        }
+
+        [Fact]
+        public void WebAccountMonitorSubscribesItsHandlerAndReceivesTheEvent()
+        {
+            var native = new NativeObject("Windows.Security.Authentication.Web.Core.WebAccountMonitor").Implement<IWebAccountMonitor>()
+                .Implement<IWebAccountMonitor2>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr, EventRegistrationToken*, int>)&AddAccountPictureUpdated, (IntPtr)(delegate* unmanaged<IntPtr, EventRegistrationToken, int>)&RemoveAccountPictureUpdated);
+            native.Results["Args"] = new NativeObject("Windows.Security.Authentication.Web.Core.WebAccountEventArgs").Implement<IWebAccountEventArgs>();
+            var monitor = MarshalInspectable<WebAccountMonitor>.FromAbi(native.Identity);
+            WebAccountMonitor sender = null;
+            WebAccountEventArgs received = null;
+            TypedEventHandler<WebAccountMonitor, WebAccountEventArgs> handler = (s, e) => (sender, received) = (s, e);
+
+            monitor.AccountPictureUpdated += handler;
+            monitor.AccountPictureUpdated -= handler;
+
+            Assert.Same(monitor, sender);
+            Assert.NotNull(received);
+            Assert.Equal(new[] { "add_AccountPictureUpdated", "remove_AccountPictureUpdated(42)" }, native.Calls);
+        }
+        // Keys of this test's own for the pair's and the iterator's interfaces, which are reached by pointer.
+        private static readonly Guid PairIid = new Guid("0d6c2a8b-3f1e-4b7a-9c5d-2e8f1a3b4c60");
+        private static readonly Guid IteratorIid = new Guid("5a9e1c7d-2b4f-4e8a-8d3c-6f1b2a9e0c71");
+
+        [UnmanagedCallersOnly]
+        private static int Lookup(IntPtr thisPtr, IntPtr key, IntPtr* value)
+        {
+            var entries = (Dictionary<string, NativeObject>)NativeObject.Record(thisPtr, "Lookup", MarshalString.FromAbi(key));
+            *value = IntPtr.Zero;
+            if (!entries.TryGetValue(MarshalString.FromAbi(key), out var found))
+            {
+                return ExceptionHelpers.E_BOUNDS;
+            }
+            *value = found.GetRef(typeof(IInspectable).GUID);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int HasKey(IntPtr thisPtr, IntPtr key, byte* found)
+        {
+            *found = (byte)(((Dictionary<string, NativeObject>)NativeObject.Record(thisPtr, "HasKey", MarshalString.FromAbi(key))).ContainsKey(MarshalString.FromAbi(key)) ? 1 : 0);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetCurrentPair(IntPtr thisPtr, IntPtr* pair)
+        {
+            *pair = ((NativeObject)NativeObject.Record(thisPtr, "Current")).GetRef(PairIid);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetHasCurrent(IntPtr thisPtr, byte* value)
+        {
+            *value = (byte)(NativeObject.From(thisPtr).Calls.Count < 2 ? 1 : 0);
+            NativeObject.Record(thisPtr, "HasCurrent");
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int MoveNextPair(IntPtr thisPtr, byte* value)
+        {
+            NativeObject.Record(thisPtr, "MoveNext");
+            *value = 0;
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int First(IntPtr thisPtr, IntPtr* iterator)
+        {
+            *iterator = ((NativeObject)NativeObject.Record(thisPtr, "First")).GetRef(IteratorIid);
+            return 0;
+        }
+
+        [Fact]
+        public void FirstSignInSettingsReadTheNativeMapAndItsPairs()
+        {
+            var value = new NativeObject();
+            var entries = new Dictionary<string, NativeObject> { ["Theme"] = value };
+            // A pair answers Key (slot 6) and Value (slot 7); an iterator Current, HasCurrent and MoveNext.
+            var pair = new NativeObject().Implement(PairIid, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetString, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetObject);
+            pair.Results["GetString"] = "Theme";
+            pair.Results["GetObject"] = value;
+            var iterator = new NativeObject().Implement(IteratorIid, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetCurrentPair,
+                (IntPtr)(delegate* unmanaged<IntPtr, byte*, int>)&GetHasCurrent, (IntPtr)(delegate* unmanaged<IntPtr, byte*, int>)&MoveNextPair);
+            iterator.Results["Current"] = pair;
+            var native = new NativeObject("Windows.System.UserProfile.FirstSignInSettings").Implement<IFirstSignInSettings>()
+                .Implement<IReadOnlyDictionary<string, object>>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr*, int>)&Lookup, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, byte*, int>)&HasKey)
+                .Implement<IEnumerable<KeyValuePair<string, object>>>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&First);
+            native.Results["Lookup"] = native.Results["HasKey"] = entries;
+            native.Results["First"] = iterator;
+            var settings = MarshalInspectable<FirstSignInSettings>.FromAbi(native.Identity);
+
+            var theme = settings["Theme"];
+            var found = settings.TryGetValue("Missing", out var missing);
+            var pairs = new List<KeyValuePair<string, object>>(settings);
+
+            Assert.Same(MarshalInspectable<object>.FromAbi(value.Identity), theme);
+            Assert.False(found);
+            Assert.Null(missing);
+            Assert.Throws<KeyNotFoundException>(() => settings["Missing"]);
+            Assert.Equal("Theme", Assert.Single(pairs).Key);
+            Assert.Same(theme, pairs[0].Value);
         }
     }
 }
