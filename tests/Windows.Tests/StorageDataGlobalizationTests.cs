@@ -8,6 +8,7 @@ using Windows.Data.Xml.Dom;
 using Windows.Foundation;
 using Windows.Storage;
 using Windows.Storage.FileProperties;
+using Windows.Storage.Pickers;
 using Windows.Globalization;
 using Windows.Globalization.Collation;
 using Windows.Globalization.DateTimeFormatting;
@@ -529,6 +530,38 @@ namespace Windows.Tests
             Assert.Equal(("image/png", 2048ul, 96u), (type, size, height));
             Assert.Equal(new[] { "RetrievePropertiesAsync(System.Video.FrameRate|System.Video.Compression)" }, video.Calls);
             Assert.Equal(new[] { "FailAndClose(Incomplete)" }, request.Calls);
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetUser(IntPtr thisPtr, IntPtr* user)
+        {
+            *user = ((NativeObject)NativeObject.Record(thisPtr, "User")).GetRef(NativeObject.IID<global::Windows.System.IUser>());
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int PickAndContinue(IntPtr thisPtr)
+        {
+            NativeObject.Record(thisPtr, "PickFolderAndContinue");
+            return 0;
+        }
+
+        [Fact]
+        public void FolderPickerIsActivatedAndReachesItsContinuationAndUserInterfaces()
+        {
+            var user = new NativeObject("Windows.System.User").Implement<global::Windows.System.IUser>();
+            var native = new NativeObject("Windows.Storage.Pickers.FolderPicker").Implement<IFolderPicker>()
+                .Implement<IFolderPicker2>(IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, int>)&PickAndContinue)
+                .Implement<IFolderPicker3>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetUser);
+            native.Results["User"] = user;
+            NativeObject.Factory("Windows.Storage.Pickers.FolderPicker").Results["ActivateInstance"] = native;
+
+            var picker = new FolderPicker();
+            picker.PickFolderAndContinue();
+            var pickedFor = picker.User;
+
+            Assert.Equal(new[] { "PickFolderAndContinue()", "User()" }, native.Calls);
+            Assert.Equal(user[NativeObject.IID<global::Windows.System.IUser>()], ((IWinRTObject)pickedFor).NativeObject.ThisPtr);
         }
     }
 }
