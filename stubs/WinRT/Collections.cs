@@ -2,7 +2,8 @@
  * Stand-in for the runtime support library: the mapped generic collections. A managed
  * IEnumerable<T> goes to native code as an IIterable<T> CCW whose iterators walk it; a native
  * IVectorView<T> comes to managed code as an IReadOnlyList<T>, and a native IVector<T> as an
- * IList<T>, a native IMapView<K, V> as an IReadOnlyDictionary<K, V>, and a native IIterable<T> cast
+ * IList<T>, a native IMapView<K, V> as an IReadOnlyDictionary<K, V>, a native IMap<K, V> as an
+ * IDictionary<K, V>, and a native IIterable<T> cast
  * to IEnumerable<T> is walked through its iterator. Elements cross as their ABI form: HSTRINGs for
  * strings, one byte for bool, interface pointers for objects (an IKeyValuePair for a map's pairs),
  * and blittable values as they are.
@@ -666,5 +667,185 @@ namespace ABI.System.Collections.Generic
         }
 
         IEnumerator IEnumerable.GetEnumerator() => ((global::System.Collections.Generic.IEnumerable<T>)this).GetEnumerator();
+    }
+
+    /// <summary>
+    /// IMap&lt;K, V&gt; as IDictionary&lt;K, V&gt;: Lookup 6, Size 7, HasKey 8, GetView 9, Insert 10, Remove 11,
+    /// Clear 12; its pairs come from the map's IIterable&lt;IKeyValuePair&lt;K, V&gt;&gt;. The pair collection
+    /// that IDictionary&lt;K, V&gt; inherits is served here too (TypeExtensions maps it to this helper).
+    /// </summary>
+    [DynamicInterfaceCastableImplementation]
+    internal unsafe interface IDictionary<K, V> : global::System.Collections.Generic.IDictionary<K, V>
+    {
+        private IntPtr Map => ((IWinRTObject)this).GetObjectReferenceForType(typeof(global::System.Collections.Generic.IDictionary<K, V>).TypeHandle).ThisPtr;
+
+        private global::System.Collections.Generic.IEnumerable<KeyValuePair<K, V>> Pairs =>
+            KeyValuePairMarshaler.Iterate<KeyValuePair<K, V>>(((IWinRTObject)this).GetObjectReferenceForType(typeof(global::System.Collections.Generic.IEnumerable<KeyValuePair<K, V>>).TypeHandle));
+
+        private static long ToAbi<T>(T value)
+        {
+            if (typeof(T) == typeof(float) || typeof(T) == typeof(double) || ElementMarshaler<T>.AbiSize > sizeof(long))
+            {
+                throw new NotSupportedException($"{typeof(T)} is not passed by value here.");
+            }
+            long abi = 0;
+            ElementMarshaler<T>.ToAbi(value, &abi);
+            return abi;
+        }
+
+        /// <summary>Calls slot (key, out result) with the key by value in its ABI form.</summary>
+        private int Call(int slot, K key, void* result)
+        {
+            long abi = ToAbi(key);
+            try
+            {
+                var thisPtr = Map;
+                return ElementMarshaler<K>.AbiSize <= sizeof(int)
+                    ? ((delegate* unmanaged[Stdcall]<IntPtr, int, void*, int>)(*(IntPtr**)thisPtr)[slot])(thisPtr, (int)abi, result)
+                    : ((delegate* unmanaged[Stdcall]<IntPtr, long, void*, int>)(*(IntPtr**)thisPtr)[slot])(thisPtr, abi, result);
+            }
+            finally
+            {
+                ElementMarshaler<K>.DisposeAbi(&abi);
+            }
+        }
+
+        private bool HasKey(K key)
+        {
+            byte found = 0;
+            ExceptionHelpers.ThrowExceptionForHR(Call(8, key, &found));
+            return found != 0;
+        }
+
+        /// <summary>Insert (slot 10): key and value by value, and whether an old value was replaced.</summary>
+        private void Insert(K key, V value)
+        {
+            long k = ToAbi(key), v = ToAbi(value);
+            try
+            {
+                byte replaced;
+                var thisPtr = Map;
+                ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, long, long, byte*, int>)(*(IntPtr**)thisPtr)[10])(thisPtr, k, v, &replaced));
+            }
+            finally
+            {
+                ElementMarshaler<K>.DisposeAbi(&k);
+                ElementMarshaler<V>.DisposeAbi(&v);
+            }
+        }
+
+        private void RemoveKey(K key)
+        {
+            long abi = ToAbi(key);
+            try
+            {
+                var thisPtr = Map;
+                ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, long, int>)(*(IntPtr**)thisPtr)[11])(thisPtr, abi));
+            }
+            finally
+            {
+                ElementMarshaler<K>.DisposeAbi(&abi);
+            }
+        }
+
+        V global::System.Collections.Generic.IDictionary<K, V>.this[K key]
+        {
+            get
+            {
+                var value = stackalloc byte[ElementMarshaler<V>.AbiSize];
+                int hr = Call(6, key, value);
+                if (hr == ExceptionHelpers.E_BOUNDS)
+                {
+                    throw new KeyNotFoundException();
+                }
+                ExceptionHelpers.ThrowExceptionForHR(hr);
+                try
+                {
+                    return ElementMarshaler<V>.FromAbi(value);
+                }
+                finally
+                {
+                    ElementMarshaler<V>.DisposeAbi(value);
+                }
+            }
+            set => Insert(key, value);
+        }
+
+        global::System.Collections.Generic.ICollection<K> global::System.Collections.Generic.IDictionary<K, V>.Keys => global::System.Linq.Enumerable.ToList(global::System.Linq.Enumerable.Select(Pairs, p => p.Key));
+
+        global::System.Collections.Generic.ICollection<V> global::System.Collections.Generic.IDictionary<K, V>.Values => global::System.Linq.Enumerable.ToList(global::System.Linq.Enumerable.Select(Pairs, p => p.Value));
+
+        bool global::System.Collections.Generic.IDictionary<K, V>.ContainsKey(K key) => HasKey(key);
+
+        void global::System.Collections.Generic.IDictionary<K, V>.Add(K key, V value)
+        {
+            if (HasKey(key))
+            {
+                throw new ArgumentException("An item with the same key has already been added.", nameof(key));
+            }
+            Insert(key, value);
+        }
+
+        bool global::System.Collections.Generic.IDictionary<K, V>.Remove(K key)
+        {
+            if (!HasKey(key))
+            {
+                return false;
+            }
+            RemoveKey(key);
+            return true;
+        }
+
+        bool global::System.Collections.Generic.IDictionary<K, V>.TryGetValue(K key, out V value)
+        {
+            var self = (global::System.Collections.Generic.IDictionary<K, V>)this;
+            if (!HasKey(key))
+            {
+                value = default;
+                return false;
+            }
+            value = self[key];
+            return true;
+        }
+
+        int global::System.Collections.Generic.ICollection<KeyValuePair<K, V>>.Count
+        {
+            get
+            {
+                uint size = 0;
+                var thisPtr = Map;
+                ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, uint*, int>)(*(IntPtr**)thisPtr)[7])(thisPtr, &size));
+                return (int)size;
+            }
+        }
+
+        bool global::System.Collections.Generic.ICollection<KeyValuePair<K, V>>.IsReadOnly => false;
+
+        void global::System.Collections.Generic.ICollection<KeyValuePair<K, V>>.Add(KeyValuePair<K, V> item) => ((global::System.Collections.Generic.IDictionary<K, V>)this).Add(item.Key, item.Value);
+
+        void global::System.Collections.Generic.ICollection<KeyValuePair<K, V>>.Clear()
+        {
+            var thisPtr = Map;
+            ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, int>)(*(IntPtr**)thisPtr)[12])(thisPtr));
+        }
+
+        bool global::System.Collections.Generic.ICollection<KeyValuePair<K, V>>.Contains(KeyValuePair<K, V> item) =>
+            ((global::System.Collections.Generic.IDictionary<K, V>)this).TryGetValue(item.Key, out var value) && EqualityComparer<V>.Default.Equals(value, item.Value);
+
+        void global::System.Collections.Generic.ICollection<KeyValuePair<K, V>>.CopyTo(KeyValuePair<K, V>[] array, int arrayIndex) => global::System.Linq.Enumerable.ToList(Pairs).CopyTo(array, arrayIndex);
+
+        bool global::System.Collections.Generic.ICollection<KeyValuePair<K, V>>.Remove(KeyValuePair<K, V> item)
+        {
+            if (!((global::System.Collections.Generic.ICollection<KeyValuePair<K, V>>)this).Contains(item))
+            {
+                return false;
+            }
+            RemoveKey(item.Key);
+            return true;
+        }
+
+        global::System.Collections.Generic.IEnumerator<KeyValuePair<K, V>> global::System.Collections.Generic.IEnumerable<KeyValuePair<K, V>>.GetEnumerator() => Pairs.GetEnumerator();
+
+        IEnumerator IEnumerable.GetEnumerator() => Pairs.GetEnumerator();
     }
 }

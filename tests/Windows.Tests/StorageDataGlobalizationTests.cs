@@ -563,5 +563,83 @@ namespace Windows.Tests
             Assert.Equal(new[] { "PickFolderAndContinue()", "User()" }, native.Calls);
             Assert.Equal(user[NativeObject.IID<global::Windows.System.IUser>()], ((IWinRTObject)pickedFor).NativeObject.ThisPtr);
         }
+
+        private static Dictionary<string, IntPtr> MapOf(IntPtr thisPtr) => (Dictionary<string, IntPtr>)NativeObject.From(thisPtr).Results["Map"];
+
+        [UnmanagedCallersOnly]
+        private static int MapLookup(IntPtr thisPtr, IntPtr key, IntPtr* value)
+        {
+            var name = MarshalString.FromAbi(key);
+            NativeObject.Record(thisPtr, "Lookup", name);
+            if (!MapOf(thisPtr).TryGetValue(name, out *value))
+            {
+                return ExceptionHelpers.E_BOUNDS;
+            }
+            Unknown.AddRef(*value);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int MapSize(IntPtr thisPtr, uint* size)
+        {
+            NativeObject.Record(thisPtr, "Size");
+            *size = (uint)MapOf(thisPtr).Count;
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int MapHasKey(IntPtr thisPtr, IntPtr key, byte* found)
+        {
+            var name = MarshalString.FromAbi(key);
+            NativeObject.Record(thisPtr, "HasKey", name);
+            *found = MapOf(thisPtr).ContainsKey(name) ? (byte)1 : (byte)0;
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int MapInsert(IntPtr thisPtr, IntPtr key, IntPtr value, byte* replaced)
+        {
+            var name = MarshalString.FromAbi(key);
+            NativeObject.Record(thisPtr, "Insert", name, value);
+            *replaced = MapOf(thisPtr).ContainsKey(name) ? (byte)1 : (byte)0;
+            Unknown.AddRef(value);
+            MapOf(thisPtr)[name] = value;
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int MapRemove(IntPtr thisPtr, IntPtr key)
+        {
+            var name = MarshalString.FromAbi(key);
+            NativeObject.Record(thisPtr, "Remove", name);
+            MapOf(thisPtr).Remove(name);
+            return 0;
+        }
+
+        [Fact]
+        public void CompositeValueKeepsItsEntriesInTheNativeMap()
+        {
+            var native = new NativeObject("Windows.Storage.ApplicationDataCompositeValue").Implement<global::Windows.Foundation.Collections.IPropertySet>()
+                .Implement<IDictionary<string, object>>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr*, int>)&MapLookup, (IntPtr)(delegate* unmanaged<IntPtr, uint*, int>)&MapSize,
+                    (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, byte*, int>)&MapHasKey, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr, byte*, int>)&MapInsert,
+                    (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&MapRemove);
+            native.Results["Map"] = new Dictionary<string, IntPtr>();
+            NativeObject.Factory("Windows.Storage.ApplicationDataCompositeValue").Results["ActivateInstance"] = native;
+            var stored = new NativeObject();
+            var value = MarshalInspectable<object>.FromAbi(stored.Identity);
+
+            var composite = new global::Windows.Storage.ApplicationDataCompositeValue();
+            composite.Add("theme", value);
+            var read = composite["theme"];
+            var count = composite.Count;
+            var removed = composite.Remove("theme");
+            Assert.Throws<KeyNotFoundException>(() => composite["theme"]);
+            var duplicate = composite.TryGetValue("theme", out var none);
+
+            Assert.Equal(new[] { "HasKey(theme)", NativeObject.Call("Insert", "theme", stored.Identity), "Lookup(theme)", "Size()", "HasKey(theme)", "Remove(theme)", "Lookup(theme)", "HasKey(theme)" }, native.Calls);
+            Assert.Same(value, read);
+            Assert.Equal((1, true, false), (count, removed, duplicate));
+            Assert.Null(none);
+        }
     }
 }
