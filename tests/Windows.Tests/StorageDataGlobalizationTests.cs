@@ -641,5 +641,27 @@ namespace Windows.Tests
             Assert.Equal((1, true, false), (count, removed, duplicate));
             Assert.Null(none);
         }
+
+        [UnmanagedCallersOnly]
+        private static int RejectXml(IntPtr thisPtr, IntPtr xml)
+        {
+            NativeObject.Record(thisPtr, "LoadXml", MarshalString.FromAbi(xml));
+            return ExceptionHelpers.E_INVALIDARG;
+        }
+
+        [Fact]
+        public void NativeFailuresSurfaceAsExceptions()
+        {
+            var document = new NativeObject("Windows.Data.Xml.Dom.XmlDocument").Implement<IXmlDocument>()
+                .Implement<IXmlDocumentIO>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&RejectXml);
+            var withoutDefault = new NativeObject("Windows.Data.Xml.Dom.XmlDocument").Implement<IXmlDocumentIO>();
+
+            var loaded = MarshalInspectable<XmlDocument>.FromAbi(document.Identity);
+
+            Assert.Throws<ArgumentException>(() => loaded.LoadXml("<unclosed>"));
+            Assert.Equal(new[] { "LoadXml(<unclosed>)" }, document.Calls);
+            var wrapping = Record.Exception(() => MarshalInspectable<XmlDocument>.FromAbi(withoutDefault.Identity));
+            Assert.IsType<InvalidCastException>(wrapping.InnerException ?? wrapping);
+        }
     }
 }
