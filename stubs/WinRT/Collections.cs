@@ -6,7 +6,7 @@
  * IDictionary<K, V>, and a native IIterable<T> cast
  * to IEnumerable<T> is walked through its iterator. Elements cross as their ABI form: HSTRINGs for
  * strings, one byte for bool, interface pointers for objects (an IKeyValuePair for a map's pairs),
- * and blittable values as they are.
+ * a struct that holds strings as its ABI struct, and blittable values as they are.
  */
 using System;
 using System.Collections;
@@ -25,12 +25,24 @@ namespace WinRT
         private static readonly bool IsBool = typeof(T) == typeof(bool);
         private static readonly bool IsObject = RuntimeHelpers.IsReferenceOrContainsReferences<T>();
 
-        public static readonly int AbiSize = IsString || IsObject ? IntPtr.Size : IsBool ? 1 : Unsafe.SizeOf<T>();
+        /// <summary>
+        /// A projected struct that holds strings crosses as its ABI struct: the helper type's static
+        /// FromAbi(IntPtr), ToAbi(T, IntPtr) and DisposeAbi(IntPtr) read, write and release it in place.
+        /// </summary>
+        private static readonly Type AbiStruct = typeof(T).IsValueType && IsObject && !(typeof(T).IsGenericType && typeof(T).GetGenericTypeDefinition() == typeof(KeyValuePair<,>))
+            ? TypeExtensions.FindHelperType(typeof(T)) : null;
+
+        public static readonly int AbiSize = AbiStruct != null ? Marshal.SizeOf(AbiStruct) : IsString || IsObject ? IntPtr.Size : IsBool ? 1 : Unsafe.SizeOf<T>();
+
+        private static readonly Func<IntPtr, T> StructFromAbi = AbiStruct?.GetMethod("FromAbi", new[] { typeof(IntPtr) })?.CreateDelegate<Func<IntPtr, T>>();
+        private static readonly Action<T, IntPtr> StructToAbi = AbiStruct?.GetMethod("ToAbi", new[] { typeof(T), typeof(IntPtr) })?.CreateDelegate<Action<T, IntPtr>>();
+        private static readonly Action<IntPtr> StructDisposeAbi = AbiStruct?.GetMethod("DisposeAbi", new[] { typeof(IntPtr) })?.CreateDelegate<Action<IntPtr>>();
 
         /// <summary>Writes the ABI form of value to dest; the receiver owns what is written.</summary>
         public static void ToAbi(T value, void* dest)
         {
-            if (IsString) *(IntPtr*)dest = MarshalString.FromManaged((string)(object)value);
+            if (StructToAbi != null) StructToAbi(value, (IntPtr)dest);
+            else if (IsString) *(IntPtr*)dest = MarshalString.FromManaged((string)(object)value);
             else if (IsBool) *(byte*)dest = (byte)((bool)(object)value ? 1 : 0);
             else if (IsObject) *(IntPtr*)dest = typeof(T).IsInterface ? MarshalInterface<T>.FromManaged(value) : MarshalInspectable<T>.FromManaged(value);
             else Unsafe.Write(dest, value);
@@ -42,6 +54,7 @@ namespace WinRT
 
         public static T FromAbi(void* src)
         {
+            if (StructFromAbi != null) return StructFromAbi((IntPtr)src);
             if (FromKeyValuePair != null) return FromKeyValuePair(*(IntPtr*)src);
             if (IsString) return (T)(object)MarshalString.FromAbi(*(IntPtr*)src);
             if (IsBool) return (T)(object)(*(byte*)src != 0);
@@ -51,7 +64,8 @@ namespace WinRT
 
         public static void DisposeAbi(void* src)
         {
-            if (IsString) MarshalString.DisposeAbi(*(IntPtr*)src);
+            if (StructDisposeAbi != null) StructDisposeAbi((IntPtr)src);
+            else if (IsString) MarshalString.DisposeAbi(*(IntPtr*)src);
             else if (IsObject) MarshalInspectable<object>.DisposeAbi(*(IntPtr*)src);
         }
     }

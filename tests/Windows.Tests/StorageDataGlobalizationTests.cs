@@ -7,6 +7,7 @@ using Windows.Data.Text;
 using Windows.Data.Xml.Dom;
 using Windows.Foundation;
 using Windows.Storage;
+using Windows.Storage.AccessCache;
 using Windows.Storage.FileProperties;
 using Windows.Storage.Pickers;
 using Windows.Globalization;
@@ -662,6 +663,37 @@ namespace Windows.Tests
             Assert.Equal(new[] { "LoadXml(<unclosed>)" }, document.Calls);
             var wrapping = Record.Exception(() => MarshalInspectable<XmlDocument>.FromAbi(withoutDefault.Identity));
             Assert.IsType<InvalidCastException>(wrapping.InnerException ?? wrapping);
+        }
+
+        [UnmanagedCallersOnly]
+        private static int EntryAt(IntPtr thisPtr, uint index, IntPtr* entry)
+        {
+            var entries = (string[])NativeObject.Record(thisPtr, "GetAt", index);
+            entry[0] = MarshalString.FromManaged(entries[index]);
+            entry[1] = MarshalString.FromManaged("meta" + index);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int EntryCount(IntPtr thisPtr, uint* size)
+        {
+            *size = (uint)((string[])NativeObject.Record(thisPtr, "Size")).Length;
+            return 0;
+        }
+
+        [Fact]
+        public void AccessListEntriesAreReadAsTokenAndMetadataStrings()
+        {
+            var native = new NativeObject("Windows.Storage.AccessCache.AccessListEntryView")
+                .Implement<IReadOnlyList<AccessListEntry>>((IntPtr)(delegate* unmanaged<IntPtr, uint, IntPtr*, int>)&EntryAt, (IntPtr)(delegate* unmanaged<IntPtr, uint*, int>)&EntryCount);
+            native.Results["GetAt"] = native.Results["Size"] = new[] { "token-a", "token-b" };
+
+            var view = MarshalInspectable<AccessListEntryView>.FromAbi(native.Identity);
+            var (count, second) = (view.Count, view[1]);
+
+            Assert.Equal(new[] { "Size()", "GetAt(1)" }, native.Calls);
+            Assert.Equal(2, count);
+            Assert.Equal(("token-b", "meta1"), (second.Token, second.Metadata));
         }
     }
 }
