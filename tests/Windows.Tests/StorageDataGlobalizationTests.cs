@@ -4,7 +4,12 @@ using System.Collections.Generic;
 using System.Linq;
 using Windows.Data.Json;
 using Windows.Data.Text;
+using Windows.Data.Xml.Dom;
 using Windows.Foundation;
+using Windows.Storage;
+using Windows.Storage.AccessCache;
+using Windows.Storage.FileProperties;
+using Windows.Storage.Pickers;
 using Windows.Globalization;
 using Windows.Globalization.Collation;
 using Windows.Globalization.DateTimeFormatting;
@@ -397,6 +402,298 @@ namespace Windows.Tests
             {
                 MarshalInterface<IAlternateWordForm>.DisposeAbi(ptr);
             }
+        }
+
+        [UnmanagedCallersOnly]
+        private static int TakeString(IntPtr thisPtr, IntPtr value)
+        {
+            NativeObject.Record(thisPtr, "LoadXml", MarshalString.FromAbi(value));
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int FirstChild(IntPtr thisPtr, IntPtr* node)
+        {
+            *node = ((NativeObject)NativeObject.Record(thisPtr, "FirstChild")).GetRef(NativeObject.IID<IXmlNode>());
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int AppendChild(IntPtr thisPtr, IntPtr child, IntPtr* result)
+        {
+            NativeObject.Record(thisPtr, "AppendChild", child);
+            Unknown.AddRef(child);
+            *result = child;
+            return 0;
+        }
+
+        [Fact]
+        public void XmlDocumentLoadsTextAndEditsItsTreeThroughTheNativeDocument()
+        {
+            IntPtr getString = (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetString;
+            var element = new NativeObject("Windows.Data.Xml.Dom.XmlElement").Implement<IXmlElement>().Implement<IXmlNode>();
+            var nodeSlots = new IntPtr[17];
+            nodeSlots[12 - 6] = (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&FirstChild;
+            nodeSlots[16] = (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr*, int>)&AppendChild;
+            var native = new NativeObject("Windows.Data.Xml.Dom.XmlDocument").Implement<IXmlDocument>()
+                .Implement<IXmlDocumentIO>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&TakeString)
+                .Implement<IXmlNode>(nodeSlots)
+                .Implement<IXmlNodeSerializer>(getString);
+            native.Results["FirstChild"] = element;
+            native.Results["GetString"] = "<root><item/></root>";
+            NativeObject.Factory("Windows.Data.Xml.Dom.XmlDocument").Results["ActivateInstance"] = native;
+            var item = new NativeObject().Implement<IXmlNode>();
+
+            var document = new XmlDocument();
+            document.LoadXml("<root/>");
+            var root = document.FirstChild;
+            var itemNode = MarshalInterface<IXmlNode>.FromAbi(item.Identity);
+            var appended = document.AppendChild(itemNode);
+            var xml = document.GetXml();
+
+            Assert.Equal(new[] { "LoadXml(<root/>)", "FirstChild()", NativeObject.Call("AppendChild", item[NativeObject.IID<IXmlNode>()]), "GetString()" }, native.Calls);
+            Assert.IsType<XmlElement>(root);
+            Assert.Same(itemNode, appended);
+            Assert.Equal("<root><item/></root>", xml);
+        }
+
+        private sealed class ManagedInstruction : IXmlProcessingInstruction
+        {
+            public string Data { get; set; }
+        }
+
+        [Fact]
+        public void NativeCallerSetsAManagedProcessingInstructionsDataThroughTheBuiltVtable()
+        {
+            var instruction = new ManagedInstruction();
+            var ptr = MarshalInterface<IXmlProcessingInstruction>.FromManaged(instruction);
+            var data = MarshalString.FromManaged("href=\"style.css\"");
+            try
+            {
+                var hr = ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)(*(IntPtr**)ptr)[8])(ptr, data);
+
+                Assert.Equal(0, hr);
+                Assert.Equal("href=\"style.css\"", instruction.Data);
+            }
+            finally
+            {
+                MarshalString.DisposeAbi(data);
+                MarshalInterface<IXmlProcessingInstruction>.DisposeAbi(ptr);
+            }
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetUInt(IntPtr thisPtr, uint* value)
+        {
+            *value = (uint)NativeObject.Record(thisPtr, "GetUInt");
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int RetrieveProperties(IntPtr thisPtr, IntPtr names, IntPtr* operation)
+        {
+            NativeObject.Record(thisPtr, "RetrievePropertiesAsync", string.Join("|", NativeObject.ReadStrings(names)));
+            *operation = IntPtr.Zero;
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int FailAndClose(IntPtr thisPtr, StreamedFileFailureMode mode)
+        {
+            NativeObject.Record(thisPtr, "FailAndClose", mode);
+            return 0;
+        }
+
+        [Fact]
+        public void StorageObjectsFromNativeReachTheirThumbnailPropertyAndRequestInterfaces()
+        {
+            IntPtr getString = (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetString, getULong = (IntPtr)(delegate* unmanaged<IntPtr, ulong*, int>)&GetULong;
+            var thumbnail = new NativeObject("Windows.Storage.FileProperties.StorageItemThumbnail").Implement<IRandomAccessStreamWithContentType>()
+                .Implement<IRandomAccessStream>(getULong)
+                .Implement<IContentTypeProvider>(getString)
+                .Implement<IThumbnailProperties>(IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, uint*, int>)&GetUInt)
+                .Implement<IDisposable>((IntPtr)(delegate* unmanaged<IntPtr, int>)&Close);
+            thumbnail.Results["get"] = 2048ul;
+            thumbnail.Results["GetString"] = "image/png";
+            thumbnail.Results["GetUInt"] = 96u;
+            var video = new NativeObject("Windows.Storage.FileProperties.VideoProperties").Implement<IVideoProperties>()
+                .Implement<IStorageItemExtraProperties>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr*, int>)&RetrieveProperties);
+            var request = new NativeObject("Windows.Storage.StreamedFileDataRequest").Implement<IOutputStream>()
+                .Implement<IStreamedFileDataRequest>((IntPtr)(delegate* unmanaged<IntPtr, StreamedFileFailureMode, int>)&FailAndClose);
+
+            var image = MarshalInspectable<StorageItemThumbnail>.FromAbi(thumbnail.Identity);
+            var (type, size, height) = (image.ContentType, image.Size, image.OriginalHeight);
+            image.Dispose();
+            MarshalInspectable<VideoProperties>.FromAbi(video.Identity).RetrievePropertiesAsync(new[] { "System.Video.FrameRate", "System.Video.Compression" });
+            MarshalInspectable<StreamedFileDataRequest>.FromAbi(request.Identity).FailAndClose(StreamedFileFailureMode.Incomplete);
+
+            Assert.Equal(new[] { "GetString()", "get()", "GetUInt()", "Close()" }, thumbnail.Calls);
+            Assert.Equal(("image/png", 2048ul, 96u), (type, size, height));
+            Assert.Equal(new[] { "RetrievePropertiesAsync(System.Video.FrameRate|System.Video.Compression)" }, video.Calls);
+            Assert.Equal(new[] { "FailAndClose(Incomplete)" }, request.Calls);
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetUser(IntPtr thisPtr, IntPtr* user)
+        {
+            *user = ((NativeObject)NativeObject.Record(thisPtr, "User")).GetRef(NativeObject.IID<global::Windows.System.IUser>());
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int PickAndContinue(IntPtr thisPtr)
+        {
+            NativeObject.Record(thisPtr, "PickFolderAndContinue");
+            return 0;
+        }
+
+        [Fact]
+        public void FolderPickerIsActivatedAndReachesItsContinuationAndUserInterfaces()
+        {
+            var user = new NativeObject("Windows.System.User").Implement<global::Windows.System.IUser>();
+            var native = new NativeObject("Windows.Storage.Pickers.FolderPicker").Implement<IFolderPicker>()
+                .Implement<IFolderPicker2>(IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, int>)&PickAndContinue)
+                .Implement<IFolderPicker3>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetUser);
+            native.Results["User"] = user;
+            NativeObject.Factory("Windows.Storage.Pickers.FolderPicker").Results["ActivateInstance"] = native;
+
+            var picker = new FolderPicker();
+            picker.PickFolderAndContinue();
+            var pickedFor = picker.User;
+
+            Assert.Equal(new[] { "PickFolderAndContinue()", "User()" }, native.Calls);
+            Assert.Equal(user[NativeObject.IID<global::Windows.System.IUser>()], ((IWinRTObject)pickedFor).NativeObject.ThisPtr);
+        }
+
+        private static Dictionary<string, IntPtr> MapOf(IntPtr thisPtr) => (Dictionary<string, IntPtr>)NativeObject.From(thisPtr).Results["Map"];
+
+        [UnmanagedCallersOnly]
+        private static int MapLookup(IntPtr thisPtr, IntPtr key, IntPtr* value)
+        {
+            var name = MarshalString.FromAbi(key);
+            NativeObject.Record(thisPtr, "Lookup", name);
+            if (!MapOf(thisPtr).TryGetValue(name, out *value))
+            {
+                return ExceptionHelpers.E_BOUNDS;
+            }
+            Unknown.AddRef(*value);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int MapSize(IntPtr thisPtr, uint* size)
+        {
+            NativeObject.Record(thisPtr, "Size");
+            *size = (uint)MapOf(thisPtr).Count;
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int MapHasKey(IntPtr thisPtr, IntPtr key, byte* found)
+        {
+            var name = MarshalString.FromAbi(key);
+            NativeObject.Record(thisPtr, "HasKey", name);
+            *found = MapOf(thisPtr).ContainsKey(name) ? (byte)1 : (byte)0;
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int MapInsert(IntPtr thisPtr, IntPtr key, IntPtr value, byte* replaced)
+        {
+            var name = MarshalString.FromAbi(key);
+            NativeObject.Record(thisPtr, "Insert", name, value);
+            *replaced = MapOf(thisPtr).ContainsKey(name) ? (byte)1 : (byte)0;
+            Unknown.AddRef(value);
+            MapOf(thisPtr)[name] = value;
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int MapRemove(IntPtr thisPtr, IntPtr key)
+        {
+            var name = MarshalString.FromAbi(key);
+            NativeObject.Record(thisPtr, "Remove", name);
+            MapOf(thisPtr).Remove(name);
+            return 0;
+        }
+
+        [Fact]
+        public void CompositeValueKeepsItsEntriesInTheNativeMap()
+        {
+            var native = new NativeObject("Windows.Storage.ApplicationDataCompositeValue").Implement<global::Windows.Foundation.Collections.IPropertySet>()
+                .Implement<IDictionary<string, object>>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr*, int>)&MapLookup, (IntPtr)(delegate* unmanaged<IntPtr, uint*, int>)&MapSize,
+                    (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, byte*, int>)&MapHasKey, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr, byte*, int>)&MapInsert,
+                    (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&MapRemove);
+            native.Results["Map"] = new Dictionary<string, IntPtr>();
+            NativeObject.Factory("Windows.Storage.ApplicationDataCompositeValue").Results["ActivateInstance"] = native;
+            var stored = new NativeObject();
+            var value = MarshalInspectable<object>.FromAbi(stored.Identity);
+
+            var composite = new global::Windows.Storage.ApplicationDataCompositeValue();
+            composite.Add("theme", value);
+            var read = composite["theme"];
+            var count = composite.Count;
+            var removed = composite.Remove("theme");
+            Assert.Throws<KeyNotFoundException>(() => composite["theme"]);
+            var duplicate = composite.TryGetValue("theme", out var none);
+
+            Assert.Equal(new[] { "HasKey(theme)", NativeObject.Call("Insert", "theme", stored.Identity), "Lookup(theme)", "Size()", "HasKey(theme)", "Remove(theme)", "Lookup(theme)", "HasKey(theme)" }, native.Calls);
+            Assert.Same(value, read);
+            Assert.Equal((1, true, false), (count, removed, duplicate));
+            Assert.Null(none);
+        }
+
+        [UnmanagedCallersOnly]
+        private static int RejectXml(IntPtr thisPtr, IntPtr xml)
+        {
+            NativeObject.Record(thisPtr, "LoadXml", MarshalString.FromAbi(xml));
+            return ExceptionHelpers.E_INVALIDARG;
+        }
+
+        [Fact]
+        public void NativeFailuresSurfaceAsExceptions()
+        {
+            var document = new NativeObject("Windows.Data.Xml.Dom.XmlDocument").Implement<IXmlDocument>()
+                .Implement<IXmlDocumentIO>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&RejectXml);
+            var withoutDefault = new NativeObject("Windows.Data.Xml.Dom.XmlDocument").Implement<IXmlDocumentIO>();
+
+            var loaded = MarshalInspectable<XmlDocument>.FromAbi(document.Identity);
+
+            Assert.Throws<ArgumentException>(() => loaded.LoadXml("<unclosed>"));
+            Assert.Equal(new[] { "LoadXml(<unclosed>)" }, document.Calls);
+            var wrapping = Record.Exception(() => MarshalInspectable<XmlDocument>.FromAbi(withoutDefault.Identity));
+            Assert.IsType<InvalidCastException>(wrapping.InnerException ?? wrapping);
+        }
+
+        [UnmanagedCallersOnly]
+        private static int EntryAt(IntPtr thisPtr, uint index, IntPtr* entry)
+        {
+            var entries = (string[])NativeObject.Record(thisPtr, "GetAt", index);
+            entry[0] = MarshalString.FromManaged(entries[index]);
+            entry[1] = MarshalString.FromManaged("meta" + index);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int EntryCount(IntPtr thisPtr, uint* size)
+        {
+            *size = (uint)((string[])NativeObject.Record(thisPtr, "Size")).Length;
+            return 0;
+        }
+
+        [Fact]
+        public void AccessListEntriesAreReadAsTokenAndMetadataStrings()
+        {
+            var native = new NativeObject("Windows.Storage.AccessCache.AccessListEntryView")
+                .Implement<IReadOnlyList<AccessListEntry>>((IntPtr)(delegate* unmanaged<IntPtr, uint, IntPtr*, int>)&EntryAt, (IntPtr)(delegate* unmanaged<IntPtr, uint*, int>)&EntryCount);
+            native.Results["GetAt"] = native.Results["Size"] = new[] { "token-a", "token-b" };
+
+            var view = MarshalInspectable<AccessListEntryView>.FromAbi(native.Identity);
+            var (count, second) = (view.Count, view[1]);
+
+            Assert.Equal(new[] { "Size()", "GetAt(1)" }, native.Calls);
+            Assert.Equal(2, count);
+            Assert.Equal(("token-b", "meta1"), (second.Token, second.Metadata));
         }
     }
 }
