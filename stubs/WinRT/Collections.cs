@@ -494,29 +494,11 @@ namespace ABI.System.Collections.Generic
         }
     }
 
-    /// <summary>
-    /// Count, which IReadOnlyList&lt;T&gt; and IReadOnlyDictionary&lt;K, V&gt; inherit: the Size (slot 7) of
-    /// the native vector view, or of the native map view where T is a key-value pair.
-    /// </summary>
+    /// <summary>Count, which IReadOnlyList&lt;T&gt; inherits, read from the native vector view's Size.</summary>
     [DynamicInterfaceCastableImplementation]
-    internal unsafe interface IReadOnlyCollection<T> : global::System.Collections.Generic.IReadOnlyCollection<T>
+    internal interface IReadOnlyCollection<T> : global::System.Collections.Generic.IReadOnlyCollection<T>
     {
-        int global::System.Collections.Generic.IReadOnlyCollection<T>.Count
-        {
-            get
-            {
-                var t = typeof(T);
-                if (!t.IsGenericType || t.GetGenericTypeDefinition() != typeof(KeyValuePair<,>))
-                {
-                    return IReadOnlyList<T>.ViewOf(this).Count;
-                }
-                var map = typeof(global::System.Collections.Generic.IReadOnlyDictionary<,>).MakeGenericType(t.GetGenericArguments());
-                var thisPtr = ((IWinRTObject)this).GetObjectReferenceForType(map.TypeHandle).ThisPtr;
-                uint size = 0;
-                ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, uint*, int>)(*(IntPtr**)thisPtr)[7])(thisPtr, &size));
-                return (int)size;
-            }
-        }
+        int global::System.Collections.Generic.IReadOnlyCollection<T>.Count => IReadOnlyList<T>.ViewOf(this).Count;
 
         global::System.Collections.Generic.IEnumerator<T> global::System.Collections.Generic.IEnumerable<T>.GetEnumerator() => IReadOnlyList<T>.ViewOf(this).GetEnumerator();
 

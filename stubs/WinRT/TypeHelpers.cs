@@ -85,11 +85,13 @@ namespace WinRT
                 return t;
             }
             var definition = t.IsConstructedGenericType ? t.GetGenericTypeDefinition() : t;
-            // The pairs collection of a map is served by the map's own helper.
-            if (definition == typeof(System.Collections.Generic.ICollection<>) && t.GetGenericArguments()[0] is { IsConstructedGenericType: true } pair
+            // The pairs collection of a map, or of a map view, is served by the map's own helper.
+            if ((definition == typeof(System.Collections.Generic.ICollection<>) || definition == typeof(System.Collections.Generic.IReadOnlyCollection<>))
+                && t.GetGenericArguments()[0] is { IsConstructedGenericType: true } pair
                 && pair.GetGenericTypeDefinition() == typeof(System.Collections.Generic.KeyValuePair<,>))
             {
-                return typeof(ABI.System.Collections.Generic.IDictionary<,>).MakeGenericType(pair.GetGenericArguments());
+                var map = definition == typeof(System.Collections.Generic.ICollection<>) ? typeof(ABI.System.Collections.Generic.IDictionary<,>) : typeof(ABI.System.Collections.Generic.IReadOnlyDictionary<,>);
+                return map.MakeGenericType(pair.GetGenericArguments());
             }
             var name = "ABI." + definition.FullName;
             var helper = definition.Assembly.GetType(name) ?? typeof(TypeExtensions).Assembly.GetType(name);
