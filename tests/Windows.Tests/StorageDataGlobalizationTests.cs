@@ -644,6 +644,42 @@ namespace Windows.Tests
         }
 
         [UnmanagedCallersOnly]
+        private static int AddMapChanged(IntPtr thisPtr, IntPtr handler, EventRegistrationToken* token)
+        {
+            var self = NativeObject.From(thisPtr);
+            self.Calls.Add("add_MapChanged");
+            *token = new EventRegistrationToken { Value = 7 };
+            // The native map raises the event at once: Invoke(sender, event) is the delegate's slot 3.
+            var args = (NativeObject)self.Results["Args"];
+            return ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, int>)(*(IntPtr**)handler)[3])(handler, thisPtr, args.Identity);
+        }
+
+        [UnmanagedCallersOnly]
+        private static int RemoveMapChanged(IntPtr thisPtr, EventRegistrationToken token)
+        {
+            NativeObject.Record(thisPtr, "remove_MapChanged", token.Value);
+            return 0;
+        }
+
+        [Fact]
+        public void CompositeValueRaisesMapChangedThroughItsHandlerVtable()
+        {
+            var native = new NativeObject("Windows.Storage.ApplicationDataCompositeValue").Implement<global::Windows.Foundation.Collections.IPropertySet>()
+                .Implement<global::Windows.Foundation.Collections.IObservableMap<string, object>>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr, EventRegistrationToken*, int>)&AddMapChanged,
+                    (IntPtr)(delegate* unmanaged<IntPtr, EventRegistrationToken, int>)&RemoveMapChanged);
+            native.Results["Args"] = new NativeObject().Implement<global::Windows.Foundation.Collections.IMapChangedEventArgs<string>>();
+            var composite = MarshalInspectable<global::Windows.Storage.ApplicationDataCompositeValue>.FromAbi(native.Identity);
+            var senders = new List<object>();
+            global::Windows.Foundation.Collections.MapChangedEventHandler<string, object> handler = (sender, args) => senders.Add(sender);
+
+            composite.MapChanged += handler;
+            composite.MapChanged -= handler;
+
+            Assert.Equal(new object[] { "add_MapChanged", NativeObject.Call("remove_MapChanged", 7L) }, native.Calls);
+            Assert.Same(composite, Assert.Single(senders));
+        }
+
+        [UnmanagedCallersOnly]
         private static int RejectXml(IntPtr thisPtr, IntPtr xml)
         {
             NativeObject.Record(thisPtr, "LoadXml", MarshalString.FromAbi(xml));
