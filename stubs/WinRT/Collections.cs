@@ -5,8 +5,9 @@
  * IList<T>, a native IMapView<K, V> as an IReadOnlyDictionary<K, V>, a native IMap<K, V> as an
  * IDictionary<K, V>, and a native IIterable<T> cast
  * to IEnumerable<T> is walked through its iterator. Elements cross as their ABI form: HSTRINGs for
- * strings, one byte for bool, interface pointers for objects (an IKeyValuePair for a map's pairs),
- * a struct that holds strings as its ABI struct, and blittable values as they are.
+ * strings, one byte for bool, a time as its ticks since 1601, interface pointers for objects (an
+ * IKeyValuePair for a map's pairs), a struct that holds strings as its ABI struct, and blittable
+ * values as they are.
  */
 using System;
 using System.Collections;
@@ -23,6 +24,7 @@ namespace WinRT
     {
         private static readonly bool IsString = typeof(T) == typeof(string);
         private static readonly bool IsBool = typeof(T) == typeof(bool);
+        private static readonly bool IsDateTime = typeof(T) == typeof(DateTimeOffset);
         private static readonly bool IsObject = RuntimeHelpers.IsReferenceOrContainsReferences<T>();
 
         /// <summary>
@@ -32,7 +34,7 @@ namespace WinRT
         private static readonly Type AbiStruct = typeof(T).IsValueType && IsObject && !(typeof(T).IsGenericType && typeof(T).GetGenericTypeDefinition() == typeof(KeyValuePair<,>))
             ? TypeExtensions.FindHelperType(typeof(T)) : null;
 
-        public static readonly int AbiSize = AbiStruct != null ? Marshal.SizeOf(AbiStruct) : IsString || IsObject ? IntPtr.Size : IsBool ? 1 : Unsafe.SizeOf<T>();
+        public static readonly int AbiSize = AbiStruct != null ? Marshal.SizeOf(AbiStruct) : IsString || IsObject ? IntPtr.Size : IsBool ? 1 : IsDateTime ? sizeof(ABI.System.DateTimeOffset) : Unsafe.SizeOf<T>();
 
         private static readonly Func<IntPtr, T> StructFromAbi = AbiStruct?.GetMethod("FromAbi", new[] { typeof(IntPtr) })?.CreateDelegate<Func<IntPtr, T>>();
         private static readonly Action<T, IntPtr> StructToAbi = AbiStruct?.GetMethod("ToAbi", new[] { typeof(T), typeof(IntPtr) })?.CreateDelegate<Action<T, IntPtr>>();
@@ -44,6 +46,7 @@ namespace WinRT
             if (StructToAbi != null) StructToAbi(value, (IntPtr)dest);
             else if (IsString) *(IntPtr*)dest = MarshalString.FromManaged((string)(object)value);
             else if (IsBool) *(byte*)dest = (byte)((bool)(object)value ? 1 : 0);
+            else if (IsDateTime) *(ABI.System.DateTimeOffset*)dest = ABI.System.DateTimeOffset.FromManaged((DateTimeOffset)(object)value);
             else if (IsObject) *(IntPtr*)dest = typeof(T).IsInterface ? MarshalInterface<T>.FromManaged(value) : MarshalInspectable<T>.FromManaged(value);
             else Unsafe.Write(dest, value);
         }
@@ -58,6 +61,7 @@ namespace WinRT
             if (FromKeyValuePair != null) return FromKeyValuePair(*(IntPtr*)src);
             if (IsString) return (T)(object)MarshalString.FromAbi(*(IntPtr*)src);
             if (IsBool) return (T)(object)(*(byte*)src != 0);
+            if (IsDateTime) return (T)(object)ABI.System.DateTimeOffset.FromAbi(*(ABI.System.DateTimeOffset*)src);
             if (IsObject) return typeof(T).IsInterface ? MarshalInterface<T>.FromAbi(*(IntPtr*)src) : MarshalInspectable<T>.FromAbi(*(IntPtr*)src);
             return Unsafe.Read<T>(src);
         }

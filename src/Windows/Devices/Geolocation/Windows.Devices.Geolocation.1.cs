@@ -17,6 +17,27 @@ namespace Windows.Devices.Geolocation
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class Geocoordinate : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Geolocation.IGeocoordinate> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native Geocoordinate, and the interface views are built on first use.</summary>
+        internal Geocoordinate(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Geolocation.IGeocoordinate))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Geolocation.IGeocoordinate>(CreateIGeocoordinate);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Devices.Geolocation.IGeocoordinateWithPositionData), new global::System.Lazy<global::Windows.Devices.Geolocation.IGeocoordinateWithPositionData>(CreateIGeocoordinateWithPositionData) },
+                { typeof(global::Windows.Devices.Geolocation.IGeocoordinateWithPoint), new global::System.Lazy<global::Windows.Devices.Geolocation.IGeocoordinateWithPoint>(CreateIGeocoordinateWithPoint) },
+                { typeof(global::Windows.Devices.Geolocation.IGeocoordinateWithPositionSourceTimestamp), new global::System.Lazy<global::Windows.Devices.Geolocation.IGeocoordinateWithPositionSourceTimestamp>(CreateIGeocoordinateWithPositionSourceTimestamp) },
+            };
+        }
+
+        public static bool operator !=(Geocoordinate x, Geocoordinate y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Native identity of the object: the pointer from _inner when it is set, otherwise the
         /// pointer of the IWinRTObject's NativeObject. Equality, hashing and constructor
@@ -125,6 +146,20 @@ namespace Windows.Devices.Geolocation
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class GeocoordinateSatelliteData : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Geolocation.IGeocoordinateSatelliteData> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native GeocoordinateSatelliteData, and the interface views are built on first use.</summary>
+        internal GeocoordinateSatelliteData(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Geolocation.IGeocoordinateSatelliteData))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Geolocation.IGeocoordinateSatelliteData>(CreateIGeocoordinateSatelliteData);
+        }
+
+        public static bool operator !=(GeocoordinateSatelliteData x, GeocoordinateSatelliteData y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Same pointer choice as in Geocoordinate; here it feeds only ==, Equals and GetHashCode.
         /// </summary>
@@ -177,6 +212,26 @@ namespace Windows.Devices.Geolocation
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class Geolocator : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Geolocation.IGeolocator> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native Geolocator, and the interface views are built on first use.</summary>
+        internal Geolocator(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Geolocation.IGeolocator))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Geolocation.IGeolocator>(CreateIGeolocator);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Devices.Geolocation.IGeolocatorWithScalarAccuracy), new global::System.Lazy<global::Windows.Devices.Geolocation.IGeolocatorWithScalarAccuracy>(CreateIGeolocatorWithScalarAccuracy) },
+                { typeof(global::Windows.Devices.Geolocation.IGeolocator2), new global::System.Lazy<global::Windows.Devices.Geolocation.IGeolocator2>(CreateIGeolocator2) },
+            };
+        }
+
+        public static bool operator !=(Geolocator x, Geolocator y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Reads _inner, so it gives a usable pointer only after the chained constructor has stored
         /// the reference.
@@ -257,6 +312,64 @@ namespace Windows.Devices.Geolocation
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class Geopath : global::Windows.Devices.Geolocation.IGeoshape, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Geolocation.IGeopath> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native Geopath, and the interface views are built on first use.</summary>
+        internal Geopath(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Geolocation.IGeopath))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Geolocation.IGeopath>(CreateIGeopath);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Devices.Geolocation.IGeoshape), new global::System.Lazy<global::Windows.Devices.Geolocation.IGeoshape>(CreateIGeoshape) },
+            };
+        }
+
+        public static bool operator !=(Geopath x, Geopath y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>IGeopathFactory: Create is slot 6, CreateWithAltitudeReference 7, CreateWithAltitudeReferenceAndSpatialReference 8. The positions go out as an IIterable of BasicGeoposition.</summary>
+        internal sealed class _IGeopathFactory
+        {
+            private static _IGeopathFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IGeopathFactory Instance => _instance ??= new _IGeopathFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<Geopath>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IGeopathFactory)));
+
+            public global::System.IntPtr Create(global::System.Collections.Generic.IEnumerable<global::Windows.Devices.Geolocation.BasicGeoposition> positions) => Call(6, positions, default, default, false, false);
+
+            public global::System.IntPtr CreateWithAltitudeReference(global::System.Collections.Generic.IEnumerable<global::Windows.Devices.Geolocation.BasicGeoposition> positions, global::Windows.Devices.Geolocation.AltitudeReferenceSystem altitudeReferenceSystem) => Call(7, positions, altitudeReferenceSystem, default, true, false);
+
+            public global::System.IntPtr CreateWithAltitudeReferenceAndSpatialReference(global::System.Collections.Generic.IEnumerable<global::Windows.Devices.Geolocation.BasicGeoposition> positions, global::Windows.Devices.Geolocation.AltitudeReferenceSystem altitudeReferenceSystem, uint spatialReferenceId) => Call(8, positions, altitudeReferenceSystem, spatialReferenceId, true, true);
+
+            private unsafe global::System.IntPtr Call(int slot, global::System.Collections.Generic.IEnumerable<global::Windows.Devices.Geolocation.BasicGeoposition> positions, global::Windows.Devices.Geolocation.AltitudeReferenceSystem altitudeReferenceSystem, uint spatialReferenceId, bool withAltitude, bool withSpatialReference)
+            {
+                var thisPtr = _obj.ThisPtr;
+                var method = (*(global::System.IntPtr**)thisPtr)[slot];
+                global::System.IntPtr __positions = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __positions = global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerable<global::Windows.Devices.Geolocation.BasicGeoposition>>.FromManaged(positions);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(withSpatialReference
+                        ? ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::Windows.Devices.Geolocation.AltitudeReferenceSystem, uint, global::System.IntPtr*, int>)method)(thisPtr, __positions, altitudeReferenceSystem, spatialReferenceId, &__retval)
+                        : withAltitude
+                            ? ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::Windows.Devices.Geolocation.AltitudeReferenceSystem, global::System.IntPtr*, int>)method)(thisPtr, __positions, altitudeReferenceSystem, &__retval)
+                            : ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)method)(thisPtr, __positions, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerable<global::Windows.Devices.Geolocation.BasicGeoposition>>.DisposeAbi(__positions);
+                }
+            }
+        }
         private global::System.IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
         /// <summary>
         /// A constructor initializer can only take an expression, so the factory call and its
@@ -379,6 +492,60 @@ namespace Windows.Devices.Geolocation
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class Geopoint : global::Windows.Devices.Geolocation.IGeoshape, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Geolocation.IGeopoint> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native Geopoint, and the interface views are built on first use.</summary>
+        internal Geopoint(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Geolocation.IGeopoint))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Geolocation.IGeopoint>(CreateIGeopoint);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Devices.Geolocation.IGeoshape), new global::System.Lazy<global::Windows.Devices.Geolocation.IGeoshape>(CreateIGeoshape) },
+            };
+        }
+
+        public static bool operator !=(Geopoint x, Geopoint y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>IGeopointFactory: Create is slot 6, CreateWithAltitudeReferenceSystem 7, CreateWithAltitudeReferenceSystemAndSpatialReferenceId 8. The position goes out by value.</summary>
+        internal sealed class _IGeopointFactory
+        {
+            private static _IGeopointFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IGeopointFactory Instance => _instance ??= new _IGeopointFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<Geopoint>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IGeopointFactory)));
+
+            public unsafe global::System.IntPtr Create(global::Windows.Devices.Geolocation.BasicGeoposition position)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Devices.Geolocation.BasicGeoposition, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, position, &__retval));
+                return __retval;
+            }
+
+            public unsafe global::System.IntPtr CreateWithAltitudeReferenceSystem(global::Windows.Devices.Geolocation.BasicGeoposition position, global::Windows.Devices.Geolocation.AltitudeReferenceSystem altitudeReferenceSystem)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Devices.Geolocation.BasicGeoposition, global::Windows.Devices.Geolocation.AltitudeReferenceSystem, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[7])(thisPtr, position, altitudeReferenceSystem, &__retval));
+                return __retval;
+            }
+
+            public unsafe global::System.IntPtr CreateWithAltitudeReferenceSystemAndSpatialReferenceId(global::Windows.Devices.Geolocation.BasicGeoposition position, global::Windows.Devices.Geolocation.AltitudeReferenceSystem altitudeReferenceSystem, uint spatialReferenceId)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Devices.Geolocation.BasicGeoposition, global::Windows.Devices.Geolocation.AltitudeReferenceSystem, uint, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[8])(thisPtr, position, altitudeReferenceSystem, spatialReferenceId, &__retval));
+                return __retval;
+            }
+        }
         private global::System.IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
         /// <summary>
         /// Same lambda-and-chain construction as Geopath, but a single BasicGeoposition is passed

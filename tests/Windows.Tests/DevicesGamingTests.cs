@@ -1,0 +1,177 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+using Windows.Devices.Geolocation;
+using WinRT;
+using Xunit;
+
+namespace Windows.Tests
+{
+    public unsafe class DevicesGamingTests
+    {
+        [UnmanagedCallersOnly]
+        private static int GetInt32(IntPtr thisPtr, int* value)
+        {
+            *value = (int)NativeObject.Record(thisPtr, "getInt32");
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetUInt(IntPtr thisPtr, uint* value)
+        {
+            *value = (uint)NativeObject.Record(thisPtr, "getUInt");
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetInt64(IntPtr thisPtr, long* value)
+        {
+            *value = (long)NativeObject.Record(thisPtr, "getInt64");
+            return 0;
+        }
+
+        /// <summary>Hands out the object set under the getter's name, with a reference for the caller.</summary>
+        private static int Hand(IntPtr thisPtr, string name, Guid iid, IntPtr* value)
+        {
+            var result = (NativeObject)NativeObject.Record(thisPtr, name);
+            *value = result is null ? IntPtr.Zero : result.GetRef(iid);
+            return 0;
+        }
+
+        /// <summary>The interface a test's native IReference answers; its get_Value is slot 6.</summary>
+        private static readonly Guid ReferenceIid = new Guid("0b6f1a2c-3d4e-4f50-8a61-7b8c9d0e1f23");
+
+        [UnmanagedCallersOnly]
+        private static int GetObject(IntPtr thisPtr, IntPtr* value) => Hand(thisPtr, "getObject", typeof(IInspectable).GUID, value);
+
+        [UnmanagedCallersOnly]
+        private static int GetOther(IntPtr thisPtr, IntPtr* value) => Hand(thisPtr, "getOther", typeof(IInspectable).GUID, value);
+
+        [UnmanagedCallersOnly]
+        private static int GetReference(IntPtr thisPtr, IntPtr* value) => Hand(thisPtr, "getReference", ReferenceIid, value);
+
+        [UnmanagedCallersOnly]
+        private static int PutReference(IntPtr thisPtr, IntPtr reference)
+        {
+            uint value = 0;
+            if (reference != IntPtr.Zero)
+            {
+                Marshal.ThrowExceptionForHR(((delegate* unmanaged<IntPtr, uint*, int>)(*(IntPtr**)reference)[6])(reference, &value));
+            }
+            NativeObject.Record(thisPtr, "put", reference == IntPtr.Zero ? "null" : value);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int Call(IntPtr thisPtr)
+        {
+            NativeObject.Record(thisPtr, "call");
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int CreatePoint(IntPtr thisPtr, BasicGeoposition position, AltitudeReferenceSystem altitude, uint spatialReference, IntPtr* result)
+        {
+            *result = ((NativeObject)NativeObject.Record(thisPtr, "CreatePoint", position.Latitude, position.Longitude, position.Altitude, altitude, spatialReference)).GetRef(NativeObject.IID<IGeopoint>());
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int CreatePath(IntPtr thisPtr, IntPtr positions, AltitudeReferenceSystem altitude, IntPtr* result)
+        {
+            var read = string.Join(" ", ReadPositions(positions).ConvertAll(p => $"{p.Latitude}/{p.Longitude}/{p.Altitude}"));
+            *result = ((NativeObject)NativeObject.Record(thisPtr, "CreatePath", read, altitude)).GetRef(NativeObject.IID<IGeopath>());
+            return 0;
+        }
+
+        /// <summary>Reads an IIterable of BasicGeoposition as a native callee does: First, then HasCurrent, Current and MoveNext.</summary>
+        private static List<BasicGeoposition> ReadPositions(IntPtr iterable)
+        {
+            var items = new List<BasicGeoposition>();
+            IntPtr iterator;
+            Marshal.ThrowExceptionForHR(((delegate* unmanaged<IntPtr, IntPtr*, int>)(*(IntPtr**)iterable)[6])(iterable, &iterator));
+            byte hasCurrent;
+            for (((delegate* unmanaged<IntPtr, byte*, int>)(*(IntPtr**)iterator)[7])(iterator, &hasCurrent); hasCurrent != 0;
+                ((delegate* unmanaged<IntPtr, byte*, int>)(*(IntPtr**)iterator)[8])(iterator, &hasCurrent))
+            {
+                BasicGeoposition current;
+                Marshal.ThrowExceptionForHR(((delegate* unmanaged<IntPtr, BasicGeoposition*, int>)(*(IntPtr**)iterator)[6])(iterator, &current));
+                items.Add(current);
+            }
+            Unknown.Release(iterator);
+            return items;
+        }
+
+        private static NativeObject Shape(NativeObject native, AltitudeReferenceSystem altitude)
+        {
+            native.Implement<IGeoshape>(IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&GetInt32);
+            native.Results["getInt32"] = (int)altitude;
+            return native;
+        }
+
+        [Fact]
+        public void GeopointsAndGeopathsAreMadeByTheirNativeFactoriesAndReadTheirShape()
+        {
+            var point = Shape(new NativeObject("Windows.Devices.Geolocation.Geopoint").Implement<IGeopoint>(), AltitudeReferenceSystem.Geoid);
+            var path = Shape(new NativeObject("Windows.Devices.Geolocation.Geopath").Implement<IGeopath>(), AltitudeReferenceSystem.Terrain);
+            var pointFactory = NativeObject.Factory("Windows.Devices.Geolocation.Geopoint").Implement(GuidGenerator.GetIID(typeof(Geopoint._IGeopointFactory)),
+                IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, BasicGeoposition, AltitudeReferenceSystem, uint, IntPtr*, int>)&CreatePoint);
+            var pathFactory = NativeObject.Factory("Windows.Devices.Geolocation.Geopath").Implement(GuidGenerator.GetIID(typeof(Geopath._IGeopathFactory)),
+                IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, AltitudeReferenceSystem, IntPtr*, int>)&CreatePath);
+            pointFactory.Results["CreatePoint"] = point;
+            pathFactory.Results["CreatePath"] = path;
+
+            var geopoint = new Geopoint(new BasicGeoposition(47.5, -122.25, 10), AltitudeReferenceSystem.Geoid, 4326u);
+            var geopath = new Geopath(new[] { new BasicGeoposition(1, 2, 3), new BasicGeoposition(-4, 5.5, 0) }, AltitudeReferenceSystem.Terrain);
+
+            Assert.Equal(NativeObject.Call("CreatePoint", 47.5, -122.25, 10.0, AltitudeReferenceSystem.Geoid, 4326u), pointFactory.Calls[^1]);
+            Assert.Equal(NativeObject.Call("CreatePath", "1/2/3 -4/5.5/0", AltitudeReferenceSystem.Terrain), pathFactory.Calls[^1]);
+            Assert.Equal((AltitudeReferenceSystem.Geoid, AltitudeReferenceSystem.Terrain), (geopoint.AltitudeReferenceSystem, geopath.AltitudeReferenceSystem));
+            Assert.Same(geopoint, MarshalInspectable<object>.FromAbi(point.Identity));
+        }
+
+        [Fact]
+        public void GeolocatorAndGeocoordinateReachTheirNativeInterfaces()
+        {
+            var accuracy = new NativeObject().Implement(ReferenceIid, (IntPtr)(delegate* unmanaged<IntPtr, uint*, int>)&GetUInt);
+            accuracy.Results["getUInt"] = 25u;
+            var locator = new NativeObject("Windows.Devices.Geolocation.Geolocator").Implement<IGeolocator>()
+                .Implement<IGeolocatorWithScalarAccuracy>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetReference, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&PutReference)
+                .Implement<IGeolocator2>((IntPtr)(delegate* unmanaged<IntPtr, int>)&Call);
+            locator.Results["getReference"] = accuracy;
+            NativeObject.Factory("Windows.Devices.Geolocation.Geolocator").Results["ActivateInstance"] = locator;
+
+            var geolocator = new Geolocator();
+            geolocator.DesiredAccuracyInMeters = 10u;
+            geolocator.DesiredAccuracyInMeters = null;
+            var desired = geolocator.DesiredAccuracyInMeters;
+            geolocator.AllowFallbackToConsentlessPositions();
+
+            Assert.Equal(new[] { "put(10)", "put(null)", "getReference()", "call()" }, locator.Calls);
+            Assert.Equal(25u, desired);
+
+            var when = new DateTimeOffset(2024, 5, 6, 7, 8, 9, TimeSpan.Zero);
+            var timestamp = new NativeObject().Implement(ReferenceIid, (IntPtr)(delegate* unmanaged<IntPtr, long*, int>)&GetInt64);
+            timestamp.Results["getInt64"] = when.UtcTicks - new DateTimeOffset(1601, 1, 1, 0, 0, 0, TimeSpan.Zero).UtcTicks;
+            var point = new NativeObject("Windows.Devices.Geolocation.Geopoint").Implement<IGeopoint>();
+            var satellites = new NativeObject("Windows.Devices.Geolocation.GeocoordinateSatelliteData").Implement<IGeocoordinateSatelliteData>();
+            var coordinate = new NativeObject("Windows.Devices.Geolocation.Geocoordinate").Implement<IGeocoordinate>()
+                .Implement<IGeocoordinateWithPoint>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetObject)
+                .Implement<IGeocoordinateWithPositionData>((IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&GetInt32, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetOther)
+                .Implement<IGeocoordinateWithPositionSourceTimestamp>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetReference);
+            coordinate.Results["getObject"] = point;
+            coordinate.Results["getOther"] = satellites;
+            coordinate.Results["getInt32"] = (int)PositionSource.Satellite;
+            coordinate.Results["getReference"] = timestamp;
+
+            var geocoordinate = MarshalInspectable<Geocoordinate>.FromAbi(coordinate.Identity);
+
+            Assert.Equal(point.Identity, Unknown.Identity(((IWinRTObject)geocoordinate.Point).NativeObject.ThisPtr));
+            Assert.Equal(satellites.Identity, Unknown.Identity(((IWinRTObject)geocoordinate.SatelliteData).NativeObject.ThisPtr));
+            Assert.Equal(PositionSource.Satellite, geocoordinate.PositionSource);
+            Assert.Equal(when, geocoordinate.PositionSourceTimestamp);
+            coordinate.Results["getReference"] = null;
+            Assert.Null(geocoordinate.PositionSourceTimestamp);
+        }
+    }
+}
