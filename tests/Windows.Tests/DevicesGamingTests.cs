@@ -1,7 +1,13 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
+using System.Numerics;
 using Windows.Devices.Geolocation;
+using Windows.Devices.Power;
+using Windows.Foundation;
+using Windows.Gaming.Input;
+using Windows.Gaming.Input.Custom;
+using Windows.Gaming.Input.ForceFeedback;
 using WinRT;
 using Xunit;
 
@@ -27,6 +33,63 @@ namespace Windows.Tests
         private static int GetInt64(IntPtr thisPtr, long* value)
         {
             *value = (long)NativeObject.Record(thisPtr, "getInt64");
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetBool(IntPtr thisPtr, byte* value)
+        {
+            *value = (byte)((bool)NativeObject.Record(thisPtr, "getBool") ? 1 : 0);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int AddHandler(IntPtr thisPtr, IntPtr handler, EventRegistrationToken* token)
+        {
+            NativeObject.Record(thisPtr, "add", Unknown.Identity(handler) != IntPtr.Zero);
+            *token = new EventRegistrationToken { Value = 42 };
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int RemoveHandler(IntPtr thisPtr, EventRegistrationToken token)
+        {
+            NativeObject.Record(thisPtr, "remove", token.Value);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetButtonLabel(IntPtr thisPtr, GamepadButtons button, GameControllerButtonLabel* label)
+        {
+            *label = (GameControllerButtonLabel)NativeObject.Record(thisPtr, "GetButtonLabel", button);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetVersion(IntPtr thisPtr, GameControllerVersionInfo* version)
+        {
+            *version = (GameControllerVersionInfo)NativeObject.Record(thisPtr, "getVersion");
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int CreateCondition(IntPtr thisPtr, ConditionForceEffectKind kind, IntPtr* result)
+        {
+            *result = ((NativeObject)NativeObject.Record(thisPtr, "CreateInstance", kind)).GetRef(NativeObject.IID<IForceFeedbackEffect>());
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int SetCondition(IntPtr thisPtr, Vector3 direction, float positive, float negative, float maxPositive, float maxNegative, float deadZone, float bias)
+        {
+            NativeObject.Record(thisPtr, "SetParameters", direction.X, direction.Y, direction.Z, positive, negative, maxPositive, maxNegative, deadZone, bias);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int SetEnvelope(IntPtr thisPtr, Vector3 vector, float attack, float sustain, float release, long startDelay, long attackDuration, long sustainDuration, long releaseDuration, uint repeat)
+        {
+            NativeObject.Record(thisPtr, "SetParametersWithEnvelope", vector.X, vector.Y, vector.Z, attack, sustain, release, startDelay, attackDuration, sustainDuration, releaseDuration, repeat);
             return 0;
         }
 
@@ -172,6 +235,74 @@ namespace Windows.Tests
             Assert.Equal(when, geocoordinate.PositionSourceTimestamp);
             coordinate.Results["getReference"] = null;
             Assert.Null(geocoordinate.PositionSourceTimestamp);
+        }
+            [Fact]
+        public void GamepadReachesItsNativeControllerViews()
+        {
+            var headset = new NativeObject("Windows.Gaming.Input.Headset").Implement<IHeadset>();
+            var report = new NativeObject("Windows.Devices.Power.BatteryReport").Implement<IBatteryReport>();
+            var native = new NativeObject("Windows.Gaming.Input.Gamepad").Implement<IGamepad>()
+                .Implement<IGameController>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr, EventRegistrationToken*, int>)&AddHandler, (IntPtr)(delegate* unmanaged<IntPtr, EventRegistrationToken, int>)&RemoveHandler,
+                    IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero,
+                    (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetObject, (IntPtr)(delegate* unmanaged<IntPtr, byte*, int>)&GetBool)
+                .Implement<IGamepad2>((IntPtr)(delegate* unmanaged<IntPtr, GamepadButtons, GameControllerButtonLabel*, int>)&GetButtonLabel)
+                .Implement<IGameControllerBatteryInfo>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetOther);
+            native.Results["getObject"] = headset;
+            native.Results["getOther"] = report;
+            native.Results["getBool"] = true;
+            native.Results["GetButtonLabel"] = GameControllerButtonLabel.XboxLeftBumper;
+            TypedEventHandler<IGameController, Headset> handler = (sender, args) => { };
+
+            var gamepad = MarshalInspectable<Gamepad>.FromAbi(native.Identity);
+            gamepad.HeadsetConnected += handler;
+            gamepad.HeadsetConnected -= handler;
+            var label = gamepad.GetButtonLabel(GamepadButtons.LeftShoulder);
+
+            Assert.Equal(new[] { "add(True)", "remove(42)", "GetButtonLabel(LeftShoulder)" }, native.Calls);
+            Assert.Equal(GameControllerButtonLabel.XboxLeftBumper, label);
+            Assert.True(gamepad.IsWireless);
+            Assert.Equal(headset.Identity, Unknown.Identity(((IWinRTObject)gamepad.Headset).NativeObject.ThisPtr));
+            Assert.Equal(report.Identity, Unknown.Identity(((IWinRTObject)gamepad.TryGetBatteryReport()).NativeObject.ThisPtr));
+        }
+
+        [Fact]
+        public void ForceFeedbackEffectsAreMadeNativelyAndTakeTheirParameters()
+        {
+            var condition = new NativeObject("Windows.Gaming.Input.ForceFeedback.ConditionForceEffect").Implement<IForceFeedbackEffect>()
+                .Implement<IConditionForceEffect>((IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&GetInt32,
+                    (IntPtr)(delegate* unmanaged<IntPtr, Vector3, float, float, float, float, float, float, int>)&SetCondition);
+            condition.Results["getInt32"] = (int)ConditionForceEffectKind.Friction;
+            var factory = NativeObject.Factory("Windows.Gaming.Input.ForceFeedback.ConditionForceEffect").Implement(GuidGenerator.GetIID(typeof(ConditionForceEffect._IConditionForceEffectFactory)),
+                (IntPtr)(delegate* unmanaged<IntPtr, ConditionForceEffectKind, IntPtr*, int>)&CreateCondition);
+            factory.Results["CreateInstance"] = condition;
+            var constant = new NativeObject("Windows.Gaming.Input.ForceFeedback.ConstantForceEffect").Implement<IForceFeedbackEffect>()
+                .Implement<IConstantForceEffect>(IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, Vector3, float, float, float, long, long, long, long, uint, int>)&SetEnvelope);
+            NativeObject.Factory("Windows.Gaming.Input.ForceFeedback.ConstantForceEffect").Results["ActivateInstance"] = constant;
+
+            var friction = new ConditionForceEffect(ConditionForceEffectKind.Friction);
+            friction.SetParameters(new Vector3(1, 0, -1), 0.5f, 0.25f, 1, 0.75f, 0.125f, -0.5f);
+            var push = new ConstantForceEffect();
+            push.SetParametersWithEnvelope(new Vector3(0, 2, 0), 0.1f, 0.2f, 0.3f, TimeSpan.FromMilliseconds(1), TimeSpan.FromMilliseconds(2), TimeSpan.FromSeconds(1), TimeSpan.Zero, 3u);
+
+            Assert.Equal(NativeObject.Call("CreateInstance", ConditionForceEffectKind.Friction), factory.Calls[^1]);
+            Assert.Equal(new[] { NativeObject.Call("SetParameters", 1f, 0f, -1f, 0.5f, 0.25f, 1f, 0.75f, 0.125f, -0.5f) }, condition.Calls);
+            Assert.Equal(ConditionForceEffectKind.Friction, friction.Kind);
+            Assert.Equal(new[] { NativeObject.Call("SetParametersWithEnvelope", 0f, 2f, 0f, 0.1f, 0.2f, 0.3f, 10000L, 20000L, 10000000L, 0L, 3u) }, constant.Calls);
+        }
+
+        [Fact]
+        public void CustomControllerProvidersReadTheirNativeIdentity()
+        {
+            var native = new NativeObject("Windows.Gaming.Input.Custom.GipGameControllerProvider").Implement<IGipGameControllerProvider>()
+                .Implement<IGameControllerProvider>((IntPtr)(delegate* unmanaged<IntPtr, GameControllerVersionInfo*, int>)&GetVersion, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero,
+                    (IntPtr)(delegate* unmanaged<IntPtr, byte*, int>)&GetBool);
+            native.Results["getVersion"] = new GameControllerVersionInfo(5, 4, 3, 2);
+            native.Results["getBool"] = false;
+
+            var provider = MarshalInspectable<GipGameControllerProvider>.FromAbi(native.Identity);
+
+            Assert.Equal(new GameControllerVersionInfo(5, 4, 3, 2), provider.FirmwareVersionInfo);
+            Assert.False(provider.IsConnected);
         }
     }
 }

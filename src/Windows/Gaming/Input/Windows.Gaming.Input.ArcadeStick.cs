@@ -20,6 +20,27 @@ namespace Windows.Gaming.Input
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Gaming.Input.IArcadeStick> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native ArcadeStick, and the interface views are built on first use.</summary>
+        internal ArcadeStick(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Gaming.Input.IArcadeStick))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Gaming.Input.IArcadeStick>(CreateArcadeStickInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Gaming.Input.IGameController), new global::System.Lazy<global::Windows.Gaming.Input.IGameController>(CreateGameControllerInterface) },
+                { typeof(global::Windows.Gaming.Input.IGameControllerBatteryInfo), new global::System.Lazy<global::Windows.Gaming.Input.IGameControllerBatteryInfo>(CreateBatteryInfoInterface) },
+            };
+        }
+
+        public static bool operator !=(ArcadeStick x, ArcadeStick y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Prefers _inner's pointer and falls back to NativeObject when _inner is null.
         /// </summary>
@@ -41,7 +62,7 @@ namespace Windows.Gaming.Input
         /// because both become IntPtr.Zero.
         /// </summary>
         public static bool operator ==(ArcadeStick x, ArcadeStick y) =>
-            (x is null ? System.IntPtr.Zero : x.ThisPtr) == (y is null ? System.IntPtr.Zero : y.ThisPtr);
+            (x is null ? global::System.IntPtr.Zero : x.ThisPtr) == (y is null ? global::System.IntPtr.Zero : y.ThisPtr);
 
         public override bool Equals(object obj) => obj is ArcadeStick other && this == other;
 

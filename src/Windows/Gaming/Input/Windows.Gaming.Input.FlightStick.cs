@@ -19,6 +19,27 @@ namespace Windows.Gaming.Input
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Gaming.Input.IFlightStick> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native FlightStick, and the interface views are built on first use.</summary>
+        internal FlightStick(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Gaming.Input.IFlightStick))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Gaming.Input.IFlightStick>(CreateFlightStickInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Gaming.Input.IGameController), new global::System.Lazy<global::Windows.Gaming.Input.IGameController>(CreateGameControllerInterface) },
+                { typeof(global::Windows.Gaming.Input.IGameControllerBatteryInfo), new global::System.Lazy<global::Windows.Gaming.Input.IGameControllerBatteryInfo>(CreateBatteryInfoInterface) },
+            };
+        }
+
+        public static bool operator !=(FlightStick x, FlightStick y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Native pointer from _inner, or from NativeObject when _inner is null.
         /// </summary>
@@ -40,7 +61,7 @@ namespace Windows.Gaming.Input
         /// zero pointer.
         /// </summary>
         public static bool operator ==(FlightStick x, FlightStick y) =>
-            (x is null ? System.IntPtr.Zero : x.ThisPtr) == (y is null ? System.IntPtr.Zero : y.ThisPtr);
+            (x is null ? global::System.IntPtr.Zero : x.ThisPtr) == (y is null ? global::System.IntPtr.Zero : y.ThisPtr);
 
         public override bool Equals(object obj) => obj is FlightStick other && this == other;
 

@@ -20,6 +20,28 @@ namespace Windows.Gaming.Input
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Gaming.Input.IGamepad> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native Gamepad, and the interface views are built on first use.</summary>
+        internal Gamepad(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Gaming.Input.IGamepad))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Gaming.Input.IGamepad>(CreateGamepadInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Gaming.Input.IGameController), new global::System.Lazy<global::Windows.Gaming.Input.IGameController>(CreateGameControllerInterface) },
+                { typeof(global::Windows.Gaming.Input.IGamepad2), new global::System.Lazy<global::Windows.Gaming.Input.IGamepad2>(CreateGamepad2Interface) },
+                { typeof(global::Windows.Gaming.Input.IGameControllerBatteryInfo), new global::System.Lazy<global::Windows.Gaming.Input.IGameControllerBatteryInfo>(CreateBatteryInfoInterface) },
+            };
+        }
+
+        public static bool operator !=(Gamepad x, Gamepad y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Native pointer taken from _inner when set, otherwise from NativeObject.
         /// </summary>
@@ -41,7 +63,7 @@ namespace Windows.Gaming.Input
         /// objects, and two nulls compare equal.
         /// </summary>
         public static bool operator ==(Gamepad x, Gamepad y) =>
-            (x is null ? System.IntPtr.Zero : x.ThisPtr) == (y is null ? System.IntPtr.Zero : y.ThisPtr);
+            (x is null ? global::System.IntPtr.Zero : x.ThisPtr) == (y is null ? global::System.IntPtr.Zero : y.ThisPtr);
 
         public override bool Equals(object obj) => obj is Gamepad other && this == other;
 

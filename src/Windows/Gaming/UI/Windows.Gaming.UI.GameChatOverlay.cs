@@ -16,6 +16,21 @@ namespace Windows.Gaming.UI
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Gaming.UI.IGameChatOverlay> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native GameChatOverlay, and the interface views are built on first use.</summary>
+        internal GameChatOverlay(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Gaming.UI.IGameChatOverlay))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Gaming.UI.IGameChatOverlay>(CreateGameChatOverlayInterface);
+        }
+
+        public static bool operator !=(GameChatOverlay x, GameChatOverlay y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Native pointer from _inner when set, otherwise from NativeObject.
         /// </summary>
@@ -37,7 +52,7 @@ namespace Windows.Gaming.UI
         /// as a zero pointer.
         /// </summary>
         public static bool operator ==(GameChatOverlay x, GameChatOverlay y) =>
-            (x is null ? System.IntPtr.Zero : x.ThisPtr) == (y is null ? System.IntPtr.Zero : y.ThisPtr);
+            (x is null ? global::System.IntPtr.Zero : x.ThisPtr) == (y is null ? global::System.IntPtr.Zero : y.ThisPtr);
 
         public override bool Equals(object obj) => obj is GameChatOverlay other && this == other;
 

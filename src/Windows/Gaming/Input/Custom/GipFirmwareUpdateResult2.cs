@@ -11,6 +11,21 @@ namespace Windows.Gaming.Input.Custom
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.14393.0")]
     public sealed partial class GipFirmwareUpdateResult : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Gaming.Input.Custom.IGipFirmwareUpdateResult> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native GipFirmwareUpdateResult, and the interface views are built on first use.</summary>
+        internal GipFirmwareUpdateResult(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Gaming.Input.Custom.IGipFirmwareUpdateResult))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Gaming.Input.Custom.IGipFirmwareUpdateResult>(() => _default_IGipFirmwareUpdateResult);
+        }
+
+        public static bool operator !=(GipFirmwareUpdateResult x, GipFirmwareUpdateResult y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private nint ThisPtr => _inner == null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
 
         /// <summary>

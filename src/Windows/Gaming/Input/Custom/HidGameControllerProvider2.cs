@@ -15,6 +15,26 @@ namespace Windows.Gaming.Input.Custom
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.15063.0")]
     public sealed partial class HidGameControllerProvider : global::Windows.Gaming.Input.Custom.IGameControllerProvider, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Gaming.Input.Custom.IHidGameControllerProvider> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native HidGameControllerProvider, and the interface views are built on first use.</summary>
+        internal HidGameControllerProvider(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Gaming.Input.Custom.IHidGameControllerProvider))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Gaming.Input.Custom.IHidGameControllerProvider>(() => _default_IHidGameControllerProvider);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Gaming.Input.Custom.IGameControllerProvider), new global::System.Lazy<global::Windows.Gaming.Input.Custom.IGameControllerProvider>(() => _default_IGameControllerProvider) },
+            };
+        }
+
+        public static bool operator !=(HidGameControllerProvider x, HidGameControllerProvider y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// _inner takes priority, and the IWinRTObject reference is the fallback when _inner is
         /// null.
@@ -41,7 +61,7 @@ namespace Windows.Gaming.Input.Custom
         private global::Windows.Gaming.Input.Custom.IGameControllerProvider AsInternal(InterfaceTag<global::Windows.Gaming.Input.Custom.IGameControllerProvider> _) => ((global::System.Lazy<global::Windows.Gaming.Input.Custom.IGameControllerProvider>)_lazyInterfaces[typeof(global::Windows.Gaming.Input.Custom.IGameControllerProvider)]).Value;
 
         /// <summary>Gets the firmware version information for the game controller.</summary>
-        public global::Windows.Gaming.Input.GameControllerVersionInfo FirmwareVersionInfo => AsInternal(new InterfaceTag<global::Windows.Gaming.Input.Custom.IGameControllerProvider>()).FirmwareVersionInfo;
+        public global::Windows.Gaming.Input.Custom.GameControllerVersionInfo FirmwareVersionInfo => AsInternal(new InterfaceTag<global::Windows.Gaming.Input.Custom.IGameControllerProvider>()).FirmwareVersionInfo;
 
         /// <summary>Gets the product ID of the game controller.</summary>
         public ushort HardwareProductId => AsInternal(new InterfaceTag<global::Windows.Gaming.Input.Custom.IGameControllerProvider>()).HardwareProductId;
@@ -50,7 +70,7 @@ namespace Windows.Gaming.Input.Custom
         public ushort HardwareVendorId => AsInternal(new InterfaceTag<global::Windows.Gaming.Input.Custom.IGameControllerProvider>()).HardwareVendorId;
 
         /// <summary>Retrieves the hardware version information for the game controller.</summary>
-        public global::Windows.Gaming.Input.GameControllerVersionInfo HardwareVersionInfo => AsInternal(new InterfaceTag<global::Windows.Gaming.Input.Custom.IGameControllerProvider>()).HardwareVersionInfo;
+        public global::Windows.Gaming.Input.Custom.GameControllerVersionInfo HardwareVersionInfo => AsInternal(new InterfaceTag<global::Windows.Gaming.Input.Custom.IGameControllerProvider>()).HardwareVersionInfo;
 
         /// <summary>Gets a value indicating whether the game controller is connected and ready to receive input.</summary>
         public bool IsConnected => AsInternal(new InterfaceTag<global::Windows.Gaming.Input.Custom.IGameControllerProvider>()).IsConnected;

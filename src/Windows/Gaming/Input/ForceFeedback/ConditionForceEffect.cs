@@ -17,6 +17,43 @@ namespace Windows.Gaming.Input.ForceFeedback
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 196608u)]
     public sealed partial class ConditionForceEffect : global::Windows.Gaming.Input.ForceFeedback.IForceFeedbackEffect, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Gaming.Input.ForceFeedback.IForceFeedbackEffect> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native ConditionForceEffect, and the interface views are built on first use.</summary>
+        internal ConditionForceEffect(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Gaming.Input.ForceFeedback.IForceFeedbackEffect))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Gaming.Input.ForceFeedback.IForceFeedbackEffect>(CreateDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Gaming.Input.ForceFeedback.IConditionForceEffect), new global::System.Lazy<global::Windows.Gaming.Input.ForceFeedback.IConditionForceEffect>(CreateConditionForceEffectInterface) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>IConditionForceEffectFactory: CreateInstance is slot 6.</summary>
+        internal sealed class _IConditionForceEffectFactory
+        {
+            private static _IConditionForceEffectFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IConditionForceEffectFactory Instance => _instance ??= new _IConditionForceEffectFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<ConditionForceEffect>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IConditionForceEffectFactory)));
+
+            public unsafe global::System.IntPtr CreateInstance(global::Windows.Gaming.Input.ForceFeedback.ConditionForceEffectKind effectKind)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Gaming.Input.ForceFeedback.ConditionForceEffectKind, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, effectKind, &__retval));
+                return __retval;
+            }
+        }
+
         /// <summary>
         /// Prefers _inner's pointer and falls back to the IWinRTObject native object when _inner is
         /// null.

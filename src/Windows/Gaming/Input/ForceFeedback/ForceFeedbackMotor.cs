@@ -15,6 +15,19 @@ namespace Windows.Gaming.Input.ForceFeedback
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 196608u)]
     public sealed partial class ForceFeedbackMotor : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Gaming.Input.ForceFeedback.IForceFeedbackMotor> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native ForceFeedbackMotor, and the interface views are built on first use.</summary>
+        internal ForceFeedbackMotor(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Gaming.Input.ForceFeedback.IForceFeedbackMotor))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Gaming.Input.ForceFeedback.IForceFeedbackMotor>(CreateDefaultInterface);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Uses _inner's pointer when _inner is set and otherwise the pointer of the IWinRTObject
         /// native object.

@@ -15,6 +15,45 @@ namespace Windows.Gaming.Input.ForceFeedback
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.14393.0")]
     public sealed partial class PeriodicForceEffect : global::Windows.Gaming.Input.ForceFeedback.IForceFeedbackEffect, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Gaming.Input.ForceFeedback.IForceFeedbackEffect> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native PeriodicForceEffect, and the interface views are built on first use.</summary>
+        internal PeriodicForceEffect(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Gaming.Input.ForceFeedback.IForceFeedbackEffect))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Gaming.Input.ForceFeedback.IForceFeedbackEffect>(() => _default_IForceFeedbackEffect);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Gaming.Input.ForceFeedback.IPeriodicForceEffect), new global::System.Lazy<global::Windows.Gaming.Input.ForceFeedback.IPeriodicForceEffect>(() => _default_PeriodicForceEffect) },
+            };
+        }
+
+        public static bool operator !=(PeriodicForceEffect x, PeriodicForceEffect y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>IPeriodicForceEffectFactory: CreateInstance is slot 6.</summary>
+        internal sealed class _IPeriodicForceEffectFactory
+        {
+            private static _IPeriodicForceEffectFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IPeriodicForceEffectFactory Instance => _instance ??= new _IPeriodicForceEffectFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<PeriodicForceEffect>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IPeriodicForceEffectFactory)));
+
+            public unsafe global::System.IntPtr CreateInstance(global::Windows.Gaming.Input.ForceFeedback.PeriodicForceEffectKind effectKind)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Gaming.Input.ForceFeedback.PeriodicForceEffectKind, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, effectKind, &__retval));
+                return __retval;
+            }
+        }
+
         /// <summary>
         /// Takes the native pointer from _inner when it is set and otherwise from the IWinRTObject
         /// reference, so identity checks work whichever of the two holds the object.

@@ -1,0 +1,7 @@
+namespace Windows.Gaming.Input.Custom
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    internal interface IHidGameControllerProvider
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace Windows.Gaming.UI
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    internal interface IGameChatOverlay
+    {
+    }
+}
