@@ -4,10 +4,12 @@ using System.Runtime.InteropServices;
 using System.Numerics;
 using Windows.Devices.Geolocation;
 using Windows.Devices.Power;
+using Windows.Devices.SmartCards;
 using Windows.Foundation;
 using Windows.Gaming.Input;
 using Windows.Gaming.Input.Custom;
 using Windows.Gaming.Input.ForceFeedback;
+using Windows.Storage.Streams;
 using WinRT;
 using Xunit;
 
@@ -91,6 +93,47 @@ namespace Windows.Tests
         {
             NativeObject.Record(thisPtr, "SetParametersWithEnvelope", vector.X, vector.Y, vector.Z, attack, sustain, release, startDelay, attackDuration, sustainDuration, releaseDuration, repeat);
             return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetOperation(IntPtr thisPtr, IntPtr* operation)
+        {
+            *operation = ((NativeObject)NativeObject.Record(thisPtr, "operation")).GetRef(NativeObject.IID<IAsyncOperation<SmartCardConnection>>());
+            return 0;
+        }
+
+        private static IntPtr Slot(IntPtr ccw, int index) => (*(IntPtr**)ccw)[index];
+
+        private static IntPtr QueryCcw<T>(object managed)
+        {
+            var unknown = ComWrappersSupport.CreateCCWForObject(managed);
+            Marshal.ThrowExceptionForHR(Marshal.QueryInterface(unknown, NativeObject.IID<T>(), out var ptr));
+            Marshal.Release(unknown);
+            return ptr;
+        }
+
+        private sealed class ManagedPinPolicy : ISmartCardPinPolicy
+        {
+            public uint MinLength { get; set; } = 4;
+
+            public uint MaxLength { get; set; } = 8;
+
+            public SmartCardPinCharacterPolicyOption UppercaseLetters { get; set; }
+
+            public SmartCardPinCharacterPolicyOption LowercaseLetters { get; set; }
+
+            public SmartCardPinCharacterPolicyOption Digits { get; set; } = SmartCardPinCharacterPolicyOption.RequireAtLeastOne;
+
+            public SmartCardPinCharacterPolicyOption SpecialCharacters { get; set; }
+        }
+
+        private sealed class ManagedPinResetRequest : ISmartCardPinResetRequest, ISmartCardPinResetDeferral
+        {
+            public readonly List<object> Received = new List<object>();
+
+            public void SetResponse(IBuffer response) => Received.Add(response);
+
+            public void Complete() => Received.Add("Complete");
         }
 
         /// <summary>Hands out the object set under the getter's name, with a reference for the caller.</summary>
@@ -303,6 +346,52 @@ namespace Windows.Tests
 
             Assert.Equal(new GameControllerVersionInfo(5, 4, 3, 2), provider.FirmwareVersionInfo);
             Assert.False(provider.IsConnected);
+        }
+            [Fact]
+        public void SmartCardsConnectNativelyAndNativeCallersReachManagedPoliciesRequestsAndHandlers()
+        {
+            var native = new NativeObject("Windows.Devices.SmartCards.SmartCard").Implement<ISmartCard>()
+                .Implement<ISmartCardConnect>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetOperation);
+            var operation = new NativeObject().Implement<IAsyncOperation<SmartCardConnection>>();
+            native.Results["operation"] = operation;
+            var connecting = MarshalInspectable<SmartCard>.FromAbi(native.Identity).ConnectAsync();
+
+            var policy = new ManagedPinPolicy();
+            var policyPtr = QueryCcw<ISmartCardPinPolicy>(policy);
+            uint minLength;
+            SmartCardPinCharacterPolicyOption digits;
+            ((delegate* unmanaged[Stdcall]<IntPtr, uint, int>)Slot(policyPtr, 6 + 1))(policyPtr, 6u);
+            ((delegate* unmanaged[Stdcall]<IntPtr, uint*, int>)Slot(policyPtr, 6 + 0))(policyPtr, &minLength);
+            ((delegate* unmanaged[Stdcall]<IntPtr, SmartCardPinCharacterPolicyOption*, int>)Slot(policyPtr, 6 + 8))(policyPtr, &digits);
+            ((delegate* unmanaged[Stdcall]<IntPtr, SmartCardPinCharacterPolicyOption, int>)Slot(policyPtr, 6 + 11))(policyPtr, SmartCardPinCharacterPolicyOption.Disallow);
+            Marshal.Release(policyPtr);
+
+            var request = new ManagedPinResetRequest();
+            var requestPtr = QueryCcw<ISmartCardPinResetRequest>(request);
+            var deferralPtr = QueryCcw<ISmartCardPinResetDeferral>(request);
+            var buffer = new NativeObject().Implement<IBuffer>();
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)Slot(requestPtr, 6 + 3))(requestPtr, buffer[NativeObject.IID<IBuffer>()]);
+            ((delegate* unmanaged[Stdcall]<IntPtr, int>)Slot(deferralPtr, 6))(deferralPtr);
+            Marshal.Release(requestPtr);
+            Marshal.Release(deferralPtr);
+
+            var nativeProvisioning = new NativeObject("Windows.Devices.SmartCards.SmartCardProvisioning").Implement<ISmartCardProvisioning>();
+            var nativeRequest = new NativeObject("Windows.Devices.SmartCards.SmartCardPinResetRequest").Implement<ISmartCardPinResetRequest>();
+            (SmartCardProvisioning sender, SmartCardPinResetRequest request) received = default;
+            SmartCardPinResetHandler handler = (sender, args) => received = (sender, args);
+            using (var handlerRef = MarshalDelegate.CreateMarshaler(handler, GuidGenerator.GetIID(typeof(ABI.Windows.Devices.SmartCards.SmartCardPinResetHandler)), false))
+            {
+                var handlerPtr = handlerRef.ThisPtr;
+                Assert.Equal(0, ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, int>)Slot(handlerPtr, 3))(handlerPtr, nativeProvisioning.Identity, nativeRequest.Identity));
+            }
+
+            Assert.Equal(operation.Identity, Unknown.Identity(((IWinRTObject)connecting).NativeObject.ThisPtr));
+            Assert.Equal(new[] { "operation()" }, native.Calls);
+            Assert.Equal((6u, SmartCardPinCharacterPolicyOption.RequireAtLeastOne, SmartCardPinCharacterPolicyOption.Disallow), (minLength, digits, policy.SpecialCharacters));
+            Assert.Equal(buffer.Identity, Unknown.Identity(((IWinRTObject)request.Received[0]).NativeObject.ThisPtr));
+            Assert.Equal("Complete", request.Received[1]);
+            Assert.Equal(nativeProvisioning.Identity, Unknown.Identity(((IWinRTObject)received.sender).NativeObject.ThisPtr));
+            Assert.Equal(nativeRequest.Identity, Unknown.Identity(((IWinRTObject)received.request).NativeObject.ThisPtr));
         }
     }
 }

@@ -16,6 +16,19 @@ namespace Windows.Devices.SmartCards
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<ICardAddedEventArgs> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native CardAddedEventArgs, and the interface views are built on first use.</summary>
+        internal CardAddedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(ICardAddedEventArgs))));
+            _defaultLazy = new global::System.Lazy<ICardAddedEventArgs>(CreateCardAddedEventArgsInterface);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private global::System.IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
         /// <summary>
         /// Equal only when both native pointers match; a null operand is treated as IntPtr.Zero, so

@@ -15,6 +15,19 @@ namespace Windows.Devices.SmartCards
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<ICardRemovedEventArgs> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native CardRemovedEventArgs, and the interface views are built on first use.</summary>
+        internal CardRemovedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(ICardRemovedEventArgs))));
+            _defaultLazy = new global::System.Lazy<ICardRemovedEventArgs>(CreateCardRemovedEventArgsInterface);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// _inner wins when set; otherwise the pointer comes from NativeObject, and equality and
         /// hashing both depend on this one value.

@@ -16,6 +16,19 @@ namespace Windows.Devices.SmartCards
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<ISmartCardPinPolicy> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native SmartCardPinPolicy, and the interface views are built on first use.</summary>
+        internal SmartCardPinPolicy(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(ISmartCardPinPolicy))));
+            _defaultLazy = new global::System.Lazy<ISmartCardPinPolicy>(CreateSmartCardPinPolicyInterface);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private global::System.IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
         /// <summary>
         /// The chained call runs first with the newly activated instance, so the body below can

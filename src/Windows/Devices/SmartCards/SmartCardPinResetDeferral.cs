@@ -14,6 +14,19 @@ namespace Windows.Devices.SmartCards
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<ISmartCardPinResetDeferral> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native SmartCardPinResetDeferral, and the interface views are built on first use.</summary>
+        internal SmartCardPinResetDeferral(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(ISmartCardPinResetDeferral))));
+            _defaultLazy = new global::System.Lazy<ISmartCardPinResetDeferral>(CreateSmartCardPinResetDeferralInterface);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Uses _inner when it is set and NativeObject's pointer otherwise; every identity check
         /// below reads this value.

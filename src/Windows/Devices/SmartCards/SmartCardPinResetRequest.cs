@@ -14,6 +14,19 @@ namespace Windows.Devices.SmartCards
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<ISmartCardPinResetRequest> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native SmartCardPinResetRequest, and the interface views are built on first use.</summary>
+        internal SmartCardPinResetRequest(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(ISmartCardPinResetRequest))));
+            _defaultLazy = new global::System.Lazy<ISmartCardPinResetRequest>(CreateSmartCardPinResetRequestInterface);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private global::System.IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
         /// <summary>
         /// Equal only for identical native pointers; null counts as IntPtr.Zero, so null == null

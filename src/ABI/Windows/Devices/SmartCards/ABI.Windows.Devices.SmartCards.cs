@@ -84,6 +84,28 @@ namespace ABI.Windows.Devices.SmartCards
     {
         public static global::System.IntPtr AbiToProjectionVftablePtr;
         /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then ISmartCardPinPolicy's members in
+        /// order, each entry point at slot 6 + the index its name gives.
+        /// </summary>
+        static unsafe ISmartCardPinPolicy()
+        {
+            AbiToProjectionVftablePtr = WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ISmartCardPinPolicy), sizeof(global::System.IntPtr) * (6 + 12));
+            *(WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (global::System.IntPtr*)AbiToProjectionVftablePtr;
+            slots[6 + 0] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint*, int>)&Do_Abi_get_MinLength_0;
+            slots[6 + 1] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint, int>)&Do_Abi_put_MinLength_1;
+            slots[6 + 2] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint*, int>)&Do_Abi_get_MaxLength_2;
+            slots[6 + 3] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint, int>)&Do_Abi_put_MaxLength_3;
+            slots[6 + 4] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Devices.SmartCards.SmartCardPinCharacterPolicyOption*, int>)&Do_Abi_get_UppercaseLetters_4;
+            slots[6 + 5] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Devices.SmartCards.SmartCardPinCharacterPolicyOption, int>)&Do_Abi_put_UppercaseLetters_5;
+            slots[6 + 6] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Devices.SmartCards.SmartCardPinCharacterPolicyOption*, int>)&Do_Abi_get_LowercaseLetters_6;
+            slots[6 + 7] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Devices.SmartCards.SmartCardPinCharacterPolicyOption, int>)&Do_Abi_put_LowercaseLetters_7;
+            slots[6 + 8] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Devices.SmartCards.SmartCardPinCharacterPolicyOption*, int>)&Do_Abi_get_Digits_8;
+            slots[6 + 9] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Devices.SmartCards.SmartCardPinCharacterPolicyOption, int>)&Do_Abi_put_Digits_9;
+            slots[6 + 10] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Devices.SmartCards.SmartCardPinCharacterPolicyOption*, int>)&Do_Abi_get_SpecialCharacters_10;
+            slots[6 + 11] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Devices.SmartCards.SmartCardPinCharacterPolicyOption, int>)&Do_Abi_put_SpecialCharacters_11;
+        }
+        /// <summary>
         /// Setter for native callers: the option arrives by value and is assigned unchanged to
         /// Digits, with no range or enum check, so an undefined option value passes through as-is.
         /// </summary>
@@ -332,6 +354,17 @@ namespace ABI.Windows.Devices.SmartCards
     {
         public static global::System.IntPtr AbiToProjectionVftablePtr;
         /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then ISmartCardPinResetDeferral's members in
+        /// order, each entry point at slot 6 + the index its name gives.
+        /// </summary>
+        static unsafe ISmartCardPinResetDeferral()
+        {
+            AbiToProjectionVftablePtr = WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ISmartCardPinResetDeferral), sizeof(global::System.IntPtr) * (6 + 1));
+            *(WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (global::System.IntPtr*)AbiToProjectionVftablePtr;
+            slots[6 + 0] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, int>)&Do_Abi_Complete_0;
+        }
+        /// <summary>
         /// Forwards Complete to the managed deferral on every call; nothing here tracks whether
         /// Complete already ran, so repeated calls all reach the managed implementation.
         /// </summary>
@@ -358,6 +391,17 @@ namespace ABI.Windows.Devices.SmartCards
     internal interface ISmartCardPinResetRequest : global::Windows.Devices.SmartCards.ISmartCardPinResetRequest
     {
         public static global::System.IntPtr AbiToProjectionVftablePtr;
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then ISmartCardPinResetRequest's members in
+        /// order, each entry point at slot 6 + the index its name gives.
+        /// </summary>
+        static unsafe ISmartCardPinResetRequest()
+        {
+            AbiToProjectionVftablePtr = WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ISmartCardPinResetRequest), sizeof(global::System.IntPtr) * (6 + 4));
+            *(WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (global::System.IntPtr*)AbiToProjectionVftablePtr;
+            slots[6 + 3] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>)&Do_Abi_SetResponse_3;
+        }
         /// <summary>
         /// The response arrives as a raw IBuffer pointer and is wrapped as a managed IBuffer before
         /// SetResponse sees it. A failure during that conversion is reported like any other
@@ -577,6 +621,8 @@ namespace ABI.Windows.Devices.SmartCards
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct SmartCardPinResetRequest
     {
+        /// <summary>The projected SmartCardPinResetRequest over a native pointer; null for a zero pointer.</summary>
+        public static global::Windows.Devices.SmartCards.SmartCardPinResetRequest FromAbi(global::System.IntPtr thisPtr) => thisPtr == default ? null : WinRT.MarshalInspectable<global::Windows.Devices.SmartCards.SmartCardPinResetRequest>.FromAbi(thisPtr);
         public static global::System.IntPtr GetAbi(WinRT.IObjectReference value) => value is null ? default : WinRT.MarshalInterfaceHelper<object>.GetAbi(value);
         public static void DisposeMarshaler(WinRT.IObjectReference value) => WinRT.MarshalInspectable<object>.DisposeMarshaler(value);
         public static void DisposeAbi(global::System.IntPtr abi) => WinRT.MarshalInspectable<object>.DisposeAbi(abi);
@@ -588,6 +634,8 @@ namespace ABI.Windows.Devices.SmartCards
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct SmartCardProvisioning
     {
+        /// <summary>The projected SmartCardProvisioning over a native pointer; null for a zero pointer.</summary>
+        public static global::Windows.Devices.SmartCards.SmartCardProvisioning FromAbi(global::System.IntPtr thisPtr) => thisPtr == default ? null : WinRT.MarshalInspectable<global::Windows.Devices.SmartCards.SmartCardProvisioning>.FromAbi(thisPtr);
         public static global::System.IntPtr GetAbi(WinRT.IObjectReference value) => value is null ? default : WinRT.MarshalInterfaceHelper<object>.GetAbi(value);
         public static void DisposeMarshaler(WinRT.IObjectReference value) => WinRT.MarshalInspectable<object>.DisposeMarshaler(value);
         public static void DisposeAbi(global::System.IntPtr abi) => WinRT.MarshalInspectable<object>.DisposeAbi(abi);

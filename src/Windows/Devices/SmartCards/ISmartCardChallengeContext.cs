@@ -1,0 +1,7 @@
+namespace Windows.Devices.SmartCards
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    internal interface ISmartCardChallengeContext
+    {
+    }
+}
