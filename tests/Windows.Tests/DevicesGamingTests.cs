@@ -5,6 +5,7 @@ using System.Numerics;
 using Windows.Devices.Geolocation;
 using Windows.Devices.Power;
 using Windows.Devices.SmartCards;
+using Windows.Devices.Sms;
 using Windows.Foundation;
 using Windows.Gaming.Input;
 using Windows.Gaming.Input.Custom;
@@ -134,6 +135,20 @@ namespace Windows.Tests
             public void SetResponse(IBuffer response) => Received.Add(response);
 
             public void Complete() => Received.Add("Complete");
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetString(IntPtr thisPtr, IntPtr* value)
+        {
+            *value = MarshalString.FromManaged((string)NativeObject.Record(thisPtr, "getString"));
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int CreateFilterRule(IntPtr thisPtr, SmsMessageType type, IntPtr* result)
+        {
+            *result = ((NativeObject)NativeObject.Record(thisPtr, "CreateFilterRule", type)).GetRef(NativeObject.IID<ISmsFilterRule>());
+            return 0;
         }
 
         /// <summary>Hands out the object set under the getter's name, with a reference for the caller.</summary>
@@ -392,6 +407,25 @@ namespace Windows.Tests
             Assert.Equal("Complete", request.Received[1]);
             Assert.Equal(nativeProvisioning.Identity, Unknown.Identity(((IWinRTObject)received.sender).NativeObject.ThisPtr));
             Assert.Equal(nativeRequest.Identity, Unknown.Identity(((IWinRTObject)received.request).NativeObject.ThisPtr));
+        }
+            [Fact]
+        public void SmsFilterRulesAreMadeNativelyAndMessagesReadTheirNativeBase()
+        {
+            var rule = new NativeObject("Windows.Devices.Sms.SmsFilterRule").Implement<ISmsFilterRule>();
+            var factory = NativeObject.Factory("Windows.Devices.Sms.SmsFilterRule").Implement(GuidGenerator.GetIID(typeof(SmsFilterRule._ISmsFilterRuleFactory)),
+                (IntPtr)(delegate* unmanaged<IntPtr, SmsMessageType, IntPtr*, int>)&CreateFilterRule);
+            factory.Results["CreateFilterRule"] = rule;
+            var message = new NativeObject("Windows.Devices.Sms.SmsAppMessage").Implement<ISmsAppMessage>()
+                .Implement<ISmsMessageBase>((IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&GetInt32, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetString);
+            message.Results["getInt32"] = (int)SmsMessageType.App;
+            message.Results["getString"] = "modem-1";
+
+            var filterRule = new SmsFilterRule(SmsMessageType.Wap);
+            var appMessage = MarshalInspectable<SmsAppMessage>.FromAbi(message.Identity);
+
+            Assert.Equal(NativeObject.Call("CreateFilterRule", SmsMessageType.Wap), factory.Calls[^1]);
+            Assert.Same(filterRule, MarshalInspectable<object>.FromAbi(rule.Identity));
+            Assert.Equal((SmsMessageType.App, "modem-1"), (appMessage.MessageType, appMessage.DeviceId));
         }
     }
 }

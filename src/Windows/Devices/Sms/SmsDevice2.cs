@@ -13,6 +13,20 @@ namespace Windows.Devices.Sms
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     unsafe public sealed partial class SmsDevice2 : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<ISmsDevice2> _defaultLazy;
+        private ISmsDevice2 _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native SmsDevice2, and the interface views are built on first use.</summary>
+        internal SmsDevice2(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(ISmsDevice2))));
+            _defaultLazy = new global::System.Lazy<ISmsDevice2>(CreateDefaultInterface);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Uses _inner's pointer when _inner is set, and otherwise falls back to the pointer of the
         /// IWinRTObject native object.

@@ -14,6 +14,39 @@ namespace Windows.Devices.Sms
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     unsafe public sealed partial class SmsFilterRule : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<ISmsFilterRule> _defaultLazy;
+        private ISmsFilterRule _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native SmsFilterRule, and the interface views are built on first use.</summary>
+        internal SmsFilterRule(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(ISmsFilterRule))));
+            _defaultLazy = new global::System.Lazy<ISmsFilterRule>(CreateDefaultInterface);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>ISmsFilterRuleFactory: CreateFilterRule is slot 6.</summary>
+        internal sealed class _ISmsFilterRuleFactory
+        {
+            private static _ISmsFilterRuleFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _ISmsFilterRuleFactory Instance => _instance ??= new _ISmsFilterRuleFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<SmsFilterRule>.As(global::WinRT.GuidGenerator.GetIID(typeof(_ISmsFilterRuleFactory)));
+
+            public unsafe global::System.IntPtr CreateFilterRule(global::Windows.Devices.Sms.SmsMessageType messageType)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Devices.Sms.SmsMessageType, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, messageType, &__retval));
+                return __retval;
+            }
+        }
+
         private nint ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
         /// <summary>
         /// Runs the factory inside a lambda so that the resulting object reference can be passed to

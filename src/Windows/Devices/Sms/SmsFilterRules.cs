@@ -13,6 +13,39 @@ namespace Windows.Devices.Sms
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     unsafe public sealed partial class SmsFilterRules : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<ISmsFilterRules> _defaultLazy;
+        private ISmsFilterRules _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native SmsFilterRules, and the interface views are built on first use.</summary>
+        internal SmsFilterRules(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(ISmsFilterRules))));
+            _defaultLazy = new global::System.Lazy<ISmsFilterRules>(CreateDefaultInterface);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>ISmsFilterRulesFactory: CreateFilterRules is slot 6.</summary>
+        internal sealed class _ISmsFilterRulesFactory
+        {
+            private static _ISmsFilterRulesFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _ISmsFilterRulesFactory Instance => _instance ??= new _ISmsFilterRulesFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<SmsFilterRules>.As(global::WinRT.GuidGenerator.GetIID(typeof(_ISmsFilterRulesFactory)));
+
+            public unsafe global::System.IntPtr CreateFilterRules(global::Windows.Devices.Sms.SmsFilterActionType actionType)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Devices.Sms.SmsFilterActionType, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, actionType, &__retval));
+                return __retval;
+            }
+        }
+
         private nint ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
         /// <summary>
         /// The lambda is invoked immediately, so the factory call and the wrapping both finish

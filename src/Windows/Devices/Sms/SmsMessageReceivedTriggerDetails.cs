@@ -13,6 +13,20 @@ namespace Windows.Devices.Sms
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     unsafe public sealed partial class SmsMessageReceivedTriggerDetails : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<ISmsMessageReceivedTriggerDetails> _defaultLazy;
+        private ISmsMessageReceivedTriggerDetails _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native SmsMessageReceivedTriggerDetails, and the interface views are built on first use.</summary>
+        internal SmsMessageReceivedTriggerDetails(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(ISmsMessageReceivedTriggerDetails))));
+            _defaultLazy = new global::System.Lazy<ISmsMessageReceivedTriggerDetails>(CreateDefaultInterface);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Returns _inner's pointer if _inner is set, and otherwise the IWinRTObject native
         /// object's pointer.

@@ -13,6 +13,20 @@ namespace Windows.Devices.Sms
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     unsafe public sealed partial class SmsMessageRegistration : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<ISmsMessageRegistration> _defaultLazy;
+        private ISmsMessageRegistration _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native SmsMessageRegistration, and the interface views are built on first use.</summary>
+        internal SmsMessageRegistration(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(ISmsMessageRegistration))));
+            _defaultLazy = new global::System.Lazy<ISmsMessageRegistration>(CreateDefaultInterface);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private nint ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
         /// <summary>
         /// Compares native pointers, with null read as IntPtr.Zero. Two null registrations are

@@ -14,6 +14,25 @@ namespace Windows.Devices.Sms
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     unsafe public sealed partial class SmsVoicemailMessage : ISmsMessageBase, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<ISmsVoicemailMessage> _defaultLazy;
+        private ISmsVoicemailMessage _default => _defaultLazy.Value;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native SmsVoicemailMessage, and the interface views are built on first use.</summary>
+        internal SmsVoicemailMessage(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(ISmsVoicemailMessage))));
+            _defaultLazy = new global::System.Lazy<ISmsVoicemailMessage>(CreateDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(ISmsMessageBase), new global::System.Lazy<ISmsMessageBase>(CreateMessageBaseInterface) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Prefers _inner's pointer, and uses the IWinRTObject native object's pointer only when
         /// _inner is null.

@@ -16,6 +16,26 @@ namespace Windows.Devices.Sms
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class SmsAppMessage : global::Windows.Devices.Sms.ISmsMessageBase, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Sms.ISmsAppMessage> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native SmsAppMessage, and the interface views are built on first use.</summary>
+        internal SmsAppMessage(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Sms.ISmsAppMessage))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Sms.ISmsAppMessage>(CreateDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Devices.Sms.ISmsMessageBase), new global::System.Lazy<global::Windows.Devices.Sms.ISmsMessageBase>(CreateMessageBaseInterface) },
+            };
+        }
+
+        public static bool operator !=(SmsAppMessage x, SmsAppMessage y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Identity pointer for the app message: _inner when set, otherwise
         /// IWinRTObject.NativeObject.
@@ -98,6 +118,26 @@ namespace Windows.Devices.Sms
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class SmsBroadcastMessage : global::Windows.Devices.Sms.ISmsMessageBase, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Sms.ISmsBroadcastMessage> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native SmsBroadcastMessage, and the interface views are built on first use.</summary>
+        internal SmsBroadcastMessage(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Sms.ISmsBroadcastMessage))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Sms.ISmsBroadcastMessage>(CreateDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Devices.Sms.ISmsMessageBase), new global::System.Lazy<global::Windows.Devices.Sms.ISmsMessageBase>(CreateMessageBaseInterface) },
+            };
+        }
+
+        public static bool operator !=(SmsBroadcastMessage x, SmsBroadcastMessage y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Identity pointer for the broadcast message, with the same _inner-then-NativeObject
         /// order.

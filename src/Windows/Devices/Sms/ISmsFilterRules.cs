@@ -1,0 +1,7 @@
+namespace Windows.Devices.Sms
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    internal interface ISmsFilterRules
+    {
+    }
+}
