@@ -10,6 +10,8 @@ using Windows.Networking.ServiceDiscovery.Dnssd;
 using Windows.Networking.Sockets;
 using Windows.Networking.NetworkOperators;
 using Windows.Networking.Vpn;
+using Windows.Networking.BackgroundTransfer;
+using Windows.Security.Credentials;
 using Windows.ApplicationModel.Background;
 using Windows.Storage.Streams;
 using WinRT;
@@ -258,6 +260,34 @@ namespace Windows.Tests
             return 0;
         }
 
+        [UnmanagedCallersOnly]
+        private static int CreateUploader(IntPtr thisPtr, IntPtr group, IntPtr* result)
+        {
+            *result = ((NativeObject)NativeObject.Record(thisPtr, "CreateWithCompletionGroup", group)).GetRef(NativeObject.IID<IBackgroundUploader>());
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int PutInt(IntPtr thisPtr, int value)
+        {
+            NativeObject.Record(thisPtr, "PutInt", value);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetResultStreamAt(IntPtr thisPtr, ulong position, IntPtr* result)
+        {
+            *result = ((NativeObject)NativeObject.Record(thisPtr, "GetResultStreamAt", position)).GetRef(NativeObject.IID<IInputStream>());
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int MakeCurrent(IntPtr thisPtr)
+        {
+            NativeObject.Record(thisPtr, "MakeCurrentInTransferGroup");
+            return 0;
+        }
+
         private static IntPtr Fn(delegate* unmanaged<IntPtr, IntPtr*, int> f) => (IntPtr)f;
         private static IntPtr Fn(delegate* unmanaged<IntPtr, byte*, int> f) => (IntPtr)f;
 
@@ -450,6 +480,44 @@ namespace Windows.Tests
             Assert.False(prompt.Compulsory);
             Assert.Equal(new[] { "PutString(Token)", "PutBool(1)", "GetString()", "GetFalse()" }, textBox.Calls);
             Assert.True(MarshalInspectable<VpnCustomPromptText>.FromAbi(text.Identity).Emphasized);
+        }
+
+        [Fact]
+        public void UploaderAndDownloadOperationReachTheirNativeTransfers()
+        {
+            var group = new NativeObject().Implement<IBackgroundTransferCompletionGroup>();
+            var credential = new NativeObject();
+            var uploader = new NativeObject().Implement<IBackgroundUploader>()
+                .Implement<IBackgroundTransferBase>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr, int>)&SetRequestHeader, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&PutPointer,
+                    IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&PutString, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, int, int>)&PutInt);
+            var factory = NativeObject.Factory("Windows.Networking.BackgroundTransfer.BackgroundUploader").Implement(GuidGenerator.GetIID(typeof(BackgroundUploader._IBackgroundUploaderFactory)),
+                (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr*, int>)&CreateUploader);
+            factory.Results["CreateWithCompletionGroup"] = uploader;
+            var stream = new NativeObject().Implement<IInputStream>();
+            var download = new NativeObject().Implement<IDownloadOperation>()
+                .Implement<IBackgroundTransferOperation>(IntPtr.Zero, Fn(&GetUri), Fn(&GetString), IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, ulong, IntPtr*, int>)&GetResultStreamAt)
+                .Implement<IBackgroundTransferOperationPriority>(IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, int, int>)&PutInt)
+                .Implement<IDownloadOperation4>((IntPtr)(delegate* unmanaged<IntPtr, int>)&MakeCurrent);
+            download.Results["GetUri"] = "https://files.test/a.bin";
+            download.Results["GetString"] = "GET";
+            download.Results["GetResultStreamAt"] = stream;
+
+            var upload = new BackgroundUploader(MarshalInspectable<BackgroundTransferCompletionGroup>.FromAbi(group.Identity));
+            upload.SetRequestHeader("Authorization", "Bearer t");
+            upload.ServerCredential = MarshalInspectable<PasswordCredential>.FromAbi(credential.Identity);
+            upload.Method = "PUT";
+            upload.CostPolicy = BackgroundTransferCostPolicy.UnrestrictedOnly;
+            var operation = MarshalInspectable<DownloadOperation>.FromAbi(download.Identity);
+            operation.Priority = BackgroundTransferPriority.High;
+            var result = operation.GetResultStreamAt(512ul);
+            operation.MakeCurrentInTransferGroup();
+
+            Assert.Equal(new[] { NativeObject.Call("CreateWithCompletionGroup", group.Identity) }, factory.Calls);
+            Assert.Equal(new[] { "SetRequestHeader(Authorization, Bearer t)", NativeObject.Call("Put", credential.Identity), "PutString(PUT)", "PutInt(1)" }, uploader.Calls);
+            Assert.Equal(new Uri("https://files.test/a.bin"), operation.RequestedUri);
+            Assert.Equal("GET", operation.Method);
+            Assert.Equal(stream[NativeObject.IID<IInputStream>()], ((IWinRTObject)result).NativeObject.ThisPtr);
+            Assert.Equal(new[] { "PutInt(1)", "GetResultStreamAt(512)", "MakeCurrentInTransferGroup()", "GetUri()", "GetString()" }, download.Calls);
         }
     }
 }

@@ -16,6 +16,55 @@ namespace Windows.Networking.BackgroundTransfer
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class BackgroundUploader : global::Windows.Networking.BackgroundTransfer.IBackgroundTransferBase, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for
+        /// a native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal BackgroundUploader(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Networking.BackgroundTransfer.IBackgroundUploader))));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Networking.BackgroundTransfer.IBackgroundTransferBase), new global::System.Lazy<global::Windows.Networking.BackgroundTransfer.IBackgroundTransferBase>(MakeBackgroundTransferBase) },
+                { typeof(global::Windows.Networking.BackgroundTransfer.IBackgroundUploader2), new global::System.Lazy<global::Windows.Networking.BackgroundTransfer.IBackgroundUploader2>(MakeBackgroundUploader2) },
+                { typeof(global::Windows.Networking.BackgroundTransfer.IBackgroundUploader3), new global::System.Lazy<global::Windows.Networking.BackgroundTransfer.IBackgroundUploader3>(MakeBackgroundUploader3) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>IBackgroundUploaderFactory: CreateWithCompletionGroup is slot 6.</summary>
+        internal sealed class _IBackgroundUploaderFactory
+        {
+            private static _IBackgroundUploaderFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IBackgroundUploaderFactory Instance => _instance ??= new _IBackgroundUploaderFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<global::Windows.Networking.BackgroundTransfer.BackgroundUploader>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IBackgroundUploaderFactory)));
+
+            public unsafe nint CreateWithCompletionGroup(global::Windows.Networking.BackgroundTransfer.BackgroundTransferCompletionGroup completionGroup)
+            {
+                var thisPtr = _obj.ThisPtr;
+                nint __completionGroup = default;
+                nint __retval = default;
+                try
+                {
+                    __completionGroup = global::WinRT.MarshalInspectable<global::Windows.Networking.BackgroundTransfer.BackgroundTransferCompletionGroup>.FromManaged(completionGroup);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<nint, nint, nint*, int>)(*(nint**)thisPtr)[6])(thisPtr, __completionGroup, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__completionGroup);
+                }
+            }
+        }
+
         /// <summary>
         /// Reads the pointer from _inner when it is set and otherwise from the IWinRTObject native
         /// object, so the same member works whichever of the two the wrapper holds; both

@@ -16,6 +16,30 @@ namespace Windows.Networking.BackgroundTransfer
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class DownloadOperation : global::Windows.Networking.BackgroundTransfer.IBackgroundTransferOperation, global::Windows.Networking.BackgroundTransfer.IBackgroundTransferOperationPriority, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for
+        /// a native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal DownloadOperation(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Networking.BackgroundTransfer.IDownloadOperation))));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Networking.BackgroundTransfer.IBackgroundTransferOperation), new global::System.Lazy<global::Windows.Networking.BackgroundTransfer.IBackgroundTransferOperation>(MakeBackgroundTransferOperation) },
+                { typeof(global::Windows.Networking.BackgroundTransfer.IBackgroundTransferOperationPriority), new global::System.Lazy<global::Windows.Networking.BackgroundTransfer.IBackgroundTransferOperationPriority>(MakeBackgroundTransferOperationPriority) },
+                { typeof(global::Windows.Networking.BackgroundTransfer.IDownloadOperation2), new global::System.Lazy<global::Windows.Networking.BackgroundTransfer.IDownloadOperation2>(MakeDownloadOperation2) },
+                { typeof(global::Windows.Networking.BackgroundTransfer.IDownloadOperation3), new global::System.Lazy<global::Windows.Networking.BackgroundTransfer.IDownloadOperation3>(MakeDownloadOperation3) },
+                { typeof(global::Windows.Networking.BackgroundTransfer.IDownloadOperation4), new global::System.Lazy<global::Windows.Networking.BackgroundTransfer.IDownloadOperation4>(MakeDownloadOperation4) },
+                { typeof(global::Windows.Networking.BackgroundTransfer.IDownloadOperation5), new global::System.Lazy<global::Windows.Networking.BackgroundTransfer.IDownloadOperation5>(MakeDownloadOperation5) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Same rule as the uploader: the pointer comes from _inner when it is set and otherwise
         /// from the IWinRTObject native object, and equality and hashing read it.

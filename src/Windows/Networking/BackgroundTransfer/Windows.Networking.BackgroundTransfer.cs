@@ -23,6 +23,57 @@ namespace Windows.Networking.BackgroundTransfer
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class BackgroundDownloader : global::Windows.Networking.BackgroundTransfer.IBackgroundTransferBase, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for
+        /// a native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal BackgroundDownloader(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Networking.BackgroundTransfer.IBackgroundDownloader))));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Networking.BackgroundTransfer.IBackgroundTransferBase), new global::System.Lazy<global::Windows.Networking.BackgroundTransfer.IBackgroundTransferBase>(MakeBackgroundTransferBase) },
+                { typeof(global::Windows.Networking.BackgroundTransfer.IBackgroundDownloader2), new global::System.Lazy<global::Windows.Networking.BackgroundTransfer.IBackgroundDownloader2>(MakeBackgroundDownloader2) },
+                { typeof(global::Windows.Networking.BackgroundTransfer.IBackgroundDownloader3), new global::System.Lazy<global::Windows.Networking.BackgroundTransfer.IBackgroundDownloader3>(MakeBackgroundDownloader3) },
+            };
+        }
+
+        public static bool operator !=(BackgroundDownloader x, BackgroundDownloader y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>IBackgroundDownloaderFactory: CreateWithCompletionGroup is slot 6.</summary>
+        internal sealed class _IBackgroundDownloaderFactory
+        {
+            private static _IBackgroundDownloaderFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IBackgroundDownloaderFactory Instance => _instance ??= new _IBackgroundDownloaderFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<global::Windows.Networking.BackgroundTransfer.BackgroundDownloader>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IBackgroundDownloaderFactory)));
+
+            public unsafe nint CreateWithCompletionGroup(global::Windows.Networking.BackgroundTransfer.BackgroundTransferCompletionGroup completionGroup)
+            {
+                var thisPtr = _obj.ThisPtr;
+                nint __completionGroup = default;
+                nint __retval = default;
+                try
+                {
+                    __completionGroup = global::WinRT.MarshalInspectable<global::Windows.Networking.BackgroundTransfer.BackgroundTransferCompletionGroup>.FromManaged(completionGroup);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<nint, nint, nint*, int>)(*(nint**)thisPtr)[6])(thisPtr, __completionGroup, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__completionGroup);
+                }
+            }
+        }
+
         /// <summary>
         /// Uses _inner when it is set and otherwise the native object exposed through IWinRTObject.
         /// Registration, equality and hashing in this class all read the address here, so changing
@@ -320,6 +371,22 @@ namespace Windows.Networking.BackgroundTransfer
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class BackgroundTransferCompletionGroup : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for
+        /// a native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal BackgroundTransferCompletionGroup(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Networking.BackgroundTransfer.IBackgroundTransferCompletionGroup))));
+        }
+
+        public static bool operator !=(BackgroundTransferCompletionGroup x, BackgroundTransferCompletionGroup y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Picks the native pointer the same way as BackgroundDownloader. Here it backs equality
         /// and hashing of completion groups.
@@ -388,6 +455,22 @@ namespace Windows.Networking.BackgroundTransfer
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class BackgroundTransferCompletionGroupTriggerDetails : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for
+        /// a native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal BackgroundTransferCompletionGroupTriggerDetails(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Networking.BackgroundTransfer.IBackgroundTransferCompletionGroupTriggerDetails))));
+        }
+
+        public static bool operator !=(BackgroundTransferCompletionGroupTriggerDetails x, BackgroundTransferCompletionGroupTriggerDetails y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// No public constructor is declared for this type, so managed code obtains instances only
         /// by wrapping a native pointer through FromAbi.
@@ -443,6 +526,70 @@ namespace Windows.Networking.BackgroundTransfer
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class BackgroundTransferContentPart : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for
+        /// a native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal BackgroundTransferContentPart(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Networking.BackgroundTransfer.IBackgroundTransferContentPart))));
+        }
+
+        public static bool operator !=(BackgroundTransferContentPart x, BackgroundTransferContentPart y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>IBackgroundTransferContentPartFactory: CreateWithName is slot 6, CreateWithNameAndFileName is slot 7.</summary>
+        internal sealed class _IBackgroundTransferContentPartFactory
+        {
+            private static _IBackgroundTransferContentPartFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IBackgroundTransferContentPartFactory Instance => _instance ??= new _IBackgroundTransferContentPartFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<global::Windows.Networking.BackgroundTransfer.BackgroundTransferContentPart>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IBackgroundTransferContentPartFactory)));
+
+            public unsafe nint CreateWithName(string name)
+            {
+                var thisPtr = _obj.ThisPtr;
+                nint __name = default;
+                nint __retval = default;
+                try
+                {
+                    __name = global::WinRT.MarshalString.FromManaged(name);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<nint, nint, nint*, int>)(*(nint**)thisPtr)[6])(thisPtr, __name, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__name);
+                }
+            }
+
+            public unsafe nint CreateWithNameAndFileName(string name, string fileName)
+            {
+                var thisPtr = _obj.ThisPtr;
+                nint __name = default;
+                nint __fileName = default;
+                nint __retval = default;
+                try
+                {
+                    __name = global::WinRT.MarshalString.FromManaged(name);
+                    __fileName = global::WinRT.MarshalString.FromManaged(fileName);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<nint, nint, nint, nint*, int>)(*(nint**)thisPtr)[7])(thisPtr, __name, __fileName, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__name);
+                    global::WinRT.MarshalString.DisposeAbi(__fileName);
+                }
+            }
+        }
+
         /// <summary>
         /// Content parts compare and hash by the native pointer chosen here.
         /// </summary>
@@ -559,6 +706,22 @@ namespace Windows.Networking.BackgroundTransfer
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class BackgroundTransferGroup : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for
+        /// a native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal BackgroundTransferGroup(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Networking.BackgroundTransfer.IBackgroundTransferGroup))));
+        }
+
+        public static bool operator !=(BackgroundTransferGroup x, BackgroundTransferGroup y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// No public constructor is declared here either. Managed code receives a
         /// BackgroundTransferGroup through FromAbi, and it is assigned to a downloader through its
@@ -615,6 +778,22 @@ namespace Windows.Networking.BackgroundTransfer
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.16299.0")]
     public sealed partial class BackgroundTransferRangesDownloadedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for
+        /// a native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal BackgroundTransferRangesDownloadedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Networking.BackgroundTransfer.IBackgroundTransferRangesDownloadedEventArgs))));
+        }
+
+        public static bool operator !=(BackgroundTransferRangesDownloadedEventArgs x, BackgroundTransferRangesDownloadedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// This class is marked for Windows 10.0.16299.0, later than the 10.0.10240.0 of the other
         /// types here, so platform analysis flags its use on older targets. ThisPtr chooses the

@@ -1,0 +1,10 @@
+namespace Windows.Networking.BackgroundTransfer
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
+    public struct BackgroundTransferFileRange
+    {
+        public ulong Offset;
+        public ulong Length;
+    }
+}

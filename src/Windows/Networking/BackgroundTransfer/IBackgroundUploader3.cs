@@ -1,0 +1,9 @@
+namespace Windows.Networking.BackgroundTransfer
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
+    internal interface IBackgroundUploader3
+    {
+        global::Windows.Networking.BackgroundTransfer.BackgroundTransferCompletionGroup CompletionGroup { get; }
+    }
+}
