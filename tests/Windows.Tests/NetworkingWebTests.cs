@@ -12,6 +12,8 @@ using Windows.Networking.NetworkOperators;
 using Windows.Networking.Vpn;
 using Windows.Networking.BackgroundTransfer;
 using Windows.Security.Credentials;
+using Windows.Web.Http;
+using Windows.Web.Http.Headers;
 using Windows.ApplicationModel.Background;
 using Windows.Storage.Streams;
 using WinRT;
@@ -288,6 +290,47 @@ namespace Windows.Tests
             return 0;
         }
 
+        [UnmanagedCallersOnly]
+        private static int CreateHttpMethod(IntPtr thisPtr, IntPtr method, IntPtr* result)
+        {
+            *result = ((NativeObject)NativeObject.Record(thisPtr, "Create", MarshalString.FromAbi(method))).GetRef(NativeObject.IID<IHttpMethod>());
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int CreateHttpRequestMessage(IntPtr thisPtr, IntPtr method, IntPtr uri, IntPtr* result)
+        {
+            IntPtr text;
+            Marshal.ThrowExceptionForHR(((delegate* unmanaged<IntPtr, IntPtr*, int>)(*(IntPtr**)uri)[6])(uri, &text));
+            *result = ((NativeObject)NativeObject.Record(thisPtr, "Create", method, MarshalString.FromAbi(text))).GetRef(NativeObject.IID<IHttpRequestMessage>());
+            MarshalString.DisposeAbi(text);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int CreateFromInputStream(IntPtr thisPtr, IntPtr stream, IntPtr* result)
+        {
+            *result = ((NativeObject)NativeObject.Record(thisPtr, "CreateFromInputStream", stream)).GetRef(NativeObject.IID<IHttpStreamContent>());
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int CreateFromMediaTypeWithQuality(IntPtr thisPtr, IntPtr mediaType, double quality, IntPtr* result)
+        {
+            var native = (NativeObject)NativeObject.Record(thisPtr, "CreateFromMediaTypeWithQuality", MarshalString.FromAbi(mediaType), quality);
+            *result = native.GetRef(NativeObject.IID<IHttpMediaTypeWithQualityHeaderValue>());
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int TryComputeLength(IntPtr thisPtr, ulong* length, byte* result)
+        {
+            NativeObject.Record(thisPtr, "TryComputeLength");
+            *length = 1024;
+            *result = 1;
+            return 0;
+        }
+
         private static IntPtr Fn(delegate* unmanaged<IntPtr, IntPtr*, int> f) => (IntPtr)f;
         private static IntPtr Fn(delegate* unmanaged<IntPtr, byte*, int> f) => (IntPtr)f;
 
@@ -518,6 +561,46 @@ namespace Windows.Tests
             Assert.Equal("GET", operation.Method);
             Assert.Equal(stream[NativeObject.IID<IInputStream>()], ((IWinRTObject)result).NativeObject.ThisPtr);
             Assert.Equal(new[] { "PutInt(1)", "GetResultStreamAt(512)", "MakeCurrentInTransferGroup()", "GetUri()", "GetString()" }, download.Calls);
+        }
+
+        [Fact]
+        public void HttpRequestStreamContentAndHeaderValuesAreCreatedByTheirFactoriesAndReachTheirContent()
+        {
+            var method = new NativeObject("Windows.Web.Http.HttpMethod").Implement<IHttpMethod>();
+            var methodFactory = NativeObject.Factory("Windows.Web.Http.HttpMethod").Implement(GuidGenerator.GetIID(typeof(HttpMethod._IHttpMethodFactory)),
+                (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr*, int>)&CreateHttpMethod);
+            methodFactory.Results["Create"] = method;
+            var request = new NativeObject().Implement<IHttpRequestMessage>().Implement<IDisposable>((IntPtr)(delegate* unmanaged<IntPtr, int>)&Close);
+            var requestFactory = NativeObject.Factory("Windows.Web.Http.HttpRequestMessage").Implement(GuidGenerator.GetIID(typeof(HttpRequestMessage._IHttpRequestMessageFactory)),
+                (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr*, int>)&CreateHttpRequestMessage);
+            requestFactory.Results["Create"] = request;
+            var content = new NativeObject().Implement<IHttpStreamContent>()
+                .Implement<IHttpContent>(IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, ulong*, byte*, int>)&TryComputeLength)
+                .Implement<IDisposable>((IntPtr)(delegate* unmanaged<IntPtr, int>)&Close);
+            var contentFactory = NativeObject.Factory("Windows.Web.Http.HttpStreamContent").Implement(GuidGenerator.GetIID(typeof(HttpStreamContent._IHttpStreamContentFactory)),
+                (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr*, int>)&CreateFromInputStream);
+            contentFactory.Results["CreateFromInputStream"] = content;
+            var accept = new NativeObject().Implement<IHttpMediaTypeWithQualityHeaderValue>();
+            var acceptFactory = NativeObject.Factory("Windows.Web.Http.Headers.HttpMediaTypeWithQualityHeaderValue").Implement(GuidGenerator.GetIID(typeof(HttpMediaTypeWithQualityHeaderValue._IHttpMediaTypeWithQualityHeaderValueFactory)),
+                IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, double, IntPtr*, int>)&CreateFromMediaTypeWithQuality);
+            acceptFactory.Results["CreateFromMediaTypeWithQuality"] = accept;
+            var body = new NativeObject().Implement<IInputStream>();
+
+            var message = new HttpRequestMessage(new HttpMethod("PATCH"), new Uri("https://api.test/items/7"));
+            message.Dispose();
+            var streamContent = new HttpStreamContent(MarshalInterface<IInputStream>.FromAbi(body.Identity));
+            var computed = streamContent.TryComputeLength(out var length);
+            streamContent.Dispose();
+            new HttpMediaTypeWithQualityHeaderValue("text/html", 0.5);
+
+            Assert.Equal(new[] { "Create(PATCH)" }, methodFactory.Calls);
+            Assert.Equal(new[] { NativeObject.Call("Create", method.Identity, "https://api.test/items/7") }, requestFactory.Calls);
+            Assert.Equal(new[] { "Close()" }, request.Calls);
+            Assert.Equal(new[] { NativeObject.Call("CreateFromInputStream", body[NativeObject.IID<IInputStream>()]) }, contentFactory.Calls);
+            Assert.True(computed);
+            Assert.Equal(1024ul, length);
+            Assert.Equal(new[] { "TryComputeLength()", "Close()" }, content.Calls);
+            Assert.Equal(new[] { "CreateFromMediaTypeWithQuality(text/html, 0.5)" }, acceptFactory.Calls);
         }
     }
 }

@@ -15,6 +15,60 @@ namespace Windows.Web.Http
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class HttpRequestMessage : global::System.IDisposable, global::Windows.Foundation.IStringable, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>IHttpRequestMessageFactory: Create is slot 6.</summary>
+        internal sealed class _IHttpRequestMessageFactory
+        {
+            private static _IHttpRequestMessageFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IHttpRequestMessageFactory Instance => _instance ??= new _IHttpRequestMessageFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<global::Windows.Web.Http.HttpRequestMessage>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IHttpRequestMessageFactory)));
+
+            public unsafe nint Create(global::Windows.Web.Http.HttpMethod method, global::System.Uri uri)
+            {
+                var thisPtr = _obj.ThisPtr;
+                nint __method = default;
+                nint __uri = default;
+                nint __retval = default;
+                try
+                {
+                    __method = global::WinRT.MarshalInspectable<global::Windows.Web.Http.HttpMethod>.FromManaged(method);
+                    __uri = global::ABI.System.Uri.FromManaged(uri);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<nint, nint, nint, nint*, int>)(*(nint**)thisPtr)[6])(thisPtr, __method, __uri, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__method);
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__uri);
+                }
+            }
+        }
+
+        private global::System.IntPtr ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for
+        /// a native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal HttpRequestMessage(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Web.Http.IHttpRequestMessage))));
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>
+        /// The native object seen as interface T, for the members below that the class's interfaces
+        /// require; each call asks the native object for T.
+        /// </summary>
+        private T NativeView<T>() => (T)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(T), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+
+        public void Dispose() => NativeView<global::System.IDisposable>().Dispose();
+
         /// <summary>
         /// Creates a native request message from a method wrapper and a System.Uri, through an
         /// immediately invoked Func so that the factory call and its try/finally can run inside the

@@ -17,6 +17,53 @@ namespace Windows.Web.Http.Headers
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class HttpContentDispositionHeaderValue : global::Windows.Foundation.IStringable, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>IHttpContentDispositionHeaderValueFactory: Create is slot 6.</summary>
+        internal sealed class _IHttpContentDispositionHeaderValueFactory
+        {
+            private static _IHttpContentDispositionHeaderValueFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IHttpContentDispositionHeaderValueFactory Instance => _instance ??= new _IHttpContentDispositionHeaderValueFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<global::Windows.Web.Http.Headers.HttpContentDispositionHeaderValue>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IHttpContentDispositionHeaderValueFactory)));
+
+            public unsafe nint Create(string dispositionType)
+            {
+                var thisPtr = _obj.ThisPtr;
+                nint __dispositionType = default;
+                nint __retval = default;
+                try
+                {
+                    __dispositionType = global::WinRT.MarshalString.FromManaged(dispositionType);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<nint, nint, nint*, int>)(*(nint**)thisPtr)[6])(thisPtr, __dispositionType, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__dispositionType);
+                }
+            }
+        }
+
+        private global::System.IntPtr ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Web.Http.Headers.IHttpContentDispositionHeaderValue> _defaultLazy;
+
+        private global::Windows.Web.Http.Headers.IHttpContentDispositionHeaderValue _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for
+        /// a native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal HttpContentDispositionHeaderValue(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Web.Http.Headers.IHttpContentDispositionHeaderValue))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Web.Http.Headers.IHttpContentDispositionHeaderValue>(() => (global::Windows.Web.Http.Headers.IHttpContentDispositionHeaderValue)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Web.Http.Headers.IHttpContentDispositionHeaderValue), _inner));
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Calls the factory's Create with the disposition type unchanged. This constructor does no
         /// checks, so the native side decides whether a null or empty string is accepted. The work
@@ -87,6 +134,64 @@ namespace Windows.Web.Http.Headers
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class HttpContentHeaderCollection : global::System.Collections.Generic.IDictionary<string, string>, global::System.Collections.Generic.ICollection<global::System.Collections.Generic.KeyValuePair<string, string>>, global::System.Collections.Generic.IEnumerable<global::System.Collections.Generic.KeyValuePair<string, string>>, global::System.Collections.IEnumerable, global::Windows.Foundation.IStringable, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Web.Http.Headers.IHttpContentHeaderCollection> _defaultLazy;
+
+        private global::Windows.Web.Http.Headers.IHttpContentHeaderCollection _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for
+        /// a native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal HttpContentHeaderCollection(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Web.Http.Headers.IHttpContentHeaderCollection))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Web.Http.Headers.IHttpContentHeaderCollection>(() => (global::Windows.Web.Http.Headers.IHttpContentHeaderCollection)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Web.Http.Headers.IHttpContentHeaderCollection), _inner));
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>
+        /// The native object seen as interface T, for the members below that the class's interfaces
+        /// require; each call asks the native object for T.
+        /// </summary>
+        private T NativeView<T>() => (T)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(T), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+
+        private global::System.Collections.Generic.IDictionary<string, string> Map => NativeView<global::System.Collections.Generic.IDictionary<string, string>>();
+
+        public string this[string key] { get => Map[key]; set => Map[key] = value; }
+
+        public global::System.Collections.Generic.ICollection<string> Keys => Map.Keys;
+
+        public global::System.Collections.Generic.ICollection<string> Values => Map.Values;
+
+        public int Count => Map.Count;
+
+        public bool IsReadOnly => false;
+
+        public void Add(string key, string value) => Map.Add(key, value);
+
+        public void Add(global::System.Collections.Generic.KeyValuePair<string, string> item) => Map.Add(item);
+
+        public bool ContainsKey(string key) => Map.ContainsKey(key);
+
+        public bool Contains(global::System.Collections.Generic.KeyValuePair<string, string> item) => Map.Contains(item);
+
+        public bool Remove(string key) => Map.Remove(key);
+
+        public bool Remove(global::System.Collections.Generic.KeyValuePair<string, string> item) => Map.Remove(item);
+
+        public bool TryGetValue(string key, out string value) => Map.TryGetValue(key, out value);
+
+        public void Clear() => Map.Clear();
+
+        public void CopyTo(global::System.Collections.Generic.KeyValuePair<string, string>[] array, int arrayIndex) => Map.CopyTo(array, arrayIndex);
+
+        public global::System.Collections.Generic.IEnumerator<global::System.Collections.Generic.KeyValuePair<string, string>> GetEnumerator() => Map.GetEnumerator();
+
+        global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
+
         /// <summary>
         /// Works the same way for the header collection, which is also exposed as
         /// IDictionary&lt;string, string&gt;. A native query for an interface that this managed
@@ -130,6 +235,60 @@ namespace Windows.Web.Http.Headers
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class HttpContentRangeHeaderValue : global::Windows.Foundation.IStringable, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>IHttpContentRangeHeaderValueFactory: CreateFromRange is slot 6, CreateFromLength is slot 7, CreateFromRangeWithLength is slot 8.</summary>
+        internal sealed class _IHttpContentRangeHeaderValueFactory
+        {
+            private static _IHttpContentRangeHeaderValueFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IHttpContentRangeHeaderValueFactory Instance => _instance ??= new _IHttpContentRangeHeaderValueFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<global::Windows.Web.Http.Headers.HttpContentRangeHeaderValue>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IHttpContentRangeHeaderValueFactory)));
+
+            public unsafe nint CreateFromRange(ulong from, ulong to)
+            {
+                var thisPtr = _obj.ThisPtr;
+                nint __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<nint, ulong, ulong, nint*, int>)(*(nint**)thisPtr)[6])(thisPtr, from, to, &__retval));
+                return __retval;
+            }
+
+            public unsafe nint CreateFromLength(ulong length)
+            {
+                var thisPtr = _obj.ThisPtr;
+                nint __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<nint, ulong, nint*, int>)(*(nint**)thisPtr)[7])(thisPtr, length, &__retval));
+                return __retval;
+            }
+
+            public unsafe nint CreateFromRangeWithLength(ulong from, ulong to, ulong length)
+            {
+                var thisPtr = _obj.ThisPtr;
+                nint __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<nint, ulong, ulong, ulong, nint*, int>)(*(nint**)thisPtr)[8])(thisPtr, from, to, length, &__retval));
+                return __retval;
+            }
+        }
+
+        private global::System.IntPtr ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Web.Http.Headers.IHttpContentRangeHeaderValue> _defaultLazy;
+
+        private global::Windows.Web.Http.Headers.IHttpContentRangeHeaderValue _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for
+        /// a native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal HttpContentRangeHeaderValue(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Web.Http.Headers.IHttpContentRangeHeaderValue))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Web.Http.Headers.IHttpContentRangeHeaderValue>(() => (global::Windows.Web.Http.Headers.IHttpContentRangeHeaderValue)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Web.Http.Headers.IHttpContentRangeHeaderValue), _inner));
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Builds a content range that carries only a total length, with no byte span, through
         /// CreateFromLength. The parameter is ulong, so a negative length cannot be expressed.
@@ -211,6 +370,73 @@ namespace Windows.Web.Http.Headers
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class HttpCookiePairHeaderValue : global::Windows.Foundation.IStringable, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>IHttpCookiePairHeaderValueFactory: CreateFromName is slot 6, CreateFromNameWithValue is slot 7.</summary>
+        internal sealed class _IHttpCookiePairHeaderValueFactory
+        {
+            private static _IHttpCookiePairHeaderValueFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IHttpCookiePairHeaderValueFactory Instance => _instance ??= new _IHttpCookiePairHeaderValueFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<global::Windows.Web.Http.Headers.HttpCookiePairHeaderValue>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IHttpCookiePairHeaderValueFactory)));
+
+            public unsafe nint CreateFromName(string name)
+            {
+                var thisPtr = _obj.ThisPtr;
+                nint __name = default;
+                nint __retval = default;
+                try
+                {
+                    __name = global::WinRT.MarshalString.FromManaged(name);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<nint, nint, nint*, int>)(*(nint**)thisPtr)[6])(thisPtr, __name, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__name);
+                }
+            }
+
+            public unsafe nint CreateFromNameWithValue(string name, string value)
+            {
+                var thisPtr = _obj.ThisPtr;
+                nint __name = default;
+                nint __value = default;
+                nint __retval = default;
+                try
+                {
+                    __name = global::WinRT.MarshalString.FromManaged(name);
+                    __value = global::WinRT.MarshalString.FromManaged(value);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<nint, nint, nint, nint*, int>)(*(nint**)thisPtr)[7])(thisPtr, __name, __value, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__name);
+                    global::WinRT.MarshalString.DisposeAbi(__value);
+                }
+            }
+        }
+
+        private global::System.IntPtr ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Web.Http.Headers.IHttpCookiePairHeaderValue> _defaultLazy;
+
+        private global::Windows.Web.Http.Headers.IHttpCookiePairHeaderValue _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for
+        /// a native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal HttpCookiePairHeaderValue(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Web.Http.Headers.IHttpCookiePairHeaderValue))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Web.Http.Headers.IHttpCookiePairHeaderValue>(() => (global::Windows.Web.Http.Headers.IHttpCookiePairHeaderValue)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Web.Http.Headers.IHttpCookiePairHeaderValue), _inner));
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Builds a cookie pair from a name only, through CreateFromName, with no value supplied
         /// from the managed side. The name is passed through without any managed validation.
@@ -273,6 +499,32 @@ namespace Windows.Web.Http.Headers
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class HttpCookiePairHeaderValueCollection : global::System.Collections.IEnumerable, global::Windows.Foundation.IStringable, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Web.Http.Headers.IHttpCookiePairHeaderValueCollection> _defaultLazy;
+
+        private global::Windows.Web.Http.Headers.IHttpCookiePairHeaderValueCollection _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for
+        /// a native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal HttpCookiePairHeaderValueCollection(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Web.Http.Headers.IHttpCookiePairHeaderValueCollection))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Web.Http.Headers.IHttpCookiePairHeaderValueCollection>(() => (global::Windows.Web.Http.Headers.IHttpCookiePairHeaderValueCollection)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Web.Http.Headers.IHttpCookiePairHeaderValueCollection), _inner));
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>
+        /// The native object seen as interface T, for the members below that the class's interfaces
+        /// require; each call asks the native object for T.
+        /// </summary>
+        private T NativeView<T>() => (T)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(T), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+
+        global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() => NativeView<global::System.Collections.Generic.IEnumerable<global::Windows.Web.Http.Headers.HttpCookiePairHeaderValue>>().GetEnumerator();
+
         /// <summary>
         /// The cookie-pair collection follows the same query rules as the single values:
         /// runtime-owned identifiers are declined and all others are forwarded.
@@ -310,6 +562,73 @@ namespace Windows.Web.Http.Headers
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class HttpCredentialsHeaderValue : global::Windows.Foundation.IStringable, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>IHttpCredentialsHeaderValueFactory: CreateFromScheme is slot 6, CreateFromSchemeWithToken is slot 7.</summary>
+        internal sealed class _IHttpCredentialsHeaderValueFactory
+        {
+            private static _IHttpCredentialsHeaderValueFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IHttpCredentialsHeaderValueFactory Instance => _instance ??= new _IHttpCredentialsHeaderValueFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<global::Windows.Web.Http.Headers.HttpCredentialsHeaderValue>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IHttpCredentialsHeaderValueFactory)));
+
+            public unsafe nint CreateFromScheme(string scheme)
+            {
+                var thisPtr = _obj.ThisPtr;
+                nint __scheme = default;
+                nint __retval = default;
+                try
+                {
+                    __scheme = global::WinRT.MarshalString.FromManaged(scheme);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<nint, nint, nint*, int>)(*(nint**)thisPtr)[6])(thisPtr, __scheme, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__scheme);
+                }
+            }
+
+            public unsafe nint CreateFromSchemeWithToken(string scheme, string token)
+            {
+                var thisPtr = _obj.ThisPtr;
+                nint __scheme = default;
+                nint __token = default;
+                nint __retval = default;
+                try
+                {
+                    __scheme = global::WinRT.MarshalString.FromManaged(scheme);
+                    __token = global::WinRT.MarshalString.FromManaged(token);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<nint, nint, nint, nint*, int>)(*(nint**)thisPtr)[7])(thisPtr, __scheme, __token, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__scheme);
+                    global::WinRT.MarshalString.DisposeAbi(__token);
+                }
+            }
+        }
+
+        private global::System.IntPtr ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Web.Http.Headers.IHttpCredentialsHeaderValue> _defaultLazy;
+
+        private global::Windows.Web.Http.Headers.IHttpCredentialsHeaderValue _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for
+        /// a native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal HttpCredentialsHeaderValue(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Web.Http.Headers.IHttpCredentialsHeaderValue))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Web.Http.Headers.IHttpCredentialsHeaderValue>(() => (global::Windows.Web.Http.Headers.IHttpCredentialsHeaderValue)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Web.Http.Headers.IHttpCredentialsHeaderValue), _inner));
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Creates credentials that carry only an authentication scheme, through CreateFromScheme.
         /// The string is passed through unchanged.
@@ -370,6 +689,24 @@ namespace Windows.Web.Http.Headers
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class HttpDateOrDeltaHeaderValue : global::Windows.Foundation.IStringable, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Web.Http.Headers.IHttpDateOrDeltaHeaderValue> _defaultLazy;
+
+        private global::Windows.Web.Http.Headers.IHttpDateOrDeltaHeaderValue _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for
+        /// a native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal HttpDateOrDeltaHeaderValue(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Web.Http.Headers.IHttpDateOrDeltaHeaderValue))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Web.Http.Headers.IHttpDateOrDeltaHeaderValue>(() => (global::Windows.Web.Http.Headers.IHttpDateOrDeltaHeaderValue)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Web.Http.Headers.IHttpDateOrDeltaHeaderValue), _inner));
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// For date-or-delta values this class defines no constructors, only the interface query.
         /// Any iid outside the excluded set is resolved by the wrapped native object.
@@ -407,6 +744,73 @@ namespace Windows.Web.Http.Headers
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class HttpExpectationHeaderValue : global::Windows.Foundation.IStringable, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>IHttpExpectationHeaderValueFactory: CreateFromName is slot 6, CreateFromNameWithValue is slot 7.</summary>
+        internal sealed class _IHttpExpectationHeaderValueFactory
+        {
+            private static _IHttpExpectationHeaderValueFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IHttpExpectationHeaderValueFactory Instance => _instance ??= new _IHttpExpectationHeaderValueFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<global::Windows.Web.Http.Headers.HttpExpectationHeaderValue>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IHttpExpectationHeaderValueFactory)));
+
+            public unsafe nint CreateFromName(string name)
+            {
+                var thisPtr = _obj.ThisPtr;
+                nint __name = default;
+                nint __retval = default;
+                try
+                {
+                    __name = global::WinRT.MarshalString.FromManaged(name);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<nint, nint, nint*, int>)(*(nint**)thisPtr)[6])(thisPtr, __name, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__name);
+                }
+            }
+
+            public unsafe nint CreateFromNameWithValue(string name, string value)
+            {
+                var thisPtr = _obj.ThisPtr;
+                nint __name = default;
+                nint __value = default;
+                nint __retval = default;
+                try
+                {
+                    __name = global::WinRT.MarshalString.FromManaged(name);
+                    __value = global::WinRT.MarshalString.FromManaged(value);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<nint, nint, nint, nint*, int>)(*(nint**)thisPtr)[7])(thisPtr, __name, __value, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__name);
+                    global::WinRT.MarshalString.DisposeAbi(__value);
+                }
+            }
+        }
+
+        private global::System.IntPtr ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Web.Http.Headers.IHttpExpectationHeaderValue> _defaultLazy;
+
+        private global::Windows.Web.Http.Headers.IHttpExpectationHeaderValue _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for
+        /// a native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal HttpExpectationHeaderValue(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Web.Http.Headers.IHttpExpectationHeaderValue))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Web.Http.Headers.IHttpExpectationHeaderValue>(() => (global::Windows.Web.Http.Headers.IHttpExpectationHeaderValue)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Web.Http.Headers.IHttpExpectationHeaderValue), _inner));
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Creates an expectation from a name alone through CreateFromName. The raw factory pointer
         /// is released in finally whether or not wrapping it succeeds.
@@ -466,6 +870,32 @@ namespace Windows.Web.Http.Headers
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class HttpExpectationHeaderValueCollection : global::System.Collections.IEnumerable, global::Windows.Foundation.IStringable, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Web.Http.Headers.IHttpExpectationHeaderValueCollection> _defaultLazy;
+
+        private global::Windows.Web.Http.Headers.IHttpExpectationHeaderValueCollection _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for
+        /// a native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal HttpExpectationHeaderValueCollection(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Web.Http.Headers.IHttpExpectationHeaderValueCollection))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Web.Http.Headers.IHttpExpectationHeaderValueCollection>(() => (global::Windows.Web.Http.Headers.IHttpExpectationHeaderValueCollection)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Web.Http.Headers.IHttpExpectationHeaderValueCollection), _inner));
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>
+        /// The native object seen as interface T, for the members below that the class's interfaces
+        /// require; each call asks the native object for T.
+        /// </summary>
+        private T NativeView<T>() => (T)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(T), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+
+        global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() => NativeView<global::System.Collections.Generic.IEnumerable<global::Windows.Web.Http.Headers.HttpExpectationHeaderValue>>().GetEnumerator();
+
         /// <summary>
         /// The expectation collection answers queries the same way: runtime-owned identifiers are
         /// declined and the rest go to the native collection.
@@ -503,6 +933,32 @@ namespace Windows.Web.Http.Headers
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class HttpLanguageHeaderValueCollection : global::System.Collections.IEnumerable, global::Windows.Foundation.IStringable, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Web.Http.Headers.IHttpLanguageHeaderValueCollection> _defaultLazy;
+
+        private global::Windows.Web.Http.Headers.IHttpLanguageHeaderValueCollection _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for
+        /// a native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal HttpLanguageHeaderValueCollection(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Web.Http.Headers.IHttpLanguageHeaderValueCollection))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Web.Http.Headers.IHttpLanguageHeaderValueCollection>(() => (global::Windows.Web.Http.Headers.IHttpLanguageHeaderValueCollection)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Web.Http.Headers.IHttpLanguageHeaderValueCollection), _inner));
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>
+        /// The native object seen as interface T, for the members below that the class's interfaces
+        /// require; each call asks the native object for T.
+        /// </summary>
+        private T NativeView<T>() => (T)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(T), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+
+        global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() => NativeView<global::System.Collections.Generic.IEnumerable<global::Windows.Globalization.Language>>().GetEnumerator();
+
         /// <summary>
         /// The language-value collection ends the file with the same query logic: it declines
         /// runtime-owned identifiers and forwards the rest to the native object.

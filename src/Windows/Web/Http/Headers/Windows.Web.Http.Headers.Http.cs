@@ -17,6 +17,66 @@ namespace Windows.Web.Http.Headers
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class HttpLanguageRangeWithQualityHeaderValue : global::Windows.Foundation.IStringable, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>IHttpLanguageRangeWithQualityHeaderValueFactory: CreateFromLanguageRange is slot 6, CreateFromLanguageRangeWithQuality is slot 7.</summary>
+        internal sealed class _IHttpLanguageRangeWithQualityHeaderValueFactory
+        {
+            private static _IHttpLanguageRangeWithQualityHeaderValueFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IHttpLanguageRangeWithQualityHeaderValueFactory Instance => _instance ??= new _IHttpLanguageRangeWithQualityHeaderValueFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<global::Windows.Web.Http.Headers.HttpLanguageRangeWithQualityHeaderValue>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IHttpLanguageRangeWithQualityHeaderValueFactory)));
+
+            public unsafe nint CreateFromLanguageRange(string languageRange)
+            {
+                var thisPtr = _obj.ThisPtr;
+                nint __languageRange = default;
+                nint __retval = default;
+                try
+                {
+                    __languageRange = global::WinRT.MarshalString.FromManaged(languageRange);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<nint, nint, nint*, int>)(*(nint**)thisPtr)[6])(thisPtr, __languageRange, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__languageRange);
+                }
+            }
+
+            public unsafe nint CreateFromLanguageRangeWithQuality(string languageRange, double quality)
+            {
+                var thisPtr = _obj.ThisPtr;
+                nint __languageRange = default;
+                nint __retval = default;
+                try
+                {
+                    __languageRange = global::WinRT.MarshalString.FromManaged(languageRange);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<nint, nint, double, nint*, int>)(*(nint**)thisPtr)[7])(thisPtr, __languageRange, quality, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__languageRange);
+                }
+            }
+        }
+
+        private global::System.IntPtr ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for
+        /// a native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal HttpLanguageRangeWithQualityHeaderValue(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Web.Http.Headers.IHttpLanguageRangeWithQualityHeaderValue))));
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// The lambda is built and called on the spot, so the native object exists before the
         /// chained constructor receives its reference.

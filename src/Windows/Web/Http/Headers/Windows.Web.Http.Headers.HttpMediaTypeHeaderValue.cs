@@ -15,6 +15,49 @@ namespace Windows.Web.Http.Headers
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class HttpMediaTypeHeaderValue : global::Windows.Foundation.IStringable, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>IHttpMediaTypeHeaderValueFactory: Create is slot 6.</summary>
+        internal sealed class _IHttpMediaTypeHeaderValueFactory
+        {
+            private static _IHttpMediaTypeHeaderValueFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IHttpMediaTypeHeaderValueFactory Instance => _instance ??= new _IHttpMediaTypeHeaderValueFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<global::Windows.Web.Http.Headers.HttpMediaTypeHeaderValue>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IHttpMediaTypeHeaderValueFactory)));
+
+            public unsafe nint Create(string mediaType)
+            {
+                var thisPtr = _obj.ThisPtr;
+                nint __mediaType = default;
+                nint __retval = default;
+                try
+                {
+                    __mediaType = global::WinRT.MarshalString.FromManaged(mediaType);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<nint, nint, nint*, int>)(*(nint**)thisPtr)[6])(thisPtr, __mediaType, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__mediaType);
+                }
+            }
+        }
+
+        private global::System.IntPtr ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for
+        /// a native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal HttpMediaTypeHeaderValue(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Web.Http.Headers.IHttpMediaTypeHeaderValue))));
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// The string goes to the factory as given, and any parsing or rejection happens in the
         /// native Create call. If that call throws, the constructor throws and no wrapper is

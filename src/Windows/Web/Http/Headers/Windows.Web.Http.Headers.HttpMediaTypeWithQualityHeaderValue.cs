@@ -16,6 +16,66 @@ namespace Windows.Web.Http.Headers
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class HttpMediaTypeWithQualityHeaderValue : global::Windows.Foundation.IStringable, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>IHttpMediaTypeWithQualityHeaderValueFactory: CreateFromMediaType is slot 6, CreateFromMediaTypeWithQuality is slot 7.</summary>
+        internal sealed class _IHttpMediaTypeWithQualityHeaderValueFactory
+        {
+            private static _IHttpMediaTypeWithQualityHeaderValueFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IHttpMediaTypeWithQualityHeaderValueFactory Instance => _instance ??= new _IHttpMediaTypeWithQualityHeaderValueFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<global::Windows.Web.Http.Headers.HttpMediaTypeWithQualityHeaderValue>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IHttpMediaTypeWithQualityHeaderValueFactory)));
+
+            public unsafe nint CreateFromMediaType(string mediaType)
+            {
+                var thisPtr = _obj.ThisPtr;
+                nint __mediaType = default;
+                nint __retval = default;
+                try
+                {
+                    __mediaType = global::WinRT.MarshalString.FromManaged(mediaType);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<nint, nint, nint*, int>)(*(nint**)thisPtr)[6])(thisPtr, __mediaType, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__mediaType);
+                }
+            }
+
+            public unsafe nint CreateFromMediaTypeWithQuality(string mediaType, double quality)
+            {
+                var thisPtr = _obj.ThisPtr;
+                nint __mediaType = default;
+                nint __retval = default;
+                try
+                {
+                    __mediaType = global::WinRT.MarshalString.FromManaged(mediaType);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<nint, nint, double, nint*, int>)(*(nint**)thisPtr)[7])(thisPtr, __mediaType, quality, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__mediaType);
+                }
+            }
+        }
+
+        private global::System.IntPtr ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for
+        /// a native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal HttpMediaTypeWithQualityHeaderValue(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Web.Http.Headers.IHttpMediaTypeWithQualityHeaderValue))));
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Uses only the media-type factory method, so any default quality is whatever the native
         /// object assigns.

@@ -16,6 +16,69 @@ namespace Windows.Web.Http.Headers
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class HttpProductHeaderValue : global::Windows.Foundation.IStringable, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>IHttpProductHeaderValueFactory: CreateFromName is slot 6, CreateFromNameWithVersion is slot 7.</summary>
+        internal sealed class _IHttpProductHeaderValueFactory
+        {
+            private static _IHttpProductHeaderValueFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IHttpProductHeaderValueFactory Instance => _instance ??= new _IHttpProductHeaderValueFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<global::Windows.Web.Http.Headers.HttpProductHeaderValue>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IHttpProductHeaderValueFactory)));
+
+            public unsafe nint CreateFromName(string productName)
+            {
+                var thisPtr = _obj.ThisPtr;
+                nint __productName = default;
+                nint __retval = default;
+                try
+                {
+                    __productName = global::WinRT.MarshalString.FromManaged(productName);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<nint, nint, nint*, int>)(*(nint**)thisPtr)[6])(thisPtr, __productName, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__productName);
+                }
+            }
+
+            public unsafe nint CreateFromNameWithVersion(string productName, string productVersion)
+            {
+                var thisPtr = _obj.ThisPtr;
+                nint __productName = default;
+                nint __productVersion = default;
+                nint __retval = default;
+                try
+                {
+                    __productName = global::WinRT.MarshalString.FromManaged(productName);
+                    __productVersion = global::WinRT.MarshalString.FromManaged(productVersion);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<nint, nint, nint, nint*, int>)(*(nint**)thisPtr)[7])(thisPtr, __productName, __productVersion, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__productName);
+                    global::WinRT.MarshalString.DisposeAbi(__productVersion);
+                }
+            }
+        }
+
+        private global::System.IntPtr ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for
+        /// a native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal HttpProductHeaderValue(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Web.Http.Headers.IHttpProductHeaderValue))));
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Name only: CreateFromName receives the string unchanged, and any validation happens in
         /// the native call.

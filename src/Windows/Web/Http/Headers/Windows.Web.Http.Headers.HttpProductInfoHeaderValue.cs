@@ -16,6 +16,69 @@ namespace Windows.Web.Http.Headers
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class HttpProductInfoHeaderValue : global::Windows.Foundation.IStringable, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>IHttpProductInfoHeaderValueFactory: CreateFromComment is slot 6, CreateFromNameWithVersion is slot 7.</summary>
+        internal sealed class _IHttpProductInfoHeaderValueFactory
+        {
+            private static _IHttpProductInfoHeaderValueFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IHttpProductInfoHeaderValueFactory Instance => _instance ??= new _IHttpProductInfoHeaderValueFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<global::Windows.Web.Http.Headers.HttpProductInfoHeaderValue>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IHttpProductInfoHeaderValueFactory)));
+
+            public unsafe nint CreateFromComment(string productComment)
+            {
+                var thisPtr = _obj.ThisPtr;
+                nint __productComment = default;
+                nint __retval = default;
+                try
+                {
+                    __productComment = global::WinRT.MarshalString.FromManaged(productComment);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<nint, nint, nint*, int>)(*(nint**)thisPtr)[6])(thisPtr, __productComment, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__productComment);
+                }
+            }
+
+            public unsafe nint CreateFromNameWithVersion(string productName, string productVersion)
+            {
+                var thisPtr = _obj.ThisPtr;
+                nint __productName = default;
+                nint __productVersion = default;
+                nint __retval = default;
+                try
+                {
+                    __productName = global::WinRT.MarshalString.FromManaged(productName);
+                    __productVersion = global::WinRT.MarshalString.FromManaged(productVersion);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<nint, nint, nint, nint*, int>)(*(nint**)thisPtr)[7])(thisPtr, __productName, __productVersion, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__productName);
+                    global::WinRT.MarshalString.DisposeAbi(__productVersion);
+                }
+            }
+        }
+
+        private global::System.IntPtr ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for
+        /// a native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal HttpProductInfoHeaderValue(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Web.Http.Headers.IHttpProductInfoHeaderValue))));
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// The single string is passed to CreateFromComment, so it is treated as a comment rather
         /// than as a product name.

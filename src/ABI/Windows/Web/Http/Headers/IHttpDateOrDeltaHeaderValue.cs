@@ -1,0 +1,10 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace ABI.Windows.Web.Http.Headers
+{
+    [DynamicInterfaceCastableImplementation]
+    internal unsafe interface IHttpDateOrDeltaHeaderValue : global::Windows.Web.Http.Headers.IHttpDateOrDeltaHeaderValue
+    {
+    }
+}

@@ -1,0 +1,10 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace ABI.Windows.Web.Http.Headers
+{
+    [DynamicInterfaceCastableImplementation]
+    internal unsafe interface IHttpProductHeaderValue : global::Windows.Web.Http.Headers.IHttpProductHeaderValue
+    {
+    }
+}
