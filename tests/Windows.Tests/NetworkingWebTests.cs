@@ -331,6 +331,34 @@ namespace Windows.Tests
             return 0;
         }
 
+        [UnmanagedCallersOnly]
+        private static int BindServiceNameAsync(IntPtr thisPtr, IntPtr name, SocketProtectionLevel level, IntPtr* result)
+        {
+            *result = ((NativeObject)NativeObject.Record(thisPtr, "BindServiceNameAsync", MarshalString.FromAbi(name), level)).GetRef(NativeObject.IID<IAsyncAction>());
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int EnableTransferOwnership(IntPtr thisPtr, Guid taskId, SocketActivityConnectedStandbyAction action)
+        {
+            NativeObject.Record(thisPtr, "EnableTransferOwnership", taskId, action);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int TransferOwnershipWithContext(IntPtr thisPtr, IntPtr socketId, IntPtr context, ABI.System.TimeSpan keepAlive)
+        {
+            NativeObject.Record(thisPtr, "TransferOwnership", MarshalString.FromAbi(socketId), context, ABI.System.TimeSpan.FromAbi(keepAlive));
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int CreateSocketActivityContext(IntPtr thisPtr, IntPtr data, IntPtr* result)
+        {
+            *result = ((NativeObject)NativeObject.Record(thisPtr, "Create", data)).GetRef(NativeObject.IID<ISocketActivityContext>());
+            return 0;
+        }
+
         private static IntPtr Fn(delegate* unmanaged<IntPtr, IntPtr*, int> f) => (IntPtr)f;
         private static IntPtr Fn(delegate* unmanaged<IntPtr, byte*, int> f) => (IntPtr)f;
 
@@ -601,6 +629,41 @@ namespace Windows.Tests
             Assert.Equal(1024ul, length);
             Assert.Equal(new[] { "TryComputeLength()", "Close()" }, content.Calls);
             Assert.Equal(new[] { "CreateFromMediaTypeWithQuality(text/html, 0.5)" }, acceptFactory.Calls);
+        }
+
+        [Fact]
+        public void StreamSocketListenerAndWebSocketDetailsReachTheirNativeSockets()
+        {
+            var listener = new NativeObject().Implement<IStreamSocketListener>()
+                .Implement<IStreamSocketListener2>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr, SocketProtectionLevel, IntPtr*, int>)&BindServiceNameAsync);
+            listener.Results["BindServiceNameAsync"] = new NativeObject().Implement<IAsyncAction>();
+            NativeObject.Factory("Windows.Networking.Sockets.StreamSocketListener").Results["ActivateInstance"] = listener;
+            var socket = new NativeObject().Implement<IStreamSocket>()
+                .Implement<IStreamSocket3>(IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, Guid, SocketActivityConnectedStandbyAction, int>)&EnableTransferOwnership,
+                    IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr, ABI.System.TimeSpan, int>)&TransferOwnershipWithContext);
+            NativeObject.Factory("Windows.Networking.Sockets.StreamSocket").Results["ActivateInstance"] = socket;
+            var context = new NativeObject().Implement<ISocketActivityContext>();
+            var contextFactory = NativeObject.Factory("Windows.Networking.Sockets.SocketActivityContext").Implement(GuidGenerator.GetIID(typeof(SocketActivityContext._ISocketActivityContextFactory)),
+                (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr*, int>)&CreateSocketActivityContext);
+            contextFactory.Results["Create"] = context;
+            var data = new NativeObject().Implement<IBuffer>();
+            var information = new NativeObject().Implement<IWebSocketInformation>(IntPtr.Zero, IntPtr.Zero, Fn(&GetString))
+                .Implement<IWebSocketInformation2>(IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&GetInt);
+            information.Results["GetString"] = "chat";
+            information.Results["GetInt"] = (int)SocketSslErrorSeverity.Ignorable;
+            var task = new Guid("6c1d9d8e-3f41-4c0e-9d57-1f1f6a0c2b3a");
+
+            new StreamSocketListener().BindServiceNameAsync("8443", SocketProtectionLevel.Tls12);
+            var stream = new StreamSocket();
+            stream.EnableTransferOwnership(task, SocketActivityConnectedStandbyAction.Wake);
+            stream.TransferOwnership("socket-1", new SocketActivityContext(MarshalInterface<IBuffer>.FromAbi(data.Identity)), TimeSpan.FromMinutes(5));
+            var details = MarshalInspectable<MessageWebSocketInformation>.FromAbi(information.Identity);
+
+            Assert.Equal(new[] { "BindServiceNameAsync(8443, Tls12)" }, listener.Calls);
+            Assert.Equal(new[] { NativeObject.Call("EnableTransferOwnership", task, SocketActivityConnectedStandbyAction.Wake), NativeObject.Call("TransferOwnership", "socket-1", context.Identity, TimeSpan.FromMinutes(5)) }, socket.Calls);
+            Assert.Equal(new[] { NativeObject.Call("Create", data[NativeObject.IID<IBuffer>()]) }, contextFactory.Calls);
+            Assert.Equal("chat", details.Protocol);
+            Assert.Equal(SocketSslErrorSeverity.Ignorable, details.ServerCertificateErrorSeverity);
         }
     }
 }

@@ -16,6 +16,27 @@ namespace Windows.Networking.Sockets
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class MessageWebSocketControl : global::Windows.Networking.Sockets.IWebSocketControl, global::Windows.Networking.Sockets.IWebSocketControl2, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for
+        /// a native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal MessageWebSocketControl(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Networking.Sockets.IMessageWebSocketControl))));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Networking.Sockets.IWebSocketControl), new global::System.Lazy<global::Windows.Networking.Sockets.IWebSocketControl>(CreateWebSocketControl) },
+                { typeof(global::Windows.Networking.Sockets.IWebSocketControl2), new global::System.Lazy<global::Windows.Networking.Sockets.IWebSocketControl2>(CreateWebSocketControl2) },
+                { typeof(global::Windows.Networking.Sockets.IMessageWebSocketControl2), new global::System.Lazy<global::Windows.Networking.Sockets.IMessageWebSocketControl2>(CreateMessageWebSocketControl2) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Builds a view that exposes only IMessageWebSocketControl over the object reference in
         /// _inner. The double cast through object lets the runtime resolve the interface

@@ -16,6 +16,37 @@ namespace Windows.Networking.Sockets
     public sealed partial class MessageWebSocketInformation : global::Windows.Networking.Sockets.IWebSocketInformation, global::Windows.Networking.Sockets.IWebSocketInformation2, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
         /// <summary>
+        /// The native object seen as interface T, for the members below that the class's interfaces
+        /// require; each call asks the native object for T.
+        /// </summary>
+        private T NativeView<T>() => (T)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(T), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+
+        public global::Windows.Networking.HostName LocalAddress => NativeView<global::Windows.Networking.Sockets.IWebSocketInformation>().LocalAddress;
+
+        public global::Windows.Networking.Sockets.BandwidthStatistics BandwidthStatistics => NativeView<global::Windows.Networking.Sockets.IWebSocketInformation>().BandwidthStatistics;
+
+        public string Protocol => NativeView<global::Windows.Networking.Sockets.IWebSocketInformation>().Protocol;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for
+        /// a native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal MessageWebSocketInformation(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Networking.Sockets.IWebSocketInformation))));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Networking.Sockets.IWebSocketInformation2), new global::System.Lazy<global::Windows.Networking.Sockets.IWebSocketInformation2>(CreateWebSocketInformation2) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>
         /// Wraps _inner alone as an object that exposes only IWebSocketInformation, and casts it
         /// through object so that IDynamicInterfaceCastable can resolve the interface.
         /// </summary>

@@ -16,6 +16,33 @@ namespace Windows.Networking.Sockets
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     public sealed partial class StreamWebSocketControl : global::Windows.Networking.Sockets.IWebSocketControl, global::Windows.Networking.Sockets.IWebSocketControl2, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Networking.Sockets.IStreamWebSocketControl> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::Windows.Networking.Sockets.IStreamWebSocketControl _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for
+        /// a native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal StreamWebSocketControl(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Networking.Sockets.IStreamWebSocketControl))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Networking.Sockets.IStreamWebSocketControl>(() => ___IStreamWebSocketControl);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Networking.Sockets.IWebSocketControl), new global::System.Lazy<global::Windows.Networking.Sockets.IWebSocketControl>(() => ___IWebSocketControl) },
+                { typeof(global::Windows.Networking.Sockets.IWebSocketControl2), new global::System.Lazy<global::Windows.Networking.Sockets.IWebSocketControl2>(() => ___IWebSocketControl2) },
+                { typeof(global::Windows.Networking.Sockets.IStreamWebSocketControl2), new global::System.Lazy<global::Windows.Networking.Sockets.IStreamWebSocketControl2>(() => ___IStreamWebSocketControl2) },
+            };
+        }
+
+        public static bool operator !=(StreamWebSocketControl x, StreamWebSocketControl y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         // This is a helper to get the pointer value from _inner without force creating the object for the default interface if _inner is null in case of Sealed classes.
         private global::System.IntPtr ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
 

@@ -15,6 +15,43 @@ namespace Windows.Networking.Sockets
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     public sealed partial class StreamWebSocketInformation : global::Windows.Networking.Sockets.IWebSocketInformation, global::Windows.Networking.Sockets.IWebSocketInformation2, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>
+        /// The native object seen as interface T, for the members below that the class's interfaces
+        /// require; each call asks the native object for T.
+        /// </summary>
+        private T NativeView<T>() => (T)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(T), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+
+        public global::Windows.Networking.HostName LocalAddress => NativeView<global::Windows.Networking.Sockets.IWebSocketInformation>().LocalAddress;
+
+        public global::Windows.Networking.Sockets.BandwidthStatistics BandwidthStatistics => NativeView<global::Windows.Networking.Sockets.IWebSocketInformation>().BandwidthStatistics;
+
+        public string Protocol => NativeView<global::Windows.Networking.Sockets.IWebSocketInformation>().Protocol;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Networking.Sockets.IWebSocketInformation> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::Windows.Networking.Sockets.IWebSocketInformation _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for
+        /// a native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal StreamWebSocketInformation(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Networking.Sockets.IWebSocketInformation))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Networking.Sockets.IWebSocketInformation>(() => ___IWebSocketInformation);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Networking.Sockets.IWebSocketInformation2), new global::System.Lazy<global::Windows.Networking.Sockets.IWebSocketInformation2>(() => ___IWebSocketInformation2) },
+            };
+        }
+
+        public static bool operator !=(StreamWebSocketInformation x, StreamWebSocketInformation y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         // This is a helper to get the pointer value from _inner without force creating the object for the default interface if _inner is null in case of Sealed classes.
         private global::System.IntPtr ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
 

@@ -21,6 +21,29 @@ namespace Windows.Networking.Sockets
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class StreamSocketListener : global::System.IDisposable, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for
+        /// a native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal StreamSocketListener(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Networking.Sockets.IStreamSocketListener))));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::System.IDisposable), new global::System.Lazy<global::System.IDisposable>(MakeDisposable) },
+                { typeof(global::Windows.Networking.Sockets.IStreamSocketListener2), new global::System.Lazy<global::Windows.Networking.Sockets.IStreamSocketListener2>(MakeStreamSocketListener2) },
+                { typeof(global::Windows.Networking.Sockets.IStreamSocketListener3), new global::System.Lazy<global::Windows.Networking.Sockets.IStreamSocketListener3>(MakeStreamSocketListener3) },
+            };
+        }
+
+        public static bool operator !=(StreamSocketListener x, StreamSocketListener y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Native pointer that stands for this wrapper: _inner wins when it is set, and the
         /// IWinRTObject NativeObject pointer is used only when _inner is null.

@@ -22,6 +22,22 @@ namespace Windows.Networking.Sockets
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for
+        /// a native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal ServerStreamWebSocketInformation(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IServerStreamWebSocketInformation))));
+        }
+
+        public static bool operator !=(ServerStreamWebSocketInformation x, ServerStreamWebSocketInformation y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Prefers the _inner reference and falls back to the IWinRTObject native object only when
         /// _inner is null, so equality, hashing and interface lookups in this class all key on the
@@ -97,6 +113,50 @@ namespace Windows.Networking.Sockets
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for
+        /// a native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal SocketActivityContext(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(ISocketActivityContext))));
+        }
+
+        public static bool operator !=(SocketActivityContext x, SocketActivityContext y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>ISocketActivityContextFactory: Create is slot 6.</summary>
+        internal sealed class _ISocketActivityContextFactory
+        {
+            private static _ISocketActivityContextFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _ISocketActivityContextFactory Instance => _instance ??= new _ISocketActivityContextFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<global::Windows.Networking.Sockets.SocketActivityContext>.As(global::WinRT.GuidGenerator.GetIID(typeof(_ISocketActivityContextFactory)));
+
+            public unsafe nint Create(global::Windows.Storage.Streams.IBuffer data)
+            {
+                var thisPtr = _obj.ThisPtr;
+                nint __data = default;
+                nint __retval = default;
+                try
+                {
+                    __data = global::WinRT.MarshalInterface<global::Windows.Storage.Streams.IBuffer>.FromManaged(data);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<nint, nint, nint*, int>)(*(nint**)thisPtr)[6])(thisPtr, __data, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInterface<global::Windows.Storage.Streams.IBuffer>.DisposeAbi(__data);
+                }
+            }
+        }
+
         /// <summary>
         /// Same native-pointer choice as the other wrappers: _inner if set, else the IWinRTObject
         /// native object.
@@ -181,6 +241,22 @@ namespace Windows.Networking.Sockets
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for
+        /// a native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal SocketActivityInformation(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(ISocketActivityInformation))));
+        }
+
+        public static bool operator !=(SocketActivityInformation x, SocketActivityInformation y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Resolves the native pointer for SocketActivityInformation in the same order, _inner
         /// first.
@@ -237,6 +313,22 @@ namespace Windows.Networking.Sockets
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for
+        /// a native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal SocketActivityTriggerDetails(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(ISocketActivityTriggerDetails))));
+        }
+
+        public static bool operator !=(SocketActivityTriggerDetails x, SocketActivityTriggerDetails y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Native pointer for SocketActivityTriggerDetails, _inner taking precedence over
         /// NativeObject.
@@ -293,6 +385,29 @@ namespace Windows.Networking.Sockets
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for
+        /// a native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal StreamSocket(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IStreamSocket))));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::System.IDisposable), new global::System.Lazy<global::System.IDisposable>(CreateDisposable) },
+                { typeof(IStreamSocket2), new global::System.Lazy<IStreamSocket2>(CreateStreamSocket2) },
+                { typeof(IStreamSocket3), new global::System.Lazy<IStreamSocket3>(CreateStreamSocket3) },
+            };
+        }
+
+        public static bool operator !=(StreamSocket x, StreamSocket y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// StreamSocket resolves its native pointer the same way, and that pointer backs its
         /// equality, hashing and interface queries.
@@ -429,6 +544,27 @@ namespace Windows.Networking.Sockets
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for
+        /// a native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal StreamSocketInformation(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IStreamSocketInformation))));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(IStreamSocketInformation2), new global::System.Lazy<IStreamSocketInformation2>(CreateStreamSocketInformation2) },
+            };
+        }
+
+        public static bool operator !=(StreamSocketInformation x, StreamSocketInformation y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Native pointer for StreamSocketInformation, with _inner preferred.
         /// </summary>

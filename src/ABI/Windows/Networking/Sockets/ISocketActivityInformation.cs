@@ -1,0 +1,10 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace ABI.Windows.Networking.Sockets
+{
+    [DynamicInterfaceCastableImplementation]
+    internal unsafe interface ISocketActivityInformation : global::Windows.Networking.Sockets.ISocketActivityInformation
+    {
+    }
+}
