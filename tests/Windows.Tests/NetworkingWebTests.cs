@@ -359,6 +359,20 @@ namespace Windows.Tests
             return 0;
         }
 
+        [UnmanagedCallersOnly]
+        private static int CreateVpnAppId(IntPtr thisPtr, VpnAppIdType type, IntPtr value, IntPtr* result)
+        {
+            *result = ((NativeObject)NativeObject.Record(thisPtr, "Create", type, MarshalString.FromAbi(value))).GetRef(NativeObject.IID<IVpnAppId>());
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int CreateVpnTrafficFilter(IntPtr thisPtr, IntPtr appId, IntPtr* result)
+        {
+            *result = ((NativeObject)NativeObject.Record(thisPtr, "Create", appId)).GetRef(NativeObject.IID<IVpnTrafficFilter>());
+            return 0;
+        }
+
         private static IntPtr Fn(delegate* unmanaged<IntPtr, IntPtr*, int> f) => (IntPtr)f;
         private static IntPtr Fn(delegate* unmanaged<IntPtr, byte*, int> f) => (IntPtr)f;
 
@@ -664,6 +678,38 @@ namespace Windows.Tests
             Assert.Equal(new[] { NativeObject.Call("Create", data[NativeObject.IID<IBuffer>()]) }, contextFactory.Calls);
             Assert.Equal("chat", details.Protocol);
             Assert.Equal(SocketSslErrorSeverity.Ignorable, details.ServerCertificateErrorSeverity);
+        }
+
+        [Fact]
+        public void VpnAppIdTrafficFilterPlugInProfileAndChannelReachTheirNativeObjects()
+        {
+            var appId = new NativeObject("Windows.Networking.Vpn.VpnAppId").Implement<IVpnAppId>();
+            var appIdFactory = NativeObject.Factory("Windows.Networking.Vpn.VpnAppId").Implement(GuidGenerator.GetIID(typeof(VpnAppId._IVpnAppIdFactory)),
+                (IntPtr)(delegate* unmanaged<IntPtr, VpnAppIdType, IntPtr, IntPtr*, int>)&CreateVpnAppId);
+            appIdFactory.Results["Create"] = appId;
+            var filter = new NativeObject().Implement<IVpnTrafficFilter>();
+            var filterFactory = NativeObject.Factory("Windows.Networking.Vpn.VpnTrafficFilter").Implement(GuidGenerator.GetIID(typeof(VpnTrafficFilter._IVpnTrafficFilterFactory)),
+                (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr*, int>)&CreateVpnTrafficFilter);
+            filterFactory.Results["Create"] = filter;
+            var profile = new NativeObject().Implement<IVpnPlugInProfile>()
+                .Implement<IVpnProfile>(IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&PutString, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, Fn(&GetTrue))
+                .Implement<IVpnPlugInProfile2>(IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&GetInt);
+            profile.Results["GetInt"] = (int)VpnManagementConnectionStatus.Connecting;
+            NativeObject.Factory("Windows.Networking.Vpn.VpnPlugInProfile").Results["ActivateInstance"] = profile;
+            var channel = new NativeObject().Implement<IVpnChannel>()
+                .Implement<IVpnChannel2>(IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&PutString);
+
+            var id = new VpnAppId(VpnAppIdType.PackageFamilyName, "contoso.vpn_8wekyb3d8bbwe");
+            new VpnTrafficFilter(id);
+            var plugIn = new VpnPlugInProfile { ProfileName = "Office" };
+            MarshalInspectable<VpnChannel>.FromAbi(channel.Identity).TerminateConnection("bye");
+
+            Assert.Equal(new[] { NativeObject.Call("Create", VpnAppIdType.PackageFamilyName, "contoso.vpn_8wekyb3d8bbwe") }, appIdFactory.Calls);
+            Assert.Equal(new[] { NativeObject.Call("Create", appId.Identity) }, filterFactory.Calls);
+            Assert.True(plugIn.AlwaysOn);
+            Assert.Equal(VpnManagementConnectionStatus.Connecting, plugIn.ConnectionStatus);
+            Assert.Equal(new[] { "PutString(Office)", "GetTrue()", "GetInt()" }, profile.Calls);
+            Assert.Equal(new[] { "PutString(bye)" }, channel.Calls);
         }
     }
 }

@@ -22,6 +22,28 @@ namespace Windows.Networking.Vpn
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for
+        /// a native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal VpnPlugInProfile(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Networking.Vpn.IVpnPlugInProfile))));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Networking.Vpn.IVpnProfile), new global::System.Lazy<global::Windows.Networking.Vpn.IVpnProfile>(CreateProfileInterface) },
+                { typeof(global::Windows.Networking.Vpn.IVpnPlugInProfile2), new global::System.Lazy<global::Windows.Networking.Vpn.IVpnPlugInProfile2>(CreatePlugInProfile2Interface) },
+            };
+        }
+
+        public static bool operator !=(VpnPlugInProfile x, VpnPlugInProfile y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// _inner is used when present, otherwise NativeObject. This is the address used for
         /// registration, equality and hashing.

@@ -19,6 +19,50 @@ namespace Windows.Networking.Vpn
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for
+        /// a native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal VpnTrafficFilter(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Networking.Vpn.IVpnTrafficFilter))));
+        }
+
+        public static bool operator !=(VpnTrafficFilter x, VpnTrafficFilter y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>IVpnTrafficFilterFactory: Create is slot 6.</summary>
+        internal sealed class _IVpnTrafficFilterFactory
+        {
+            private static _IVpnTrafficFilterFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IVpnTrafficFilterFactory Instance => _instance ??= new _IVpnTrafficFilterFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<global::Windows.Networking.Vpn.VpnTrafficFilter>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IVpnTrafficFilterFactory)));
+
+            public unsafe nint Create(global::Windows.Networking.Vpn.VpnAppId appId)
+            {
+                var thisPtr = _obj.ThisPtr;
+                nint __appId = default;
+                nint __retval = default;
+                try
+                {
+                    __appId = global::WinRT.MarshalInspectable<global::Windows.Networking.Vpn.VpnAppId>.FromManaged(appId);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<nint, nint, nint*, int>)(*(nint**)thisPtr)[6])(thisPtr, __appId, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__appId);
+                }
+            }
+        }
+
         /// <summary>
         /// Prefers _inner and otherwise uses NativeObject, so every path reads one address.
         /// </summary>

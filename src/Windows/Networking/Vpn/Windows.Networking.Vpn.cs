@@ -16,6 +16,50 @@ namespace Windows.Networking.Vpn
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class VpnAppId : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for
+        /// a native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal VpnAppId(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Networking.Vpn.IVpnAppId))));
+        }
+
+        public static bool operator !=(VpnAppId x, VpnAppId y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>IVpnAppIdFactory: Create is slot 6.</summary>
+        internal sealed class _IVpnAppIdFactory
+        {
+            private static _IVpnAppIdFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IVpnAppIdFactory Instance => _instance ??= new _IVpnAppIdFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<global::Windows.Networking.Vpn.VpnAppId>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IVpnAppIdFactory)));
+
+            public unsafe nint Create(global::Windows.Networking.Vpn.VpnAppIdType type, string value)
+            {
+                var thisPtr = _obj.ThisPtr;
+                nint __value = default;
+                nint __retval = default;
+                try
+                {
+                    __value = global::WinRT.MarshalString.FromManaged(value);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<nint, global::Windows.Networking.Vpn.VpnAppIdType, nint, nint*, int>)(*(nint**)thisPtr)[6])(thisPtr, type, __value, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__value);
+                }
+            }
+        }
+
         /// <summary>
         /// Reads _inner's pointer when it is set and otherwise the NativeObject pointer; every
         /// identity member below goes through here.
@@ -123,6 +167,32 @@ namespace Windows.Networking.Vpn
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class VpnChannel : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Networking.Vpn.IVpnChannel> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::Windows.Networking.Vpn.IVpnChannel _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for
+        /// a native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal VpnChannel(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Networking.Vpn.IVpnChannel))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Networking.Vpn.IVpnChannel>(MakeVpnChannelInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Networking.Vpn.IVpnChannel2), new global::System.Lazy<global::Windows.Networking.Vpn.IVpnChannel2>(MakeVpnChannel2Interface) },
+                { typeof(global::Windows.Networking.Vpn.IVpnChannel4), new global::System.Lazy<global::Windows.Networking.Vpn.IVpnChannel4>(MakeVpnChannel4Interface) },
+            };
+        }
+
+        public static bool operator !=(VpnChannel x, VpnChannel y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Same pointer choice as the other wrappers, _inner first and then NativeObject; it fixes
         /// the channel's identity.
@@ -347,6 +417,22 @@ namespace Windows.Networking.Vpn
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class VpnChannelActivityEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for
+        /// a native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal VpnChannelActivityEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Networking.Vpn.IVpnChannelActivityEventArgs))));
+        }
+
+        public static bool operator !=(VpnChannelActivityEventArgs x, VpnChannelActivityEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Pointer source for identity, preferring _inner over NativeObject.
         /// </summary>
@@ -423,6 +509,22 @@ namespace Windows.Networking.Vpn
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class VpnChannelActivityStateChangedArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for
+        /// a native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal VpnChannelActivityStateChangedArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Networking.Vpn.IVpnChannelActivityStateChangedArgs))));
+        }
+
+        public static bool operator !=(VpnChannelActivityStateChangedArgs x, VpnChannelActivityStateChangedArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Uses _inner when set, else NativeObject. Wrappers of this type are the arguments of the
         /// channel's ActivityStateChange event.
@@ -500,6 +602,27 @@ namespace Windows.Networking.Vpn
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class VpnChannelConfiguration : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for
+        /// a native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal VpnChannelConfiguration(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Networking.Vpn.IVpnChannelConfiguration))));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Networking.Vpn.IVpnChannelConfiguration2), new global::System.Lazy<global::Windows.Networking.Vpn.IVpnChannelConfiguration2>(MakeConfiguration2Interface) },
+            };
+        }
+
+        public static bool operator !=(VpnChannelConfiguration x, VpnChannelConfiguration y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Identity pointer, _inner first and NativeObject second.
         /// </summary>

@@ -1,0 +1,8 @@
+namespace Windows.Networking.Vpn
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
+    internal interface IVpnChannelConfiguration
+    {
+    }
+}

@@ -1,0 +1,10 @@
+namespace Windows.Networking.Vpn
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
+    internal interface IVpnPlugInProfile2
+    {
+        bool RequireVpnClientAppUI { get; set; }
+        global::Windows.Networking.Vpn.VpnManagementConnectionStatus ConnectionStatus { get; }
+    }
+}
