@@ -34,8 +34,14 @@ namespace WinRT
             else Unsafe.Write(dest, value);
         }
 
+        /// <summary>An IKeyValuePair pointer read as a KeyValuePair, where T is one (the map stand-in reads it).</summary>
+        private static readonly Func<IntPtr, T> PairFromAbi = typeof(T).IsGenericType && typeof(T).GetGenericTypeDefinition() == typeof(KeyValuePair<,>)
+            ? (Func<IntPtr, T>)typeof(ABI.System.Collections.Generic.MapCalls<,>).MakeGenericType(typeof(T).GetGenericArguments()).GetMethod("ReadPair").CreateDelegate(typeof(Func<IntPtr, T>))
+            : null;
+
         public static T FromAbi(void* src)
         {
+            if (PairFromAbi != null) return PairFromAbi(*(IntPtr*)src);
             if (IsString) return (T)(object)MarshalString.FromAbi(*(IntPtr*)src);
             if (IsBool) return (T)(object)(*(byte*)src != 0);
             if (IsObject) return typeof(T).IsInterface ? MarshalInterface<T>.FromAbi(*(IntPtr*)src) : MarshalInspectable<T>.FromAbi(*(IntPtr*)src);

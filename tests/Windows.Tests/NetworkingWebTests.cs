@@ -373,6 +373,98 @@ namespace Windows.Tests
             return 0;
         }
 
+        private static Dictionary<string, string> MapOf(IntPtr thisPtr) => (Dictionary<string, string>)NativeObject.From(thisPtr).Results["Map"];
+
+        [UnmanagedCallersOnly]
+        private static int MapLookup(IntPtr thisPtr, IntPtr key, IntPtr* value)
+        {
+            *value = MarshalString.FromManaged(MapOf(thisPtr)[MarshalString.FromAbi(key)]);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int MapSize(IntPtr thisPtr, uint* size)
+        {
+            *size = (uint)MapOf(thisPtr).Count;
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int MapHasKey(IntPtr thisPtr, IntPtr key, byte* found)
+        {
+            *found = (byte)(MapOf(thisPtr).ContainsKey(MarshalString.FromAbi(key)) ? 1 : 0);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int MapInsert(IntPtr thisPtr, IntPtr key, IntPtr value, byte* replaced)
+        {
+            var map = MapOf(thisPtr);
+            var name = MarshalString.FromAbi(key);
+            *replaced = (byte)(map.ContainsKey(name) ? 1 : 0);
+            map[name] = MarshalString.FromAbi(value);
+            return 0;
+        }
+
+        /// <summary>IIterable's First: an iterator over the map's pairs (Current 6, HasCurrent 7, MoveNext 8).</summary>
+        [UnmanagedCallersOnly]
+        private static int MapFirst(IntPtr thisPtr, IntPtr* iterator)
+        {
+            var pairs = new List<NativeObject>();
+            foreach (var entry in MapOf(thisPtr))
+            {
+                var pair = new NativeObject().Implement(Guid.Empty, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&PairKey, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&PairValue);
+                pair.Results["Key"] = entry.Key;
+                pair.Results["Value"] = entry.Value;
+                pairs.Add(pair);
+            }
+            var it = new NativeObject().Implement(Guid.Empty, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&IteratorCurrent,
+                (IntPtr)(delegate* unmanaged<IntPtr, byte*, int>)&IteratorHasCurrent, (IntPtr)(delegate* unmanaged<IntPtr, byte*, int>)&IteratorMoveNext);
+            it.Results["Pairs"] = pairs;
+            it.Results["Index"] = 0;
+            *iterator = it.GetRef(Guid.Empty);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int PairKey(IntPtr thisPtr, IntPtr* key)
+        {
+            *key = MarshalString.FromManaged((string)NativeObject.From(thisPtr).Results["Key"]);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int PairValue(IntPtr thisPtr, IntPtr* value)
+        {
+            *value = MarshalString.FromManaged((string)NativeObject.From(thisPtr).Results["Value"]);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int IteratorCurrent(IntPtr thisPtr, IntPtr* pair)
+        {
+            var it = NativeObject.From(thisPtr);
+            *pair = ((List<NativeObject>)it.Results["Pairs"])[(int)it.Results["Index"]].GetRef(Guid.Empty);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int IteratorHasCurrent(IntPtr thisPtr, byte* has)
+        {
+            var it = NativeObject.From(thisPtr);
+            *has = (byte)((int)it.Results["Index"] < ((List<NativeObject>)it.Results["Pairs"]).Count ? 1 : 0);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int IteratorMoveNext(IntPtr thisPtr, byte* has)
+        {
+            var it = NativeObject.From(thisPtr);
+            it.Results["Index"] = (int)it.Results["Index"] + 1;
+            *has = (byte)((int)it.Results["Index"] < ((List<NativeObject>)it.Results["Pairs"]).Count ? 1 : 0);
+            return 0;
+        }
+
         private static IntPtr Fn(delegate* unmanaged<IntPtr, IntPtr*, int> f) => (IntPtr)f;
         private static IntPtr Fn(delegate* unmanaged<IntPtr, byte*, int> f) => (IntPtr)f;
 
@@ -710,6 +802,36 @@ namespace Windows.Tests
             Assert.Equal(VpnManagementConnectionStatus.Connecting, plugIn.ConnectionStatus);
             Assert.Equal(new[] { "PutString(Office)", "GetTrue()", "GetInt()" }, profile.Calls);
             Assert.Equal(new[] { "PutString(bye)" }, channel.Calls);
+        }
+
+        [Fact]
+        public void HeaderMapsAreReadAndWrittenThroughTheNativeMaps()
+        {
+            IntPtr lookup = (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr*, int>)&MapLookup, size = (IntPtr)(delegate* unmanaged<IntPtr, uint*, int>)&MapSize,
+                hasKey = (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, byte*, int>)&MapHasKey, first = Fn(&MapFirst);
+            var view = new NativeObject().Implement<IReadOnlyDictionary<string, string>>(lookup, size, hasKey).Implement<IEnumerable<KeyValuePair<string, string>>>(first);
+            view.Results["Map"] = new Dictionary<string, string> { ["X-Channel"] = "7" };
+            var notification = new NativeObject().Implement<IRawNotification>().Implement<IRawNotification2>(Fn(&GetObject));
+            notification.Results["GetObject"] = view;
+            var map = new NativeObject().Implement<IHttpContentHeaderCollection>()
+                .Implement<IDictionary<string, string>>(lookup, size, hasKey, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr, byte*, int>)&MapInsert)
+                .Implement<IEnumerable<KeyValuePair<string, string>>>(first);
+            var entries = new Dictionary<string, string> { ["Content-Length"] = "12" };
+            map.Results["Map"] = entries;
+
+            var headers = MarshalInspectable<RawNotification>.FromAbi(notification.Identity).Headers;
+            var content = MarshalInspectable<HttpContentHeaderCollection>.FromAbi(map.Identity);
+            content["Content-Type"] = "text/plain";
+
+            Assert.Equal("7", headers["X-Channel"]);
+            Assert.False(headers.ContainsKey("X-Other"));
+            Assert.Equal(new[] { new KeyValuePair<string, string>("X-Channel", "7") }, new List<KeyValuePair<string, string>>(headers));
+            Assert.Equal("text/plain", entries["Content-Type"]);
+            Assert.Equal(2, content.Count);
+            Assert.True(content.TryGetValue("Content-Length", out var length) && length == "12");
+            Assert.Throws<KeyNotFoundException>(() => content["Missing"]);
+            Assert.Throws<ArgumentException>(() => content.Add("Content-Length", "13"));
+            Assert.Equal(new[] { "Content-Length", "Content-Type" }, content.Keys);
         }
     }
 }
