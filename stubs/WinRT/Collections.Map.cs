@@ -1,10 +1,8 @@
 /*
- * Stand-in for the runtime support library: the mapped dictionaries. A native IMap<K, V> comes to
- * managed code as an IDictionary<K, V> (Lookup 6, Size 7, HasKey 8, GetView 9, Insert 10,
- * Remove 11, Clear 12) and a native IMapView<K, V> as an IReadOnlyDictionary<K, V> (Lookup 6,
- * Size 7, HasKey 8, Split 9). Both are walked through the native object's
- * IIterable<IKeyValuePair<K, V>>, whose pairs give Key at slot 6 and Value at slot 7; the element
- * marshaler reads such a pair wherever a KeyValuePair crosses.
+ * Stand-in for the runtime support library: a native IMap<K, V> comes to managed code as an
+ * IDictionary<K, V> (Lookup 6, Size 7, HasKey 8, GetView 9, Insert 10, Remove 11, Clear 12). It is
+ * walked through the native object's IIterable<IKeyValuePair<K, V>>, whose pairs give Key at
+ * slot 6 and Value at slot 7.
  */
 using System;
 using System.Collections;
@@ -15,7 +13,7 @@ using WinRT.Interop;
 
 namespace ABI.System.Collections.Generic
 {
-    /// <summary>The calls that IMap and IMapView share, on the native object's pointer for the map.</summary>
+    /// <summary>The calls on the native object's pointer for the map.</summary>
     internal static unsafe class MapCalls<K, V>
     {
         /// <summary>
@@ -239,52 +237,6 @@ namespace ABI.System.Collections.Generic
             {
                 array[arrayIndex++] = pairs.Current;
             }
-        }
-
-        global::System.Collections.Generic.IEnumerator<KeyValuePair<K, V>> global::System.Collections.Generic.IEnumerable<KeyValuePair<K, V>>.GetEnumerator() => MapCalls<K, V>.Enumerate((IWinRTObject)this);
-
-        global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() => MapCalls<K, V>.Enumerate((IWinRTObject)this);
-    }
-
-    /// <summary>IMapView&lt;K, V&gt; as IReadOnlyDictionary&lt;K, V&gt;.</summary>
-    [DynamicInterfaceCastableImplementation]
-    internal unsafe interface IReadOnlyDictionary<K, V> : global::System.Collections.Generic.IReadOnlyDictionary<K, V>
-    {
-        private IntPtr MapView => ((IWinRTObject)this).GetObjectReferenceForType(typeof(global::System.Collections.Generic.IReadOnlyDictionary<K, V>).TypeHandle).ThisPtr;
-
-        V global::System.Collections.Generic.IReadOnlyDictionary<K, V>.this[K key] => MapCalls<K, V>.Lookup(MapView, key);
-
-        global::System.Collections.Generic.IEnumerable<K> global::System.Collections.Generic.IReadOnlyDictionary<K, V>.Keys
-        {
-            get
-            {
-                for (var pairs = MapCalls<K, V>.Enumerate((IWinRTObject)this); pairs.MoveNext();)
-                {
-                    yield return pairs.Current.Key;
-                }
-            }
-        }
-
-        global::System.Collections.Generic.IEnumerable<V> global::System.Collections.Generic.IReadOnlyDictionary<K, V>.Values
-        {
-            get
-            {
-                for (var pairs = MapCalls<K, V>.Enumerate((IWinRTObject)this); pairs.MoveNext();)
-                {
-                    yield return pairs.Current.Value;
-                }
-            }
-        }
-
-        int global::System.Collections.Generic.IReadOnlyCollection<KeyValuePair<K, V>>.Count => (int)MapCalls<K, V>.Size(MapView);
-
-        bool global::System.Collections.Generic.IReadOnlyDictionary<K, V>.ContainsKey(K key) => MapCalls<K, V>.HasKey(MapView, key);
-
-        bool global::System.Collections.Generic.IReadOnlyDictionary<K, V>.TryGetValue(K key, out V value)
-        {
-            var found = MapCalls<K, V>.HasKey(MapView, key);
-            value = found ? MapCalls<K, V>.Lookup(MapView, key) : default;
-            return found;
         }
 
         global::System.Collections.Generic.IEnumerator<KeyValuePair<K, V>> global::System.Collections.Generic.IEnumerable<KeyValuePair<K, V>>.GetEnumerator() => MapCalls<K, V>.Enumerate((IWinRTObject)this);

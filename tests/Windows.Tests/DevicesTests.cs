@@ -68,7 +68,7 @@ namespace Windows.Tests
 
         private sealed class ManagedPrintRequest : IPrint3DWorkflowPrintRequestedEventArgs
         {
-            public readonly System.Collections.Generic.List<object> Received = new System.Collections.Generic.List<object>();
+            public readonly global::System.Collections.Generic.List<object> Received = new global::System.Collections.Generic.List<object>();
 
             public Print3DWorkflowStatus Status => Print3DWorkflowStatus.Slicing;
 

@@ -570,6 +570,8 @@ namespace Windows.Tests
             var received = new List<(IWebSocket, WebSocketClosedEventArgs)>();
             TypedEventHandler<IWebSocket, WebSocketClosedEventArgs> handler = (sender, args) => received.Add((sender, args));
 
+            NativeObject.InstallUriClass();
+            NativeObject.InstallUriClass();
             var socket = new StreamWebSocket();
             socket.SetRequestHeader("Sec-WebSocket-Protocol", "chat");
             socket.ConnectAsync(new Uri("ws://example.test/chat"));
@@ -720,6 +722,7 @@ namespace Windows.Tests
             acceptFactory.Results["CreateFromMediaTypeWithQuality"] = accept;
             var body = new NativeObject().Implement<IInputStream>();
 
+            NativeObject.InstallUriClass();
             var message = new HttpRequestMessage(new HttpMethod("PATCH"), new Uri("https://api.test/items/7"));
             message.Dispose();
             var streamContent = new HttpStreamContent(MarshalInterface<IInputStream>.FromAbi(body.Identity));
