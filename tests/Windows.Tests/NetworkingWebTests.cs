@@ -702,7 +702,8 @@ namespace Windows.Tests
         [Fact]
         public void HttpRequestStreamContentAndHeaderValuesAreCreatedByTheirFactoriesAndReachTheirContent()
         {
-            var method = new NativeObject("Windows.Web.Http.HttpMethod").Implement<IHttpMethod>();
+            var method = new NativeObject("Windows.Web.Http.HttpMethod").Implement<IHttpMethod>().Implement<IStringable>(Fn(&GetString));
+            method.Results["GetString"] = "PATCH";
             var methodFactory = NativeObject.Factory("Windows.Web.Http.HttpMethod").Implement(GuidGenerator.GetIID(typeof(HttpMethod._IHttpMethodFactory)),
                 (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr*, int>)&CreateHttpMethod);
             methodFactory.Results["Create"] = method;
@@ -723,7 +724,8 @@ namespace Windows.Tests
             var body = new NativeObject().Implement<IInputStream>();
 
             NativeObject.InstallUriClass();
-            var message = new HttpRequestMessage(new HttpMethod("PATCH"), new Uri("https://api.test/items/7"));
+            var patch = new HttpMethod("PATCH");
+            var message = new HttpRequestMessage(patch, new Uri("https://api.test/items/7"));
             message.Dispose();
             var streamContent = new HttpStreamContent(MarshalInterface<IInputStream>.FromAbi(body.Identity));
             var computed = streamContent.TryComputeLength(out var length);
@@ -731,6 +733,7 @@ namespace Windows.Tests
             new HttpMediaTypeWithQualityHeaderValue("text/html", 0.5);
 
             Assert.Equal(new[] { "Create(PATCH)" }, methodFactory.Calls);
+            Assert.Equal("PATCH", patch.ToString());
             Assert.Equal(new[] { NativeObject.Call("Create", method.Identity, "https://api.test/items/7") }, requestFactory.Calls);
             Assert.Equal(new[] { "Close()" }, request.Calls);
             Assert.Equal(new[] { NativeObject.Call("CreateFromInputStream", body[NativeObject.IID<IInputStream>()]) }, contentFactory.Calls);

@@ -17,6 +17,9 @@ namespace Windows.Web.Http
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.18362.0")]
     public sealed partial class HttpGetInputStreamResult : global::System.IDisposable, global::Windows.Foundation.IStringable, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+
+        public override string ToString() => NativeView<global::Windows.Foundation.IStringable>().ToString();
+
         private global::WinRT.IObjectReference _inner = null;
 
         /// <summary>

@@ -19,6 +19,9 @@ namespace Windows.Web.Http
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class HttpMultipartFormDataContent : IHttpContent, global::System.IDisposable, global::System.Collections.Generic.IEnumerable<global::Windows.Web.Http.IHttpContent>, global::System.Collections.IEnumerable, global::Windows.Foundation.IStringable, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+
+        public override string ToString() => NativeView<global::Windows.Foundation.IStringable>().ToString();
+
         /// <summary>IHttpMultipartFormDataContentFactory: CreateWithBoundary is slot 6.</summary>
         internal sealed class _IHttpMultipartFormDataContentFactory
         {

@@ -17,6 +17,9 @@ namespace Windows.Web.Http
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class HttpResponseMessage : global::System.IDisposable, global::Windows.Foundation.IStringable, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+
+        public override string ToString() => NativeView<global::Windows.Foundation.IStringable>().ToString();
+
         /// <summary>IHttpResponseMessageFactory: Create is slot 6.</summary>
         internal sealed class _IHttpResponseMessageFactory
         {

@@ -74,6 +74,9 @@ namespace Windows.Web.Http
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class HttpClient : IDisposable, global::Windows.Foundation.IStringable, ICustomQueryInterface, IWinRTObject, IDynamicInterfaceCastable
     {
+
+        public override string ToString() => NativeView<global::Windows.Foundation.IStringable>().ToString();
+
         /// <summary>IHttpClientFactory: Create is slot 6.</summary>
         internal sealed class _IHttpClientFactory
         {
@@ -180,6 +183,14 @@ namespace Windows.Web.Http
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class HttpCookie : global::Windows.Foundation.IStringable, ICustomQueryInterface, IWinRTObject, IDynamicInterfaceCastable
     {
+        /// <summary>
+        /// The native object seen as interface T, for the members below that the class's interfaces
+        /// require; each call asks the native object for T.
+        /// </summary>
+        private T NativeView<T>() => (T)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(T), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+
+        public override string ToString() => NativeView<global::Windows.Foundation.IStringable>().ToString();
+
         /// <summary>IHttpCookieFactory: Create is slot 6.</summary>
         internal sealed class _IHttpCookieFactory
         {
@@ -280,6 +291,9 @@ namespace Windows.Web.Http
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class HttpBufferContent : global::Windows.Web.Http.IHttpContent, IDisposable, global::Windows.Foundation.IStringable, ICustomQueryInterface, IWinRTObject, IDynamicInterfaceCastable
     {
+
+        public override string ToString() => NativeView<global::Windows.Foundation.IStringable>().ToString();
+
         /// <summary>IHttpBufferContentFactory: CreateFromBuffer is slot 6, CreateFromBufferWithOffset is slot 7.</summary>
         internal sealed class _IHttpBufferContentFactory
         {

@@ -17,6 +17,14 @@ namespace Windows.Web.Http.Headers
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class HttpContentDispositionHeaderValue : global::Windows.Foundation.IStringable, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>
+        /// The native object seen as interface T, for the members below that the class's interfaces
+        /// require; each call asks the native object for T.
+        /// </summary>
+        private T NativeView<T>() => (T)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(T), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+
+        public override string ToString() => NativeView<global::Windows.Foundation.IStringable>().ToString();
+
         /// <summary>IHttpContentDispositionHeaderValueFactory: Create is slot 6.</summary>
         internal sealed class _IHttpContentDispositionHeaderValueFactory
         {
@@ -134,6 +142,9 @@ namespace Windows.Web.Http.Headers
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class HttpContentHeaderCollection : global::System.Collections.Generic.IDictionary<string, string>, global::System.Collections.Generic.ICollection<global::System.Collections.Generic.KeyValuePair<string, string>>, global::System.Collections.Generic.IEnumerable<global::System.Collections.Generic.KeyValuePair<string, string>>, global::System.Collections.IEnumerable, global::Windows.Foundation.IStringable, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+
+        public override string ToString() => NativeView<global::Windows.Foundation.IStringable>().ToString();
+
         private global::WinRT.IObjectReference _inner = null;
         private readonly global::System.Lazy<global::Windows.Web.Http.Headers.IHttpContentHeaderCollection> _defaultLazy;
 
@@ -235,6 +246,14 @@ namespace Windows.Web.Http.Headers
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class HttpContentRangeHeaderValue : global::Windows.Foundation.IStringable, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>
+        /// The native object seen as interface T, for the members below that the class's interfaces
+        /// require; each call asks the native object for T.
+        /// </summary>
+        private T NativeView<T>() => (T)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(T), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+
+        public override string ToString() => NativeView<global::Windows.Foundation.IStringable>().ToString();
+
         /// <summary>IHttpContentRangeHeaderValueFactory: CreateFromRange is slot 6, CreateFromLength is slot 7, CreateFromRangeWithLength is slot 8.</summary>
         internal sealed class _IHttpContentRangeHeaderValueFactory
         {
@@ -370,6 +389,14 @@ namespace Windows.Web.Http.Headers
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class HttpCookiePairHeaderValue : global::Windows.Foundation.IStringable, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>
+        /// The native object seen as interface T, for the members below that the class's interfaces
+        /// require; each call asks the native object for T.
+        /// </summary>
+        private T NativeView<T>() => (T)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(T), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+
+        public override string ToString() => NativeView<global::Windows.Foundation.IStringable>().ToString();
+
         /// <summary>IHttpCookiePairHeaderValueFactory: CreateFromName is slot 6, CreateFromNameWithValue is slot 7.</summary>
         internal sealed class _IHttpCookiePairHeaderValueFactory
         {
@@ -499,6 +526,9 @@ namespace Windows.Web.Http.Headers
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class HttpCookiePairHeaderValueCollection : global::System.Collections.IEnumerable, global::Windows.Foundation.IStringable, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+
+        public override string ToString() => NativeView<global::Windows.Foundation.IStringable>().ToString();
+
         private global::WinRT.IObjectReference _inner = null;
         private readonly global::System.Lazy<global::Windows.Web.Http.Headers.IHttpCookiePairHeaderValueCollection> _defaultLazy;
 
@@ -562,6 +592,14 @@ namespace Windows.Web.Http.Headers
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class HttpCredentialsHeaderValue : global::Windows.Foundation.IStringable, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>
+        /// The native object seen as interface T, for the members below that the class's interfaces
+        /// require; each call asks the native object for T.
+        /// </summary>
+        private T NativeView<T>() => (T)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(T), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+
+        public override string ToString() => NativeView<global::Windows.Foundation.IStringable>().ToString();
+
         /// <summary>IHttpCredentialsHeaderValueFactory: CreateFromScheme is slot 6, CreateFromSchemeWithToken is slot 7.</summary>
         internal sealed class _IHttpCredentialsHeaderValueFactory
         {
@@ -689,6 +727,14 @@ namespace Windows.Web.Http.Headers
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class HttpDateOrDeltaHeaderValue : global::Windows.Foundation.IStringable, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>
+        /// The native object seen as interface T, for the members below that the class's interfaces
+        /// require; each call asks the native object for T.
+        /// </summary>
+        private T NativeView<T>() => (T)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(T), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+
+        public override string ToString() => NativeView<global::Windows.Foundation.IStringable>().ToString();
+
         private global::WinRT.IObjectReference _inner = null;
         private readonly global::System.Lazy<global::Windows.Web.Http.Headers.IHttpDateOrDeltaHeaderValue> _defaultLazy;
 
@@ -744,6 +790,14 @@ namespace Windows.Web.Http.Headers
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class HttpExpectationHeaderValue : global::Windows.Foundation.IStringable, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>
+        /// The native object seen as interface T, for the members below that the class's interfaces
+        /// require; each call asks the native object for T.
+        /// </summary>
+        private T NativeView<T>() => (T)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(T), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+
+        public override string ToString() => NativeView<global::Windows.Foundation.IStringable>().ToString();
+
         /// <summary>IHttpExpectationHeaderValueFactory: CreateFromName is slot 6, CreateFromNameWithValue is slot 7.</summary>
         internal sealed class _IHttpExpectationHeaderValueFactory
         {
@@ -870,6 +924,9 @@ namespace Windows.Web.Http.Headers
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class HttpExpectationHeaderValueCollection : global::System.Collections.IEnumerable, global::Windows.Foundation.IStringable, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+
+        public override string ToString() => NativeView<global::Windows.Foundation.IStringable>().ToString();
+
         private global::WinRT.IObjectReference _inner = null;
         private readonly global::System.Lazy<global::Windows.Web.Http.Headers.IHttpExpectationHeaderValueCollection> _defaultLazy;
 
@@ -933,6 +990,9 @@ namespace Windows.Web.Http.Headers
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class HttpLanguageHeaderValueCollection : global::System.Collections.IEnumerable, global::Windows.Foundation.IStringable, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+
+        public override string ToString() => NativeView<global::Windows.Foundation.IStringable>().ToString();
+
         private global::WinRT.IObjectReference _inner = null;
         private readonly global::System.Lazy<global::Windows.Web.Http.Headers.IHttpLanguageHeaderValueCollection> _defaultLazy;
 

@@ -15,6 +15,9 @@ namespace Windows.Web.Http.Headers
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class HttpLanguageRangeWithQualityHeaderValueCollection : global::System.Collections.IEnumerable, global::Windows.Foundation.IStringable, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+
+        public override string ToString() => NativeView<global::Windows.Foundation.IStringable>().ToString();
+
         private global::WinRT.IObjectReference _inner = null;
 
         /// <summary>

@@ -16,6 +16,14 @@ namespace Windows.Web.Http.Headers
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class HttpProductHeaderValue : global::Windows.Foundation.IStringable, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>
+        /// The native object seen as interface T, for the members below that the class's interfaces
+        /// require; each call asks the native object for T.
+        /// </summary>
+        private T NativeView<T>() => (T)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(T), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+
+        public override string ToString() => NativeView<global::Windows.Foundation.IStringable>().ToString();
+
         /// <summary>IHttpProductHeaderValueFactory: CreateFromName is slot 6, CreateFromNameWithVersion is slot 7.</summary>
         internal sealed class _IHttpProductHeaderValueFactory
         {
