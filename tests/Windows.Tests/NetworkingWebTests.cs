@@ -465,6 +465,14 @@ namespace Windows.Tests
             return 0;
         }
 
+        [UnmanagedCallersOnly]
+        private static int DenyBind(IntPtr thisPtr, IntPtr name, SocketProtectionLevel level, IntPtr* result)
+        {
+            NativeObject.Record(thisPtr, "BindServiceNameAsync", MarshalString.FromAbi(name), level);
+            *result = IntPtr.Zero;
+            return ExceptionHelpers.E_ACCESSDENIED;
+        }
+
         private static IntPtr Fn(delegate* unmanaged<IntPtr, IntPtr*, int> f) => (IntPtr)f;
         private static IntPtr Fn(delegate* unmanaged<IntPtr, byte*, int> f) => (IntPtr)f;
 
@@ -838,6 +846,27 @@ namespace Windows.Tests
             Assert.Throws<KeyNotFoundException>(() => content["Missing"]);
             Assert.Throws<ArgumentException>(() => content.Add("Content-Length", "13"));
             Assert.Equal(new[] { "Content-Length", "Content-Type" }, content.Keys);
+        }
+
+        [Fact]
+        public void NativeFailuresSurfaceAsExceptionsAndHandlerFailuresGoBackAsHResults()
+        {
+            var listener = new NativeObject().Implement<IStreamSocketListener>()
+                .Implement<IStreamSocketListener2>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr, SocketProtectionLevel, IntPtr*, int>)&DenyBind);
+            NativeObject.Factory("Windows.Networking.Sockets.StreamSocketListener").Results["ActivateInstance"] = listener;
+            var native = new NativeObject("Windows.Networking.Sockets.StreamWebSocket").Implement<IStreamWebSocket>()
+                .Implement<IWebSocket>(IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, EventRegistrationToken*, int>)&AddHandler);
+            NativeObject.Factory("Windows.Networking.Sockets.StreamWebSocket").Results["ActivateInstance"] = native;
+            var closedArgs = new NativeObject("Windows.Networking.Sockets.WebSocketClosedEventArgs").Implement<IWebSocketClosedEventArgs>();
+
+            Assert.Throws<UnauthorizedAccessException>(() => new StreamSocketListener().BindServiceNameAsync("80", SocketProtectionLevel.PlainSocket));
+            new StreamWebSocket().Closed += (sender, args) => throw new InvalidOperationException("handler failed");
+            var handler = (IntPtr)native.Results["Handler"];
+            int hr = ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, int>)(*(IntPtr**)handler)[3])(handler, native[NativeObject.IID<IWebSocket>()], closedArgs.Identity);
+            Marshal.Release(handler);
+
+            Assert.Equal(new[] { "BindServiceNameAsync(80, PlainSocket)" }, listener.Calls);
+            Assert.Equal(new InvalidOperationException().HResult, hr);
         }
     }
 }
