@@ -1,6 +1,11 @@
 using System;
 using System.Runtime.InteropServices;
+using Windows.Devices.Bluetooth;
+using Windows.Devices.Bluetooth.Advertisement;
+using Windows.Devices.Bluetooth.GenericAttributeProfile;
 using Windows.Devices.Enumeration;
+using Windows.Devices.Geolocation;
+using Windows.Devices.Geolocation.Geofencing;
 using Windows.Devices.Input;
 using Windows.Devices.Lights;
 using Windows.Devices.Midi;
@@ -8,6 +13,9 @@ using Windows.Devices.Lights.Effects;
 using Windows.Devices.Power;
 using Windows.Devices.Printers.Extensions;
 using Windows.Devices.Radios;
+using Windows.Devices.Sensors;
+using Windows.Devices.Sensors.Custom;
+using Windows.Graphics.Display;
 using Windows.Devices.Usb;
 using Windows.Storage.Streams;
 using Windows.Foundation;
@@ -193,6 +201,130 @@ namespace Windows.Tests
             public ushort Bend => 8192;
         }
 
+
+        private static readonly Guid ReferenceIid = new Guid("6d2c9b1e-5a4f-4e37-9c0b-1f2e3d4c5b6a");
+
+        [UnmanagedCallersOnly]
+        private static int GetReference(IntPtr thisPtr, IntPtr* value)
+        {
+            *value = ((NativeObject)NativeObject.Record(thisPtr, "getReference")).GetRef(ReferenceIid);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetBatch(IntPtr thisPtr, uint* value)
+        {
+            *value = (uint)NativeObject.Record(thisPtr, "getBatch");
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int CreatePedometerThreshold(IntPtr thisPtr, IntPtr sensor, int stepGoal, IntPtr* result)
+        {
+            *result = ((NativeObject)NativeObject.Record(thisPtr, "Create", sensor, stepGoal)).GetRef(NativeObject.IID<ISensorDataThreshold>());
+            return 0;
+        }
+
+        private sealed class ManagedQuaternion : ISensorQuaternion
+        {
+            public float W => 1f;
+
+            public float X => 0.5f;
+
+            public float Y => -0.5f;
+
+            public float Z => 0.25f;
+        }
+
+        private sealed class ManagedCustomSensor : ICustomSensor
+        {
+            public uint MinimumReportInterval => 16u;
+
+            public uint ReportInterval { get; set; }
+
+            public event TypedEventHandler<CustomSensor, CustomSensorReadingChangedEventArgs> ReadingChanged;
+        }
+
+
+        private sealed class ManagedShape : IGeoshape
+        {
+            public GeoshapeType GeoshapeType => GeoshapeType.Geopath;
+
+            public uint SpatialReferenceId => 4326u;
+
+            public AltitudeReferenceSystem AltitudeReferenceSystem => AltitudeReferenceSystem.Geoid;
+        }
+
+        private sealed class ManagedGeofence : IGeofence
+        {
+            public MonitoredGeofenceStates MonitoredStates => MonitoredGeofenceStates.Entered | MonitoredGeofenceStates.Removed;
+
+            public bool SingleUse => true;
+        }
+
+
+        [UnmanagedCallersOnly]
+        private static int CreatePublisher(IntPtr thisPtr, IntPtr advertisement, IntPtr* result)
+        {
+            *result = ((NativeObject)NativeObject.Record(thisPtr, "Create", advertisement)).GetRef(NativeObject.IID<IBluetoothLEAdvertisementPublisher>());
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetBool(IntPtr thisPtr, byte* value)
+        {
+            *value = (byte)((bool)NativeObject.Record(thisPtr, "getBool") ? 1 : 0);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int PutBool(IntPtr thisPtr, byte value)
+        {
+            NativeObject.Record(thisPtr, "putBool", value);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int PutShortReference(IntPtr thisPtr, IntPtr reference)
+        {
+            short value;
+            Marshal.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, short*, int>)Slot(reference, 6))(reference, &value));
+            NativeObject.Record(thisPtr, "putReference", value);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetCharacteristicsForUuid(IntPtr thisPtr, Guid uuid, BluetoothCacheMode mode, IntPtr* operation)
+        {
+            *operation = ((NativeObject)NativeObject.Record(thisPtr, "GetCharacteristicsForUuidAsync", uuid, mode)).GetRef(NativeObject.IID<IAsyncOperation<GattCharacteristicsResult>>());
+            return 0;
+        }
+
+
+        [UnmanagedCallersOnly]
+        private static int GetEffectAt(IntPtr thisPtr, uint index, IntPtr* item)
+        {
+            *item = ((NativeObject)NativeObject.Record(thisPtr, "GetAt", index)).GetRef(NativeObject.IID<ILampArrayEffect>());
+            return 0;
+        }
+
+
+        [UnmanagedCallersOnly]
+        private static int GetOperation(IntPtr thisPtr, IntPtr* operation)
+        {
+            *operation = ((NativeObject)NativeObject.Record(thisPtr, "operation")).GetRef(typeof(IInspectable).GUID);
+            return 0;
+        }
+
+
+        [UnmanagedCallersOnly]
+        private static int HasKey(IntPtr thisPtr, IntPtr key, byte* found)
+        {
+            NativeObject.Record(thisPtr, "HasKey", MarshalString.FromAbi(key));
+            *found = 1;
+            return 0;
+        }
+
         private static IntPtr Slot(IntPtr ccw, int index) => (*(IntPtr**)ccw)[index];
 
         private static IntPtr QueryCcw<T>(object managed)
@@ -333,6 +465,17 @@ namespace Windows.Tests
             Assert.Equal(new[] { NativeObject.Call("CreateInstance", lamps.Identity, "2 7 9") }, factory.Calls);
             Assert.Equal(new[] { "put(3)", "get()" }, native.Calls);
             Assert.Same(effect, MarshalInspectable<object>.FromAbi(native.Identity));
+
+            var list = new NativeObject("Windows.Devices.Lights.Effects.LampArrayEffectPlaylist").Implement<ILampArrayEffectPlaylist>()
+                .Implement<global::System.Collections.Generic.IReadOnlyList<ILampArrayEffect>>((IntPtr)(delegate* unmanaged<IntPtr, uint, IntPtr*, int>)&GetEffectAt, (IntPtr)(delegate* unmanaged<IntPtr, uint*, int>)&GetUInt);
+            list.Results["get"] = 1u;
+            list.Results["GetAt"] = native;
+            NativeObject.Factory("Windows.Devices.Lights.Effects.LampArrayEffectPlaylist").Results["ActivateInstance"] = list;
+
+            var playlist = new LampArrayEffectPlaylist();
+
+            Assert.Equal((1, effect), (playlist.Count, playlist[0]));
+            Assert.Equal(new[] { "get()", "GetAt(0)" }, list.Calls);
         }
         [Fact]
         public void UsbSetupPacketsAreMadeFromTheirBufferAndDevicesCloseOnDispose()
@@ -440,6 +583,154 @@ namespace Windows.Tests
             Assert.IsType<DeviceInformation>(statics.Asked);
             Assert.Equal(device.Identity, Unknown.Identity(((IWinRTObject)statics.Asked).NativeObject.ThisPtr));
             Assert.Equal((9, 8192), (channel, bend));
+        }
+        [Fact]
+        public void InclinometersReadAndSetTheirSettingsThroughTheirNativeInterfaces()
+        {
+            var threshold = new NativeObject("Windows.Devices.Sensors.InclinometerDataThreshold").Implement<IInclinometerDataThreshold>();
+            var native = new NativeObject("Windows.Devices.Sensors.Inclinometer").Implement<IInclinometer>()
+                .Implement<IInclinometerDeviceId>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetString)
+                .Implement<IInclinometer2>((IntPtr)(delegate* unmanaged<IntPtr, int, int>)&PutInt, (IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&GetInt32, (IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&GetInt32)
+                .Implement<IInclinometer3>((IntPtr)(delegate* unmanaged<IntPtr, int, int>)&PutInt, (IntPtr)(delegate* unmanaged<IntPtr, uint*, int>)&GetBatch, (IntPtr)(delegate* unmanaged<IntPtr, uint*, int>)&GetBatch)
+                .Implement<IInclinometer4>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetObject);
+            native.Results["getString"] = "incl#0";
+            native.Results["get"] = (int)DisplayOrientations.Landscape;
+            native.Results["getBatch"] = 32u;
+            native.Results["getObject"] = threshold;
+
+            var inclinometer = MarshalInspectable<Inclinometer>.FromAbi(native.Identity);
+            inclinometer.ReadingTransform = DisplayOrientations.LandscapeFlipped;
+            inclinometer.ReportLatency = 100u;
+
+            Assert.Equal("incl#0", inclinometer.DeviceId);
+            Assert.Equal(DisplayOrientations.Landscape, inclinometer.ReadingTransform);
+            Assert.Equal(SensorReadingType.Relative, inclinometer.ReadingType);
+            Assert.Equal(32u, inclinometer.MaxBatchSize);
+            Assert.IsType<InclinometerDataThreshold>(inclinometer.ReportThreshold);
+            Assert.Equal(new[] { "put(4)", "put(100)", "getString()", "get()", "get()", "getBatch()", "getObject()" }, native.Calls);
+        }
+
+        [Fact]
+        public void SensorReadingsAndThresholdsCrossToTheirNativeObjects()
+        {
+            var reference = new NativeObject().Implement(ReferenceIid, (IntPtr)(delegate* unmanaged<IntPtr, long*, int>)&GetInt64);
+            reference.Results["getTicks"] = 5000L;
+            var reading = new NativeObject("Windows.Devices.Sensors.OrientationSensorReading").Implement<IOrientationSensorReading>()
+                .Implement<IOrientationSensorReading2>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetReference, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetObject)
+                .Implement<IOrientationSensorReadingYawAccuracy>((IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&GetInt32);
+            reading.Results["getReference"] = reference;
+            reading.Results["get"] = (int)MagnetometerAccuracy.Approximate;
+            var properties = new NativeObject().Implement<global::System.Collections.Generic.IReadOnlyDictionary<string, object>>(IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, byte*, int>)&HasKey);
+            reading.Results["getObject"] = properties;
+            var pedometer = new NativeObject("Windows.Devices.Sensors.Pedometer").Implement<IPedometer>();
+            var factory = NativeObject.Factory("Windows.Devices.Sensors.PedometerDataThreshold").Implement(GuidGenerator.GetIID(typeof(PedometerDataThreshold._IPedometerDataThresholdFactory)),
+                (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int, IntPtr*, int>)&CreatePedometerThreshold);
+            factory.Results["Create"] = new NativeObject("Windows.Devices.Sensors.PedometerDataThreshold").Implement<ISensorDataThreshold>();
+
+            var orientation = MarshalInspectable<OrientationSensorReading>.FromAbi(reading.Identity);
+            var threshold = new PedometerDataThreshold(MarshalInspectable<Pedometer>.FromAbi(pedometer.Identity), 250);
+
+            Assert.Equal(TimeSpan.FromTicks(5000L), orientation.PerformanceCount);
+            Assert.Equal(MagnetometerAccuracy.Approximate, orientation.YawAccuracy);
+            Assert.True(orientation.Properties.ContainsKey("Accuracy"));
+            Assert.Equal(new[] { "HasKey(Accuracy)" }, properties.Calls);
+            Assert.Equal(new[] { NativeObject.Call("Create", pedometer.Identity, 250) }, factory.Calls);
+            Assert.Same(threshold, MarshalInspectable<object>.FromAbi(((NativeObject)factory.Results["Create"]).Identity));
+        }
+
+        [Fact]
+        public void NativeCallersReachManagedSensorsThroughTheProjectVtables()
+        {
+            var sensor = new ManagedCustomSensor();
+            var sensorPtr = QueryCcw<ICustomSensor>(sensor);
+            var quaternionPtr = QueryCcw<ISensorQuaternion>(new ManagedQuaternion());
+            uint minimum, interval;
+            float w, x, y, z;
+
+            ((delegate* unmanaged[Stdcall]<IntPtr, uint*, int>)Slot(sensorPtr, 7))(sensorPtr, &minimum);
+            ((delegate* unmanaged[Stdcall]<IntPtr, uint, int>)Slot(sensorPtr, 8))(sensorPtr, 50u);
+            ((delegate* unmanaged[Stdcall]<IntPtr, uint*, int>)Slot(sensorPtr, 9))(sensorPtr, &interval);
+            int removed = ((delegate* unmanaged[Stdcall]<IntPtr, EventRegistrationToken, int>)Slot(sensorPtr, 12))(sensorPtr, new EventRegistrationToken { Value = 3 });
+            ((delegate* unmanaged[Stdcall]<IntPtr, float*, int>)Slot(quaternionPtr, 6))(quaternionPtr, &w);
+            ((delegate* unmanaged[Stdcall]<IntPtr, float*, int>)Slot(quaternionPtr, 7))(quaternionPtr, &x);
+            ((delegate* unmanaged[Stdcall]<IntPtr, float*, int>)Slot(quaternionPtr, 8))(quaternionPtr, &y);
+            ((delegate* unmanaged[Stdcall]<IntPtr, float*, int>)Slot(quaternionPtr, 9))(quaternionPtr, &z);
+            Marshal.Release(sensorPtr);
+            Marshal.Release(quaternionPtr);
+
+            Assert.Equal((16u, 50u, 0), (minimum, interval, removed));
+            Assert.Equal(50u, sensor.ReportInterval);
+            Assert.Equal((1f, 0.5f, -0.5f, 0.25f), (w, x, y, z));
+        }
+        [Fact]
+        public void PositionsReadTheirVenueAndNativeCallersReachManagedShapesAndGeofences()
+        {
+            var venue = new NativeObject("Windows.Devices.Geolocation.VenueData").Implement<IVenueData>();
+            var position = new NativeObject("Windows.Devices.Geolocation.Geoposition").Implement<IGeoposition>()
+                .Implement<IGeoposition2>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetObject);
+            position.Results["getObject"] = venue;
+            var shapePtr = QueryCcw<IGeoshape>(new ManagedShape());
+            var fencePtr = QueryCcw<IGeofence>(new ManagedGeofence());
+            GeoshapeType type;
+            uint reference;
+            AltitudeReferenceSystem altitude;
+            MonitoredGeofenceStates states;
+            byte singleUse;
+
+            var venueData = MarshalInspectable<Geoposition>.FromAbi(position.Identity).VenueData;
+            ((delegate* unmanaged[Stdcall]<IntPtr, GeoshapeType*, int>)Slot(shapePtr, 6))(shapePtr, &type);
+            ((delegate* unmanaged[Stdcall]<IntPtr, uint*, int>)Slot(shapePtr, 7))(shapePtr, &reference);
+            ((delegate* unmanaged[Stdcall]<IntPtr, AltitudeReferenceSystem*, int>)Slot(shapePtr, 8))(shapePtr, &altitude);
+            ((delegate* unmanaged[Stdcall]<IntPtr, MonitoredGeofenceStates*, int>)Slot(fencePtr, 10))(fencePtr, &states);
+            ((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>)Slot(fencePtr, 12))(fencePtr, &singleUse);
+            Marshal.Release(shapePtr);
+            Marshal.Release(fencePtr);
+
+            Assert.Equal(venue.Identity, Unknown.Identity(((IWinRTObject)venueData).NativeObject.ThisPtr));
+            Assert.Equal((GeoshapeType.Geopath, 4326u, AltitudeReferenceSystem.Geoid), (type, reference, altitude));
+            Assert.Equal((MonitoredGeofenceStates.Entered | MonitoredGeofenceStates.Removed, (byte)1), (states, singleUse));
+        }
+        [Fact]
+        public void BluetoothPublishersAndGattServicesReachTheirNativeObjects()
+        {
+            var advertisement = new NativeObject("Windows.Devices.Bluetooth.Advertisement.BluetoothLEAdvertisement").Implement<IBluetoothLEAdvertisement>();
+            var native = new NativeObject("Windows.Devices.Bluetooth.Advertisement.BluetoothLEAdvertisementPublisher").Implement<IBluetoothLEAdvertisementPublisher>()
+                .Implement<IBluetoothLEAdvertisementPublisher2>(IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&PutShortReference,
+                    (IntPtr)(delegate* unmanaged<IntPtr, byte*, int>)&GetBool, (IntPtr)(delegate* unmanaged<IntPtr, byte, int>)&PutBool,
+                    (IntPtr)(delegate* unmanaged<IntPtr, byte*, int>)&GetBool, (IntPtr)(delegate* unmanaged<IntPtr, byte, int>)&PutBool);
+            native.Results["getBool"] = true;
+            var factory = NativeObject.Factory("Windows.Devices.Bluetooth.Advertisement.BluetoothLEAdvertisementPublisher").Implement(GuidGenerator.GetIID(typeof(BluetoothLEAdvertisementPublisher._IBluetoothLEAdvertisementPublisherFactory)),
+                (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr*, int>)&CreatePublisher);
+            factory.Results["Create"] = native;
+            var getCharacteristics = (IntPtr)(delegate* unmanaged<IntPtr, Guid, BluetoothCacheMode, IntPtr*, int>)&GetCharacteristicsForUuid;
+            var service = new NativeObject("Windows.Devices.Bluetooth.GenericAttributeProfile.GattDeviceService").Implement<IGattDeviceService>()
+                .Implement<IGattDeviceService3>(IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, getCharacteristics);
+            service.Results["GetCharacteristicsForUuidAsync"] = new NativeObject().Implement<IAsyncOperation<GattCharacteristicsResult>>();
+            var uuid = new Guid("0000180d-0000-1000-8000-00805f9b34fb");
+
+            var publisher = new BluetoothLEAdvertisementPublisher(MarshalInspectable<BluetoothLEAdvertisement>.FromAbi(advertisement.Identity));
+            publisher.PreferredTransmitPowerLevelInDBm = -12;
+            publisher.IsAnonymous = false;
+            var extended = publisher.UseExtendedAdvertisement;
+            var operation = MarshalInspectable<GattDeviceService>.FromAbi(service.Identity).GetCharacteristicsForUuidAsync(uuid, BluetoothCacheMode.Uncached);
+
+            Assert.Equal(new[] { NativeObject.Call("Create", advertisement.Identity) }, factory.Calls);
+            Assert.True(extended);
+            Assert.Equal(new[] { "putReference(-12)", "putBool(0)", "getBool()" }, native.Calls);
+            Assert.Equal(new[] { NativeObject.Call("GetCharacteristicsForUuidAsync", uuid, BluetoothCacheMode.Uncached) }, service.Calls);
+            Assert.Equal(((NativeObject)service.Results["GetCharacteristicsForUuidAsync"]).Identity, Unknown.Identity(((IWinRTObject)operation).NativeObject.ThisPtr));
+
+            // The transaction's class casts straight to the ABI interface that the first commit names.
+            var transaction = new NativeObject("Windows.Devices.Bluetooth.GenericAttributeProfile.GattReliableWriteTransaction")
+                .Implement<ABI.Windows.Devices.Bluetooth.GenericAttributeProfile.IGattReliableWriteTransaction>()
+                .Implement<ABI.Windows.Devices.Bluetooth.GenericAttributeProfile.IGattReliableWriteTransaction2>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetOperation);
+            transaction.Results["operation"] = new NativeObject().Implement<IAsyncOperation<GattWriteResult>>();
+            NativeObject.Factory("Windows.Devices.Bluetooth.GenericAttributeProfile.GattReliableWriteTransaction").Results["ActivateInstance"] = transaction;
+
+            var committed = new GattReliableWriteTransaction().CommitWithResultAsync();
+
+            Assert.Equal(new[] { "operation()" }, transaction.Calls);
+            Assert.Equal(((NativeObject)transaction.Results["operation"]).Identity, Unknown.Identity(((IWinRTObject)committed).NativeObject.ThisPtr));
         }
     }
 }
