@@ -27,8 +27,7 @@ namespace WinRT
 
         bool IDynamicInterfaceCastable.IsInterfaceImplemented(RuntimeTypeHandle interfaceType, bool throwIfNotImplemented)
         {
-            var type = WinRTObjectState.MapFor(this, Type.GetTypeFromHandle(interfaceType));
-            interfaceType = type.TypeHandle;
+            var type = Type.GetTypeFromHandle(interfaceType);
             var helper = TypeExtensions.FindHelperType(type);
             if (helper == null || !helper.IsInterface || helper.GetCustomAttribute<DynamicInterfaceCastableImplementationAttribute>() == null)
             {
@@ -51,7 +50,7 @@ namespace WinRT
         }
 
         RuntimeTypeHandle IDynamicInterfaceCastable.GetInterfaceImplementation(RuntimeTypeHandle interfaceType) =>
-            TypeExtensions.FindHelperType(WinRTObjectState.MapFor(this, Type.GetTypeFromHandle(interfaceType))).TypeHandle;
+            TypeExtensions.FindHelperType(Type.GetTypeFromHandle(interfaceType)).TypeHandle;
     }
 
     internal static class WinRTObjectState
@@ -60,41 +59,6 @@ namespace WinRT
         private static readonly ConcurrentDictionary<Type, FieldInfo> _wrapperFields = new();
 
         public static ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> Cache(IWinRTObject obj) => _caches.GetValue(obj, static _ => new ConcurrentDictionary<RuntimeTypeHandle, IObjectReference>());
-
-        /// <summary>
-        /// A collection of key-value pairs (ICollection, IReadOnlyCollection or IEnumerable of
-        /// KeyValuePair) is served by the map interface that the native object answers, IMap as
-        /// IDictionary or IMapView as IReadOnlyDictionary, where it answers one.
-        /// </summary>
-        public static Type MapFor(IWinRTObject obj, Type type)
-        {
-            if (!type.IsConstructedGenericType || type.GetGenericArguments()[0] is not { IsConstructedGenericType: true } pair || pair.GetGenericTypeDefinition() != typeof(System.Collections.Generic.KeyValuePair<,>))
-            {
-                return type;
-            }
-            foreach (var map in new[] { typeof(System.Collections.Generic.IDictionary<,>), typeof(System.Collections.Generic.IReadOnlyDictionary<,>) })
-            {
-                var candidate = map.MakeGenericType(pair.GetGenericArguments());
-                var helper = candidate.IsAssignableTo(type) ? TypeExtensions.FindHelperType(candidate) : null;
-                if (helper == null)
-                {
-                    continue;
-                }
-                if (Cache(obj).ContainsKey(candidate.TypeHandle))
-                {
-                    return candidate;
-                }
-                if (obj.NativeObject.TryAs<IUnknownVftbl>(GuidGenerator.GetIID(helper), out var objRef) >= 0)
-                {
-                    if (!Cache(obj).TryAdd(candidate.TypeHandle, objRef))
-                    {
-                        objRef.Dispose();
-                    }
-                    return candidate;
-                }
-            }
-            return type;
-        }
 
         /// <summary>The most derived class that carries [ObjectReferenceWrapper] owns the field.</summary>
         public static IObjectReference ReadWrapperField(IWinRTObject obj)
