@@ -55,6 +55,24 @@ namespace Windows.ApplicationModel.Wallet
             global::WinRT.ComWrappersHelper.Init(_inner, false);
         }
         private IWalletRelevantLocation GetDefaultInterface() => (IWalletRelevantLocation)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Wallet.IWalletRelevantLocation), _inner);
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.Wallet.IWalletRelevantLocation> _defaultLazy;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class.
+        /// The interface views are built on first use.
+        /// </summary>
+        internal WalletRelevantLocation(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Wallet.IWalletRelevantLocation))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Wallet.IWalletRelevantLocation>(GetDefaultInterface);
+        }
+
+        public static bool operator !=(WalletRelevantLocation x, WalletRelevantLocation y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// A null side counts as a zero pointer, so null == null is true; two distinct wrappers
         /// over pointer 0x2A0 compare equal.

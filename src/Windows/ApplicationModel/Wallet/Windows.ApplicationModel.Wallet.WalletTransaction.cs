@@ -55,6 +55,24 @@ namespace Windows.ApplicationModel.Wallet
             global::WinRT.ComWrappersHelper.Init(_inner, false);
         }
         private IWalletTransaction GetDefaultInterface() => (IWalletTransaction)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Wallet.IWalletTransaction), _inner);
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.Wallet.IWalletTransaction> _defaultLazy;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class.
+        /// The interface views are built on first use.
+        /// </summary>
+        internal WalletTransaction(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Wallet.IWalletTransaction))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Wallet.IWalletTransaction>(GetDefaultInterface);
+        }
+
+        public static bool operator !=(WalletTransaction x, WalletTransaction y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Compares native pointers: a transaction wrapped twice at 0x5F0 gives true, and null
         /// sides count as zero.

@@ -69,7 +69,53 @@ namespace Windows.ApplicationModel.Wallet
             global::WinRT.ComWrappersSupport.RegisterObjectForInterface(this, ThisPtr);
             global::WinRT.ComWrappersHelper.Init(_inner, false);
         }
+        /// <summary>IWalletVerbFactory: CreateWalletVerb is slot 6.</summary>
+        internal sealed class _IWalletVerbFactory
+        {
+            private static _IWalletVerbFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IWalletVerbFactory Instance => _instance ??= new _IWalletVerbFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<WalletVerb>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IWalletVerbFactory)));
+
+            public unsafe nint CreateWalletVerb(string name)
+            {
+                var thisPtr = _obj.ThisPtr;
+                nint __name = default;
+                nint __retval = default;
+                try
+                {
+                    __name = global::WinRT.MarshalString.FromManaged(name);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<nint, nint, nint*, int>)(*(nint**)thisPtr)[6])(thisPtr, __name, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__name);
+                }
+            }
+        }
+
         private IWalletVerb GetDefaultInterface() => (IWalletVerb)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Wallet.IWalletVerb), _inner);
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.Wallet.IWalletVerb> _defaultLazy;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class.
+        /// The interface views are built on first use.
+        /// </summary>
+        internal WalletVerb(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Wallet.IWalletVerb))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Wallet.IWalletVerb>(GetDefaultInterface);
+        }
+
+        public static bool operator !=(WalletVerb x, WalletVerb y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Both null gives Zero == Zero, which is true; one null compares a zero pointer with a
         /// real one, which is false.

@@ -46,6 +46,29 @@ namespace Windows.ApplicationModel.Wallet.System
         /// can be built either way.
         /// </summary>
         private IWalletItemSystemStore2 GetStore2Interface() => (IWalletItemSystemStore2)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Wallet.System.IWalletItemSystemStore2), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.Wallet.System.IWalletItemSystemStore> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class.
+        /// The interface views are built on first use.
+        /// </summary>
+        internal WalletItemSystemStore(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Wallet.System.IWalletItemSystemStore))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Wallet.System.IWalletItemSystemStore>(GetDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.ApplicationModel.Wallet.System.IWalletItemSystemStore2), new global::System.Lazy<global::Windows.ApplicationModel.Wallet.System.IWalletItemSystemStore2>(GetStore2Interface) },
+            };
+        }
+
+        public static bool operator !=(WalletItemSystemStore x, WalletItemSystemStore y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         public static bool operator ==(global::Windows.ApplicationModel.Wallet.System.WalletItemSystemStore x, global::Windows.ApplicationModel.Wallet.System.WalletItemSystemStore y) => (x is null ? global::System.IntPtr.Zero : x.ThisPtr) == (y is null ? global::System.IntPtr.Zero : y.ThisPtr);
         public override bool Equals(object obj) => obj is global::Windows.ApplicationModel.Wallet.System.WalletItemSystemStore other && this == other;
         public override int GetHashCode() => ThisPtr.GetHashCode();
