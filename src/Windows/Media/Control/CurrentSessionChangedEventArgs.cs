@@ -20,6 +20,19 @@ namespace Windows.Media.Control
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.17763.0")]
     public sealed partial class CurrentSessionChangedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native CurrentSessionChangedEventArgs.</summary>
+        internal CurrentSessionChangedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Control.ICurrentSessionChangedEventArgs))));
+        }
+
+        public static bool operator !=(CurrentSessionChangedEventArgs x, CurrentSessionChangedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private nint ThisPtr => _inner is null ? ((WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
         /// <summary>
         /// Compares native pointers, so separately created wrappers of one arguments object are

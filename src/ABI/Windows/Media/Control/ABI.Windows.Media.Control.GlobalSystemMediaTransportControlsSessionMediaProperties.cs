@@ -14,6 +14,43 @@ namespace ABI.Windows.Media.Control
     internal unsafe interface IGlobalSystemMediaTransportControlsSessionMediaProperties : global::Windows.Media.Control.IGlobalSystemMediaTransportControlsSessionMediaProperties
     {
         public static nint AbiToProjectionVftablePtr;
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IGlobalSystemMediaTransportControlsSessionMediaProperties's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe IGlobalSystemMediaTransportControlsSessionMediaProperties()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IGlobalSystemMediaTransportControlsSessionMediaProperties), sizeof(global::System.IntPtr) * (6 + 10));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (global::System.IntPtr*)AbiToProjectionVftablePtr;
+            slots[6 + 5] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, int*, int>)&Do_Abi_get_TrackNumber_5;
+            slots[6 + 7] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, int*, int>)&Do_Abi_get_AlbumTrackCount_7;
+        }
+
+        /// <summary>TrackNumber at slot 11.</summary>
+        int global::Windows.Media.Control.IGlobalSystemMediaTransportControlsSessionMediaProperties.TrackNumber
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Media.Control.IGlobalSystemMediaTransportControlsSessionMediaProperties).TypeHandle).ThisPtr;
+                int __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, int*, int>)(*(global::System.IntPtr**)thisPtr)[11])(thisPtr, &__retval));
+                return __retval;
+            }
+        }
+
+        /// <summary>AlbumTrackCount at slot 13.</summary>
+        int global::Windows.Media.Control.IGlobalSystemMediaTransportControlsSessionMediaProperties.AlbumTrackCount
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Media.Control.IGlobalSystemMediaTransportControlsSessionMediaProperties).TypeHandle).ThisPtr;
+                int __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, int*, int>)(*(global::System.IntPtr**)thisPtr)[13])(thisPtr, &__retval));
+                return __retval;
+            }
+        }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_get_TrackNumber_5(nint thisPtr, int* value)
         {
