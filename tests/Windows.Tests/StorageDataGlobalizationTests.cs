@@ -731,5 +731,185 @@ namespace Windows.Tests
             Assert.Equal(2, count);
             Assert.Equal(("token-b", "meta1"), (second.Token, second.Metadata));
         }
+
+        private static NativeObject NativeFolder() => new NativeObject("Windows.Storage.StorageFolder").Implement<IStorageFolder>();
+
+        [UnmanagedCallersOnly]
+        private static int CreateFile(IntPtr thisPtr, IntPtr desiredName, CreationCollisionOption options, IntPtr* operation)
+        {
+            NativeObject.Record(thisPtr, "CreateFileAsync", MarshalString.FromAbi(desiredName), options);
+            *operation = IntPtr.Zero;
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int IsEqual(IntPtr thisPtr, IntPtr item, byte* equal)
+        {
+            *equal = (bool)NativeObject.Record(thisPtr, "IsEqual", item) ? (byte)1 : (byte)0;
+            return 0;
+        }
+
+        [Fact]
+        public void StorageFolderFromNativeCreatesFilesAndComparesItemsThroughItsNativeInterfaces()
+        {
+            var native = NativeFolder().Implement<IStorageFolder>(IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, CreationCollisionOption, IntPtr*, int>)&CreateFile)
+                .Implement<IStorageItem>(new IntPtr[5].Append((IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetString).ToArray())
+                .Implement<IStorageItem2>(IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, byte*, int>)&IsEqual);
+            native.Results["GetString"] = "Documents";
+            native.Results["IsEqual"] = true;
+            var other = NativeFolder().Implement<IStorageItem>();
+
+            var folder = MarshalInspectable<StorageFolder>.FromAbi(native.Identity);
+            var created = folder.CreateFileAsync("notes.txt", CreationCollisionOption.GenerateUniqueName);
+            var name = folder.Name;
+            var same = folder.IsEqual(MarshalInspectable<StorageFolder>.FromAbi(other.Identity));
+
+            Assert.Null(created);
+            Assert.Equal(new[] { NativeObject.Call("CreateFileAsync", "notes.txt", CreationCollisionOption.GenerateUniqueName), "GetString()", NativeObject.Call("IsEqual", other[NativeObject.IID<IStorageItem>()]) }, native.Calls);
+            Assert.Equal(("Documents", true), (name, same));
+        }
+
+        [UnmanagedCallersOnly]
+        private static int CreateFileQueryWithOptions(IntPtr thisPtr, IntPtr options, IntPtr* result)
+        {
+            *result = ((NativeObject)NativeObject.Record(thisPtr, "CreateFileQueryWithOptions", options)).GetRef(NativeObject.IID<global::Windows.Storage.Search.IStorageFileQueryResult>());
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetFolder(IntPtr thisPtr, IntPtr* folder)
+        {
+            *folder = ((NativeObject)NativeObject.Record(thisPtr, "Folder")).GetRef(NativeObject.IID<IStorageFolder>());
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int AddContentsChanged(IntPtr thisPtr, IntPtr handler, EventRegistrationToken* token)
+        {
+            NativeObject.Record(thisPtr, "add_ContentsChanged");
+            *token = new EventRegistrationToken { Value = 9 };
+            // The native query raises the event at once: Invoke(sender, args) is the delegate's slot 3.
+            return ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, int>)(*(IntPtr**)handler)[3])(handler, thisPtr, IntPtr.Zero);
+        }
+
+        [UnmanagedCallersOnly]
+        private static int RemoveContentsChanged(IntPtr thisPtr, EventRegistrationToken token)
+        {
+            NativeObject.Record(thisPtr, "remove_ContentsChanged", token.Value);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int ApplyNewQueryOptions(IntPtr thisPtr, IntPtr options)
+        {
+            NativeObject.Record(thisPtr, "ApplyNewQueryOptions", options);
+            return 0;
+        }
+
+        [Fact]
+        public void FileQueryIsCreatedWithItsOptionsAndReachesTheNativeQueryResult()
+        {
+            var slots = new IntPtr[9];
+            slots[1] = (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetFolder;
+            slots[2] = (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, EventRegistrationToken*, int>)&AddContentsChanged;
+            slots[3] = (IntPtr)(delegate* unmanaged<IntPtr, EventRegistrationToken, int>)&RemoveContentsChanged;
+            slots[8] = (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&ApplyNewQueryOptions;
+            var query = new NativeObject("Windows.Storage.Search.StorageFileQueryResult").Implement<global::Windows.Storage.Search.IStorageFileQueryResult>()
+                .Implement<global::Windows.Storage.Search.IStorageQueryResultBase>(slots);
+            var native = NativeFolder().Implement<global::Windows.Storage.Search.IStorageFolderQueryOperations>(new IntPtr[3].Append((IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr*, int>)&CreateFileQueryWithOptions).ToArray());
+            native.Results["CreateFileQueryWithOptions"] = query;
+            query.Results["Folder"] = native;
+            var nativeOptions = new NativeObject("Windows.Storage.Search.QueryOptions");
+            var options = MarshalInspectable<global::Windows.Storage.Search.QueryOptions>.FromAbi(nativeOptions.Identity);
+            var folder = MarshalInspectable<StorageFolder>.FromAbi(native.Identity);
+            var senders = new List<object>();
+            TypedEventHandler<global::Windows.Storage.Search.IStorageQueryResultBase, object> changed = (sender, args) => senders.Add(sender);
+
+            var result = folder.CreateFileQueryWithOptions(options);
+            result.ApplyNewQueryOptions(options);
+            var queried = result.Folder;
+            result.ContentsChanged += changed;
+            result.ContentsChanged -= changed;
+
+            Assert.Equal(new[] { NativeObject.Call("CreateFileQueryWithOptions", nativeOptions.Identity) }, native.Calls);
+            Assert.Equal(new[] { NativeObject.Call("ApplyNewQueryOptions", nativeOptions.Identity), "Folder()", "add_ContentsChanged()", NativeObject.Call("remove_ContentsChanged", 9L) }, query.Calls);
+            Assert.Same(folder, queried);
+            Assert.Same(result, Assert.Single(senders));
+        }
+
+        [UnmanagedCallersOnly]
+        private static int CreateInformationFactory(IntPtr thisPtr, IntPtr queryResult, ThumbnailMode mode, uint size, ThumbnailOptions options, byte delayLoad, IntPtr* result)
+        {
+            *result = ((NativeObject)NativeObject.Record(thisPtr, "CreateWithModeAndSizeAndOptionsAndFlags", queryResult, mode, size, options, delayLoad)).GetRef(NativeObject.IID<global::Windows.Storage.BulkAccess.IFileInformationFactory>());
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int CopyFile(IntPtr thisPtr, IntPtr destinationFolder, IntPtr desiredNewName, NameCollisionOption option, IntPtr* operation)
+        {
+            NativeObject.Record(thisPtr, "CopyAsync", destinationFolder, MarshalString.FromAbi(desiredNewName), option);
+            *operation = IntPtr.Zero;
+            return 0;
+        }
+
+        [Fact]
+        public void BulkAccessFactoryIsMadeOverAQueryAndFileInformationCopiesThroughTheNativeFile()
+        {
+            var query = new NativeObject("Windows.Storage.Search.StorageFileQueryResult").Implement<global::Windows.Storage.Search.IStorageFileQueryResult>().Implement<global::Windows.Storage.Search.IStorageQueryResultBase>();
+            var factory = NativeObject.Factory("Windows.Storage.BulkAccess.FileInformationFactory").Implement(GuidGenerator.GetIID(typeof(global::Windows.Storage.BulkAccess.FileInformationFactory._IFileInformationFactoryFactory)),
+                IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, ThumbnailMode, uint, ThumbnailOptions, byte, IntPtr*, int>)&CreateInformationFactory);
+            factory.Results["CreateWithModeAndSizeAndOptionsAndFlags"] = new NativeObject("Windows.Storage.BulkAccess.FileInformationFactory").Implement<global::Windows.Storage.BulkAccess.IFileInformationFactory>();
+            var file = new NativeObject("Windows.Storage.BulkAccess.FileInformation").Implement<global::Windows.Storage.BulkAccess.IStorageItemInformation>()
+                .Implement<IStorageFile>(new IntPtr[5].Append((IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr, NameCollisionOption, IntPtr*, int>)&CopyFile).Prepend((IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetString).ToArray())
+                .Implement<IStorageFilePropertiesWithAvailability>((IntPtr)(delegate* unmanaged<IntPtr, byte*, int>)&GetBool);
+            file.Results["GetString"] = ".jpg";
+            file.Results["bool"] = false;
+            var destination = NativeFolder();
+
+            new global::Windows.Storage.BulkAccess.FileInformationFactory(MarshalInspectable<global::Windows.Storage.Search.StorageFileQueryResult>.FromAbi(query.Identity), ThumbnailMode.PicturesView, 190u, ThumbnailOptions.ResizeThumbnail, true);
+            var information = MarshalInspectable<global::Windows.Storage.BulkAccess.FileInformation>.FromAbi(file.Identity);
+            var type = information.FileType;
+            information.CopyAsync(MarshalInspectable<StorageFolder>.FromAbi(destination.Identity), "copy.jpg", NameCollisionOption.ReplaceExisting);
+            var available = information.IsAvailable;
+
+            Assert.Equal(NativeObject.Call("CreateWithModeAndSizeAndOptionsAndFlags", query[NativeObject.IID<global::Windows.Storage.Search.IStorageQueryResultBase>()], ThumbnailMode.PicturesView, 190u, ThumbnailOptions.ResizeThumbnail, (byte)1), factory.Calls[^1]);
+            Assert.Equal(new[] { "GetString()", NativeObject.Call("CopyAsync", destination[NativeObject.IID<IStorageFolder>()], "copy.jpg", NameCollisionOption.ReplaceExisting), "bool()" }, file.Calls);
+            Assert.Equal((".jpg", false), (type, available));
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetPublisherCacheFolder(IntPtr thisPtr, IntPtr folderName, IntPtr* folder)
+        {
+            *folder = ((NativeObject)NativeObject.Record(thisPtr, "GetPublisherCacheFolder", MarshalString.FromAbi(folderName))).GetRef(NativeObject.IID<IStorageFolder>());
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int ClearPublisherCacheFolder(IntPtr thisPtr, IntPtr folderName, IntPtr* action)
+        {
+            NativeObject.Record(thisPtr, "ClearPublisherCacheFolderAsync", MarshalString.FromAbi(folderName));
+            *action = IntPtr.Zero;
+            return 0;
+        }
+
+        [Fact]
+        public void ApplicationDataHandsBackItsNativeCacheFolders()
+        {
+            var native = new NativeObject("Windows.Storage.ApplicationData").Implement<IApplicationData>()
+                .Implement<IApplicationData2>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetFolder)
+                .Implement<IApplicationData3>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr*, int>)&GetPublisherCacheFolder, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr*, int>)&ClearPublisherCacheFolder);
+            var (localCache, publisherCache) = (NativeFolder(), NativeFolder());
+            native.Results["Folder"] = localCache;
+            native.Results["GetPublisherCacheFolder"] = publisherCache;
+
+            var data = MarshalInspectable<ApplicationData>.FromAbi(native.Identity);
+            var local = data.LocalCacheFolder;
+            var shared = data.GetPublisherCacheFolder("fonts");
+            data.ClearPublisherCacheFolderAsync("fonts");
+
+            Assert.Equal(new[] { "Folder()", "GetPublisherCacheFolder(fonts)", "ClearPublisherCacheFolderAsync(fonts)" }, native.Calls);
+            Assert.Equal(localCache[NativeObject.IID<IStorageFolder>()], ((IWinRTObject)local).NativeObject.ThisPtr);
+            Assert.Equal(publisherCache[NativeObject.IID<IStorageFolder>()], ((IWinRTObject)shared).NativeObject.ThisPtr);
+        }
     }
 }
