@@ -732,5 +732,25 @@ namespace Windows.Tests
             Assert.Equal(new[] { "operation()" }, transaction.Calls);
             Assert.Equal(((NativeObject)transaction.Results["operation"]).Identity, Unknown.Identity(((IWinRTObject)committed).NativeObject.ThisPtr));
         }
+
+        [UnmanagedCallersOnly]
+        private static int StartAdvertising(IntPtr thisPtr, IntPtr listener, byte radioDiscoverable)
+        {
+            NativeObject.Record(thisPtr, "StartAdvertising", listener, radioDiscoverable);
+            return 0;
+        }
+
+        [Fact]
+        public void RfcommProvidersAdvertiseOnTheListenerTheyAreGiven()
+        {
+            var listener = new NativeObject("Windows.Networking.Sockets.StreamSocketListener").Implement<Windows.Networking.Sockets.IStreamSocketListener>();
+            var native = new NativeObject("Windows.Devices.Bluetooth.Rfcomm.RfcommServiceProvider").Implement<Windows.Devices.Bluetooth.Rfcomm.IRfcommServiceProvider>()
+                .Implement<Windows.Devices.Bluetooth.Rfcomm.IRfcommServiceProvider2>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr, byte, int>)&StartAdvertising);
+
+            var provider = MarshalInspectable<Windows.Devices.Bluetooth.Rfcomm.RfcommServiceProvider>.FromAbi(native.Identity);
+            provider.StartAdvertising(MarshalInspectable<Windows.Networking.Sockets.StreamSocketListener>.FromAbi(listener.Identity), true);
+
+            Assert.Equal(new[] { NativeObject.Call("StartAdvertising", listener.Identity, (byte)1) }, native.Calls);
+        }
     }
 }

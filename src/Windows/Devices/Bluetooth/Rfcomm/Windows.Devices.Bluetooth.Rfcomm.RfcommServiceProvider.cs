@@ -15,6 +15,26 @@ namespace Windows.Devices.Bluetooth.Rfcomm
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class RfcommServiceProvider : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Bluetooth.Rfcomm.IRfcommServiceProvider> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native RfcommServiceProvider, and the interface views are built on first use.</summary>
+        internal RfcommServiceProvider(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Bluetooth.Rfcomm.IRfcommServiceProvider))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Bluetooth.Rfcomm.IRfcommServiceProvider>(CreateDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Devices.Bluetooth.Rfcomm.IRfcommServiceProvider2), new global::System.Lazy<global::Windows.Devices.Bluetooth.Rfcomm.IRfcommServiceProvider2>(CreateProvider2Interface) },
+            };
+        }
+
+        public static bool operator !=(RfcommServiceProvider x, RfcommServiceProvider y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Takes the pointer from _inner when set, and otherwise from the IWinRTObject object
         /// reference. Equality and hashing both depend on it.
