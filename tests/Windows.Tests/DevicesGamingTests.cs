@@ -6,6 +6,9 @@ using Windows.Devices.Geolocation;
 using Windows.Devices.Power;
 using Windows.Devices.SmartCards;
 using Windows.Devices.Sms;
+using Windows.Devices.WiFi;
+using Windows.Devices.WiFiDirect;
+using Windows.Security.Credentials;
 using Windows.Foundation;
 using Windows.Gaming.Input;
 using Windows.Gaming.Input.Custom;
@@ -148,6 +151,20 @@ namespace Windows.Tests
         private static int CreateFilterRule(IntPtr thisPtr, SmsMessageType type, IntPtr* result)
         {
             *result = ((NativeObject)NativeObject.Record(thisPtr, "CreateFilterRule", type)).GetRef(NativeObject.IID<ISmsFilterRule>());
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int ConnectWiFi(IntPtr thisPtr, IntPtr network, WiFiReconnectionKind kind, IntPtr credential, IntPtr ssid, WiFiConnectionMethod method, IntPtr* operation)
+        {
+            *operation = ((NativeObject)NativeObject.Record(thisPtr, "ConnectAsync", Unknown.Identity(network), kind, Unknown.Identity(credential), MarshalString.FromAbi(ssid), method)).GetRef(NativeObject.IID<IAsyncOperation<WiFiConnectionResult>>());
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int PutInt32(IntPtr thisPtr, int value)
+        {
+            NativeObject.Record(thisPtr, "put", value);
             return 0;
         }
 
@@ -426,6 +443,30 @@ namespace Windows.Tests
             Assert.Equal(NativeObject.Call("CreateFilterRule", SmsMessageType.Wap), factory.Calls[^1]);
             Assert.Same(filterRule, MarshalInspectable<object>.FromAbi(rule.Identity));
             Assert.Equal((SmsMessageType.App, "modem-1"), (appMessage.MessageType, appMessage.DeviceId));
+        }
+            [Fact]
+        public void WiFiAdaptersConnectThroughTheirNativeAdapterAndWiFiDirectParametersReachTheirNativeObject()
+        {
+            var adapter = new NativeObject("Windows.Devices.WiFi.WiFiAdapter").Implement<IWiFiAdapter>()
+                .Implement<IWiFiAdapter2>(IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, WiFiReconnectionKind, IntPtr, IntPtr, WiFiConnectionMethod, IntPtr*, int>)&ConnectWiFi);
+            var operation = new NativeObject().Implement<IAsyncOperation<WiFiConnectionResult>>();
+            adapter.Results["ConnectAsync"] = operation;
+            var network = new NativeObject("Windows.Devices.WiFi.WiFiAvailableNetwork").Implement<IWiFiAvailableNetwork>();
+            var credential = new NativeObject("Windows.Security.Credentials.PasswordCredential");
+            var parameters = new NativeObject("Windows.Devices.WiFiDirect.WiFiDirectConnectionParameters").Implement<IWiFiDirectConnectionParameters>()
+                .Implement<IWiFiDirectConnectionParameters2>(IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&GetInt32, (IntPtr)(delegate* unmanaged<IntPtr, int, int>)&PutInt32);
+            parameters.Results["getInt32"] = (int)WiFiDirectPairingProcedure.Invitation;
+            NativeObject.Factory("Windows.Devices.WiFiDirect.WiFiDirectConnectionParameters").Results["ActivateInstance"] = parameters;
+
+            var connecting = MarshalInspectable<WiFiAdapter>.FromAbi(adapter.Identity).ConnectAsync(MarshalInspectable<WiFiAvailableNetwork>.FromAbi(network.Identity),
+                WiFiReconnectionKind.Manual, MarshalInspectable<PasswordCredential>.FromAbi(credential.Identity), "home", WiFiConnectionMethod.WpsPin);
+            var connectionParameters = new WiFiDirectConnectionParameters();
+            connectionParameters.PreferredPairingProcedure = WiFiDirectPairingProcedure.GroupOwnerNegotiation;
+
+            Assert.Equal(new[] { NativeObject.Call("ConnectAsync", network.Identity, WiFiReconnectionKind.Manual, credential.Identity, "home", WiFiConnectionMethod.WpsPin) }, adapter.Calls);
+            Assert.Equal(operation.Identity, Unknown.Identity(((IWinRTObject)connecting).NativeObject.ThisPtr));
+            Assert.Equal(WiFiDirectPairingProcedure.Invitation, connectionParameters.PreferredPairingProcedure);
+            Assert.Equal(new[] { "put(0)", "getInt32()" }, parameters.Calls);
         }
     }
 }

@@ -10,6 +10,27 @@ namespace Windows.Devices.WiFi
     [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract"), global::WinRT.ProjectedRuntimeClass(nameof(_default)), global::WinRT.ObjectReferenceWrapper(nameof(_inner)), global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536), global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class WiFiAdapter : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.WiFi.IWiFiAdapter> _defaultLazy;
+        private global::Windows.Devices.WiFi.IWiFiAdapter _default => _defaultLazy.Value;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native WiFiAdapter, and the interface views are built on first use.</summary>
+        internal WiFiAdapter(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.WiFi.IWiFiAdapter))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.WiFi.IWiFiAdapter>(CreateDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Devices.WiFi.IWiFiAdapter2), new global::System.Lazy<global::Windows.Devices.WiFi.IWiFiAdapter2>(CreateAdapter2Interface) },
+            };
+        }
+
+        public static bool operator !=(WiFiAdapter x, WiFiAdapter y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// The pointer from _inner is used first; NativeObject is the fallback when _inner is null.
         /// </summary>

@@ -9,6 +9,22 @@ namespace Windows.Devices.WiFi
     [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract"), global::WinRT.ProjectedRuntimeClass(nameof(_default)), global::WinRT.ObjectReferenceWrapper(nameof(_inner)), global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536), global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class WiFiNetworkReport : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.WiFi.IWiFiNetworkReport> _defaultLazy;
+        private global::Windows.Devices.WiFi.IWiFiNetworkReport _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native WiFiNetworkReport, and the interface views are built on first use.</summary>
+        internal WiFiNetworkReport(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.WiFi.IWiFiNetworkReport))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.WiFi.IWiFiNetworkReport>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(WiFiNetworkReport x, WiFiNetworkReport y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// _inner supplies the pointer when it is set; otherwise NativeObject does.
         /// </summary>

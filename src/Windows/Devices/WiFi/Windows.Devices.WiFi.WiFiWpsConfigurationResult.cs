@@ -9,6 +9,22 @@ namespace Windows.Devices.WiFi
     [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract"), global::WinRT.ProjectedRuntimeClass(nameof(_default)), global::WinRT.ObjectReferenceWrapper(nameof(_inner)), global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 327680), global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.16299.0")]
     public sealed partial class WiFiWpsConfigurationResult : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.WiFi.IWiFiWpsConfigurationResult> _defaultLazy;
+        private global::Windows.Devices.WiFi.IWiFiWpsConfigurationResult _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native WiFiWpsConfigurationResult, and the interface views are built on first use.</summary>
+        internal WiFiWpsConfigurationResult(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.WiFi.IWiFiWpsConfigurationResult))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.WiFi.IWiFiWpsConfigurationResult>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(WiFiWpsConfigurationResult x, WiFiWpsConfigurationResult y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Uses the pointer of _inner if present, else the pointer of NativeObject.
         /// </summary>

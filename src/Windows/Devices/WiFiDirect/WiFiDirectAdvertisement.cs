@@ -17,6 +17,26 @@ namespace Windows.Devices.WiFiDirect
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class WiFiDirectAdvertisement : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.WiFiDirect.IWiFiDirectAdvertisement> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native WiFiDirectAdvertisement, and the interface views are built on first use.</summary>
+        internal WiFiDirectAdvertisement(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.WiFiDirect.IWiFiDirectAdvertisement))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.WiFiDirect.IWiFiDirectAdvertisement>(MakeIWiFiDirectAdvertisement);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Devices.WiFiDirect.IWiFiDirectAdvertisement2), new global::System.Lazy<global::Windows.Devices.WiFiDirect.IWiFiDirectAdvertisement2>(MakeIWiFiDirectAdvertisement2) },
+            };
+        }
+
+        public static bool operator !=(WiFiDirectAdvertisement x, WiFiDirectAdvertisement y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Uses _inner's pointer when _inner is set, and the IWinRTObject native reference
         /// otherwise.

@@ -17,6 +17,27 @@ namespace Windows.Devices.WiFiDirect
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class WiFiDirectConnectionParameters : global::Windows.Devices.Enumeration.IDevicePairingSettings, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.WiFiDirect.IWiFiDirectConnectionParameters> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native WiFiDirectConnectionParameters, and the interface views are built on first use.</summary>
+        internal WiFiDirectConnectionParameters(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.WiFiDirect.IWiFiDirectConnectionParameters))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.WiFiDirect.IWiFiDirectConnectionParameters>(MakeIWiFiDirectConnectionParameters);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Devices.WiFiDirect.IWiFiDirectConnectionParameters2), new global::System.Lazy<global::Windows.Devices.WiFiDirect.IWiFiDirectConnectionParameters2>(MakeIWiFiDirectConnectionParameters2) },
+                { typeof(global::Windows.Devices.Enumeration.IDevicePairingSettings), new global::System.Lazy<global::Windows.Devices.Enumeration.IDevicePairingSettings>(MakeIDevicePairingSettings) },
+            };
+        }
+
+        public static bool operator !=(WiFiDirectConnectionParameters x, WiFiDirectConnectionParameters y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private global::System.IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
         /// <summary>
         /// Activation happens first, and its result goes to the chained constructor, which sets

@@ -8,6 +8,22 @@ namespace Windows.Devices.WiFiDirect.Services
     [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract"), global::WinRT.ProjectedRuntimeClass(nameof(_default)), global::WinRT.ObjectReferenceWrapper(nameof(_inner)), global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536), global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class WiFiDirectServiceSessionRequestedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.WiFiDirect.Services.IWiFiDirectServiceSessionRequestedEventArgs> _defaultLazy;
+        private global::Windows.Devices.WiFiDirect.Services.IWiFiDirectServiceSessionRequestedEventArgs _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native WiFiDirectServiceSessionRequestedEventArgs, and the interface views are built on first use.</summary>
+        internal WiFiDirectServiceSessionRequestedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.WiFiDirect.Services.IWiFiDirectServiceSessionRequestedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.WiFiDirect.Services.IWiFiDirectServiceSessionRequestedEventArgs>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(WiFiDirectServiceSessionRequestedEventArgs x, WiFiDirectServiceSessionRequestedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Uses the pointer held by _inner when there is one, otherwise the pointer of
         /// NativeObject.

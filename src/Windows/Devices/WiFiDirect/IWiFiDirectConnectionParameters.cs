@@ -1,0 +1,7 @@
+namespace Windows.Devices.WiFiDirect
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    internal interface IWiFiDirectConnectionParameters
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace Windows.Devices.WiFiDirect.Services
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    internal interface IWiFiDirectServiceSessionRequestedEventArgs
+    {
+    }
+}
