@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using System.Numerics;
+using Windows.Devices.AllJoyn;
 using Windows.Devices.Geolocation;
 using Windows.Devices.Power;
 using Windows.Devices.SmartCards;
@@ -166,6 +167,22 @@ namespace Windows.Tests
         {
             NativeObject.Record(thisPtr, "put", value);
             return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int CreateJoinerArgs(IntPtr thisPtr, IntPtr uniqueName, ushort port, AllJoynTrafficType traffic, byte proximity, IntPtr joiner, IntPtr* result)
+        {
+            // A native host keeps the joiner and accepts the session through it.
+            var accepted = ((delegate* unmanaged[Stdcall]<IntPtr, int>)(*(IntPtr**)joiner)[6])(joiner);
+            *result = ((NativeObject)NativeObject.Record(thisPtr, "Create", MarshalString.FromAbi(uniqueName), port, traffic, proximity, accepted)).GetRef(NativeObject.IID<IAllJoynAcceptSessionJoinerEventArgs>());
+            return 0;
+        }
+
+        private sealed class ManagedJoiner : IAllJoynAcceptSessionJoiner
+        {
+            public int Accepted;
+
+            public void Accept() => Accepted++;
         }
 
         /// <summary>Hands out the object set under the getter's name, with a reference for the caller.</summary>
@@ -467,6 +484,29 @@ namespace Windows.Tests
             Assert.Equal(operation.Identity, Unknown.Identity(((IWinRTObject)connecting).NativeObject.ThisPtr));
             Assert.Equal(WiFiDirectPairingProcedure.Invitation, connectionParameters.PreferredPairingProcedure);
             Assert.Equal(new[] { "put(0)", "getInt32()" }, parameters.Calls);
+        }
+            [Fact]
+        public void AllJoynJoinRequestsAreMadeNativelyWithTheAppsJoinerAndBusAttachmentsSubscribeToSessions()
+        {
+            var args = new NativeObject("Windows.Devices.AllJoyn.AllJoynAcceptSessionJoinerEventArgs").Implement<IAllJoynAcceptSessionJoinerEventArgs>();
+            var factory = NativeObject.Factory("Windows.Devices.AllJoyn.AllJoynAcceptSessionJoinerEventArgs").Implement(GuidGenerator.GetIID(typeof(AllJoynAcceptSessionJoinerEventArgs._IAllJoynAcceptSessionJoinerEventArgsFactory)),
+                (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, ushort, AllJoynTrafficType, byte, IntPtr, IntPtr*, int>)&CreateJoinerArgs);
+            factory.Results["Create"] = args;
+            var bus = new NativeObject("Windows.Devices.AllJoyn.AllJoynBusAttachment").Implement<IAllJoynBusAttachment>()
+                .Implement<IAllJoynBusAttachment2>(IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero,
+                    (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, EventRegistrationToken*, int>)&AddHandler, (IntPtr)(delegate* unmanaged<IntPtr, EventRegistrationToken, int>)&RemoveHandler);
+            var joiner = new ManagedJoiner();
+            TypedEventHandler<AllJoynBusAttachment, AllJoynSessionJoinedEventArgs> handler = (sender, e) => { };
+
+            var request = new AllJoynAcceptSessionJoinerEventArgs("org.alljoyn.peer", 27, AllJoynTrafficType.RawReliable, 2, joiner);
+            var attachment = MarshalInspectable<AllJoynBusAttachment>.FromAbi(bus.Identity);
+            attachment.SessionJoined += handler;
+            attachment.SessionJoined -= handler;
+
+            Assert.Equal(NativeObject.Call("Create", "org.alljoyn.peer", (ushort)27, AllJoynTrafficType.RawReliable, (byte)2, 0), factory.Calls[^1]);
+            Assert.Equal(1, joiner.Accepted);
+            Assert.Same(request, MarshalInspectable<object>.FromAbi(args.Identity));
+            Assert.Equal(new[] { "add(True)", "remove(42)" }, bus.Calls);
         }
     }
 }

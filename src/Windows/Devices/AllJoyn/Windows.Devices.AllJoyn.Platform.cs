@@ -20,6 +20,21 @@ namespace Windows.Devices.AllJoyn
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class AllJoynAboutData : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.AllJoyn.IAllJoynAboutData> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native AllJoynAboutData, and the interface views are built on first use.</summary>
+        internal AllJoynAboutData(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.AllJoyn.IAllJoynAboutData))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.AllJoyn.IAllJoynAboutData>(MakeDefaultInterface);
+        }
+
+        public static bool operator !=(AllJoynAboutData x, AllJoynAboutData y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Falls back to the IWinRTObject native object when _inner is null, so identity never
         /// depends on which of the two holds the reference.
@@ -78,6 +93,21 @@ namespace Windows.Devices.AllJoyn
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class AllJoynAboutDataView : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.AllJoyn.IAllJoynAboutDataView> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native AllJoynAboutDataView, and the interface views are built on first use.</summary>
+        internal AllJoynAboutDataView(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.AllJoyn.IAllJoynAboutDataView))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.AllJoyn.IAllJoynAboutDataView>(MakeDefaultInterface);
+        }
+
+        public static bool operator !=(AllJoynAboutDataView x, AllJoynAboutDataView y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private nint ThisPtr => _inner == null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
         /// <summary>
         /// Same pointer-based identity as the about-data class: null counts as zero, and wrappers
@@ -122,6 +152,52 @@ namespace Windows.Devices.AllJoyn
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class AllJoynAcceptSessionJoinerEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.AllJoyn.IAllJoynAcceptSessionJoinerEventArgs> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native AllJoynAcceptSessionJoinerEventArgs, and the interface views are built on first use.</summary>
+        internal AllJoynAcceptSessionJoinerEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.AllJoyn.IAllJoynAcceptSessionJoinerEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.AllJoyn.IAllJoynAcceptSessionJoinerEventArgs>(MakeDefaultInterface);
+        }
+
+        public static bool operator !=(AllJoynAcceptSessionJoinerEventArgs x, AllJoynAcceptSessionJoinerEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>IAllJoynAcceptSessionJoinerEventArgsFactory: Create is slot 6.</summary>
+        internal sealed class _IAllJoynAcceptSessionJoinerEventArgsFactory
+        {
+            private static _IAllJoynAcceptSessionJoinerEventArgsFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IAllJoynAcceptSessionJoinerEventArgsFactory Instance => _instance ??= new _IAllJoynAcceptSessionJoinerEventArgsFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<AllJoynAcceptSessionJoinerEventArgs>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IAllJoynAcceptSessionJoinerEventArgsFactory)));
+
+            public unsafe global::System.IntPtr Create(string uniqueName, ushort sessionPort, global::Windows.Devices.AllJoyn.AllJoynTrafficType trafficType, byte proximity, global::Windows.Devices.AllJoyn.IAllJoynAcceptSessionJoiner acceptSessionJoiner)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __uniqueName = default;
+                global::System.IntPtr __acceptSessionJoiner = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __uniqueName = global::WinRT.MarshalString.FromManaged(uniqueName);
+                    __acceptSessionJoiner = global::WinRT.MarshalInterface<global::Windows.Devices.AllJoyn.IAllJoynAcceptSessionJoiner>.FromManaged(acceptSessionJoiner);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, ushort, global::Windows.Devices.AllJoyn.AllJoynTrafficType, byte, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __uniqueName, sessionPort, trafficType, proximity, __acceptSessionJoiner, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__uniqueName);
+                    global::WinRT.MarshalInterface<global::Windows.Devices.AllJoyn.IAllJoynAcceptSessionJoiner>.DisposeAbi(__acceptSessionJoiner);
+                }
+            }
+        }
+
         private nint ThisPtr => _inner == null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
 
         /// <summary>
@@ -187,6 +263,21 @@ namespace Windows.Devices.AllJoyn
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class AllJoynAuthenticationCompleteEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.AllJoyn.IAllJoynAuthenticationCompleteEventArgs> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native AllJoynAuthenticationCompleteEventArgs, and the interface views are built on first use.</summary>
+        internal AllJoynAuthenticationCompleteEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.AllJoyn.IAllJoynAuthenticationCompleteEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.AllJoyn.IAllJoynAuthenticationCompleteEventArgs>(MakeDefaultInterface);
+        }
+
+        public static bool operator !=(AllJoynAuthenticationCompleteEventArgs x, AllJoynAuthenticationCompleteEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private nint ThisPtr => _inner == null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
         /// <summary>
         /// Pointer identity again, with null mapped to IntPtr.Zero before comparing.
@@ -228,6 +319,54 @@ namespace Windows.Devices.AllJoyn
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class AllJoynBusAttachment : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.AllJoyn.IAllJoynBusAttachment> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native AllJoynBusAttachment, and the interface views are built on first use.</summary>
+        internal AllJoynBusAttachment(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.AllJoyn.IAllJoynBusAttachment))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.AllJoyn.IAllJoynBusAttachment>(MakeDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Devices.AllJoyn.IAllJoynBusAttachment2), new global::System.Lazy<global::Windows.Devices.AllJoyn.IAllJoynBusAttachment2>(MakeBusAttachment2Interface) },
+            };
+        }
+
+        public static bool operator !=(AllJoynBusAttachment x, AllJoynBusAttachment y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>IAllJoynBusAttachmentFactory: Create is slot 6.</summary>
+        internal sealed class _IAllJoynBusAttachmentFactory
+        {
+            private static _IAllJoynBusAttachmentFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IAllJoynBusAttachmentFactory Instance => _instance ??= new _IAllJoynBusAttachmentFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<AllJoynBusAttachment>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IAllJoynBusAttachmentFactory)));
+
+            public unsafe global::System.IntPtr Create(string connectionSpecification)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __connectionSpecification = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __connectionSpecification = global::WinRT.MarshalString.FromManaged(connectionSpecification);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __connectionSpecification, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__connectionSpecification);
+                }
+            }
+        }
+
         private nint ThisPtr => _inner == null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
 
         /// <summary>

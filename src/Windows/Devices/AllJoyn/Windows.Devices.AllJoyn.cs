@@ -19,6 +19,21 @@ namespace Windows.Devices.AllJoyn
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.AllJoyn.IAllJoynBusAttachmentStateChangedEventArgs> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native AllJoynBusAttachmentStateChangedEventArgs, and the interface views are built on first use.</summary>
+        internal AllJoynBusAttachmentStateChangedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.AllJoyn.IAllJoynBusAttachmentStateChangedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.AllJoyn.IAllJoynBusAttachmentStateChangedEventArgs>(AsDefaultInterface);
+        }
+
+        public static bool operator !=(AllJoynBusAttachmentStateChangedEventArgs x, AllJoynBusAttachmentStateChangedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Reads the pointer from _inner, falling back to the native object exposed through
         /// IWinRTObject when _inner is null; equality, hashing and registration all read the
@@ -95,6 +110,69 @@ namespace Windows.Devices.AllJoyn
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.AllJoyn.IAllJoynBusObject> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native AllJoynBusObject, and the interface views are built on first use.</summary>
+        internal AllJoynBusObject(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.AllJoyn.IAllJoynBusObject))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.AllJoyn.IAllJoynBusObject>(AsDefaultInterface);
+        }
+
+        public static bool operator !=(AllJoynBusObject x, AllJoynBusObject y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>IAllJoynBusObjectFactory: Create is slot 6, CreateWithBusAttachment 7.</summary>
+        internal sealed class _IAllJoynBusObjectFactory
+        {
+            private static _IAllJoynBusObjectFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IAllJoynBusObjectFactory Instance => _instance ??= new _IAllJoynBusObjectFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<AllJoynBusObject>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IAllJoynBusObjectFactory)));
+
+            public unsafe global::System.IntPtr Create(string objectPath)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __objectPath = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __objectPath = global::WinRT.MarshalString.FromManaged(objectPath);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __objectPath, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__objectPath);
+                }
+            }
+
+            public unsafe global::System.IntPtr CreateWithBusAttachment(string objectPath, global::Windows.Devices.AllJoyn.AllJoynBusAttachment busAttachment)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __objectPath = default;
+                global::System.IntPtr __busAttachment = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __objectPath = global::WinRT.MarshalString.FromManaged(objectPath);
+                    __busAttachment = global::WinRT.MarshalInspectable<global::Windows.Devices.AllJoyn.AllJoynBusAttachment>.FromManaged(busAttachment);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[7])(thisPtr, __objectPath, __busAttachment, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__objectPath);
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__busAttachment);
+                }
+            }
+        }
+
         /// <summary>
         /// Same pointer source as the other wrappers: _inner first, otherwise the IWinRTObject
         /// native object.
@@ -219,6 +297,40 @@ namespace Windows.Devices.AllJoyn
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.AllJoyn.IAllJoynBusObjectStoppedEventArgs> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native AllJoynBusObjectStoppedEventArgs, and the interface views are built on first use.</summary>
+        internal AllJoynBusObjectStoppedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.AllJoyn.IAllJoynBusObjectStoppedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.AllJoyn.IAllJoynBusObjectStoppedEventArgs>(AsDefaultInterface);
+        }
+
+        public static bool operator !=(AllJoynBusObjectStoppedEventArgs x, AllJoynBusObjectStoppedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>IAllJoynBusObjectStoppedEventArgsFactory: Create is slot 6.</summary>
+        internal sealed class _IAllJoynBusObjectStoppedEventArgsFactory
+        {
+            private static _IAllJoynBusObjectStoppedEventArgsFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IAllJoynBusObjectStoppedEventArgsFactory Instance => _instance ??= new _IAllJoynBusObjectStoppedEventArgsFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<AllJoynBusObjectStoppedEventArgs>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IAllJoynBusObjectStoppedEventArgsFactory)));
+
+            public unsafe global::System.IntPtr Create(int status)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, int, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, status, &__retval));
+                return __retval;
+            }
+        }
+
         /// <summary>
         /// Pointer source for equality and registration, as in the other wrappers.
         /// </summary>
@@ -300,6 +412,21 @@ namespace Windows.Devices.AllJoyn
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.AllJoyn.IAllJoynCredentials> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native AllJoynCredentials, and the interface views are built on first use.</summary>
+        internal AllJoynCredentials(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.AllJoyn.IAllJoynCredentials))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.AllJoyn.IAllJoynCredentials>(AsDefaultInterface);
+        }
+
+        public static bool operator !=(AllJoynCredentials x, AllJoynCredentials y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Pointer source for equality and hashing. This class has no public constructor, so
         /// instances come only from an existing native reference.
@@ -356,6 +483,21 @@ namespace Windows.Devices.AllJoyn
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.AllJoyn.IAllJoynCredentialsRequestedEventArgs> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native AllJoynCredentialsRequestedEventArgs, and the interface views are built on first use.</summary>
+        internal AllJoynCredentialsRequestedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.AllJoyn.IAllJoynCredentialsRequestedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.AllJoyn.IAllJoynCredentialsRequestedEventArgs>(AsDefaultInterface);
+        }
+
+        public static bool operator !=(AllJoynCredentialsRequestedEventArgs x, AllJoynCredentialsRequestedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Pointer source for equality and hashing; no public constructor is declared here.
         /// </summary>
@@ -408,6 +550,21 @@ namespace Windows.Devices.AllJoyn
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.AllJoyn.IAllJoynCredentialsVerificationRequestedEventArgs> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native AllJoynCredentialsVerificationRequestedEventArgs, and the interface views are built on first use.</summary>
+        internal AllJoynCredentialsVerificationRequestedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.AllJoyn.IAllJoynCredentialsVerificationRequestedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.AllJoyn.IAllJoynCredentialsVerificationRequestedEventArgs>(AsDefaultInterface);
+        }
+
+        public static bool operator !=(AllJoynCredentialsVerificationRequestedEventArgs x, AllJoynCredentialsVerificationRequestedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Pointer source for equality and hashing; no public constructor is declared here.
         /// </summary>
@@ -459,6 +616,49 @@ namespace Windows.Devices.AllJoyn
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.AllJoyn.IAllJoynMessageInfo> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native AllJoynMessageInfo, and the interface views are built on first use.</summary>
+        internal AllJoynMessageInfo(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.AllJoyn.IAllJoynMessageInfo))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.AllJoyn.IAllJoynMessageInfo>(AsDefaultInterface);
+        }
+
+        public static bool operator !=(AllJoynMessageInfo x, AllJoynMessageInfo y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>IAllJoynMessageInfoFactory: Create is slot 6.</summary>
+        internal sealed class _IAllJoynMessageInfoFactory
+        {
+            private static _IAllJoynMessageInfoFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IAllJoynMessageInfoFactory Instance => _instance ??= new _IAllJoynMessageInfoFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<AllJoynMessageInfo>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IAllJoynMessageInfoFactory)));
+
+            public unsafe global::System.IntPtr Create(string senderUniqueName)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __senderUniqueName = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __senderUniqueName = global::WinRT.MarshalString.FromManaged(senderUniqueName);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __senderUniqueName, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__senderUniqueName);
+                }
+            }
+        }
+
         /// <summary>
         /// Pointer source for equality, hashing and registration in the constructor.
         /// </summary>
@@ -538,6 +738,40 @@ namespace Windows.Devices.AllJoyn
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.AllJoyn.IAllJoynProducerStoppedEventArgs> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native AllJoynProducerStoppedEventArgs, and the interface views are built on first use.</summary>
+        internal AllJoynProducerStoppedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.AllJoyn.IAllJoynProducerStoppedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.AllJoyn.IAllJoynProducerStoppedEventArgs>(AsDefaultInterface);
+        }
+
+        public static bool operator !=(AllJoynProducerStoppedEventArgs x, AllJoynProducerStoppedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>IAllJoynProducerStoppedEventArgsFactory: Create is slot 6.</summary>
+        internal sealed class _IAllJoynProducerStoppedEventArgsFactory
+        {
+            private static _IAllJoynProducerStoppedEventArgsFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IAllJoynProducerStoppedEventArgsFactory Instance => _instance ??= new _IAllJoynProducerStoppedEventArgsFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<AllJoynProducerStoppedEventArgs>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IAllJoynProducerStoppedEventArgsFactory)));
+
+            public unsafe global::System.IntPtr Create(int status)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, int, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, status, &__retval));
+                return __retval;
+            }
+        }
+
         /// <summary>
         /// Pointer source for equality, hashing and the registration below.
         /// </summary>

@@ -18,6 +18,52 @@ namespace Windows.Devices.AllJoyn
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     public sealed partial class AllJoynServiceInfo : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.AllJoyn.IAllJoynServiceInfo> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native AllJoynServiceInfo, and the interface views are built on first use.</summary>
+        internal AllJoynServiceInfo(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.AllJoyn.IAllJoynServiceInfo))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.AllJoyn.IAllJoynServiceInfo>(AsInternal);
+        }
+
+        public static bool operator !=(AllJoynServiceInfo x, AllJoynServiceInfo y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>IAllJoynServiceInfoFactory: Create is slot 6.</summary>
+        internal sealed class _IAllJoynServiceInfoFactory
+        {
+            private static _IAllJoynServiceInfoFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IAllJoynServiceInfoFactory Instance => _instance ??= new _IAllJoynServiceInfoFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<AllJoynServiceInfo>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IAllJoynServiceInfoFactory)));
+
+            public unsafe global::System.IntPtr Create(string uniqueName, string objectPath, ushort sessionPort)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __uniqueName = default;
+                global::System.IntPtr __objectPath = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __uniqueName = global::WinRT.MarshalString.FromManaged(uniqueName);
+                    __objectPath = global::WinRT.MarshalString.FromManaged(objectPath);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, ushort, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __uniqueName, __objectPath, sessionPort, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__uniqueName);
+                    global::WinRT.MarshalString.DisposeAbi(__objectPath);
+                }
+            }
+        }
+
         /// <summary>
         /// Uses the pointer held by _inner when it is set and otherwise falls back to the native
         /// object reached through IWinRTObject, so equality and hashing always have a pointer to
@@ -125,6 +171,49 @@ namespace Windows.Devices.AllJoyn
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     public sealed partial class AllJoynServiceInfoRemovedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.AllJoyn.IAllJoynServiceInfoRemovedEventArgs> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native AllJoynServiceInfoRemovedEventArgs, and the interface views are built on first use.</summary>
+        internal AllJoynServiceInfoRemovedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.AllJoyn.IAllJoynServiceInfoRemovedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.AllJoyn.IAllJoynServiceInfoRemovedEventArgs>(AsInternal);
+        }
+
+        public static bool operator !=(AllJoynServiceInfoRemovedEventArgs x, AllJoynServiceInfoRemovedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>IAllJoynServiceInfoRemovedEventArgsFactory: Create is slot 6.</summary>
+        internal sealed class _IAllJoynServiceInfoRemovedEventArgsFactory
+        {
+            private static _IAllJoynServiceInfoRemovedEventArgsFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IAllJoynServiceInfoRemovedEventArgsFactory Instance => _instance ??= new _IAllJoynServiceInfoRemovedEventArgsFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<AllJoynServiceInfoRemovedEventArgs>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IAllJoynServiceInfoRemovedEventArgsFactory)));
+
+            public unsafe global::System.IntPtr Create(string uniqueName)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __uniqueName = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __uniqueName = global::WinRT.MarshalString.FromManaged(uniqueName);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __uniqueName, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__uniqueName);
+                }
+            }
+        }
+
         /// <summary>
         /// Same pointer choice as the other wrappers: _inner first, then the IWinRTObject native
         /// object.
@@ -209,6 +298,21 @@ namespace Windows.Devices.AllJoyn
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 196608u)]
     public sealed partial class AllJoynSession : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.AllJoyn.IAllJoynSession> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native AllJoynSession, and the interface views are built on first use.</summary>
+        internal AllJoynSession(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.AllJoyn.IAllJoynSession))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.AllJoyn.IAllJoynSession>(AsInternal);
+        }
+
+        public static bool operator !=(AllJoynSession x, AllJoynSession y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// When _inner is null, the pointer is read through the IWinRTObject native object instead.
         /// </summary>
@@ -264,6 +368,49 @@ namespace Windows.Devices.AllJoyn
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 196608u)]
     public sealed partial class AllJoynSessionJoinedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.AllJoyn.IAllJoynSessionJoinedEventArgs> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native AllJoynSessionJoinedEventArgs, and the interface views are built on first use.</summary>
+        internal AllJoynSessionJoinedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.AllJoyn.IAllJoynSessionJoinedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.AllJoyn.IAllJoynSessionJoinedEventArgs>(AsInternal);
+        }
+
+        public static bool operator !=(AllJoynSessionJoinedEventArgs x, AllJoynSessionJoinedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>IAllJoynSessionJoinedEventArgsFactory: Create is slot 6.</summary>
+        internal sealed class _IAllJoynSessionJoinedEventArgsFactory
+        {
+            private static _IAllJoynSessionJoinedEventArgsFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IAllJoynSessionJoinedEventArgsFactory Instance => _instance ??= new _IAllJoynSessionJoinedEventArgsFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<AllJoynSessionJoinedEventArgs>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IAllJoynSessionJoinedEventArgsFactory)));
+
+            public unsafe global::System.IntPtr Create(global::Windows.Devices.AllJoyn.AllJoynSession session)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __session = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __session = global::WinRT.MarshalInspectable<global::Windows.Devices.AllJoyn.AllJoynSession>.FromManaged(session);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __session, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__session);
+                }
+            }
+        }
+
         /// <summary>
         /// The _inner pointer wins whenever it is present; otherwise the native object is used.
         /// </summary>
@@ -342,6 +489,40 @@ namespace Windows.Devices.AllJoyn
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     public sealed partial class AllJoynSessionLostEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.AllJoyn.IAllJoynSessionLostEventArgs> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native AllJoynSessionLostEventArgs, and the interface views are built on first use.</summary>
+        internal AllJoynSessionLostEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.AllJoyn.IAllJoynSessionLostEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.AllJoyn.IAllJoynSessionLostEventArgs>(AsInternal);
+        }
+
+        public static bool operator !=(AllJoynSessionLostEventArgs x, AllJoynSessionLostEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>IAllJoynSessionLostEventArgsFactory: Create is slot 6.</summary>
+        internal sealed class _IAllJoynSessionLostEventArgsFactory
+        {
+            private static _IAllJoynSessionLostEventArgsFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IAllJoynSessionLostEventArgsFactory Instance => _instance ??= new _IAllJoynSessionLostEventArgsFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<AllJoynSessionLostEventArgs>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IAllJoynSessionLostEventArgsFactory)));
+
+            public unsafe global::System.IntPtr Create(global::Windows.Devices.AllJoyn.AllJoynSessionLostReason reason)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Devices.AllJoyn.AllJoynSessionLostReason, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, reason, &__retval));
+                return __retval;
+            }
+        }
+
         /// <summary>
         /// Chooses _inner's pointer when available, otherwise the IWinRTObject native pointer.
         /// </summary>
@@ -416,6 +597,49 @@ namespace Windows.Devices.AllJoyn
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     public sealed partial class AllJoynSessionMemberAddedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.AllJoyn.IAllJoynSessionMemberAddedEventArgs> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native AllJoynSessionMemberAddedEventArgs, and the interface views are built on first use.</summary>
+        internal AllJoynSessionMemberAddedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.AllJoyn.IAllJoynSessionMemberAddedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.AllJoyn.IAllJoynSessionMemberAddedEventArgs>(AsInternal);
+        }
+
+        public static bool operator !=(AllJoynSessionMemberAddedEventArgs x, AllJoynSessionMemberAddedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>IAllJoynSessionMemberAddedEventArgsFactory: Create is slot 6.</summary>
+        internal sealed class _IAllJoynSessionMemberAddedEventArgsFactory
+        {
+            private static _IAllJoynSessionMemberAddedEventArgsFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IAllJoynSessionMemberAddedEventArgsFactory Instance => _instance ??= new _IAllJoynSessionMemberAddedEventArgsFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<AllJoynSessionMemberAddedEventArgs>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IAllJoynSessionMemberAddedEventArgsFactory)));
+
+            public unsafe global::System.IntPtr Create(string uniqueName)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __uniqueName = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __uniqueName = global::WinRT.MarshalString.FromManaged(uniqueName);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __uniqueName, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__uniqueName);
+                }
+            }
+        }
+
         /// <summary>
         /// _inner's pointer is used when set, and the IWinRTObject native pointer otherwise.
         /// </summary>
@@ -498,6 +722,49 @@ namespace Windows.Devices.AllJoyn
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     public sealed partial class AllJoynSessionMemberRemovedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.AllJoyn.IAllJoynSessionMemberRemovedEventArgs> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native AllJoynSessionMemberRemovedEventArgs, and the interface views are built on first use.</summary>
+        internal AllJoynSessionMemberRemovedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.AllJoyn.IAllJoynSessionMemberRemovedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.AllJoyn.IAllJoynSessionMemberRemovedEventArgs>(AsInternal);
+        }
+
+        public static bool operator !=(AllJoynSessionMemberRemovedEventArgs x, AllJoynSessionMemberRemovedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>IAllJoynSessionMemberRemovedEventArgsFactory: Create is slot 6.</summary>
+        internal sealed class _IAllJoynSessionMemberRemovedEventArgsFactory
+        {
+            private static _IAllJoynSessionMemberRemovedEventArgsFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IAllJoynSessionMemberRemovedEventArgsFactory Instance => _instance ??= new _IAllJoynSessionMemberRemovedEventArgsFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<AllJoynSessionMemberRemovedEventArgs>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IAllJoynSessionMemberRemovedEventArgsFactory)));
+
+            public unsafe global::System.IntPtr Create(string uniqueName)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __uniqueName = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __uniqueName = global::WinRT.MarshalString.FromManaged(uniqueName);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __uniqueName, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__uniqueName);
+                }
+            }
+        }
+
         /// <summary>
         /// Uses _inner's pointer if set, falling back to the IWinRTObject native pointer.
         /// </summary>
@@ -578,6 +845,40 @@ namespace Windows.Devices.AllJoyn
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     public sealed partial class AllJoynWatcherStoppedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.AllJoyn.IAllJoynWatcherStoppedEventArgs> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native AllJoynWatcherStoppedEventArgs, and the interface views are built on first use.</summary>
+        internal AllJoynWatcherStoppedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.AllJoyn.IAllJoynWatcherStoppedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.AllJoyn.IAllJoynWatcherStoppedEventArgs>(AsInternal);
+        }
+
+        public static bool operator !=(AllJoynWatcherStoppedEventArgs x, AllJoynWatcherStoppedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>IAllJoynWatcherStoppedEventArgsFactory: Create is slot 6.</summary>
+        internal sealed class _IAllJoynWatcherStoppedEventArgsFactory
+        {
+            private static _IAllJoynWatcherStoppedEventArgsFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IAllJoynWatcherStoppedEventArgsFactory Instance => _instance ??= new _IAllJoynWatcherStoppedEventArgsFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<AllJoynWatcherStoppedEventArgs>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IAllJoynWatcherStoppedEventArgsFactory)));
+
+            public unsafe global::System.IntPtr Create(int status)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, int, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, status, &__retval));
+                return __retval;
+            }
+        }
+
         /// <summary>
         /// Reads _inner's pointer when it is set, otherwise the pointer from the IWinRTObject
         /// native object.

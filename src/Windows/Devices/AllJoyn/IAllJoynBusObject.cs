@@ -1,0 +1,7 @@
+namespace Windows.Devices.AllJoyn
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    internal interface IAllJoynBusObject
+    {
+    }
+}
