@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using System.Numerics;
 using Windows.Devices.AllJoyn;
+using Windows.Devices.Display.Core;
 using Windows.Devices.Geolocation;
 using Windows.Devices.Power;
 using Windows.Devices.SmartCards;
@@ -183,6 +184,43 @@ namespace Windows.Tests
             public int Accepted;
 
             public void Accept() => Accepted++;
+        }
+
+        private sealed class ManagedDisplayManager : IDisplayManager, IDisplayAdapter, IDisplayManagerChangedEventArgs
+        {
+            public readonly List<object> Received = new List<object>();
+
+            public DisplayManagerResult TryAcquireTarget(DisplayTarget target)
+            {
+                Received.Add(target);
+                return DisplayManagerResult.TargetStale;
+            }
+
+            public void ReleaseTarget(DisplayTarget target) => Received.Add(target);
+
+            public void Start() => Received.Add("Start");
+
+            public void Stop() => Received.Add("Stop");
+
+            public event TypedEventHandler<DisplayManager, DisplayManagerEnabledEventArgs> Enabled;
+
+            public event TypedEventHandler<DisplayManager, DisplayManagerDisabledEventArgs> Disabled;
+
+            public event TypedEventHandler<DisplayManager, DisplayManagerChangedEventArgs> Changed;
+
+            public event TypedEventHandler<DisplayManager, DisplayManagerPathsFailedOrInvalidatedEventArgs> PathsFailedOrInvalidated;
+
+            public uint SourceCount => 2;
+
+            public uint PciVendorId => 0x10de;
+
+            public uint PciDeviceId => 0x1b80;
+
+            public uint PciSubSystemId => 7;
+
+            public uint PciRevision => 0xa1;
+
+            public bool Handled { get; set; }
         }
 
         /// <summary>Hands out the object set under the getter's name, with a reference for the caller.</summary>
@@ -507,6 +545,39 @@ namespace Windows.Tests
             Assert.Equal(1, joiner.Accepted);
             Assert.Same(request, MarshalInspectable<object>.FromAbi(args.Identity));
             Assert.Equal(new[] { "add(True)", "remove(42)" }, bus.Calls);
+        }
+            [Fact]
+        public void NativeCallersReachManagedDisplayManagersAdaptersAndEventArgsThroughTheirVtables()
+        {
+            var manager = new ManagedDisplayManager();
+            var managerPtr = QueryCcw<IDisplayManager>(manager);
+            var adapterPtr = QueryCcw<IDisplayAdapter>(manager);
+            var argsPtr = QueryCcw<IDisplayManagerChangedEventArgs>(manager);
+            var target = new NativeObject("Windows.Devices.Display.Core.DisplayTarget").Implement<IDisplayTarget>();
+            DisplayManagerResult result;
+            uint vendor, revision;
+            byte handled;
+
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, DisplayManagerResult*, int>)Slot(managerPtr, 6 + 2))(managerPtr, target.Identity, &result);
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)Slot(managerPtr, 6 + 3))(managerPtr, target.Identity);
+            ((delegate* unmanaged[Stdcall]<IntPtr, int>)Slot(managerPtr, 6 + 17))(managerPtr);
+            ((delegate* unmanaged[Stdcall]<IntPtr, int>)Slot(managerPtr, 6 + 18))(managerPtr);
+            ((delegate* unmanaged[Stdcall]<IntPtr, uint*, int>)Slot(adapterPtr, 6 + 3))(adapterPtr, &vendor);
+            ((delegate* unmanaged[Stdcall]<IntPtr, uint*, int>)Slot(adapterPtr, 6 + 6))(adapterPtr, &revision);
+            ((delegate* unmanaged[Stdcall]<IntPtr, byte, int>)Slot(argsPtr, 6 + 1))(argsPtr, 1);
+            ((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>)Slot(argsPtr, 6 + 0))(argsPtr, &handled);
+            var removed = ((delegate* unmanaged[Stdcall]<IntPtr, EventRegistrationToken, int>)Slot(managerPtr, 6 + 14))(managerPtr, new EventRegistrationToken { Value = 5 });
+            Marshal.Release(managerPtr);
+            Marshal.Release(adapterPtr);
+            Marshal.Release(argsPtr);
+
+            Assert.Equal(DisplayManagerResult.TargetStale, result);
+            Assert.Equal(target.Identity, Unknown.Identity(((IWinRTObject)manager.Received[0]).NativeObject.ThisPtr));
+            Assert.Same(manager.Received[0], manager.Received[1]);
+            Assert.Equal(new object[] { "Start", "Stop" }, manager.Received.GetRange(2, 2));
+            Assert.Equal((0x10deu, 0xa1u), (vendor, revision));
+            Assert.Equal((byte)1, handled);
+            Assert.Equal(0, removed);
         }
     }
 }

@@ -16,6 +16,20 @@ namespace Windows.Devices.Display.Core
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Display.Core.IDisplaySource> _defaultLazy;
+        private global::Windows.Devices.Display.Core.IDisplaySource _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native DisplaySource, and the interface views are built on first use.</summary>
+        internal DisplaySource(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Display.Core.IDisplaySource))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Display.Core.IDisplaySource>(CreateDefaultInterface);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private global::System.IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
 
         /// <summary>

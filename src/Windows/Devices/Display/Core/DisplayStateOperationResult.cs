@@ -17,6 +17,20 @@ namespace Windows.Devices.Display.Core
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Display.Core.IDisplayStateOperationResult> _defaultLazy;
+        private global::Windows.Devices.Display.Core.IDisplayStateOperationResult _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native DisplayStateOperationResult, and the interface views are built on first use.</summary>
+        internal DisplayStateOperationResult(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Display.Core.IDisplayStateOperationResult))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Display.Core.IDisplayStateOperationResult>(CreateDefaultInterface);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Reads _inner's pointer, or NativeObject's when _inner is null, so every member below
         /// works either way.

@@ -15,6 +15,20 @@ namespace Windows.Devices.Display.Core
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Display.Core.IDisplaySurface> _defaultLazy;
+        private global::Windows.Devices.Display.Core.IDisplaySurface _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native DisplaySurface, and the interface views are built on first use.</summary>
+        internal DisplaySurface(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Display.Core.IDisplaySurface))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Display.Core.IDisplaySurface>(CreateDefaultInterface);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Chooses _inner's pointer first; NativeObject's is used only when _inner is null.
         /// </summary>

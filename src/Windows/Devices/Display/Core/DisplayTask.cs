@@ -15,6 +15,20 @@ namespace Windows.Devices.Display.Core
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Display.Core.IDisplayTask> _defaultLazy;
+        private global::Windows.Devices.Display.Core.IDisplayTask _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native DisplayTask, and the interface views are built on first use.</summary>
+        internal DisplayTask(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Display.Core.IDisplayTask))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Display.Core.IDisplayTask>(CreateDefaultInterface);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Returns _inner's pointer when _inner is set, otherwise NativeObject's pointer.
         /// </summary>

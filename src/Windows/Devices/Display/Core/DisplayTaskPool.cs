@@ -16,6 +16,20 @@ namespace Windows.Devices.Display.Core
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Display.Core.IDisplayTaskPool> _defaultLazy;
+        private global::Windows.Devices.Display.Core.IDisplayTaskPool _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native DisplayTaskPool, and the interface views are built on first use.</summary>
+        internal DisplayTaskPool(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Display.Core.IDisplayTaskPool))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Display.Core.IDisplayTaskPool>(CreateDefaultInterface);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Picks _inner's pointer and falls back to NativeObject's when _inner is null.
         /// </summary>

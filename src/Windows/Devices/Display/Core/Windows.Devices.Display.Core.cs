@@ -19,9 +19,24 @@ namespace Windows.Devices.Display.Core
     [ProjectedRuntimeClass("_default")]
     [ObjectReferenceWrapper("_inner")]
     [Windows.Foundation.Metadata.ContractVersion(typeof(Windows.Foundation.UniversalApiContract), 458752u)]
-    [System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.17763.0")]
+    [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.17763.0")]
     public sealed partial class DisplayAdapter : ICustomQueryInterface, IWinRTObject, IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IDisplayAdapter> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native DisplayAdapter, and the interface views are built on first use.</summary>
+        internal DisplayAdapter(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IDisplayAdapter))));
+            _defaultLazy = new global::System.Lazy<IDisplayAdapter>(MakeDefault);
+        }
+
+        public static bool operator !=(DisplayAdapter x, DisplayAdapter y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Resolves the raw native pointer that every identity check below uses. When _inner is
         /// null, the pointer comes from the NativeObject reference exposed through IWinRTObject, so
@@ -101,9 +116,24 @@ namespace Windows.Devices.Display.Core
     [ProjectedRuntimeClass("_default")]
     [ObjectReferenceWrapper("_inner")]
     [Windows.Foundation.Metadata.ContractVersion(typeof(Windows.Foundation.UniversalApiContract), 458752u)]
-    [System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.17763.0")]
+    [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.17763.0")]
     public sealed partial class DisplayDevice : ICustomQueryInterface, IWinRTObject, IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IDisplayDevice> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native DisplayDevice, and the interface views are built on first use.</summary>
+        internal DisplayDevice(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IDisplayDevice))));
+            _defaultLazy = new global::System.Lazy<IDisplayDevice>(MakeDefault);
+        }
+
+        public static bool operator !=(DisplayDevice x, DisplayDevice y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Same pointer source as the other wrappers: _inner when present, otherwise the
         /// NativeObject reference.
@@ -169,9 +199,24 @@ namespace Windows.Devices.Display.Core
     [ProjectedRuntimeClass("_default")]
     [ObjectReferenceWrapper("_inner")]
     [Windows.Foundation.Metadata.ContractVersion(typeof(Windows.Foundation.UniversalApiContract), 458752u)]
-    [System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.17763.0")]
+    [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.17763.0")]
     public sealed partial class DisplayFence : ICustomQueryInterface, IWinRTObject, IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IDisplayFence> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native DisplayFence, and the interface views are built on first use.</summary>
+        internal DisplayFence(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IDisplayFence))));
+            _defaultLazy = new global::System.Lazy<IDisplayFence>(MakeDefault);
+        }
+
+        public static bool operator !=(DisplayFence x, DisplayFence y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Identity pointer for fences, resolved the same way: _inner first, then NativeObject.
         /// </summary>
@@ -228,9 +273,28 @@ namespace Windows.Devices.Display.Core
     [ProjectedRuntimeClass("_default")]
     [ObjectReferenceWrapper("_inner")]
     [Windows.Foundation.Metadata.ContractVersion(typeof(Windows.Foundation.UniversalApiContract), 458752u)]
-    [System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.17763.0")]
+    [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.17763.0")]
     public sealed partial class DisplayManager : IDisposable, ICustomQueryInterface, IWinRTObject, IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IDisplayManager> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native DisplayManager, and the interface views are built on first use.</summary>
+        internal DisplayManager(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IDisplayManager))));
+            _defaultLazy = new global::System.Lazy<IDisplayManager>(MakeDefault);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+            };
+        }
+
+        public static bool operator !=(DisplayManager x, DisplayManager y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Pointer behind the manager, taken from _inner or else from NativeObject.
         /// </summary>
@@ -321,9 +385,24 @@ namespace Windows.Devices.Display.Core
     [ProjectedRuntimeClass("_default")]
     [ObjectReferenceWrapper("_inner")]
     [Windows.Foundation.Metadata.ContractVersion(typeof(Windows.Foundation.UniversalApiContract), 458752u)]
-    [System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.17763.0")]
+    [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.17763.0")]
     public sealed partial class DisplayManagerChangedEventArgs : ICustomQueryInterface, IWinRTObject, IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IDisplayManagerChangedEventArgs> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native DisplayManagerChangedEventArgs, and the interface views are built on first use.</summary>
+        internal DisplayManagerChangedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IDisplayManagerChangedEventArgs))));
+            _defaultLazy = new global::System.Lazy<IDisplayManagerChangedEventArgs>(MakeDefault);
+        }
+
+        public static bool operator !=(DisplayManagerChangedEventArgs x, DisplayManagerChangedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Pointer used to identify changed-event arguments.
         /// </summary>
@@ -378,9 +457,24 @@ namespace Windows.Devices.Display.Core
     [ProjectedRuntimeClass("_default")]
     [ObjectReferenceWrapper("_inner")]
     [Windows.Foundation.Metadata.ContractVersion(typeof(Windows.Foundation.UniversalApiContract), 458752u)]
-    [System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.17763.0")]
+    [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.17763.0")]
     public sealed partial class DisplayManagerDisabledEventArgs : ICustomQueryInterface, IWinRTObject, IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IDisplayManagerDisabledEventArgs> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native DisplayManagerDisabledEventArgs, and the interface views are built on first use.</summary>
+        internal DisplayManagerDisabledEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IDisplayManagerDisabledEventArgs))));
+            _defaultLazy = new global::System.Lazy<IDisplayManagerDisabledEventArgs>(MakeDefault);
+        }
+
+        public static bool operator !=(DisplayManagerDisabledEventArgs x, DisplayManagerDisabledEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Identity pointer for disabled-event arguments.
         /// </summary>
@@ -433,9 +527,24 @@ namespace Windows.Devices.Display.Core
     [ProjectedRuntimeClass("_default")]
     [ObjectReferenceWrapper("_inner")]
     [Windows.Foundation.Metadata.ContractVersion(typeof(Windows.Foundation.UniversalApiContract), 458752u)]
-    [System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.17763.0")]
+    [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.17763.0")]
     public sealed partial class DisplayManagerEnabledEventArgs : ICustomQueryInterface, IWinRTObject, IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IDisplayManagerEnabledEventArgs> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native DisplayManagerEnabledEventArgs, and the interface views are built on first use.</summary>
+        internal DisplayManagerEnabledEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IDisplayManagerEnabledEventArgs))));
+            _defaultLazy = new global::System.Lazy<IDisplayManagerEnabledEventArgs>(MakeDefault);
+        }
+
+        public static bool operator !=(DisplayManagerEnabledEventArgs x, DisplayManagerEnabledEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Identity pointer for enabled-event arguments.
         /// </summary>
@@ -488,9 +597,24 @@ namespace Windows.Devices.Display.Core
     [ProjectedRuntimeClass("_default")]
     [ObjectReferenceWrapper("_inner")]
     [Windows.Foundation.Metadata.ContractVersion(typeof(Windows.Foundation.UniversalApiContract), 458752u)]
-    [System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.17763.0")]
+    [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.17763.0")]
     public sealed partial class DisplayManagerPathsFailedOrInvalidatedEventArgs : ICustomQueryInterface, IWinRTObject, IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IDisplayManagerPathsFailedOrInvalidatedEventArgs> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native DisplayManagerPathsFailedOrInvalidatedEventArgs, and the interface views are built on first use.</summary>
+        internal DisplayManagerPathsFailedOrInvalidatedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IDisplayManagerPathsFailedOrInvalidatedEventArgs))));
+            _defaultLazy = new global::System.Lazy<IDisplayManagerPathsFailedOrInvalidatedEventArgs>(MakeDefault);
+        }
+
+        public static bool operator !=(DisplayManagerPathsFailedOrInvalidatedEventArgs x, DisplayManagerPathsFailedOrInvalidatedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Identity pointer for the failed-or-invalidated event arguments.
         /// </summary>
@@ -543,9 +667,24 @@ namespace Windows.Devices.Display.Core
     [ProjectedRuntimeClass("_default")]
     [ObjectReferenceWrapper("_inner")]
     [Windows.Foundation.Metadata.ContractVersion(typeof(Windows.Foundation.UniversalApiContract), 458752u)]
-    [System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.17763.0")]
+    [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.17763.0")]
     public sealed partial class DisplayManagerResultWithState : ICustomQueryInterface, IWinRTObject, IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IDisplayManagerResultWithState> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native DisplayManagerResultWithState, and the interface views are built on first use.</summary>
+        internal DisplayManagerResultWithState(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IDisplayManagerResultWithState))));
+            _defaultLazy = new global::System.Lazy<IDisplayManagerResultWithState>(MakeDefault);
+        }
+
+        public static bool operator !=(DisplayManagerResultWithState x, DisplayManagerResultWithState y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Identity pointer for a result-with-state object.
         /// </summary>
@@ -599,9 +738,24 @@ namespace Windows.Devices.Display.Core
     [ProjectedRuntimeClass("_default")]
     [ObjectReferenceWrapper("_inner")]
     [Windows.Foundation.Metadata.ContractVersion(typeof(Windows.Foundation.UniversalApiContract), 458752u)]
-    [System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.17763.0")]
+    [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.17763.0")]
     public sealed partial class DisplayModeInfo : ICustomQueryInterface, IWinRTObject, IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IDisplayModeInfo> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native DisplayModeInfo, and the interface views are built on first use.</summary>
+        internal DisplayModeInfo(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IDisplayModeInfo))));
+            _defaultLazy = new global::System.Lazy<IDisplayModeInfo>(MakeDefault);
+        }
+
+        public static bool operator !=(DisplayModeInfo x, DisplayModeInfo y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Identity pointer for display mode descriptions.
         /// </summary>
@@ -654,9 +808,24 @@ namespace Windows.Devices.Display.Core
     [ProjectedRuntimeClass("_default")]
     [ObjectReferenceWrapper("_inner")]
     [Windows.Foundation.Metadata.ContractVersion(typeof(Windows.Foundation.UniversalApiContract), 458752u)]
-    [System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.17763.0")]
+    [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.17763.0")]
     public sealed partial class DisplayPath : ICustomQueryInterface, IWinRTObject, IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IDisplayPath> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native DisplayPath, and the interface views are built on first use.</summary>
+        internal DisplayPath(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IDisplayPath))));
+            _defaultLazy = new global::System.Lazy<IDisplayPath>(MakeDefault);
+        }
+
+        public static bool operator !=(DisplayPath x, DisplayPath y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Identity pointer for display paths.
         /// </summary>

@@ -12,6 +12,8 @@ namespace ABI.Windows.Devices.Display.Core
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct DisplaySource
     {
+        /// <summary>The projected DisplaySource over a native pointer; null for a zero pointer.</summary>
+        public static global::Windows.Devices.Display.Core.DisplaySource FromAbi(global::System.IntPtr thisPtr) => thisPtr == default ? null : global::WinRT.MarshalInspectable<global::Windows.Devices.Display.Core.DisplaySource>.FromAbi(thisPtr);
         /// <summary>
         /// A null reference maps to IntPtr.Zero without calling the helper, so a null object
         /// crosses the boundary as a null pointer.
@@ -34,6 +36,21 @@ namespace ABI.Windows.Devices.Display.Core
         /// entry points below.
         /// </summary>
         public static global::System.IntPtr AbiToProjectionVftablePtr;
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IDisplayAdapter's 8 members in
+        /// order, each entry point at slot 6 + the index its name gives; the others stay empty.
+        /// </summary>
+        static unsafe IDisplayAdapter()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IDisplayAdapter), sizeof(global::System.IntPtr) * (6 + 8));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (global::System.IntPtr*)AbiToProjectionVftablePtr;
+            slots[6 + 2] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint*, int>)&Do_Abi_get_SourceCount_2;
+            slots[6 + 3] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint*, int>)&Do_Abi_get_PciVendorId_3;
+            slots[6 + 4] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint*, int>)&Do_Abi_get_PciDeviceId_4;
+            slots[6 + 5] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint*, int>)&Do_Abi_get_PciSubSystemId_5;
+            slots[6 + 6] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint*, int>)&Do_Abi_get_PciRevision_6;
+        }
         /// <summary>
         /// Exported with the stdcall convention so native code can call it directly through the
         /// vtable; it returns an HRESULT, where 0 means success.

@@ -23,6 +23,18 @@ namespace ABI.Windows.Devices.Display.Core
     internal interface IDisplayDevice : global::Windows.Devices.Display.Core.IDisplayDevice
     {
         public static IntPtr AbiToProjectionVftablePtr;
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IDisplayDevice's 7 members in
+        /// order, each entry point at slot 6 + the index its name gives; the others stay empty.
+        /// </summary>
+        static unsafe IDisplayDevice()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IDisplayDevice), sizeof(global::System.IntPtr) * (6 + 7));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (global::System.IntPtr*)AbiToProjectionVftablePtr;
+            slots[6 + 4] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>)&Do_Abi_WaitForVBlank_4;
+            slots[6 + 6] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Devices.Display.Core.DisplayDeviceCapability, byte*, int>)&Do_Abi_IsCapabilitySupported_6;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_WaitForVBlank_4(IntPtr thisPtr, IntPtr source)

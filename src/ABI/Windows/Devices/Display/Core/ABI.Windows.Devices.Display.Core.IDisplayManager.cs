@@ -29,6 +29,24 @@ namespace ABI.Windows.Devices.Display.Core
         /// points of this interface.
         /// </summary>
         public static IntPtr AbiToProjectionVftablePtr;
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IDisplayManager's 19 members in
+        /// order, each entry point at slot 6 + the index its name gives; the others stay empty.
+        /// </summary>
+        static unsafe IDisplayManager()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IDisplayManager), sizeof(global::System.IntPtr) * (6 + 19));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (global::System.IntPtr*)AbiToProjectionVftablePtr;
+            slots[6 + 2] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::Windows.Devices.Display.Core.DisplayManagerResult*, int>)&Do_Abi_TryAcquireTarget_2;
+            slots[6 + 3] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>)&Do_Abi_ReleaseTarget_3;
+            slots[6 + 10] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WinRT.EventRegistrationToken, int>)&Do_Abi_remove_Enabled_10;
+            slots[6 + 12] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WinRT.EventRegistrationToken, int>)&Do_Abi_remove_Disabled_12;
+            slots[6 + 14] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WinRT.EventRegistrationToken, int>)&Do_Abi_remove_Changed_14;
+            slots[6 + 16] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WinRT.EventRegistrationToken, int>)&Do_Abi_remove_PathsFailedOrInvalidated_16;
+            slots[6 + 17] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, int>)&Do_Abi_Start_17;
+            slots[6 + 18] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, int>)&Do_Abi_Stop_18;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private unsafe static int Do_Abi_TryAcquireTarget_2(IntPtr thisPtr, IntPtr target, global::Windows.Devices.Display.Core.DisplayManagerResult* result)

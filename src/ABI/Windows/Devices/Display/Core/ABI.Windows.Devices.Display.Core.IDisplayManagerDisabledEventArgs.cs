@@ -22,6 +22,18 @@ namespace ABI.Windows.Devices.Display.Core
     internal interface IDisplayManagerDisabledEventArgs : global::Windows.Devices.Display.Core.IDisplayManagerDisabledEventArgs
     {
         public static IntPtr AbiToProjectionVftablePtr;
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IDisplayManagerDisabledEventArgs's 3 members in
+        /// order, each entry point at slot 6 + the index its name gives; the others stay empty.
+        /// </summary>
+        static unsafe IDisplayManagerDisabledEventArgs()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IDisplayManagerDisabledEventArgs), sizeof(global::System.IntPtr) * (6 + 3));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (global::System.IntPtr*)AbiToProjectionVftablePtr;
+            slots[6 + 0] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>)&Do_Abi_get_Handled_0;
+            slots[6 + 1] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, int>)&Do_Abi_put_Handled_1;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_put_Handled_1(IntPtr thisPtr, byte value)

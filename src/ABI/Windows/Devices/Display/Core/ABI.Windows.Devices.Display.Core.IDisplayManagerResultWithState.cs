@@ -22,6 +22,17 @@ namespace ABI.Windows.Devices.Display.Core
     internal interface IDisplayManagerResultWithState : global::Windows.Devices.Display.Core.IDisplayManagerResultWithState
     {
         public static IntPtr AbiToProjectionVftablePtr;
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IDisplayManagerResultWithState's 3 members in
+        /// order, each entry point at slot 6 + the index its name gives; the others stay empty.
+        /// </summary>
+        static unsafe IDisplayManagerResultWithState()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IDisplayManagerResultWithState), sizeof(global::System.IntPtr) * (6 + 3));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (global::System.IntPtr*)AbiToProjectionVftablePtr;
+            slots[6 + 0] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Devices.Display.Core.DisplayManagerResult*, int>)&Do_Abi_get_ErrorCode_0;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private unsafe static int Do_Abi_get_ErrorCode_0(IntPtr thisPtr, global::Windows.Devices.Display.Core.DisplayManagerResult* value)

@@ -1,0 +1,8 @@
+namespace Windows.Devices.Display.Core
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    internal interface IDisplayManagerPathsFailedOrInvalidatedEventArgs
+    {
+        bool Handled { get; set; }
+    }
+}
