@@ -5,6 +5,8 @@ using System.Numerics;
 using Windows.Devices.AllJoyn;
 using Windows.Devices.Display.Core;
 using Windows.Devices.Geolocation;
+using Windows.Devices.Perception;
+using Windows.Devices.Perception.Provider;
 using Windows.Devices.Power;
 using Windows.Devices.SmartCards;
 using Windows.Devices.Sms;
@@ -221,6 +223,25 @@ namespace Windows.Tests
             public uint PciRevision => 0xa1;
 
             public bool Handled { get; set; }
+        }
+
+        [UnmanagedCallersOnly]
+        private static int CreateFaceGroup(IntPtr thisPtr, IntPtr ids, IntPtr start, IntPtr stop, IntPtr* result)
+        {
+            // The provider host starts authentication through the handler it was given.
+            var group = (NativeObject)NativeObject.Record(thisPtr, "Create", string.Join(",", NativeObject.ReadStrings(ids)), stop != IntPtr.Zero);
+            byte started;
+            var hr = ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, byte*, int>)(*(IntPtr**)start)[3])(start, group.Identity, &started);
+            NativeObject.Record(thisPtr, "started", hr, started);
+            *result = group.GetRef(NativeObject.IID<IPerceptionFaceAuthenticationGroup>());
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int CreateCorrelation(IntPtr thisPtr, IntPtr targetId, Vector3 position, Quaternion orientation, IntPtr* result)
+        {
+            *result = ((NativeObject)NativeObject.Record(thisPtr, "Create", MarshalString.FromAbi(targetId), position, orientation)).GetRef(NativeObject.IID<IPerceptionCorrelation>());
+            return 0;
         }
 
         /// <summary>Hands out the object set under the getter's name, with a reference for the caller.</summary>
@@ -578,6 +599,30 @@ namespace Windows.Tests
             Assert.Equal((0x10deu, 0xa1u), (vendor, revision));
             Assert.Equal((byte)1, handled);
             Assert.Equal(0, removed);
+        }
+            [Fact]
+        public void PerceptionProviderGroupsAreMadeNativelyAndTheHostCallsTheAppsHandlers()
+        {
+            var group = new NativeObject("Windows.Devices.Perception.Provider.PerceptionFaceAuthenticationGroup").Implement<IPerceptionFaceAuthenticationGroup>();
+            var factory = NativeObject.Factory("Windows.Devices.Perception.Provider.PerceptionFaceAuthenticationGroup").Implement(GuidGenerator.GetIID(typeof(PerceptionFaceAuthenticationGroup._IPerceptionFaceAuthenticationGroupFactory)),
+                (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr, IntPtr*, int>)&CreateFaceGroup);
+            factory.Results["Create"] = group;
+            var correlation = new NativeObject("Windows.Devices.Perception.Provider.PerceptionCorrelation").Implement<IPerceptionCorrelation>();
+            var correlations = NativeObject.Factory("Windows.Devices.Perception.Provider.PerceptionCorrelation").Implement(GuidGenerator.GetIID(typeof(PerceptionCorrelation._IPerceptionCorrelationFactory)),
+                (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, Vector3, Quaternion, IntPtr*, int>)&CreateCorrelation);
+            correlations.Results["Create"] = correlation;
+            var source = new NativeObject("Windows.Devices.Perception.PerceptionColorFrameSource").Implement<IPerceptionColorFrameSource>()
+                .Implement<IPerceptionColorFrameSource2>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetString);
+            source.Results["getString"] = "camera-7";
+            PerceptionFaceAuthenticationGroup startedFor = null;
+
+            var created = new PerceptionFaceAuthenticationGroup(new[] { "ir", "depth" }, sender => { startedFor = sender; return true; }, sender => { });
+            new PerceptionCorrelation("head", new Vector3(1, 2, 3), new Quaternion(0, 0, 0, 1));
+
+            Assert.Equal(new[] { NativeObject.Call("Create", "ir,depth", true), NativeObject.Call("started", 0, (byte)1) }, factory.Calls.GetRange(factory.Calls.Count - 2, 2));
+            Assert.True(startedFor == created);
+            Assert.Equal(NativeObject.Call("Create", "head", new Vector3(1, 2, 3), new Quaternion(0, 0, 0, 1)), correlations.Calls[^1]);
+            Assert.Equal("camera-7", MarshalInspectable<PerceptionColorFrameSource>.FromAbi(source.Identity).DeviceId);
         }
     }
 }

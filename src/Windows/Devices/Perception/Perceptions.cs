@@ -21,6 +21,26 @@ namespace Windows.Devices.Perception
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     public sealed partial class PerceptionColorFrame : IDisposable, global::System.Runtime.InteropServices.ICustomQueryInterface, IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IPerceptionColorFrame> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native PerceptionColorFrame, and the interface views are built on first use.</summary>
+        internal PerceptionColorFrame(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IPerceptionColorFrame))));
+            _defaultLazy = new global::System.Lazy<IPerceptionColorFrame>(GetDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::System.IDisposable), new global::System.Lazy<global::System.IDisposable>(GetDisposableInterface) },
+            };
+        }
+
+        public static bool operator !=(PerceptionColorFrame x, PerceptionColorFrame y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Native identity of the wrapper. It prefers the held _inner reference and falls back to
         /// the IWinRTObject native object, so the members below work whichever of the two carries
@@ -111,6 +131,21 @@ namespace Windows.Devices.Perception
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     public sealed partial class PerceptionColorFrameArrivedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IPerceptionColorFrameArrivedEventArgs> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native PerceptionColorFrameArrivedEventArgs, and the interface views are built on first use.</summary>
+        internal PerceptionColorFrameArrivedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IPerceptionColorFrameArrivedEventArgs))));
+            _defaultLazy = new global::System.Lazy<IPerceptionColorFrameArrivedEventArgs>(GetDefaultInterface);
+        }
+
+        public static bool operator !=(PerceptionColorFrameArrivedEventArgs x, PerceptionColorFrameArrivedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Uses the same pointer rule as the frame wrapper. This class has no Dispose, so the
         /// pointer serves only identity and interface lookup.
@@ -155,6 +190,26 @@ namespace Windows.Devices.Perception
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     public sealed partial class PerceptionColorFrameReader : IDisposable, global::System.Runtime.InteropServices.ICustomQueryInterface, IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IPerceptionColorFrameReader> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native PerceptionColorFrameReader, and the interface views are built on first use.</summary>
+        internal PerceptionColorFrameReader(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IPerceptionColorFrameReader))));
+            _defaultLazy = new global::System.Lazy<IPerceptionColorFrameReader>(GetDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::System.IDisposable), new global::System.Lazy<global::System.IDisposable>(GetDisposableInterface) },
+            };
+        }
+
+        public static bool operator !=(PerceptionColorFrameReader x, PerceptionColorFrameReader y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Identity pointer for the reader, chosen the same way as for the frame.
         /// </summary>
@@ -213,6 +268,26 @@ namespace Windows.Devices.Perception
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     public sealed partial class PerceptionColorFrameSource : global::System.Runtime.InteropServices.ICustomQueryInterface, IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IPerceptionColorFrameSource> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native PerceptionColorFrameSource, and the interface views are built on first use.</summary>
+        internal PerceptionColorFrameSource(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IPerceptionColorFrameSource))));
+            _defaultLazy = new global::System.Lazy<IPerceptionColorFrameSource>(GetDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(IPerceptionColorFrameSource2), new global::System.Lazy<IPerceptionColorFrameSource2>(GetSource2Interface) },
+            };
+        }
+
+        public static bool operator !=(PerceptionColorFrameSource x, PerceptionColorFrameSource y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private IntPtr ThisPtr => _inner?.ThisPtr ?? ((IWinRTObject)this).NativeObject.ThisPtr;
         public static bool operator ==(PerceptionColorFrameSource x, PerceptionColorFrameSource y) => (x?.ThisPtr ?? IntPtr.Zero) == (y?.ThisPtr ?? IntPtr.Zero);
         public override bool Equals(object obj) => (obj as PerceptionColorFrameSource) is PerceptionColorFrameSource that && this == that;
@@ -274,6 +349,21 @@ namespace Windows.Devices.Perception
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     public sealed partial class PerceptionColorFrameSourceAddedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IPerceptionColorFrameSourceAddedEventArgs> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native PerceptionColorFrameSourceAddedEventArgs, and the interface views are built on first use.</summary>
+        internal PerceptionColorFrameSourceAddedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IPerceptionColorFrameSourceAddedEventArgs))));
+            _defaultLazy = new global::System.Lazy<IPerceptionColorFrameSourceAddedEventArgs>(GetDefaultInterface);
+        }
+
+        public static bool operator !=(PerceptionColorFrameSourceAddedEventArgs x, PerceptionColorFrameSourceAddedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Identity pointer for the source-added event arguments, with _inner first and then the
         /// native object.

@@ -15,6 +15,19 @@ namespace Windows.Devices.Perception
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class PerceptionDepthFrameSourceRemovedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IPerceptionDepthFrameSourceRemovedEventArgs> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native PerceptionDepthFrameSourceRemovedEventArgs, and the interface views are built on first use.</summary>
+        internal PerceptionDepthFrameSourceRemovedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IPerceptionDepthFrameSourceRemovedEventArgs))));
+            _defaultLazy = new global::System.Lazy<IPerceptionDepthFrameSourceRemovedEventArgs>(CreateDefaultInterface);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Gets the <see cref="WinRT.VftblPtr"/> for the default interface.
         /// </summary>

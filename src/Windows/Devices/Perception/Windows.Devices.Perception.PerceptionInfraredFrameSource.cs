@@ -16,6 +16,24 @@ namespace Windows.Devices.Perception
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class PerceptionInfraredFrameSource : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Perception.IPerceptionInfraredFrameSource> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native PerceptionInfraredFrameSource, and the interface views are built on first use.</summary>
+        internal PerceptionInfraredFrameSource(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Perception.IPerceptionInfraredFrameSource))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Perception.IPerceptionInfraredFrameSource>(CreateDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Devices.Perception.IPerceptionInfraredFrameSource2), new global::System.Lazy<global::Windows.Devices.Perception.IPerceptionInfraredFrameSource2>(CreateSource2Interface) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Gets the <see cref="WinRT.VftblPtr"/> for the default interface.
         /// </summary>

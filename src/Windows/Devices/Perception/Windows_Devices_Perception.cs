@@ -33,6 +33,22 @@ namespace Windows.Devices.Perception
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IPerceptionInfraredFrameSourceWatcher> _defaultLazy;
+        private IPerceptionInfraredFrameSourceWatcher _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native PerceptionInfraredFrameSourceWatcher, and the interface views are built on first use.</summary>
+        internal PerceptionInfraredFrameSourceWatcher(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IPerceptionInfraredFrameSourceWatcher))));
+            _defaultLazy = new global::System.Lazy<IPerceptionInfraredFrameSourceWatcher>(AsDefaultInterface);
+        }
+
+        public static bool operator !=(PerceptionInfraredFrameSourceWatcher x, PerceptionInfraredFrameSourceWatcher y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Uses the _inner reference when it is set, and otherwise the pointer held by the
         /// IWinRTObject native object, so identity checks still work for an instance whose _inner
@@ -117,6 +133,22 @@ namespace Windows.Devices.Perception
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IPerceptionVideoProfile> _defaultLazy;
+        private IPerceptionVideoProfile _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native PerceptionVideoProfile, and the interface views are built on first use.</summary>
+        internal PerceptionVideoProfile(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IPerceptionVideoProfile))));
+            _defaultLazy = new global::System.Lazy<IPerceptionVideoProfile>(AsDefaultInterface);
+        }
+
+        public static bool operator !=(PerceptionVideoProfile x, PerceptionVideoProfile y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Picks the same pointer that the equality members below compare and hash.
         /// </summary>
@@ -184,6 +216,50 @@ namespace Windows.Devices.Perception.Provider
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IPerceptionControlGroup> _defaultLazy;
+        private IPerceptionControlGroup _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native PerceptionControlGroup, and the interface views are built on first use.</summary>
+        internal PerceptionControlGroup(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IPerceptionControlGroup))));
+            _defaultLazy = new global::System.Lazy<IPerceptionControlGroup>(AsDefaultInterface);
+        }
+
+        public static bool operator !=(PerceptionControlGroup x, PerceptionControlGroup y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>IPerceptionControlGroupFactory: Create is slot 6.</summary>
+        internal sealed class _IPerceptionControlGroupFactory
+        {
+            private static _IPerceptionControlGroupFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IPerceptionControlGroupFactory Instance => _instance ??= new _IPerceptionControlGroupFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<PerceptionControlGroup>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IPerceptionControlGroupFactory)));
+
+            public unsafe global::System.IntPtr Create(global::System.Collections.Generic.IEnumerable<string> ids)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __ids = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __ids = global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerable<string>>.FromManaged(ids);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __ids, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerable<string>>.DisposeAbi(__ids);
+                }
+            }
+        }
+
         /// <summary>
         /// Returns the pointer that the constructor below registers and that the equality members
         /// compare.
@@ -278,6 +354,50 @@ namespace Windows.Devices.Perception.Provider
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IPerceptionCorrelation> _defaultLazy;
+        private IPerceptionCorrelation _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native PerceptionCorrelation, and the interface views are built on first use.</summary>
+        internal PerceptionCorrelation(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IPerceptionCorrelation))));
+            _defaultLazy = new global::System.Lazy<IPerceptionCorrelation>(AsDefaultInterface);
+        }
+
+        public static bool operator !=(PerceptionCorrelation x, PerceptionCorrelation y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>IPerceptionCorrelationFactory: Create is slot 6.</summary>
+        internal sealed class _IPerceptionCorrelationFactory
+        {
+            private static _IPerceptionCorrelationFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IPerceptionCorrelationFactory Instance => _instance ??= new _IPerceptionCorrelationFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<PerceptionCorrelation>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IPerceptionCorrelationFactory)));
+
+            public unsafe global::System.IntPtr Create(string targetId, global::System.Numerics.Vector3 position, global::System.Numerics.Quaternion orientation)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __targetId = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __targetId = global::WinRT.MarshalString.FromManaged(targetId);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.Numerics.Vector3, global::System.Numerics.Quaternion, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __targetId, position, orientation, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__targetId);
+                }
+            }
+        }
+
         private nint ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
 
         /// <summary>
@@ -364,6 +484,50 @@ namespace Windows.Devices.Perception.Provider
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IPerceptionCorrelationGroup> _defaultLazy;
+        private IPerceptionCorrelationGroup _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native PerceptionCorrelationGroup, and the interface views are built on first use.</summary>
+        internal PerceptionCorrelationGroup(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IPerceptionCorrelationGroup))));
+            _defaultLazy = new global::System.Lazy<IPerceptionCorrelationGroup>(AsDefaultInterface);
+        }
+
+        public static bool operator !=(PerceptionCorrelationGroup x, PerceptionCorrelationGroup y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>IPerceptionCorrelationGroupFactory: Create is slot 6.</summary>
+        internal sealed class _IPerceptionCorrelationGroupFactory
+        {
+            private static _IPerceptionCorrelationGroupFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IPerceptionCorrelationGroupFactory Instance => _instance ??= new _IPerceptionCorrelationGroupFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<PerceptionCorrelationGroup>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IPerceptionCorrelationGroupFactory)));
+
+            public unsafe global::System.IntPtr Create(global::System.Collections.Generic.IEnumerable<global::Windows.Devices.Perception.Provider.PerceptionCorrelation> relativeLocations)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __relativeLocations = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __relativeLocations = global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerable<global::Windows.Devices.Perception.Provider.PerceptionCorrelation>>.FromManaged(relativeLocations);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __relativeLocations, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerable<global::Windows.Devices.Perception.Provider.PerceptionCorrelation>>.DisposeAbi(__relativeLocations);
+                }
+            }
+        }
+
         private nint ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
 
         /// <summary>
@@ -444,6 +608,56 @@ namespace Windows.Devices.Perception.Provider
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IPerceptionFaceAuthenticationGroup> _defaultLazy;
+        private IPerceptionFaceAuthenticationGroup _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native PerceptionFaceAuthenticationGroup, and the interface views are built on first use.</summary>
+        internal PerceptionFaceAuthenticationGroup(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IPerceptionFaceAuthenticationGroup))));
+            _defaultLazy = new global::System.Lazy<IPerceptionFaceAuthenticationGroup>(AsDefaultInterface);
+        }
+
+        public static bool operator !=(PerceptionFaceAuthenticationGroup x, PerceptionFaceAuthenticationGroup y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>IPerceptionFaceAuthenticationGroupFactory: Create is slot 6.</summary>
+        internal sealed class _IPerceptionFaceAuthenticationGroupFactory
+        {
+            private static _IPerceptionFaceAuthenticationGroupFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IPerceptionFaceAuthenticationGroupFactory Instance => _instance ??= new _IPerceptionFaceAuthenticationGroupFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<PerceptionFaceAuthenticationGroup>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IPerceptionFaceAuthenticationGroupFactory)));
+
+            public unsafe global::System.IntPtr Create(global::System.Collections.Generic.IEnumerable<string> ids, global::Windows.Devices.Perception.Provider.PerceptionStartFaceAuthenticationHandler startHandler, global::Windows.Devices.Perception.Provider.PerceptionStopFaceAuthenticationHandler stopHandler)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __ids = default;
+                global::System.IntPtr __startHandler = default;
+                global::System.IntPtr __stopHandler = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __ids = global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerable<string>>.FromManaged(ids);
+                    __startHandler = startHandler is null ? default : global::WinRT.MarshalDelegate.CreateMarshaler(startHandler, global::WinRT.GuidGenerator.GetIID(typeof(global::ABI.Windows.Devices.Perception.Provider.PerceptionStartFaceAuthenticationHandler)), true).GetRef();
+                    __stopHandler = stopHandler is null ? default : global::WinRT.MarshalDelegate.CreateMarshaler(stopHandler, global::WinRT.GuidGenerator.GetIID(typeof(global::ABI.Windows.Devices.Perception.Provider.PerceptionStopFaceAuthenticationHandler)), true).GetRef();
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __ids, __startHandler, __stopHandler, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerable<string>>.DisposeAbi(__ids);
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__startHandler);
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__stopHandler);
+                }
+            }
+        }
+
         private nint ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
 
         /// <summary>
@@ -525,6 +739,22 @@ namespace Windows.Devices.Perception.Provider
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IPerceptionFrame> _defaultLazy;
+        private IPerceptionFrame _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native PerceptionFrame, and the interface views are built on first use.</summary>
+        internal PerceptionFrame(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IPerceptionFrame))));
+            _defaultLazy = new global::System.Lazy<IPerceptionFrame>(AsDefaultInterface);
+        }
+
+        public static bool operator !=(PerceptionFrame x, PerceptionFrame y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Frame identity below rests on this pointer.
         /// </summary>
@@ -584,6 +814,22 @@ namespace Windows.Devices.Perception.Provider
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IPerceptionFrameProviderInfo> _defaultLazy;
+        private IPerceptionFrameProviderInfo _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native PerceptionFrameProviderInfo, and the interface views are built on first use.</summary>
+        internal PerceptionFrameProviderInfo(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IPerceptionFrameProviderInfo))));
+            _defaultLazy = new global::System.Lazy<IPerceptionFrameProviderInfo>(AsDefaultInterface);
+        }
+
+        public static bool operator !=(PerceptionFrameProviderInfo x, PerceptionFrameProviderInfo y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private nint ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
         /// <summary>
         /// Plain activation with no arguments: ActivateInstance asks the class's activation factory
@@ -652,6 +898,22 @@ namespace Windows.Devices.Perception.Provider
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IPerceptionPropertyChangeRequest> _defaultLazy;
+        private IPerceptionPropertyChangeRequest _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native PerceptionPropertyChangeRequest, and the interface views are built on first use.</summary>
+        internal PerceptionPropertyChangeRequest(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IPerceptionPropertyChangeRequest))));
+            _defaultLazy = new global::System.Lazy<IPerceptionPropertyChangeRequest>(AsDefaultInterface);
+        }
+
+        public static bool operator !=(PerceptionPropertyChangeRequest x, PerceptionPropertyChangeRequest y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Equality and hashing for change requests both read this pointer.
         /// </summary>

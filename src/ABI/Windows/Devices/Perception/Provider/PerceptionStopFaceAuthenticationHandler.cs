@@ -1,0 +1,41 @@
+/*
+ * The delegate vtable of PerceptionStopFaceAuthenticationHandler, which a managed handler goes to
+ * native code with: Invoke is slot 3.
+ */
+namespace ABI.Windows.Devices.Perception.Provider
+{
+    public static class PerceptionStopFaceAuthenticationHandler
+    {
+        private static readonly global::WinRT.Interop.IDelegateVftbl AbiToProjectionVftable;
+        public static readonly global::System.IntPtr AbiToProjectionVftablePtr;
+
+        unsafe static PerceptionStopFaceAuthenticationHandler()
+        {
+            AbiToProjectionVftable = new global::WinRT.Interop.IDelegateVftbl
+            {
+                IUnknownVftbl = global::WinRT.Interop.IUnknownVftbl.AbiToProjectionVftbl,
+                Invoke = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>)&Do_Abi_Invoke
+            };
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(PerceptionStopFaceAuthenticationHandler), sizeof(global::WinRT.Interop.IDelegateVftbl));
+            global::System.Runtime.CompilerServices.Unsafe.Write((void*)AbiToProjectionVftablePtr, AbiToProjectionVftable);
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_Invoke(global::System.IntPtr thisPtr, global::System.IntPtr sender)
+        {
+            try
+            {
+                global::WinRT.ComWrappersSupport.MarshalDelegateInvoke(thisPtr, (global::Windows.Devices.Perception.Provider.PerceptionStopFaceAuthenticationHandler invoke) =>
+                {
+                    invoke(global::WinRT.MarshalInspectable<global::Windows.Devices.Perception.Provider.PerceptionFaceAuthenticationGroup>.FromAbi(sender));
+                });
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+    }
+}

@@ -1,0 +1,8 @@
+namespace Windows.Devices.Perception
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    internal interface IPerceptionColorFrameSource2
+    {
+        string DeviceId { get; }
+    }
+}
