@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Runtime.InteropServices;
 using System.Numerics;
 using Windows.Devices.AllJoyn;
@@ -7,6 +8,8 @@ using Windows.Devices.Display.Core;
 using Windows.Devices.Geolocation;
 using Windows.Devices.Perception;
 using Windows.Devices.Perception.Provider;
+using Windows.Devices.PointOfService;
+using Windows.Devices.PointOfService.Provider;
 using Windows.Devices.Power;
 using Windows.Devices.SmartCards;
 using Windows.Devices.Sms;
@@ -241,6 +244,43 @@ namespace Windows.Tests
         private static int CreateCorrelation(IntPtr thisPtr, IntPtr targetId, Vector3 position, Quaternion orientation, IntPtr* result)
         {
             *result = ((NativeObject)NativeObject.Record(thisPtr, "Create", MarshalString.FromAbi(targetId), position, orientation)).GetRef(NativeObject.IID<IPerceptionCorrelation>());
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int PutUInt(IntPtr thisPtr, uint value)
+        {
+            NativeObject.Record(thisPtr, "put", value);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int ValidateData(IntPtr thisPtr, IntPtr data, byte* valid)
+        {
+            var text = MarshalString.FromAbi(data);
+            NativeObject.Record(thisPtr, "ValidateData", text);
+            *valid = (byte)(text.Length <= 4 ? 1 : 0);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int SetDescriptor(IntPtr thisPtr, uint descriptor, LineDisplayDescriptorState state, IntPtr* operation)
+        {
+            *operation = ((NativeObject)NativeObject.Record(thisPtr, "TrySetDescriptorAsync", descriptor, state)).GetRef(NativeObject.IID<IAsyncOperation<bool>>());
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int ReportFailed(IntPtr thisPtr, int reason, IntPtr description, IntPtr* action)
+        {
+            *action = ((NativeObject)NativeObject.Record(thisPtr, "ReportFailedAsync", reason, MarshalString.FromAbi(description))).GetRef(NativeObject.IID<IAsyncAction>());
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int CreateReport(IntPtr thisPtr, uint type, IntPtr data, IntPtr label, IntPtr* result)
+        {
+            *result = ((NativeObject)NativeObject.Record(thisPtr, "CreateInstance", type, Unknown.Identity(data), Unknown.Identity(label))).GetRef(NativeObject.IID<IBarcodeScannerReport>());
             return 0;
         }
 
@@ -623,6 +663,39 @@ namespace Windows.Tests
             Assert.True(startedFor == created);
             Assert.Equal(NativeObject.Call("Create", "head", new Vector3(1, 2, 3), new Quaternion(0, 0, 0, 1)), correlations.Calls[^1]);
             Assert.Equal("camera-7", MarshalInspectable<PerceptionColorFrameSource>.FromAbi(source.Identity).DeviceId);
+        }
+            [Fact]
+        public void PointOfServiceDevicesAndProvidersReachTheirNativeObjects()
+        {
+            var printer = new NativeObject("Windows.Devices.PointOfService.ClaimedJournalPrinter").Implement<IClaimedJournalPrinter>()
+                .Implement<ICommonClaimedPosPrinterStation>(new[] { (IntPtr)(delegate* unmanaged<IntPtr, uint, int>)&PutUInt }.Concat(new IntPtr[17])
+                    .Concat(new[] { (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, byte*, int>)&ValidateData }).ToArray());
+            var display = new NativeObject("Windows.Devices.PointOfService.ClaimedLineDisplay").Implement<IClaimedLineDisplay>()
+                .Implement<IClaimedLineDisplay2>(new IntPtr[11].Append((IntPtr)(delegate* unmanaged<IntPtr, uint, LineDisplayDescriptorState, IntPtr*, int>)&SetDescriptor).ToArray());
+            display.Results["TrySetDescriptorAsync"] = new NativeObject().Implement<IAsyncOperation<bool>>();
+            var request = new NativeObject("Windows.Devices.PointOfService.Provider.BarcodeScannerEnableScannerRequest").Implement<IBarcodeScannerEnableScannerRequest>()
+                .Implement<IBarcodeScannerEnableScannerRequest2>(IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, int, IntPtr, IntPtr*, int>)&ReportFailed);
+            request.Results["ReportFailedAsync"] = new NativeObject().Implement<IAsyncAction>();
+            var report = new NativeObject("Windows.Devices.PointOfService.BarcodeScannerReport").Implement<IBarcodeScannerReport>();
+            var factory = NativeObject.Factory("Windows.Devices.PointOfService.BarcodeScannerReport").Implement(GuidGenerator.GetIID(typeof(BarcodeScannerReport._IBarcodeScannerReportFactory)),
+                (IntPtr)(delegate* unmanaged<IntPtr, uint, IntPtr, IntPtr, IntPtr*, int>)&CreateReport);
+            factory.Results["CreateInstance"] = report;
+            var data = new NativeObject().Implement<IBuffer>();
+            var label = new NativeObject().Implement<IBuffer>();
+
+            var journal = MarshalInspectable<ClaimedJournalPrinter>.FromAbi(printer.Identity);
+            journal.CharactersPerLine = 42;
+            var valid = (journal.ValidateData("TOTAL"), journal.ValidateData("OK"));
+            MarshalInspectable<ClaimedLineDisplay>.FromAbi(display.Identity).TrySetDescriptorAsync(3, LineDisplayDescriptorState.Blink);
+            MarshalInspectable<BarcodeScannerEnableScannerRequest>.FromAbi(request.Identity).ReportFailedAsync(-5, "lamp failed");
+            var created = new BarcodeScannerReport(101u, MarshalInterface<IBuffer>.FromAbi(data.Identity), MarshalInterface<IBuffer>.FromAbi(label.Identity));
+
+            Assert.Equal(new[] { "put(42)", "ValidateData(TOTAL)", "ValidateData(OK)" }, printer.Calls);
+            Assert.Equal((false, true), valid);
+            Assert.Equal(new[] { NativeObject.Call("TrySetDescriptorAsync", 3u, LineDisplayDescriptorState.Blink) }, display.Calls);
+            Assert.Equal(new[] { NativeObject.Call("ReportFailedAsync", -5, "lamp failed") }, request.Calls);
+            Assert.Equal(NativeObject.Call("CreateInstance", 101u, data.Identity, label.Identity), factory.Calls[^1]);
+            Assert.Same(created, MarshalInspectable<object>.FromAbi(report.Identity));
         }
     }
 }

@@ -9,6 +9,26 @@ namespace Windows.Devices.PointOfService
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class JournalPrintJob : global::Windows.Devices.PointOfService.IPosPrinterJob, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IPosPrinterJob> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native JournalPrintJob, and the interface views are built on first use.</summary>
+        internal JournalPrintJob(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IPosPrinterJob))));
+            _defaultLazy = new global::System.Lazy<IPosPrinterJob>(CreatePosPrinterJob);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(IJournalPrintJob), new global::System.Lazy<IJournalPrintJob>(CreateJournalPrintJob) },
+            };
+        }
+
+        public static bool operator !=(JournalPrintJob x, JournalPrintJob y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private nint ThisPtr => (object)_inner != null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
 
         public static bool operator ==(JournalPrintJob x, JournalPrintJob y) =>

@@ -9,6 +9,27 @@ namespace Windows.Devices.PointOfService
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class JournalPrinterCapabilities : global::Windows.Devices.PointOfService.ICommonPosPrintStationCapabilities, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IJournalPrinterCapabilities> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native JournalPrinterCapabilities, and the interface views are built on first use.</summary>
+        internal JournalPrinterCapabilities(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IJournalPrinterCapabilities))));
+            _defaultLazy = new global::System.Lazy<IJournalPrinterCapabilities>(CreateJournalPrinterCapabilities);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(IJournalPrinterCapabilities2), new global::System.Lazy<IJournalPrinterCapabilities2>(CreateJournalPrinterCapabilities2) },
+                { typeof(ICommonPosPrintStationCapabilities), new global::System.Lazy<ICommonPosPrintStationCapabilities>(CreateCommonPosPrintStationCapabilities) },
+            };
+        }
+
+        public static bool operator !=(JournalPrinterCapabilities x, JournalPrinterCapabilities y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private nint ThisPtr => (object)_inner != null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
 
         public static bool operator ==(JournalPrinterCapabilities x, JournalPrinterCapabilities y) =>

@@ -9,6 +9,21 @@ namespace Windows.Devices.PointOfService
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.15063.0")]
     public sealed partial class LineDisplayCapabilities : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<ILineDisplayCapabilities> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native LineDisplayCapabilities, and the interface views are built on first use.</summary>
+        internal LineDisplayCapabilities(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(ILineDisplayCapabilities))));
+            _defaultLazy = new global::System.Lazy<ILineDisplayCapabilities>(CreateLineDisplayCapabilities);
+        }
+
+        public static bool operator !=(LineDisplayCapabilities x, LineDisplayCapabilities y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private nint ThisPtr => (object)_inner != null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
 
         public static bool operator ==(LineDisplayCapabilities x, LineDisplayCapabilities y) =>

@@ -14,6 +14,21 @@ namespace Windows.Devices.PointOfService;
 [global::WinRT.ObjectReferenceWrapper(nameof(_inner))]
 public sealed partial class MagneticStripeReaderErrorOccurredEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
 {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.PointOfService.IMagneticStripeReaderErrorOccurredEventArgs> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native MagneticStripeReaderErrorOccurredEventArgs, and the interface views are built on first use.</summary>
+        internal MagneticStripeReaderErrorOccurredEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.PointOfService.IMagneticStripeReaderErrorOccurredEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.PointOfService.IMagneticStripeReaderErrorOccurredEventArgs>(() => _default);
+        }
+
+        public static bool operator !=(MagneticStripeReaderErrorOccurredEventArgs x, MagneticStripeReaderErrorOccurredEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
     /// <summary>
     /// Builds a fresh single-interface wrapper over _inner on each read, so nothing is cached
     /// between calls.

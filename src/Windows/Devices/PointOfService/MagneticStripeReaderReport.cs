@@ -13,6 +13,21 @@ namespace Windows.Devices.PointOfService;
 [global::WinRT.ObjectReferenceWrapper(nameof(_inner))]
 public sealed partial class MagneticStripeReaderReport : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
 {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.PointOfService.IMagneticStripeReaderReport> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native MagneticStripeReaderReport, and the interface views are built on first use.</summary>
+        internal MagneticStripeReaderReport(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.PointOfService.IMagneticStripeReaderReport))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.PointOfService.IMagneticStripeReaderReport>(() => _default);
+        }
+
+        public static bool operator !=(MagneticStripeReaderReport x, MagneticStripeReaderReport y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
     private IMagneticStripeReaderReport _default => (IMagneticStripeReaderReport)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Devices.PointOfService.IMagneticStripeReaderReport), _inner);
     private nint ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
     public static bool operator ==(MagneticStripeReaderReport x, MagneticStripeReaderReport y) => (x is not null ? x.ThisPtr : global::System.IntPtr.Zero) == (y is not null ? y.ThisPtr : global::System.IntPtr.Zero);

@@ -14,6 +14,21 @@ namespace Windows.Devices.PointOfService;
 [global::WinRT.ObjectReferenceWrapper(nameof(_inner))]
 public sealed partial class MagneticStripeReaderStatusUpdatedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
 {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.PointOfService.IMagneticStripeReaderStatusUpdatedEventArgs> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native MagneticStripeReaderStatusUpdatedEventArgs, and the interface views are built on first use.</summary>
+        internal MagneticStripeReaderStatusUpdatedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.PointOfService.IMagneticStripeReaderStatusUpdatedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.PointOfService.IMagneticStripeReaderStatusUpdatedEventArgs>(() => _default);
+        }
+
+        public static bool operator !=(MagneticStripeReaderStatusUpdatedEventArgs x, MagneticStripeReaderStatusUpdatedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
     private IMagneticStripeReaderStatusUpdatedEventArgs _default => (IMagneticStripeReaderStatusUpdatedEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Devices.PointOfService.IMagneticStripeReaderStatusUpdatedEventArgs), _inner);
     /// <summary>
     /// Prefers _inner and falls back to the IWinRTObject native object, so identity still works

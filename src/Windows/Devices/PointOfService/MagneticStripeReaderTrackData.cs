@@ -13,6 +13,21 @@ namespace Windows.Devices.PointOfService;
 [global::WinRT.ObjectReferenceWrapper(nameof(_inner))]
 public sealed partial class MagneticStripeReaderTrackData : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
 {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.PointOfService.IMagneticStripeReaderTrackData> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native MagneticStripeReaderTrackData, and the interface views are built on first use.</summary>
+        internal MagneticStripeReaderTrackData(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.PointOfService.IMagneticStripeReaderTrackData))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.PointOfService.IMagneticStripeReaderTrackData>(() => _default);
+        }
+
+        public static bool operator !=(MagneticStripeReaderTrackData x, MagneticStripeReaderTrackData y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
     /// <summary>
     /// Each access yields a new SingleInterfaceOptimizedObject bound to _inner, so callers should
     /// not expect reference-equal results across reads.

@@ -13,6 +13,21 @@ namespace Windows.Devices.PointOfService;
 [global::WinRT.ObjectReferenceWrapper(nameof(_inner))]
 public sealed partial class MagneticStripeReaderVendorSpecificCardDataReceivedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
 {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.PointOfService.IMagneticStripeReaderVendorSpecificCardDataReceivedEventArgs> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native MagneticStripeReaderVendorSpecificCardDataReceivedEventArgs, and the interface views are built on first use.</summary>
+        internal MagneticStripeReaderVendorSpecificCardDataReceivedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.PointOfService.IMagneticStripeReaderVendorSpecificCardDataReceivedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.PointOfService.IMagneticStripeReaderVendorSpecificCardDataReceivedEventArgs>(() => _default);
+        }
+
+        public static bool operator !=(MagneticStripeReaderVendorSpecificCardDataReceivedEventArgs x, MagneticStripeReaderVendorSpecificCardDataReceivedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
     private IMagneticStripeReaderVendorSpecificCardDataReceivedEventArgs _default => (IMagneticStripeReaderVendorSpecificCardDataReceivedEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Devices.PointOfService.IMagneticStripeReaderVendorSpecificCardDataReceivedEventArgs), _inner);
     private nint ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
     /// <summary>

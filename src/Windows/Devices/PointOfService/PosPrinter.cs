@@ -14,6 +14,27 @@ namespace Windows.Devices.PointOfService;
 [global::WinRT.ObjectReferenceWrapper(nameof(_inner))]
 public sealed partial class PosPrinter : global::System.IDisposable, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
 {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.PointOfService.IPosPrinter> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native PosPrinter, and the interface views are built on first use.</summary>
+        internal PosPrinter(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.PointOfService.IPosPrinter))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.PointOfService.IPosPrinter>(() => _default);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Devices.PointOfService.IPosPrinter2), new global::System.Lazy<global::Windows.Devices.PointOfService.IPosPrinter2>(() => IPosPrinter2) },
+                { typeof(global::System.IDisposable), new global::System.Lazy<global::System.IDisposable>(() => Disposable) },
+            };
+        }
+
+        public static bool operator !=(PosPrinter x, PosPrinter y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
     private IPosPrinter _default => (IPosPrinter)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Devices.PointOfService.IPosPrinter), _inner);
     /// <summary>
     /// Unlike _default, this property and Disposable fall back to the IWinRTObject native object

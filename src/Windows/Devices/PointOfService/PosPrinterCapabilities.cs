@@ -12,6 +12,21 @@ namespace Windows.Devices.PointOfService;
 [global::WinRT.ObjectReferenceWrapper(nameof(_inner))]
 public sealed partial class PosPrinterCapabilities : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
 {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.PointOfService.IPosPrinterCapabilities> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native PosPrinterCapabilities, and the interface views are built on first use.</summary>
+        internal PosPrinterCapabilities(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.PointOfService.IPosPrinterCapabilities))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.PointOfService.IPosPrinterCapabilities>(() => _default);
+        }
+
+        public static bool operator !=(PosPrinterCapabilities x, PosPrinterCapabilities y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
     /// <summary>
     /// Created anew over _inner on each read and never stored.
     /// </summary>

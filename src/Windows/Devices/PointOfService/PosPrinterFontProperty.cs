@@ -13,6 +13,21 @@ namespace Windows.Devices.PointOfService;
 [global::WinRT.ObjectReferenceWrapper(nameof(_inner))]
 public sealed partial class PosPrinterFontProperty : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
 {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.PointOfService.IPosPrinterFontProperty> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native PosPrinterFontProperty, and the interface views are built on first use.</summary>
+        internal PosPrinterFontProperty(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.PointOfService.IPosPrinterFontProperty))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.PointOfService.IPosPrinterFontProperty>(() => _default);
+        }
+
+        public static bool operator !=(PosPrinterFontProperty x, PosPrinterFontProperty y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
     /// <summary>
     /// A new single-interface wrapper is made on every access to _default.
     /// </summary>

@@ -13,6 +13,21 @@ namespace Windows.Devices.PointOfService;
 [global::WinRT.ObjectReferenceWrapper(nameof(_inner))]
 public sealed partial class PosPrinterPrintOptions : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
 {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.PointOfService.IPosPrinterPrintOptions> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native PosPrinterPrintOptions, and the interface views are built on first use.</summary>
+        internal PosPrinterPrintOptions(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.PointOfService.IPosPrinterPrintOptions))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.PointOfService.IPosPrinterPrintOptions>(() => _default);
+        }
+
+        public static bool operator !=(PosPrinterPrintOptions x, PosPrinterPrintOptions y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
     /// <summary>
     /// Activates a new native instance through the class's activation factory and hands it to the
     /// chained constructor before the body runs.

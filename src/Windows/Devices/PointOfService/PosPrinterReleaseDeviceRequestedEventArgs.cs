@@ -13,6 +13,21 @@ namespace Windows.Devices.PointOfService;
 [global::WinRT.ObjectReferenceWrapper(nameof(_inner))]
 public sealed partial class PosPrinterReleaseDeviceRequestedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
 {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.PointOfService.IPosPrinterReleaseDeviceRequestedEventArgs> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native PosPrinterReleaseDeviceRequestedEventArgs, and the interface views are built on first use.</summary>
+        internal PosPrinterReleaseDeviceRequestedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.PointOfService.IPosPrinterReleaseDeviceRequestedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.PointOfService.IPosPrinterReleaseDeviceRequestedEventArgs>(() => _default);
+        }
+
+        public static bool operator !=(PosPrinterReleaseDeviceRequestedEventArgs x, PosPrinterReleaseDeviceRequestedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
     /// <summary>
     /// Each read wraps _inner in a new object, so reads never share an instance.
     /// </summary>

@@ -19,6 +19,26 @@ namespace Windows.Devices.PointOfService
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class ClaimedCashDrawer : global::System.IDisposable, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IClaimedCashDrawer> _defaultLazy;
+        private IClaimedCashDrawer _default => _defaultLazy.Value;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native ClaimedCashDrawer, and the interface views are built on first use.</summary>
+        internal ClaimedCashDrawer(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IClaimedCashDrawer))));
+            _defaultLazy = new global::System.Lazy<IClaimedCashDrawer>(() => IClaimedCashDrawer);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(Windows.Devices.PointOfService.IClaimedCashDrawer2), new global::System.Lazy<Windows.Devices.PointOfService.IClaimedCashDrawer2>(() => IClaimedCashDrawer2) },
+                { typeof(global::System.IDisposable), new global::System.Lazy<global::System.IDisposable>(() => Disposable) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Pointer that identity is based on. _inner is preferred, and NativeObject is the fallback
         /// when _inner is null, so this never reads _inner.ThisPtr through a null reference.
@@ -117,6 +137,20 @@ namespace Windows.Devices.PointOfService
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.17763.0")]
     public sealed partial class ClaimedCashDrawerClosedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IClaimedCashDrawerClosedEventArgs> _defaultLazy;
+        private IClaimedCashDrawerClosedEventArgs _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native ClaimedCashDrawerClosedEventArgs, and the interface views are built on first use.</summary>
+        internal ClaimedCashDrawerClosedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IClaimedCashDrawerClosedEventArgs))));
+            _defaultLazy = new global::System.Lazy<IClaimedCashDrawerClosedEventArgs>(() => IClaimedCashDrawerClosedEventArgs);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Same pointer-based identity as the drawer wrapper. Two argument objects are equal only
         /// when they wrap the same native object.
@@ -165,6 +199,25 @@ namespace Windows.Devices.PointOfService
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class ClaimedJournalPrinter : global::Windows.Devices.PointOfService.ICommonClaimedPosPrinterStation, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IClaimedJournalPrinter> _defaultLazy;
+        private IClaimedJournalPrinter _default => _defaultLazy.Value;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native ClaimedJournalPrinter, and the interface views are built on first use.</summary>
+        internal ClaimedJournalPrinter(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IClaimedJournalPrinter))));
+            _defaultLazy = new global::System.Lazy<IClaimedJournalPrinter>(() => IClaimedJournalPrinter);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Devices.PointOfService.ICommonClaimedPosPrinterStation), new global::System.Lazy<global::Windows.Devices.PointOfService.ICommonClaimedPosPrinterStation>(() => ICommonClaimedPosPrinterStation) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Identity comes from the native pointer, so journal printer wrappers obtained at
         /// different times compare equal if they share one native object.
@@ -284,6 +337,27 @@ namespace Windows.Devices.PointOfService
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.15063.0")]
     public sealed partial class ClaimedLineDisplay : global::System.IDisposable, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IClaimedLineDisplay> _defaultLazy;
+        private IClaimedLineDisplay _default => _defaultLazy.Value;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native ClaimedLineDisplay, and the interface views are built on first use.</summary>
+        internal ClaimedLineDisplay(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IClaimedLineDisplay))));
+            _defaultLazy = new global::System.Lazy<IClaimedLineDisplay>(() => IClaimedLineDisplay);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(Windows.Devices.PointOfService.IClaimedLineDisplay2), new global::System.Lazy<Windows.Devices.PointOfService.IClaimedLineDisplay2>(() => IClaimedLineDisplay2) },
+                { typeof(Windows.Devices.PointOfService.IClaimedLineDisplay3), new global::System.Lazy<Windows.Devices.PointOfService.IClaimedLineDisplay3>(() => IClaimedLineDisplay3) },
+                { typeof(global::System.IDisposable), new global::System.Lazy<global::System.IDisposable>(() => Disposable) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Line display identity also rests on the native pointer, taken from _inner or
         /// NativeObject.
@@ -450,6 +524,20 @@ namespace Windows.Devices.PointOfService
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.17763.0")]
     public sealed partial class ClaimedLineDisplayClosedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IClaimedLineDisplayClosedEventArgs> _defaultLazy;
+        private IClaimedLineDisplayClosedEventArgs _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native ClaimedLineDisplayClosedEventArgs, and the interface views are built on first use.</summary>
+        internal ClaimedLineDisplayClosedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IClaimedLineDisplayClosedEventArgs))));
+            _defaultLazy = new global::System.Lazy<IClaimedLineDisplayClosedEventArgs>(() => IClaimedLineDisplayClosedEventArgs);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Equality for closed-event arguments follows the native pointer, matching the other
         /// wrappers.

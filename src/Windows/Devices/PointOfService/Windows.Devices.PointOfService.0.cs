@@ -21,6 +21,27 @@ namespace Windows.Devices.PointOfService
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class BarcodeScanner : global::System.IDisposable, global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IBarcodeScanner> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native BarcodeScanner, and the interface views are built on first use.</summary>
+        internal BarcodeScanner(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IBarcodeScanner))));
+            _defaultLazy = new global::System.Lazy<IBarcodeScanner>(MakeDefault);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(IBarcodeScanner2), new global::System.Lazy<IBarcodeScanner2>(MakeBarcodeScanner2) },
+                { typeof(global::System.IDisposable), new global::System.Lazy<global::System.IDisposable>(MakeDisposable) },
+            };
+        }
+
+        public static bool operator !=(BarcodeScanner x, BarcodeScanner y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Native identity of the wrapper. _inner wins when it is set; otherwise the pointer comes
         /// from the IWinRTObject native object, so every identity check below needs one of the two
@@ -133,6 +154,27 @@ namespace Windows.Devices.PointOfService
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class BarcodeScannerCapabilities : global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IBarcodeScannerCapabilities> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native BarcodeScannerCapabilities, and the interface views are built on first use.</summary>
+        internal BarcodeScannerCapabilities(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IBarcodeScannerCapabilities))));
+            _defaultLazy = new global::System.Lazy<IBarcodeScannerCapabilities>(MakeDefault);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(IBarcodeScannerCapabilities1), new global::System.Lazy<IBarcodeScannerCapabilities1>(MakeBarcodeScannerCapabilities1) },
+                { typeof(IBarcodeScannerCapabilities2), new global::System.Lazy<IBarcodeScannerCapabilities2>(MakeBarcodeScannerCapabilities2) },
+            };
+        }
+
+        public static bool operator !=(BarcodeScannerCapabilities x, BarcodeScannerCapabilities y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Same pointer selection as the scanner wrapper. Equality, hashing and interface lookup
         /// for capabilities all read it.
@@ -226,6 +268,21 @@ namespace Windows.Devices.PointOfService
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class BarcodeScannerDataReceivedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IBarcodeScannerDataReceivedEventArgs> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native BarcodeScannerDataReceivedEventArgs, and the interface views are built on first use.</summary>
+        internal BarcodeScannerDataReceivedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IBarcodeScannerDataReceivedEventArgs))));
+            _defaultLazy = new global::System.Lazy<IBarcodeScannerDataReceivedEventArgs>(MakeDefault);
+        }
+
+        public static bool operator !=(BarcodeScannerDataReceivedEventArgs x, BarcodeScannerDataReceivedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Identity pointer for the data event arguments, chosen the same way as in the scanner
         /// wrapper.
@@ -287,6 +344,21 @@ namespace Windows.Devices.PointOfService
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class BarcodeScannerErrorOccurredEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IBarcodeScannerErrorOccurredEventArgs> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native BarcodeScannerErrorOccurredEventArgs, and the interface views are built on first use.</summary>
+        internal BarcodeScannerErrorOccurredEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IBarcodeScannerErrorOccurredEventArgs))));
+            _defaultLazy = new global::System.Lazy<IBarcodeScannerErrorOccurredEventArgs>(MakeDefault);
+        }
+
+        public static bool operator !=(BarcodeScannerErrorOccurredEventArgs x, BarcodeScannerErrorOccurredEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Identity pointer for the error event arguments, with the same _inner-first choice.
         /// </summary>
@@ -342,6 +414,21 @@ namespace Windows.Devices.PointOfService
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class BarcodeScannerImagePreviewReceivedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IBarcodeScannerImagePreviewReceivedEventArgs> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native BarcodeScannerImagePreviewReceivedEventArgs, and the interface views are built on first use.</summary>
+        internal BarcodeScannerImagePreviewReceivedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IBarcodeScannerImagePreviewReceivedEventArgs))));
+            _defaultLazy = new global::System.Lazy<IBarcodeScannerImagePreviewReceivedEventArgs>(MakeDefault);
+        }
+
+        public static bool operator !=(BarcodeScannerImagePreviewReceivedEventArgs x, BarcodeScannerImagePreviewReceivedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Identity pointer for the image preview event arguments.
         /// </summary>
@@ -399,6 +486,52 @@ namespace Windows.Devices.PointOfService
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class BarcodeScannerReport : global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IBarcodeScannerReport> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native BarcodeScannerReport, and the interface views are built on first use.</summary>
+        internal BarcodeScannerReport(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IBarcodeScannerReport))));
+            _defaultLazy = new global::System.Lazy<IBarcodeScannerReport>(MakeDefault);
+        }
+
+        public static bool operator !=(BarcodeScannerReport x, BarcodeScannerReport y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>IBarcodeScannerReportFactory: CreateInstance is slot 6.</summary>
+        internal sealed class _IBarcodeScannerReportFactory
+        {
+            private static _IBarcodeScannerReportFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IBarcodeScannerReportFactory Instance => _instance ??= new _IBarcodeScannerReportFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<BarcodeScannerReport>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IBarcodeScannerReportFactory)));
+
+            public unsafe global::System.IntPtr CreateInstance(uint scanDataType, global::Windows.Storage.Streams.IBuffer scanData, global::Windows.Storage.Streams.IBuffer scanDataLabel)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __scanData = default;
+                global::System.IntPtr __scanDataLabel = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __scanData = global::WinRT.MarshalInterface<global::Windows.Storage.Streams.IBuffer>.FromManaged(scanData);
+                    __scanDataLabel = global::WinRT.MarshalInterface<global::Windows.Storage.Streams.IBuffer>.FromManaged(scanDataLabel);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, uint, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, scanDataType, __scanData, __scanDataLabel, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInterface<global::Windows.Storage.Streams.IBuffer>.DisposeAbi(__scanData);
+                    global::WinRT.MarshalInterface<global::Windows.Storage.Streams.IBuffer>.DisposeAbi(__scanDataLabel);
+                }
+            }
+        }
+
         /// <summary>
         /// Identity pointer for the report. The constructor below also reads it to register the new
         /// wrapper.
@@ -492,6 +625,21 @@ namespace Windows.Devices.PointOfService
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class BarcodeScannerStatusUpdatedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IBarcodeScannerStatusUpdatedEventArgs> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native BarcodeScannerStatusUpdatedEventArgs, and the interface views are built on first use.</summary>
+        internal BarcodeScannerStatusUpdatedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IBarcodeScannerStatusUpdatedEventArgs))));
+            _defaultLazy = new global::System.Lazy<IBarcodeScannerStatusUpdatedEventArgs>(MakeDefault);
+        }
+
+        public static bool operator !=(BarcodeScannerStatusUpdatedEventArgs x, BarcodeScannerStatusUpdatedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Identity pointer for the status event arguments.
         /// </summary>
@@ -549,6 +697,21 @@ namespace Windows.Devices.PointOfService
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.15063.0")]
     public sealed partial class BarcodeSymbologyAttributes : global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IBarcodeSymbologyAttributes> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native BarcodeSymbologyAttributes, and the interface views are built on first use.</summary>
+        internal BarcodeSymbologyAttributes(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IBarcodeSymbologyAttributes))));
+            _defaultLazy = new global::System.Lazy<IBarcodeSymbologyAttributes>(MakeDefault);
+        }
+
+        public static bool operator !=(BarcodeSymbologyAttributes x, BarcodeSymbologyAttributes y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Identity pointer for the symbology attributes. This class requires a later OS build than
         /// the scanner classes.
@@ -608,6 +771,26 @@ namespace Windows.Devices.PointOfService
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class CashDrawer : global::System.IDisposable, global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<ICashDrawer> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native CashDrawer, and the interface views are built on first use.</summary>
+        internal CashDrawer(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(ICashDrawer))));
+            _defaultLazy = new global::System.Lazy<ICashDrawer>(MakeDefault);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::System.IDisposable), new global::System.Lazy<global::System.IDisposable>(MakeDisposable) },
+            };
+        }
+
+        public static bool operator !=(CashDrawer x, CashDrawer y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Identity pointer for the cash drawer, with the same _inner-first choice.
         /// </summary>

@@ -21,6 +21,26 @@ namespace Windows.Devices.PointOfService.Provider
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 393216u)]
     public sealed partial class BarcodeScannerStopSoftwareTriggerRequest : global::System.Runtime.InteropServices.ICustomQueryInterface, IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IBarcodeScannerStopSoftwareTriggerRequest> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native BarcodeScannerStopSoftwareTriggerRequest, and the interface views are built on first use.</summary>
+        internal BarcodeScannerStopSoftwareTriggerRequest(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IBarcodeScannerStopSoftwareTriggerRequest))));
+            _defaultLazy = new global::System.Lazy<IBarcodeScannerStopSoftwareTriggerRequest>(GetDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(IBarcodeScannerStopSoftwareTriggerRequest2), new global::System.Lazy<IBarcodeScannerStopSoftwareTriggerRequest2>(GetRequest2Interface) },
+            };
+        }
+
+        public static bool operator !=(BarcodeScannerStopSoftwareTriggerRequest x, BarcodeScannerStopSoftwareTriggerRequest y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Identity pointer, taken from _inner when it is set and otherwise from the IWinRTObject
         /// native object.
@@ -98,6 +118,21 @@ namespace Windows.Devices.PointOfService.Provider
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 393216u)]
     public sealed partial class BarcodeScannerStopSoftwareTriggerRequestEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IBarcodeScannerStopSoftwareTriggerRequestEventArgs> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native BarcodeScannerStopSoftwareTriggerRequestEventArgs, and the interface views are built on first use.</summary>
+        internal BarcodeScannerStopSoftwareTriggerRequestEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IBarcodeScannerStopSoftwareTriggerRequestEventArgs))));
+            _defaultLazy = new global::System.Lazy<IBarcodeScannerStopSoftwareTriggerRequestEventArgs>(GetDefaultInterface);
+        }
+
+        public static bool operator !=(BarcodeScannerStopSoftwareTriggerRequestEventArgs x, BarcodeScannerStopSoftwareTriggerRequestEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Uses the same pointer rule and pointer-based equality as the request class. This type
         /// forwards nothing besides interface queries.
@@ -139,6 +174,26 @@ namespace Windows.Devices.PointOfService.Provider
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 458752u)]
     public sealed partial class BarcodeScannerVideoFrame : IDisposable, global::System.Runtime.InteropServices.ICustomQueryInterface, IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IBarcodeScannerVideoFrame> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native BarcodeScannerVideoFrame, and the interface views are built on first use.</summary>
+        internal BarcodeScannerVideoFrame(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IBarcodeScannerVideoFrame))));
+            _defaultLazy = new global::System.Lazy<IBarcodeScannerVideoFrame>(GetDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::System.IDisposable), new global::System.Lazy<global::System.IDisposable>(GetDisposableInterface) },
+            };
+        }
+
+        public static bool operator !=(BarcodeScannerVideoFrame x, BarcodeScannerVideoFrame y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Identity pointer for the video frame, with _inner first and then the native object.
         /// </summary>
@@ -195,6 +250,21 @@ namespace Windows.Devices.PointOfService.Provider
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 393216u)]
     public sealed partial class BarcodeSymbologyAttributesBuilder : global::System.Runtime.InteropServices.ICustomQueryInterface, IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IBarcodeSymbologyAttributesBuilder> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native BarcodeSymbologyAttributesBuilder, and the interface views are built on first use.</summary>
+        internal BarcodeSymbologyAttributesBuilder(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IBarcodeSymbologyAttributesBuilder))));
+            _defaultLazy = new global::System.Lazy<IBarcodeSymbologyAttributesBuilder>(GetDefaultInterface);
+        }
+
+        public static bool operator !=(BarcodeSymbologyAttributesBuilder x, BarcodeSymbologyAttributesBuilder y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Creates a new <see cref="global::Windows.Devices.PointOfService.Provider.BarcodeSymbologyAttributesBuilder"/> instance.
         /// </summary>

@@ -10,6 +10,26 @@ namespace Windows.Devices.PointOfService.Provider
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.17134.0")]
     public sealed partial class BarcodeScannerEnableScannerRequest : global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IBarcodeScannerEnableScannerRequest> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native BarcodeScannerEnableScannerRequest, and the interface views are built on first use.</summary>
+        internal BarcodeScannerEnableScannerRequest(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IBarcodeScannerEnableScannerRequest))));
+            _defaultLazy = new global::System.Lazy<IBarcodeScannerEnableScannerRequest>(CreateDefault);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(IBarcodeScannerEnableScannerRequest2), new global::System.Lazy<IBarcodeScannerEnableScannerRequest2>(CreateRequest2) },
+            };
+        }
+
+        public static bool operator !=(BarcodeScannerEnableScannerRequest x, BarcodeScannerEnableScannerRequest y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(in global::System.Guid iid) => false;
+
         /// <summary>
         /// Prefers _inner and falls back to NativeObject when _inner is null, so equality, hashing
         /// and query-interface give the same answer whichever way the wrapper was built.
@@ -101,6 +121,21 @@ namespace Windows.Devices.PointOfService.Provider
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.17134.0")]
     public sealed partial class BarcodeScannerEnableScannerRequestEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IBarcodeScannerEnableScannerRequestEventArgs> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native BarcodeScannerEnableScannerRequestEventArgs, and the interface views are built on first use.</summary>
+        internal BarcodeScannerEnableScannerRequestEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IBarcodeScannerEnableScannerRequestEventArgs))));
+            _defaultLazy = new global::System.Lazy<IBarcodeScannerEnableScannerRequestEventArgs>(CreateDefault);
+        }
+
+        public static bool operator !=(BarcodeScannerEnableScannerRequestEventArgs x, BarcodeScannerEnableScannerRequestEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(in global::System.Guid iid) => false;
+
         /// <summary>
         /// Same pointer resolution as the enable request: _inner when set, else NativeObject.
         /// </summary>
@@ -162,6 +197,26 @@ namespace Windows.Devices.PointOfService.Provider
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.17763.0")]
     public sealed partial class BarcodeScannerFrameReader : global::System.IDisposable, global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IBarcodeScannerFrameReader> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native BarcodeScannerFrameReader, and the interface views are built on first use.</summary>
+        internal BarcodeScannerFrameReader(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IBarcodeScannerFrameReader))));
+            _defaultLazy = new global::System.Lazy<IBarcodeScannerFrameReader>(CreateDefault);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::System.IDisposable), new global::System.Lazy<global::System.IDisposable>(CreateDisposable) },
+            };
+        }
+
+        public static bool operator !=(BarcodeScannerFrameReader x, BarcodeScannerFrameReader y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(in global::System.Guid iid) => false;
+
         /// <summary>
         /// Resolves the reader's native pointer, preferring _inner over NativeObject.
         /// </summary>
@@ -237,6 +292,21 @@ namespace Windows.Devices.PointOfService.Provider
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.17763.0")]
     public sealed partial class BarcodeScannerFrameReaderFrameArrivedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IBarcodeScannerFrameReaderFrameArrivedEventArgs> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native BarcodeScannerFrameReaderFrameArrivedEventArgs, and the interface views are built on first use.</summary>
+        internal BarcodeScannerFrameReaderFrameArrivedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IBarcodeScannerFrameReaderFrameArrivedEventArgs))));
+            _defaultLazy = new global::System.Lazy<IBarcodeScannerFrameReaderFrameArrivedEventArgs>(CreateDefault);
+        }
+
+        public static bool operator !=(BarcodeScannerFrameReaderFrameArrivedEventArgs x, BarcodeScannerFrameReaderFrameArrivedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(in global::System.Guid iid) => false;
+
         /// <summary>
         /// Pointer source for equality and hashing: _inner first, NativeObject otherwise.
         /// </summary>
@@ -294,6 +364,26 @@ namespace Windows.Devices.PointOfService.Provider
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.17134.0")]
     public sealed partial class BarcodeScannerGetSymbologyAttributesRequest : global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IBarcodeScannerGetSymbologyAttributesRequest> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native BarcodeScannerGetSymbologyAttributesRequest, and the interface views are built on first use.</summary>
+        internal BarcodeScannerGetSymbologyAttributesRequest(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IBarcodeScannerGetSymbologyAttributesRequest))));
+            _defaultLazy = new global::System.Lazy<IBarcodeScannerGetSymbologyAttributesRequest>(CreateDefault);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(IBarcodeScannerGetSymbologyAttributesRequest2), new global::System.Lazy<IBarcodeScannerGetSymbologyAttributesRequest2>(CreateRequest2) },
+            };
+        }
+
+        public static bool operator !=(BarcodeScannerGetSymbologyAttributesRequest x, BarcodeScannerGetSymbologyAttributesRequest y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(in global::System.Guid iid) => false;
+
         /// <summary>
         /// Chooses _inner when set, otherwise NativeObject, as the pointer for identity.
         /// </summary>
@@ -372,6 +462,21 @@ namespace Windows.Devices.PointOfService.Provider
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.17134.0")]
     public sealed partial class BarcodeScannerGetSymbologyAttributesRequestEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IBarcodeScannerGetSymbologyAttributesRequestEventArgs> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native BarcodeScannerGetSymbologyAttributesRequestEventArgs, and the interface views are built on first use.</summary>
+        internal BarcodeScannerGetSymbologyAttributesRequestEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IBarcodeScannerGetSymbologyAttributesRequestEventArgs))));
+            _defaultLazy = new global::System.Lazy<IBarcodeScannerGetSymbologyAttributesRequestEventArgs>(CreateDefault);
+        }
+
+        public static bool operator !=(BarcodeScannerGetSymbologyAttributesRequestEventArgs x, BarcodeScannerGetSymbologyAttributesRequestEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(in global::System.Guid iid) => false;
+
         /// <summary>
         /// Pointer used for identity: _inner if present, else NativeObject.
         /// </summary>
@@ -428,6 +533,26 @@ namespace Windows.Devices.PointOfService.Provider
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.17134.0")]
     public sealed partial class BarcodeScannerHideVideoPreviewRequest : global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IBarcodeScannerHideVideoPreviewRequest> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native BarcodeScannerHideVideoPreviewRequest, and the interface views are built on first use.</summary>
+        internal BarcodeScannerHideVideoPreviewRequest(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IBarcodeScannerHideVideoPreviewRequest))));
+            _defaultLazy = new global::System.Lazy<IBarcodeScannerHideVideoPreviewRequest>(CreateDefault);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(IBarcodeScannerHideVideoPreviewRequest2), new global::System.Lazy<IBarcodeScannerHideVideoPreviewRequest2>(CreateRequest2) },
+            };
+        }
+
+        public static bool operator !=(BarcodeScannerHideVideoPreviewRequest x, BarcodeScannerHideVideoPreviewRequest y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(in global::System.Guid iid) => false;
+
         /// <summary>
         /// Identity pointer: _inner first, NativeObject as fallback.
         /// </summary>
@@ -503,6 +628,21 @@ namespace Windows.Devices.PointOfService.Provider
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.17134.0")]
     public sealed partial class BarcodeScannerHideVideoPreviewRequestEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IBarcodeScannerHideVideoPreviewRequestEventArgs> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native BarcodeScannerHideVideoPreviewRequestEventArgs, and the interface views are built on first use.</summary>
+        internal BarcodeScannerHideVideoPreviewRequestEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IBarcodeScannerHideVideoPreviewRequestEventArgs))));
+            _defaultLazy = new global::System.Lazy<IBarcodeScannerHideVideoPreviewRequestEventArgs>(CreateDefault);
+        }
+
+        public static bool operator !=(BarcodeScannerHideVideoPreviewRequestEventArgs x, BarcodeScannerHideVideoPreviewRequestEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(in global::System.Guid iid) => false;
+
         /// <summary>
         /// Same pointer rule as the other wrappers: _inner, else NativeObject.
         /// </summary>

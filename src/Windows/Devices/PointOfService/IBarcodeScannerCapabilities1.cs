@@ -1,0 +1,8 @@
+namespace Windows.Devices.PointOfService
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    internal interface IBarcodeScannerCapabilities1
+    {
+        bool IsSoftwareTriggerSupported { get; }
+    }
+}

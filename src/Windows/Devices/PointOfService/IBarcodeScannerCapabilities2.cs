@@ -1,0 +1,8 @@
+namespace Windows.Devices.PointOfService
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    internal interface IBarcodeScannerCapabilities2
+    {
+        bool IsVideoPreviewSupported { get; }
+    }
+}
