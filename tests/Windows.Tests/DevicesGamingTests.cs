@@ -207,13 +207,13 @@ namespace Windows.Tests
 
             public void Stop() => Received.Add("Stop");
 
-            public event TypedEventHandler<DisplayManager, DisplayManagerEnabledEventArgs> Enabled;
+            public event TypedEventHandler<DisplayManager, DisplayManagerEnabledEventArgs> Enabled { add { } remove { } }
 
-            public event TypedEventHandler<DisplayManager, DisplayManagerDisabledEventArgs> Disabled;
+            public event TypedEventHandler<DisplayManager, DisplayManagerDisabledEventArgs> Disabled { add { } remove { } }
 
-            public event TypedEventHandler<DisplayManager, DisplayManagerChangedEventArgs> Changed;
+            public event TypedEventHandler<DisplayManager, DisplayManagerChangedEventArgs> Changed { add { } remove { } }
 
-            public event TypedEventHandler<DisplayManager, DisplayManagerPathsFailedOrInvalidatedEventArgs> PathsFailedOrInvalidated;
+            public event TypedEventHandler<DisplayManager, DisplayManagerPathsFailedOrInvalidatedEventArgs> PathsFailedOrInvalidated { add { } remove { } }
 
             public uint SourceCount => 2;
 
@@ -282,6 +282,33 @@ namespace Windows.Tests
         {
             *result = ((NativeObject)NativeObject.Record(thisPtr, "CreateInstance", type, Unknown.Identity(data), Unknown.Identity(label))).GetRef(NativeObject.IID<IBarcodeScannerReport>());
             return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int FailWithAccessDenied(IntPtr thisPtr, IntPtr* operation)
+        {
+            NativeObject.Record(thisPtr, "fail");
+            *operation = IntPtr.Zero;
+            return unchecked((int)0x80070005);
+        }
+
+        private sealed class FailingDisplayManager : IDisplayManager
+        {
+            public DisplayManagerResult TryAcquireTarget(DisplayTarget target) => throw new InvalidOperationException("busy") { HResult = unchecked((int)0x8000000E) };
+
+            public void ReleaseTarget(DisplayTarget target) { }
+
+            public void Start() => throw new UnauthorizedAccessException();
+
+            public void Stop() { }
+
+            public event TypedEventHandler<DisplayManager, DisplayManagerEnabledEventArgs> Enabled { add { } remove { } }
+
+            public event TypedEventHandler<DisplayManager, DisplayManagerDisabledEventArgs> Disabled { add { } remove { } }
+
+            public event TypedEventHandler<DisplayManager, DisplayManagerChangedEventArgs> Changed { add { } remove { } }
+
+            public event TypedEventHandler<DisplayManager, DisplayManagerPathsFailedOrInvalidatedEventArgs> PathsFailedOrInvalidated { add { } remove { } }
         }
 
         /// <summary>Hands out the object set under the getter's name, with a reference for the caller.</summary>
@@ -696,6 +723,26 @@ namespace Windows.Tests
             Assert.Equal(new[] { NativeObject.Call("ReportFailedAsync", -5, "lamp failed") }, request.Calls);
             Assert.Equal(NativeObject.Call("CreateInstance", 101u, data.Identity, label.Identity), factory.Calls[^1]);
             Assert.Same(created, MarshalInspectable<object>.FromAbi(report.Identity));
+        }
+            [Fact]
+        public void NativeFailuresSurfaceAsExceptionsAndManagedFailuresReachNativeCallersAsTheirHResult()
+        {
+            var native = new NativeObject("Windows.Devices.SmartCards.SmartCard").Implement<ISmartCard>()
+                .Implement<ISmartCardConnect>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&FailWithAccessDenied);
+            var card = MarshalInspectable<SmartCard>.FromAbi(native.Identity);
+            var managerPtr = QueryCcw<IDisplayManager>(new FailingDisplayManager());
+            var target = new NativeObject("Windows.Devices.Display.Core.DisplayTarget").Implement<IDisplayTarget>();
+            var result = DisplayManagerResult.Success + 9;
+
+            var thrown = Assert.ThrowsAny<Exception>(() => card.ConnectAsync());
+            var acquired = ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, DisplayManagerResult*, int>)Slot(managerPtr, 6 + 2))(managerPtr, target.Identity, &result);
+            var started = ((delegate* unmanaged[Stdcall]<IntPtr, int>)Slot(managerPtr, 6 + 17))(managerPtr);
+            Marshal.Release(managerPtr);
+
+            Assert.Equal(unchecked((int)0x80070005), thrown.HResult);
+            Assert.Equal(new[] { "fail()" }, native.Calls);
+            Assert.Equal((unchecked((int)0x8000000E), DisplayManagerResult.Success), (acquired, result));
+            Assert.Equal(unchecked((int)0x80070005), started);
         }
     }
 }
