@@ -311,6 +311,13 @@ namespace Windows.Tests
             public event TypedEventHandler<DisplayManager, DisplayManagerPathsFailedOrInvalidatedEventArgs> PathsFailedOrInvalidated { add { } remove { } }
         }
 
+        [UnmanagedCallersOnly]
+        private static int Close(IntPtr thisPtr)
+        {
+            NativeObject.Record(thisPtr, "Close");
+            return 0;
+        }
+
         /// <summary>Hands out the object set under the getter's name, with a reference for the caller.</summary>
         private static int Hand(IntPtr thisPtr, string name, Guid iid, IntPtr* value)
         {
@@ -666,6 +673,11 @@ namespace Windows.Tests
             Assert.Equal((0x10deu, 0xa1u), (vendor, revision));
             Assert.Equal((byte)1, handled);
             Assert.Equal(0, removed);
+
+            var native = new NativeObject("Windows.Devices.Display.Core.DisplayManager").Implement<IDisplayManager>()
+                .Implement<IDisposable>((IntPtr)(delegate* unmanaged<IntPtr, int>)&Close);
+            MarshalInspectable<DisplayManager>.FromAbi(native.Identity).Dispose();
+            Assert.Equal(new[] { "Close()" }, native.Calls);
         }
             [Fact]
         public void PerceptionProviderGroupsAreMadeNativelyAndTheHostCallsTheAppsHandlers()

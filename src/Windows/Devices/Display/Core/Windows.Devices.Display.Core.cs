@@ -287,6 +287,7 @@ namespace Windows.Devices.Display.Core
             _defaultLazy = new global::System.Lazy<IDisplayManager>(MakeDefault);
             _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
             {
+                { typeof(IDisposable), new global::System.Lazy<IDisposable>(MakeDisposable) },
             };
         }
 
