@@ -18,6 +18,28 @@ namespace Windows.System.Diagnostics
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class ProcessDiagnosticInfo : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.System.Diagnostics.IProcessDiagnosticInfo> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::Windows.System.Diagnostics.IProcessDiagnosticInfo _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native ProcessDiagnosticInfo, and the interface views are built on first use.</summary>
+        internal ProcessDiagnosticInfo(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.System.Diagnostics.IProcessDiagnosticInfo))));
+            _defaultLazy = new global::System.Lazy<global::Windows.System.Diagnostics.IProcessDiagnosticInfo>(CreateIProcessDiagnosticInfo);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.System.Diagnostics.IProcessDiagnosticInfo2), new global::System.Lazy<global::Windows.System.Diagnostics.IProcessDiagnosticInfo2>(CreateIProcessDiagnosticInfo2) },
+            };
+        }
+
+        public static bool operator !=(ProcessDiagnosticInfo x, ProcessDiagnosticInfo y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private global::System.IntPtr ThisPtr => this._inner != null ? this._inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
         public static global::Windows.System.Diagnostics.ProcessDiagnosticInfo FromAbi(global::System.IntPtr thisPtr) => thisPtr == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<global::Windows.System.Diagnostics.ProcessDiagnosticInfo>.FromAbi(thisPtr);
         /// <summary>
@@ -32,19 +54,19 @@ namespace Windows.System.Diagnostics
         /// The Lazy's Value builds the interface object on the first call and returns that same
         /// object afterwards.
         /// </summary>
-        private global::Windows.System.Diagnostics.IProcessDiagnosticInfo2 AsInternal(global::Windows.System.Diagnostics.ProcessDiagnosticInfo.InterfaceTag<global::Windows.System.Diagnostics.IProcessDiagnosticInfo2> _) => ((global::System.Lazy<global::Windows.System.Diagnostics.IProcessDiagnosticInfo2>)this._lazyInterfaces[typeof(global::Windows.System.Diagnostics.IProcessDiagnosticInfo2)]).Value;
+        private global::Windows.System.Diagnostics.IProcessDiagnosticInfo2 AsInternal(InterfaceTag<global::Windows.System.Diagnostics.IProcessDiagnosticInfo2> _) => ((global::System.Lazy<global::Windows.System.Diagnostics.IProcessDiagnosticInfo2>)this._lazyInterfaces[typeof(global::Windows.System.Diagnostics.IProcessDiagnosticInfo2)]).Value;
         /// <summary>
         /// This member is marked for a later Windows build than the class itself, so platform
         /// analysis flags callers whose targets include only the earlier builds.
         /// </summary>
         [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.16299.0")]
-        public global::System.Collections.Generic.IList<global::Windows.ApplicationModel.AppDiagnosticInfo> GetAppDiagnosticInfos() => AsInternal(new global::Windows.System.Diagnostics.ProcessDiagnosticInfo.InterfaceTag<global::Windows.System.Diagnostics.IProcessDiagnosticInfo2>()).GetAppDiagnosticInfos();
+        public global::System.Collections.Generic.IList<global::Windows.System.AppDiagnosticInfo> GetAppDiagnosticInfos() => AsInternal(new InterfaceTag<global::Windows.System.Diagnostics.IProcessDiagnosticInfo2>()).GetAppDiagnosticInfos();
         /// <summary>
         /// Read on every access through the same cached interface object; this wrapper stores no
         /// copy of the value.
         /// </summary>
         [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.16299.0")]
-        public global::System.Boolean IsPackaged => AsInternal(new global::Windows.System.Diagnostics.ProcessDiagnosticInfo.InterfaceTag<global::Windows.System.Diagnostics.IProcessDiagnosticInfo2>()).IsPackaged;
+        public global::System.Boolean IsPackaged => AsInternal(new InterfaceTag<global::Windows.System.Diagnostics.IProcessDiagnosticInfo2>()).IsPackaged;
         global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out global::System.IntPtr ppv)
         {
             ppv = global::System.IntPtr.Zero;

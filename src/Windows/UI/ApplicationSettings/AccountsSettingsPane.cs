@@ -16,6 +16,25 @@ namespace Windows.UI.ApplicationSettings
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class AccountsSettingsPane: global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.ApplicationSettings.IAccountsSettingsPane> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::Windows.UI.ApplicationSettings.IAccountsSettingsPane _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native AccountsSettingsPane, and the interface views are built on first use.</summary>
+        internal AccountsSettingsPane(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.ApplicationSettings.IAccountsSettingsPane))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.ApplicationSettings.IAccountsSettingsPane>(CreateDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
+        }
+
+        public static bool operator !=(AccountsSettingsPane x, AccountsSettingsPane y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Prefers _inner and otherwise reads the pointer from the IWinRTObject native object.
         /// </summary>

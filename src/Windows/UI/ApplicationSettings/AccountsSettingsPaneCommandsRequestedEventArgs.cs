@@ -16,6 +16,28 @@ namespace Windows.UI.ApplicationSettings
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class AccountsSettingsPaneCommandsRequestedEventArgs: global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.ApplicationSettings.IAccountsSettingsPaneCommandsRequestedEventArgs> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::Windows.UI.ApplicationSettings.IAccountsSettingsPaneCommandsRequestedEventArgs _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native AccountsSettingsPaneCommandsRequestedEventArgs, and the interface views are built on first use.</summary>
+        internal AccountsSettingsPaneCommandsRequestedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.ApplicationSettings.IAccountsSettingsPaneCommandsRequestedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.ApplicationSettings.IAccountsSettingsPaneCommandsRequestedEventArgs>(CreateDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.UI.ApplicationSettings.IAccountsSettingsPaneCommandsRequestedEventArgs2), new global::System.Lazy<global::Windows.UI.ApplicationSettings.IAccountsSettingsPaneCommandsRequestedEventArgs2>(CreateEventArgs2Interface) },
+            };
+        }
+
+        public static bool operator !=(AccountsSettingsPaneCommandsRequestedEventArgs x, AccountsSettingsPaneCommandsRequestedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Uses _inner if set, otherwise the IWinRTObject native object's pointer.
         /// </summary>

@@ -32,6 +32,73 @@ namespace Windows.UI.ApplicationSettings
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>ICredentialCommandFactory: CreateCredentialCommand slot 6, CreateCredentialCommandWithHandler slot 7.</summary>
+        internal sealed class _ICredentialCommandFactory
+        {
+            private static _ICredentialCommandFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _ICredentialCommandFactory Instance => _instance ??= new _ICredentialCommandFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<CredentialCommand>.As(global::WinRT.GuidGenerator.GetIID(typeof(_ICredentialCommandFactory)));
+
+            public unsafe global::System.IntPtr CreateCredentialCommand(global::Windows.Security.Credentials.PasswordCredential passwordCredential)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __passwordCredential = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __passwordCredential = global::WinRT.MarshalInspectable<global::Windows.Security.Credentials.PasswordCredential>.FromManaged(passwordCredential);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __passwordCredential, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__passwordCredential);
+                }
+            }
+
+            public unsafe global::System.IntPtr CreateCredentialCommandWithHandler(global::Windows.Security.Credentials.PasswordCredential passwordCredential, global::Windows.UI.ApplicationSettings.CredentialCommandCredentialDeletedHandler deleted)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __passwordCredential = default;
+                global::WinRT.IObjectReference __deleted = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __passwordCredential = global::WinRT.MarshalInspectable<global::Windows.Security.Credentials.PasswordCredential>.FromManaged(passwordCredential);
+                    __deleted = global::WinRT.MarshalDelegate.CreateMarshaler(deleted, global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.ApplicationSettings.CredentialCommandCredentialDeletedHandler))), true);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[7])(thisPtr, __passwordCredential, global::WinRT.MarshalInterfaceHelper<global::Windows.UI.ApplicationSettings.CredentialCommandCredentialDeletedHandler>.GetAbi(__deleted), &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__passwordCredential);
+                    global::WinRT.MarshalInterfaceHelper<global::Windows.UI.ApplicationSettings.CredentialCommandCredentialDeletedHandler>.DisposeMarshaler(__deleted);
+                }
+            }
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.ApplicationSettings.ICredentialCommand> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::Windows.UI.ApplicationSettings.ICredentialCommand _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native CredentialCommand, and the interface views are built on first use.</summary>
+        internal CredentialCommand(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.ApplicationSettings.ICredentialCommand))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.ApplicationSettings.ICredentialCommand>(AsDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
+        }
+
+        public static bool operator !=(CredentialCommand x, CredentialCommand y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Native pointer used for identity, registration and hashing. It comes from _inner when
         /// that reference is set, and otherwise from the object reference exposed through
@@ -180,6 +247,59 @@ namespace Windows.UI.ApplicationSettings
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>ISettingsCommandFactory: CreateSettingsCommand slot 6.</summary>
+        internal sealed class _ISettingsCommandFactory
+        {
+            private static _ISettingsCommandFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _ISettingsCommandFactory Instance => _instance ??= new _ISettingsCommandFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<SettingsCommand>.As(global::WinRT.GuidGenerator.GetIID(typeof(_ISettingsCommandFactory)));
+
+            public unsafe global::System.IntPtr CreateSettingsCommand(object settingsCommandId, string label, global::Windows.UI.Popups.UICommandInvokedHandler handler)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __settingsCommandId = default;
+                global::System.IntPtr __label = default;
+                global::WinRT.IObjectReference __handler = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __settingsCommandId = global::WinRT.MarshalInspectable<object>.FromManaged(settingsCommandId);
+                    __label = global::WinRT.MarshalString.FromManaged(label);
+                    __handler = global::WinRT.MarshalDelegate.CreateMarshaler(handler, global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Popups.UICommandInvokedHandler))), true);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __settingsCommandId, __label, global::WinRT.MarshalInterfaceHelper<global::Windows.UI.Popups.UICommandInvokedHandler>.GetAbi(__handler), &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__settingsCommandId);
+                    global::WinRT.MarshalString.DisposeAbi(__label);
+                    global::WinRT.MarshalInterfaceHelper<global::Windows.UI.Popups.UICommandInvokedHandler>.DisposeMarshaler(__handler);
+                }
+            }
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Popups.IUICommand> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::Windows.UI.Popups.IUICommand _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native SettingsCommand, and the interface views are built on first use.</summary>
+        internal SettingsCommand(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Popups.IUICommand))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Popups.IUICommand>(AsDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
+        }
+
+        public static bool operator !=(SettingsCommand x, SettingsCommand y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Prefers _inner and falls back to NativeObject. Equality, hashing and registration below
         /// all use this same pointer source.
@@ -279,6 +399,56 @@ namespace Windows.UI.ApplicationSettings
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>IWebAccountCommandFactory: CreateWebAccountCommand slot 6.</summary>
+        internal sealed class _IWebAccountCommandFactory
+        {
+            private static _IWebAccountCommandFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IWebAccountCommandFactory Instance => _instance ??= new _IWebAccountCommandFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<WebAccountCommand>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IWebAccountCommandFactory)));
+
+            public unsafe global::System.IntPtr CreateWebAccountCommand(global::Windows.Security.Credentials.WebAccount webAccount, global::Windows.UI.ApplicationSettings.WebAccountCommandInvokedHandler invoked, global::Windows.UI.ApplicationSettings.SupportedWebAccountActions actions)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __webAccount = default;
+                global::WinRT.IObjectReference __invoked = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __webAccount = global::WinRT.MarshalInspectable<global::Windows.Security.Credentials.WebAccount>.FromManaged(webAccount);
+                    __invoked = global::WinRT.MarshalDelegate.CreateMarshaler(invoked, global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.ApplicationSettings.WebAccountCommandInvokedHandler))), true);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::Windows.UI.ApplicationSettings.SupportedWebAccountActions, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __webAccount, global::WinRT.MarshalInterfaceHelper<global::Windows.UI.ApplicationSettings.WebAccountCommandInvokedHandler>.GetAbi(__invoked), actions, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__webAccount);
+                    global::WinRT.MarshalInterfaceHelper<global::Windows.UI.ApplicationSettings.WebAccountCommandInvokedHandler>.DisposeMarshaler(__invoked);
+                }
+            }
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.ApplicationSettings.IWebAccountCommand> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::Windows.UI.ApplicationSettings.IWebAccountCommand _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native WebAccountCommand, and the interface views are built on first use.</summary>
+        internal WebAccountCommand(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.ApplicationSettings.IWebAccountCommand))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.ApplicationSettings.IWebAccountCommand>(AsDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
+        }
+
+        public static bool operator !=(WebAccountCommand x, WebAccountCommand y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Native pointer for this web account command, taken from _inner when set and otherwise
         /// from NativeObject.
@@ -378,6 +548,25 @@ namespace Windows.UI.ApplicationSettings
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.ApplicationSettings.IWebAccountInvokedArgs> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::Windows.UI.ApplicationSettings.IWebAccountInvokedArgs _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native WebAccountInvokedArgs, and the interface views are built on first use.</summary>
+        internal WebAccountInvokedArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.ApplicationSettings.IWebAccountInvokedArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.ApplicationSettings.IWebAccountInvokedArgs>(AsDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
+        }
+
+        public static bool operator !=(WebAccountInvokedArgs x, WebAccountInvokedArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Pointer behind these invocation arguments, taken from _inner or, when that is null, from
         /// NativeObject.
@@ -451,6 +640,56 @@ namespace Windows.UI.ApplicationSettings
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>IWebAccountProviderCommandFactory: CreateWebAccountProviderCommand slot 6.</summary>
+        internal sealed class _IWebAccountProviderCommandFactory
+        {
+            private static _IWebAccountProviderCommandFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IWebAccountProviderCommandFactory Instance => _instance ??= new _IWebAccountProviderCommandFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<WebAccountProviderCommand>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IWebAccountProviderCommandFactory)));
+
+            public unsafe global::System.IntPtr CreateWebAccountProviderCommand(global::Windows.Security.Credentials.WebAccountProvider webAccountProvider, global::Windows.UI.ApplicationSettings.WebAccountProviderCommandInvokedHandler invoked)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __webAccountProvider = default;
+                global::WinRT.IObjectReference __invoked = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __webAccountProvider = global::WinRT.MarshalInspectable<global::Windows.Security.Credentials.WebAccountProvider>.FromManaged(webAccountProvider);
+                    __invoked = global::WinRT.MarshalDelegate.CreateMarshaler(invoked, global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.ApplicationSettings.WebAccountProviderCommandInvokedHandler))), true);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __webAccountProvider, global::WinRT.MarshalInterfaceHelper<global::Windows.UI.ApplicationSettings.WebAccountProviderCommandInvokedHandler>.GetAbi(__invoked), &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__webAccountProvider);
+                    global::WinRT.MarshalInterfaceHelper<global::Windows.UI.ApplicationSettings.WebAccountProviderCommandInvokedHandler>.DisposeMarshaler(__invoked);
+                }
+            }
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.ApplicationSettings.IWebAccountProviderCommand> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::Windows.UI.ApplicationSettings.IWebAccountProviderCommand _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native WebAccountProviderCommand, and the interface views are built on first use.</summary>
+        internal WebAccountProviderCommand(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.ApplicationSettings.IWebAccountProviderCommand))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.ApplicationSettings.IWebAccountProviderCommand>(AsDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
+        }
+
+        public static bool operator !=(WebAccountProviderCommand x, WebAccountProviderCommand y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Same pointer rule as the other wrappers: _inner first, then NativeObject.
         /// </summary>
@@ -545,6 +784,25 @@ namespace Windows.UI.Accessibility
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Accessibility.IScreenReaderPositionChangedEventArgs> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::Windows.UI.Accessibility.IScreenReaderPositionChangedEventArgs _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native ScreenReaderPositionChangedEventArgs, and the interface views are built on first use.</summary>
+        internal ScreenReaderPositionChangedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Accessibility.IScreenReaderPositionChangedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Accessibility.IScreenReaderPositionChangedEventArgs>(AsDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
+        }
+
+        public static bool operator !=(ScreenReaderPositionChangedEventArgs x, ScreenReaderPositionChangedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Native pointer of the event arguments, from _inner if present or otherwise from
         /// NativeObject.
@@ -618,6 +876,25 @@ namespace Windows.UI.Accessibility
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Accessibility.IScreenReaderService> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::Windows.UI.Accessibility.IScreenReaderService _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native ScreenReaderService, and the interface views are built on first use.</summary>
+        internal ScreenReaderService(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Accessibility.IScreenReaderService))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Accessibility.IScreenReaderService>(AsDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
+        }
+
+        public static bool operator !=(ScreenReaderService x, ScreenReaderService y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Source of identity for the service wrapper: _inner if set, otherwise NativeObject.
         /// </summary>
@@ -700,6 +977,25 @@ namespace Windows.System
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.System.IAppActivationResult> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::Windows.System.IAppActivationResult _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native AppActivationResult, and the interface views are built on first use.</summary>
+        internal AppActivationResult(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.System.IAppActivationResult))));
+            _defaultLazy = new global::System.Lazy<global::Windows.System.IAppActivationResult>(AsDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
+        }
+
+        public static bool operator !=(AppActivationResult x, AppActivationResult y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Native pointer of the activation result, from _inner when available and otherwise from
         /// NativeObject.

@@ -17,6 +17,71 @@ namespace Windows.UI.Popups
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class MessageDialog : global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>IMessageDialogFactory: Create slot 6, CreateWithTitle slot 7.</summary>
+        internal sealed class _IMessageDialogFactory
+        {
+            private static _IMessageDialogFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IMessageDialogFactory Instance => _instance ??= new _IMessageDialogFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<MessageDialog>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IMessageDialogFactory)));
+
+            public unsafe global::System.IntPtr Create(string content)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __content = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __content = global::WinRT.MarshalString.FromManaged(content);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __content, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__content);
+                }
+            }
+
+            public unsafe global::System.IntPtr CreateWithTitle(string content, string title)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __content = default;
+                global::System.IntPtr __title = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __content = global::WinRT.MarshalString.FromManaged(content);
+                    __title = global::WinRT.MarshalString.FromManaged(title);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[7])(thisPtr, __content, __title, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__content);
+                    global::WinRT.MarshalString.DisposeAbi(__title);
+                }
+            }
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Popups.IMessageDialog> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::Windows.UI.Popups.IMessageDialog _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native MessageDialog, and the interface views are built on first use.</summary>
+        internal MessageDialog(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Popups.IMessageDialog))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Popups.IMessageDialog>(AsIMessageDialog);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Prefers _inner and otherwise reads the native object, so registration, equality and
         /// hashing all use one pointer.

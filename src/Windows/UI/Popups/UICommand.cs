@@ -18,6 +18,94 @@ namespace Windows.UI.Popups
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class UICommand : global::Windows.UI.Popups.IUICommand, global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>IUICommandFactory: Create slot 6, CreateWithHandler slot 7, CreateWithHandlerAndId slot 8.</summary>
+        internal sealed class _IUICommandFactory
+        {
+            private static _IUICommandFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IUICommandFactory Instance => _instance ??= new _IUICommandFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<UICommand>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IUICommandFactory)));
+
+            public unsafe global::System.IntPtr Create(string label)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __label = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __label = global::WinRT.MarshalString.FromManaged(label);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __label, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__label);
+                }
+            }
+
+            public unsafe global::System.IntPtr CreateWithHandler(string label, global::Windows.UI.Popups.UICommandInvokedHandler action)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __label = default;
+                global::WinRT.IObjectReference __action = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __label = global::WinRT.MarshalString.FromManaged(label);
+                    __action = global::WinRT.MarshalDelegate.CreateMarshaler(action, global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Popups.UICommandInvokedHandler))), true);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[7])(thisPtr, __label, global::WinRT.MarshalInterfaceHelper<global::Windows.UI.Popups.UICommandInvokedHandler>.GetAbi(__action), &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__label);
+                    global::WinRT.MarshalInterfaceHelper<global::Windows.UI.Popups.UICommandInvokedHandler>.DisposeMarshaler(__action);
+                }
+            }
+
+            public unsafe global::System.IntPtr CreateWithHandlerAndId(string label, global::Windows.UI.Popups.UICommandInvokedHandler action, object commandId)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __label = default;
+                global::WinRT.IObjectReference __action = default;
+                global::System.IntPtr __commandId = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __label = global::WinRT.MarshalString.FromManaged(label);
+                    __action = global::WinRT.MarshalDelegate.CreateMarshaler(action, global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Popups.UICommandInvokedHandler))), true);
+                    __commandId = global::WinRT.MarshalInspectable<object>.FromManaged(commandId);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[8])(thisPtr, __label, global::WinRT.MarshalInterfaceHelper<global::Windows.UI.Popups.UICommandInvokedHandler>.GetAbi(__action), __commandId, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__label);
+                    global::WinRT.MarshalInterfaceHelper<global::Windows.UI.Popups.UICommandInvokedHandler>.DisposeMarshaler(__action);
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__commandId);
+                }
+            }
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Popups.IUICommand> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::Windows.UI.Popups.IUICommand _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native UICommand, and the interface views are built on first use.</summary>
+        internal UICommand(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Popups.IUICommand))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Popups.IUICommand>(AsIUICommand);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Uses _inner when set and otherwise the native object, so registration and identity share
         /// one pointer.

@@ -1,0 +1,7 @@
+namespace Windows.System.Diagnostics
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    internal interface IProcessDiagnosticInfo
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace Windows.UI.Accessibility
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    internal interface IScreenReaderPositionChangedEventArgs
+    {
+    }
+}

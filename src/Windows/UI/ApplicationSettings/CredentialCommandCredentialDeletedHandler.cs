@@ -1,0 +1,5 @@
+namespace Windows.UI.ApplicationSettings
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    public delegate void CredentialCommandCredentialDeletedHandler(global::Windows.UI.ApplicationSettings.CredentialCommand command);
+}

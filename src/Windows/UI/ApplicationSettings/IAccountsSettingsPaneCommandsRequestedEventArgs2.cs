@@ -1,0 +1,8 @@
+namespace Windows.UI.ApplicationSettings
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    internal interface IAccountsSettingsPaneCommandsRequestedEventArgs2
+    {
+        global::Windows.System.User User { get; }
+    }
+}

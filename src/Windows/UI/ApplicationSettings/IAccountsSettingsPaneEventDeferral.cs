@@ -1,0 +1,7 @@
+namespace Windows.UI.ApplicationSettings
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    internal interface IAccountsSettingsPaneEventDeferral
+    {
+    }
+}

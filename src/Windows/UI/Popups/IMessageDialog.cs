@@ -1,0 +1,7 @@
+namespace Windows.UI.Popups
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    internal interface IMessageDialog
+    {
+    }
+}
