@@ -5,7 +5,10 @@ using Windows.Foundation;
 using Windows.System;
 using Windows.System.Diagnostics;
 using Windows.UI.ApplicationSettings;
+using Windows.UI;
 using Windows.UI.Popups;
+using Windows.UI.StartScreen;
+using Windows.UI.ViewManagement;
 using WinRT;
 using Xunit;
 
@@ -23,6 +26,52 @@ namespace Windows.Tests
             self.Results["handler"] = handler;
             Marshal.AddRef(handler);
             *result = ((NativeObject)Record(thisPtr, "CreateWithHandlerAndId", MarshalString.FromAbi(label), MarshalInspectable<object>.FromAbi(id))).GetRef(NativeObject.IID<IUICommand>());
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int CreateTile(IntPtr thisPtr, IntPtr tileId, IntPtr shortName, IntPtr displayName, IntPtr arguments, TileOptions options, IntPtr logo, IntPtr* result)
+        {
+            *result = ((NativeObject)Record(thisPtr, "CreateTile", MarshalString.FromAbi(tileId), MarshalString.FromAbi(shortName), MarshalString.FromAbi(displayName),
+                MarshalString.FromAbi(arguments), options, NativeObject.From(logo).Results["AbsoluteUri"])).GetRef(Unknown.IID_IUnknown);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int SetString(IntPtr thisPtr, IntPtr value)
+        {
+            Record(thisPtr, "put", MarshalString.FromAbi(value));
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int SetBool(IntPtr thisPtr, byte value)
+        {
+            Record(thisPtr, "put", value);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetColorValue(IntPtr thisPtr, UIColorType type, Color* result)
+        {
+            *result = (Color)Record(thisPtr, "GetColorValue", type);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int AddHandler(IntPtr thisPtr, IntPtr handler, EventRegistrationToken* token)
+        {
+            Marshal.AddRef(handler);
+            NativeObject.From(thisPtr).Results["handler"] = handler;
+            Record(thisPtr, "add");
+            *token = new EventRegistrationToken { Value = 42 };
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int RemoveHandler(IntPtr thisPtr, EventRegistrationToken token)
+        {
+            Record(thisPtr, "remove", token.Value);
             return 0;
         }
 
@@ -92,6 +141,52 @@ namespace Windows.Tests
             Assert.Equal(new[] { "Call()", "IsPackaged()" }, process.Calls);
             Assert.Equal(list.Identity, Unknown.Identity(((IWinRTObject)infos).NativeObject.ThisPtr));
             Assert.Equal(operation.Identity, Unknown.Identity(((IWinRTObject)launch).NativeObject.ThisPtr));
+        }
+
+        [Fact]
+        public void SecondaryTileIsMadeWithItsLogoUriAndItsSecondInterfaceTakesItsSettings()
+        {
+            NativeObject.InstallUriClass();
+            var native = new NativeObject("Windows.UI.StartScreen.SecondaryTile").Implement<ISecondaryTile>()
+                .Implement<ISecondaryTile2>(IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&SetString, IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, byte, int>)&SetBool);
+            var factory = NativeObject.Factory("Windows.UI.StartScreen.SecondaryTile").Implement(GuidGenerator.GetIID(typeof(SecondaryTile._ISecondaryTileFactory)),
+                (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr, IntPtr, TileOptions, IntPtr, IntPtr*, int>)&CreateTile);
+            factory.Results["CreateTile"] = native;
+
+            var tile = new SecondaryTile("tile-1", "Short", "Display", "args", TileOptions.ShowNameOnLogo | TileOptions.CopyOnDeployment, new global::System.Uri("ms-appx:///logo.png"));
+            tile.PhoneticName = "fo-net-ik";
+            tile.RoamingEnabled = true;
+
+            Assert.Equal(NativeObject.Call("CreateTile", "tile-1", "Short", "Display", "args", TileOptions.ShowNameOnLogo | TileOptions.CopyOnDeployment, "ms-appx:///logo.png"), factory.Calls[^1]);
+            Assert.Equal(new[] { "put(fo-net-ik)", "put(1)" }, native.Calls);
+            Assert.Same(tile, MarshalInspectable<object>.FromAbi(native.Identity));
+        }
+
+        [Fact]
+        public void UISettingsReadsAColorAndRaisesColorValuesChangedFromItsNativeEvent()
+        {
+            var native = new NativeObject("Windows.UI.ViewManagement.UISettings").Implement<IUISettings>()
+                .Implement<IUISettings3>((IntPtr)(delegate* unmanaged<IntPtr, UIColorType, Color*, int>)&GetColorValue,
+                    (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, EventRegistrationToken*, int>)&AddHandler, (IntPtr)(delegate* unmanaged<IntPtr, EventRegistrationToken, int>)&RemoveHandler);
+            native.Results["GetColorValue"] = new Color { A = 255, R = 0, G = 120, B = 215 };
+            NativeObject.Factory("Windows.UI.ViewManagement.UISettings").Results["ActivateInstance"] = native;
+            var raised = new List<(UISettings, object)>();
+            TypedEventHandler<UISettings, object> handler = (sender, args) => raised.Add((sender, args));
+
+            var settings = new UISettings();
+            var accent = settings.GetColorValue(UIColorType.Accent);
+            settings.ColorValuesChanged += handler;
+            var nativeHandler = (IntPtr)native.Results["handler"];
+            var args = new NativeObject().Implement<IUISettings>();
+            Assert.Equal(0, ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, int>)(*(IntPtr**)nativeHandler)[3])(nativeHandler, native[NativeObject.IID<IUISettings>()], args.Identity));
+            Marshal.Release(nativeHandler);
+            settings.ColorValuesChanged -= handler;
+
+            Assert.Equal((byte)120, accent.G);
+            Assert.Equal((byte)215, accent.B);
+            Assert.Equal(new[] { "GetColorValue(Accent)", "add()", "remove(42)" }, native.Calls);
+            Assert.Single(raised);
+            Assert.Same(settings, raised[0].Item1);
         }
 
         [Fact]

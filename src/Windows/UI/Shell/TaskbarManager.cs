@@ -18,6 +18,26 @@ namespace Windows.UI.Shell
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.16299.0")]
     public sealed partial class TaskbarManager : global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Shell.ITaskbarManager> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::Windows.UI.Shell.ITaskbarManager _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native TaskbarManager, and the interface views are built on first use.</summary>
+        internal TaskbarManager(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Shell.ITaskbarManager))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Shell.ITaskbarManager>(AsITaskbarManager);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.UI.Shell.ITaskbarManager2), new global::System.Lazy<global::Windows.UI.Shell.ITaskbarManager2>(AsITaskbarManager2) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Picks _inner when set, otherwise the native object's pointer, so equality and hashing
         /// always use one source.

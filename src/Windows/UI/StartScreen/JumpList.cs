@@ -18,6 +18,23 @@ namespace Windows.UI.StartScreen
     [ProjectedRuntimeClass("_default")]
     public sealed partial class JumpList : global::System.Runtime.InteropServices.ICustomQueryInterface, IWinRTObject, IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IJumpList> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private IJumpList _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native JumpList, and the interface views are built on first use.</summary>
+        internal JumpList(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IJumpList))));
+            _defaultLazy = new global::System.Lazy<IJumpList>(MakeDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private IJumpList MakeDefaultInterface() => (IJumpList)(object)new SingleInterfaceOptimizedObject(typeof(global::Windows.UI.StartScreen.IJumpList), _inner);
         /// <summary>
         /// Uses _inner when it is set and otherwise falls back to the IWinRTObject native object,

@@ -18,6 +18,23 @@ namespace Windows.UI.StartScreen
     [ProjectedRuntimeClass("_default")]
     public sealed partial class JumpListItem : global::System.Runtime.InteropServices.ICustomQueryInterface, IWinRTObject, IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IJumpListItem> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private IJumpListItem _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native JumpListItem, and the interface views are built on first use.</summary>
+        internal JumpListItem(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IJumpListItem))));
+            _defaultLazy = new global::System.Lazy<IJumpListItem>(MakeDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private IJumpListItem MakeDefaultInterface() => (IJumpListItem)(object)new SingleInterfaceOptimizedObject(typeof(global::Windows.UI.StartScreen.IJumpListItem), _inner);
         private nint ThisPtr => _inner is null ? ((IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
         /// <summary>

@@ -21,6 +21,152 @@ namespace Windows.UI.StartScreen
     [ProjectedRuntimeClass("_default")]
     public sealed partial class SecondaryTile : global::System.Runtime.InteropServices.ICustomQueryInterface, IWinRTObject, IDynamicInterfaceCastable
     {
+        /// <summary>ISecondaryTileFactory2: CreateMinimalTile slot 6.</summary>
+        internal sealed class _ISecondaryTileFactory2
+        {
+            private static _ISecondaryTileFactory2 _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _ISecondaryTileFactory2 Instance => _instance ??= new _ISecondaryTileFactory2();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<SecondaryTile>.As(global::WinRT.GuidGenerator.GetIID(typeof(_ISecondaryTileFactory2)));
+
+            public unsafe global::System.IntPtr CreateMinimalTile(string tileId, string displayName, string arguments, global::System.Uri square150x150Logo, global::Windows.UI.StartScreen.TileSize desiredSize)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __tileId = default;
+                global::System.IntPtr __displayName = default;
+                global::System.IntPtr __arguments = default;
+                global::System.IntPtr __square150x150Logo = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __tileId = global::WinRT.MarshalString.FromManaged(tileId);
+                    __displayName = global::WinRT.MarshalString.FromManaged(displayName);
+                    __arguments = global::WinRT.MarshalString.FromManaged(arguments);
+                    __square150x150Logo = global::ABI.System.Uri.FromManaged(square150x150Logo);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::Windows.UI.StartScreen.TileSize, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __tileId, __displayName, __arguments, __square150x150Logo, desiredSize, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__tileId);
+                    global::WinRT.MarshalString.DisposeAbi(__displayName);
+                    global::WinRT.MarshalString.DisposeAbi(__arguments);
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__square150x150Logo);
+                }
+            }
+        }
+
+        /// <summary>ISecondaryTileFactory: CreateTile slot 6, CreateWideTile slot 7, CreateWithId slot 8.</summary>
+        internal sealed class _ISecondaryTileFactory
+        {
+            private static _ISecondaryTileFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _ISecondaryTileFactory Instance => _instance ??= new _ISecondaryTileFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<SecondaryTile>.As(global::WinRT.GuidGenerator.GetIID(typeof(_ISecondaryTileFactory)));
+
+            public unsafe global::System.IntPtr CreateTile(string tileId, string shortName, string displayName, string arguments, global::Windows.UI.StartScreen.TileOptions tileOptions, global::System.Uri logoReference)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __tileId = default;
+                global::System.IntPtr __shortName = default;
+                global::System.IntPtr __displayName = default;
+                global::System.IntPtr __arguments = default;
+                global::System.IntPtr __logoReference = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __tileId = global::WinRT.MarshalString.FromManaged(tileId);
+                    __shortName = global::WinRT.MarshalString.FromManaged(shortName);
+                    __displayName = global::WinRT.MarshalString.FromManaged(displayName);
+                    __arguments = global::WinRT.MarshalString.FromManaged(arguments);
+                    __logoReference = global::ABI.System.Uri.FromManaged(logoReference);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::Windows.UI.StartScreen.TileOptions, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __tileId, __shortName, __displayName, __arguments, tileOptions, __logoReference, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__tileId);
+                    global::WinRT.MarshalString.DisposeAbi(__shortName);
+                    global::WinRT.MarshalString.DisposeAbi(__displayName);
+                    global::WinRT.MarshalString.DisposeAbi(__arguments);
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__logoReference);
+                }
+            }
+
+            public unsafe global::System.IntPtr CreateWideTile(string tileId, string shortName, string displayName, string arguments, global::Windows.UI.StartScreen.TileOptions tileOptions, global::System.Uri logoReference, global::System.Uri wideLogoReference)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __tileId = default;
+                global::System.IntPtr __shortName = default;
+                global::System.IntPtr __displayName = default;
+                global::System.IntPtr __arguments = default;
+                global::System.IntPtr __logoReference = default;
+                global::System.IntPtr __wideLogoReference = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __tileId = global::WinRT.MarshalString.FromManaged(tileId);
+                    __shortName = global::WinRT.MarshalString.FromManaged(shortName);
+                    __displayName = global::WinRT.MarshalString.FromManaged(displayName);
+                    __arguments = global::WinRT.MarshalString.FromManaged(arguments);
+                    __logoReference = global::ABI.System.Uri.FromManaged(logoReference);
+                    __wideLogoReference = global::ABI.System.Uri.FromManaged(wideLogoReference);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::Windows.UI.StartScreen.TileOptions, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[7])(thisPtr, __tileId, __shortName, __displayName, __arguments, tileOptions, __logoReference, __wideLogoReference, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__tileId);
+                    global::WinRT.MarshalString.DisposeAbi(__shortName);
+                    global::WinRT.MarshalString.DisposeAbi(__displayName);
+                    global::WinRT.MarshalString.DisposeAbi(__arguments);
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__logoReference);
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__wideLogoReference);
+                }
+            }
+
+            public unsafe global::System.IntPtr CreateWithId(string tileId)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __tileId = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __tileId = global::WinRT.MarshalString.FromManaged(tileId);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[8])(thisPtr, __tileId, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__tileId);
+                }
+            }
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<ISecondaryTile> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private ISecondaryTile _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native SecondaryTile, and the interface views are built on first use.</summary>
+        internal SecondaryTile(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(ISecondaryTile))));
+            _defaultLazy = new global::System.Lazy<ISecondaryTile>(MakeDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(ISecondaryTile2), new global::System.Lazy<ISecondaryTile2>(MakeSecondaryTile2Interface) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private ISecondaryTile MakeDefaultInterface() => (ISecondaryTile)(object)new SingleInterfaceOptimizedObject(typeof(global::Windows.UI.StartScreen.ISecondaryTile), _inner);
         /// <summary>
         /// Unlike MakeDefaultInterface, this falls back to NativeObject when _inner is null, so

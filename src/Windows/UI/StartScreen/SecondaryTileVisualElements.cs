@@ -18,6 +18,28 @@ namespace Windows.UI.StartScreen
     [ProjectedRuntimeClass("_default")]
     public sealed partial class SecondaryTileVisualElements : global::System.Runtime.InteropServices.ICustomQueryInterface, IWinRTObject, IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<ISecondaryTileVisualElements> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private ISecondaryTileVisualElements _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native SecondaryTileVisualElements, and the interface views are built on first use.</summary>
+        internal SecondaryTileVisualElements(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(ISecondaryTileVisualElements))));
+            _defaultLazy = new global::System.Lazy<ISecondaryTileVisualElements>(MakeDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(ISecondaryTileVisualElements2), new global::System.Lazy<ISecondaryTileVisualElements2>(MakeVisualElements2Interface) },
+                { typeof(ISecondaryTileVisualElements3), new global::System.Lazy<ISecondaryTileVisualElements3>(MakeVisualElements3Interface) },
+                { typeof(ISecondaryTileVisualElements4), new global::System.Lazy<ISecondaryTileVisualElements4>(MakeVisualElements4Interface) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private ISecondaryTileVisualElements MakeDefaultInterface() => (ISecondaryTileVisualElements)(object)new SingleInterfaceOptimizedObject(typeof(global::Windows.UI.StartScreen.ISecondaryTileVisualElements), _inner);
         /// <summary>
         /// Versions 2, 3 and 4 fall back to NativeObject when _inner is null. MakeDefaultInterface

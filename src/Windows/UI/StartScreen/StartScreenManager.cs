@@ -18,6 +18,26 @@ namespace Windows.UI.StartScreen
     [ProjectedRuntimeClass("_default")]
     public sealed partial class StartScreenManager : global::System.Runtime.InteropServices.ICustomQueryInterface, IWinRTObject, IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IStartScreenManager> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private IStartScreenManager _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native StartScreenManager, and the interface views are built on first use.</summary>
+        internal StartScreenManager(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IStartScreenManager))));
+            _defaultLazy = new global::System.Lazy<IStartScreenManager>(MakeDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(IStartScreenManager2), new global::System.Lazy<IStartScreenManager2>(MakeStartScreenManager2Interface) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private IStartScreenManager MakeDefaultInterface() => (IStartScreenManager)(object)new SingleInterfaceOptimizedObject(typeof(global::Windows.UI.StartScreen.IStartScreenManager), _inner);
         /// <summary>
         /// The fallback to NativeObject lets the second interface be built even when _inner is

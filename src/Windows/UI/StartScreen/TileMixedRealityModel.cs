@@ -18,6 +18,26 @@ namespace Windows.UI.StartScreen
     [ProjectedRuntimeClass("_default")]
     public sealed partial class TileMixedRealityModel : global::System.Runtime.InteropServices.ICustomQueryInterface, IWinRTObject, IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<ITileMixedRealityModel> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private ITileMixedRealityModel _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native TileMixedRealityModel, and the interface views are built on first use.</summary>
+        internal TileMixedRealityModel(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(ITileMixedRealityModel))));
+            _defaultLazy = new global::System.Lazy<ITileMixedRealityModel>(MakeDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(ITileMixedRealityModel2), new global::System.Lazy<ITileMixedRealityModel2>(MakeMixedRealityModel2Interface) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private ITileMixedRealityModel MakeDefaultInterface() => (ITileMixedRealityModel)(object)new SingleInterfaceOptimizedObject(typeof(global::Windows.UI.StartScreen.ITileMixedRealityModel), _inner);
         /// <summary>
         /// Builds on _inner when present, or on the IWinRTObject native object otherwise, so it

@@ -17,6 +17,23 @@ namespace Windows.UI.StartScreen
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class VisualElementsRequest : global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.StartScreen.IVisualElementsRequest> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::Windows.UI.StartScreen.IVisualElementsRequest _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native VisualElementsRequest, and the interface views are built on first use.</summary>
+        internal VisualElementsRequest(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.StartScreen.IVisualElementsRequest))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.StartScreen.IVisualElementsRequest>(AsIVisualElementsRequest);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Prefers the wrapped reference and falls back to the native object, so every comparison
         /// and hash below sees the same pointer.

@@ -18,6 +18,23 @@ namespace Windows.UI.StartScreen
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class VisualElementsRequestDeferral : global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.StartScreen.IVisualElementsRequestDeferral> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::Windows.UI.StartScreen.IVisualElementsRequestDeferral _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native VisualElementsRequestDeferral, and the interface views are built on first use.</summary>
+        internal VisualElementsRequestDeferral(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.StartScreen.IVisualElementsRequestDeferral))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.StartScreen.IVisualElementsRequestDeferral>(AsIVisualElementsRequestDeferral);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Reads _inner when present, otherwise the native object's pointer; identity checks depend
         /// on this being the same pointer every time.

@@ -15,6 +15,24 @@ namespace Windows.UI.ViewManagement;
 [WinRT.WindowsRuntimeTypeAttribute("Windows.Foundation.UniversalApiContract")]
 public sealed partial class AccessibilitySettings : global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
 {
+        private readonly global::System.Lazy<global::Windows.UI.ViewManagement.IAccessibilitySettings> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::Windows.UI.ViewManagement.IAccessibilitySettings _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native AccessibilitySettings, and the interface views are built on first use.</summary>
+        internal AccessibilitySettings(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As<global::WinRT.Interop.IUnknownVftbl>(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.ViewManagement.IAccessibilitySettings))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.ViewManagement.IAccessibilitySettings>(MakeAccessibilitySettings);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
+        }
+
+        public static bool operator !=(AccessibilitySettings x, AccessibilitySettings y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
     private WinRT.ObjectReference<WinRT.Interop.IUnknownVftbl> _inner;
 
     private nint ThisPtr => _inner is null ? ((WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;

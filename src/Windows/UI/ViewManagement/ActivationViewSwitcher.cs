@@ -14,6 +14,24 @@ namespace Windows.UI.ViewManagement;
 [WinRT.WindowsRuntimeTypeAttribute("Windows.Foundation.UniversalApiContract")]
 public sealed partial class ActivationViewSwitcher : global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
 {
+        private readonly global::System.Lazy<global::Windows.UI.ViewManagement.IActivationViewSwitcher> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::Windows.UI.ViewManagement.IActivationViewSwitcher _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native ActivationViewSwitcher, and the interface views are built on first use.</summary>
+        internal ActivationViewSwitcher(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As<global::WinRT.Interop.IUnknownVftbl>(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.ViewManagement.IActivationViewSwitcher))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.ViewManagement.IActivationViewSwitcher>(MakeActivationViewSwitcher);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
+        }
+
+        public static bool operator !=(ActivationViewSwitcher x, ActivationViewSwitcher y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
     private WinRT.ObjectReference<WinRT.Interop.IUnknownVftbl> _inner;
 
     /// <summary>

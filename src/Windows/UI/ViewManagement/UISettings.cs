@@ -18,6 +18,32 @@ namespace Windows.UI.ViewManagement
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class UISettings : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IUISettings> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private IUISettings _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native UISettings, and the interface views are built on first use.</summary>
+        internal UISettings(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IUISettings))));
+            _defaultLazy = new global::System.Lazy<IUISettings>(MakeDefault);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(IUISettings2), new global::System.Lazy<IUISettings2>(MakeUISettings2) },
+                { typeof(IUISettings3), new global::System.Lazy<IUISettings3>(MakeUISettings3) },
+                { typeof(IUISettings4), new global::System.Lazy<IUISettings4>(MakeUISettings4) },
+                { typeof(IUISettings5), new global::System.Lazy<IUISettings5>(MakeUISettings5) },
+                { typeof(IUISettings6), new global::System.Lazy<IUISettings6>(MakeUISettings6) },
+            };
+        }
+
+        public static bool operator !=(UISettings x, UISettings y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Falls back to the IWinRTObject native object when _inner is null, so equality and
         /// hashing still have a pointer to work with.

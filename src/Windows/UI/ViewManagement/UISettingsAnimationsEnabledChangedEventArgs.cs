@@ -16,6 +16,25 @@ namespace Windows.UI.ViewManagement
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.19041.0")]
     public sealed partial class UISettingsAnimationsEnabledChangedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IUISettingsAnimationsEnabledChangedEventArgs> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private IUISettingsAnimationsEnabledChangedEventArgs _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native UISettingsAnimationsEnabledChangedEventArgs, and the interface views are built on first use.</summary>
+        internal UISettingsAnimationsEnabledChangedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IUISettingsAnimationsEnabledChangedEventArgs))));
+            _defaultLazy = new global::System.Lazy<IUISettingsAnimationsEnabledChangedEventArgs>(MakeDefault);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
+        }
+
+        public static bool operator !=(UISettingsAnimationsEnabledChangedEventArgs x, UISettingsAnimationsEnabledChangedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// _inner takes priority; NativeObject is read only when _inner is null.
         /// </summary>

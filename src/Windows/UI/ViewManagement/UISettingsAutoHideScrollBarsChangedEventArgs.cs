@@ -16,6 +16,25 @@ namespace Windows.UI.ViewManagement
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.18362.0")]
     public sealed partial class UISettingsAutoHideScrollBarsChangedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IUISettingsAutoHideScrollBarsChangedEventArgs> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private IUISettingsAutoHideScrollBarsChangedEventArgs _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native UISettingsAutoHideScrollBarsChangedEventArgs, and the interface views are built on first use.</summary>
+        internal UISettingsAutoHideScrollBarsChangedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IUISettingsAutoHideScrollBarsChangedEventArgs))));
+            _defaultLazy = new global::System.Lazy<IUISettingsAutoHideScrollBarsChangedEventArgs>(MakeDefault);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
+        }
+
+        public static bool operator !=(UISettingsAutoHideScrollBarsChangedEventArgs x, UISettingsAutoHideScrollBarsChangedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Reads _inner's pointer when _inner exists, otherwise the pointer of the IWinRTObject
         /// native object.

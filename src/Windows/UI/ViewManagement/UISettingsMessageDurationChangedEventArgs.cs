@@ -16,6 +16,25 @@ namespace Windows.UI.ViewManagement
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.19041.0")]
     public sealed partial class UISettingsMessageDurationChangedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IUISettingsMessageDurationChangedEventArgs> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private IUISettingsMessageDurationChangedEventArgs _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native UISettingsMessageDurationChangedEventArgs, and the interface views are built on first use.</summary>
+        internal UISettingsMessageDurationChangedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IUISettingsMessageDurationChangedEventArgs))));
+            _defaultLazy = new global::System.Lazy<IUISettingsMessageDurationChangedEventArgs>(MakeDefault);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
+        }
+
+        public static bool operator !=(UISettingsMessageDurationChangedEventArgs x, UISettingsMessageDurationChangedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Uses _inner's pointer if _inner is non-null, else the native object's.
         /// </summary>

@@ -18,6 +18,28 @@ namespace Windows.UI.ViewManagement;
 [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
 public sealed partial class ApplicationViewConsolidatedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
 {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.ViewManagement.IApplicationViewConsolidatedEventArgs> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::Windows.UI.ViewManagement.IApplicationViewConsolidatedEventArgs _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native ApplicationViewConsolidatedEventArgs, and the interface views are built on first use.</summary>
+        internal ApplicationViewConsolidatedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.ViewManagement.IApplicationViewConsolidatedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.ViewManagement.IApplicationViewConsolidatedEventArgs>(CreateDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.UI.ViewManagement.IApplicationViewConsolidatedEventArgs2), new global::System.Lazy<global::Windows.UI.ViewManagement.IApplicationViewConsolidatedEventArgs2>(CreateEventArgs2Interface) },
+            };
+        }
+
+        public static bool operator !=(ApplicationViewConsolidatedEventArgs x, ApplicationViewConsolidatedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
     /// <summary>
     /// Uses the pointer held by _inner and falls back to the native object from IWinRTObject when
     /// _inner is null. The equality operator and hashing below read this value, so they compare
@@ -63,7 +85,7 @@ public sealed partial class ApplicationViewConsolidatedEventArgs : global::Syste
     /// Answers a COM QueryInterface made on this wrapper. Overridable interfaces and IInspectable
     /// return NotHandled with ppv still zero, which leaves them to the runtime's own handling.
     /// </summary>
-    global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref System.Guid iid, out nint ppv)
+    global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
     {
         ppv = global::System.IntPtr.Zero;
         if (IsOverridableInterface(iid) || typeof(global::WinRT.IInspectable).GUID == iid)
@@ -103,6 +125,25 @@ public sealed partial class ApplicationViewConsolidatedEventArgs : global::Syste
 [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
 public sealed partial class ApplicationViewTitleBar : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
 {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.ViewManagement.IApplicationViewTitleBar> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::Windows.UI.ViewManagement.IApplicationViewTitleBar _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native ApplicationViewTitleBar, and the interface views are built on first use.</summary>
+        internal ApplicationViewTitleBar(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.ViewManagement.IApplicationViewTitleBar))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.ViewManagement.IApplicationViewTitleBar>(CreateDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
+        }
+
+        public static bool operator !=(ApplicationViewTitleBar x, ApplicationViewTitleBar y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
     /// <summary>
     /// Same pointer rule as the event-args class above: _inner first, then the IWinRTObject native
     /// object.
@@ -120,7 +161,7 @@ public sealed partial class ApplicationViewTitleBar : global::System.Runtime.Int
     /// Uses the same query rules as the event-args class. Every interface except the overridable
     /// ones and IInspectable is resolved against the native title bar.
     /// </summary>
-    global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref System.Guid iid, out nint ppv)
+    global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
     {
         ppv = global::System.IntPtr.Zero;
         if (IsOverridableInterface(iid) || typeof(global::WinRT.IInspectable).GUID == iid)
@@ -151,6 +192,25 @@ public sealed partial class ApplicationViewTitleBar : global::System.Runtime.Int
 [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10586.0")]
 public sealed partial class ApplicationViewTransferContext : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
 {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.ViewManagement.IApplicationViewTransferContext> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::Windows.UI.ViewManagement.IApplicationViewTransferContext _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native ApplicationViewTransferContext, and the interface views are built on first use.</summary>
+        internal ApplicationViewTransferContext(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.ViewManagement.IApplicationViewTransferContext))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.ViewManagement.IApplicationViewTransferContext>(CreateDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
+        }
+
+        public static bool operator !=(ApplicationViewTransferContext x, ApplicationViewTransferContext y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
     private nint ThisPtr => _inner is object ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
     /// <summary>
     /// Activates a new native instance through the class's activation factory, asking for IUnknown,
@@ -176,7 +236,7 @@ public sealed partial class ApplicationViewTransferContext : global::System.Runt
     /// Same query path as the other classes; the transfer context forwards any interface except the
     /// overridable ones and IInspectable to its native object.
     /// </summary>
-    global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref System.Guid iid, out nint ppv)
+    global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
     {
         ppv = global::System.IntPtr.Zero;
         if (IsOverridableInterface(iid) || typeof(global::WinRT.IInspectable).GUID == iid)
@@ -206,6 +266,29 @@ public sealed partial class ApplicationViewTransferContext : global::System.Runt
 [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
 public sealed partial class InputPane : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
 {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.ViewManagement.IInputPane> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::Windows.UI.ViewManagement.IInputPane _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native InputPane, and the interface views are built on first use.</summary>
+        internal InputPane(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.ViewManagement.IInputPane))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.ViewManagement.IInputPane>(CreateDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.UI.ViewManagement.IInputPane2), new global::System.Lazy<global::Windows.UI.ViewManagement.IInputPane2>(CreateInputPane2Interface) },
+                { typeof(global::Windows.UI.ViewManagement.IInputPaneControl), new global::System.Lazy<global::Windows.UI.ViewManagement.IInputPaneControl>(CreateInputPaneControlInterface) },
+            };
+        }
+
+        public static bool operator !=(InputPane x, InputPane y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
     /// <summary>
     /// Resolves the native keyboard pane pointer with the same _inner-then-NativeObject rule.
     /// </summary>
@@ -252,7 +335,7 @@ public sealed partial class InputPane : global::System.Runtime.InteropServices.I
     /// Query handling matches the other classes and does not depend on which secondary interfaces
     /// have been created.
     /// </summary>
-    global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref System.Guid iid, out nint ppv)
+    global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
     {
         ppv = global::System.IntPtr.Zero;
         if (IsOverridableInterface(iid) || typeof(global::WinRT.IInspectable).GUID == iid)
@@ -293,6 +376,25 @@ public sealed partial class InputPane : global::System.Runtime.InteropServices.I
 [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
 public sealed partial class InputPaneVisibilityEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
 {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.ViewManagement.IInputPaneVisibilityEventArgs> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::Windows.UI.ViewManagement.IInputPaneVisibilityEventArgs _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native InputPaneVisibilityEventArgs, and the interface views are built on first use.</summary>
+        internal InputPaneVisibilityEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.ViewManagement.IInputPaneVisibilityEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.ViewManagement.IInputPaneVisibilityEventArgs>(CreateDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
+        }
+
+        public static bool operator !=(InputPaneVisibilityEventArgs x, InputPaneVisibilityEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
     /// <summary>
     /// Same _inner-then-NativeObject pointer rule, which the equality and hashing below depend on.
     /// </summary>
@@ -308,7 +410,7 @@ public sealed partial class InputPaneVisibilityEventArgs : global::System.Runtim
     /// Same query rules as the other classes; interfaces are resolved only against the native event
     /// arguments.
     /// </summary>
-    global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref System.Guid iid, out nint ppv)
+    global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
     {
         ppv = global::System.IntPtr.Zero;
         if (IsOverridableInterface(iid) || typeof(global::WinRT.IInspectable).GUID == iid)

@@ -16,6 +16,28 @@ namespace Windows.UI.WindowManagement
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.18362.0")]
     public sealed partial class AppWindowFrame : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.WindowManagement.IAppWindowFrame> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::Windows.UI.WindowManagement.IAppWindowFrame _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native AppWindowFrame, and the interface views are built on first use.</summary>
+        internal AppWindowFrame(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.WindowManagement.IAppWindowFrame))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.WindowManagement.IAppWindowFrame>(mmv);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.UI.WindowManagement.IAppWindowFrameStyle), new global::System.Lazy<global::Windows.UI.WindowManagement.IAppWindowFrameStyle>(mmw) },
+            };
+        }
+
+        public static bool operator !=(AppWindowFrame x, AppWindowFrame y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private nint ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
         public static AppWindowFrame FromAbi(nint thisPtr) => thisPtr == global::System.IntPtr.Zero ? null : MarshalInspectable<AppWindowFrame>.FromAbi(thisPtr);
         /// <summary>

@@ -15,6 +15,34 @@ namespace Windows.UI.WindowManagement
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.18362.0")]
     public partial class AppWindowPresentationConfiguration : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.WindowManagement.IAppWindowPresentationConfiguration> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::Windows.UI.WindowManagement.IAppWindowPresentationConfiguration _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native AppWindowPresentationConfiguration, and the interface views are built on first use.</summary>
+        internal AppWindowPresentationConfiguration(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.WindowManagement.IAppWindowPresentationConfiguration))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.WindowManagement.IAppWindowPresentationConfiguration>(mmy);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
+        }
+
+        /// <summary>
+        /// The base of a derived runtime class: the derived class keeps the object reference, which
+        /// NativeObject finds through its [ObjectReferenceWrapper] field.
+        /// </summary>
+        protected internal AppWindowPresentationConfiguration(global::WinRT.DerivedComposed _)
+        {
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.WindowManagement.IAppWindowPresentationConfiguration>(() => (global::Windows.UI.WindowManagement.IAppWindowPresentationConfiguration)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.WindowManagement.IAppWindowPresentationConfiguration), ((global::WinRT.IWinRTObject)this).NativeObject));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
+        }
+
+        public static bool operator !=(AppWindowPresentationConfiguration x, AppWindowPresentationConfiguration y) => !(x == y);
+
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private nint ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
         public static AppWindowPresentationConfiguration FromAbi(nint thisPtr) => thisPtr == global::System.IntPtr.Zero ? null : MarshalInspectable<AppWindowPresentationConfiguration>.FromAbi(thisPtr);
         /// <summary>

@@ -16,6 +16,16 @@ namespace Windows.UI.WindowManagement
   [global::WinRT.ObjectReferenceWrapper(nameof(_inner))]
   [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 0x80000)] [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.18362.0")] public sealed partial class CompactOverlayPresentationConfiguration : global::Windows.UI.WindowManagement.AppWindowPresentationConfiguration, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
   {
+        private global::WinRT.IObjectReference _inner = null;
+
+        private readonly global::System.Lazy<global::Windows.UI.WindowManagement.ICompactOverlayPresentationConfiguration> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        public static bool operator !=(CompactOverlayPresentationConfiguration x, CompactOverlayPresentationConfiguration y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
     /// <summary>
     /// Native pointer used as this wrapper's identity: the pointer held in _inner when that is set,
     /// otherwise the pointer of the reference that IWinRTObject.NativeObject returns. Equality and
@@ -115,6 +125,16 @@ namespace Windows.UI.WindowManagement
   [global::WinRT.ObjectReferenceWrapper(nameof(_inner))]
   [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 0x80000)] [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.18362.0")] public sealed partial class DefaultPresentationConfiguration : global::Windows.UI.WindowManagement.AppWindowPresentationConfiguration, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
   {
+        private global::WinRT.IObjectReference _inner = null;
+
+        private readonly global::System.Lazy<global::Windows.UI.WindowManagement.IDefaultPresentationConfiguration> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        public static bool operator !=(DefaultPresentationConfiguration x, DefaultPresentationConfiguration y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
     /// <summary>
     /// Same identity rule as the other wrappers: _inner's pointer when set, otherwise
     /// NativeObject's.
@@ -180,6 +200,21 @@ namespace Windows.UI.WindowManagement
   [global::WinRT.ObjectReferenceWrapper(nameof(_inner))]
   [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 0x80000)] [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.18362.0")] public sealed partial class DisplayRegion : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
   {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native DisplayRegion, and the interface views are built on first use.</summary>
+        internal DisplayRegion(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
+        }
+
+        public static bool operator !=(DisplayRegion x, DisplayRegion y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
     /// <summary>
     /// Instances are reached from a native pointer through FromAbi; ThisPtr is the identity for ==,
     /// Equals and GetHashCode.
@@ -223,6 +258,16 @@ namespace Windows.UI.WindowManagement
   [global::WinRT.ObjectReferenceWrapper(nameof(_inner))]
   [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 0x80000)] [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.18362.0")] public sealed partial class FullScreenPresentationConfiguration : global::Windows.UI.WindowManagement.AppWindowPresentationConfiguration, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
   {
+        private global::WinRT.IObjectReference _inner = null;
+
+        private readonly global::System.Lazy<global::Windows.UI.WindowManagement.IFullScreenPresentationConfiguration> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        public static bool operator !=(FullScreenPresentationConfiguration x, FullScreenPresentationConfiguration y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
     /// <summary>
     /// Identity pointer: _inner's when set, otherwise NativeObject's.
     /// </summary>
@@ -283,6 +328,21 @@ namespace Windows.UI.WindowManagement
   [global::WinRT.ObjectReferenceWrapper(nameof(_inner))]
   [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 0x80000)] [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.18362.0")] public sealed partial class WindowingEnvironment : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
   {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native WindowingEnvironment, and the interface views are built on first use.</summary>
+        internal WindowingEnvironment(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
+        }
+
+        public static bool operator !=(WindowingEnvironment x, WindowingEnvironment y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
     /// <summary>
     /// Reached only through FromAbi or the marshaler; ThisPtr is its identity.
     /// </summary>
@@ -323,6 +383,21 @@ namespace Windows.UI.WindowManagement
   [global::WinRT.ObjectReferenceWrapper(nameof(_inner))]
   [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 0x80000)] [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.18362.0")] public sealed partial class WindowingEnvironmentAddedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
   {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native WindowingEnvironmentAddedEventArgs, and the interface views are built on first use.</summary>
+        internal WindowingEnvironmentAddedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
+        }
+
+        public static bool operator !=(WindowingEnvironmentAddedEventArgs x, WindowingEnvironmentAddedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
     /// <summary>
     /// Identity pointer for the event-argument wrapper.
     /// </summary>
@@ -363,6 +438,21 @@ namespace Windows.UI.WindowManagement
   [global::WinRT.ObjectReferenceWrapper(nameof(_inner))]
   [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 0x80000)] [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.18362.0")] public sealed partial class WindowingEnvironmentChangedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
   {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native WindowingEnvironmentChangedEventArgs, and the interface views are built on first use.</summary>
+        internal WindowingEnvironmentChangedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
+        }
+
+        public static bool operator !=(WindowingEnvironmentChangedEventArgs x, WindowingEnvironmentChangedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
     /// <summary>
     /// Identity pointer for this event-argument wrapper.
     /// </summary>
@@ -403,6 +493,21 @@ namespace Windows.UI.WindowManagement
   [global::WinRT.ObjectReferenceWrapper(nameof(_inner))]
   [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 0x80000)] [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.18362.0")] public sealed partial class WindowingEnvironmentRemovedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
   {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native WindowingEnvironmentRemovedEventArgs, and the interface views are built on first use.</summary>
+        internal WindowingEnvironmentRemovedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
+        }
+
+        public static bool operator !=(WindowingEnvironmentRemovedEventArgs x, WindowingEnvironmentRemovedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
     /// <summary>
     /// Identity pointer for this event-argument wrapper.
     /// </summary>

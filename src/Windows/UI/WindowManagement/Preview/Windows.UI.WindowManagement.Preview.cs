@@ -11,6 +11,21 @@ namespace Windows.UI.WindowManagement.Preview
   [global::WinRT.ObjectReferenceWrapper(nameof(_inner))]
   [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 0x80000)] [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.18362.0")] public sealed partial class WindowManagementPreview : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
   {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native WindowManagementPreview, and the interface views are built on first use.</summary>
+        internal WindowManagementPreview(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
+        }
+
+        public static bool operator !=(WindowManagementPreview x, WindowManagementPreview y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
     private nint ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
     public static global::Windows.UI.WindowManagement.Preview.WindowManagementPreview FromAbi(nint thisPtr) => thisPtr == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<WindowManagementPreview>.FromAbi(thisPtr);
     /// <summary>

@@ -1,0 +1,7 @@
+namespace Windows.UI.Shell
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    internal interface ITaskbarManager
+    {
+    }
+}

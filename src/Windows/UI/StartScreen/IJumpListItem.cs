@@ -1,0 +1,7 @@
+namespace Windows.UI.StartScreen
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    internal interface IJumpListItem
+    {
+    }
+}

@@ -1,0 +1,8 @@
+namespace Windows.UI.ViewManagement
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    internal interface IInputPaneControl
+    {
+        bool Visible { get; set; }
+    }
+}

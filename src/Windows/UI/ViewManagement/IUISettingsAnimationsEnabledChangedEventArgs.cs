@@ -1,0 +1,7 @@
+namespace Windows.UI.ViewManagement
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    internal interface IUISettingsAnimationsEnabledChangedEventArgs
+    {
+    }
+}

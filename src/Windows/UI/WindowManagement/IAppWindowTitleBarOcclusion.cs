@@ -1,0 +1,7 @@
+namespace Windows.UI.WindowManagement
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    internal interface IAppWindowTitleBarOcclusion
+    {
+    }
+}
