@@ -6,7 +6,9 @@ using Windows.System;
 using Windows.System.Diagnostics;
 using Windows.UI.ApplicationSettings;
 using Windows.UI;
+using Windows.UI.Core;
 using Windows.UI.Popups;
+using Windows.UI.Text;
 using Windows.UI.StartScreen;
 using Windows.UI.ViewManagement;
 using WinRT;
@@ -72,6 +74,20 @@ namespace Windows.Tests
         private static int RemoveHandler(IntPtr thisPtr, EventRegistrationToken token)
         {
             Record(thisPtr, "remove", token.Value);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetString(IntPtr thisPtr, IntPtr* value)
+        {
+            *value = MarshalString.FromManaged((string)Record(thisPtr, "get"));
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int NoArguments(IntPtr thisPtr)
+        {
+            Record(thisPtr, "call");
             return 0;
         }
 
@@ -187,6 +203,37 @@ namespace Windows.Tests
             Assert.Equal(new[] { "GetColorValue(Accent)", "add()", "remove(42)" }, native.Calls);
             Assert.Single(raised);
             Assert.Same(settings, raised[0].Item1);
+        }
+
+        [Fact]
+        public void AcceleratorKeyArgsAreMarkedHandledAndReadTheirDeviceThroughTheirOwnInterfaces()
+        {
+            var native = new NativeObject("Windows.UI.Core.AcceleratorKeyEventArgs").Implement<IAcceleratorKeyEventArgs>()
+                .Implement<ICoreWindowEventArgs>(IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, byte, int>)&SetBool)
+                .Implement<IAcceleratorKeyEventArgs2>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetString);
+            native.Results["get"] = "HID#keyboard";
+
+            var args = MarshalInspectable<AcceleratorKeyEventArgs>.FromAbi(native.Identity);
+            args.Handled = true;
+
+            Assert.Equal("HID#keyboard", args.DeviceId);
+            Assert.Equal(new[] { "put(1)", "get()" }, native.Calls);
+        }
+
+        [Fact]
+        public void RichEditDocumentHandsBackItsMathTextAndClearsItsHistory()
+        {
+            var native = new NativeObject("Windows.UI.Text.RichEditTextDocument").Implement<ITextDocument>()
+                .Implement<ITextDocument3>((IntPtr)(delegate* unmanaged<IntPtr, int>)&NoArguments)
+                .Implement<ITextDocument4>(IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetString);
+            native.Results["get"] = "x^2";
+
+            var document = MarshalInspectable<RichEditTextDocument>.FromAbi(native.Identity);
+            document.GetMath(out var math);
+            document.ClearUndoRedoHistory();
+
+            Assert.Equal("x^2", math);
+            Assert.Equal(new[] { "get()", "call()" }, native.Calls);
         }
 
         [Fact]

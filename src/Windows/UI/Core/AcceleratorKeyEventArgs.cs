@@ -17,6 +17,29 @@ namespace Windows.UI.Core
     [global::System.Runtime.Versioning.SupportedOSPlatformAttribute("Windows10.0.10240.0")]
     public sealed partial class AcceleratorKeyEventArgs : global::Windows.UI.Core.ICoreWindowEventArgs, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Core.IAcceleratorKeyEventArgs> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::Windows.UI.Core.IAcceleratorKeyEventArgs _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native AcceleratorKeyEventArgs, and the interface views are built on first use.</summary>
+        internal AcceleratorKeyEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Core.IAcceleratorKeyEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Core.IAcceleratorKeyEventArgs>(CreateAcceleratorKeyEventArgs);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.UI.Core.ICoreWindowEventArgs), new global::System.Lazy<global::Windows.UI.Core.ICoreWindowEventArgs>(CreateCoreWindowEventArgs) },
+                { typeof(global::Windows.UI.Core.IAcceleratorKeyEventArgs2), new global::System.Lazy<global::Windows.UI.Core.IAcceleratorKeyEventArgs2>(CreateAcceleratorKeyEventArgs2) },
+            };
+        }
+
+        public static bool operator !=(AcceleratorKeyEventArgs x, AcceleratorKeyEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// _inner is used when it is not null; otherwise the pointer comes from the IWinRTObject
         /// native object.

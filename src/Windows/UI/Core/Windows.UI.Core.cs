@@ -22,6 +22,28 @@ namespace Windows.UI.Core
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Core.IWindowActivatedEventArgs> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::Windows.UI.Core.IWindowActivatedEventArgs _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native WindowActivatedEventArgs, and the interface views are built on first use.</summary>
+        internal WindowActivatedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Core.IWindowActivatedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Core.IWindowActivatedEventArgs>(nhu);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.UI.Core.ICoreWindowEventArgs), new global::System.Lazy<global::Windows.UI.Core.ICoreWindowEventArgs>(nhv) },
+            };
+        }
+
+        public static bool operator !=(WindowActivatedEventArgs x, WindowActivatedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Identity pointer used by equality and hashing. It is the pointer held by _inner when
         /// that is set, otherwise the one held by the object reference the runtime tracks for this
@@ -120,6 +142,28 @@ namespace Windows.UI.Core
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Core.IWindowSizeChangedEventArgs> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::Windows.UI.Core.IWindowSizeChangedEventArgs _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native WindowSizeChangedEventArgs, and the interface views are built on first use.</summary>
+        internal WindowSizeChangedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Core.IWindowSizeChangedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Core.IWindowSizeChangedEventArgs>(nhw);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.UI.Core.ICoreWindowEventArgs), new global::System.Lazy<global::Windows.UI.Core.ICoreWindowEventArgs>(nhx) },
+            };
+        }
+
+        public static bool operator !=(WindowSizeChangedEventArgs x, WindowSizeChangedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Same rule as in the activated-event wrapper: _inner first, then the runtime-tracked
         /// reference.

@@ -16,6 +16,26 @@ namespace Windows.UI.Text
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.15063.0")]
     public sealed partial class RichEditTextDocument : global::Windows.UI.Text.ITextDocument, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native RichEditTextDocument, and the interface views are built on first use.</summary>
+        internal RichEditTextDocument(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.UI.Text.ITextDocument2), new global::System.Lazy<global::Windows.UI.Text.ITextDocument2>(() => (global::Windows.UI.Text.ITextDocument2)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Text.ITextDocument2), _inner)) },
+                { typeof(global::Windows.UI.Text.ITextDocument3), new global::System.Lazy<global::Windows.UI.Text.ITextDocument3>(() => (global::Windows.UI.Text.ITextDocument3)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Text.ITextDocument3), _inner)) },
+                { typeof(global::Windows.UI.Text.ITextDocument4), new global::System.Lazy<global::Windows.UI.Text.ITextDocument4>(() => (global::Windows.UI.Text.ITextDocument4)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Text.ITextDocument4), _inner)) },
+            };
+        }
+
+        public static bool operator !=(RichEditTextDocument x, RichEditTextDocument y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Identity source for ==, Equals and GetHashCode: _inner's pointer when present, otherwise
         /// the IWinRTObject NativeObject pointer.

@@ -14,6 +14,24 @@ namespace Windows.UI.Text
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.17134.0")]
     public sealed partial class RichEditTextRange : global::Windows.UI.Text.ITextRange, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native RichEditTextRange, and the interface views are built on first use.</summary>
+        internal RichEditTextRange(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.UI.Text.IRichEditTextRange), new global::System.Lazy<global::Windows.UI.Text.IRichEditTextRange>(() => (global::Windows.UI.Text.IRichEditTextRange)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Text.IRichEditTextRange), _inner)) },
+            };
+        }
+
+        public static bool operator !=(RichEditTextRange x, RichEditTextRange y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// When _inner is null the pointer comes from NativeObject, so identity still works for
         /// wrappers without _inner.

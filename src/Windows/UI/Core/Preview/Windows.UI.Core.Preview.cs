@@ -21,6 +21,25 @@ namespace Windows.UI.Core.Preview
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Core.Preview.ICoreAppWindowPreview> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::Windows.UI.Core.Preview.ICoreAppWindowPreview _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native CoreAppWindowPreview, and the interface views are built on first use.</summary>
+        internal CoreAppWindowPreview(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Core.Preview.ICoreAppWindowPreview))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Core.Preview.ICoreAppWindowPreview>(nhy);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
+        }
+
+        public static bool operator !=(CoreAppWindowPreview x, CoreAppWindowPreview y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Pointer that stands for this wrapper's identity. It comes from _inner when present,
         /// otherwise from the reference the runtime holds for this object.
@@ -96,6 +115,25 @@ namespace Windows.UI.Core.Preview
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Core.Preview.ISystemNavigationCloseRequestedPreviewEventArgs> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::Windows.UI.Core.Preview.ISystemNavigationCloseRequestedPreviewEventArgs _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native SystemNavigationCloseRequestedPreviewEventArgs, and the interface views are built on first use.</summary>
+        internal SystemNavigationCloseRequestedPreviewEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Core.Preview.ISystemNavigationCloseRequestedPreviewEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Core.Preview.ISystemNavigationCloseRequestedPreviewEventArgs>(nhz);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
+        }
+
+        public static bool operator !=(SystemNavigationCloseRequestedPreviewEventArgs x, SystemNavigationCloseRequestedPreviewEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Chooses _inner when set and otherwise falls back to the runtime-tracked native
         /// reference; equality and hashing both depend on this value.
@@ -162,6 +200,25 @@ namespace Windows.UI.Core.Preview
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Core.Preview.ISystemNavigationManagerPreview> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::Windows.UI.Core.Preview.ISystemNavigationManagerPreview _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native SystemNavigationManagerPreview, and the interface views are built on first use.</summary>
+        internal SystemNavigationManagerPreview(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Core.Preview.ISystemNavigationManagerPreview))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Core.Preview.ISystemNavigationManagerPreview>(nia);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
+        }
+
+        public static bool operator !=(SystemNavigationManagerPreview x, SystemNavigationManagerPreview y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// The identity pointer for the manager wrapper, taken from _inner first and then from the
         /// runtime-tracked reference.

@@ -15,6 +15,24 @@ namespace Windows.UI.Text.Core
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class CoreTextEditContext : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native CoreTextEditContext, and the interface views are built on first use.</summary>
+        internal CoreTextEditContext(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.UI.Text.Core.ICoreTextEditContext2), new global::System.Lazy<global::Windows.UI.Text.Core.ICoreTextEditContext2>(() => (global::Windows.UI.Text.Core.ICoreTextEditContext2)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Text.Core.ICoreTextEditContext2), _inner)) },
+            };
+        }
+
+        public static bool operator !=(CoreTextEditContext x, CoreTextEditContext y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// All identity checks hinge on this pointer; it comes from _inner when set, else from
         /// NativeObject.

@@ -1,0 +1,7 @@
+namespace Windows.UI.Text.Core
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    internal interface ICoreTextLayoutRequest
+    {
+    }
+}
