@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using Windows.Foundation;
+using Windows.Graphics.Printing.OptionDetails;
+using Windows.Graphics.Printing.PrintTicket;
 using Windows.System;
 using Windows.System.Diagnostics;
 using Windows.UI.ApplicationSettings;
@@ -16,6 +18,14 @@ using Xunit;
 
 namespace Windows.Tests
 {
+    /// <summary>A print ticket feature as an app implements it, for the print system to set and read.</summary>
+    internal sealed class ManagedPrintTicketFeature : IPrintTicketFeature
+    {
+        public List<PrintTicketOption> Selected { get; } = new List<PrintTicketOption>();
+        public PrintTicketFeatureSelectionType SelectionType => PrintTicketFeatureSelectionType.PickMany;
+        public void SetSelectedOption(PrintTicketOption value) => Selected.Add(value ?? throw new ArgumentNullException(nameof(value)));
+    }
+
     public unsafe class GraphicsUiShellTests
     {
         private static object Record(IntPtr thisPtr, string name, params object[] args) => NativeObject.Record(thisPtr, name, args);
@@ -234,6 +244,45 @@ namespace Windows.Tests
 
             Assert.Equal("x^2", math);
             Assert.Equal(new[] { "get()", "call()" }, native.Calls);
+        }
+
+        [Fact]
+        public void MediaTypeOptionSetsItsTextThroughItsOwnInterfaceAndReadsItsItemsThroughTheItemList()
+        {
+            var items = new NativeObject().Implement<IReadOnlyList<object>>();
+            var native = new NativeObject("Windows.Graphics.Printing.OptionDetails.PrintMediaTypeOptionDetails").Implement<IPrintOptionDetails>()
+                .Implement<IPrintMediaTypeOptionDetails>(IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&SetString)
+                .Implement<IPrintItemListOptionDetails>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&ReturnObject);
+            native.Results["Call"] = items;
+
+            var option = MarshalInspectable<PrintMediaTypeOptionDetails>.FromAbi(native.Identity);
+            option.Description = "Glossy photo paper";
+            var list = option.Items;
+
+            Assert.Equal(new[] { "put(Glossy photo paper)", "Call()" }, native.Calls);
+            Assert.Equal(items.Identity, Unknown.Identity(((IWinRTObject)list).NativeObject.ThisPtr));
+        }
+
+        [Fact]
+        public void PrintSystemSetsAndReadsAnAppsTicketFeatureThroughTheVtableTheProjectBuilds()
+        {
+            var feature = new ManagedPrintTicketFeature();
+            var unknown = ComWrappersSupport.CreateCCWForObject(feature);
+            Assert.Equal(0, Marshal.QueryInterface(unknown, GuidGenerator.GetIID(typeof(IPrintTicketFeature).GetHelperType()), out var ptr));
+            Marshal.Release(unknown);
+            var option = new NativeObject("Windows.Graphics.Printing.PrintTicket.PrintTicketOption").Implement<IPrintTicketOption>();
+
+            int set = ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)(*(IntPtr**)ptr)[13])(ptr, option[NativeObject.IID<IPrintTicketOption>()]);
+            int failed = ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)(*(IntPtr**)ptr)[13])(ptr, IntPtr.Zero);
+            PrintTicketFeatureSelectionType type;
+            int read = ((delegate* unmanaged[Stdcall]<IntPtr, PrintTicketFeatureSelectionType*, int>)(*(IntPtr**)ptr)[14])(ptr, &type);
+            Marshal.Release(ptr);
+
+            Assert.Equal(0, set);
+            Assert.Equal(unchecked((int)0x80004003), failed);
+            Assert.Equal(0, read);
+            Assert.Equal(PrintTicketFeatureSelectionType.PickMany, type);
+            Assert.Equal(option.Identity, Unknown.Identity(((IWinRTObject)Assert.Single(feature.Selected)).NativeObject.ThisPtr));
         }
 
         [Fact]

@@ -15,6 +15,27 @@ namespace Windows.Graphics.Printing.OptionDetails
     [global::System.Runtime.Versioning.SupportedOSPlatformAttribute("Windows10.0.17134.0")]
     public sealed partial class PrintCustomToggleOptionDetails : global::Windows.Graphics.Printing.OptionDetails.IPrintOptionDetails, global::Windows.Graphics.Printing.OptionDetails.IPrintCustomOptionDetails, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IPrintOptionDetails> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private IPrintOptionDetails _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native PrintCustomToggleOptionDetails, and the interface views are built on first use.</summary>
+        internal PrintCustomToggleOptionDetails(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IPrintOptionDetails))));
+            _defaultLazy = new global::System.Lazy<IPrintOptionDetails>(qdo);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(Windows.Graphics.Printing.OptionDetails.IPrintCustomOptionDetails), new global::System.Lazy<Windows.Graphics.Printing.OptionDetails.IPrintCustomOptionDetails>(qdp) },
+                { typeof(Windows.Graphics.Printing.OptionDetails.IPrintCustomToggleOptionDetails), new global::System.Lazy<Windows.Graphics.Printing.OptionDetails.IPrintCustomToggleOptionDetails>(qdq) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Uses the pointer held by _inner when there is one and falls back to NativeObject
         /// otherwise, so equality and hashing always compare native identities.

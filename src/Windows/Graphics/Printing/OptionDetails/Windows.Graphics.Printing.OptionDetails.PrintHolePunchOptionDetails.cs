@@ -15,6 +15,27 @@ namespace Windows.Graphics.Printing.OptionDetails
     [global::System.Runtime.Versioning.SupportedOSPlatformAttribute("Windows10.0.10240.0")]
     public sealed partial class PrintHolePunchOptionDetails : global::Windows.Graphics.Printing.OptionDetails.IPrintOptionDetails, global::Windows.Graphics.Printing.OptionDetails.IPrintItemListOptionDetails, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IPrintOptionDetails> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private IPrintOptionDetails _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native PrintHolePunchOptionDetails, and the interface views are built on first use.</summary>
+        internal PrintHolePunchOptionDetails(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IPrintOptionDetails))));
+            _defaultLazy = new global::System.Lazy<IPrintOptionDetails>(qdu);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(Windows.Graphics.Printing.OptionDetails.IPrintItemListOptionDetails), new global::System.Lazy<Windows.Graphics.Printing.OptionDetails.IPrintItemListOptionDetails>(qdv) },
+                { typeof(Windows.Graphics.Printing.OptionDetails.IPrintHolePunchOptionDetails), new global::System.Lazy<Windows.Graphics.Printing.OptionDetails.IPrintHolePunchOptionDetails>(qdw) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Picks _inner's pointer if present, else the pointer of NativeObject; ==, Equals and
         /// GetHashCode all depend on it.

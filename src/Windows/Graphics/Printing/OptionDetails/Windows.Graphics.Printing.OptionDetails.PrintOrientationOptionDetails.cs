@@ -15,6 +15,27 @@ namespace Windows.Graphics.Printing.OptionDetails
     [global::System.Runtime.Versioning.SupportedOSPlatformAttribute("Windows10.0.10240.0")]
     public sealed partial class PrintOrientationOptionDetails : global::Windows.Graphics.Printing.OptionDetails.IPrintOptionDetails, global::Windows.Graphics.Printing.OptionDetails.IPrintItemListOptionDetails, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IPrintOptionDetails> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private IPrintOptionDetails _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native PrintOrientationOptionDetails, and the interface views are built on first use.</summary>
+        internal PrintOrientationOptionDetails(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IPrintOptionDetails))));
+            _defaultLazy = new global::System.Lazy<IPrintOptionDetails>(qed);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(Windows.Graphics.Printing.OptionDetails.IPrintItemListOptionDetails), new global::System.Lazy<Windows.Graphics.Printing.OptionDetails.IPrintItemListOptionDetails>(qee) },
+                { typeof(Windows.Graphics.Printing.OptionDetails.IPrintOrientationOptionDetails), new global::System.Lazy<Windows.Graphics.Printing.OptionDetails.IPrintOrientationOptionDetails>(qef) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Returns _inner's pointer when _inner is not null, otherwise NativeObject's pointer; all
         /// comparison and hashing depend on it.

@@ -13,6 +13,21 @@ namespace Windows.Graphics.Printing.PrintTicket
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.16299.0")]
     public sealed partial class PrintTicketCapabilities : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native PrintTicketCapabilities, and the interface views are built on first use.</summary>
+        internal PrintTicketCapabilities(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
+        }
+
+        public static bool operator !=(PrintTicketCapabilities x, PrintTicketCapabilities y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// _inner takes priority; NativeObject supplies the pointer only when _inner is null.
         /// </summary>

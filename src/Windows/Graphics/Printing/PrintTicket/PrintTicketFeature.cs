@@ -14,6 +14,21 @@ namespace Windows.Graphics.Printing.PrintTicket
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.16299.0")]
     public sealed partial class PrintTicketFeature : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native PrintTicketFeature, and the interface views are built on first use.</summary>
+        internal PrintTicketFeature(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
+        }
+
+        public static bool operator !=(PrintTicketFeature x, PrintTicketFeature y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// _inner's pointer is preferred over the NativeObject one.
         /// </summary>

@@ -13,6 +13,21 @@ namespace Windows.Graphics.Printing.Workflow
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.16299.0")]
     public sealed partial class PrintWorkflowSubmittedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native PrintWorkflowSubmittedEventArgs, and the interface views are built on first use.</summary>
+        internal PrintWorkflowSubmittedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
+        }
+
+        public static bool operator !=(PrintWorkflowSubmittedEventArgs x, PrintWorkflowSubmittedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Reads _inner when it is set and falls back to the NativeObject pointer only when _inner
         /// is null.

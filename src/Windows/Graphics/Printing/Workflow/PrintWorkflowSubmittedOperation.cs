@@ -13,6 +13,21 @@ namespace Windows.Graphics.Printing.Workflow
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.16299.0")]
     public sealed partial class PrintWorkflowSubmittedOperation : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native PrintWorkflowSubmittedOperation, and the interface views are built on first use.</summary>
+        internal PrintWorkflowSubmittedOperation(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
+        }
+
+        public static bool operator !=(PrintWorkflowSubmittedOperation x, PrintWorkflowSubmittedOperation y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private nint ThisPtr => (_inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr);
         /// <summary>
         /// Example: if both sides are null, both map to IntPtr.Zero and the result is true.

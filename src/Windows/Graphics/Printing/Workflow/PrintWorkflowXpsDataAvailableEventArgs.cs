@@ -13,6 +13,21 @@ namespace Windows.Graphics.Printing.Workflow
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.16299.0")]
     public sealed partial class PrintWorkflowXpsDataAvailableEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native PrintWorkflowXpsDataAvailableEventArgs, and the interface views are built on first use.</summary>
+        internal PrintWorkflowXpsDataAvailableEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
+        }
+
+        public static bool operator !=(PrintWorkflowXpsDataAvailableEventArgs x, PrintWorkflowXpsDataAvailableEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private nint ThisPtr => (_inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr);
         /// <summary>
         /// Two wrappers are equal exactly when their native pointers match; null on either side is

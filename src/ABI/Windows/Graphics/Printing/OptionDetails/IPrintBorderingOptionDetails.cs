@@ -17,6 +17,21 @@ namespace ABI.Windows.Graphics.Printing.OptionDetails
     internal unsafe interface IPrintBorderingOptionDetails : global::Windows.Graphics.Printing.OptionDetails.IPrintBorderingOptionDetails
     {
         public static IntPtr AbiToProjectionVftablePtr;
+
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IPrintBorderingOptionDetails's members in order,
+        /// each entry point at slot 6 + the index its name gives. Slots of members with no entry point
+        /// here stay empty.
+        /// </summary>
+        static unsafe IPrintBorderingOptionDetails()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IPrintBorderingOptionDetails), sizeof(global::System.IntPtr) * (6 + 3));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (global::System.IntPtr*)AbiToProjectionVftablePtr;
+            slots[6 + 0] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_put_WarningText_0;
+            slots[6 + 2] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_put_Description_2;
+        }
+
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_put_Description_2(IntPtr thisPtr, IntPtr value)
         {

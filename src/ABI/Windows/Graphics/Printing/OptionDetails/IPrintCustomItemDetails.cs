@@ -16,6 +16,20 @@ namespace ABI.Windows.Graphics.Printing.OptionDetails
     internal unsafe interface IPrintCustomItemDetails : global::Windows.Graphics.Printing.OptionDetails.IPrintCustomItemDetails
     {
         public static IntPtr AbiToProjectionVftablePtr;
+
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IPrintCustomItemDetails's members in order,
+        /// each entry point at slot 6 + the index its name gives. Slots of members with no entry point
+        /// here stay empty.
+        /// </summary>
+        static unsafe IPrintCustomItemDetails()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IPrintCustomItemDetails), sizeof(global::System.IntPtr) * (6 + 2));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (global::System.IntPtr*)AbiToProjectionVftablePtr;
+            slots[6 + 1] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_put_ItemDisplayName_1;
+        }
+
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_put_ItemDisplayName_1(IntPtr thisPtr, IntPtr value)
         {

@@ -17,6 +17,21 @@ namespace ABI.Windows.Graphics.Printing.PrintTicket
     internal unsafe interface IPrintTicketFeature : global::Windows.Graphics.Printing.PrintTicket.IPrintTicketFeature
     {
         public static IntPtr AbiToProjectionVftablePtr;
+
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IPrintTicketFeature's members in order,
+        /// each entry point at slot 6 + the index its name gives. Slots of members with no entry point
+        /// here stay empty.
+        /// </summary>
+        static unsafe IPrintTicketFeature()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IPrintTicketFeature), sizeof(global::System.IntPtr) * (6 + 9));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (global::System.IntPtr*)AbiToProjectionVftablePtr;
+            slots[6 + 7] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_SetSelectedOption_7;
+            slots[6 + 8] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, global::Windows.Graphics.Printing.PrintTicket.PrintTicketFeatureSelectionType*, int>)&Do_Abi_get_SelectionType_8;
+        }
+
         /// <summary>
         /// Stdcall and UnmanagedCallersOnly mean this is reached only through a native function
         /// pointer and cannot be called directly from managed code.

@@ -17,6 +17,22 @@ namespace ABI.Windows.Graphics.Printing.PrintTicket
     internal unsafe interface IPrintTicketParameterDefinition : global::Windows.Graphics.Printing.PrintTicket.IPrintTicketParameterDefinition
     {
         public static IntPtr AbiToProjectionVftablePtr;
+
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IPrintTicketParameterDefinition's members in order,
+        /// each entry point at slot 6 + the index its name gives. Slots of members with no entry point
+        /// here stay empty.
+        /// </summary>
+        static unsafe IPrintTicketParameterDefinition()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IPrintTicketParameterDefinition), sizeof(global::System.IntPtr) * (6 + 7));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (global::System.IntPtr*)AbiToProjectionVftablePtr;
+            slots[6 + 3] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, global::Windows.Graphics.Printing.PrintTicket.PrintTicketParameterDataType*, int>)&Do_Abi_get_DataType_3;
+            slots[6 + 5] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, int*, int>)&Do_Abi_get_RangeMin_5;
+            slots[6 + 6] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, int*, int>)&Do_Abi_get_RangeMax_6;
+        }
+
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private unsafe static int Do_Abi_get_DataType_3(IntPtr thisPtr, global::Windows.Graphics.Printing.PrintTicket.PrintTicketParameterDataType* value)
         {

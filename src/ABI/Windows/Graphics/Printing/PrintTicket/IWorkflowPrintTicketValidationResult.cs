@@ -16,6 +16,20 @@ namespace ABI.Windows.Graphics.Printing.PrintTicket
     internal unsafe interface IWorkflowPrintTicketValidationResult : global::Windows.Graphics.Printing.PrintTicket.IWorkflowPrintTicketValidationResult
     {
         public static IntPtr AbiToProjectionVftablePtr;
+
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IWorkflowPrintTicketValidationResult's members in order,
+        /// each entry point at slot 6 + the index its name gives. Slots of members with no entry point
+        /// here stay empty.
+        /// </summary>
+        static unsafe IWorkflowPrintTicketValidationResult()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IWorkflowPrintTicketValidationResult), sizeof(global::System.IntPtr) * (6 + 1));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (global::System.IntPtr*)AbiToProjectionVftablePtr;
+            slots[6 + 0] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, byte*, int>)&Do_Abi_get_Validated_0;
+        }
+
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private unsafe static int Do_Abi_get_Validated_0(IntPtr thisPtr, byte* value)
         {

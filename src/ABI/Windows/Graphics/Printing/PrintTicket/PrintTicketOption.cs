@@ -14,6 +14,8 @@ namespace ABI.Windows.Graphics.Printing.PrintTicket
         /// A null reference returns IntPtr.Zero; otherwise MarshalInterfaceHelper&lt;object&gt;
         /// supplies the pointer.
         /// </summary>
+        public static global::Windows.Graphics.Printing.PrintTicket.PrintTicketOption FromAbi(IntPtr thisPtr) => MarshalInspectable<global::Windows.Graphics.Printing.PrintTicket.PrintTicketOption>.FromAbi(thisPtr);
+
         public static IntPtr GetAbi(IObjectReference value) => value is object ? MarshalInterfaceHelper<object>.GetAbi(value) : IntPtr.Zero;
 
         public static void DisposeMarshaler(IObjectReference value) => MarshalInspectable<object>.DisposeMarshaler(value);

@@ -14,6 +14,8 @@ namespace ABI.Windows.Graphics.Printing.PrintTicket
         /// Null gives IntPtr.Zero; any other reference is resolved to its native pointer by the
         /// helper.
         /// </summary>
+        public static global::Windows.Graphics.Printing.PrintTicket.PrintTicketValue FromAbi(IntPtr thisPtr) => MarshalInspectable<global::Windows.Graphics.Printing.PrintTicket.PrintTicketValue>.FromAbi(thisPtr);
+
         public static IntPtr GetAbi(IObjectReference value) => value is object ? MarshalInterfaceHelper<object>.GetAbi(value) : IntPtr.Zero;
 
         public static void DisposeMarshaler(IObjectReference value) => MarshalInspectable<object>.DisposeMarshaler(value);

@@ -1,0 +1,9 @@
+namespace Windows.Graphics.Printing.OptionDetails
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    internal interface IPrintCopiesOptionDetails
+    {
+        string WarningText { set; }
+        string Description { set; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace Windows.Graphics.Printing.OptionDetails
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    internal interface IPrintMediaSizeOptionDetails
+    {
+        string WarningText { get; set; }
+        string Description { get; set; }
+    }
+}

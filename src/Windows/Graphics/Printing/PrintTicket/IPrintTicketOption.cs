@@ -1,0 +1,7 @@
+namespace Windows.Graphics.Printing.PrintTicket
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    internal interface IPrintTicketOption
+    {
+    }
+}

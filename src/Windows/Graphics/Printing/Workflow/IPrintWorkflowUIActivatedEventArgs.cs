@@ -1,0 +1,7 @@
+namespace Windows.Graphics.Printing.Workflow
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    internal interface IPrintWorkflowUIActivatedEventArgs
+    {
+    }
+}
