@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using Windows.Foundation;
+using Windows.Graphics.Capture;
+using Windows.Graphics.Holographic;
 using Windows.Graphics.Printing.OptionDetails;
 using Windows.Graphics.Printing.PrintTicket;
 using Windows.System;
@@ -98,6 +100,27 @@ namespace Windows.Tests
         private static int NoArguments(IntPtr thisPtr)
         {
             Record(thisPtr, "call");
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int WaitWithHeadStart(IntPtr thisPtr, long ticks)
+        {
+            Record(thisPtr, "WaitForNextFrameReadyWithHeadStart", ticks);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int CreateMonitor(IntPtr thisPtr, uint maxQueuedReports, IntPtr* result)
+        {
+            *result = ((NativeObject)Record(thisPtr, "CreateFramePresentationMonitor", maxQueuedReports)).GetRef(Unknown.IID_IUnknown);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int CreateQuadLayer(IntPtr thisPtr, Size size, IntPtr* result)
+        {
+            *result = ((NativeObject)Record(thisPtr, "Create", size.Width, size.Height)).GetRef(Unknown.IID_IUnknown);
             return 0;
         }
 
@@ -283,6 +306,51 @@ namespace Windows.Tests
             Assert.Equal(0, read);
             Assert.Equal(PrintTicketFeatureSelectionType.PickMany, type);
             Assert.Equal(option.Identity, Unknown.Identity(((IWinRTObject)Assert.Single(feature.Selected)).NativeObject.ThisPtr));
+        }
+
+        [Fact]
+        public void HolographicSpaceWaitsWithItsHeadStartAndMakesAPresentationMonitor()
+        {
+            var monitor = new NativeObject("Windows.Graphics.Holographic.HolographicFramePresentationMonitor").Implement<IHolographicFramePresentationMonitor>();
+            var native = new NativeObject("Windows.Graphics.Holographic.HolographicSpace").Implement<IHolographicSpace>()
+                .Implement<IHolographicSpace2>(IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero,
+                    (IntPtr)(delegate* unmanaged<IntPtr, long, int>)&WaitWithHeadStart, (IntPtr)(delegate* unmanaged<IntPtr, uint, IntPtr*, int>)&CreateMonitor);
+            native.Results["CreateFramePresentationMonitor"] = monitor;
+
+            var space = MarshalInspectable<HolographicSpace>.FromAbi(native.Identity);
+            space.WaitForNextFrameReadyWithHeadStart(global::System.TimeSpan.FromMilliseconds(4));
+            var created = space.CreateFramePresentationMonitor(8u);
+
+            Assert.Equal(new[] { NativeObject.Call("WaitForNextFrameReadyWithHeadStart", 40000L), NativeObject.Call("CreateFramePresentationMonitor", 8u) }, native.Calls);
+            Assert.Equal(monitor.Identity, Unknown.Identity(((IWinRTObject)created).NativeObject.ThisPtr));
+        }
+
+        [Fact]
+        public void QuadLayerIsMadeByItsFactoryFromItsSize()
+        {
+            var native = new NativeObject("Windows.Graphics.Holographic.HolographicQuadLayer").Implement<IHolographicQuadLayer>();
+            var factory = NativeObject.Factory("Windows.Graphics.Holographic.HolographicQuadLayer").Implement(GuidGenerator.GetIID(typeof(HolographicQuadLayer._IHolographicQuadLayerFactory)),
+                (IntPtr)(delegate* unmanaged<IntPtr, Size, IntPtr*, int>)&CreateQuadLayer);
+            factory.Results["Create"] = native;
+
+            var layer = new HolographicQuadLayer(new Size { Width = 1280, Height = 720 });
+
+            Assert.Equal(NativeObject.Call("Create", 1280f, 720f), factory.Calls[^1]);
+            Assert.Same(layer, MarshalInspectable<object>.FromAbi(native.Identity));
+        }
+
+        [Fact]
+        public void CaptureSessionTurnsCursorCaptureOffAndClosesItsNativeSession()
+        {
+            var native = new NativeObject("Windows.Graphics.Capture.GraphicsCaptureSession").Implement<IGraphicsCaptureSession>()
+                .Implement<IGraphicsCaptureSession2>(IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, byte, int>)&SetBool)
+                .Implement<global::System.IDisposable>((IntPtr)(delegate* unmanaged<IntPtr, int>)&NoArguments);
+
+            var session = MarshalInspectable<GraphicsCaptureSession>.FromAbi(native.Identity);
+            session.IsCursorCaptureEnabled = false;
+            session.Dispose();
+
+            Assert.Equal(new[] { "put(0)", "call()" }, native.Calls);
         }
 
         [Fact]

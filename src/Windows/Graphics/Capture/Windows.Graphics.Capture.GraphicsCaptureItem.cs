@@ -18,6 +18,23 @@ namespace Windows.Graphics.Capture
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.17134.0")]
     public sealed partial class GraphicsCaptureItem : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Graphics.Capture.IGraphicsCaptureItem> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::Windows.Graphics.Capture.IGraphicsCaptureItem _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native GraphicsCaptureItem, and the interface views are built on first use.</summary>
+        internal GraphicsCaptureItem(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Graphics.Capture.IGraphicsCaptureItem))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Graphics.Capture.IGraphicsCaptureItem>(CreateDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Picks _inner when it is set, otherwise the native object behind IWinRTObject.
         /// </summary>

@@ -19,6 +19,27 @@ namespace Windows.Graphics.Capture
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.17134.0")]
     public sealed partial class GraphicsCaptureSession : global::System.IDisposable, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Graphics.Capture.IGraphicsCaptureSession> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::Windows.Graphics.Capture.IGraphicsCaptureSession _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native GraphicsCaptureSession, and the interface views are built on first use.</summary>
+        internal GraphicsCaptureSession(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Graphics.Capture.IGraphicsCaptureSession))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Graphics.Capture.IGraphicsCaptureSession>(CreateDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Graphics.Capture.IGraphicsCaptureSession2), new global::System.Lazy<global::Windows.Graphics.Capture.IGraphicsCaptureSession2>(CreateGraphicsCaptureSession2Interface) },
+                { typeof(global::System.IDisposable), new global::System.Lazy<global::System.IDisposable>(CreateDisposableInterface) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Uses _inner when it is non-null, otherwise the pointer of the native object behind
         /// IWinRTObject.

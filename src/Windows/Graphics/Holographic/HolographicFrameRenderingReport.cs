@@ -21,6 +21,23 @@ namespace Windows.Graphics.Holographic
     public sealed partial class HolographicFrameRenderingReport :
         global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Graphics.Holographic.IHolographicFrameRenderingReport> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::Windows.Graphics.Holographic.IHolographicFrameRenderingReport _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native HolographicFrameRenderingReport, and the interface views are built on first use.</summary>
+        internal HolographicFrameRenderingReport(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Graphics.Holographic.IHolographicFrameRenderingReport))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Graphics.Holographic.IHolographicFrameRenderingReport>(MakeDefault);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private nint ThisPtr => _inner == null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
         /// <summary>
         /// Equality compares native pointers, so two different managed wrappers around one native

@@ -21,6 +21,26 @@ namespace Windows.Graphics.Holographic
     public sealed partial class HolographicFrameScanoutMonitor :
         global::System.IDisposable, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Graphics.Holographic.IHolographicFrameScanoutMonitor> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::Windows.Graphics.Holographic.IHolographicFrameScanoutMonitor _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native HolographicFrameScanoutMonitor, and the interface views are built on first use.</summary>
+        internal HolographicFrameScanoutMonitor(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Graphics.Holographic.IHolographicFrameScanoutMonitor))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Graphics.Holographic.IHolographicFrameScanoutMonitor>(MakeDefault);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::System.IDisposable), new global::System.Lazy<global::System.IDisposable>(MakeDisposable) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private nint ThisPtr => _inner == null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
         /// <summary>
         /// Compares native pointers, with null mapped to IntPtr.Zero: two wrappers of one native

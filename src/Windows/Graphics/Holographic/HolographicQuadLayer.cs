@@ -23,6 +23,53 @@ namespace Windows.Graphics.Holographic
     public sealed partial class HolographicQuadLayer :
         global::System.IDisposable, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>IHolographicQuadLayerFactory: Create slot 6, CreateWithPixelFormat slot 7.</summary>
+        internal sealed class _IHolographicQuadLayerFactory
+        {
+            private static _IHolographicQuadLayerFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IHolographicQuadLayerFactory Instance => _instance ??= new _IHolographicQuadLayerFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<HolographicQuadLayer>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IHolographicQuadLayerFactory)));
+
+            public unsafe global::System.IntPtr Create(global::Windows.Foundation.Size size)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Foundation.Size, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, size, &__retval));
+                return __retval;
+            }
+
+            public unsafe global::System.IntPtr CreateWithPixelFormat(global::Windows.Foundation.Size size, global::Windows.Graphics.DirectX.DirectXPixelFormat pixelFormat)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Foundation.Size, global::Windows.Graphics.DirectX.DirectXPixelFormat, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[7])(thisPtr, size, pixelFormat, &__retval));
+                return __retval;
+            }
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Graphics.Holographic.IHolographicQuadLayer> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::Windows.Graphics.Holographic.IHolographicQuadLayer _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native HolographicQuadLayer, and the interface views are built on first use.</summary>
+        internal HolographicQuadLayer(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Graphics.Holographic.IHolographicQuadLayer))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Graphics.Holographic.IHolographicQuadLayer>(MakeDefault);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::System.IDisposable), new global::System.Lazy<global::System.IDisposable>(MakeDisposable) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private nint ThisPtr => _inner == null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
         /// <summary>
         /// The lambda runs while the argument to the chained constructor is evaluated, so the

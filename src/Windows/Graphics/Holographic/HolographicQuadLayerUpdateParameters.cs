@@ -23,6 +23,26 @@ namespace Windows.Graphics.Holographic
     public sealed partial class HolographicQuadLayerUpdateParameters :
         global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Graphics.Holographic.IHolographicQuadLayerUpdateParameters> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::Windows.Graphics.Holographic.IHolographicQuadLayerUpdateParameters _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native HolographicQuadLayerUpdateParameters, and the interface views are built on first use.</summary>
+        internal HolographicQuadLayerUpdateParameters(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Graphics.Holographic.IHolographicQuadLayerUpdateParameters))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Graphics.Holographic.IHolographicQuadLayerUpdateParameters>(MakeDefault);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Graphics.Holographic.IHolographicQuadLayerUpdateParameters2), new global::System.Lazy<global::Windows.Graphics.Holographic.IHolographicQuadLayerUpdateParameters2>(MakeUpdateParameters2) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private nint ThisPtr => _inner == null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
         /// <summary>
         /// Compares native pointers, treating null as IntPtr.Zero, so separate wrappers of one

@@ -23,6 +23,27 @@ namespace Windows.Graphics.Holographic
     public sealed partial class HolographicSpace :
         global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Graphics.Holographic.IHolographicSpace> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::Windows.Graphics.Holographic.IHolographicSpace _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native HolographicSpace, and the interface views are built on first use.</summary>
+        internal HolographicSpace(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Graphics.Holographic.IHolographicSpace))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Graphics.Holographic.IHolographicSpace>(MakeDefault);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Graphics.Holographic.IHolographicSpace2), new global::System.Lazy<global::Windows.Graphics.Holographic.IHolographicSpace2>(MakeSpace2) },
+                { typeof(global::Windows.Graphics.Holographic.IHolographicSpace3), new global::System.Lazy<global::Windows.Graphics.Holographic.IHolographicSpace3>(MakeSpace3) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private nint ThisPtr => _inner == null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
         /// <summary>
         /// Two wrappers are equal when they hold the same native pointer; null maps to IntPtr.Zero,

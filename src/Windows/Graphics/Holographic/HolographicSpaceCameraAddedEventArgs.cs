@@ -21,6 +21,23 @@ namespace Windows.Graphics.Holographic
     public sealed partial class HolographicSpaceCameraAddedEventArgs :
         global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Graphics.Holographic.IHolographicSpaceCameraAddedEventArgs> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::Windows.Graphics.Holographic.IHolographicSpaceCameraAddedEventArgs _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native HolographicSpaceCameraAddedEventArgs, and the interface views are built on first use.</summary>
+        internal HolographicSpaceCameraAddedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Graphics.Holographic.IHolographicSpaceCameraAddedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Graphics.Holographic.IHolographicSpaceCameraAddedEventArgs>(MakeDefault);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private nint ThisPtr => _inner == null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
         /// <summary>
         /// Equality compares native pointers, with null read as IntPtr.Zero, so two wrappers of one

@@ -17,9 +17,30 @@ namespace Windows.Graphics.Holographic{
     [global::WinRT.ProjectedRuntimeClass("_default")]
     [global::WinRT.ObjectReferenceWrapper("_inner")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 131072u)]
-    [System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10586.0")]
+    [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10586.0")]
     unsafe public sealed partial class HolographicCameraRenderingParameters : global::System.Runtime.InteropServices.ICustomQueryInterface, IWinRTObject, IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IHolographicCameraRenderingParameters> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private IHolographicCameraRenderingParameters _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native HolographicCameraRenderingParameters, and the interface views are built on first use.</summary>
+        internal HolographicCameraRenderingParameters(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IHolographicCameraRenderingParameters))));
+            _defaultLazy = new global::System.Lazy<IHolographicCameraRenderingParameters>(Make_IHolographicCameraRenderingParameters);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(IHolographicCameraRenderingParameters2), new global::System.Lazy<IHolographicCameraRenderingParameters2>(Make_IHolographicCameraRenderingParameters2) },
+                { typeof(IHolographicCameraRenderingParameters3), new global::System.Lazy<IHolographicCameraRenderingParameters3>(Make_IHolographicCameraRenderingParameters3) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Prefers _inner and falls back to the native object reference, so equality and hashing
         /// work whichever of the two backs this instance.
@@ -112,9 +133,30 @@ namespace Windows.Graphics.Holographic{
     [global::WinRT.ProjectedRuntimeClass("_default")]
     [global::WinRT.ObjectReferenceWrapper("_inner")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 262144u)]
-    [System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.15063.0")]
+    [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.15063.0")]
     unsafe public sealed partial class HolographicDisplay : global::System.Runtime.InteropServices.ICustomQueryInterface, IWinRTObject, IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IHolographicDisplay> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private IHolographicDisplay _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native HolographicDisplay, and the interface views are built on first use.</summary>
+        internal HolographicDisplay(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IHolographicDisplay))));
+            _defaultLazy = new global::System.Lazy<IHolographicDisplay>(Make_IHolographicDisplay);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(IHolographicDisplay2), new global::System.Lazy<IHolographicDisplay2>(Make_IHolographicDisplay2) },
+                { typeof(IHolographicDisplay3), new global::System.Lazy<IHolographicDisplay3>(Make_IHolographicDisplay3) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Same pointer lookup as in the other wrappers: _inner first, then the native object
         /// reference.
@@ -195,9 +237,26 @@ namespace Windows.Graphics.Holographic{
     [global::WinRT.ProjectedRuntimeClass("_default")]
     [global::WinRT.ObjectReferenceWrapper("_inner")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 262144u)]
-    [System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.15063.0")]
+    [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.15063.0")]
     unsafe public sealed partial class HolographicCameraViewportParameters : global::System.Runtime.InteropServices.ICustomQueryInterface, IWinRTObject, IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IHolographicCameraViewportParameters> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private IHolographicCameraViewportParameters _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native HolographicCameraViewportParameters, and the interface views are built on first use.</summary>
+        internal HolographicCameraViewportParameters(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IHolographicCameraViewportParameters))));
+            _defaultLazy = new global::System.Lazy<IHolographicCameraViewportParameters>(Make_IHolographicCameraViewportParameters);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Same pointer lookup as in the other wrappers: _inner first, then the native object
         /// reference.
@@ -251,9 +310,29 @@ namespace Windows.Graphics.Holographic{
     [global::WinRT.ProjectedRuntimeClass("_default")]
     [global::WinRT.ObjectReferenceWrapper("_inner")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 131072u)]
-    [System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10586.0")]
+    [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10586.0")]
     unsafe public sealed partial class HolographicCameraPose : global::System.Runtime.InteropServices.ICustomQueryInterface, IWinRTObject, IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IHolographicCameraPose> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private IHolographicCameraPose _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native HolographicCameraPose, and the interface views are built on first use.</summary>
+        internal HolographicCameraPose(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IHolographicCameraPose))));
+            _defaultLazy = new global::System.Lazy<IHolographicCameraPose>(Make_IHolographicCameraPose);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(IHolographicCameraPose2), new global::System.Lazy<IHolographicCameraPose2>(Make_IHolographicCameraPose2) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Same pointer lookup as in the other wrappers: _inner first, then the native object
         /// reference.
@@ -328,9 +407,29 @@ namespace Windows.Graphics.Holographic{
     [global::WinRT.ProjectedRuntimeClass("_default")]
     [global::WinRT.ObjectReferenceWrapper("_inner")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 393216u)]
-    [System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.17134.0")]
+    [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.17134.0")]
     unsafe public sealed partial class HolographicFramePresentationMonitor : global::System.IDisposable, global::System.Runtime.InteropServices.ICustomQueryInterface, IWinRTObject, IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IHolographicFramePresentationMonitor> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private IHolographicFramePresentationMonitor _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native HolographicFramePresentationMonitor, and the interface views are built on first use.</summary>
+        internal HolographicFramePresentationMonitor(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IHolographicFramePresentationMonitor))));
+            _defaultLazy = new global::System.Lazy<IHolographicFramePresentationMonitor>(Make_IHolographicFramePresentationMonitor);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::System.IDisposable), new global::System.Lazy<global::System.IDisposable>(Make_IDisposable) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Same pointer lookup as in the other wrappers: _inner first, then the native object
         /// reference.
@@ -397,9 +496,26 @@ namespace Windows.Graphics.Holographic{
     [global::WinRT.ProjectedRuntimeClass("_default")]
     [global::WinRT.ObjectReferenceWrapper("_inner")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 393216u)]
-    [System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.17134.0")]
+    [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.17134.0")]
     unsafe public sealed partial class HolographicFramePresentationReport : global::System.Runtime.InteropServices.ICustomQueryInterface, IWinRTObject, IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IHolographicFramePresentationReport> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private IHolographicFramePresentationReport _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native HolographicFramePresentationReport, and the interface views are built on first use.</summary>
+        internal HolographicFramePresentationReport(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IHolographicFramePresentationReport))));
+            _defaultLazy = new global::System.Lazy<IHolographicFramePresentationReport>(Make_IHolographicFramePresentationReport);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Same pointer lookup as in the other wrappers: _inner first, then the native object
         /// reference.
@@ -450,9 +566,30 @@ namespace Windows.Graphics.Holographic{
     [global::WinRT.ProjectedRuntimeClass("_default")]
     [global::WinRT.ObjectReferenceWrapper("_inner")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 131072u)]
-    [System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10586.0")]
+    [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10586.0")]
     unsafe public sealed partial class HolographicFrame : global::System.Runtime.InteropServices.ICustomQueryInterface, IWinRTObject, IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IHolographicFrame> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private IHolographicFrame _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native HolographicFrame, and the interface views are built on first use.</summary>
+        internal HolographicFrame(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IHolographicFrame))));
+            _defaultLazy = new global::System.Lazy<IHolographicFrame>(Make_IHolographicFrame);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(IHolographicFrame2), new global::System.Lazy<IHolographicFrame2>(Make_IHolographicFrame2) },
+                { typeof(IHolographicFrame3), new global::System.Lazy<IHolographicFrame3>(Make_IHolographicFrame3) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Same pointer lookup as in the other wrappers: _inner first, then the native object
         /// reference.
@@ -526,9 +663,26 @@ namespace Windows.Graphics.Holographic{
     [global::WinRT.ProjectedRuntimeClass("_default")]
     [global::WinRT.ObjectReferenceWrapper("_inner")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 131072u)]
-    [System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10586.0")]
+    [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10586.0")]
     unsafe public sealed partial class HolographicFramePrediction : global::System.Runtime.InteropServices.ICustomQueryInterface, IWinRTObject, IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IHolographicFramePrediction> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private IHolographicFramePrediction _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native HolographicFramePrediction, and the interface views are built on first use.</summary>
+        internal HolographicFramePrediction(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IHolographicFramePrediction))));
+            _defaultLazy = new global::System.Lazy<IHolographicFramePrediction>(Make_IHolographicFramePrediction);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Same pointer lookup as in the other wrappers: _inner first, then the native object
         /// reference.

@@ -18,6 +18,23 @@ namespace Windows.Graphics.Display.Core
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.15063.0")]
     public sealed partial class HdmiDisplayInformation : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Graphics.Display.Core.IHdmiDisplayInformation> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::Windows.Graphics.Display.Core.IHdmiDisplayInformation _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native HdmiDisplayInformation, and the interface views are built on first use.</summary>
+        internal HdmiDisplayInformation(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Graphics.Display.Core.IHdmiDisplayInformation))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Graphics.Display.Core.IHdmiDisplayInformation>(CreateDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Takes the pointer from _inner when it is set and otherwise from the native object
         /// exposed through IWinRTObject. Every comparison and hash in the class goes through this

@@ -18,6 +18,26 @@ namespace Windows.Graphics.Display.Core
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.15063.0")]
     public sealed partial class HdmiDisplayMode : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Graphics.Display.Core.IHdmiDisplayMode> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::Windows.Graphics.Display.Core.IHdmiDisplayMode _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native HdmiDisplayMode, and the interface views are built on first use.</summary>
+        internal HdmiDisplayMode(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Graphics.Display.Core.IHdmiDisplayMode))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Graphics.Display.Core.IHdmiDisplayMode>(CreateDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Graphics.Display.Core.IHdmiDisplayMode2), new global::System.Lazy<global::Windows.Graphics.Display.Core.IHdmiDisplayMode2>(CreateHdmiDisplayMode2Interface) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Falls back to the native object behind IWinRTObject when _inner is null. Equality,
         /// hashing and interface lookups all depend on this pointer.

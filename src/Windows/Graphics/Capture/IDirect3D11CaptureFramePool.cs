@@ -1,0 +1,7 @@
+namespace Windows.Graphics.Capture
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    internal interface IDirect3D11CaptureFramePool
+    {
+    }
+}

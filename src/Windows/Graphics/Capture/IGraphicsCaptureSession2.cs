@@ -1,0 +1,8 @@
+namespace Windows.Graphics.Capture
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    internal interface IGraphicsCaptureSession2
+    {
+        bool IsCursorCaptureEnabled { get; set; }
+    }
+}

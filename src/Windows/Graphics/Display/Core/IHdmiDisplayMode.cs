@@ -1,0 +1,7 @@
+namespace Windows.Graphics.Display.Core
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    internal interface IHdmiDisplayMode
+    {
+    }
+}

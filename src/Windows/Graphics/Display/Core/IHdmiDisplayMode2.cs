@@ -1,0 +1,8 @@
+namespace Windows.Graphics.Display.Core
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    internal interface IHdmiDisplayMode2
+    {
+        bool IsDolbyVisionLowLatencySupported { get; }
+    }
+}

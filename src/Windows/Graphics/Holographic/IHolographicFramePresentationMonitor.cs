@@ -1,0 +1,7 @@
+namespace Windows.Graphics.Holographic
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    internal interface IHolographicFramePresentationMonitor
+    {
+    }
+}
