@@ -1,9 +1,11 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Runtime.InteropServices;
 using Windows.Foundation;
 using Windows.Graphics.Capture;
 using Windows.Graphics.Holographic;
+using Windows.Graphics.Imaging;
 using Windows.Graphics.Printing.OptionDetails;
 using Windows.Graphics.Printing.PrintTicket;
 using Windows.System;
@@ -26,6 +28,17 @@ namespace Windows.Tests
         public List<PrintTicketOption> Selected { get; } = new List<PrintTicketOption>();
         public PrintTicketFeatureSelectionType SelectionType => PrintTicketFeatureSelectionType.PickMany;
         public void SetSelectedOption(PrintTicketOption value) => Selected.Add(value ?? throw new ArgumentNullException(nameof(value)));
+    }
+
+    /// <summary>An encoder as an app implements it, for native code to hand pixels to.</summary>
+    internal sealed class ManagedEncoder : IBitmapEncoder
+    {
+        public List<string> Calls { get; } = new List<string>();
+        public bool IsThumbnailGenerated { get; set; }
+        public uint GeneratedThumbnailWidth { get; set; }
+        public uint GeneratedThumbnailHeight { get; set; }
+        public void SetPixelData(BitmapPixelFormat pixelFormat, BitmapAlphaMode alphaMode, uint width, uint height, double dpiX, double dpiY, byte[] pixels) =>
+            Calls.Add($"{pixelFormat} {alphaMode} {width}x{height} {dpiX}/{dpiY} [{string.Join(",", pixels)}]");
     }
 
     public unsafe class GraphicsUiShellTests
@@ -121,6 +134,28 @@ namespace Windows.Tests
         private static int CreateQuadLayer(IntPtr thisPtr, Size size, IntPtr* result)
         {
             *result = ((NativeObject)Record(thisPtr, "Create", size.Width, size.Height)).GetRef(Unknown.IID_IUnknown);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int SetPixelData(IntPtr thisPtr, BitmapPixelFormat format, BitmapAlphaMode alpha, uint width, uint height, double dpiX, double dpiY, int size, byte* pixels)
+        {
+            Record(thisPtr, "SetPixelData", format, alpha, width, height, dpiX, dpiY, string.Join(",", new ReadOnlySpan<byte>(pixels, size).ToArray()));
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetUInt(IntPtr thisPtr, uint* value)
+        {
+            *value = (uint)Record(thisPtr, "get");
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetSoftwareBitmap(IntPtr thisPtr, BitmapPixelFormat format, BitmapAlphaMode alpha, IntPtr* result)
+        {
+            var value = (NativeObject)Record(thisPtr, "GetSoftwareBitmapAsync", format, alpha);
+            *result = value.GetRef(Unknown.IID_IUnknown);
             return 0;
         }
 
@@ -351,6 +386,59 @@ namespace Windows.Tests
             session.Dispose();
 
             Assert.Equal(new[] { "put(0)", "call()" }, native.Calls);
+        }
+
+        [Fact]
+        public void EncoderHandsItsPixelsToTheNativeEncoderAsLengthAndData()
+        {
+            var native = new NativeObject("Windows.Graphics.Imaging.BitmapEncoder").Implement<IBitmapEncoder>(new IntPtr[10]
+                .Concat(new[] { (IntPtr)(delegate* unmanaged<IntPtr, BitmapPixelFormat, BitmapAlphaMode, uint, uint, double, double, int, byte*, int>)&SetPixelData }).ToArray());
+
+            var encoder = MarshalInspectable<BitmapEncoder>.FromAbi(native.Identity);
+            encoder.SetPixelData(BitmapPixelFormat.Bgra8, BitmapAlphaMode.Premultiplied, 1u, 1u, 96.0, 96.0, new byte[] { 1, 2, 3, 255 });
+
+            Assert.Equal(new[] { NativeObject.Call("SetPixelData", BitmapPixelFormat.Bgra8, BitmapAlphaMode.Premultiplied, 1u, 1u, 96.0, 96.0, "1,2,3,255") }, native.Calls);
+        }
+
+        [Fact]
+        public void ImagingSystemHandsPixelsToAnAppsEncoderThroughTheVtableTheProjectBuilds()
+        {
+            var encoder = new ManagedEncoder();
+            var unknown = ComWrappersSupport.CreateCCWForObject(encoder);
+            Assert.Equal(0, Marshal.QueryInterface(unknown, GuidGenerator.GetIID(typeof(IBitmapEncoder).GetHelperType()), out var ptr));
+            Marshal.Release(unknown);
+            var pixels = new byte[] { 9, 8, 7 };
+
+            fixed (byte* data = pixels)
+            {
+                Assert.Equal(0, ((delegate* unmanaged[Stdcall]<IntPtr, BitmapPixelFormat, BitmapAlphaMode, uint, uint, double, double, int, IntPtr, int>)(*(IntPtr**)ptr)[16])(ptr, BitmapPixelFormat.Gray8, BitmapAlphaMode.Ignore, 3u, 1u, 72.0, 72.0, pixels.Length, (IntPtr)data));
+            }
+            Assert.Equal(0, ((delegate* unmanaged[Stdcall]<IntPtr, byte, int>)(*(IntPtr**)ptr)[10])(ptr, 1));
+            byte generated;
+            Assert.Equal(0, ((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>)(*(IntPtr**)ptr)[9])(ptr, &generated));
+            Marshal.Release(ptr);
+
+            Assert.Equal(new[] { "Gray8 Ignore 3x1 72/72 [9,8,7]" }, encoder.Calls);
+            Assert.Equal((byte)1, generated);
+        }
+
+        [Fact]
+        public void DecoderReadsItsFrameSizeAndAsksForASoftwareBitmapThroughItsFrameInterfaces()
+        {
+            var operation = new NativeObject().Implement<IAsyncOperation<SoftwareBitmap>>();
+            var native = new NativeObject("Windows.Graphics.Imaging.BitmapDecoder").Implement<IBitmapDecoder>()
+                .Implement<IBitmapFrame>(new IntPtr[6].Concat(new[] { (IntPtr)(delegate* unmanaged<IntPtr, uint*, int>)&GetUInt }).ToArray())
+                .Implement<IBitmapFrameWithSoftwareBitmap>(IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, BitmapPixelFormat, BitmapAlphaMode, IntPtr*, int>)&GetSoftwareBitmap);
+            native.Results["get"] = 640u;
+            native.Results["GetSoftwareBitmapAsync"] = operation;
+
+            var decoder = MarshalInspectable<BitmapDecoder>.FromAbi(native.Identity);
+            var width = decoder.PixelWidth;
+            var bitmap = decoder.GetSoftwareBitmapAsync(BitmapPixelFormat.Rgba8, BitmapAlphaMode.Straight);
+
+            Assert.Equal(640u, width);
+            Assert.Equal(new[] { "get()", NativeObject.Call("GetSoftwareBitmapAsync", BitmapPixelFormat.Rgba8, BitmapAlphaMode.Straight) }, native.Calls);
+            Assert.Equal(operation.Identity, Unknown.Identity(((IWinRTObject)bitmap).NativeObject.ThisPtr));
         }
 
         [Fact]

@@ -17,6 +17,27 @@ namespace Windows.Graphics.Imaging
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class BitmapDecoder : global::Windows.Graphics.Imaging.IBitmapFrame, global::Windows.Graphics.Imaging.IBitmapFrameWithSoftwareBitmap, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Graphics.Imaging.IBitmapDecoder> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::Windows.Graphics.Imaging.IBitmapDecoder _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native BitmapDecoder, and the interface views are built on first use.</summary>
+        internal BitmapDecoder(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Graphics.Imaging.IBitmapDecoder))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Graphics.Imaging.IBitmapDecoder>(CreateBitmapDecoderInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Graphics.Imaging.IBitmapFrame), new global::System.Lazy<global::Windows.Graphics.Imaging.IBitmapFrame>(CreateBitmapFrameInterface) },
+                { typeof(global::Windows.Graphics.Imaging.IBitmapFrameWithSoftwareBitmap), new global::System.Lazy<global::Windows.Graphics.Imaging.IBitmapFrameWithSoftwareBitmap>(CreateBitmapFrameWithSoftwareBitmapInterface) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Prefers the pointer held by _inner and falls back to the IWinRTObject native reference
         /// when _inner is null; equality and hashing both read this value, so they always agree on

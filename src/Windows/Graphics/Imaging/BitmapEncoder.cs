@@ -16,6 +16,26 @@ namespace Windows.Graphics.Imaging
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class BitmapEncoder : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Graphics.Imaging.IBitmapEncoder> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::Windows.Graphics.Imaging.IBitmapEncoder _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native BitmapEncoder, and the interface views are built on first use.</summary>
+        internal BitmapEncoder(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Graphics.Imaging.IBitmapEncoder))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Graphics.Imaging.IBitmapEncoder>(CreateBitmapEncoderInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Graphics.Imaging.IBitmapEncoderWithSoftwareBitmap), new global::System.Lazy<global::Windows.Graphics.Imaging.IBitmapEncoderWithSoftwareBitmap>(CreateBitmapEncoderWithSoftwareBitmapInterface) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Both equality and the hash use this one pointer: the one held by _inner when present,
         /// otherwise the IWinRTObject native reference.

@@ -16,6 +16,26 @@ namespace Windows.Graphics.Imaging
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class BitmapFrame : global::Windows.Graphics.Imaging.IBitmapFrame, global::Windows.Graphics.Imaging.IBitmapFrameWithSoftwareBitmap, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Graphics.Imaging.IBitmapFrame> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::Windows.Graphics.Imaging.IBitmapFrame _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native BitmapFrame, and the interface views are built on first use.</summary>
+        internal BitmapFrame(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Graphics.Imaging.IBitmapFrame))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Graphics.Imaging.IBitmapFrame>(CreateBitmapFrameInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Graphics.Imaging.IBitmapFrameWithSoftwareBitmap), new global::System.Lazy<global::Windows.Graphics.Imaging.IBitmapFrameWithSoftwareBitmap>(CreateBitmapFrameWithSoftwareBitmapInterface) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// The pointer from _inner wins when it is set; otherwise the pointer comes from the
         /// IWinRTObject native reference.
@@ -50,6 +70,19 @@ namespace Windows.Graphics.Imaging
         /// through.
         /// </summary>
         public global::Windows.Foundation.IAsyncOperation<SoftwareBitmap> GetSoftwareBitmapAsync(BitmapPixelFormat pixelFormat, BitmapAlphaMode alphaMode, BitmapTransform transform, ExifOrientationMode exifOrientationMode, ColorManagementMode colorManagementMode) { return AsInternal(new InterfaceTag<global::Windows.Graphics.Imaging.IBitmapFrameWithSoftwareBitmap>()).GetSoftwareBitmapAsync(pixelFormat, alphaMode, transform, exifOrientationMode, colorManagementMode); }
+        /// <summary>The frame's own members, read through its default interface, IBitmapFrame.</summary>
+        public global::Windows.Foundation.IAsyncOperation<global::Windows.Graphics.Imaging.ImageStream> GetThumbnailAsync() => _default.GetThumbnailAsync();
+        public global::Windows.Foundation.IAsyncOperation<PixelDataProvider> GetPixelDataAsync() => _default.GetPixelDataAsync();
+        public global::Windows.Foundation.IAsyncOperation<PixelDataProvider> GetPixelDataAsync(BitmapPixelFormat pixelFormat, BitmapAlphaMode alphaMode, BitmapTransform transform, ExifOrientationMode exifOrientationMode, ColorManagementMode colorManagementMode) => _default.GetPixelDataAsync(pixelFormat, alphaMode, transform, exifOrientationMode, colorManagementMode);
+        public BitmapAlphaMode BitmapAlphaMode => _default.BitmapAlphaMode;
+        public BitmapPixelFormat BitmapPixelFormat => _default.BitmapPixelFormat;
+        public BitmapPropertiesView BitmapProperties => _default.BitmapProperties;
+        public double DpiX => _default.DpiX;
+        public double DpiY => _default.DpiY;
+        public uint OrientedPixelHeight => _default.OrientedPixelHeight;
+        public uint OrientedPixelWidth => _default.OrientedPixelWidth;
+        public uint PixelHeight => _default.PixelHeight;
+        public uint PixelWidth => _default.PixelWidth;
         global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.
         GetInterface(ref global::System.Guid iid, out global::System.IntPtr ppv)
         {

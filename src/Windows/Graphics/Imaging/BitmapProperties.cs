@@ -16,6 +16,26 @@ namespace Windows.Graphics.Imaging
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class BitmapProperties : global::Windows.Graphics.Imaging.IBitmapPropertiesView, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Graphics.Imaging.IBitmapProperties> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::Windows.Graphics.Imaging.IBitmapProperties _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native BitmapProperties, and the interface views are built on first use.</summary>
+        internal BitmapProperties(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Graphics.Imaging.IBitmapProperties))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Graphics.Imaging.IBitmapProperties>(CreateBitmapPropertiesInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Graphics.Imaging.IBitmapPropertiesView), new global::System.Lazy<global::Windows.Graphics.Imaging.IBitmapPropertiesView>(CreateBitmapPropertiesViewInterface) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Takes the pointer from _inner, or from the IWinRTObject native reference when _inner is
         /// null.

@@ -15,6 +15,23 @@ namespace Windows.Graphics.Imaging
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class BitmapPropertiesView : global::Windows.Graphics.Imaging.IBitmapPropertiesView, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Graphics.Imaging.IBitmapPropertiesView> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::Windows.Graphics.Imaging.IBitmapPropertiesView _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native BitmapPropertiesView, and the interface views are built on first use.</summary>
+        internal BitmapPropertiesView(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Graphics.Imaging.IBitmapPropertiesView))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Graphics.Imaging.IBitmapPropertiesView>(CreateBitmapPropertiesViewInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Uses the pointer from _inner when it is set, otherwise the IWinRTObject native
         /// reference.
@@ -30,6 +47,8 @@ namespace Windows.Graphics.Imaging
         /// </summary>
         public override bool Equals(object obj) => (obj is BitmapPropertiesView other) && (this == other);
         public override int GetHashCode() => ThisPtr.GetHashCode();
+        /// <summary>Reads the named properties through the view's default interface.</summary>
+        public global::Windows.Foundation.IAsyncOperation<global::Windows.Graphics.Imaging.BitmapPropertySet> GetPropertiesAsync(global::System.Collections.Generic.IEnumerable<string> propertiesToRetrieve) => _default.GetPropertiesAsync(propertiesToRetrieve);
         global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.
         GetInterface(ref global::System.Guid iid, out global::System.IntPtr ppv)
         {

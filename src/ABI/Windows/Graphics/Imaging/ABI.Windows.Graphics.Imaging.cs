@@ -194,6 +194,20 @@ namespace ABI.Windows.Graphics.Imaging
         /// kind. It starts as IntPtr.Zero.
         /// </summary>
         public static IntPtr AbiToProjectionVftablePtr;
+
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IBitmapBuffer's members in order,
+        /// each entry point at slot 6 + the index its name gives. Slots of members with no entry point
+        /// here stay empty.
+        /// </summary>
+        static unsafe IBitmapBuffer()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IBitmapBuffer), sizeof(global::System.IntPtr) * (6 + 1));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (global::System.IntPtr*)AbiToProjectionVftablePtr;
+            slots[6 + 0] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, int*, int>)&Do_Abi_GetPlaneCount_0;
+        }
+
     
         /// <summary>
         /// UnmanagedCallersOnly with stdcall means this method can only be reached through a native
@@ -261,6 +275,20 @@ namespace ABI.Windows.Graphics.Imaging
         /// Function-table pointer for the decoder interface, static and initially IntPtr.Zero.
         /// </summary>
         public static IntPtr AbiToProjectionVftablePtr;
+
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IBitmapDecoder's members in order,
+        /// each entry point at slot 6 + the index its name gives. Slots of members with no entry point
+        /// here stay empty.
+        /// </summary>
+        static unsafe IBitmapDecoder()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IBitmapDecoder), sizeof(global::System.IntPtr) * (6 + 3));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (global::System.IntPtr*)AbiToProjectionVftablePtr;
+            slots[6 + 2] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, uint*, int>)&Do_Abi_get_FrameCount_2;
+        }
+
     
         /// <summary>
         /// Native getter for the frame count. It follows the same zero-first, try,
@@ -302,6 +330,36 @@ namespace ABI.Windows.Graphics.Imaging
         /// Encoder function-table pointer, shared and initially IntPtr.Zero.
         /// </summary>
         public static IntPtr AbiToProjectionVftablePtr;
+
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IBitmapEncoder's members in order,
+        /// each entry point at slot 6 + the index its name gives. Slots of members with no entry point
+        /// here stay empty.
+        /// </summary>
+        static unsafe IBitmapEncoder()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IBitmapEncoder), sizeof(global::System.IntPtr) * (6 + 11));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (global::System.IntPtr*)AbiToProjectionVftablePtr;
+            slots[6 + 3] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, byte*, int>)&Do_Abi_get_IsThumbnailGenerated_3;
+            slots[6 + 4] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, byte, int>)&Do_Abi_put_IsThumbnailGenerated_4;
+            slots[6 + 5] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, uint*, int>)&Do_Abi_get_GeneratedThumbnailWidth_5;
+            slots[6 + 6] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, uint, int>)&Do_Abi_put_GeneratedThumbnailWidth_6;
+            slots[6 + 7] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, uint*, int>)&Do_Abi_get_GeneratedThumbnailHeight_7;
+            slots[6 + 8] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, uint, int>)&Do_Abi_put_GeneratedThumbnailHeight_8;
+            slots[6 + 10] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, global::Windows.Graphics.Imaging.BitmapPixelFormat, global::Windows.Graphics.Imaging.BitmapAlphaMode, uint, uint, double, double, int, IntPtr, int>)&Do_Abi_SetPixelData_10;
+        }
+
+        /// <summary>SetPixelData at slot 16: the pixels cross as their length and a pointer to the pinned array.</summary>
+        unsafe void global::Windows.Graphics.Imaging.IBitmapEncoder.SetPixelData(global::Windows.Graphics.Imaging.BitmapPixelFormat pixelFormat, global::Windows.Graphics.Imaging.BitmapAlphaMode alphaMode, uint width, uint height, double dpiX, double dpiY, byte[] pixels)
+        {
+            var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Graphics.Imaging.IBitmapEncoder).TypeHandle).ThisPtr;
+            fixed (byte* __pixels = pixels)
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, global::Windows.Graphics.Imaging.BitmapPixelFormat, global::Windows.Graphics.Imaging.BitmapAlphaMode, uint, uint, double, double, int, IntPtr, int>)(*(IntPtr**)thisPtr)[16])(thisPtr, pixelFormat, alphaMode, width, height, dpiX, dpiY, pixels?.Length ?? 0, (IntPtr)__pixels));
+            }
+        }
+
     
         /// <summary>
         /// The pixel array arrives as a length plus a raw pointer. Every other argument is passed
@@ -466,6 +524,35 @@ namespace ABI.Windows.Graphics.Imaging
         /// Function-table pointer for this interface, static and initially IntPtr.Zero.
         /// </summary>
         public static IntPtr AbiToProjectionVftablePtr;
+
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IBitmapEncoderWithSoftwareBitmap's members in order,
+        /// each entry point at slot 6 + the index its name gives. Slots of members with no entry point
+        /// here stay empty.
+        /// </summary>
+        static unsafe IBitmapEncoderWithSoftwareBitmap()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IBitmapEncoderWithSoftwareBitmap), sizeof(global::System.IntPtr) * (6 + 1));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (global::System.IntPtr*)AbiToProjectionVftablePtr;
+            slots[6 + 0] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_SetSoftwareBitmap_0;
+        }
+
+
+        unsafe void global::Windows.Graphics.Imaging.IBitmapEncoderWithSoftwareBitmap.SetSoftwareBitmap(global::Windows.Graphics.Imaging.SoftwareBitmap bitmap)
+        {
+            var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Graphics.Imaging.IBitmapEncoderWithSoftwareBitmap).TypeHandle).ThisPtr;
+            global::System.IntPtr __bitmap = default;
+            try
+            {
+                __bitmap = global::WinRT.MarshalInspectable<global::Windows.Graphics.Imaging.SoftwareBitmap>.FromManaged(bitmap);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __bitmap));
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__bitmap);
+            }
+        }
     
         /// <summary>
         /// Takes the bitmap as a raw native pointer and returns only a status code.
@@ -504,6 +591,181 @@ namespace ABI.Windows.Graphics.Imaging
         /// Frame function-table pointer, shared and initially IntPtr.Zero.
         /// </summary>
         public static IntPtr AbiToProjectionVftablePtr;
+
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IBitmapFrame's members in order,
+        /// each entry point at slot 6 + the index its name gives. Slots of members with no entry point
+        /// here stay empty.
+        /// </summary>
+        static unsafe IBitmapFrame()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IBitmapFrame), sizeof(global::System.IntPtr) * (6 + 10));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (global::System.IntPtr*)AbiToProjectionVftablePtr;
+            slots[6 + 2] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, global::Windows.Graphics.Imaging.BitmapPixelFormat*, int>)&Do_Abi_get_BitmapPixelFormat_2;
+            slots[6 + 3] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, global::Windows.Graphics.Imaging.BitmapAlphaMode*, int>)&Do_Abi_get_BitmapAlphaMode_3;
+            slots[6 + 4] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, double*, int>)&Do_Abi_get_DpiX_4;
+            slots[6 + 5] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, double*, int>)&Do_Abi_get_DpiY_5;
+            slots[6 + 6] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, uint*, int>)&Do_Abi_get_PixelWidth_6;
+            slots[6 + 7] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, uint*, int>)&Do_Abi_get_PixelHeight_7;
+            slots[6 + 8] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, uint*, int>)&Do_Abi_get_OrientedPixelWidth_8;
+            slots[6 + 9] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, uint*, int>)&Do_Abi_get_OrientedPixelHeight_9;
+        }
+
+
+        unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.Graphics.Imaging.ImageStream> global::Windows.Graphics.Imaging.IBitmapFrame.GetThumbnailAsync()
+        {
+            var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Graphics.Imaging.IBitmapFrame).TypeHandle).ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, &__retval));
+                return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::Windows.Graphics.Imaging.ImageStream>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::Windows.Graphics.Imaging.ImageStream>>.DisposeAbi(__retval);
+            }
+        }
+
+        unsafe global::Windows.Graphics.Imaging.BitmapPropertiesView global::Windows.Graphics.Imaging.IBitmapFrame.BitmapProperties
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Graphics.Imaging.IBitmapFrame).TypeHandle).ThisPtr;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[7])(thisPtr, &__retval));
+                    return global::WinRT.MarshalInspectable<global::Windows.Graphics.Imaging.BitmapPropertiesView>.FromAbi(__retval);
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+                }
+            }
+        }
+
+        unsafe global::Windows.Graphics.Imaging.BitmapPixelFormat global::Windows.Graphics.Imaging.IBitmapFrame.BitmapPixelFormat
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Graphics.Imaging.IBitmapFrame).TypeHandle).ThisPtr;
+                global::Windows.Graphics.Imaging.BitmapPixelFormat __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Graphics.Imaging.BitmapPixelFormat*, int>)(*(global::System.IntPtr**)thisPtr)[8])(thisPtr, &__retval));
+                return __retval;
+            }
+        }
+
+        unsafe global::Windows.Graphics.Imaging.BitmapAlphaMode global::Windows.Graphics.Imaging.IBitmapFrame.BitmapAlphaMode
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Graphics.Imaging.IBitmapFrame).TypeHandle).ThisPtr;
+                global::Windows.Graphics.Imaging.BitmapAlphaMode __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Graphics.Imaging.BitmapAlphaMode*, int>)(*(global::System.IntPtr**)thisPtr)[9])(thisPtr, &__retval));
+                return __retval;
+            }
+        }
+
+        unsafe double global::Windows.Graphics.Imaging.IBitmapFrame.DpiX
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Graphics.Imaging.IBitmapFrame).TypeHandle).ThisPtr;
+                double __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, double*, int>)(*(global::System.IntPtr**)thisPtr)[10])(thisPtr, &__retval));
+                return __retval;
+            }
+        }
+
+        unsafe double global::Windows.Graphics.Imaging.IBitmapFrame.DpiY
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Graphics.Imaging.IBitmapFrame).TypeHandle).ThisPtr;
+                double __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, double*, int>)(*(global::System.IntPtr**)thisPtr)[11])(thisPtr, &__retval));
+                return __retval;
+            }
+        }
+
+        unsafe uint global::Windows.Graphics.Imaging.IBitmapFrame.PixelWidth
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Graphics.Imaging.IBitmapFrame).TypeHandle).ThisPtr;
+                uint __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, uint*, int>)(*(global::System.IntPtr**)thisPtr)[12])(thisPtr, &__retval));
+                return __retval;
+            }
+        }
+
+        unsafe uint global::Windows.Graphics.Imaging.IBitmapFrame.PixelHeight
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Graphics.Imaging.IBitmapFrame).TypeHandle).ThisPtr;
+                uint __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, uint*, int>)(*(global::System.IntPtr**)thisPtr)[13])(thisPtr, &__retval));
+                return __retval;
+            }
+        }
+
+        unsafe uint global::Windows.Graphics.Imaging.IBitmapFrame.OrientedPixelWidth
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Graphics.Imaging.IBitmapFrame).TypeHandle).ThisPtr;
+                uint __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, uint*, int>)(*(global::System.IntPtr**)thisPtr)[14])(thisPtr, &__retval));
+                return __retval;
+            }
+        }
+
+        unsafe uint global::Windows.Graphics.Imaging.IBitmapFrame.OrientedPixelHeight
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Graphics.Imaging.IBitmapFrame).TypeHandle).ThisPtr;
+                uint __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, uint*, int>)(*(global::System.IntPtr**)thisPtr)[15])(thisPtr, &__retval));
+                return __retval;
+            }
+        }
+
+        unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.Graphics.Imaging.PixelDataProvider> global::Windows.Graphics.Imaging.IBitmapFrame.GetPixelDataAsync()
+        {
+            var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Graphics.Imaging.IBitmapFrame).TypeHandle).ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[16])(thisPtr, &__retval));
+                return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::Windows.Graphics.Imaging.PixelDataProvider>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::Windows.Graphics.Imaging.PixelDataProvider>>.DisposeAbi(__retval);
+            }
+        }
+
+        unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.Graphics.Imaging.PixelDataProvider> global::Windows.Graphics.Imaging.IBitmapFrame.GetPixelDataAsync(global::Windows.Graphics.Imaging.BitmapPixelFormat pixelFormat, global::Windows.Graphics.Imaging.BitmapAlphaMode alphaMode, global::Windows.Graphics.Imaging.BitmapTransform transform, global::Windows.Graphics.Imaging.ExifOrientationMode exifOrientationMode, global::Windows.Graphics.Imaging.ColorManagementMode colorManagementMode)
+        {
+            var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Graphics.Imaging.IBitmapFrame).TypeHandle).ThisPtr;
+            global::System.IntPtr __transform = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __transform = global::WinRT.MarshalInspectable<global::Windows.Graphics.Imaging.BitmapTransform>.FromManaged(transform);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Graphics.Imaging.BitmapPixelFormat, global::Windows.Graphics.Imaging.BitmapAlphaMode, global::System.IntPtr, global::Windows.Graphics.Imaging.ExifOrientationMode, global::Windows.Graphics.Imaging.ColorManagementMode, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[17])(thisPtr, pixelFormat, alphaMode, __transform, exifOrientationMode, colorManagementMode, &__retval));
+                return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::Windows.Graphics.Imaging.PixelDataProvider>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__transform);
+                global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::Windows.Graphics.Imaging.PixelDataProvider>>.DisposeAbi(__retval);
+            }
+        }
     
         /// <summary>
         /// The enum out parameter is cleared and filled through an int pointer, so the enum value

@@ -23,6 +23,54 @@ namespace ABI.Windows.Graphics.Imaging
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     internal unsafe interface IBitmapFrameWithSoftwareBitmap : global::Windows.Graphics.Imaging.IBitmapFrameWithSoftwareBitmap, global::Windows.Graphics.Imaging.IBitmapFrame
     {
+        unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.Graphics.Imaging.SoftwareBitmap> global::Windows.Graphics.Imaging.IBitmapFrameWithSoftwareBitmap.GetSoftwareBitmapAsync()
+        {
+            var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Graphics.Imaging.IBitmapFrameWithSoftwareBitmap).TypeHandle).ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, &__retval));
+                return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::Windows.Graphics.Imaging.SoftwareBitmap>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::Windows.Graphics.Imaging.SoftwareBitmap>>.DisposeAbi(__retval);
+            }
+        }
+
+        unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.Graphics.Imaging.SoftwareBitmap> global::Windows.Graphics.Imaging.IBitmapFrameWithSoftwareBitmap.GetSoftwareBitmapAsync(global::Windows.Graphics.Imaging.BitmapPixelFormat pixelFormat, global::Windows.Graphics.Imaging.BitmapAlphaMode alphaMode)
+        {
+            var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Graphics.Imaging.IBitmapFrameWithSoftwareBitmap).TypeHandle).ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Graphics.Imaging.BitmapPixelFormat, global::Windows.Graphics.Imaging.BitmapAlphaMode, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[7])(thisPtr, pixelFormat, alphaMode, &__retval));
+                return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::Windows.Graphics.Imaging.SoftwareBitmap>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::Windows.Graphics.Imaging.SoftwareBitmap>>.DisposeAbi(__retval);
+            }
+        }
+
+        unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.Graphics.Imaging.SoftwareBitmap> global::Windows.Graphics.Imaging.IBitmapFrameWithSoftwareBitmap.GetSoftwareBitmapAsync(global::Windows.Graphics.Imaging.BitmapPixelFormat pixelFormat, global::Windows.Graphics.Imaging.BitmapAlphaMode alphaMode, global::Windows.Graphics.Imaging.BitmapTransform transform, global::Windows.Graphics.Imaging.ExifOrientationMode exifOrientationMode, global::Windows.Graphics.Imaging.ColorManagementMode colorManagementMode)
+        {
+            var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Graphics.Imaging.IBitmapFrameWithSoftwareBitmap).TypeHandle).ThisPtr;
+            global::System.IntPtr __transform = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __transform = global::WinRT.MarshalInspectable<global::Windows.Graphics.Imaging.BitmapTransform>.FromManaged(transform);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Graphics.Imaging.BitmapPixelFormat, global::Windows.Graphics.Imaging.BitmapAlphaMode, global::System.IntPtr, global::Windows.Graphics.Imaging.ExifOrientationMode, global::Windows.Graphics.Imaging.ColorManagementMode, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[8])(thisPtr, pixelFormat, alphaMode, __transform, exifOrientationMode, colorManagementMode, &__retval));
+                return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::Windows.Graphics.Imaging.SoftwareBitmap>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__transform);
+                global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::Windows.Graphics.Imaging.SoftwareBitmap>>.DisposeAbi(__retval);
+            }
+        }
+
         /// <summary>
         /// Casting this to IWinRTObject and then to the projected IBitmapFrame sends the read to
         /// whatever the underlying object supplies for IBitmapFrame. The value is returned
@@ -73,6 +121,30 @@ namespace ABI.Windows.Graphics.Imaging
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     internal unsafe interface IBitmapTransform : global::Windows.Graphics.Imaging.IBitmapTransform
     {
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IBitmapTransform's members in order,
+        /// each entry point at slot 6 + the index its name gives. Slots of members with no entry point
+        /// here stay empty.
+        /// </summary>
+        static unsafe IBitmapTransform()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IBitmapTransform), sizeof(global::System.IntPtr) * (6 + 12));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (global::System.IntPtr*)AbiToProjectionVftablePtr;
+            slots[6 + 0] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint*, int>)&Do_Abi_get_ScaledWidth_0;
+            slots[6 + 1] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint, int>)&Do_Abi_put_ScaledWidth_1;
+            slots[6 + 2] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint*, int>)&Do_Abi_get_ScaledHeight_2;
+            slots[6 + 3] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint, int>)&Do_Abi_put_ScaledHeight_3;
+            slots[6 + 4] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Graphics.Imaging.BitmapInterpolationMode*, int>)&Do_Abi_get_InterpolationMode_4;
+            slots[6 + 5] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Graphics.Imaging.BitmapInterpolationMode, int>)&Do_Abi_put_InterpolationMode_5;
+            slots[6 + 6] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Graphics.Imaging.BitmapFlip*, int>)&Do_Abi_get_Flip_6;
+            slots[6 + 7] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Graphics.Imaging.BitmapFlip, int>)&Do_Abi_put_Flip_7;
+            slots[6 + 8] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Graphics.Imaging.BitmapRotation*, int>)&Do_Abi_get_Rotation_8;
+            slots[6 + 9] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Graphics.Imaging.BitmapRotation, int>)&Do_Abi_put_Rotation_9;
+            slots[6 + 11] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Graphics.Imaging.BitmapBounds, int>)&Do_Abi_put_Bounds_11;
+        }
+
+
         /// <summary>
         /// UnmanagedCallersOnly with the stdcall convention means this method runs only when native
         /// code calls it through a function pointer; managed code cannot call it directly.
@@ -327,6 +399,20 @@ namespace ABI.Windows.Graphics.Imaging
     internal unsafe interface IBitmapTypedValue : global::Windows.Graphics.Imaging.IBitmapTypedValue
     {
         /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IBitmapTypedValue's members in order,
+        /// each entry point at slot 6 + the index its name gives. Slots of members with no entry point
+        /// here stay empty.
+        /// </summary>
+        static unsafe IBitmapTypedValue()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IBitmapTypedValue), sizeof(global::System.IntPtr) * (6 + 2));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (global::System.IntPtr*)AbiToProjectionVftablePtr;
+            slots[6 + 1] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Foundation.PropertyType*, int>)&Do_Abi_get_Type_1;
+        }
+
+
+        /// <summary>
         /// On failure the slot keeps the PropertyType default and the method returns the
         /// exception's code.
         /// </summary>
@@ -361,6 +447,31 @@ namespace ABI.Windows.Graphics.Imaging
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     internal unsafe interface ISoftwareBitmap : global::Windows.Graphics.Imaging.ISoftwareBitmap, global::System.IDisposable
     {
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then ISoftwareBitmap's members in order,
+        /// each entry point at slot 6 + the index its name gives. Slots of members with no entry point
+        /// here stay empty.
+        /// </summary>
+        static unsafe ISoftwareBitmap()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ISoftwareBitmap), sizeof(global::System.IntPtr) * (6 + 13));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (global::System.IntPtr*)AbiToProjectionVftablePtr;
+            slots[6 + 0] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Graphics.Imaging.BitmapPixelFormat*, int>)&Do_Abi_get_BitmapPixelFormat_0;
+            slots[6 + 1] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Graphics.Imaging.BitmapAlphaMode*, int>)&Do_Abi_get_BitmapAlphaMode_1;
+            slots[6 + 2] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, int*, int>)&Do_Abi_get_PixelWidth_2;
+            slots[6 + 3] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, int*, int>)&Do_Abi_get_PixelHeight_3;
+            slots[6 + 4] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>)&Do_Abi_get_IsReadOnly_4;
+            slots[6 + 5] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, double, int>)&Do_Abi_put_DpiX_5;
+            slots[6 + 6] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, double*, int>)&Do_Abi_get_DpiX_6;
+            slots[6 + 7] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, double, int>)&Do_Abi_put_DpiY_7;
+            slots[6 + 8] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, double*, int>)&Do_Abi_get_DpiY_8;
+            slots[6 + 10] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>)&Do_Abi_CopyTo_10;
+            slots[6 + 11] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>)&Do_Abi_CopyFromBuffer_11;
+            slots[6 + 12] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>)&Do_Abi_CopyToBuffer_12;
+        }
+
+
         /// <summary>
         /// The bitmap pointer is turned into the projected SoftwareBitmap class with
         /// MarshalInspectable.FromAbi before this object's CopyTo runs. Because that conversion

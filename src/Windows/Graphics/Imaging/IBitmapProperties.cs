@@ -1,0 +1,7 @@
+namespace Windows.Graphics.Imaging
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    internal interface IBitmapProperties
+    {
+    }
+}
