@@ -17,6 +17,7 @@ using Windows.UI.Popups;
 using Windows.UI.Text;
 using Windows.UI.StartScreen;
 using Windows.UI.ViewManagement;
+using Windows.UI.WindowManagement;
 using WinRT;
 using Xunit;
 
@@ -439,6 +440,20 @@ namespace Windows.Tests
             Assert.Equal(640u, width);
             Assert.Equal(new[] { "get()", NativeObject.Call("GetSoftwareBitmapAsync", BitmapPixelFormat.Rgba8, BitmapAlphaMode.Straight) }, native.Calls);
             Assert.Equal(operation.Identity, Unknown.Identity(((IWinRTObject)bitmap).NativeObject.ThisPtr));
+        }
+
+        [Fact]
+        public void APresentationConfigurationIsActivatedThroughItsComposableBase()
+        {
+            var native = new NativeObject("Windows.UI.WindowManagement.CompactOverlayPresentationConfiguration").Implement<ICompactOverlayPresentationConfiguration>().Implement<IAppWindowPresentationConfiguration>();
+            NativeObject.Factory("Windows.UI.WindowManagement.CompactOverlayPresentationConfiguration").Results["ActivateInstance"] = native;
+
+            var configuration = new CompactOverlayPresentationConfiguration();
+            AppWindowPresentationConfiguration asBase = configuration;
+
+            Assert.Same(configuration, MarshalInspectable<object>.FromAbi(native.Identity));
+            Assert.Equal(native.Identity, Unknown.Identity(((IWinRTObject)asBase).NativeObject.ThisPtr));
+            Assert.True(asBase == MarshalInspectable<AppWindowPresentationConfiguration>.FromAbi(native.Identity));
         }
 
         [Fact]
