@@ -816,6 +816,8 @@ namespace ABI.Windows.Graphics.Imaging
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public unsafe struct SoftwareBitmap
     {
+        public static global::Windows.Graphics.Imaging.SoftwareBitmap FromAbi(global::System.IntPtr thisPtr) => global::Windows.Graphics.Imaging.SoftwareBitmap.FromAbi(thisPtr);
+
         /// <summary>
         /// Returns IntPtr.Zero for null; otherwise the pointer comes from
         /// MarshalInterfaceHelper&lt;object&gt;.GetAbi.
