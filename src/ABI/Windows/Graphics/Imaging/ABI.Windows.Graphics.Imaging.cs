@@ -196,9 +196,9 @@ namespace ABI.Windows.Graphics.Imaging
         public static IntPtr AbiToProjectionVftablePtr;
 
         /// <summary>
-        /// The vtable native callers reach: IInspectable's six slots, then IBitmapBuffer's members in order,
-        /// each entry point at slot 6 + the index its name gives. Slots of members with no entry point
-        /// here stay empty.
+        /// The vtable native callers reach: IInspectable's six slots, then IBitmapBuffer's members
+        /// in order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
         /// </summary>
         static unsafe IBitmapBuffer()
         {
@@ -277,9 +277,9 @@ namespace ABI.Windows.Graphics.Imaging
         public static IntPtr AbiToProjectionVftablePtr;
 
         /// <summary>
-        /// The vtable native callers reach: IInspectable's six slots, then IBitmapDecoder's members in order,
-        /// each entry point at slot 6 + the index its name gives. Slots of members with no entry point
-        /// here stay empty.
+        /// The vtable native callers reach: IInspectable's six slots, then IBitmapDecoder's members
+        /// in order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
         /// </summary>
         static unsafe IBitmapDecoder()
         {
@@ -332,9 +332,9 @@ namespace ABI.Windows.Graphics.Imaging
         public static IntPtr AbiToProjectionVftablePtr;
 
         /// <summary>
-        /// The vtable native callers reach: IInspectable's six slots, then IBitmapEncoder's members in order,
-        /// each entry point at slot 6 + the index its name gives. Slots of members with no entry point
-        /// here stay empty.
+        /// The vtable native callers reach: IInspectable's six slots, then IBitmapEncoder's members
+        /// in order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
         /// </summary>
         static unsafe IBitmapEncoder()
         {
@@ -526,9 +526,9 @@ namespace ABI.Windows.Graphics.Imaging
         public static IntPtr AbiToProjectionVftablePtr;
 
         /// <summary>
-        /// The vtable native callers reach: IInspectable's six slots, then IBitmapEncoderWithSoftwareBitmap's members in order,
-        /// each entry point at slot 6 + the index its name gives. Slots of members with no entry point
-        /// here stay empty.
+        /// The vtable native callers reach: IInspectable's six slots, then IBitmapEncoderWithSoftwareBitmap's members
+        /// in order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
         /// </summary>
         static unsafe IBitmapEncoderWithSoftwareBitmap()
         {
@@ -593,9 +593,9 @@ namespace ABI.Windows.Graphics.Imaging
         public static IntPtr AbiToProjectionVftablePtr;
 
         /// <summary>
-        /// The vtable native callers reach: IInspectable's six slots, then IBitmapFrame's members in order,
-        /// each entry point at slot 6 + the index its name gives. Slots of members with no entry point
-        /// here stay empty.
+        /// The vtable native callers reach: IInspectable's six slots, then IBitmapFrame's members
+        /// in order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
         /// </summary>
         static unsafe IBitmapFrame()
         {

@@ -122,9 +122,9 @@ namespace ABI.Windows.Graphics.Imaging
     internal unsafe interface IBitmapTransform : global::Windows.Graphics.Imaging.IBitmapTransform
     {
         /// <summary>
-        /// The vtable native callers reach: IInspectable's six slots, then IBitmapTransform's members in order,
-        /// each entry point at slot 6 + the index its name gives. Slots of members with no entry point
-        /// here stay empty.
+        /// The vtable native callers reach: IInspectable's six slots, then IBitmapTransform's members
+        /// in order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
         /// </summary>
         static unsafe IBitmapTransform()
         {
@@ -399,9 +399,9 @@ namespace ABI.Windows.Graphics.Imaging
     internal unsafe interface IBitmapTypedValue : global::Windows.Graphics.Imaging.IBitmapTypedValue
     {
         /// <summary>
-        /// The vtable native callers reach: IInspectable's six slots, then IBitmapTypedValue's members in order,
-        /// each entry point at slot 6 + the index its name gives. Slots of members with no entry point
-        /// here stay empty.
+        /// The vtable native callers reach: IInspectable's six slots, then IBitmapTypedValue's members
+        /// in order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
         /// </summary>
         static unsafe IBitmapTypedValue()
         {
@@ -448,9 +448,9 @@ namespace ABI.Windows.Graphics.Imaging
     internal unsafe interface ISoftwareBitmap : global::Windows.Graphics.Imaging.ISoftwareBitmap, global::System.IDisposable
     {
         /// <summary>
-        /// The vtable native callers reach: IInspectable's six slots, then ISoftwareBitmap's members in order,
-        /// each entry point at slot 6 + the index its name gives. Slots of members with no entry point
-        /// here stay empty.
+        /// The vtable native callers reach: IInspectable's six slots, then ISoftwareBitmap's members
+        /// in order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
         /// </summary>
         static unsafe ISoftwareBitmap()
         {

@@ -1,7 +1,7 @@
 /*
- * The ABI side of WebAccountCommandInvokedHandler. A managed handler goes to native code as a CCW on the delegate vtable
- * built here, whose Invoke (slot 3) reaches Do_Abi_Invoke; a native handler comes back from FromAbi
- * as a managed delegate that calls the native Invoke.
+ * The ABI side of WebAccountCommandInvokedHandler. A managed handler goes to native code as a CCW
+ * on the delegate vtable built here, whose Invoke (slot 3) reaches Do_Abi_Invoke; a native handler
+ * comes back from FromAbi as a managed delegate that calls the native Invoke.
  */
 using System;
 using System.Runtime.CompilerServices;

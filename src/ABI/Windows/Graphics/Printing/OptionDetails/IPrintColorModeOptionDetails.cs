@@ -19,9 +19,9 @@ namespace ABI.Windows.Graphics.Printing.OptionDetails
         public static IntPtr AbiToProjectionVftablePtr;
 
         /// <summary>
-        /// The vtable native callers reach: IInspectable's six slots, then IPrintColorModeOptionDetails's members in order,
-        /// each entry point at slot 6 + the index its name gives. Slots of members with no entry point
-        /// here stay empty.
+        /// The vtable native callers reach: IInspectable's six slots, then IPrintColorModeOptionDetails's members
+        /// in order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
         /// </summary>
         static unsafe IPrintColorModeOptionDetails()
         {
