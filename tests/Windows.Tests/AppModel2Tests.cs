@@ -1,5 +1,8 @@
 using System;
 using System.Runtime.InteropServices;
+using System.Collections.Generic;
+using Windows.ApplicationModel.Payments;
+using Windows.ApplicationModel.Payments.Provider;
 using Windows.ApplicationModel.Wallet;
 using Windows.ApplicationModel.Wallet.System;
 using Windows.Foundation;
@@ -10,6 +13,170 @@ namespace Windows.Tests
 {
     public unsafe class AppModel2Tests
     {
+        [UnmanagedCallersOnly]
+        private static int CreatePaymentMethodData(IntPtr thisPtr, IntPtr supportedMethodIds, IntPtr jsonData, IntPtr* result)
+        {
+            var self = NativeObject.From(thisPtr);
+            self.Calls.Add(NativeObject.Call("CreateWithJsonData", string.Join("|", NativeObject.ReadStrings(supportedMethodIds)), MarshalString.FromAbi(jsonData)));
+            *result = ((NativeObject)self.Results["CreateWithJsonData"]).GetRef(NativeObject.IID<IPaymentMethodData>());
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int CreatePaymentRequest(IntPtr thisPtr, IntPtr details, IntPtr methodData, IntPtr merchantInfo, IntPtr options, IntPtr id, IntPtr* result)
+        {
+            var self = NativeObject.From(thisPtr);
+            self.Calls.Add(NativeObject.Call("CreateWithMerchantInfoOptionsAndId", NativeObject.From(details).RuntimeClassName, merchantInfo == IntPtr.Zero ? "no merchant" : "merchant", options == IntPtr.Zero ? "no options" : "options", MarshalString.FromAbi(id)));
+            *result = ((NativeObject)self.Results["Create"]).GetRef(NativeObject.IID<IPaymentRequest>());
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetId(IntPtr thisPtr, IntPtr* value)
+        {
+            *value = MarshalString.FromManaged((string)NativeObject.Record(thisPtr, "get_Id"));
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int CanMakePaymentAsync(IntPtr thisPtr, IntPtr request, IntPtr* operation)
+        {
+            var self = NativeObject.From(thisPtr);
+            self.Calls.Add(NativeObject.Call("CanMakePaymentAsync", NativeObject.From(request).RuntimeClassName));
+            *operation = ((NativeObject)self.Results["CanMakePaymentAsync"]).GetRef(NativeObject.IID<IAsyncOperation<PaymentCanMakePaymentResult>>());
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetStatus(IntPtr thisPtr, AsyncStatus* status)
+        {
+            *status = (AsyncStatus)NativeObject.Record(thisPtr, "Status");
+            return 0;
+        }
+
+        [Fact]
+        public void PaymentRequestIsMadeFromItsPartsAndTheMediatorAsksWhetherItCanBePaid()
+        {
+            var methodDataFactory = NativeObject.Factory("Windows.ApplicationModel.Payments.PaymentMethodData").Implement(GuidGenerator.GetIID(typeof(PaymentMethodData._IPaymentMethodDataFactory)),
+                IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr*, int>)&CreatePaymentMethodData);
+            methodDataFactory.Results["CreateWithJsonData"] = new NativeObject("Windows.ApplicationModel.Payments.PaymentMethodData").Implement<IPaymentMethodData>();
+            var requestFactory = NativeObject.Factory("Windows.ApplicationModel.Payments.PaymentRequest").Implement(GuidGenerator.GetIID(typeof(PaymentRequest._IPaymentRequestFactory2)),
+                (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr, IntPtr, IntPtr, IntPtr*, int>)&CreatePaymentRequest);
+            var nativeRequest = new NativeObject("Windows.ApplicationModel.Payments.PaymentRequest").Implement<IPaymentRequest>().Implement<IPaymentRequest2>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetId);
+            nativeRequest.Results["get_Id"] = "order-17";
+            requestFactory.Results["Create"] = nativeRequest;
+            var nativeDetails = new NativeObject("Windows.ApplicationModel.Payments.PaymentDetails").Implement<IPaymentDetails>();
+            var details = MarshalInspectable<PaymentDetails>.FromAbi(nativeDetails.Identity);
+            var operation = new NativeObject().Implement<IAsyncOperation<PaymentCanMakePaymentResult>>().Implement<IAsyncInfo>(IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, AsyncStatus*, int>)&GetStatus);
+            operation.Results["Status"] = AsyncStatus.Completed;
+            var nativeMediator = new NativeObject("Windows.ApplicationModel.Payments.PaymentMediator").Implement<IPaymentMediator>()
+                .Implement<IPaymentMediator2>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr*, int>)&CanMakePaymentAsync);
+            nativeMediator.Results["CanMakePaymentAsync"] = operation;
+            NativeObject.Factory("Windows.ApplicationModel.Payments.PaymentMediator").Results["ActivateInstance"] = nativeMediator;
+
+            var methodData = new PaymentMethodData(new List<string> { "basic-card", "https://pay.example.test" }, "{\"supportedNetworks\":[\"visa\"]}");
+            var request = new PaymentRequest(details, new[] { methodData }, null, null, "order-17");
+            var mediator = new PaymentMediator();
+            var canPay = mediator.CanMakePaymentAsync(request);
+
+            Assert.Equal(NativeObject.Call("CreateWithJsonData", "basic-card|https://pay.example.test", "{\"supportedNetworks\":[\"visa\"]}"), methodDataFactory.Calls[^1]);
+            Assert.Equal(NativeObject.Call("CreateWithMerchantInfoOptionsAndId", "Windows.ApplicationModel.Payments.PaymentDetails", "no merchant", "no options", "order-17"), requestFactory.Calls[^1]);
+            Assert.Equal("order-17", request.Id);
+            Assert.Equal(new[] { NativeObject.Call("CanMakePaymentAsync", "Windows.ApplicationModel.Payments.PaymentRequest") }, nativeMediator.Calls);
+            Assert.Equal(AsyncStatus.Completed, canPay.Status);
+        }
+
+        /// <summary>A shipping option as an app implements it, for native callers to set and read.</summary>
+        private sealed class ManagedShippingOption : IPaymentShippingOption
+        {
+            public string Label { get; set; }
+            public PaymentCurrencyAmount Amount { get; set; }
+            public string Tag { get; set; }
+            public bool IsSelected { get; set; }
+        }
+
+        /// <summary>A payment transaction whose Reject fails, as an app's may.</summary>
+        private sealed class RejectingTransaction : IPaymentTransaction
+        {
+            public string PayerEmail { get; set; }
+            public string PayerName { get; set; }
+            public string PayerPhoneNumber { get; set; }
+            public void Reject() => throw new InvalidOperationException("already settled");
+        }
+
+        [Fact]
+        public void NativeCallersSetAndReadAManagedShippingOptionThroughItsVtable()
+        {
+            var option = new ManagedShippingOption();
+            var ptr = MarshalInterface<IPaymentShippingOption>.FromManaged(option);
+            var vtable = *(IntPtr**)ptr;
+            var label = MarshalString.FromManaged("Express");
+            var tag = MarshalString.FromManaged("exp");
+            byte selected;
+
+            Assert.Equal(0, ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)vtable[6 + 1])(ptr, label));
+            Assert.Equal(0, ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)vtable[6 + 5])(ptr, tag));
+            Assert.Equal(0, ((delegate* unmanaged[Stdcall]<IntPtr, byte, int>)vtable[6 + 7])(ptr, 2));
+            Assert.Equal(0, ((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>)vtable[6 + 6])(ptr, &selected));
+
+            Assert.Equal("Express", option.Label);
+            Assert.Equal("exp", option.Tag);
+            Assert.True(option.IsSelected);
+            Assert.Equal(1, selected);
+            MarshalString.DisposeAbi(label);
+            MarshalString.DisposeAbi(tag);
+            Unknown.Release(ptr);
+        }
+
+        [Fact]
+        public void AManagedTransactionTakesThePayerAndAFailingRejectReachesTheNativeCallerAsAFailureCode()
+        {
+            var transaction = new RejectingTransaction();
+            var ptr = MarshalInterface<IPaymentTransaction>.FromManaged(transaction);
+            var vtable = *(IntPtr**)ptr;
+            var name = MarshalString.FromManaged("Ada");
+
+            Assert.Equal(0, ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)vtable[6 + 4])(ptr, name));
+            var hr = ((delegate* unmanaged[Stdcall]<IntPtr, int>)vtable[6 + 10])(ptr);
+
+            Assert.Equal("Ada", transaction.PayerName);
+            Assert.True(hr < 0);
+            MarshalString.DisposeAbi(name);
+            Unknown.Release(ptr);
+        }
+
+        [UnmanagedCallersOnly]
+        private static int InvokeChanged(IntPtr thisPtr, IntPtr request, IntPtr args)
+        {
+            NativeObject.Record(thisPtr, "Invoke", NativeObject.From(request).RuntimeClassName, NativeObject.From(args).RuntimeClassName);
+            return 0;
+        }
+
+        [Fact]
+        public void PaymentRequestChangedHandlerCrossesBothWays()
+        {
+            var nativeRequest = new NativeObject("Windows.ApplicationModel.Payments.PaymentRequest").Implement<IPaymentRequest>();
+            var nativeArgs = new NativeObject("Windows.ApplicationModel.Payments.PaymentRequestChangedArgs").Implement<IPaymentRequestChangedArgs>();
+            var request = MarshalInspectable<PaymentRequest>.FromAbi(nativeRequest.Identity);
+            var args = MarshalInspectable<PaymentRequestChangedArgs>.FromAbi(nativeArgs.Identity);
+            (PaymentRequest, PaymentRequestChangedArgs) received = default;
+            PaymentRequestChangedHandler handler = (r, a) => received = (r, a);
+
+            // A managed handler handed to native code: the native side calls Invoke, slot 3.
+            using var marshaler = MarshalDelegate.CreateMarshaler(handler, typeof(ABI.Windows.ApplicationModel.Payments.PaymentRequestChangedHandler).GUID, false);
+            var ccw = marshaler.ThisPtr;
+            Assert.Equal(0, ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, int>)(*(IntPtr**)ccw)[3])(ccw, nativeRequest.Identity, nativeArgs.Identity));
+            Assert.Same(request, received.Item1);
+            Assert.Same(args, received.Item2);
+
+            // A native handler handed to managed code: invoking it calls the native Invoke.
+            var nativeHandler = new NativeObject().Implement(typeof(ABI.Windows.ApplicationModel.Payments.PaymentRequestChangedHandler).GUID);
+            var block = nativeHandler[typeof(ABI.Windows.ApplicationModel.Payments.PaymentRequestChangedHandler).GUID];
+            ((IntPtr*)*(IntPtr*)block)[3] = (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr, int>)&InvokeChanged;
+            ABI.Windows.ApplicationModel.Payments.PaymentRequestChangedHandler.FromAbi(block)(request, args);
+            Assert.Equal(new[] { NativeObject.Call("Invoke", "Windows.ApplicationModel.Payments.PaymentRequest", "Windows.ApplicationModel.Payments.PaymentRequestChangedArgs") }, nativeHandler.Calls);
+        }
+
         [UnmanagedCallersOnly]
         private static int CreateWalletVerb(IntPtr thisPtr, IntPtr name, IntPtr* result)
         {

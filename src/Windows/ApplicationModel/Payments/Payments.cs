@@ -122,6 +122,150 @@ namespace Windows.ApplicationModel.Payments
             global::WinRT.ComWrappersSupport.RegisterObjectForInterface(this, ThisPtr);
             global::WinRT.ComWrappersHelper.Init(_inner, false);
         }
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.Payments.IPaymentRequest> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private global::Windows.ApplicationModel.Payments.IPaymentRequest _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal PaymentRequest(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Payments.IPaymentRequest))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Payments.IPaymentRequest>(__Specific_IPaymentRequest1_Impl);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.ApplicationModel.Payments.IPaymentRequest2), new global::System.Lazy<global::Windows.ApplicationModel.Payments.IPaymentRequest2>(__Specific_IPaymentRequest2_Impl) },
+            };
+        }
+
+        public static bool operator !=(PaymentRequest x, PaymentRequest y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>IPaymentRequestFactory: Create is slot 6, CreateWithMerchantInfo is slot 7, CreateWithMerchantInfoAndOptions is slot 8.</summary>
+        internal sealed class _IPaymentRequestFactory
+        {
+            private static _IPaymentRequestFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IPaymentRequestFactory Instance => _instance ??= new _IPaymentRequestFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<PaymentRequest>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IPaymentRequestFactory)));
+
+            public unsafe global::System.IntPtr Create(global::Windows.ApplicationModel.Payments.PaymentDetails details, global::System.Collections.Generic.IEnumerable<global::Windows.ApplicationModel.Payments.PaymentMethodData> methodData)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __details = default;
+                global::System.IntPtr __methodData = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __details = global::WinRT.MarshalInspectable<global::Windows.ApplicationModel.Payments.PaymentDetails>.FromManaged(details);
+                    __methodData = global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerable<global::Windows.ApplicationModel.Payments.PaymentMethodData>>.FromManaged(methodData);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __details, __methodData, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__details);
+                    global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerable<global::Windows.ApplicationModel.Payments.PaymentMethodData>>.DisposeAbi(__methodData);
+                }
+            }
+
+            public unsafe global::System.IntPtr CreateWithMerchantInfo(global::Windows.ApplicationModel.Payments.PaymentDetails details, global::System.Collections.Generic.IEnumerable<global::Windows.ApplicationModel.Payments.PaymentMethodData> methodData, global::Windows.ApplicationModel.Payments.PaymentMerchantInfo merchantInfo)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __details = default;
+                global::System.IntPtr __methodData = default;
+                global::System.IntPtr __merchantInfo = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __details = global::WinRT.MarshalInspectable<global::Windows.ApplicationModel.Payments.PaymentDetails>.FromManaged(details);
+                    __methodData = global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerable<global::Windows.ApplicationModel.Payments.PaymentMethodData>>.FromManaged(methodData);
+                    __merchantInfo = global::WinRT.MarshalInspectable<global::Windows.ApplicationModel.Payments.PaymentMerchantInfo>.FromManaged(merchantInfo);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[7])(thisPtr, __details, __methodData, __merchantInfo, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__details);
+                    global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerable<global::Windows.ApplicationModel.Payments.PaymentMethodData>>.DisposeAbi(__methodData);
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__merchantInfo);
+                }
+            }
+
+            public unsafe global::System.IntPtr CreateWithMerchantInfoAndOptions(global::Windows.ApplicationModel.Payments.PaymentDetails details, global::System.Collections.Generic.IEnumerable<global::Windows.ApplicationModel.Payments.PaymentMethodData> methodData, global::Windows.ApplicationModel.Payments.PaymentMerchantInfo merchantInfo, global::Windows.ApplicationModel.Payments.PaymentOptions options)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __details = default;
+                global::System.IntPtr __methodData = default;
+                global::System.IntPtr __merchantInfo = default;
+                global::System.IntPtr __options = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __details = global::WinRT.MarshalInspectable<global::Windows.ApplicationModel.Payments.PaymentDetails>.FromManaged(details);
+                    __methodData = global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerable<global::Windows.ApplicationModel.Payments.PaymentMethodData>>.FromManaged(methodData);
+                    __merchantInfo = global::WinRT.MarshalInspectable<global::Windows.ApplicationModel.Payments.PaymentMerchantInfo>.FromManaged(merchantInfo);
+                    __options = global::WinRT.MarshalInspectable<global::Windows.ApplicationModel.Payments.PaymentOptions>.FromManaged(options);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[8])(thisPtr, __details, __methodData, __merchantInfo, __options, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__details);
+                    global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerable<global::Windows.ApplicationModel.Payments.PaymentMethodData>>.DisposeAbi(__methodData);
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__merchantInfo);
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__options);
+                }
+            }
+        }
+
+        /// <summary>IPaymentRequestFactory2: CreateWithMerchantInfoOptionsAndId is slot 6.</summary>
+        internal sealed class _IPaymentRequestFactory2
+        {
+            private static _IPaymentRequestFactory2 _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IPaymentRequestFactory2 Instance => _instance ??= new _IPaymentRequestFactory2();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<PaymentRequest>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IPaymentRequestFactory2)));
+
+            public unsafe global::System.IntPtr CreateWithMerchantInfoOptionsAndId(global::Windows.ApplicationModel.Payments.PaymentDetails details, global::System.Collections.Generic.IEnumerable<global::Windows.ApplicationModel.Payments.PaymentMethodData> methodData, global::Windows.ApplicationModel.Payments.PaymentMerchantInfo merchantInfo, global::Windows.ApplicationModel.Payments.PaymentOptions options, string id)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __details = default;
+                global::System.IntPtr __methodData = default;
+                global::System.IntPtr __merchantInfo = default;
+                global::System.IntPtr __options = default;
+                global::System.IntPtr __id = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __details = global::WinRT.MarshalInspectable<global::Windows.ApplicationModel.Payments.PaymentDetails>.FromManaged(details);
+                    __methodData = global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerable<global::Windows.ApplicationModel.Payments.PaymentMethodData>>.FromManaged(methodData);
+                    __merchantInfo = global::WinRT.MarshalInspectable<global::Windows.ApplicationModel.Payments.PaymentMerchantInfo>.FromManaged(merchantInfo);
+                    __options = global::WinRT.MarshalInspectable<global::Windows.ApplicationModel.Payments.PaymentOptions>.FromManaged(options);
+                    __id = global::WinRT.MarshalString.FromManaged(id);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __details, __methodData, __merchantInfo, __options, __id, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__details);
+                    global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerable<global::Windows.ApplicationModel.Payments.PaymentMethodData>>.DisposeAbi(__methodData);
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__merchantInfo);
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__options);
+                    global::WinRT.MarshalString.DisposeAbi(__id);
+                }
+            }
+        }
+
         /// <summary>
         /// Compares native pointers, not managed references, and counts a null operand as
         /// IntPtr.Zero. Example: two wrappers around pointer 0x1000 are equal, null == null is
@@ -204,6 +348,25 @@ namespace Windows.ApplicationModel.Payments
         /// depend on it.
         /// </summary>
         private nint ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.Payments.IPaymentRequestChangedArgs> _defaultLazy;
+        private global::Windows.ApplicationModel.Payments.IPaymentRequestChangedArgs _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal PaymentRequestChangedArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Payments.IPaymentRequestChangedArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Payments.IPaymentRequestChangedArgs>(__Specific_IPaymentRequestChangedArgs_Impl);
+        }
+
+        public static bool operator !=(PaymentRequestChangedArgs x, PaymentRequestChangedArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Pointer equality with nulls counted as IntPtr.Zero, so two wrappers created separately
         /// over the same native args compare equal.
@@ -295,6 +458,61 @@ namespace Windows.ApplicationModel.Payments
             global::WinRT.ComWrappersSupport.RegisterObjectForInterface(this, ThisPtr);
             global::WinRT.ComWrappersHelper.Init(_inner, false);
         }
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.Payments.IPaymentRequestChangedResult> _defaultLazy;
+        private global::Windows.ApplicationModel.Payments.IPaymentRequestChangedResult _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal PaymentRequestChangedResult(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Payments.IPaymentRequestChangedResult))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Payments.IPaymentRequestChangedResult>(__Specific_IPaymentRequestChangedResult_Impl);
+        }
+
+        public static bool operator !=(PaymentRequestChangedResult x, PaymentRequestChangedResult y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>IPaymentRequestChangedResultFactory: Create is slot 6, CreateWithPaymentDetails is slot 7.</summary>
+        internal sealed class _IPaymentRequestChangedResultFactory
+        {
+            private static _IPaymentRequestChangedResultFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IPaymentRequestChangedResultFactory Instance => _instance ??= new _IPaymentRequestChangedResultFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<PaymentRequestChangedResult>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IPaymentRequestChangedResultFactory)));
+
+            public unsafe global::System.IntPtr Create(bool changeAcceptedByMerchant)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, (byte)(changeAcceptedByMerchant ? 1 : 0), &__retval));
+                return __retval;
+            }
+
+            public unsafe global::System.IntPtr CreateWithPaymentDetails(bool changeAcceptedByMerchant, global::Windows.ApplicationModel.Payments.PaymentDetails updatedPaymentDetails)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __updatedPaymentDetails = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __updatedPaymentDetails = global::WinRT.MarshalInspectable<global::Windows.ApplicationModel.Payments.PaymentDetails>.FromManaged(updatedPaymentDetails);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[7])(thisPtr, (byte)(changeAcceptedByMerchant ? 1 : 0), __updatedPaymentDetails, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__updatedPaymentDetails);
+                }
+            }
+        }
+
         /// <summary>
         /// Equal when both sides wrap the same native pointer, or when both are null.
         /// </summary>
@@ -340,6 +558,25 @@ namespace Windows.ApplicationModel.Payments
         /// Same pointer resolution as the other wrappers; equality and hashing below rely on it.
         /// </summary>
         private nint ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.Payments.IPaymentRequestSubmitResult> _defaultLazy;
+        private global::Windows.ApplicationModel.Payments.IPaymentRequestSubmitResult _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal PaymentRequestSubmitResult(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Payments.IPaymentRequestSubmitResult))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Payments.IPaymentRequestSubmitResult>(__Specific_IPaymentRequestSubmitResult_Impl);
+        }
+
+        public static bool operator !=(PaymentRequestSubmitResult x, PaymentRequestSubmitResult y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Compares native identity, so wrappers obtained at different times for one native submit
         /// result are equal.
@@ -385,6 +622,25 @@ namespace Windows.ApplicationModel.Payments
         /// Same pointer resolution as the other wrappers.
         /// </summary>
         private nint ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.Payments.IPaymentResponse> _defaultLazy;
+        private global::Windows.ApplicationModel.Payments.IPaymentResponse _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal PaymentResponse(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Payments.IPaymentResponse))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Payments.IPaymentResponse>(__Specific_IPaymentResponse_Impl);
+        }
+
+        public static bool operator !=(PaymentResponse x, PaymentResponse y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Null operands count as IntPtr.Zero, so a null response only equals another null.
         /// </summary>
@@ -497,6 +753,100 @@ namespace Windows.ApplicationModel.Payments
             global::WinRT.ComWrappersSupport.RegisterObjectForInterface(this, ThisPtr);
             global::WinRT.ComWrappersHelper.Init(_inner, false);
         }
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.Payments.IPaymentShippingOption> _defaultLazy;
+
+        private global::Windows.ApplicationModel.Payments.IPaymentShippingOption _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal PaymentShippingOption(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Payments.IPaymentShippingOption))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Payments.IPaymentShippingOption>(__Specific_IPaymentShippingOption_Impl);
+        }
+
+        public static bool operator !=(PaymentShippingOption x, PaymentShippingOption y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>IPaymentShippingOptionFactory: Create is slot 6, CreateWithSelected is slot 7, CreateWithSelectedAndTag is slot 8.</summary>
+        internal sealed class _IPaymentShippingOptionFactory
+        {
+            private static _IPaymentShippingOptionFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IPaymentShippingOptionFactory Instance => _instance ??= new _IPaymentShippingOptionFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<PaymentShippingOption>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IPaymentShippingOptionFactory)));
+
+            public unsafe global::System.IntPtr Create(string label, global::Windows.ApplicationModel.Payments.PaymentCurrencyAmount amount)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __label = default;
+                global::System.IntPtr __amount = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __label = global::WinRT.MarshalString.FromManaged(label);
+                    __amount = global::WinRT.MarshalInspectable<global::Windows.ApplicationModel.Payments.PaymentCurrencyAmount>.FromManaged(amount);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __label, __amount, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__label);
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__amount);
+                }
+            }
+
+            public unsafe global::System.IntPtr CreateWithSelected(string label, global::Windows.ApplicationModel.Payments.PaymentCurrencyAmount amount, bool selected)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __label = default;
+                global::System.IntPtr __amount = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __label = global::WinRT.MarshalString.FromManaged(label);
+                    __amount = global::WinRT.MarshalInspectable<global::Windows.ApplicationModel.Payments.PaymentCurrencyAmount>.FromManaged(amount);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, byte, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[7])(thisPtr, __label, __amount, (byte)(selected ? 1 : 0), &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__label);
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__amount);
+                }
+            }
+
+            public unsafe global::System.IntPtr CreateWithSelectedAndTag(string label, global::Windows.ApplicationModel.Payments.PaymentCurrencyAmount amount, bool selected, string tag)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __label = default;
+                global::System.IntPtr __amount = default;
+                global::System.IntPtr __tag = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __label = global::WinRT.MarshalString.FromManaged(label);
+                    __amount = global::WinRT.MarshalInspectable<global::Windows.ApplicationModel.Payments.PaymentCurrencyAmount>.FromManaged(amount);
+                    __tag = global::WinRT.MarshalString.FromManaged(tag);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, byte, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[8])(thisPtr, __label, __amount, (byte)(selected ? 1 : 0), __tag, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__label);
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__amount);
+                    global::WinRT.MarshalString.DisposeAbi(__tag);
+                }
+            }
+        }
+
         /// <summary>
         /// Equality by native pointer, so two wrappers of one native option compare equal even when
         /// created separately.

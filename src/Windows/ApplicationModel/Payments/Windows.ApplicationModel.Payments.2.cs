@@ -54,6 +54,70 @@ namespace Windows.ApplicationModel.Payments
             global::WinRT.ComWrappersHelper.Init(_inner, false);
         }
 
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal PaymentToken(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Payments.IPaymentToken))));
+        }
+
+        public static bool operator !=(PaymentToken x, PaymentToken y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>IPaymentTokenFactory: Create is slot 6, CreateWithJsonDetails is slot 7.</summary>
+        internal sealed class _IPaymentTokenFactory
+        {
+            private static _IPaymentTokenFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IPaymentTokenFactory Instance => _instance ??= new _IPaymentTokenFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<PaymentToken>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IPaymentTokenFactory)));
+
+            public unsafe global::System.IntPtr Create(string paymentMethodId)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __paymentMethodId = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __paymentMethodId = global::WinRT.MarshalString.FromManaged(paymentMethodId);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __paymentMethodId, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__paymentMethodId);
+                }
+            }
+
+            public unsafe global::System.IntPtr CreateWithJsonDetails(string paymentMethodId, string jsonDetails)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __paymentMethodId = default;
+                global::System.IntPtr __jsonDetails = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __paymentMethodId = global::WinRT.MarshalString.FromManaged(paymentMethodId);
+                    __jsonDetails = global::WinRT.MarshalString.FromManaged(jsonDetails);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[7])(thisPtr, __paymentMethodId, __jsonDetails, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__paymentMethodId);
+                    global::WinRT.MarshalString.DisposeAbi(__jsonDetails);
+                }
+            }
+        }
+
         /// <summary>
         /// Null maps to IntPtr.Zero, so two nulls give Zero == Zero, which is true, and a null
         /// against a live wrapper gives false. Managed identity is never consulted, so two separate
@@ -121,6 +185,22 @@ namespace Windows.ApplicationModel.Payments.Provider
         /// Whenever _inner is present, its pointer decides equality and hashing for this class.
         /// </summary>
         private global::System.IntPtr ThisPtr => this._inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal PaymentAppCanMakePaymentTriggerDetails(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Payments.Provider.IPaymentAppCanMakePaymentTriggerDetails))));
+        }
+
+        public static bool operator !=(PaymentAppCanMakePaymentTriggerDetails x, PaymentAppCanMakePaymentTriggerDetails y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Compares native pointers, not managed references. Two null operands are equal; one null
         /// operand is never equal to a live wrapper.
@@ -170,6 +250,22 @@ namespace Windows.ApplicationModel.Payments.Provider
     public sealed partial class PaymentAppManager : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
         private global::System.IntPtr ThisPtr => this._inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal PaymentAppManager(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Payments.Provider.IPaymentAppManager))));
+        }
+
+        public static bool operator !=(PaymentAppManager x, PaymentAppManager y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// For example, two PaymentAppManager wrappers built over the same native object are equal
         /// even though they are distinct managed instances.
@@ -216,6 +312,22 @@ namespace Windows.ApplicationModel.Payments.Provider
     public sealed partial class PaymentTransaction : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
         private global::System.IntPtr ThisPtr => this._inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal PaymentTransaction(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Payments.Provider.IPaymentTransaction))));
+        }
+
+        public static bool operator !=(PaymentTransaction x, PaymentTransaction y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// A null PaymentTransaction counts as IntPtr.Zero in this comparison.
         /// </summary>
@@ -256,6 +368,22 @@ namespace Windows.ApplicationModel.Payments.Provider
     public sealed partial class PaymentTransactionAcceptResult : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
         private global::System.IntPtr ThisPtr => this._inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal PaymentTransactionAcceptResult(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Payments.Provider.IPaymentTransactionAcceptResult))));
+        }
+
+        public static bool operator !=(PaymentTransactionAcceptResult x, PaymentTransactionAcceptResult y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Two PaymentTransactionAcceptResult values are equal exactly when their native pointers
         /// match, or when both are null.

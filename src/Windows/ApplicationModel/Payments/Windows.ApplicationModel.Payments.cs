@@ -88,6 +88,71 @@ namespace Windows.ApplicationModel.Payments
         }
 
 
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.Payments.IPaymentDetails> _defaultLazy;
+        private global::Windows.ApplicationModel.Payments.IPaymentDetails _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal PaymentDetails(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Payments.IPaymentDetails))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Payments.IPaymentDetails>(CreateDefaultInterface);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>IPaymentDetailsFactory: Create is slot 6, CreateWithDisplayItems is slot 7.</summary>
+        internal sealed class _IPaymentDetailsFactory
+        {
+            private static _IPaymentDetailsFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IPaymentDetailsFactory Instance => _instance ??= new _IPaymentDetailsFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<PaymentDetails>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IPaymentDetailsFactory)));
+
+            public unsafe global::System.IntPtr Create(global::Windows.ApplicationModel.Payments.PaymentItem total)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __total = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __total = global::WinRT.MarshalInspectable<global::Windows.ApplicationModel.Payments.PaymentItem>.FromManaged(total);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __total, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__total);
+                }
+            }
+
+            public unsafe global::System.IntPtr CreateWithDisplayItems(global::Windows.ApplicationModel.Payments.PaymentItem total, global::System.Collections.Generic.IEnumerable<global::Windows.ApplicationModel.Payments.PaymentItem> displayItems)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __total = default;
+                global::System.IntPtr __displayItems = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __total = global::WinRT.MarshalInspectable<global::Windows.ApplicationModel.Payments.PaymentItem>.FromManaged(total);
+                    __displayItems = global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerable<global::Windows.ApplicationModel.Payments.PaymentItem>>.FromManaged(displayItems);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[7])(thisPtr, __total, __displayItems, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__total);
+                    global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerable<global::Windows.ApplicationModel.Payments.PaymentItem>>.DisposeAbi(__displayItems);
+                }
+            }
+        }
+
         /// <summary>
         /// Two wrappers compare equal when they expose the same native pointer. A null side counts
         /// as pointer zero, so null == null is true, and null == wrapper is false for any wrapper
@@ -238,6 +303,103 @@ namespace Windows.ApplicationModel.Payments
         }
 
 
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.Payments.IPaymentDetailsModifier> _defaultLazy;
+        private global::Windows.ApplicationModel.Payments.IPaymentDetailsModifier _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal PaymentDetailsModifier(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Payments.IPaymentDetailsModifier))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Payments.IPaymentDetailsModifier>(CreateDefaultInterface);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>IPaymentDetailsModifierFactory: Create is slot 6, CreateWithAdditionalDisplayItems is slot 7, CreateWithAdditionalDisplayItemsAndJsonData is slot 8.</summary>
+        internal sealed class _IPaymentDetailsModifierFactory
+        {
+            private static _IPaymentDetailsModifierFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IPaymentDetailsModifierFactory Instance => _instance ??= new _IPaymentDetailsModifierFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<PaymentDetailsModifier>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IPaymentDetailsModifierFactory)));
+
+            public unsafe global::System.IntPtr Create(global::System.Collections.Generic.IEnumerable<string> supportedMethodIds, global::Windows.ApplicationModel.Payments.PaymentItem total)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __supportedMethodIds = default;
+                global::System.IntPtr __total = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __supportedMethodIds = global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerable<string>>.FromManaged(supportedMethodIds);
+                    __total = global::WinRT.MarshalInspectable<global::Windows.ApplicationModel.Payments.PaymentItem>.FromManaged(total);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __supportedMethodIds, __total, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerable<string>>.DisposeAbi(__supportedMethodIds);
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__total);
+                }
+            }
+
+            public unsafe global::System.IntPtr CreateWithAdditionalDisplayItems(global::System.Collections.Generic.IEnumerable<string> supportedMethodIds, global::Windows.ApplicationModel.Payments.PaymentItem total, global::System.Collections.Generic.IEnumerable<global::Windows.ApplicationModel.Payments.PaymentItem> additionalDisplayItems)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __supportedMethodIds = default;
+                global::System.IntPtr __total = default;
+                global::System.IntPtr __additionalDisplayItems = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __supportedMethodIds = global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerable<string>>.FromManaged(supportedMethodIds);
+                    __total = global::WinRT.MarshalInspectable<global::Windows.ApplicationModel.Payments.PaymentItem>.FromManaged(total);
+                    __additionalDisplayItems = global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerable<global::Windows.ApplicationModel.Payments.PaymentItem>>.FromManaged(additionalDisplayItems);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[7])(thisPtr, __supportedMethodIds, __total, __additionalDisplayItems, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerable<string>>.DisposeAbi(__supportedMethodIds);
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__total);
+                    global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerable<global::Windows.ApplicationModel.Payments.PaymentItem>>.DisposeAbi(__additionalDisplayItems);
+                }
+            }
+
+            public unsafe global::System.IntPtr CreateWithAdditionalDisplayItemsAndJsonData(global::System.Collections.Generic.IEnumerable<string> supportedMethodIds, global::Windows.ApplicationModel.Payments.PaymentItem total, global::System.Collections.Generic.IEnumerable<global::Windows.ApplicationModel.Payments.PaymentItem> additionalDisplayItems, string jsonData)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __supportedMethodIds = default;
+                global::System.IntPtr __total = default;
+                global::System.IntPtr __additionalDisplayItems = default;
+                global::System.IntPtr __jsonData = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __supportedMethodIds = global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerable<string>>.FromManaged(supportedMethodIds);
+                    __total = global::WinRT.MarshalInspectable<global::Windows.ApplicationModel.Payments.PaymentItem>.FromManaged(total);
+                    __additionalDisplayItems = global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerable<global::Windows.ApplicationModel.Payments.PaymentItem>>.FromManaged(additionalDisplayItems);
+                    __jsonData = global::WinRT.MarshalString.FromManaged(jsonData);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[8])(thisPtr, __supportedMethodIds, __total, __additionalDisplayItems, __jsonData, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerable<string>>.DisposeAbi(__supportedMethodIds);
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__total);
+                    global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerable<global::Windows.ApplicationModel.Payments.PaymentItem>>.DisposeAbi(__additionalDisplayItems);
+                    global::WinRT.MarshalString.DisposeAbi(__jsonData);
+                }
+            }
+        }
+
         /// <summary>
         /// Equality ignores the ids, totals and JSON the modifiers were built with; only their
         /// native pointers are compared.
@@ -333,6 +495,54 @@ namespace Windows.ApplicationModel.Payments
         }
 
 
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.Payments.IPaymentItem> _defaultLazy;
+        private global::Windows.ApplicationModel.Payments.IPaymentItem _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal PaymentItem(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Payments.IPaymentItem))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Payments.IPaymentItem>(CreateDefaultInterface);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>IPaymentItemFactory: Create is slot 6.</summary>
+        internal sealed class _IPaymentItemFactory
+        {
+            private static _IPaymentItemFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IPaymentItemFactory Instance => _instance ??= new _IPaymentItemFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<PaymentItem>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IPaymentItemFactory)));
+
+            public unsafe global::System.IntPtr Create(string label, global::Windows.ApplicationModel.Payments.PaymentCurrencyAmount amount)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __label = default;
+                global::System.IntPtr __amount = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __label = global::WinRT.MarshalString.FromManaged(label);
+                    __amount = global::WinRT.MarshalInspectable<global::Windows.ApplicationModel.Payments.PaymentCurrencyAmount>.FromManaged(amount);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __label, __amount, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__label);
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__amount);
+                }
+            }
+        }
+
         /// <summary>
         /// Example: one PaymentItem used as the total of two different PaymentDetails is still the
         /// same wrapper, so item == item is true. Two items built from equal labels and amounts are
@@ -412,6 +622,28 @@ namespace Windows.ApplicationModel.Payments
             global::WinRT.ComWrappersHelper.Init(_inner, false);
         }
 
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.Payments.IPaymentMediator> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private global::Windows.ApplicationModel.Payments.IPaymentMediator _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal PaymentMediator(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Payments.IPaymentMediator))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Payments.IPaymentMediator>(CreateDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.ApplicationModel.Payments.IPaymentMediator2), new global::System.Lazy<global::Windows.ApplicationModel.Payments.IPaymentMediator2>(CreateMediator2Interface) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
 
         /// <summary>
         /// Mediators compare by native pointer, so separately activated mediators are equal only if
@@ -529,6 +761,51 @@ namespace Windows.ApplicationModel.Payments
         }
 
 
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.Payments.IPaymentMerchantInfo> _defaultLazy;
+        private global::Windows.ApplicationModel.Payments.IPaymentMerchantInfo _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal PaymentMerchantInfo(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Payments.IPaymentMerchantInfo))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Payments.IPaymentMerchantInfo>(CreateDefaultInterface);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>IPaymentMerchantInfoFactory: Create is slot 6.</summary>
+        internal sealed class _IPaymentMerchantInfoFactory
+        {
+            private static _IPaymentMerchantInfoFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IPaymentMerchantInfoFactory Instance => _instance ??= new _IPaymentMerchantInfoFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<PaymentMerchantInfo>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IPaymentMerchantInfoFactory)));
+
+            public unsafe global::System.IntPtr Create(global::System.Uri uri)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __uri = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __uri = global::ABI.System.Uri.FromManaged(uri);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __uri, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__uri);
+                }
+            }
+        }
+
         /// <summary>
         /// Compares by native pointer, so two merchant infos built from the same Uri are still
         /// compared only by the objects they wrap.
@@ -636,6 +913,71 @@ namespace Windows.ApplicationModel.Payments
         }
 
 
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.Payments.IPaymentMethodData> _defaultLazy;
+        private global::Windows.ApplicationModel.Payments.IPaymentMethodData _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal PaymentMethodData(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Payments.IPaymentMethodData))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Payments.IPaymentMethodData>(CreateDefaultInterface);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>IPaymentMethodDataFactory: Create is slot 6, CreateWithJsonData is slot 7.</summary>
+        internal sealed class _IPaymentMethodDataFactory
+        {
+            private static _IPaymentMethodDataFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IPaymentMethodDataFactory Instance => _instance ??= new _IPaymentMethodDataFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<PaymentMethodData>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IPaymentMethodDataFactory)));
+
+            public unsafe global::System.IntPtr Create(global::System.Collections.Generic.IEnumerable<string> supportedMethodIds)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __supportedMethodIds = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __supportedMethodIds = global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerable<string>>.FromManaged(supportedMethodIds);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __supportedMethodIds, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerable<string>>.DisposeAbi(__supportedMethodIds);
+                }
+            }
+
+            public unsafe global::System.IntPtr CreateWithJsonData(global::System.Collections.Generic.IEnumerable<string> supportedMethodIds, string jsonData)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __supportedMethodIds = default;
+                global::System.IntPtr __jsonData = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __supportedMethodIds = global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerable<string>>.FromManaged(supportedMethodIds);
+                    __jsonData = global::WinRT.MarshalString.FromManaged(jsonData);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[7])(thisPtr, __supportedMethodIds, __jsonData, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerable<string>>.DisposeAbi(__supportedMethodIds);
+                    global::WinRT.MarshalString.DisposeAbi(__jsonData);
+                }
+            }
+        }
+
         /// <summary>
         /// Equality by native pointer; the method ids and JSON play no part in it.
         /// </summary>
@@ -705,6 +1047,24 @@ namespace Windows.ApplicationModel.Payments
             global::WinRT.ComWrappersHelper.Init(_inner, false);
         }
 
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.Payments.IPaymentOptions> _defaultLazy;
+
+        private global::Windows.ApplicationModel.Payments.IPaymentOptions _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal PaymentOptions(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Payments.IPaymentOptions))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Payments.IPaymentOptions>(CreateDefaultInterface);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
 
         /// <summary>
         /// Options compare by native pointer like every other wrapper here.

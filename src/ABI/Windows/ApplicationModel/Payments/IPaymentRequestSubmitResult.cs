@@ -11,9 +11,9 @@ namespace ABI.Windows.ApplicationModel.Payments
 {
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("7B9C3912-30F2-4E90-B249-8CE7D78FFE56")]
-    internal interface IPaymentRequestSubmitResult : global::Windows.ApplicationModel.Payments.IPaymentRequestSubmitResult
+    internal unsafe interface IPaymentRequestSubmitResult : global::Windows.ApplicationModel.Payments.IPaymentRequestSubmitResult
     {
-        [System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_get_Status_0(IntPtr thisPtr, global::Windows.ApplicationModel.Payments.PaymentRequestStatus* value)
         {
             *value = default;
@@ -31,6 +31,30 @@ namespace ABI.Windows.ApplicationModel.Payments
                 return WinRT.ExceptionHelpers.GetHRForException(__exception__);
             }
             return 0;
+        }
+
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IPaymentRequestSubmitResult's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe IPaymentRequestSubmitResult()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IPaymentRequestSubmitResult), sizeof(IntPtr) * (6 + 1));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (IntPtr*)AbiToProjectionVftablePtr;
+            slots[6 + 0] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, global::Windows.ApplicationModel.Payments.PaymentRequestStatus*, int>)&Do_Abi_get_Status_0;
+        }
+
+        unsafe global::Windows.ApplicationModel.Payments.PaymentRequestStatus global::Windows.ApplicationModel.Payments.IPaymentRequestSubmitResult.Status
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.ApplicationModel.Payments.IPaymentRequestSubmitResult).TypeHandle).ThisPtr;
+                global::Windows.ApplicationModel.Payments.PaymentRequestStatus __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, global::Windows.ApplicationModel.Payments.PaymentRequestStatus*, int>)(*(IntPtr**)thisPtr)[6])(thisPtr, &__retval));
+                return __retval;
+            }
         }
 
         public static unsafe IntPtr AbiToProjectionVftablePtr;

@@ -16,6 +16,7 @@ namespace ABI.Windows.ApplicationModel.Payments
 #endif
     struct PaymentRequest
     {
+        public static global::Windows.ApplicationModel.Payments.PaymentRequest FromAbi(global::System.IntPtr thisPtr) => global::WinRT.MarshalInspectable<global::Windows.ApplicationModel.Payments.PaymentRequest>.FromAbi(thisPtr);
         public static IntPtr GetAbi(WinRT.IObjectReference value) => value is not null ? WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : default;
         public static void DisposeMarshaler(WinRT.IObjectReference value) => WinRT.MarshalInspectable<object>.DisposeMarshaler(value);
         public static void DisposeAbi(IntPtr abi) => WinRT.MarshalInspectable<object>.DisposeAbi(abi);

@@ -33,7 +33,39 @@ namespace ABI.Windows.ApplicationModel.Payments
             return wrappedDelegate is null ? null : (global::Windows.ApplicationModel.Payments.PaymentRequestChangedHandler)WinRT.ComWrappersSupport.TryRegisterObjectForInterface(new global::Windows.ApplicationModel.Payments.PaymentRequestChangedHandler(new NativeDelegateWrapper(wrappedDelegate).Invoke), nativeDelegate);
         }
 
-        [System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        /// <summary>
+        /// A native handler as a managed delegate's target: Invoke marshals the request and its
+        /// change arguments and calls the native delegate's Invoke, slot 3.
+        /// </summary>
+        private sealed class NativeDelegateWrapper
+        {
+            private readonly WinRT.ObjectReference<WinRT.Interop.IDelegateVftbl> _nativeDelegate;
+
+            public NativeDelegateWrapper(WinRT.ObjectReference<WinRT.Interop.IDelegateVftbl> nativeDelegate)
+            {
+                _nativeDelegate = nativeDelegate;
+            }
+
+            public unsafe void Invoke(global::Windows.ApplicationModel.Payments.PaymentRequest paymentRequest, global::Windows.ApplicationModel.Payments.PaymentRequestChangedArgs args)
+            {
+                var thisPtr = _nativeDelegate.ThisPtr;
+                IntPtr __paymentRequest = default;
+                IntPtr __args = default;
+                try
+                {
+                    __paymentRequest = WinRT.MarshalInspectable<global::Windows.ApplicationModel.Payments.PaymentRequest>.FromManaged(paymentRequest);
+                    __args = WinRT.MarshalInspectable<global::Windows.ApplicationModel.Payments.PaymentRequestChangedArgs>.FromManaged(args);
+                    WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, int>)(*(IntPtr**)thisPtr)[3])(thisPtr, __paymentRequest, __args));
+                }
+                finally
+                {
+                    WinRT.MarshalInspectable<object>.DisposeAbi(__paymentRequest);
+                    WinRT.MarshalInspectable<object>.DisposeAbi(__args);
+                }
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_Invoke(IntPtr thisPtr, IntPtr paymentRequest, IntPtr args)
         {
             try

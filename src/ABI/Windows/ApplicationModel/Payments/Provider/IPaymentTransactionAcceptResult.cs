@@ -11,9 +11,9 @@ namespace ABI.Windows.ApplicationModel.Payments.Provider
 {
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("060E3276-D30C-4817-95A2-DF7AE9273B56")]
-    internal interface IPaymentTransactionAcceptResult : global::Windows.ApplicationModel.Payments.Provider.IPaymentTransactionAcceptResult
+    internal unsafe interface IPaymentTransactionAcceptResult : global::Windows.ApplicationModel.Payments.Provider.IPaymentTransactionAcceptResult
     {
-        [System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_get_Status_0(IntPtr thisPtr, global::Windows.ApplicationModel.Payments.PaymentRequestCompletionStatus* value)
         {
             *value = default;
@@ -31,6 +31,30 @@ namespace ABI.Windows.ApplicationModel.Payments.Provider
                 return WinRT.ExceptionHelpers.GetHRForException(__exception__);
             }
             return 0;
+        }
+
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IPaymentTransactionAcceptResult's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe IPaymentTransactionAcceptResult()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IPaymentTransactionAcceptResult), sizeof(IntPtr) * (6 + 1));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (IntPtr*)AbiToProjectionVftablePtr;
+            slots[6 + 0] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, global::Windows.ApplicationModel.Payments.PaymentRequestCompletionStatus*, int>)&Do_Abi_get_Status_0;
+        }
+
+        unsafe global::Windows.ApplicationModel.Payments.PaymentRequestCompletionStatus global::Windows.ApplicationModel.Payments.Provider.IPaymentTransactionAcceptResult.Status
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.ApplicationModel.Payments.Provider.IPaymentTransactionAcceptResult).TypeHandle).ThisPtr;
+                global::Windows.ApplicationModel.Payments.PaymentRequestCompletionStatus __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, global::Windows.ApplicationModel.Payments.PaymentRequestCompletionStatus*, int>)(*(IntPtr**)thisPtr)[6])(thisPtr, &__retval));
+                return __retval;
+            }
         }
 
         public static unsafe IntPtr AbiToProjectionVftablePtr;

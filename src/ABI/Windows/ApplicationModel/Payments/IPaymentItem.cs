@@ -1,0 +1,9 @@
+using System.Runtime.InteropServices;
+
+namespace ABI.Windows.ApplicationModel.Payments
+{
+    [DynamicInterfaceCastableImplementation]
+    internal interface IPaymentItem : global::Windows.ApplicationModel.Payments.IPaymentItem
+    {
+    }
+}
