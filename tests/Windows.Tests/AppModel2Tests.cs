@@ -1,6 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 using System.Collections.Generic;
+using Windows.ApplicationModel.Calls;
 using Windows.ApplicationModel.Payments;
 using Windows.ApplicationModel.Payments.Provider;
 using Windows.ApplicationModel.Wallet;
@@ -175,6 +176,27 @@ namespace Windows.Tests
             ((IntPtr*)*(IntPtr*)block)[3] = (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr, int>)&InvokeChanged;
             ABI.Windows.ApplicationModel.Payments.PaymentRequestChangedHandler.FromAbi(block)(request, args);
             Assert.Equal(new[] { NativeObject.Call("Invoke", "Windows.ApplicationModel.Payments.PaymentRequest", "Windows.ApplicationModel.Payments.PaymentRequestChangedArgs") }, nativeHandler.Calls);
+        }
+
+        [UnmanagedCallersOnly]
+        private static int CreateCallAddress(IntPtr thisPtr, IntPtr rawAddress, PhoneCallHistoryEntryRawAddressKind kind, IntPtr* result)
+        {
+            *result = ((NativeObject)NativeObject.Record(thisPtr, "Create", MarshalString.FromAbi(rawAddress), kind)).GetRef(NativeObject.IID<IPhoneCallHistoryEntryAddress>());
+            return 0;
+        }
+
+        [Fact]
+        public void CallHistoryAddressIsMadeByItsFactoryWithItsRawAddressAndKind()
+        {
+            var factory = NativeObject.Factory("Windows.ApplicationModel.Calls.PhoneCallHistoryEntryAddress").Implement(GuidGenerator.GetIID(typeof(PhoneCallHistoryEntryAddress._IPhoneCallHistoryEntryAddressFactory)),
+                (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, PhoneCallHistoryEntryRawAddressKind, IntPtr*, int>)&CreateCallAddress);
+            var native = new NativeObject("Windows.ApplicationModel.Calls.PhoneCallHistoryEntryAddress").Implement<IPhoneCallHistoryEntryAddress>();
+            factory.Results["Create"] = native;
+
+            var address = new PhoneCallHistoryEntryAddress("sip:ada@example.test", PhoneCallHistoryEntryRawAddressKind.Custom);
+
+            Assert.Equal(NativeObject.Call("Create", "sip:ada@example.test", PhoneCallHistoryEntryRawAddressKind.Custom), factory.Calls[^1]);
+            Assert.Same(address, MarshalInspectable<PhoneCallHistoryEntryAddress>.FromAbi(native.Identity));
         }
 
         [UnmanagedCallersOnly]

@@ -35,6 +35,25 @@ namespace Windows.ApplicationModel.Calls
         }
 
 
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.Calls.IPhoneCallHistoryEntry> _defaultLazy;
+        private global::Windows.ApplicationModel.Calls.IPhoneCallHistoryEntry _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal PhoneCallHistoryEntry(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Calls.IPhoneCallHistoryEntry))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Calls.IPhoneCallHistoryEntry>(sko);
+        }
+
+        public static bool operator !=(PhoneCallHistoryEntry x, PhoneCallHistoryEntry y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         public static bool operator ==(PhoneCallHistoryEntry x, PhoneCallHistoryEntry y) => (x is null ? global::System.IntPtr.Zero : x.ThisPtr) == (y is null ? global::System.IntPtr.Zero : y.ThisPtr);
         /// <summary>
         /// The pattern test returns false for null or for another type before == is reached.

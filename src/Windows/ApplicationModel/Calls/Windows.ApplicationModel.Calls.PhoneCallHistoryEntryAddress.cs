@@ -63,6 +63,53 @@ namespace Windows.ApplicationModel.Calls
         }
 
 
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.Calls.IPhoneCallHistoryEntryAddress> _defaultLazy;
+        private global::Windows.ApplicationModel.Calls.IPhoneCallHistoryEntryAddress _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal PhoneCallHistoryEntryAddress(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Calls.IPhoneCallHistoryEntryAddress))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Calls.IPhoneCallHistoryEntryAddress>(skp);
+        }
+
+        public static bool operator !=(PhoneCallHistoryEntryAddress x, PhoneCallHistoryEntryAddress y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>IPhoneCallHistoryEntryAddressFactory: Create is slot 6.</summary>
+        internal sealed class _IPhoneCallHistoryEntryAddressFactory
+        {
+            private static _IPhoneCallHistoryEntryAddressFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IPhoneCallHistoryEntryAddressFactory Instance => _instance ??= new _IPhoneCallHistoryEntryAddressFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<PhoneCallHistoryEntryAddress>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IPhoneCallHistoryEntryAddressFactory)));
+
+            public unsafe global::System.IntPtr Create(string rawAddress, global::Windows.ApplicationModel.Calls.PhoneCallHistoryEntryRawAddressKind rawAddressKind)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __rawAddress = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __rawAddress = global::WinRT.MarshalString.FromManaged(rawAddress);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::Windows.ApplicationModel.Calls.PhoneCallHistoryEntryRawAddressKind, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __rawAddress, rawAddressKind, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__rawAddress);
+                }
+            }
+        }
+
         /// <summary>
         /// Null maps to a zero pointer, and two wrappers for one native address object compare
         /// equal.

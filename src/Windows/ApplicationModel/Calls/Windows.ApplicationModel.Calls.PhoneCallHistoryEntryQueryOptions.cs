@@ -33,6 +33,25 @@ namespace Windows.ApplicationModel.Calls
         }
 
 
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.Calls.IPhoneCallHistoryEntryQueryOptions> _defaultLazy;
+        private global::Windows.ApplicationModel.Calls.IPhoneCallHistoryEntryQueryOptions _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal PhoneCallHistoryEntryQueryOptions(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Calls.IPhoneCallHistoryEntryQueryOptions))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Calls.IPhoneCallHistoryEntryQueryOptions>(skq);
+        }
+
+        public static bool operator !=(PhoneCallHistoryEntryQueryOptions x, PhoneCallHistoryEntryQueryOptions y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Example: a == b holds for two wrappers of one native object, and null == null holds
         /// because both sides become zero.

@@ -24,6 +24,25 @@ namespace Windows.ApplicationModel.Calls
         /// </summary>
         private nint ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
 
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.Calls.IPhoneCallHistoryManagerForUser> _defaultLazy;
+        private global::Windows.ApplicationModel.Calls.IPhoneCallHistoryManagerForUser _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal PhoneCallHistoryManagerForUser(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Calls.IPhoneCallHistoryManagerForUser))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Calls.IPhoneCallHistoryManagerForUser>(sks);
+        }
+
+        public static bool operator !=(PhoneCallHistoryManagerForUser x, PhoneCallHistoryManagerForUser y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Two wrappers are equal exactly when they hold the same native address, and a null
         /// operand stands for zero.

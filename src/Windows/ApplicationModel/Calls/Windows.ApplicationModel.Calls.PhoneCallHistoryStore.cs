@@ -24,6 +24,25 @@ namespace Windows.ApplicationModel.Calls
         /// </summary>
         private nint ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
 
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.Calls.IPhoneCallHistoryStore> _defaultLazy;
+        private global::Windows.ApplicationModel.Calls.IPhoneCallHistoryStore _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal PhoneCallHistoryStore(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Calls.IPhoneCallHistoryStore))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Calls.IPhoneCallHistoryStore>(skt);
+        }
+
+        public static bool operator !=(PhoneCallHistoryStore x, PhoneCallHistoryStore y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Address comparison: wrappers of one store are equal, and null is treated as a zero
         /// pointer.
