@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using Windows.ApplicationModel.Calls;
 using Windows.ApplicationModel.Payments;
 using Windows.ApplicationModel.Payments.Provider;
+using Windows.ApplicationModel.UserDataTasks;
 using Windows.ApplicationModel.Wallet;
 using Windows.ApplicationModel.Wallet.System;
 using Windows.Foundation;
@@ -197,6 +198,19 @@ namespace Windows.Tests
 
             Assert.Equal(NativeObject.Call("Create", "sip:ada@example.test", PhoneCallHistoryEntryRawAddressKind.Custom), factory.Calls[^1]);
             Assert.Same(address, MarshalInspectable<PhoneCallHistoryEntryAddress>.FromAbi(native.Identity));
+        }
+
+        [Fact]
+        public void PersonalDataObjectsAreActivatedAndWrapTheirNativeObjects()
+        {
+            var nativeTask = new NativeObject("Windows.ApplicationModel.UserDataTasks.UserDataTask").Implement<IUserDataTask>();
+            NativeObject.Factory("Windows.ApplicationModel.UserDataTasks.UserDataTask").Results["ActivateInstance"] = nativeTask;
+
+            var task = new UserDataTask();
+
+            Assert.Equal("ActivateInstance()", NativeObject.Factory("Windows.ApplicationModel.UserDataTasks.UserDataTask").Calls[^1]);
+            Assert.Same(task, MarshalInspectable<UserDataTask>.FromAbi(nativeTask.Identity));
+            Assert.True(task == MarshalInspectable<UserDataTask>.FromAbi(nativeTask.Identity));
         }
 
         [UnmanagedCallersOnly]

@@ -18,6 +18,25 @@ namespace Windows.ApplicationModel.UserDataTasks
 #else
         private global::System.IntPtr ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject) this).NativeObject.ThisPtr;
 #endif
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.UserDataTasks.IUserDataTaskManager> _defaultLazy;
+        private global::Windows.ApplicationModel.UserDataTasks.IUserDataTaskManager _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal UserDataTaskManager(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.UserDataTasks.IUserDataTaskManager))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.UserDataTasks.IUserDataTaskManager>(GetDefaultInterface);
+        }
+
+        public static bool operator !=(UserDataTaskManager x, UserDataTaskManager y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         public static bool operator ==(UserDataTaskManager x, UserDataTaskManager y) => ((x is null ? global::System.IntPtr.Zero : x.ThisPtr) == (y is null ? global::System.IntPtr.Zero : y.ThisPtr));
 
         public override bool Equals(object obj) => obj is UserDataTaskManager that && this == that;

@@ -37,6 +37,25 @@ namespace Windows.ApplicationModel.UserDataTasks
             // its pointer, keeping registration first.
             WinRT.ComWrappersHelper.Init(_inner, false);
         }
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.UserDataTasks.IUserDataTaskRecurrenceProperties> _defaultLazy;
+        private global::Windows.ApplicationModel.UserDataTasks.IUserDataTaskRecurrenceProperties _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal UserDataTaskRecurrenceProperties(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.UserDataTasks.IUserDataTaskRecurrenceProperties))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.UserDataTasks.IUserDataTaskRecurrenceProperties>(CreateDefault);
+        }
+
+        public static bool operator !=(UserDataTaskRecurrenceProperties x, UserDataTaskRecurrenceProperties y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Returns a value that indicates whether the specified objects are equal.
         /// </summary>
@@ -124,6 +143,25 @@ namespace Windows.ApplicationModel.UserDataTasks
             // recurrence properties.
             WinRT.ComWrappersHelper.Init(_inner, false);
         }
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.UserDataTasks.IUserDataTaskRegenerationProperties> _defaultLazy;
+        private global::Windows.ApplicationModel.UserDataTasks.IUserDataTaskRegenerationProperties _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal UserDataTaskRegenerationProperties(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.UserDataTasks.IUserDataTaskRegenerationProperties))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.UserDataTasks.IUserDataTaskRegenerationProperties>(CreateDefault);
+        }
+
+        public static bool operator !=(UserDataTaskRegenerationProperties x, UserDataTaskRegenerationProperties y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Returns a value that indicates whether the specified objects are equal.
         /// </summary>
@@ -189,6 +227,25 @@ namespace Windows.ApplicationModel.UserDataTasks
         /// IntPtr.Zero, a store compared with null is equal only if its own pointer reads zero.
         /// </summary>
         private nint ThisPtr => _inner is null ? ((WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.UserDataTasks.IUserDataTaskStore> _defaultLazy;
+        private global::Windows.ApplicationModel.UserDataTasks.IUserDataTaskStore _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal UserDataTaskStore(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.UserDataTasks.IUserDataTaskStore))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.UserDataTasks.IUserDataTaskStore>(CreateDefault);
+        }
+
+        public static bool operator !=(UserDataTaskStore x, UserDataTaskStore y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Returns a value that indicates whether the specified objects are equal.
         /// </summary>
@@ -259,6 +316,25 @@ namespace Windows.ApplicationModel.UserDataTasks.DataProvider
         /// it holds the same pointer.
         /// </summary>
         private nint ThisPtr => _inner is null ? ((WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.UserDataTasks.DataProvider.IUserDataTaskDataProviderConnection> _defaultLazy;
+        private global::Windows.ApplicationModel.UserDataTasks.DataProvider.IUserDataTaskDataProviderConnection _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal UserDataTaskDataProviderConnection(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.UserDataTasks.DataProvider.IUserDataTaskDataProviderConnection))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.UserDataTasks.DataProvider.IUserDataTaskDataProviderConnection>(CreateDefault);
+        }
+
+        public static bool operator !=(UserDataTaskDataProviderConnection x, UserDataTaskDataProviderConnection y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Returns a value that indicates whether the specified objects are equal.
         /// </summary>
@@ -324,6 +400,25 @@ namespace Windows.ApplicationModel.UserDataTasks.DataProvider
         /// equal hash codes and can be used as dictionary keys.
         /// </summary>
         private nint ThisPtr => _inner is null ? ((WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.UserDataTasks.DataProvider.IUserDataTaskDataProviderTriggerDetails> _defaultLazy;
+        private global::Windows.ApplicationModel.UserDataTasks.DataProvider.IUserDataTaskDataProviderTriggerDetails _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal UserDataTaskDataProviderTriggerDetails(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.UserDataTasks.DataProvider.IUserDataTaskDataProviderTriggerDetails))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.UserDataTasks.DataProvider.IUserDataTaskDataProviderTriggerDetails>(CreateDefault);
+        }
+
+        public static bool operator !=(UserDataTaskDataProviderTriggerDetails x, UserDataTaskDataProviderTriggerDetails y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Returns a value that indicates whether the specified objects are equal.
         /// </summary>
@@ -387,6 +482,25 @@ namespace Windows.ApplicationModel.UserDataTasks.DataProvider
         /// is null, and serves as the sole basis for ==, Equals and GetHashCode.
         /// </summary>
         private nint ThisPtr => _inner is null ? ((WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.UserDataTasks.DataProvider.IUserDataTaskListCompleteTaskRequest> _defaultLazy;
+        private global::Windows.ApplicationModel.UserDataTasks.DataProvider.IUserDataTaskListCompleteTaskRequest _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal UserDataTaskListCompleteTaskRequest(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.UserDataTasks.DataProvider.IUserDataTaskListCompleteTaskRequest))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.UserDataTasks.DataProvider.IUserDataTaskListCompleteTaskRequest>(CreateDefault);
+        }
+
+        public static bool operator !=(UserDataTaskListCompleteTaskRequest x, UserDataTaskListCompleteTaskRequest y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Returns a value that indicates whether the specified objects are equal.
         /// </summary>
@@ -450,6 +564,25 @@ namespace Windows.ApplicationModel.UserDataTasks.DataProvider
         /// objects never do.
         /// </summary>
         private nint ThisPtr => _inner is null ? ((WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.UserDataTasks.DataProvider.IUserDataTaskListCompleteTaskRequestEventArgs> _defaultLazy;
+        private global::Windows.ApplicationModel.UserDataTasks.DataProvider.IUserDataTaskListCompleteTaskRequestEventArgs _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal UserDataTaskListCompleteTaskRequestEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.UserDataTasks.DataProvider.IUserDataTaskListCompleteTaskRequestEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.UserDataTasks.DataProvider.IUserDataTaskListCompleteTaskRequestEventArgs>(CreateDefault);
+        }
+
+        public static bool operator !=(UserDataTaskListCompleteTaskRequestEventArgs x, UserDataTaskListCompleteTaskRequestEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Returns a value that indicates whether the specified objects are equal.
         /// </summary>
@@ -510,6 +643,25 @@ namespace Windows.ApplicationModel.UserDataTasks.DataProvider
         /// comparing two null references yields true.
         /// </summary>
         private nint ThisPtr => _inner is null ? ((WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.UserDataTasks.DataProvider.IUserDataTaskListCreateOrUpdateTaskRequest> _defaultLazy;
+        private global::Windows.ApplicationModel.UserDataTasks.DataProvider.IUserDataTaskListCreateOrUpdateTaskRequest _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal UserDataTaskListCreateOrUpdateTaskRequest(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.UserDataTasks.DataProvider.IUserDataTaskListCreateOrUpdateTaskRequest))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.UserDataTasks.DataProvider.IUserDataTaskListCreateOrUpdateTaskRequest>(CreateDefault);
+        }
+
+        public static bool operator !=(UserDataTaskListCreateOrUpdateTaskRequest x, UserDataTaskListCreateOrUpdateTaskRequest y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Returns a value that indicates whether the specified objects are equal.
         /// </summary>
@@ -573,6 +725,25 @@ namespace Windows.ApplicationModel.UserDataTasks.DataProvider
         /// or, when _inner is null, from NativeObject.
         /// </summary>
         private nint ThisPtr => _inner is null ? ((WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.UserDataTasks.DataProvider.IUserDataTaskListCreateOrUpdateTaskRequestEventArgs> _defaultLazy;
+        private global::Windows.ApplicationModel.UserDataTasks.DataProvider.IUserDataTaskListCreateOrUpdateTaskRequestEventArgs _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal UserDataTaskListCreateOrUpdateTaskRequestEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.UserDataTasks.DataProvider.IUserDataTaskListCreateOrUpdateTaskRequestEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.UserDataTasks.DataProvider.IUserDataTaskListCreateOrUpdateTaskRequestEventArgs>(CreateDefault);
+        }
+
+        public static bool operator !=(UserDataTaskListCreateOrUpdateTaskRequestEventArgs x, UserDataTaskListCreateOrUpdateTaskRequestEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Returns a value that indicates whether the specified objects are equal.
         /// </summary>
@@ -634,6 +805,25 @@ namespace Windows.ApplicationModel.UserDataTasks.DataProvider
         /// NativeObject, decides equality and hashing.
         /// </summary>
         private nint ThisPtr => _inner is null ? ((WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.UserDataTasks.DataProvider.IUserDataTaskListDeleteTaskRequest> _defaultLazy;
+        private global::Windows.ApplicationModel.UserDataTasks.DataProvider.IUserDataTaskListDeleteTaskRequest _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal UserDataTaskListDeleteTaskRequest(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.UserDataTasks.DataProvider.IUserDataTaskListDeleteTaskRequest))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.UserDataTasks.DataProvider.IUserDataTaskListDeleteTaskRequest>(CreateDefault);
+        }
+
+        public static bool operator !=(UserDataTaskListDeleteTaskRequest x, UserDataTaskListDeleteTaskRequest y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Returns a value that indicates whether the specified objects are equal.
         /// </summary>
