@@ -1,6 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 using System.Collections.Generic;
+using Windows.ApplicationModel.Appointments;
 using Windows.ApplicationModel.Calls;
 using Windows.ApplicationModel.Payments;
 using Windows.ApplicationModel.Payments.Provider;
@@ -211,6 +212,116 @@ namespace Windows.Tests
             Assert.Equal("ActivateInstance()", NativeObject.Factory("Windows.ApplicationModel.UserDataTasks.UserDataTask").Calls[^1]);
             Assert.Same(task, MarshalInspectable<UserDataTask>.FromAbi(nativeTask.Identity));
             Assert.True(task == MarshalInspectable<UserDataTask>.FromAbi(nativeTask.Identity));
+        }
+
+        [UnmanagedCallersOnly]
+        private static int AddStoreChanged(IntPtr thisPtr, IntPtr handler, EventRegistrationToken* token)
+        {
+            var self = NativeObject.From(thisPtr);
+            self.Calls.Add("add_StoreChanged");
+            *token = new EventRegistrationToken { Value = 11 };
+            var args = (NativeObject)self.Results["StoreChangedArgs"];
+            return ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, int>)(*(IntPtr**)handler)[3])(handler, self.Identity, args.Identity);
+        }
+
+        [UnmanagedCallersOnly]
+        private static int RemoveStoreChanged(IntPtr thisPtr, EventRegistrationToken token)
+        {
+            NativeObject.Record(thisPtr, "remove_StoreChanged", token.Value);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int CreateAppointmentCalendarAsync(IntPtr thisPtr, IntPtr name, IntPtr account, IntPtr* operation)
+        {
+            *operation = ((NativeObject)NativeObject.Record(thisPtr, "CreateAppointmentCalendarAsync", MarshalString.FromAbi(name), MarshalString.FromAbi(account))).GetRef(NativeObject.IID<IAsyncOperation<AppointmentCalendar>>());
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetChangeTracker(IntPtr thisPtr, IntPtr identity, IntPtr* tracker)
+        {
+            *tracker = ((NativeObject)NativeObject.Record(thisPtr, "GetChangeTracker", MarshalString.FromAbi(identity))).GetRef(NativeObject.IID<IAppointmentStoreChangeTracker>());
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetIsTracking(IntPtr thisPtr, byte* value)
+        {
+            *value = (byte)((bool)NativeObject.Record(thisPtr, "get_IsTracking") ? 1 : 0);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetStringResult(IntPtr thisPtr, IntPtr* value)
+        {
+            *value = MarshalString.FromManaged((string)NativeObject.Record(thisPtr, "get"));
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int PutString(IntPtr thisPtr, IntPtr value)
+        {
+            NativeObject.Record(thisPtr, "put", MarshalString.FromAbi(value));
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetRecurrenceType(IntPtr thisPtr, RecurrenceType* value)
+        {
+            *value = (RecurrenceType)NativeObject.Record(thisPtr, "get_RecurrenceType");
+            return 0;
+        }
+
+        [Fact]
+        public void AppointmentStoreReportsChangesCreatesCalendarsAndHandsOutChangeTrackers()
+        {
+            var tracker = new NativeObject("Windows.ApplicationModel.Appointments.AppointmentStoreChangeTracker").Implement<IAppointmentStoreChangeTracker>()
+                .Implement<IAppointmentStoreChangeTracker2>((IntPtr)(delegate* unmanaged<IntPtr, byte*, int>)&GetIsTracking);
+            tracker.Results["get_IsTracking"] = true;
+            var native = new NativeObject("Windows.ApplicationModel.Appointments.AppointmentStore").Implement<IAppointmentStore>()
+                .Implement<IAppointmentStore2>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr, EventRegistrationToken*, int>)&AddStoreChanged, (IntPtr)(delegate* unmanaged<IntPtr, EventRegistrationToken, int>)&RemoveStoreChanged,
+                    (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr*, int>)&CreateAppointmentCalendarAsync)
+                .Implement<IAppointmentStore3>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr*, int>)&GetChangeTracker);
+            native.Results["StoreChangedArgs"] = new NativeObject("Windows.ApplicationModel.Appointments.AppointmentStoreChangedEventArgs").Implement<IAppointmentStoreChangedEventArgs>();
+            native.Results["CreateAppointmentCalendarAsync"] = new NativeObject().Implement<IAsyncOperation<AppointmentCalendar>>();
+            native.Results["GetChangeTracker"] = tracker;
+            var store = MarshalInspectable<AppointmentStore>.FromAbi(native.Identity);
+            AppointmentStoreChangedEventArgs received = null;
+            TypedEventHandler<AppointmentStore, AppointmentStoreChangedEventArgs> handler = (s, e) => received = e;
+
+            store.StoreChanged += handler;
+            store.StoreChanged -= handler;
+            var creating = store.CreateAppointmentCalendarAsync("Team", "account-3");
+            var changeTracker = store.GetChangeTracker("sync-app");
+
+            Assert.NotNull(received);
+            Assert.NotNull(creating);
+            Assert.True(changeTracker.IsTracking);
+            Assert.Equal(new[] { "add_StoreChanged", "remove_StoreChanged(11)", NativeObject.Call("CreateAppointmentCalendarAsync", "Team", "account-3"), NativeObject.Call("GetChangeTracker", "sync-app") }, native.Calls);
+        }
+
+        [Fact]
+        public void AppointmentParticipantsAndRecurrencesReadAndWriteTheirNativeProperties()
+        {
+            var participant = (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetStringResult;
+            var put = (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&PutString;
+            var nativeOrganizer = new NativeObject("Windows.ApplicationModel.Appointments.AppointmentOrganizer").Implement<IAppointmentParticipant>(participant, put, participant, put);
+            nativeOrganizer.Results["get"] = "Ada";
+            var nativeRecurrence = new NativeObject("Windows.ApplicationModel.Appointments.AppointmentRecurrence").Implement<IAppointmentRecurrence>()
+                .Implement<IAppointmentRecurrence2>((IntPtr)(delegate* unmanaged<IntPtr, RecurrenceType*, int>)&GetRecurrenceType, participant, put);
+            nativeRecurrence.Results["get_RecurrenceType"] = RecurrenceType.ExceptionInstance;
+            var organizer = MarshalInspectable<AppointmentOrganizer>.FromAbi(nativeOrganizer.Identity);
+            var recurrence = MarshalInspectable<AppointmentRecurrence>.FromAbi(nativeRecurrence.Identity);
+
+            organizer.Address = "ada@example.test";
+            var name = organizer.DisplayName;
+            recurrence.TimeZone = "Europe/London";
+
+            Assert.Equal("Ada", name);
+            Assert.Equal(new[] { NativeObject.Call("put", "ada@example.test"), "get()" }, nativeOrganizer.Calls);
+            Assert.Equal(RecurrenceType.ExceptionInstance, recurrence.RecurrenceType);
+            Assert.Equal(NativeObject.Call("put", "Europe/London"), nativeRecurrence.Calls[0]);
         }
 
         [UnmanagedCallersOnly]

@@ -32,6 +32,30 @@ namespace Windows.ApplicationModel.Appointments
         /// to use.
         /// </summary>
         private global::System.IntPtr ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.Appointments.IAppointmentStoreChangeTracker> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private global::Windows.ApplicationModel.Appointments.IAppointmentStoreChangeTracker _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal AppointmentStoreChangeTracker(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Appointments.IAppointmentStoreChangeTracker))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Appointments.IAppointmentStoreChangeTracker>(CreateDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.ApplicationModel.Appointments.IAppointmentStoreChangeTracker2), new global::System.Lazy<global::Windows.ApplicationModel.Appointments.IAppointmentStoreChangeTracker2>(CreateChangeTracker2Interface) },
+            };
+        }
+
+        public static bool operator !=(AppointmentStoreChangeTracker x, AppointmentStoreChangeTracker y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// A null operand counts as IntPtr.Zero, so two nulls are equal, and null never equals a
         /// wrapper that holds a real pointer. Separate managed instances over the same native
@@ -118,6 +142,25 @@ namespace Windows.ApplicationModel.Appointments
         /// Same pointer resolution as the tracker: _inner first, then NativeObject.
         /// </summary>
         private global::System.IntPtr ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.Appointments.IAppointmentStoreChangedDeferral> _defaultLazy;
+        private global::Windows.ApplicationModel.Appointments.IAppointmentStoreChangedDeferral _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal AppointmentStoreChangedDeferral(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Appointments.IAppointmentStoreChangedDeferral))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Appointments.IAppointmentStoreChangedDeferral>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(AppointmentStoreChangedDeferral x, AppointmentStoreChangedDeferral y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Compares native identity, not managed references; null on either side becomes
         /// IntPtr.Zero.
@@ -171,6 +214,25 @@ namespace Windows.ApplicationModel.Appointments
         /// compare equal.
         /// </summary>
         private global::System.IntPtr ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.Appointments.IAppointmentStoreChangedEventArgs> _defaultLazy;
+        private global::Windows.ApplicationModel.Appointments.IAppointmentStoreChangedEventArgs _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal AppointmentStoreChangedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Appointments.IAppointmentStoreChangedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Appointments.IAppointmentStoreChangedEventArgs>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(AppointmentStoreChangedEventArgs x, AppointmentStoreChangedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Two wrappers created for the same native arguments object are equal here even though
         /// they are distinct managed objects.
@@ -216,6 +278,25 @@ namespace Windows.ApplicationModel.Appointments
         /// Prefers _inner, then NativeObject.
         /// </summary>
         private global::System.IntPtr ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.Appointments.IAppointmentStoreNotificationTriggerDetails> _defaultLazy;
+        private global::Windows.ApplicationModel.Appointments.IAppointmentStoreNotificationTriggerDetails _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal AppointmentStoreNotificationTriggerDetails(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Appointments.IAppointmentStoreNotificationTriggerDetails))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Appointments.IAppointmentStoreNotificationTriggerDetails>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(AppointmentStoreNotificationTriggerDetails x, AppointmentStoreNotificationTriggerDetails y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Equality rests on the native pointer alone.
         /// </summary>
@@ -273,6 +354,25 @@ namespace Windows.ApplicationModel.Appointments
             // Runs after registration and is given the reference that activation just produced.
             global::WinRT.ComWrappersHelper.Init(_inner, false);
         }
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.Appointments.IFindAppointmentsOptions> _defaultLazy;
+        private global::Windows.ApplicationModel.Appointments.IFindAppointmentsOptions _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal FindAppointmentsOptions(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Appointments.IFindAppointmentsOptions))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Appointments.IFindAppointmentsOptions>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(FindAppointmentsOptions x, FindAppointmentsOptions y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Two separately constructed options objects have different native pointers, so they are
         /// never equal, even if every setting matches.

@@ -29,6 +29,25 @@ namespace Windows.ApplicationModel.Appointments
         /// pointer for one native object.
         /// </summary>
         private global::System.IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.Appointments.IAppointmentConflictResult> _defaultLazy;
+        private global::Windows.ApplicationModel.Appointments.IAppointmentConflictResult _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal AppointmentConflictResult(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Appointments.IAppointmentConflictResult))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Appointments.IAppointmentConflictResult>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(AppointmentConflictResult x, AppointmentConflictResult y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// A null operand maps to IntPtr.Zero, so null == null is true and null never matches a
         /// live wrapper. For example, two wrappers obtained separately for native pointer P compare
@@ -93,6 +112,25 @@ namespace Windows.ApplicationModel.Appointments
         /// NativeObject supplies it.
         /// </summary>
         private global::System.IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.Appointments.IAppointmentException> _defaultLazy;
+        private global::Windows.ApplicationModel.Appointments.IAppointmentException _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal AppointmentException(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Appointments.IAppointmentException))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Appointments.IAppointmentException>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(AppointmentException x, AppointmentException y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Worked case: a null wrapper against a live one at pointer P compares IntPtr.Zero == P,
         /// which is false. Two nulls compare Zero == Zero, which is true, and no null dereference
@@ -158,6 +196,30 @@ namespace Windows.ApplicationModel.Appointments
             // registration has used the pointer.
             global::WinRT.ComWrappersHelper.Init(_inner, false);
         }
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.Appointments.IAppointmentInvitee> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private global::Windows.ApplicationModel.Appointments.IAppointmentInvitee _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal AppointmentInvitee(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Appointments.IAppointmentInvitee))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Appointments.IAppointmentInvitee>(CreateDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.ApplicationModel.Appointments.IAppointmentParticipant), new global::System.Lazy<global::Windows.ApplicationModel.Appointments.IAppointmentParticipant>(CreateParticipantInterface) },
+            };
+        }
+
+        public static bool operator !=(AppointmentInvitee x, AppointmentInvitee y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Compares native pointers, so an invitee created here and one later obtained for the same
         /// native object are ==.
@@ -237,6 +299,25 @@ namespace Windows.ApplicationModel.Appointments
         /// appointment classes are.
         /// </summary>
         private global::System.IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.Appointments.IAppointmentManagerForUser> _defaultLazy;
+        private global::Windows.ApplicationModel.Appointments.IAppointmentManagerForUser _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal AppointmentManagerForUser(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Appointments.IAppointmentManagerForUser))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Appointments.IAppointmentManagerForUser>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(AppointmentManagerForUser x, AppointmentManagerForUser y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Two manager wrappers are equal exactly when they sit over the same native pointer, or
         /// when both are null.
@@ -295,6 +376,38 @@ namespace Windows.ApplicationModel.Appointments
             // Completes setup of _inner with false as the second argument, after registration.
             global::WinRT.ComWrappersHelper.Init(_inner, false);
         }
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.Appointments.IAppointmentParticipant> _defaultLazy;
+        private global::Windows.ApplicationModel.Appointments.IAppointmentParticipant _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal AppointmentOrganizer(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Appointments.IAppointmentParticipant))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Appointments.IAppointmentParticipant>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(AppointmentOrganizer x, AppointmentOrganizer y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>The organizer's participant members, read and set through its default interface.</summary>
+        public string DisplayName
+        {
+            get => _default.DisplayName;
+            set => _default.DisplayName = value;
+        }
+
+        public string Address
+        {
+            get => _default.Address;
+            set => _default.Address = value;
+        }
+
         /// <summary>
         /// An organizer and an invitee over one native object cannot be compared with this
         /// operator, because both operands are typed AppointmentOrganizer.
@@ -353,6 +466,31 @@ namespace Windows.ApplicationModel.Appointments
             global::WinRT.ComWrappersSupport.RegisterObjectForInterface(this, ThisPtr);
             global::WinRT.ComWrappersHelper.Init(_inner, false);
         }
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.Appointments.IAppointmentRecurrence> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private global::Windows.ApplicationModel.Appointments.IAppointmentRecurrence _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal AppointmentRecurrence(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Appointments.IAppointmentRecurrence))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Appointments.IAppointmentRecurrence>(CreateDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.ApplicationModel.Appointments.IAppointmentRecurrence2), new global::System.Lazy<global::Windows.ApplicationModel.Appointments.IAppointmentRecurrence2>(CreateRecurrence2Interface) },
+                { typeof(global::Windows.ApplicationModel.Appointments.IAppointmentRecurrence3), new global::System.Lazy<global::Windows.ApplicationModel.Appointments.IAppointmentRecurrence3>(CreateRecurrence3Interface) },
+            };
+        }
+
+        public static bool operator !=(AppointmentRecurrence x, AppointmentRecurrence y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Equal when both sides wrap the same native recurrence, or when both are null.
         /// </summary>
@@ -436,6 +574,31 @@ namespace Windows.ApplicationModel.Appointments
         /// Store identity, and therefore event wiring that compares stores, rests on this pointer.
         /// </summary>
         private global::System.IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.Appointments.IAppointmentStore> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private global::Windows.ApplicationModel.Appointments.IAppointmentStore _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal AppointmentStore(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Appointments.IAppointmentStore))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Appointments.IAppointmentStore>(CreateDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.ApplicationModel.Appointments.IAppointmentStore2), new global::System.Lazy<global::Windows.ApplicationModel.Appointments.IAppointmentStore2>(CreateStore2Interface) },
+                { typeof(global::Windows.ApplicationModel.Appointments.IAppointmentStore3), new global::System.Lazy<global::Windows.ApplicationModel.Appointments.IAppointmentStore3>(CreateStore3Interface) },
+            };
+        }
+
+        public static bool operator !=(AppointmentStore x, AppointmentStore y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Two store wrappers over one native store are ==, even when obtained separately.
         /// </summary>
@@ -523,6 +686,30 @@ namespace Windows.ApplicationModel.Appointments
         /// Change records are compared by the native pointer chosen here.
         /// </summary>
         private global::System.IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.Appointments.IAppointmentStoreChange> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private global::Windows.ApplicationModel.Appointments.IAppointmentStoreChange _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal AppointmentStoreChange(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Appointments.IAppointmentStoreChange))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Appointments.IAppointmentStoreChange>(CreateDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.ApplicationModel.Appointments.IAppointmentStoreChange2), new global::System.Lazy<global::Windows.ApplicationModel.Appointments.IAppointmentStoreChange2>(CreateStoreChange2Interface) },
+            };
+        }
+
+        public static bool operator !=(AppointmentStoreChange x, AppointmentStoreChange y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Two change wrappers are equal only when they wrap the same native record, so two changes
         /// with identical contents but distinct native objects are unequal.
@@ -580,6 +767,25 @@ namespace Windows.ApplicationModel.Appointments
         /// Reader identity comes from this pointer.
         /// </summary>
         private global::System.IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.Appointments.IAppointmentStoreChangeReader> _defaultLazy;
+        private global::Windows.ApplicationModel.Appointments.IAppointmentStoreChangeReader _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal AppointmentStoreChangeReader(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Appointments.IAppointmentStoreChangeReader))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Appointments.IAppointmentStoreChangeReader>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(AppointmentStoreChangeReader x, AppointmentStoreChangeReader y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Readers over the same native object compare equal, and a null reader equals only another
         /// null.

@@ -17,6 +17,25 @@ namespace Windows.ApplicationModel.Appointments.AppointmentsProvider
         /// </summary>
         private nint ThisPtr => ((_inner is null) ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr);
 
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.Appointments.AppointmentsProvider.IAddAppointmentOperation> _defaultLazy;
+        private global::Windows.ApplicationModel.Appointments.AppointmentsProvider.IAddAppointmentOperation _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal AddAppointmentOperation(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Appointments.AppointmentsProvider.IAddAppointmentOperation))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Appointments.AppointmentsProvider.IAddAppointmentOperation>(GetDefaultInterface);
+        }
+
+        public static bool operator !=(AddAppointmentOperation x, AddAppointmentOperation y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Null on either side is read as a zero pointer, so two nulls compare equal.
         /// </summary>

@@ -31,6 +31,25 @@ namespace Windows.ApplicationModel.Appointments.DataProvider
         /// a wrapper without _inner still compares and hashes.
         /// </summary>
         private global::System.IntPtr ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.Appointments.DataProvider.IAppointmentCalendarCancelMeetingRequest> _defaultLazy;
+        private global::Windows.ApplicationModel.Appointments.DataProvider.IAppointmentCalendarCancelMeetingRequest _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal AppointmentCalendarCancelMeetingRequest(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Appointments.DataProvider.IAppointmentCalendarCancelMeetingRequest))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Appointments.DataProvider.IAppointmentCalendarCancelMeetingRequest>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(AppointmentCalendarCancelMeetingRequest x, AppointmentCalendarCancelMeetingRequest y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Both operands fall back to IntPtr.Zero when null, so null == null is true. Two request
         /// wrappers over the same native request compare equal even when they are separate managed
@@ -93,6 +112,25 @@ namespace Windows.ApplicationModel.Appointments.DataProvider
         /// Same resolution order: _inner first, then NativeObject.
         /// </summary>
         private global::System.IntPtr ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.Appointments.DataProvider.IAppointmentCalendarCancelMeetingRequestEventArgs> _defaultLazy;
+        private global::Windows.ApplicationModel.Appointments.DataProvider.IAppointmentCalendarCancelMeetingRequestEventArgs _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal AppointmentCalendarCancelMeetingRequestEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Appointments.DataProvider.IAppointmentCalendarCancelMeetingRequestEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Appointments.DataProvider.IAppointmentCalendarCancelMeetingRequestEventArgs>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(AppointmentCalendarCancelMeetingRequestEventArgs x, AppointmentCalendarCancelMeetingRequestEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Compares native identity. Raising the event twice with one native arguments object
         /// yields equal wrappers.
@@ -145,6 +183,25 @@ namespace Windows.ApplicationModel.Appointments.DataProvider
         /// Takes _inner's pointer, or NativeObject's pointer when _inner is null.
         /// </summary>
         private global::System.IntPtr ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.Appointments.DataProvider.IAppointmentCalendarCreateOrUpdateAppointmentRequest> _defaultLazy;
+        private global::Windows.ApplicationModel.Appointments.DataProvider.IAppointmentCalendarCreateOrUpdateAppointmentRequest _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal AppointmentCalendarCreateOrUpdateAppointmentRequest(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Appointments.DataProvider.IAppointmentCalendarCreateOrUpdateAppointmentRequest))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Appointments.DataProvider.IAppointmentCalendarCreateOrUpdateAppointmentRequest>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(AppointmentCalendarCreateOrUpdateAppointmentRequest x, AppointmentCalendarCreateOrUpdateAppointmentRequest y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// A null wrapper equals only another null wrapper, or one whose pointer resolves to zero.
         /// </summary>
@@ -195,6 +252,25 @@ namespace Windows.ApplicationModel.Appointments.DataProvider
         /// Same pointer resolution as the request class above.
         /// </summary>
         private global::System.IntPtr ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.Appointments.DataProvider.IAppointmentCalendarCreateOrUpdateAppointmentRequestEventArgs> _defaultLazy;
+        private global::Windows.ApplicationModel.Appointments.DataProvider.IAppointmentCalendarCreateOrUpdateAppointmentRequestEventArgs _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal AppointmentCalendarCreateOrUpdateAppointmentRequestEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Appointments.DataProvider.IAppointmentCalendarCreateOrUpdateAppointmentRequestEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Appointments.DataProvider.IAppointmentCalendarCreateOrUpdateAppointmentRequestEventArgs>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(AppointmentCalendarCreateOrUpdateAppointmentRequestEventArgs x, AppointmentCalendarCreateOrUpdateAppointmentRequestEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Native identity decides equality, not any field of the arguments.
         /// </summary>
@@ -242,6 +318,25 @@ namespace Windows.ApplicationModel.Appointments.DataProvider
         /// Falls back from _inner to NativeObject, like every other wrapper here.
         /// </summary>
         private global::System.IntPtr ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.Appointments.DataProvider.IAppointmentCalendarForwardMeetingRequest> _defaultLazy;
+        private global::Windows.ApplicationModel.Appointments.DataProvider.IAppointmentCalendarForwardMeetingRequest _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal AppointmentCalendarForwardMeetingRequest(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Appointments.DataProvider.IAppointmentCalendarForwardMeetingRequest))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Appointments.DataProvider.IAppointmentCalendarForwardMeetingRequest>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(AppointmentCalendarForwardMeetingRequest x, AppointmentCalendarForwardMeetingRequest y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Separate managed instances over one native forward request are equal; null maps to
         /// IntPtr.Zero.

@@ -16,6 +16,25 @@ namespace Windows.ApplicationModel.Appointments.DataProvider
         /// </summary>
         private nint ThisPtr => ((_inner is null) ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr);
 
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.Appointments.DataProvider.IAppointmentCalendarProposeNewTimeForMeetingRequest> _defaultLazy;
+        private global::Windows.ApplicationModel.Appointments.DataProvider.IAppointmentCalendarProposeNewTimeForMeetingRequest _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal AppointmentCalendarProposeNewTimeForMeetingRequest(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Appointments.DataProvider.IAppointmentCalendarProposeNewTimeForMeetingRequest))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Appointments.DataProvider.IAppointmentCalendarProposeNewTimeForMeetingRequest>(GetDefaultInterface);
+        }
+
+        public static bool operator !=(AppointmentCalendarProposeNewTimeForMeetingRequest x, AppointmentCalendarProposeNewTimeForMeetingRequest y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Compares native pointers, with null mapped to zero; two separate wrappers of one native
         /// object therefore compare equal.

@@ -17,6 +17,25 @@ namespace Windows.ApplicationModel.Appointments.DataProvider
         /// </summary>
         private nint ThisPtr => ((_inner is null) ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr);
 
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.Appointments.DataProvider.IAppointmentCalendarSyncManagerSyncRequestEventArgs> _defaultLazy;
+        private global::Windows.ApplicationModel.Appointments.DataProvider.IAppointmentCalendarSyncManagerSyncRequestEventArgs _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal AppointmentCalendarSyncManagerSyncRequestEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Appointments.DataProvider.IAppointmentCalendarSyncManagerSyncRequestEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Appointments.DataProvider.IAppointmentCalendarSyncManagerSyncRequestEventArgs>(GetDefaultInterface);
+        }
+
+        public static bool operator !=(AppointmentCalendarSyncManagerSyncRequestEventArgs x, AppointmentCalendarSyncManagerSyncRequestEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Either side may be null, and it then compares as a zero pointer.
         /// </summary>

@@ -16,6 +16,25 @@ namespace Windows.ApplicationModel.Appointments.DataProvider
         /// </summary>
         private nint ThisPtr => ((_inner is null) ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr);
 
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.Appointments.DataProvider.IAppointmentDataProviderConnection> _defaultLazy;
+        private global::Windows.ApplicationModel.Appointments.DataProvider.IAppointmentDataProviderConnection _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal AppointmentDataProviderConnection(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Appointments.DataProvider.IAppointmentDataProviderConnection))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Appointments.DataProvider.IAppointmentDataProviderConnection>(GetDefaultInterface);
+        }
+
+        public static bool operator !=(AppointmentDataProviderConnection x, AppointmentDataProviderConnection y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Null maps to a zero pointer on each side before comparing, so the operator never
         /// dereferences null.
