@@ -5,6 +5,8 @@ using Windows.ApplicationModel.Appointments;
 using Windows.ApplicationModel.Calls;
 using Windows.ApplicationModel.Payments;
 using Windows.ApplicationModel.Payments.Provider;
+using Windows.ApplicationModel.UserDataAccounts;
+using Windows.ApplicationModel.UserDataAccounts.SystemAccess;
 using Windows.ApplicationModel.UserDataTasks;
 using Windows.ApplicationModel.Wallet;
 using Windows.ApplicationModel.Wallet.System;
@@ -322,6 +324,121 @@ namespace Windows.Tests
             Assert.Equal(new[] { NativeObject.Call("put", "ada@example.test"), "get()" }, nativeOrganizer.Calls);
             Assert.Equal(RecurrenceType.ExceptionInstance, recurrence.RecurrenceType);
             Assert.Equal(NativeObject.Call("put", "Europe/London"), nativeRecurrence.Calls[0]);
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetBool(IntPtr thisPtr, byte* value)
+        {
+            *value = (byte)((bool)NativeObject.Record(thisPtr, "get_bool") ? 1 : 0);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int PutBool(IntPtr thisPtr, byte value)
+        {
+            NativeObject.Record(thisPtr, "put_bool", value);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int PutPointer(IntPtr thisPtr, IntPtr value)
+        {
+            NativeObject.Record(thisPtr, "put_pointer", value == IntPtr.Zero ? "null" : NativeObject.From(value).RuntimeClassName);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int PutSyncScheduleKind(IntPtr thisPtr, DeviceAccountSyncScheduleKind value)
+        {
+            NativeObject.Record(thisPtr, "put_SyncScheduleKind", value);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int ReturnOperation(IntPtr thisPtr, IntPtr* operation)
+        {
+            var self = NativeObject.From(thisPtr);
+            self.Calls.Add("operation");
+            var result = (NativeObject)self.Results["operation"];
+            *operation = result.GetRef((Guid)self.Results["operation_iid"]);
+            return 0;
+        }
+
+        [Fact]
+        public void UserDataAccountReadsAndSetsItsNativePropertiesAcrossItsInterfaces()
+        {
+            var get = (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetStringResult;
+            var put = (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&PutString;
+            var native = new NativeObject("Windows.ApplicationModel.UserDataAccounts.UserDataAccount").Implement<IUserDataAccount>()
+                .Implement<IUserDataAccount2>(get, (IntPtr)(delegate* unmanaged<IntPtr, byte*, int>)&GetBool)
+                .Implement<IUserDataAccount3>(IntPtr.Zero, get, put)
+                .Implement<IUserDataAccount4>(IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&ReturnOperation, IntPtr.Zero,
+                    (IntPtr)(delegate* unmanaged<IntPtr, byte, int>)&PutBool, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&PutPointer);
+            native.Results["get"] = "Work";
+            native.Results["get_bool"] = true;
+            var groups = new NativeObject().Implement<IAsyncOperation<IReadOnlyList<Windows.ApplicationModel.Contacts.ContactGroup>>>();
+            native.Results["operation"] = groups;
+            native.Results["operation_iid"] = NativeObject.IID<IAsyncOperation<IReadOnlyList<Windows.ApplicationModel.Contacts.ContactGroup>>>();
+            var account = MarshalInspectable<UserDataAccount>.FromAbi(native.Identity);
+            var icon = new NativeObject("Windows.Storage.Streams.RandomAccessStreamReference").Implement<Windows.Storage.Streams.IRandomAccessStreamReference>();
+
+            account.DisplayName = "Work account";
+            var protectedUnderLock = account.IsProtectedUnderLock;
+            account.IsProtectedUnderLock = false;
+            account.Icon = MarshalInterface<Windows.Storage.Streams.IRandomAccessStreamReference>.FromAbi(icon.Identity);
+            var finding = account.FindContactGroupsAsync();
+
+            Assert.True(protectedUnderLock);
+            Assert.Equal("Work", account.EnterpriseId);
+            Assert.NotNull(finding);
+            Assert.Equal(new[] { NativeObject.Call("put", "Work account"), "get_bool()", NativeObject.Call("put_bool", (byte)0), NativeObject.Call("put_pointer", "Windows.Storage.Streams.RandomAccessStreamReference"), "operation", "get()" }, native.Calls);
+        }
+
+        [Fact]
+        public void DeviceAccountConfigurationSendsItsServerAndScheduleSettingsToTheNativeObject()
+        {
+            NativeObject.InstallUriClass();
+            var slots = new IntPtr[56];
+            slots[19 - 6] = (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&PutPointer;
+            slots[55 - 6] = (IntPtr)(delegate* unmanaged<IntPtr, DeviceAccountSyncScheduleKind, int>)&PutSyncScheduleKind;
+            var native = new NativeObject("Windows.ApplicationModel.UserDataAccounts.SystemAccess.DeviceAccountConfiguration").Implement<IDeviceAccountConfiguration>().Implement<IDeviceAccountConfiguration2>(slots);
+            NativeObject.Factory("Windows.ApplicationModel.UserDataAccounts.SystemAccess.DeviceAccountConfiguration").Results["ActivateInstance"] = native;
+
+            var configuration = new DeviceAccountConfiguration();
+            configuration.CalDavServerUrl = new global::System.Uri("https://cal.example.test/dav");
+            configuration.SyncScheduleKind = DeviceAccountSyncScheduleKind.Every2Hours;
+
+            Assert.Equal(new[] { NativeObject.Call("put_pointer", "Windows.Foundation.Uri"), NativeObject.Call("put_SyncScheduleKind", DeviceAccountSyncScheduleKind.Every2Hours) }, native.Calls);
+        }
+
+        /// <summary>An account as a provider app implements it, for native callers to set and read.</summary>
+        private sealed class ManagedAccount : IUserDataAccount4
+        {
+            public bool CanShowCreateContactGroup { get; set; }
+            public Windows.Foundation.Collections.IPropertySet ProviderProperties => null;
+            public IAsyncOperation<IReadOnlyList<Windows.ApplicationModel.UserDataTasks.UserDataTaskList>> FindUserDataTaskListsAsync() => null;
+            public IAsyncOperation<IReadOnlyList<Windows.ApplicationModel.Contacts.ContactGroup>> FindContactGroupsAsync() => null;
+            public IAsyncOperation<string> TryShowCreateContactGroupAsync() => null;
+            public bool IsProtectedUnderLock { get; set; }
+            public Windows.Storage.Streams.IRandomAccessStreamReference Icon { get; set; }
+        }
+
+        [Fact]
+        public void NativeCallersSetAManagedAccountThroughItsVtable()
+        {
+            var account = new ManagedAccount();
+            var ptr = MarshalInterface<IUserDataAccount4>.FromManaged(account);
+            var vtable = *(IntPtr**)ptr;
+            byte value;
+
+            Assert.Equal(0, ((delegate* unmanaged[Stdcall]<IntPtr, byte, int>)vtable[6 + 1])(ptr, 1));
+            Assert.Equal(0, ((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>)vtable[6 + 0])(ptr, &value));
+            Assert.Equal(0, ((delegate* unmanaged[Stdcall]<IntPtr, byte, int>)vtable[6 + 6])(ptr, 1));
+
+            Assert.True(account.CanShowCreateContactGroup);
+            Assert.Equal(1, value);
+            Assert.True(account.IsProtectedUnderLock);
+            Unknown.Release(ptr);
         }
 
         [UnmanagedCallersOnly]

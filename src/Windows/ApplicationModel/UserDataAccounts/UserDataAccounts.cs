@@ -34,6 +34,25 @@ namespace Windows.ApplicationModel.UserDataAccounts
         /// </summary>
         private IntPtr ThisPtr => (object)_inner != null ? _inner.ThisPtr : ((IWinRTObject)this).NativeObject.ThisPtr;
 
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.UserDataAccounts.IUserDataAccountStoreChangedEventArgs> _defaultLazy;
+        private global::Windows.ApplicationModel.UserDataAccounts.IUserDataAccountStoreChangedEventArgs _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal UserDataAccountStoreChangedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.UserDataAccounts.IUserDataAccountStoreChangedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.UserDataAccounts.IUserDataAccountStoreChangedEventArgs>(MakeDefaultInterface);
+        }
+
+        public static bool operator !=(UserDataAccountStoreChangedEventArgs x, UserDataAccountStoreChangedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Two wrappers are equal when they hold the same native pointer, even if they are
         /// different managed instances. A null side becomes IntPtr.Zero, so null == null is true,
@@ -131,6 +150,30 @@ namespace Windows.ApplicationModel.UserDataAccounts.SystemAccess
             // _inner is set up here.
             ComWrappersHelper.Init(_inner, false);
         }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.UserDataAccounts.SystemAccess.IDeviceAccountConfiguration> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private global::Windows.ApplicationModel.UserDataAccounts.SystemAccess.IDeviceAccountConfiguration _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal DeviceAccountConfiguration(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.UserDataAccounts.SystemAccess.IDeviceAccountConfiguration))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.UserDataAccounts.SystemAccess.IDeviceAccountConfiguration>(MakeDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.ApplicationModel.UserDataAccounts.SystemAccess.IDeviceAccountConfiguration2), new global::System.Lazy<global::Windows.ApplicationModel.UserDataAccounts.SystemAccess.IDeviceAccountConfiguration2>(MakeDeviceAccountConfiguration2) },
+            };
+        }
+
+        public static bool operator !=(DeviceAccountConfiguration x, DeviceAccountConfiguration y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
 
         /// <summary>
         /// Two separately constructed configurations are never equal, even with identical settings,
@@ -444,6 +487,25 @@ namespace Windows.ApplicationModel.UserDataAccounts.Provider
         /// </summary>
         private IntPtr ThisPtr => (object)_inner != null ? _inner.ThisPtr : ((IWinRTObject)this).NativeObject.ThisPtr;
 
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.UserDataAccounts.Provider.IUserDataAccountPartnerAccountInfo> _defaultLazy;
+        private global::Windows.ApplicationModel.UserDataAccounts.Provider.IUserDataAccountPartnerAccountInfo _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal UserDataAccountPartnerAccountInfo(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.UserDataAccounts.Provider.IUserDataAccountPartnerAccountInfo))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.UserDataAccounts.Provider.IUserDataAccountPartnerAccountInfo>(MakeDefaultInterface);
+        }
+
+        public static bool operator !=(UserDataAccountPartnerAccountInfo x, UserDataAccountPartnerAccountInfo y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         public static bool operator ==(UserDataAccountPartnerAccountInfo x, UserDataAccountPartnerAccountInfo y) => ((object)x == null ? IntPtr.Zero : x.ThisPtr) == ((object)y == null ? IntPtr.Zero : y.ThisPtr);
 
         public override bool Equals(object obj) => obj is UserDataAccountPartnerAccountInfo that && this == that;
@@ -496,6 +558,30 @@ namespace Windows.ApplicationModel.UserDataAccounts.Provider
         /// over the same native pointer.
         /// </summary>
         private IntPtr ThisPtr => (object)_inner != null ? _inner.ThisPtr : ((IWinRTObject)this).NativeObject.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.UserDataAccounts.Provider.IUserDataAccountProviderAddAccountOperation> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private global::Windows.ApplicationModel.UserDataAccounts.Provider.IUserDataAccountProviderAddAccountOperation _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal UserDataAccountProviderAddAccountOperation(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.UserDataAccounts.Provider.IUserDataAccountProviderAddAccountOperation))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.UserDataAccounts.Provider.IUserDataAccountProviderAddAccountOperation>(MakeDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.ApplicationModel.UserDataAccounts.Provider.IUserDataAccountProviderOperation), new global::System.Lazy<global::Windows.ApplicationModel.UserDataAccounts.Provider.IUserDataAccountProviderOperation>(MakeProviderOperation) },
+            };
+        }
+
+        public static bool operator !=(UserDataAccountProviderAddAccountOperation x, UserDataAccountProviderAddAccountOperation y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
 
         public static bool operator ==(UserDataAccountProviderAddAccountOperation x, UserDataAccountProviderAddAccountOperation y) => ((object)x == null ? IntPtr.Zero : x.ThisPtr) == ((object)y == null ? IntPtr.Zero : y.ThisPtr);
 
@@ -557,6 +643,30 @@ namespace Windows.ApplicationModel.UserDataAccounts.Provider
         IDynamicInterfaceCastable
     {
         private IntPtr ThisPtr => (object)_inner != null ? _inner.ThisPtr : ((IWinRTObject)this).NativeObject.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.UserDataAccounts.Provider.IUserDataAccountProviderResolveErrorsOperation> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private global::Windows.ApplicationModel.UserDataAccounts.Provider.IUserDataAccountProviderResolveErrorsOperation _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal UserDataAccountProviderResolveErrorsOperation(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.UserDataAccounts.Provider.IUserDataAccountProviderResolveErrorsOperation))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.UserDataAccounts.Provider.IUserDataAccountProviderResolveErrorsOperation>(MakeDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.ApplicationModel.UserDataAccounts.Provider.IUserDataAccountProviderOperation), new global::System.Lazy<global::Windows.ApplicationModel.UserDataAccounts.Provider.IUserDataAccountProviderOperation>(MakeProviderOperation) },
+            };
+        }
+
+        public static bool operator !=(UserDataAccountProviderResolveErrorsOperation x, UserDataAccountProviderResolveErrorsOperation y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
 
         /// <summary>
         /// The same pointer rule applies, so an add-account and a resolve-errors wrapper are equal

@@ -23,6 +23,32 @@ namespace Windows.ApplicationModel.UserDataAccounts
         /// hashing depend on this choice, so the two always agree.
         /// </summary>
         private global::System.IntPtr ThisPtr => (_inner != null) ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.UserDataAccounts.IUserDataAccount> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private global::Windows.ApplicationModel.UserDataAccounts.IUserDataAccount _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal UserDataAccount(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.UserDataAccounts.IUserDataAccount))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.UserDataAccounts.IUserDataAccount>(CreateDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.ApplicationModel.UserDataAccounts.IUserDataAccount2), new global::System.Lazy<global::Windows.ApplicationModel.UserDataAccounts.IUserDataAccount2>(CreateUserDataAccount2Interface) },
+                { typeof(global::Windows.ApplicationModel.UserDataAccounts.IUserDataAccount3), new global::System.Lazy<global::Windows.ApplicationModel.UserDataAccounts.IUserDataAccount3>(CreateUserDataAccount3Interface) },
+                { typeof(global::Windows.ApplicationModel.UserDataAccounts.IUserDataAccount4), new global::System.Lazy<global::Windows.ApplicationModel.UserDataAccounts.IUserDataAccount4>(CreateUserDataAccount4Interface) },
+            };
+        }
+
+        public static bool operator !=(UserDataAccount x, UserDataAccount y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Pointer equality: an account wrapper returned by CreateAccountAsync and one returned
         /// elsewhere are equal when they hold the same native pointer, even though they are
@@ -171,6 +197,25 @@ namespace Windows.ApplicationModel.UserDataAccounts
     public sealed partial class UserDataAccountManagerForUser : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
         private global::System.IntPtr ThisPtr => (_inner != null) ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.UserDataAccounts.IUserDataAccountManagerForUser> _defaultLazy;
+        private global::Windows.ApplicationModel.UserDataAccounts.IUserDataAccountManagerForUser _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal UserDataAccountManagerForUser(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.UserDataAccounts.IUserDataAccountManagerForUser))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.UserDataAccounts.IUserDataAccountManagerForUser>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(UserDataAccountManagerForUser x, UserDataAccountManagerForUser y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Same pointer comparison as the account classes. Two manager wrappers are equal only when
         /// their ThisPtr values match, and two nulls are equal.
@@ -219,6 +264,31 @@ namespace Windows.ApplicationModel.UserDataAccounts
     public sealed partial class UserDataAccountStore : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
         private global::System.IntPtr ThisPtr => (_inner != null) ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.UserDataAccounts.IUserDataAccountStore> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private global::Windows.ApplicationModel.UserDataAccounts.IUserDataAccountStore _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal UserDataAccountStore(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.UserDataAccounts.IUserDataAccountStore))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.UserDataAccounts.IUserDataAccountStore>(CreateDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.ApplicationModel.UserDataAccounts.IUserDataAccountStore2), new global::System.Lazy<global::Windows.ApplicationModel.UserDataAccounts.IUserDataAccountStore2>(CreateUserDataAccountStore2Interface) },
+                { typeof(global::Windows.ApplicationModel.UserDataAccounts.IUserDataAccountStore3), new global::System.Lazy<global::Windows.ApplicationModel.UserDataAccounts.IUserDataAccountStore3>(CreateUserDataAccountStore3Interface) },
+            };
+        }
+
+        public static bool operator !=(UserDataAccountStore x, UserDataAccountStore y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         public static bool operator ==(UserDataAccountStore x, UserDataAccountStore y)
         {
             return (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);

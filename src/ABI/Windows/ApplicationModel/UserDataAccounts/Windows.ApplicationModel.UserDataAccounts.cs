@@ -100,6 +100,73 @@ namespace ABI.Windows.ApplicationModel.UserDataAccounts
             }
             return 0;
         }
+
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IUserDataAccount's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe IUserDataAccount()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IUserDataAccount), sizeof(IntPtr) * (6 + 5));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (IntPtr*)AbiToProjectionVftablePtr;
+            slots[6 + 2] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_put_UserDisplayName_2;
+            slots[6 + 3] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, global::Windows.ApplicationModel.UserDataAccounts.UserDataAccountOtherAppReadAccess*, int>)&Do_Abi_get_OtherAppReadAccess_3;
+            slots[6 + 4] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, global::Windows.ApplicationModel.UserDataAccounts.UserDataAccountOtherAppReadAccess, int>)&Do_Abi_put_OtherAppReadAccess_4;
+        }
+
+        unsafe string global::Windows.ApplicationModel.UserDataAccounts.IUserDataAccount.UserDisplayName
+        {
+            set
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.ApplicationModel.UserDataAccounts.IUserDataAccount).TypeHandle).ThisPtr;
+                IntPtr __value = default;
+                try
+                {
+                    __value = global::WinRT.MarshalString.FromManaged(value);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)(*(IntPtr**)thisPtr)[8])(thisPtr, __value));
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__value);
+                }
+            }
+        }
+
+        unsafe global::Windows.ApplicationModel.UserDataAccounts.UserDataAccountOtherAppReadAccess global::Windows.ApplicationModel.UserDataAccounts.IUserDataAccount.OtherAppReadAccess
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.ApplicationModel.UserDataAccounts.IUserDataAccount).TypeHandle).ThisPtr;
+                global::Windows.ApplicationModel.UserDataAccounts.UserDataAccountOtherAppReadAccess __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, global::Windows.ApplicationModel.UserDataAccounts.UserDataAccountOtherAppReadAccess*, int>)(*(IntPtr**)thisPtr)[9])(thisPtr, &__retval));
+                return __retval;
+            }
+            set
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.ApplicationModel.UserDataAccounts.IUserDataAccount).TypeHandle).ThisPtr;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, global::Windows.ApplicationModel.UserDataAccounts.UserDataAccountOtherAppReadAccess, int>)(*(IntPtr**)thisPtr)[10])(thisPtr, value));
+            }
+        }
+
+        unsafe global::Windows.Storage.Streams.IRandomAccessStreamReference global::Windows.ApplicationModel.UserDataAccounts.IUserDataAccount.Icon
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.ApplicationModel.UserDataAccounts.IUserDataAccount).TypeHandle).ThisPtr;
+                IntPtr __retval = default;
+                try
+                {
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>)(*(IntPtr**)thisPtr)[11])(thisPtr, &__retval));
+                    return global::WinRT.MarshalInterface<global::Windows.Storage.Streams.IRandomAccessStreamReference>.FromAbi(__retval);
+                }
+                finally
+                {
+                    global::WinRT.MarshalInterface<global::Windows.Storage.Streams.IRandomAccessStreamReference>.DisposeAbi(__retval);
+                }
+            }
+        }
     }
     [Guid("078CD89F-DE82-404B-8195-C8A3AC198F60")]
     [DynamicInterfaceCastableImplementation]
@@ -126,6 +193,48 @@ namespace ABI.Windows.ApplicationModel.UserDataAccounts
             }
             return 0;
         }
+
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IUserDataAccount2's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe IUserDataAccount2()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IUserDataAccount2), sizeof(IntPtr) * (6 + 2));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (IntPtr*)AbiToProjectionVftablePtr;
+            slots[6 + 1] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, byte*, int>)&Do_Abi_get_IsProtectedUnderLock_1;
+        }
+
+        unsafe string global::Windows.ApplicationModel.UserDataAccounts.IUserDataAccount2.EnterpriseId
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.ApplicationModel.UserDataAccounts.IUserDataAccount2).TypeHandle).ThisPtr;
+                IntPtr __retval = default;
+                try
+                {
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>)(*(IntPtr**)thisPtr)[6])(thisPtr, &__retval));
+                    return global::WinRT.MarshalString.FromAbi(__retval);
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__retval);
+                }
+            }
+        }
+
+        unsafe bool global::Windows.ApplicationModel.UserDataAccounts.IUserDataAccount2.IsProtectedUnderLock
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.ApplicationModel.UserDataAccounts.IUserDataAccount2).TypeHandle).ThisPtr;
+                byte __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>)(*(IntPtr**)thisPtr)[7])(thisPtr, &__retval));
+                return __retval != 0;
+            }
+        }
     }
     [Guid("01533845-6C43-4286-9D69-3E1709A1F266")]
     [DynamicInterfaceCastableImplementation]
@@ -147,10 +256,73 @@ namespace ABI.Windows.ApplicationModel.UserDataAccounts
             }
             return 0;
         }
+
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IUserDataAccount3's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe IUserDataAccount3()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IUserDataAccount3), sizeof(IntPtr) * (6 + 3));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (IntPtr*)AbiToProjectionVftablePtr;
+            slots[6 + 2] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_put_DisplayName_2;
+        }
+
+        unsafe global::System.Collections.Generic.IList<string> global::Windows.ApplicationModel.UserDataAccounts.IUserDataAccount3.ExplictReadAccessPackageFamilyNames
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.ApplicationModel.UserDataAccounts.IUserDataAccount3).TypeHandle).ThisPtr;
+                IntPtr __retval = default;
+                try
+                {
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>)(*(IntPtr**)thisPtr)[6])(thisPtr, &__retval));
+                    return global::WinRT.MarshalInterface<global::System.Collections.Generic.IList<string>>.FromAbi(__retval);
+                }
+                finally
+                {
+                    global::WinRT.MarshalInterface<global::System.Collections.Generic.IList<string>>.DisposeAbi(__retval);
+                }
+            }
+        }
+
+        unsafe string global::Windows.ApplicationModel.UserDataAccounts.IUserDataAccount3.DisplayName
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.ApplicationModel.UserDataAccounts.IUserDataAccount3).TypeHandle).ThisPtr;
+                IntPtr __retval = default;
+                try
+                {
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>)(*(IntPtr**)thisPtr)[7])(thisPtr, &__retval));
+                    return global::WinRT.MarshalString.FromAbi(__retval);
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__retval);
+                }
+            }
+            set
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.ApplicationModel.UserDataAccounts.IUserDataAccount3).TypeHandle).ThisPtr;
+                IntPtr __value = default;
+                try
+                {
+                    __value = global::WinRT.MarshalString.FromManaged(value);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)(*(IntPtr**)thisPtr)[8])(thisPtr, __value));
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__value);
+                }
+            }
+        }
     }
     [Guid("C4315210-EAE5-4F0A-A8B2-1CCA115E008F")]
     [DynamicInterfaceCastableImplementation]
-    internal interface IUserDataAccount4 : global::Windows.ApplicationModel.UserDataAccounts.IUserDataAccount4
+    internal unsafe interface IUserDataAccount4 : global::Windows.ApplicationModel.UserDataAccounts.IUserDataAccount4
     {
         public static IntPtr AbiToProjectionVftablePtr;
         /// <summary>
@@ -159,8 +331,33 @@ namespace ABI.Windows.ApplicationModel.UserDataAccounts
         /// these two properties therefore reuse those interfaces' implementations, and this
         /// interface adds only setter entry points for them.
         /// </summary>
-        global::Windows.Storage.Streams.IRandomAccessStreamReference global::Windows.ApplicationModel.UserDataAccounts.IUserDataAccount4.Icon { get => ((global::ABI.Windows.ApplicationModel.UserDataAccounts.IUserDataAccount)(WinRT.IWinRTObject)this).Icon; }
-        bool global::Windows.ApplicationModel.UserDataAccounts.IUserDataAccount4.IsProtectedUnderLock { get => ((global::ABI.Windows.ApplicationModel.UserDataAccounts.IUserDataAccount2)(WinRT.IWinRTObject)this).IsProtectedUnderLock; }
+        global::Windows.Storage.Streams.IRandomAccessStreamReference global::Windows.ApplicationModel.UserDataAccounts.IUserDataAccount4.Icon
+        {
+            get => ((global::ABI.Windows.ApplicationModel.UserDataAccounts.IUserDataAccount)(WinRT.IWinRTObject)this).Icon;
+            set
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.ApplicationModel.UserDataAccounts.IUserDataAccount4).TypeHandle).ThisPtr;
+                IntPtr __value = default;
+                try
+                {
+                    __value = global::WinRT.MarshalInterface<global::Windows.Storage.Streams.IRandomAccessStreamReference>.FromManaged(value);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)(*(IntPtr**)thisPtr)[13])(thisPtr, __value));
+                }
+                finally
+                {
+                    global::WinRT.MarshalInterface<global::Windows.Storage.Streams.IRandomAccessStreamReference>.DisposeAbi(__value);
+                }
+            }
+        }
+        bool global::Windows.ApplicationModel.UserDataAccounts.IUserDataAccount4.IsProtectedUnderLock
+        {
+            get => ((global::ABI.Windows.ApplicationModel.UserDataAccounts.IUserDataAccount2)(WinRT.IWinRTObject)this).IsProtectedUnderLock;
+            set
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.ApplicationModel.UserDataAccounts.IUserDataAccount4).TypeHandle).ThisPtr;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, byte, int>)(*(IntPtr**)thisPtr)[12])(thisPtr, (byte)(value ? 1 : 0)));
+            }
+        }
 
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_put_CanShowCreateContactGroup_1(IntPtr thisPtr, byte value)
@@ -236,11 +433,109 @@ namespace ABI.Windows.ApplicationModel.UserDataAccounts
             }
             return 0;
         }
+
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IUserDataAccount4's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe IUserDataAccount4()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IUserDataAccount4), sizeof(IntPtr) * (6 + 8));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (IntPtr*)AbiToProjectionVftablePtr;
+            slots[6 + 1] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, byte, int>)&Do_Abi_put_CanShowCreateContactGroup_1;
+            slots[6 + 0] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, byte*, int>)&Do_Abi_get_CanShowCreateContactGroup_0;
+            slots[6 + 7] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_put_Icon_7;
+            slots[6 + 6] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, byte, int>)&Do_Abi_put_IsProtectedUnderLock_6;
+        }
+
+        unsafe bool global::Windows.ApplicationModel.UserDataAccounts.IUserDataAccount4.CanShowCreateContactGroup
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.ApplicationModel.UserDataAccounts.IUserDataAccount4).TypeHandle).ThisPtr;
+                byte __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>)(*(IntPtr**)thisPtr)[6])(thisPtr, &__retval));
+                return __retval != 0;
+            }
+            set
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.ApplicationModel.UserDataAccounts.IUserDataAccount4).TypeHandle).ThisPtr;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, byte, int>)(*(IntPtr**)thisPtr)[7])(thisPtr, (byte)(value ? 1 : 0)));
+            }
+        }
+
+        unsafe global::Windows.Foundation.Collections.IPropertySet global::Windows.ApplicationModel.UserDataAccounts.IUserDataAccount4.ProviderProperties
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.ApplicationModel.UserDataAccounts.IUserDataAccount4).TypeHandle).ThisPtr;
+                IntPtr __retval = default;
+                try
+                {
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>)(*(IntPtr**)thisPtr)[8])(thisPtr, &__retval));
+                    return global::WinRT.MarshalInterface<global::Windows.Foundation.Collections.IPropertySet>.FromAbi(__retval);
+                }
+                finally
+                {
+                    global::WinRT.MarshalInterface<global::Windows.Foundation.Collections.IPropertySet>.DisposeAbi(__retval);
+                }
+            }
+        }
+
+        unsafe global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::Windows.ApplicationModel.UserDataTasks.UserDataTaskList>> global::Windows.ApplicationModel.UserDataAccounts.IUserDataAccount4.FindUserDataTaskListsAsync()
+        {
+            var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.ApplicationModel.UserDataAccounts.IUserDataAccount4).TypeHandle).ThisPtr;
+            IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>)(*(IntPtr**)thisPtr)[9])(thisPtr, &__retval));
+                return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::Windows.ApplicationModel.UserDataTasks.UserDataTaskList>>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::Windows.ApplicationModel.UserDataTasks.UserDataTaskList>>>.DisposeAbi(__retval);
+            }
+        }
+
+        unsafe global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::Windows.ApplicationModel.Contacts.ContactGroup>> global::Windows.ApplicationModel.UserDataAccounts.IUserDataAccount4.FindContactGroupsAsync()
+        {
+            var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.ApplicationModel.UserDataAccounts.IUserDataAccount4).TypeHandle).ThisPtr;
+            IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>)(*(IntPtr**)thisPtr)[10])(thisPtr, &__retval));
+                return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::Windows.ApplicationModel.Contacts.ContactGroup>>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::Windows.ApplicationModel.Contacts.ContactGroup>>>.DisposeAbi(__retval);
+            }
+        }
+
+        unsafe global::Windows.Foundation.IAsyncOperation<string> global::Windows.ApplicationModel.UserDataAccounts.IUserDataAccount4.TryShowCreateContactGroupAsync()
+        {
+            var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.ApplicationModel.UserDataAccounts.IUserDataAccount4).TypeHandle).ThisPtr;
+            IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>)(*(IntPtr**)thisPtr)[11])(thisPtr, &__retval));
+                return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<string>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<string>>.DisposeAbi(__retval);
+            }
+        }
     }
     [Guid("B1E0AEF7-9560-4631-8AF0-061D30161469")]
     [DynamicInterfaceCastableImplementation]
     internal partial interface IUserDataAccountStore2 : global::Windows.ApplicationModel.UserDataAccounts.IUserDataAccountStore2
     {
+        /// <summary>The handlers native callers registered on each managed store, by token.</summary>
+        private static readonly ConditionalWeakTable<global::Windows.ApplicationModel.UserDataAccounts.IUserDataAccountStore2, EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::Windows.ApplicationModel.UserDataAccounts.UserDataAccountStore, global::Windows.ApplicationModel.UserDataAccounts.UserDataAccountStoreChangedEventArgs>>> _StoreChanged_TokenTables = new();
+
         public static IntPtr AbiToProjectionVftablePtr;
         /// <summary>
         /// Unsubscribes the event handler that was registered under the given token.
@@ -268,6 +563,51 @@ namespace ABI.Windows.ApplicationModel.UserDataAccounts
                 return __exception__.HResult;
             }
             return 0;
+        }
+
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IUserDataAccountStore2's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe IUserDataAccountStore2()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IUserDataAccountStore2), sizeof(IntPtr) * (6 + 3));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (IntPtr*)AbiToProjectionVftablePtr;
+            slots[6 + 2] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, EventRegistrationToken, int>)&Do_Abi_remove_StoreChanged_2;
+        }
+
+        unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.ApplicationModel.UserDataAccounts.UserDataAccount> global::Windows.ApplicationModel.UserDataAccounts.IUserDataAccountStore2.CreateAccountAsync(string userDisplayName, string packageRelativeAppId)
+        {
+            var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.ApplicationModel.UserDataAccounts.IUserDataAccountStore2).TypeHandle).ThisPtr;
+            IntPtr __userDisplayName = default;
+            IntPtr __packageRelativeAppId = default;
+            IntPtr __retval = default;
+            try
+            {
+                __userDisplayName = global::WinRT.MarshalString.FromManaged(userDisplayName);
+                __packageRelativeAppId = global::WinRT.MarshalString.FromManaged(packageRelativeAppId);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, IntPtr*, int>)(*(IntPtr**)thisPtr)[6])(thisPtr, __userDisplayName, __packageRelativeAppId, &__retval));
+                return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::Windows.ApplicationModel.UserDataAccounts.UserDataAccount>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__userDisplayName);
+                global::WinRT.MarshalString.DisposeAbi(__packageRelativeAppId);
+                global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::Windows.ApplicationModel.UserDataAccounts.UserDataAccount>>.DisposeAbi(__retval);
+            }
+        }
+
+        private static readonly global::System.Runtime.CompilerServices.ConditionalWeakTable<IWinRTObject, EventSource<global::Windows.Foundation.TypedEventHandler<global::Windows.ApplicationModel.UserDataAccounts.UserDataAccountStore, global::Windows.ApplicationModel.UserDataAccounts.UserDataAccountStoreChangedEventArgs>>> _StoreChanged = new global::System.Runtime.CompilerServices.ConditionalWeakTable<IWinRTObject, EventSource<global::Windows.Foundation.TypedEventHandler<global::Windows.ApplicationModel.UserDataAccounts.UserDataAccountStore, global::Windows.ApplicationModel.UserDataAccounts.UserDataAccountStoreChangedEventArgs>>>();
+
+        private static EventSource<global::Windows.Foundation.TypedEventHandler<global::Windows.ApplicationModel.UserDataAccounts.UserDataAccountStore, global::Windows.ApplicationModel.UserDataAccounts.UserDataAccountStoreChangedEventArgs>> StoreChanged(IWinRTObject obj) =>
+            _StoreChanged.GetValue(obj, static o => new EventSource<global::Windows.Foundation.TypedEventHandler<global::Windows.ApplicationModel.UserDataAccounts.UserDataAccountStore, global::Windows.ApplicationModel.UserDataAccounts.UserDataAccountStoreChangedEventArgs>>(o, null, GuidGenerator.GetIID(typeof(IUserDataAccountStore2)), 7, null));
+
+        event global::Windows.Foundation.TypedEventHandler<global::Windows.ApplicationModel.UserDataAccounts.UserDataAccountStore, global::Windows.ApplicationModel.UserDataAccounts.UserDataAccountStoreChangedEventArgs> global::Windows.ApplicationModel.UserDataAccounts.IUserDataAccountStore2.StoreChanged
+        {
+            add => StoreChanged((global::WinRT.IWinRTObject)this).Subscribe(value);
+            remove => StoreChanged((global::WinRT.IWinRTObject)this).Unsubscribe(value);
         }
     }
 }

@@ -1,0 +1,9 @@
+using System.Runtime.InteropServices;
+
+namespace ABI.Windows.ApplicationModel.UserDataAccounts.Provider
+{
+    [DynamicInterfaceCastableImplementation]
+    internal interface IUserDataAccountPartnerAccountInfo : global::Windows.ApplicationModel.UserDataAccounts.Provider.IUserDataAccountPartnerAccountInfo
+    {
+    }
+}
