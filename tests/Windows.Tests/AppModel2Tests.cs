@@ -3,6 +3,7 @@ using System.Runtime.InteropServices;
 using System.Collections.Generic;
 using Windows.ApplicationModel.Appointments;
 using Windows.ApplicationModel.Calls;
+using Windows.ApplicationModel.Email;
 using Windows.ApplicationModel.Payments;
 using Windows.ApplicationModel.Payments.Provider;
 using Windows.ApplicationModel.UserDataAccounts;
@@ -439,6 +440,48 @@ namespace Windows.Tests
             Assert.Equal(1, value);
             Assert.True(account.IsProtectedUnderLock);
             Unknown.Release(ptr);
+        }
+
+        [UnmanagedCallersOnly]
+        private static int CreateRecipient(IntPtr thisPtr, IntPtr address, IntPtr name, IntPtr* result)
+        {
+            *result = ((NativeObject)NativeObject.Record(thisPtr, "CreateWithName", MarshalString.FromAbi(address), MarshalString.FromAbi(name))).GetRef(NativeObject.IID<IEmailRecipient>());
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetDownloadState(IntPtr thisPtr, EmailAttachmentDownloadState* value)
+        {
+            *value = (EmailAttachmentDownloadState)NativeObject.Record(thisPtr, "get_DownloadState");
+            return 0;
+        }
+
+        [Fact]
+        public void EmailRecipientsAttachmentsAndMailboxCapabilitiesReachTheirNativeObjects()
+        {
+            var factory = NativeObject.Factory("Windows.ApplicationModel.Email.EmailRecipient").Implement(GuidGenerator.GetIID(typeof(EmailRecipient._IEmailRecipientFactory)),
+                IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr*, int>)&CreateRecipient);
+            factory.Results["CreateWithName"] = new NativeObject("Windows.ApplicationModel.Email.EmailRecipient").Implement<IEmailRecipient>();
+            var attachmentSlots = new IntPtr[6];
+            attachmentSlots[10 - 6] = (IntPtr)(delegate* unmanaged<IntPtr, EmailAttachmentDownloadState*, int>)&GetDownloadState;
+            var nativeAttachment = new NativeObject("Windows.ApplicationModel.Email.EmailAttachment").Implement<IEmailAttachment>().Implement<IEmailAttachment2>(attachmentSlots);
+            nativeAttachment.Results["get_DownloadState"] = EmailAttachmentDownloadState.Downloading;
+            var capabilitySlots = new IntPtr[6];
+            capabilitySlots[0] = (IntPtr)(delegate* unmanaged<IntPtr, byte*, int>)&GetBool;
+            var nativeCapabilities = new NativeObject("Windows.ApplicationModel.Email.EmailMailboxCapabilities").Implement<IEmailMailboxCapabilities>()
+                .Implement<IEmailMailboxCapabilities2>(capabilitySlots).Implement<IEmailMailboxCapabilities3>((IntPtr)(delegate* unmanaged<IntPtr, byte, int>)&PutBool);
+            nativeCapabilities.Results["get_bool"] = true;
+
+            var recipient = new EmailRecipient("ada@example.test", "Ada");
+            var attachment = MarshalInspectable<EmailAttachment>.FromAbi(nativeAttachment.Identity);
+            var capabilities = MarshalInspectable<EmailMailboxCapabilities>.FromAbi(nativeCapabilities.Identity);
+            capabilities.CanCreateFolder = false;
+
+            Assert.Equal(NativeObject.Call("CreateWithName", "ada@example.test", "Ada"), factory.Calls[^1]);
+            Assert.Same(recipient, MarshalInspectable<EmailRecipient>.FromAbi(((NativeObject)factory.Results["CreateWithName"]).Identity));
+            Assert.Equal(EmailAttachmentDownloadState.Downloading, attachment.DownloadState);
+            Assert.True(capabilities.CanCreateFolder);
+            Assert.Equal(new[] { NativeObject.Call("put_bool", (byte)0), "get_bool()" }, nativeCapabilities.Calls);
         }
 
         [UnmanagedCallersOnly]

@@ -85,6 +85,95 @@ namespace Windows.ApplicationModel.Email
             global::WinRT.ComWrappersSupport.RegisterObjectForInterface(this, ThisPtr);
             global::WinRT.ComWrappersHelper.Init(_inner, false);
         }
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.Email.IEmailAttachment> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private global::Windows.ApplicationModel.Email.IEmailAttachment _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal EmailAttachment(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Email.IEmailAttachment))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Email.IEmailAttachment>(MakeDefault);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.ApplicationModel.Email.IEmailAttachment2), new global::System.Lazy<global::Windows.ApplicationModel.Email.IEmailAttachment2>(MakeEmailAttachment2) },
+            };
+        }
+
+        public static bool operator !=(EmailAttachment x, EmailAttachment y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>IEmailAttachmentFactory: Create is slot 6.</summary>
+        internal sealed class _IEmailAttachmentFactory
+        {
+            private static _IEmailAttachmentFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IEmailAttachmentFactory Instance => _instance ??= new _IEmailAttachmentFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<EmailAttachment>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IEmailAttachmentFactory)));
+
+            public unsafe global::System.IntPtr Create(string fileName, global::Windows.Storage.Streams.IRandomAccessStreamReference data)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __fileName = default;
+                global::System.IntPtr __data = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __fileName = global::WinRT.MarshalString.FromManaged(fileName);
+                    __data = global::WinRT.MarshalInterface<global::Windows.Storage.Streams.IRandomAccessStreamReference>.FromManaged(data);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __fileName, __data, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__fileName);
+                    global::WinRT.MarshalInterface<global::Windows.Storage.Streams.IRandomAccessStreamReference>.DisposeAbi(__data);
+                }
+            }
+        }
+
+        /// <summary>IEmailAttachmentFactory2: Create is slot 6.</summary>
+        internal sealed class _IEmailAttachmentFactory2
+        {
+            private static _IEmailAttachmentFactory2 _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IEmailAttachmentFactory2 Instance => _instance ??= new _IEmailAttachmentFactory2();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<EmailAttachment>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IEmailAttachmentFactory2)));
+
+            public unsafe global::System.IntPtr Create(string fileName, global::Windows.Storage.Streams.IRandomAccessStreamReference data, string mimeType)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __fileName = default;
+                global::System.IntPtr __data = default;
+                global::System.IntPtr __mimeType = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __fileName = global::WinRT.MarshalString.FromManaged(fileName);
+                    __data = global::WinRT.MarshalInterface<global::Windows.Storage.Streams.IRandomAccessStreamReference>.FromManaged(data);
+                    __mimeType = global::WinRT.MarshalString.FromManaged(mimeType);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __fileName, __data, __mimeType, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__fileName);
+                    global::WinRT.MarshalInterface<global::Windows.Storage.Streams.IRandomAccessStreamReference>.DisposeAbi(__data);
+                    global::WinRT.MarshalString.DisposeAbi(__mimeType);
+                }
+            }
+        }
+
         /// <summary>
         /// Compares native pointers, treating null as IntPtr.Zero. Two wrappers over one attachment
         /// are equal, and null equals only null.

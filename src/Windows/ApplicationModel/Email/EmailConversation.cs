@@ -26,6 +26,25 @@ namespace Windows.ApplicationModel.Email
         /// </summary>
         private global::System.IntPtr ThisPtr =>
             _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.Email.IEmailConversation> _defaultLazy;
+        private global::Windows.ApplicationModel.Email.IEmailConversation _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal EmailConversation(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Email.IEmailConversation))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Email.IEmailConversation>(MakeDefault);
+        }
+
+        public static bool operator !=(EmailConversation x, EmailConversation y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Null becomes IntPtr.Zero, so null == null is true and wrappers are equal exactly when
         /// their native pointers match.

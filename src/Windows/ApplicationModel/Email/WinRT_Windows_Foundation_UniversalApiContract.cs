@@ -28,6 +28,29 @@ namespace Windows.ApplicationModel.Email
         /// </summary>
         private IntPtr ThisPtr => (((object)_inner != null) ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr);
 
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.Email.IEmailMailboxPolicies> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private global::Windows.ApplicationModel.Email.IEmailMailboxPolicies _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal EmailMailboxPolicies(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Email.IEmailMailboxPolicies))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Email.IEmailMailboxPolicies>(MakeEmailMailboxPolicies);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.ApplicationModel.Email.IEmailMailboxPolicies2), new global::System.Lazy<global::Windows.ApplicationModel.Email.IEmailMailboxPolicies2>(MakeEmailMailboxPolicies2) },
+                { typeof(global::Windows.ApplicationModel.Email.IEmailMailboxPolicies3), new global::System.Lazy<global::Windows.ApplicationModel.Email.IEmailMailboxPolicies3>(MakeEmailMailboxPolicies3) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Two wrappers are equal when they point at the same native object, even if they are
         /// different managed instances. A null side counts as IntPtr.Zero, so null == null is true
@@ -190,6 +213,28 @@ namespace Windows.ApplicationModel.Email
         /// </summary>
         private IntPtr ThisPtr => (((object)_inner != null) ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr);
 
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.Email.IEmailMailboxSyncManager> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private global::Windows.ApplicationModel.Email.IEmailMailboxSyncManager _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal EmailMailboxSyncManager(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Email.IEmailMailboxSyncManager))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Email.IEmailMailboxSyncManager>(MakeEmailMailboxSyncManager);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.ApplicationModel.Email.IEmailMailboxSyncManager2), new global::System.Lazy<global::Windows.ApplicationModel.Email.IEmailMailboxSyncManager2>(MakeEmailMailboxSyncManager2) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Pointer equality with null mapped to IntPtr.Zero, so two managed wrappers over one
         /// native sync manager compare equal.
@@ -292,6 +337,23 @@ namespace Windows.ApplicationModel.Email
         /// </summary>
         private IntPtr ThisPtr => (((object)_inner != null) ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr);
 
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.Email.IEmailManagerForUser> _defaultLazy;
+        private global::Windows.ApplicationModel.Email.IEmailManagerForUser _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal EmailManagerForUser(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Email.IEmailManagerForUser))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Email.IEmailManagerForUser>(MakeEmailManagerForUser);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Compares native pointers, so equality follows the native object, not the managed
         /// wrapper.
@@ -359,6 +421,28 @@ namespace Windows.ApplicationModel.Email
             global::WinRT.ComWrappersSupport.RegisterObjectForInterface(this, ThisPtr);
             global::WinRT.ComWrappersHelper.Init(_inner, false);
         }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.Email.IEmailMeetingInfo> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private global::Windows.ApplicationModel.Email.IEmailMeetingInfo _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal EmailMeetingInfo(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Email.IEmailMeetingInfo))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Email.IEmailMeetingInfo>(MakeEmailMeetingInfo);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.ApplicationModel.Email.IEmailMeetingInfo2), new global::System.Lazy<global::Windows.ApplicationModel.Email.IEmailMeetingInfo2>(MakeEmailMeetingInfo2) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
 
         /// <summary>
         /// Pointer equality as elsewhere. Each call to the constructor activates its own native

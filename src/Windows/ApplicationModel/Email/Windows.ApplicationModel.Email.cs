@@ -20,6 +20,25 @@ namespace Windows.ApplicationModel.Email
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class EmailMessageBatch : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.Email.IEmailMessageBatch> _defaultLazy;
+        private global::Windows.ApplicationModel.Email.IEmailMessageBatch _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal EmailMessageBatch(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Email.IEmailMessageBatch))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Email.IEmailMessageBatch>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(EmailMessageBatch x, EmailMessageBatch y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Uses the _inner reference when it is set, and otherwise the native object seen through
         /// IWinRTObject. Every comparison and hash in the class reads this value, so two wrappers
@@ -102,6 +121,25 @@ namespace Windows.ApplicationModel.Email
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class EmailMessageReader : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.Email.IEmailMessageReader> _defaultLazy;
+        private global::Windows.ApplicationModel.Email.IEmailMessageReader _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal EmailMessageReader(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Email.IEmailMessageReader))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Email.IEmailMessageReader>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(EmailMessageReader x, EmailMessageReader y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// The same lookup as in the other wrappers: _inner when it is present, otherwise the
         /// IWinRTObject native object.
@@ -233,6 +271,70 @@ namespace Windows.ApplicationModel.Email
 
         }
 
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.Email.IEmailQueryOptions> _defaultLazy;
+        private global::Windows.ApplicationModel.Email.IEmailQueryOptions _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal EmailQueryOptions(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Email.IEmailQueryOptions))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Email.IEmailQueryOptions>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(EmailQueryOptions x, EmailQueryOptions y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>IEmailQueryOptionsFactory: CreateWithText is slot 6, CreateWithTextAndFields is slot 7.</summary>
+        internal sealed class _IEmailQueryOptionsFactory
+        {
+            private static _IEmailQueryOptionsFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IEmailQueryOptionsFactory Instance => _instance ??= new _IEmailQueryOptionsFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<EmailQueryOptions>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IEmailQueryOptionsFactory)));
+
+            public unsafe global::System.IntPtr CreateWithText(string text)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __text = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __text = global::WinRT.MarshalString.FromManaged(text);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __text, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__text);
+                }
+            }
+
+            public unsafe global::System.IntPtr CreateWithTextAndFields(string text, global::Windows.ApplicationModel.Email.EmailQuerySearchFields fields)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __text = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __text = global::WinRT.MarshalString.FromManaged(text);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::Windows.ApplicationModel.Email.EmailQuerySearchFields, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[7])(thisPtr, __text, fields, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__text);
+                }
+            }
+        }
+
         /// <summary>
         /// Null-safe on both sides. Comparing an EmailQueryOptions with null reads only the pointer
         /// of the operand that is not null.
@@ -285,6 +387,25 @@ namespace Windows.ApplicationModel.Email
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class EmailQueryTextSearch : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.Email.IEmailQueryTextSearch> _defaultLazy;
+        private global::Windows.ApplicationModel.Email.IEmailQueryTextSearch _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal EmailQueryTextSearch(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Email.IEmailQueryTextSearch))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Email.IEmailQueryTextSearch>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(EmailQueryTextSearch x, EmailQueryTextSearch y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// This search object is never constructed here, so _inner or NativeObject must already be
         /// set by whatever creates the wrapper.
@@ -343,6 +464,25 @@ namespace Windows.ApplicationModel.Email
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class EmailRecipient : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.Email.IEmailRecipient> _defaultLazy;
+        private global::Windows.ApplicationModel.Email.IEmailRecipient _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal EmailRecipient(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Email.IEmailRecipient))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Email.IEmailRecipient>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(EmailRecipient x, EmailRecipient y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private nint ThisPtr => _inner is null ? ((IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
 
         /// <summary>
@@ -399,6 +539,54 @@ namespace Windows.ApplicationModel.Email
             global::WinRT.ComWrappersHelper.Init(_inner, false);
 
         }
+        /// <summary>IEmailRecipientFactory: Create is slot 6, CreateWithName is slot 7.</summary>
+        internal sealed class _IEmailRecipientFactory
+        {
+            private static _IEmailRecipientFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IEmailRecipientFactory Instance => _instance ??= new _IEmailRecipientFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<EmailRecipient>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IEmailRecipientFactory)));
+
+            public unsafe global::System.IntPtr Create(string address)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __address = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __address = global::WinRT.MarshalString.FromManaged(address);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __address, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__address);
+                }
+            }
+
+            public unsafe global::System.IntPtr CreateWithName(string address, string name)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __address = default;
+                global::System.IntPtr __name = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __address = global::WinRT.MarshalString.FromManaged(address);
+                    __name = global::WinRT.MarshalString.FromManaged(name);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[7])(thisPtr, __address, __name, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__address);
+                    global::WinRT.MarshalString.DisposeAbi(__name);
+                }
+            }
+        }
+
         public static bool operator==(EmailRecipient x, EmailRecipient y)
         {
             // Two recipients built separately from the same address are distinct native objects,
@@ -449,6 +637,30 @@ namespace Windows.ApplicationModel.Email
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10586.0")]
     public sealed partial class EmailRecipientResolutionResult : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.Email.IEmailRecipientResolutionResult> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private global::Windows.ApplicationModel.Email.IEmailRecipientResolutionResult _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal EmailRecipientResolutionResult(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Email.IEmailRecipientResolutionResult))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Email.IEmailRecipientResolutionResult>(CreateDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.ApplicationModel.Email.IEmailRecipientResolutionResult2), new global::System.Lazy<global::Windows.ApplicationModel.Email.IEmailRecipientResolutionResult2>(CreateResolutionResult2Interface) },
+            };
+        }
+
+        public static bool operator !=(EmailRecipientResolutionResult x, EmailRecipientResolutionResult y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private nint ThisPtr => _inner is null ? ((IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
         /// <summary>
         /// Can be activated with no arguments and then filled in through the setters below.
@@ -538,6 +750,25 @@ namespace Windows.ApplicationModel.Email
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class EmailStore : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.Email.IEmailStore> _defaultLazy;
+        private global::Windows.ApplicationModel.Email.IEmailStore _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal EmailStore(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Email.IEmailStore))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Email.IEmailStore>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(EmailStore x, EmailStore y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// The store pointer read here is the whole identity used by ==, Equals and GetHashCode
         /// below.
@@ -594,6 +825,25 @@ namespace Windows.ApplicationModel.Email
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class EmailStoreNotificationTriggerDetails : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.Email.IEmailStoreNotificationTriggerDetails> _defaultLazy;
+        private global::Windows.ApplicationModel.Email.IEmailStoreNotificationTriggerDetails _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal EmailStoreNotificationTriggerDetails(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Email.IEmailStoreNotificationTriggerDetails))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Email.IEmailStoreNotificationTriggerDetails>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(EmailStoreNotificationTriggerDetails x, EmailStoreNotificationTriggerDetails y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// As in the store wrapper, _inner takes precedence over the IWinRTObject native object.
         /// </summary>

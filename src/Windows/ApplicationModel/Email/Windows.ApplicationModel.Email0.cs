@@ -22,6 +22,29 @@ namespace Windows.ApplicationModel.Email
         /// hashing read only this value.
         /// </summary>
         private nint ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.Email.IEmailMailboxCapabilities> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private global::Windows.ApplicationModel.Email.IEmailMailboxCapabilities _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal EmailMailboxCapabilities(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Email.IEmailMailboxCapabilities))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Email.IEmailMailboxCapabilities>(MakeDefault);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.ApplicationModel.Email.IEmailMailboxCapabilities2), new global::System.Lazy<global::Windows.ApplicationModel.Email.IEmailMailboxCapabilities2>(MakeCapabilities2) },
+                { typeof(global::Windows.ApplicationModel.Email.IEmailMailboxCapabilities3), new global::System.Lazy<global::Windows.ApplicationModel.Email.IEmailMailboxCapabilities3>(MakeCapabilities3) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Compares raw native pointers, not .NET references, so two distinct wrappers over one
         /// native object are equal. A null side counts as IntPtr.Zero, so null == null is true. The

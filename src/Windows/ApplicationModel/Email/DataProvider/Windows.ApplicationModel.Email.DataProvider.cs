@@ -16,6 +16,25 @@ namespace Windows.ApplicationModel.Email.DataProvider
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.14393.0")]
     public sealed partial class EmailDataProviderConnection : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.Email.DataProvider.IEmailDataProviderConnection> _defaultLazy;
+        private global::Windows.ApplicationModel.Email.DataProvider.IEmailDataProviderConnection _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal EmailDataProviderConnection(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Email.DataProvider.IEmailDataProviderConnection))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Email.DataProvider.IEmailDataProviderConnection>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(EmailDataProviderConnection x, EmailDataProviderConnection y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Reads _inner first and the IWinRTObject native object otherwise, so equality works
         /// whichever of the two is set.

@@ -1,0 +1,9 @@
+using System.Runtime.InteropServices;
+
+namespace ABI.Windows.ApplicationModel.Email
+{
+    [DynamicInterfaceCastableImplementation]
+    internal interface IEmailAttachment : global::Windows.ApplicationModel.Email.IEmailAttachment
+    {
+    }
+}

@@ -1,0 +1,9 @@
+using System.Runtime.InteropServices;
+
+namespace ABI.Windows.ApplicationModel.Email
+{
+    [DynamicInterfaceCastableImplementation]
+    internal interface IEmailQueryTextSearch : global::Windows.ApplicationModel.Email.IEmailQueryTextSearch
+    {
+    }
+}
