@@ -3,6 +3,7 @@ using System.Runtime.InteropServices;
 using System.Collections.Generic;
 using Windows.ApplicationModel.Appointments;
 using Windows.ApplicationModel.Calls;
+using Windows.ApplicationModel.Chat;
 using Windows.ApplicationModel.Email;
 using Windows.ApplicationModel.Payments;
 using Windows.ApplicationModel.Payments.Provider;
@@ -482,6 +483,62 @@ namespace Windows.Tests
             Assert.Equal(EmailAttachmentDownloadState.Downloading, attachment.DownloadState);
             Assert.True(capabilities.CanCreateFolder);
             Assert.Equal(new[] { NativeObject.Call("put_bool", (byte)0), "get_bool()" }, nativeCapabilities.Calls);
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetMessageKind(IntPtr thisPtr, ChatMessageKind* value)
+        {
+            *value = (ChatMessageKind)NativeObject.Record(thisPtr, "get_MessageKind");
+            return 0;
+        }
+
+        [Fact]
+        public void ChatMessageIsActivatedAndReadsAndSetsItsNativeProperties()
+        {
+            var slots = new IntPtr[16];
+            slots[13 - 6] = (IntPtr)(delegate* unmanaged<IntPtr, byte, int>)&PutBool;
+            slots[21 - 6] = (IntPtr)(delegate* unmanaged<IntPtr, ChatMessageKind*, int>)&GetMessageKind;
+            var native = new NativeObject("Windows.ApplicationModel.Chat.ChatMessage").Implement<IChatMessage>().Implement<IChatMessage2>(slots);
+            native.Results["get_MessageKind"] = ChatMessageKind.FileTransferRequest;
+            NativeObject.Factory("Windows.ApplicationModel.Chat.ChatMessage").Results["ActivateInstance"] = native;
+
+            var message = new ChatMessage();
+            message.IsRead = true;
+
+            Assert.Equal(ChatMessageKind.FileTransferRequest, message.MessageKind);
+            Assert.Equal(new[] { NativeObject.Call("put_bool", (byte)1), "get_MessageKind()" }, native.Calls);
+        }
+
+        /// <summary>A chat message as a messaging app implements it, for native callers to set and read.</summary>
+        private sealed class ManagedChatMessage : IChatMessage
+        {
+            public string Body { get; set; }
+            public bool IsForwardingDisabled => true;
+            public bool IsIncoming => false;
+            public bool IsRead => false;
+            public ChatMessageStatus Status => ChatMessageStatus.SendRetryNeeded;
+            public string TransportId { get; set; }
+        }
+
+        [Fact]
+        public void NativeCallersSetAndReadAManagedChatMessageThroughItsVtable()
+        {
+            var message = new ManagedChatMessage();
+            var ptr = MarshalInterface<IChatMessage>.FromManaged(message);
+            var vtable = *(IntPtr**)ptr;
+            var body = MarshalString.FromManaged("On my way");
+            ChatMessageStatus status;
+            byte forwardingDisabled;
+
+            Assert.Equal(0, ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)vtable[6 + 2])(ptr, body));
+            Assert.Equal(0, ((delegate* unmanaged[Stdcall]<IntPtr, ChatMessageStatus*, int>)vtable[6 + 12])(ptr, &status));
+            Assert.Equal(0, ((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>)vtable[6 + 5])(ptr, &forwardingDisabled));
+
+            Assert.Equal("On my way", message.Body);
+            Assert.Equal(ChatMessageStatus.SendRetryNeeded, status);
+            Assert.Equal(1, forwardingDisabled);
+            MarshalString.DisposeAbi(body);
+            Unknown.Release(ptr);
         }
 
         [UnmanagedCallersOnly]

@@ -12,7 +12,6 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
-using System.Runtime.InteropServices.WindowsRuntime;
 using Windows.Foundation;
 using Windows.Foundation.Collections;
 using global::Windows.Foundation.Metadata;
@@ -47,12 +46,39 @@ namespace Windows.ApplicationModel.Chat
             global::WinRT.ComWrappersSupport.RegisterObjectForInterface(this, ThisPtr);
             global::WinRT.ComWrappersHelper.Init(_inner, false);
         }
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.Chat.IChatMessage> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private global::Windows.ApplicationModel.Chat.IChatMessage _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal ChatMessage(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Chat.IChatMessage))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Chat.IChatMessage>(MakeChatMessage);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.ApplicationModel.Chat.IChatMessage2), new global::System.Lazy<global::Windows.ApplicationModel.Chat.IChatMessage2>(MakeChatMessage2) },
+                { typeof(global::Windows.ApplicationModel.Chat.IChatMessage3), new global::System.Lazy<global::Windows.ApplicationModel.Chat.IChatMessage3>(MakeChatMessage3) },
+                { typeof(global::Windows.ApplicationModel.Chat.IChatMessage4), new global::System.Lazy<global::Windows.ApplicationModel.Chat.IChatMessage4>(MakeChatMessage4) },
+                { typeof(global::Windows.ApplicationModel.Chat.IChatItem), new global::System.Lazy<global::Windows.ApplicationModel.Chat.IChatItem>(MakeChatItem) },
+            };
+        }
+
+        public static bool operator !=(ChatMessage x, ChatMessage y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Two wrappers are equal when they point at the same native object, even if they are
         /// different managed instances. A null side counts as a zero pointer, so null == null is
         /// true and null compared with a live message is false.
         /// </summary>
-        public static bool operator ==(ChatMessage x, ChatMessage y) => (x is { } ? x.ThisPtr : System.IntPtr.Zero) == (y is { } ? y.ThisPtr : System.IntPtr.Zero);
+        public static bool operator ==(ChatMessage x, ChatMessage y) => (x is { } ? x.ThisPtr : global::System.IntPtr.Zero) == (y is { } ? y.ThisPtr : global::System.IntPtr.Zero);
         public override bool Equals(object obj) => obj is ChatMessage that && this == that;
         /// <summary>
         /// Hashes the same pointer that == compares, so equal wrappers always produce the same hash

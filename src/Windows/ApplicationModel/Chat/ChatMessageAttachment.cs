@@ -9,7 +9,6 @@
 #pragma warning disable 67 // events never used
 using System;
 using System.Runtime.InteropServices;
-using System.Runtime.InteropServices.WindowsRuntime;
 using Windows.Foundation;
 using Windows.Foundation.Collections;
 using global::Windows.Foundation.Metadata;
@@ -54,11 +53,66 @@ namespace Windows.ApplicationModel.Chat
             global::WinRT.ComWrappersSupport.RegisterObjectForInterface(this, ThisPtr);
             global::WinRT.ComWrappersHelper.Init(_inner, false);
         }
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.Chat.IChatMessageAttachment> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private global::Windows.ApplicationModel.Chat.IChatMessageAttachment _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal ChatMessageAttachment(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Chat.IChatMessageAttachment))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Chat.IChatMessageAttachment>(MakeChatMessageAttachment);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.ApplicationModel.Chat.IChatMessageAttachment2), new global::System.Lazy<global::Windows.ApplicationModel.Chat.IChatMessageAttachment2>(MakeChatMessageAttachment2) },
+            };
+        }
+
+        public static bool operator !=(ChatMessageAttachment x, ChatMessageAttachment y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>IChatMessageAttachmentFactory: CreateChatMessageAttachment is slot 6.</summary>
+        internal sealed class _IChatMessageAttachmentFactory
+        {
+            private static _IChatMessageAttachmentFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IChatMessageAttachmentFactory Instance => _instance ??= new _IChatMessageAttachmentFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<ChatMessageAttachment>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IChatMessageAttachmentFactory)));
+
+            public unsafe global::System.IntPtr CreateChatMessageAttachment(string mimeType, global::Windows.Storage.Streams.IRandomAccessStreamReference dataStreamReference)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __mimeType = default;
+                global::System.IntPtr __dataStreamReference = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __mimeType = global::WinRT.MarshalString.FromManaged(mimeType);
+                    __dataStreamReference = global::WinRT.MarshalInterface<global::Windows.Storage.Streams.IRandomAccessStreamReference>.FromManaged(dataStreamReference);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __mimeType, __dataStreamReference, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__mimeType);
+                    global::WinRT.MarshalInterface<global::Windows.Storage.Streams.IRandomAccessStreamReference>.DisposeAbi(__dataStreamReference);
+                }
+            }
+        }
+
         /// <summary>
         /// A null side compares as a zero pointer, so two nulls are equal and a null never equals a
         /// live attachment.
         /// </summary>
-        public static bool operator ==(ChatMessageAttachment x, ChatMessageAttachment y) => (x is { } ? x.ThisPtr : System.IntPtr.Zero) == (y is { } ? y.ThisPtr : System.IntPtr.Zero);
+        public static bool operator ==(ChatMessageAttachment x, ChatMessageAttachment y) => (x is { } ? x.ThisPtr : global::System.IntPtr.Zero) == (y is { } ? y.ThisPtr : global::System.IntPtr.Zero);
         public override bool Equals(object obj) => obj is ChatMessageAttachment that && this == that;
         public override int GetHashCode() => ThisPtr.GetHashCode();
         /// <summary>

@@ -8,7 +8,6 @@
 #pragma warning disable 67 // events never used
 using System;
 using System.Runtime.InteropServices;
-using System.Runtime.InteropServices.WindowsRuntime;
 using Windows.Foundation;
 using Windows.Foundation.Collections;
 using global::Windows.Foundation.Metadata;
@@ -28,11 +27,30 @@ namespace Windows.ApplicationModel.Chat
         /// a pointer to use.
         /// </summary>
         private nint ThisPtr => _inner != null ? _inner.ThisPtr : ((IWinRTObject)this).NativeObject.ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.Chat.IChatMessageChangedDeferral> _defaultLazy;
+        private global::Windows.ApplicationModel.Chat.IChatMessageChangedDeferral _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal ChatMessageChangedDeferral(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Chat.IChatMessageChangedDeferral))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Chat.IChatMessageChangedDeferral>(MakeChatMessageChangedDeferral);
+        }
+
+        public static bool operator !=(ChatMessageChangedDeferral x, ChatMessageChangedDeferral y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Treats a null side as a zero pointer, so two nulls compare equal and a null never
         /// matches a live deferral.
         /// </summary>
-        public static bool operator ==(ChatMessageChangedDeferral x, ChatMessageChangedDeferral y) => (x is { } ? x.ThisPtr : System.IntPtr.Zero) == (y is { } ? y.ThisPtr : System.IntPtr.Zero);
+        public static bool operator ==(ChatMessageChangedDeferral x, ChatMessageChangedDeferral y) => (x is { } ? x.ThisPtr : global::System.IntPtr.Zero) == (y is { } ? y.ThisPtr : global::System.IntPtr.Zero);
         public override bool Equals(object obj) => obj is ChatMessageChangedDeferral that && this == that;
         /// <summary>
         /// Hashes the same pointer that equality compares, so equal deferrals always produce the

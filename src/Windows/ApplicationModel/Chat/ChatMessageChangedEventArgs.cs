@@ -8,7 +8,6 @@
 #pragma warning disable 67 // events never used
 using System;
 using System.Runtime.InteropServices;
-using System.Runtime.InteropServices.WindowsRuntime;
 using Windows.Foundation;
 using Windows.Foundation.Collections;
 using global::Windows.Foundation.Metadata;
@@ -28,11 +27,30 @@ namespace Windows.ApplicationModel.Chat
         /// without _inner.
         /// </summary>
         private nint ThisPtr => _inner != null ? _inner.ThisPtr : ((IWinRTObject)this).NativeObject.ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.Chat.IChatMessageChangedEventArgs> _defaultLazy;
+        private global::Windows.ApplicationModel.Chat.IChatMessageChangedEventArgs _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal ChatMessageChangedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Chat.IChatMessageChangedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Chat.IChatMessageChangedEventArgs>(MakeChatMessageChangedEventArgs);
+        }
+
+        public static bool operator !=(ChatMessageChangedEventArgs x, ChatMessageChangedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Compares native pointers with null as zero, so two nulls are equal and a null never
         /// equals live arguments.
         /// </summary>
-        public static bool operator ==(ChatMessageChangedEventArgs x, ChatMessageChangedEventArgs y) => (x is { } ? x.ThisPtr : System.IntPtr.Zero) == (y is { } ? y.ThisPtr : System.IntPtr.Zero);
+        public static bool operator ==(ChatMessageChangedEventArgs x, ChatMessageChangedEventArgs y) => (x is { } ? x.ThisPtr : global::System.IntPtr.Zero) == (y is { } ? y.ThisPtr : global::System.IntPtr.Zero);
         public override bool Equals(object obj) => obj is ChatMessageChangedEventArgs that && this == that;
         /// <summary>
         /// Hashes the same pointer that == compares, so equal wrappers always produce the same hash

@@ -36,6 +36,25 @@ namespace Windows.ApplicationModel.Chat
             global::WinRT.ComWrappersHelper.Init(_inner, false);
         }
 
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.Chat.IChatRecipientDeliveryInfo> _defaultLazy;
+        private global::Windows.ApplicationModel.Chat.IChatRecipientDeliveryInfo _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal ChatRecipientDeliveryInfo(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Chat.IChatRecipientDeliveryInfo))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Chat.IChatRecipientDeliveryInfo>(() => IChatRecipientDeliveryInfo);
+        }
+
+        public static bool operator !=(ChatRecipientDeliveryInfo x, ChatRecipientDeliveryInfo y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         public static bool operator ==(ChatRecipientDeliveryInfo x, ChatRecipientDeliveryInfo y)
         {
             // A null side compares as IntPtr.Zero, so two nulls are equal.

@@ -21,6 +21,25 @@ namespace Windows.ApplicationModel.Chat
     {
         private IChatSyncConfiguration IChatSyncConfiguration => (IChatSyncConfiguration)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IChatSyncConfiguration), _inner);
         private nint ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.Chat.IChatSyncConfiguration> _defaultLazy;
+        private global::Windows.ApplicationModel.Chat.IChatSyncConfiguration _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal ChatSyncConfiguration(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Chat.IChatSyncConfiguration))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Chat.IChatSyncConfiguration>(() => IChatSyncConfiguration);
+        }
+
+        public static bool operator !=(ChatSyncConfiguration x, ChatSyncConfiguration y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         public static bool operator ==(ChatSyncConfiguration x, ChatSyncConfiguration y)
         {
             // Example: two distinct managed wrappers around the same native pointer return true.

@@ -24,6 +24,25 @@ namespace Windows.ApplicationModel.Chat
         /// Falls back to the IWinRTObject NativeObject only when _inner is null.
         /// </summary>
         private nint ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.Chat.IChatSyncManager> _defaultLazy;
+        private global::Windows.ApplicationModel.Chat.IChatSyncManager _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal ChatSyncManager(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Chat.IChatSyncManager))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Chat.IChatSyncManager>(() => IChatSyncManager);
+        }
+
+        public static bool operator !=(ChatSyncManager x, ChatSyncManager y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         public static bool operator ==(ChatSyncManager x, ChatSyncManager y)
         {
             // Both arguments become raw pointers before the comparison, so a null argument is

@@ -25,6 +25,25 @@ namespace Windows.ApplicationModel.Chat
         /// </summary>
         private IRcsEndUserMessage IRcsEndUserMessage => (IRcsEndUserMessage)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IRcsEndUserMessage), _inner);
         private nint ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.Chat.IRcsEndUserMessage> _defaultLazy;
+        private global::Windows.ApplicationModel.Chat.IRcsEndUserMessage _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal RcsEndUserMessage(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Chat.IRcsEndUserMessage))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Chat.IRcsEndUserMessage>(() => IRcsEndUserMessage);
+        }
+
+        public static bool operator !=(RcsEndUserMessage x, RcsEndUserMessage y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         public static bool operator ==(RcsEndUserMessage x, RcsEndUserMessage y)
         {
             return (x is not null ? x.ThisPtr : global::System.IntPtr.Zero) == (y is not null ? y.ThisPtr : global::System.IntPtr.Zero);

@@ -24,6 +24,25 @@ namespace Windows.ApplicationModel.Chat
         /// its IWinRTObject NativeObject.
         /// </summary>
         private nint ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.Chat.IRcsEndUserMessageAction> _defaultLazy;
+        private global::Windows.ApplicationModel.Chat.IRcsEndUserMessageAction _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal RcsEndUserMessageAction(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Chat.IRcsEndUserMessageAction))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Chat.IRcsEndUserMessageAction>(() => IRcsEndUserMessageAction);
+        }
+
+        public static bool operator !=(RcsEndUserMessageAction x, RcsEndUserMessageAction y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         public static bool operator ==(RcsEndUserMessageAction x, RcsEndUserMessageAction y)
         {
             // Null maps to IntPtr.Zero, so comparing null with null gives true.

@@ -29,6 +29,25 @@ namespace Windows.ApplicationModel.Chat
         /// NativeObject.
         /// </summary>
         private nint ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.Chat.IRcsEndUserMessageAvailableEventArgs> _defaultLazy;
+        private global::Windows.ApplicationModel.Chat.IRcsEndUserMessageAvailableEventArgs _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal RcsEndUserMessageAvailableEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Chat.IRcsEndUserMessageAvailableEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Chat.IRcsEndUserMessageAvailableEventArgs>(() => IRcsEndUserMessageAvailableEventArgs);
+        }
+
+        public static bool operator !=(RcsEndUserMessageAvailableEventArgs x, RcsEndUserMessageAvailableEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         public static bool operator ==(RcsEndUserMessageAvailableEventArgs x, RcsEndUserMessageAvailableEventArgs y)
         {
             // Example: if x points at native address A and y is null, A is compared with

@@ -28,6 +28,25 @@ namespace Windows.ApplicationModel.Chat
         /// If _inner is null, the pointer comes from the NativeObject reached through IWinRTObject.
         /// </summary>
         private nint ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.Chat.IRcsEndUserMessageAvailableTriggerDetails> _defaultLazy;
+        private global::Windows.ApplicationModel.Chat.IRcsEndUserMessageAvailableTriggerDetails _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal RcsEndUserMessageAvailableTriggerDetails(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Chat.IRcsEndUserMessageAvailableTriggerDetails))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Chat.IRcsEndUserMessageAvailableTriggerDetails>(() => IRcsEndUserMessageAvailableTriggerDetails);
+        }
+
+        public static bool operator !=(RcsEndUserMessageAvailableTriggerDetails x, RcsEndUserMessageAvailableTriggerDetails y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         public static bool operator ==(RcsEndUserMessageAvailableTriggerDetails x, RcsEndUserMessageAvailableTriggerDetails y)
         {
             // Null on either side stands for IntPtr.Zero, so two null arguments compare equal.

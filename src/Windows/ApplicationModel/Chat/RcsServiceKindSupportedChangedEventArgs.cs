@@ -24,6 +24,25 @@ namespace Windows.ApplicationModel.Chat
         /// </summary>
         private IRcsServiceKindSupportedChangedEventArgs IRcsServiceKindSupportedChangedEventArgs => (IRcsServiceKindSupportedChangedEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IRcsServiceKindSupportedChangedEventArgs), _inner);
         private nint ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.Chat.IRcsServiceKindSupportedChangedEventArgs> _defaultLazy;
+        private global::Windows.ApplicationModel.Chat.IRcsServiceKindSupportedChangedEventArgs _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal RcsServiceKindSupportedChangedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Chat.IRcsServiceKindSupportedChangedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Chat.IRcsServiceKindSupportedChangedEventArgs>(() => IRcsServiceKindSupportedChangedEventArgs);
+        }
+
+        public static bool operator !=(RcsServiceKindSupportedChangedEventArgs x, RcsServiceKindSupportedChangedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         public static bool operator ==(RcsServiceKindSupportedChangedEventArgs x, RcsServiceKindSupportedChangedEventArgs y)
         {
             // Example: if x and y wrap the same native pointer, they compare equal even though

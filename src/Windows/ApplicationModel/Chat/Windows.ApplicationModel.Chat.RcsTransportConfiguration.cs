@@ -25,6 +25,25 @@ namespace Windows.ApplicationModel.Chat
         /// </summary>
         private nint ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
 
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.Chat.IRcsTransportConfiguration> _defaultLazy;
+        private global::Windows.ApplicationModel.Chat.IRcsTransportConfiguration _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal RcsTransportConfiguration(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Chat.IRcsTransportConfiguration))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Chat.IRcsTransportConfiguration>(skm);
+        }
+
+        public static bool operator !=(RcsTransportConfiguration x, RcsTransportConfiguration y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// A null operand counts as a zero pointer, so two nulls are equal, and two separate
         /// managed wrappers around one native object are also equal.

@@ -24,6 +24,25 @@ namespace Windows.ApplicationModel.Chat
         /// </summary>
         private nint ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
 
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.Chat.IRemoteParticipantComposingChangedEventArgs> _defaultLazy;
+        private global::Windows.ApplicationModel.Chat.IRemoteParticipantComposingChangedEventArgs _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal RemoteParticipantComposingChangedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Chat.IRemoteParticipantComposingChangedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Chat.IRemoteParticipantComposingChangedEventArgs>(skn);
+        }
+
+        public static bool operator !=(RemoteParticipantComposingChangedEventArgs x, RemoteParticipantComposingChangedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Comparison is by address, not by managed reference. For example, two wrappers created
         /// for the same native object compare equal, while a null compared with a live wrapper

@@ -26,6 +26,23 @@ namespace Windows.ApplicationModel.Chat
         /// object a wrapper stands for.
         /// </summary>
         private IntPtr ThisPtr => _inner is null ? ((IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.Chat.IChatCapabilities> _defaultLazy;
+        private global::Windows.ApplicationModel.Chat.IChatCapabilities _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal ChatCapabilities(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Chat.IChatCapabilities))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Chat.IChatCapabilities>(CreateDefault);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Identity is the native pointer, not the .NET reference: two distinct wrappers over the
         /// same native object are equal, and a null operand counts as IntPtr.Zero, so null == null
@@ -88,6 +105,27 @@ namespace Windows.ApplicationModel.Chat
         /// depend on it.
         /// </summary>
         private IntPtr ThisPtr => _inner is null ? ((IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.Chat.IChatConversation> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private global::Windows.ApplicationModel.Chat.IChatConversation _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal ChatConversation(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Chat.IChatConversation))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Chat.IChatConversation>(CreateDefault);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         public static bool operator ==(ChatConversation x, ChatConversation y) => (x is null ? global::System.IntPtr.Zero : ((ChatConversation)x).ThisPtr) == (y is null ? global::System.IntPtr.Zero : ((ChatConversation)y).ThisPtr);
         public static bool operator !=(ChatConversation x, ChatConversation y) => !(x == y);
         public override bool Equals(object obj) => obj is ChatConversation that && this == that;
@@ -167,6 +205,23 @@ namespace Windows.ApplicationModel.Chat
         /// object too.
         /// </summary>
         private IntPtr ThisPtr => _inner is null ? ((IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.Chat.IChatConversationReader> _defaultLazy;
+        private global::Windows.ApplicationModel.Chat.IChatConversationReader _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal ChatConversationReader(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Chat.IChatConversationReader))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Chat.IChatConversationReader>(CreateDefault);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         public static bool operator ==(ChatConversationReader x, ChatConversationReader y) => (x is null ? global::System.IntPtr.Zero : ((ChatConversationReader)x).ThisPtr) == (y is null ? global::System.IntPtr.Zero : ((ChatConversationReader)y).ThisPtr);
         public static bool operator !=(ChatConversationReader x, ChatConversationReader y) => !(x == y);
         public override bool Equals(object obj) => obj is ChatConversationReader that && this == that;
@@ -215,6 +270,23 @@ namespace Windows.ApplicationModel.Chat
         }
 
         private IntPtr ThisPtr => _inner is null ? ((IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.Chat.IChatConversationThreadingInfo> _defaultLazy;
+        private global::Windows.ApplicationModel.Chat.IChatConversationThreadingInfo _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal ChatConversationThreadingInfo(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Chat.IChatConversationThreadingInfo))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Chat.IChatConversationThreadingInfo>(CreateDefault);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Holds for instances made by the public constructor as well, since they resolve ThisPtr
         /// the same way.

@@ -18,7 +18,7 @@ namespace ABI.Windows.ApplicationModel.Chat
     /// </summary>
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("3AFF77BC-39C9-4DD1-AD2D-3964DD9D403F")]
-    interface IChatCapabilities : global::Windows.ApplicationModel.Chat.IChatCapabilities
+    internal unsafe interface IChatCapabilities : global::Windows.ApplicationModel.Chat.IChatCapabilities
     {
         /// <summary>
         /// This method can be called only from native code, using stdcall. The output is zeroed
@@ -126,6 +126,78 @@ namespace ABI.Windows.ApplicationModel.Chat
             return 0;
         }
 
-        static IntPtr AbiToProjectionVftablePtr;
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IChatCapabilities's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe IChatCapabilities()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IChatCapabilities), sizeof(IntPtr) * (6 + 5));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (IntPtr*)AbiToProjectionVftablePtr;
+            slots[6 + 1] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, byte*, int>)&Do_Abi_get_IsChatCapable_1;
+            slots[6 + 2] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, byte*, int>)&Do_Abi_get_IsFileTransferCapable_2;
+            slots[6 + 3] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, byte*, int>)&Do_Abi_get_IsGeoLocationPushCapable_3;
+            slots[6 + 4] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, byte*, int>)&Do_Abi_get_IsIntegratedMessagingCapable_4;
+            slots[6 + 0] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, byte*, int>)&Do_Abi_get_IsOnline_0;
+        }
+
+        unsafe bool global::Windows.ApplicationModel.Chat.IChatCapabilities.IsChatCapable
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.ApplicationModel.Chat.IChatCapabilities).TypeHandle).ThisPtr;
+                byte __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>)(*(IntPtr**)thisPtr)[7])(thisPtr, &__retval));
+                return __retval != 0;
+            }
+        }
+
+        unsafe bool global::Windows.ApplicationModel.Chat.IChatCapabilities.IsFileTransferCapable
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.ApplicationModel.Chat.IChatCapabilities).TypeHandle).ThisPtr;
+                byte __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>)(*(IntPtr**)thisPtr)[8])(thisPtr, &__retval));
+                return __retval != 0;
+            }
+        }
+
+        unsafe bool global::Windows.ApplicationModel.Chat.IChatCapabilities.IsGeoLocationPushCapable
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.ApplicationModel.Chat.IChatCapabilities).TypeHandle).ThisPtr;
+                byte __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>)(*(IntPtr**)thisPtr)[9])(thisPtr, &__retval));
+                return __retval != 0;
+            }
+        }
+
+        unsafe bool global::Windows.ApplicationModel.Chat.IChatCapabilities.IsIntegratedMessagingCapable
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.ApplicationModel.Chat.IChatCapabilities).TypeHandle).ThisPtr;
+                byte __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>)(*(IntPtr**)thisPtr)[10])(thisPtr, &__retval));
+                return __retval != 0;
+            }
+        }
+
+        unsafe bool global::Windows.ApplicationModel.Chat.IChatCapabilities.IsOnline
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.ApplicationModel.Chat.IChatCapabilities).TypeHandle).ThisPtr;
+                byte __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>)(*(IntPtr**)thisPtr)[6])(thisPtr, &__retval));
+                return __retval != 0;
+            }
+        }
+
+        public static IntPtr AbiToProjectionVftablePtr;
     }
 }

@@ -15,8 +15,11 @@ namespace ABI.Windows.ApplicationModel.Chat
 {
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("A58C080D-1A6F-46DC-8F3D-F5028660B6EE")]
-    partial interface IChatConversation : global::Windows.ApplicationModel.Chat.IChatConversation
+    internal unsafe partial interface IChatConversation : global::Windows.ApplicationModel.Chat.IChatConversation
     {
+        /// <summary>The handlers native callers registered on each managed conversation, by token.</summary>
+        private static readonly ConditionalWeakTable<global::Windows.ApplicationModel.Chat.IChatConversation, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::Windows.ApplicationModel.Chat.ChatConversation, global::Windows.ApplicationModel.Chat.RemoteParticipantComposingChangedEventArgs>>> _RemoteParticipantComposingChanged_TokenTables = new();
+
         /// <summary>
         /// Both strings are converted from native HSTRINGs before the call. Any nonzero isComposing
         /// byte counts as true, so 1 and 255 both mean composing.
@@ -160,6 +163,117 @@ namespace ABI.Windows.ApplicationModel.Chat
             return 0;
         }
 
-        static IntPtr AbiToProjectionVftablePtr;
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IChatConversation's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe IChatConversation()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IChatConversation), sizeof(IntPtr) * (6 + 18));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (IntPtr*)AbiToProjectionVftablePtr;
+            slots[6 + 14] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, byte, int>)&Do_Abi_NotifyLocalParticipantComposing_14;
+            slots[6 + 15] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, byte, int>)&Do_Abi_NotifyRemoteParticipantComposing_15;
+            slots[6 + 0] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, byte*, int>)&Do_Abi_get_HasUnreadMessages_0;
+            slots[6 + 5] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, byte, int>)&Do_Abi_put_IsConversationMuted_5;
+            slots[6 + 4] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, byte*, int>)&Do_Abi_get_IsConversationMuted_4;
+            slots[6 + 3] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_put_Subject_3;
+            slots[6 + 17] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, WinRT.EventRegistrationToken, int>)&Do_Abi_remove_RemoteParticipantComposingChanged_17;
+        }
+
+        unsafe void global::Windows.ApplicationModel.Chat.IChatConversation.NotifyLocalParticipantComposing(string transportId, string participantAddress, bool isComposing)
+        {
+            var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.ApplicationModel.Chat.IChatConversation).TypeHandle).ThisPtr;
+            IntPtr __transportId = default;
+            IntPtr __participantAddress = default;
+            try
+            {
+                __transportId = global::WinRT.MarshalString.FromManaged(transportId);
+                __participantAddress = global::WinRT.MarshalString.FromManaged(participantAddress);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, byte, int>)(*(IntPtr**)thisPtr)[20])(thisPtr, __transportId, __participantAddress, (byte)(isComposing ? 1 : 0)));
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__transportId);
+                global::WinRT.MarshalString.DisposeAbi(__participantAddress);
+            }
+        }
+
+        unsafe void global::Windows.ApplicationModel.Chat.IChatConversation.NotifyRemoteParticipantComposing(string transportId, string participantAddress, bool isComposing)
+        {
+            var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.ApplicationModel.Chat.IChatConversation).TypeHandle).ThisPtr;
+            IntPtr __transportId = default;
+            IntPtr __participantAddress = default;
+            try
+            {
+                __transportId = global::WinRT.MarshalString.FromManaged(transportId);
+                __participantAddress = global::WinRT.MarshalString.FromManaged(participantAddress);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, byte, int>)(*(IntPtr**)thisPtr)[21])(thisPtr, __transportId, __participantAddress, (byte)(isComposing ? 1 : 0)));
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__transportId);
+                global::WinRT.MarshalString.DisposeAbi(__participantAddress);
+            }
+        }
+
+        unsafe bool global::Windows.ApplicationModel.Chat.IChatConversation.HasUnreadMessages
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.ApplicationModel.Chat.IChatConversation).TypeHandle).ThisPtr;
+                byte __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>)(*(IntPtr**)thisPtr)[6])(thisPtr, &__retval));
+                return __retval != 0;
+            }
+        }
+
+        unsafe bool global::Windows.ApplicationModel.Chat.IChatConversation.IsConversationMuted
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.ApplicationModel.Chat.IChatConversation).TypeHandle).ThisPtr;
+                byte __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>)(*(IntPtr**)thisPtr)[10])(thisPtr, &__retval));
+                return __retval != 0;
+            }
+            set
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.ApplicationModel.Chat.IChatConversation).TypeHandle).ThisPtr;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, byte, int>)(*(IntPtr**)thisPtr)[11])(thisPtr, (byte)(value ? 1 : 0)));
+            }
+        }
+
+        unsafe string global::Windows.ApplicationModel.Chat.IChatConversation.Subject
+        {
+            set
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.ApplicationModel.Chat.IChatConversation).TypeHandle).ThisPtr;
+                IntPtr __value = default;
+                try
+                {
+                    __value = global::WinRT.MarshalString.FromManaged(value);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)(*(IntPtr**)thisPtr)[9])(thisPtr, __value));
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__value);
+                }
+            }
+        }
+
+        private static readonly global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WinRT.IWinRTObject, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::Windows.ApplicationModel.Chat.ChatConversation, global::Windows.ApplicationModel.Chat.RemoteParticipantComposingChangedEventArgs>>> _RemoteParticipantComposingChanged = new global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WinRT.IWinRTObject, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::Windows.ApplicationModel.Chat.ChatConversation, global::Windows.ApplicationModel.Chat.RemoteParticipantComposingChangedEventArgs>>>();
+
+        private static global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::Windows.ApplicationModel.Chat.ChatConversation, global::Windows.ApplicationModel.Chat.RemoteParticipantComposingChangedEventArgs>> RemoteParticipantComposingChanged(global::WinRT.IWinRTObject obj) =>
+            _RemoteParticipantComposingChanged.GetValue(obj, static o => new global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::Windows.ApplicationModel.Chat.ChatConversation, global::Windows.ApplicationModel.Chat.RemoteParticipantComposingChangedEventArgs>>(o, null, global::WinRT.GuidGenerator.GetIID(typeof(IChatConversation)), 22, null));
+
+        event global::Windows.Foundation.TypedEventHandler<global::Windows.ApplicationModel.Chat.ChatConversation, global::Windows.ApplicationModel.Chat.RemoteParticipantComposingChangedEventArgs> global::Windows.ApplicationModel.Chat.IChatConversation.RemoteParticipantComposingChanged
+        {
+            add => RemoteParticipantComposingChanged((global::WinRT.IWinRTObject)this).Subscribe(value);
+            remove => RemoteParticipantComposingChanged((global::WinRT.IWinRTObject)this).Unsubscribe(value);
+        }
+
+        public static IntPtr AbiToProjectionVftablePtr;
     }
 }

@@ -10,7 +10,7 @@ namespace ABI.Windows.ApplicationModel.Chat
 {
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("0A030CD1-983A-47AA-9A90-EE48EE997B59")]
-    interface IChatConversation2 : global::Windows.ApplicationModel.Chat.IChatConversation2
+    internal unsafe interface IChatConversation2 : global::Windows.ApplicationModel.Chat.IChatConversation2
     {
         /// <summary>
         /// Any nonzero byte sets the flag to true. If the setter throws, the exception is recorded
@@ -56,6 +56,36 @@ namespace ABI.Windows.ApplicationModel.Chat
             return 0;
         }
 
-        static IntPtr AbiToProjectionVftablePtr;
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IChatConversation2's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe IChatConversation2()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IChatConversation2), sizeof(IntPtr) * (6 + 2));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (IntPtr*)AbiToProjectionVftablePtr;
+            slots[6 + 1] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, byte, int>)&Do_Abi_put_CanModifyParticipants_1;
+            slots[6 + 0] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, byte*, int>)&Do_Abi_get_CanModifyParticipants_0;
+        }
+
+        unsafe bool global::Windows.ApplicationModel.Chat.IChatConversation2.CanModifyParticipants
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.ApplicationModel.Chat.IChatConversation2).TypeHandle).ThisPtr;
+                byte __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>)(*(IntPtr**)thisPtr)[6])(thisPtr, &__retval));
+                return __retval != 0;
+            }
+            set
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.ApplicationModel.Chat.IChatConversation2).TypeHandle).ThisPtr;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, byte, int>)(*(IntPtr**)thisPtr)[7])(thisPtr, (byte)(value ? 1 : 0)));
+            }
+        }
+
+        public static IntPtr AbiToProjectionVftablePtr;
     }
 }

@@ -13,7 +13,7 @@ namespace ABI.Windows.ApplicationModel.Chat
 {
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("331C21DC-7A07-4422-A32C-24BE7C6DAB24")]
-    interface IChatConversationThreadingInfo : global::Windows.ApplicationModel.Chat.IChatConversationThreadingInfo
+    internal unsafe interface IChatConversationThreadingInfo : global::Windows.ApplicationModel.Chat.IChatConversationThreadingInfo
     {
         /// <summary>
         /// The object is looked up first and the HSTRING is converted next, before the setter runs.
@@ -115,6 +115,93 @@ namespace ABI.Windows.ApplicationModel.Chat
             return 0;
         }
 
-        static IntPtr AbiToProjectionVftablePtr;
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IChatConversationThreadingInfo's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe IChatConversationThreadingInfo()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IChatConversationThreadingInfo), sizeof(IntPtr) * (6 + 9));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (IntPtr*)AbiToProjectionVftablePtr;
+            slots[6 + 1] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_put_ContactId_1;
+            slots[6 + 5] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_put_ConversationId_5;
+            slots[6 + 3] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_put_Custom_3;
+            slots[6 + 8] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, global::Windows.ApplicationModel.Chat.ChatConversationThreadingKind, int>)&Do_Abi_put_Kind_8;
+            slots[6 + 7] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, global::Windows.ApplicationModel.Chat.ChatConversationThreadingKind*, int>)&Do_Abi_get_Kind_7;
+        }
+
+        unsafe string global::Windows.ApplicationModel.Chat.IChatConversationThreadingInfo.ContactId
+        {
+            set
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.ApplicationModel.Chat.IChatConversationThreadingInfo).TypeHandle).ThisPtr;
+                IntPtr __value = default;
+                try
+                {
+                    __value = global::WinRT.MarshalString.FromManaged(value);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)(*(IntPtr**)thisPtr)[7])(thisPtr, __value));
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__value);
+                }
+            }
+        }
+
+        unsafe string global::Windows.ApplicationModel.Chat.IChatConversationThreadingInfo.ConversationId
+        {
+            set
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.ApplicationModel.Chat.IChatConversationThreadingInfo).TypeHandle).ThisPtr;
+                IntPtr __value = default;
+                try
+                {
+                    __value = global::WinRT.MarshalString.FromManaged(value);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)(*(IntPtr**)thisPtr)[11])(thisPtr, __value));
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__value);
+                }
+            }
+        }
+
+        unsafe string global::Windows.ApplicationModel.Chat.IChatConversationThreadingInfo.Custom
+        {
+            set
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.ApplicationModel.Chat.IChatConversationThreadingInfo).TypeHandle).ThisPtr;
+                IntPtr __value = default;
+                try
+                {
+                    __value = global::WinRT.MarshalString.FromManaged(value);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)(*(IntPtr**)thisPtr)[9])(thisPtr, __value));
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__value);
+                }
+            }
+        }
+
+        unsafe global::Windows.ApplicationModel.Chat.ChatConversationThreadingKind global::Windows.ApplicationModel.Chat.IChatConversationThreadingInfo.Kind
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.ApplicationModel.Chat.IChatConversationThreadingInfo).TypeHandle).ThisPtr;
+                global::Windows.ApplicationModel.Chat.ChatConversationThreadingKind __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, global::Windows.ApplicationModel.Chat.ChatConversationThreadingKind*, int>)(*(IntPtr**)thisPtr)[13])(thisPtr, &__retval));
+                return __retval;
+            }
+            set
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.ApplicationModel.Chat.IChatConversationThreadingInfo).TypeHandle).ThisPtr;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, global::Windows.ApplicationModel.Chat.ChatConversationThreadingKind, int>)(*(IntPtr**)thisPtr)[14])(thisPtr, value));
+            }
+        }
+
+        public static IntPtr AbiToProjectionVftablePtr;
     }
 }

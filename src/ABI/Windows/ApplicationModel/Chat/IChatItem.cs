@@ -10,7 +10,7 @@ namespace ABI.Windows.ApplicationModel.Chat
 {
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("8751D000-CEB1-4243-B803-15D45A1DD428")]
-    interface IChatItem : global::Windows.ApplicationModel.Chat.IChatItem
+    internal unsafe interface IChatItem : global::Windows.ApplicationModel.Chat.IChatItem
     {
         /// <summary>
         /// The output is zeroed first, so a failed lookup or getter leaves 0. On success the enum
@@ -36,6 +36,30 @@ namespace ABI.Windows.ApplicationModel.Chat
             return 0;
         }
 
-        static IntPtr AbiToProjectionVftablePtr;
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IChatItem's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe IChatItem()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IChatItem), sizeof(IntPtr) * (6 + 1));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (IntPtr*)AbiToProjectionVftablePtr;
+            slots[6 + 0] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, global::Windows.ApplicationModel.Chat.ChatItemKind*, int>)&Do_Abi_get_ItemKind_0;
+        }
+
+        unsafe global::Windows.ApplicationModel.Chat.ChatItemKind global::Windows.ApplicationModel.Chat.IChatItem.ItemKind
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.ApplicationModel.Chat.IChatItem).TypeHandle).ThisPtr;
+                global::Windows.ApplicationModel.Chat.ChatItemKind __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, global::Windows.ApplicationModel.Chat.ChatItemKind*, int>)(*(IntPtr**)thisPtr)[6])(thisPtr, &__retval));
+                return __retval;
+            }
+        }
+
+        public static IntPtr AbiToProjectionVftablePtr;
     }
 }

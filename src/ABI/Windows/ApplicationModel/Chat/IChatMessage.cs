@@ -13,7 +13,7 @@ namespace ABI.Windows.ApplicationModel.Chat
 {
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("4B39052A-1142-5089-76DA-F2DB3D17CD05")]
-    interface IChatMessage : global::Windows.ApplicationModel.Chat.IChatMessage
+    internal unsafe interface IChatMessage : global::Windows.ApplicationModel.Chat.IChatMessage
     {
         /// <summary>
         /// The object is looked up before the HSTRING is converted, and Body is assigned only if
@@ -141,6 +141,104 @@ namespace ABI.Windows.ApplicationModel.Chat
             return 0;
         }
 
-        static IntPtr AbiToProjectionVftablePtr;
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IChatMessage's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe IChatMessage()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IChatMessage), sizeof(IntPtr) * (6 + 17));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (IntPtr*)AbiToProjectionVftablePtr;
+            slots[6 + 2] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_put_Body_2;
+            slots[6 + 5] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, byte*, int>)&Do_Abi_get_IsForwardingDisabled_5;
+            slots[6 + 6] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, byte*, int>)&Do_Abi_get_IsIncoming_6;
+            slots[6 + 7] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, byte*, int>)&Do_Abi_get_IsRead_7;
+            slots[6 + 12] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, global::Windows.ApplicationModel.Chat.ChatMessageStatus*, int>)&Do_Abi_get_Status_12;
+            slots[6 + 16] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_put_TransportId_16;
+        }
+
+        unsafe string global::Windows.ApplicationModel.Chat.IChatMessage.Body
+        {
+            set
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.ApplicationModel.Chat.IChatMessage).TypeHandle).ThisPtr;
+                IntPtr __value = default;
+                try
+                {
+                    __value = global::WinRT.MarshalString.FromManaged(value);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)(*(IntPtr**)thisPtr)[8])(thisPtr, __value));
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__value);
+                }
+            }
+        }
+
+        unsafe bool global::Windows.ApplicationModel.Chat.IChatMessage.IsForwardingDisabled
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.ApplicationModel.Chat.IChatMessage).TypeHandle).ThisPtr;
+                byte __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>)(*(IntPtr**)thisPtr)[11])(thisPtr, &__retval));
+                return __retval != 0;
+            }
+        }
+
+        unsafe bool global::Windows.ApplicationModel.Chat.IChatMessage.IsIncoming
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.ApplicationModel.Chat.IChatMessage).TypeHandle).ThisPtr;
+                byte __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>)(*(IntPtr**)thisPtr)[12])(thisPtr, &__retval));
+                return __retval != 0;
+            }
+        }
+
+        unsafe bool global::Windows.ApplicationModel.Chat.IChatMessage.IsRead
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.ApplicationModel.Chat.IChatMessage).TypeHandle).ThisPtr;
+                byte __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>)(*(IntPtr**)thisPtr)[13])(thisPtr, &__retval));
+                return __retval != 0;
+            }
+        }
+
+        unsafe global::Windows.ApplicationModel.Chat.ChatMessageStatus global::Windows.ApplicationModel.Chat.IChatMessage.Status
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.ApplicationModel.Chat.IChatMessage).TypeHandle).ThisPtr;
+                global::Windows.ApplicationModel.Chat.ChatMessageStatus __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, global::Windows.ApplicationModel.Chat.ChatMessageStatus*, int>)(*(IntPtr**)thisPtr)[18])(thisPtr, &__retval));
+                return __retval;
+            }
+        }
+
+        unsafe string global::Windows.ApplicationModel.Chat.IChatMessage.TransportId
+        {
+            set
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.ApplicationModel.Chat.IChatMessage).TypeHandle).ThisPtr;
+                IntPtr __value = default;
+                try
+                {
+                    __value = global::WinRT.MarshalString.FromManaged(value);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)(*(IntPtr**)thisPtr)[22])(thisPtr, __value));
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__value);
+                }
+            }
+        }
+
+        public static IntPtr AbiToProjectionVftablePtr;
     }
 }
