@@ -2,6 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 using Windows.Foundation;
 using Windows.Media.Control;
+using Windows.Media.MediaProperties;
 using WinRT;
 using Xunit;
 
@@ -52,6 +53,45 @@ namespace Windows.Tests
             Assert.Equal(0, manager.Removed);
             Marshal.Release(properties);
             Marshal.Release(managerCcw);
+        }
+
+        private sealed class ManagedVideoProperties : IVideoEncodingProperties2, IVideoEncodingProperties3, IVideoEncodingProperties4
+        {
+            public byte[] UserData;
+            public int ProfileId { get; set; }
+            public void SetFormatUserData(byte[] value) => UserData = value;
+            public StereoscopicVideoPackingMode StereoscopicVideoPackingMode => StereoscopicVideoPackingMode.TopBottom;
+            public SphericalVideoFrameFormat SphericalVideoFrameFormat => SphericalVideoFrameFormat.Equirectangular;
+        }
+
+        [Fact]
+        public void NativeCallersSetAndReadManagedVideoEncodingPropertiesThroughTheProjectVtables()
+        {
+            var managed = new ManagedVideoProperties();
+            var properties2 = QueryCcw<IVideoEncodingProperties2>(managed);
+            var properties3 = QueryCcw<IVideoEncodingProperties3>(managed);
+            var properties4 = QueryCcw<IVideoEncodingProperties4>(managed);
+            var data = new byte[] { 1, 2, 3 };
+            int profile = 0;
+            StereoscopicVideoPackingMode packing;
+            SphericalVideoFrameFormat format;
+
+            fixed (byte* bytes = data)
+            {
+                ((delegate* unmanaged[Stdcall]<IntPtr, int, IntPtr, int>)Slot(properties2, 6))(properties2, data.Length, (IntPtr)bytes);
+            }
+            ((delegate* unmanaged[Stdcall]<IntPtr, int, int>)Slot(properties2, 8))(properties2, 77);
+            ((delegate* unmanaged[Stdcall]<IntPtr, int*, int>)Slot(properties2, 9))(properties2, &profile);
+            ((delegate* unmanaged[Stdcall]<IntPtr, StereoscopicVideoPackingMode*, int>)Slot(properties3, 6))(properties3, &packing);
+            ((delegate* unmanaged[Stdcall]<IntPtr, SphericalVideoFrameFormat*, int>)Slot(properties4, 6))(properties4, &format);
+
+            Assert.Equal(data, managed.UserData);
+            Assert.Equal(77, profile);
+            Assert.Equal((StereoscopicVideoPackingMode.TopBottom, SphericalVideoFrameFormat.Equirectangular), (packing, format));
+            foreach (var ptr in new[] { properties2, properties3, properties4 })
+            {
+                Marshal.Release(ptr);
+            }
         }
     }
 }

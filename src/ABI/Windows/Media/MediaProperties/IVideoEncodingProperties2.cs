@@ -14,12 +14,55 @@ namespace ABI.Windows.Media.MediaProperties
     /// </summary>
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("F743A1EF-D465-4290-A94B-EF0F1528F8E3")]
-    internal interface IVideoEncodingProperties2 : global::Windows.Media.MediaProperties.IVideoEncodingProperties2
+    internal unsafe interface IVideoEncodingProperties2 : global::Windows.Media.MediaProperties.IVideoEncodingProperties2
     {
+
+        /// <summary>SetFormatUserData at slot 6: the bytes go out as their count and a pointer to the pinned array.</summary>
+        unsafe void global::Windows.Media.MediaProperties.IVideoEncodingProperties2.SetFormatUserData(byte[] value)
+        {
+            var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Media.MediaProperties.IVideoEncodingProperties2).TypeHandle).ThisPtr;
+            fixed (byte* __value = value)
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, int, global::System.IntPtr, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, value?.Length ?? 0, (global::System.IntPtr)__value));
+            }
+        }
+
+        /// <summary>ProfileId: slot 9, set at slot 8.</summary>
+        unsafe int global::Windows.Media.MediaProperties.IVideoEncodingProperties2.ProfileId
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Media.MediaProperties.IVideoEncodingProperties2).TypeHandle).ThisPtr;
+                int __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, int*, int>)(*(global::System.IntPtr**)thisPtr)[9])(thisPtr, &__retval));
+                return __retval;
+            }
+            set
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Media.MediaProperties.IVideoEncodingProperties2).TypeHandle).ThisPtr;
+                var __value = value;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, int, int>)(*(global::System.IntPtr**)thisPtr)[8])(thisPtr, __value));
+            }
+        }
+
+        public static nint AbiToProjectionVftablePtr;
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IVideoEncodingProperties2's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe IVideoEncodingProperties2()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IVideoEncodingProperties2), sizeof(global::System.IntPtr) * (6 + 4));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (global::System.IntPtr*)AbiToProjectionVftablePtr;
+            slots[6 + 0] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, global::System.IntPtr, int>)&Do_Abi_SetFormatUserData_0;
+            slots[6 + 2] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, int>)&Do_Abi_put_ProfileId_2;
+            slots[6 + 3] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, int*, int>)&Do_Abi_get_ProfileId_3;
+        }
         /// <summary>
         /// Static, so one pointer value is shared by every object exposed through this interface.
         /// </summary>
-        public static nint AbiToProjectionVftablePtr;
 
         /// <summary>
         /// UnmanagedCallersOnly with stdcall means only native code can call this, through a

@@ -7,9 +7,34 @@ namespace ABI.Windows.Media.MediaProperties
 {
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("386BCDC4-873A-479F-B3EB-56C1FCBEC6D7")]
-    internal interface IVideoEncodingProperties3 : global::Windows.Media.MediaProperties.IVideoEncodingProperties3
+    internal unsafe interface IVideoEncodingProperties3 : global::Windows.Media.MediaProperties.IVideoEncodingProperties3
     {
+
+        /// <summary>StereoscopicVideoPackingMode: slot 6.</summary>
+        unsafe global::Windows.Media.MediaProperties.StereoscopicVideoPackingMode global::Windows.Media.MediaProperties.IVideoEncodingProperties3.StereoscopicVideoPackingMode
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Media.MediaProperties.IVideoEncodingProperties3).TypeHandle).ThisPtr;
+                global::Windows.Media.MediaProperties.StereoscopicVideoPackingMode __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Media.MediaProperties.StereoscopicVideoPackingMode*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, &__retval));
+                return __retval;
+            }
+        }
+
         public static nint AbiToProjectionVftablePtr;
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IVideoEncodingProperties3's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe IVideoEncodingProperties3()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IVideoEncodingProperties3), sizeof(global::System.IntPtr) * (6 + 1));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (global::System.IntPtr*)AbiToProjectionVftablePtr;
+            slots[6 + 0] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Media.MediaProperties.StereoscopicVideoPackingMode*, int>)&Do_Abi_get_StereoscopicVideoPackingMode_0;
+        }
 
         /// <summary>
         /// The native caller supplies the address where the enum is written, and nothing is
