@@ -2,6 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 using Windows.Foundation;
 using Windows.Media.Control;
+using Windows.Media.Import;
 using Windows.Media.MediaProperties;
 using WinRT;
 using Xunit;
@@ -10,6 +11,41 @@ namespace Windows.Tests
 {
     public unsafe class Media1Tests
     {
+        [UnmanagedCallersOnly]
+        private static int GetString(IntPtr thisPtr, IntPtr* value)
+        {
+            *value = MarshalString.FromManaged((string)NativeObject.Record(thisPtr, "get"));
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetInt32(IntPtr thisPtr, int* value)
+        {
+            *value = (int)NativeObject.Record(thisPtr, "get");
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int SetInt32(IntPtr thisPtr, int value)
+        {
+            NativeObject.Record(thisPtr, "put", value);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int SetByte(IntPtr thisPtr, byte value)
+        {
+            NativeObject.Record(thisPtr, "put", value);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int Close(IntPtr thisPtr)
+        {
+            NativeObject.Record(thisPtr, "Close");
+            return 0;
+        }
+
         private static IntPtr Slot(IntPtr ccw, int index) => (*(IntPtr**)ccw)[index];
 
         private static IntPtr QueryCcw<T>(object managed)
@@ -92,6 +128,72 @@ namespace Windows.Tests
             {
                 Marshal.Release(ptr);
             }
+        }
+
+        [Fact]
+        public void PhotoImportItemsAndSessionsReachTheirNativeInterfaces()
+        {
+            var item = new NativeObject("Windows.Media.Import.PhotoImportItem").Implement<IPhotoImportItem>()
+                .Implement<IPhotoImportItem2>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetString);
+            item.Results["get"] = @"D:\DCIM\IMG_0001.JPG";
+            var session = new NativeObject("Windows.Media.Import.PhotoImportSession").Implement<IPhotoImportSession>()
+                .Implement<IDisposable>((IntPtr)(delegate* unmanaged<IntPtr, int>)&Close)
+                .Implement<IPhotoImportSession2>((IntPtr)(delegate* unmanaged<IntPtr, int, int>)&SetInt32, (IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&GetInt32,
+                    (IntPtr)(delegate* unmanaged<IntPtr, byte, int>)&SetByte);
+            session.Results["get"] = (int)PhotoImportSubfolderDateFormat.YearMonthDay;
+
+            var path = MarshalInspectable<PhotoImportItem>.FromAbi(item.Identity).Path;
+            var imports = MarshalInspectable<PhotoImportSession>.FromAbi(session.Identity);
+            imports.SubfolderDateFormat = PhotoImportSubfolderDateFormat.YearMonth;
+            var format = imports.SubfolderDateFormat;
+            imports.RememberDeselectedItems = true;
+            imports.Dispose();
+
+            Assert.Equal(@"D:\DCIM\IMG_0001.JPG", path);
+            Assert.Equal(PhotoImportSubfolderDateFormat.YearMonthDay, format);
+            Assert.Equal(new[] { "put(1)", "get()", "put(1)", "Close()" }, session.Calls);
+        }
+
+        private sealed class ManagedDeleteResult : IPhotoImportDeleteImportedItemsFromSourceResult
+        {
+            public bool HasSucceeded => true;
+            public uint PhotosCount => 2;
+            public ulong PhotosSizeInBytes => 5_000_000_000;
+            public uint VideosCount => 1;
+            public ulong VideosSizeInBytes => 7;
+            public uint SidecarsCount => 3;
+            public ulong SidecarsSizeInBytes => 9;
+            public uint SiblingsCount => 4;
+            public ulong SiblingsSizeInBytes => 11;
+            public uint TotalCount => 10;
+            public ulong TotalSizeInBytes => throw new UnauthorizedAccessException();
+        }
+
+        [Fact]
+        public void NativeCallersReadAManagedDeleteResultThroughTheProjectVtable()
+        {
+            var result = QueryCcw<IPhotoImportDeleteImportedItemsFromSourceResult>(new ManagedDeleteResult());
+            byte succeeded;
+            var counts = new uint[5];
+            var sizes = new ulong[5];
+            sizes[4] = 1;
+
+            ((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>)Slot(result, 7))(result, &succeeded);
+            for (int i = 0; i < 5; i++)
+            {
+                fixed (uint* count = &counts[i])
+                fixed (ulong* size = &sizes[i])
+                {
+                    ((delegate* unmanaged[Stdcall]<IntPtr, uint*, int>)Slot(result, 9 + 2 * i))(result, count);
+                    int hr = ((delegate* unmanaged[Stdcall]<IntPtr, ulong*, int>)Slot(result, 10 + 2 * i))(result, size);
+                    Assert.Equal(i < 4 ? 0 : unchecked((int)0x80070005), hr);
+                }
+            }
+
+            Assert.Equal(1, succeeded);
+            Assert.Equal(new uint[] { 2, 1, 3, 4, 10 }, counts);
+            Assert.Equal(new ulong[] { 5_000_000_000, 7, 9, 11, 0 }, sizes);
+            Marshal.Release(result);
         }
     }
 }

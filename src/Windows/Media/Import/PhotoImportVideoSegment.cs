@@ -17,6 +17,19 @@ namespace Windows.Media.Import
     public sealed partial class PhotoImportVideoSegment :
         global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native PhotoImportVideoSegment.</summary>
+        internal PhotoImportVideoSegment(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Import.IPhotoImportVideoSegment))));
+        }
+
+        public static bool operator !=(PhotoImportVideoSegment x, PhotoImportVideoSegment y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Wraps _inner in a single-interface object typed as the segment interface; the cast goes
         /// through object because that wrapper type is not statically related to the interface.

@@ -16,6 +16,19 @@ namespace Windows.Media.Import
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class PhotoImportImportItemsResult : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native PhotoImportImportItemsResult.</summary>
+        internal PhotoImportImportItemsResult(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Import.IPhotoImportImportItemsResult))));
+        }
+
+        public static bool operator !=(PhotoImportImportItemsResult x, PhotoImportImportItemsResult y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Picks the pointer that identity, hashing and equality rest on. _inner wins whenever it
         /// is non-null, so NativeObject is read only when _inner is null. The result is a raw
@@ -95,6 +108,24 @@ namespace Windows.Media.Import
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class PhotoImportItem : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native PhotoImportItem.</summary>
+        internal PhotoImportItem(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Import.IPhotoImportItem))));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Media.Import.IPhotoImportItem2), new global::System.Lazy<global::Windows.Media.Import.IPhotoImportItem2>(() => (global::Windows.Media.Import.IPhotoImportItem2)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Media.Import.IPhotoImportItem2), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) },
+            };
+        }
+
+        public static bool operator !=(PhotoImportItem x, PhotoImportItem y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Same identity rule as the result class: _inner first, then NativeObject. A
         /// PhotoImportItem received from an event and one fetched from a list therefore compare by
@@ -157,6 +188,19 @@ namespace Windows.Media.Import
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class PhotoImportItemImportedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native PhotoImportItemImportedEventArgs.</summary>
+        internal PhotoImportItemImportedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Import.IPhotoImportItemImportedEventArgs))));
+        }
+
+        public static bool operator !=(PhotoImportItemImportedEventArgs x, PhotoImportItemImportedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private global::System.IntPtr ThisPtr => ((_inner is null) ?(((global::WinRT.IWinRTObject)this).NativeObject) : _inner).ThisPtr;
         /// <summary>
         /// Callers must allow for a null result, since a zero pointer maps to null here rather than
@@ -210,6 +254,19 @@ namespace Windows.Media.Import
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class PhotoImportOperation : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native PhotoImportOperation.</summary>
+        internal PhotoImportOperation(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Import.IPhotoImportOperation))));
+        }
+
+        public static bool operator !=(PhotoImportOperation x, PhotoImportOperation y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Evaluated afresh on every comparison and hash, never cached, so each call checks again
         /// whether _inner is set.
@@ -265,6 +322,19 @@ namespace Windows.Media.Import
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class PhotoImportSelectionChangedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native PhotoImportSelectionChangedEventArgs.</summary>
+        internal PhotoImportSelectionChangedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Import.IPhotoImportSelectionChangedEventArgs))));
+        }
+
+        public static bool operator !=(PhotoImportSelectionChangedEventArgs x, PhotoImportSelectionChangedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private global::System.IntPtr ThisPtr => ((_inner is null) ?(((global::WinRT.IWinRTObject)this).NativeObject) : _inner).ThisPtr;
         /// <summary>
         /// Zero becomes null; any other pointer is resolved by MarshalInspectable into an instance
@@ -315,6 +385,25 @@ namespace Windows.Media.Import
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class PhotoImportSession : global::System.IDisposable, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native PhotoImportSession.</summary>
+        internal PhotoImportSession(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Import.IPhotoImportSession))));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::System.IDisposable), new global::System.Lazy<global::System.IDisposable>(() => (global::System.IDisposable)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) },
+                { typeof(global::Windows.Media.Import.IPhotoImportSession2), new global::System.Lazy<global::Windows.Media.Import.IPhotoImportSession2>(() => (global::Windows.Media.Import.IPhotoImportSession2)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Media.Import.IPhotoImportSession2), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) },
+            };
+        }
+
+        public static bool operator !=(PhotoImportSession x, PhotoImportSession y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// The session follows the same identity rule as the other wrappers, so disposal and
         /// equality both act on the native object chosen here.
@@ -396,6 +485,19 @@ namespace Windows.Media.Import
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class PhotoImportSidecar : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native PhotoImportSidecar.</summary>
+        internal PhotoImportSidecar(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Import.IPhotoImportSidecar))));
+        }
+
+        public static bool operator !=(PhotoImportSidecar x, PhotoImportSidecar y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private global::System.IntPtr ThisPtr => ((_inner is null) ?(((global::WinRT.IWinRTObject)this).NativeObject) : _inner).ThisPtr;
         /// <summary>
         /// Zero maps to null, so code that receives sidecars from native calls must allow for a
@@ -445,6 +547,19 @@ namespace Windows.Media.Import
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class PhotoImportSource : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native PhotoImportSource.</summary>
+        internal PhotoImportSource(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Import.IPhotoImportSource))));
+        }
+
+        public static bool operator !=(PhotoImportSource x, PhotoImportSource y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private global::System.IntPtr ThisPtr => ((_inner is null) ?(((global::WinRT.IWinRTObject)this).NativeObject) : _inner).ThisPtr;
         /// <summary>
         /// A zero pointer yields null; otherwise MarshalInspectable supplies the PhotoImportSource
@@ -493,6 +608,19 @@ namespace Windows.Media.Import
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class PhotoImportStorageMedium : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native PhotoImportStorageMedium.</summary>
+        internal PhotoImportStorageMedium(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Import.IPhotoImportStorageMedium))));
+        }
+
+        public static bool operator !=(PhotoImportStorageMedium x, PhotoImportStorageMedium y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private global::System.IntPtr ThisPtr => ((_inner is null) ?(((global::WinRT.IWinRTObject)this).NativeObject) : _inner).ThisPtr;
         /// <summary>
         /// Same null-for-zero rule as the other FromAbi methods, applied to storage media.

@@ -11,8 +11,162 @@ namespace ABI.Windows.Media.Import
 {
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("F4E112F8-843D-428A-A1A6-81510292B0AE")]
-    internal interface IPhotoImportDeleteImportedItemsFromSourceResult : global::Windows.Media.Import.IPhotoImportDeleteImportedItemsFromSourceResult
+    internal unsafe interface IPhotoImportDeleteImportedItemsFromSourceResult : global::Windows.Media.Import.IPhotoImportDeleteImportedItemsFromSourceResult
     {
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IPhotoImportDeleteImportedItemsFromSourceResult's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe IPhotoImportDeleteImportedItemsFromSourceResult()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IPhotoImportDeleteImportedItemsFromSourceResult), sizeof(global::System.IntPtr) * (6 + 13));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (global::System.IntPtr*)AbiToProjectionVftablePtr;
+            slots[6 + 1] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>)&Do_Abi_get_HasSucceeded_1;
+            slots[6 + 3] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint*, int>)&Do_Abi_get_PhotosCount_3;
+            slots[6 + 4] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, ulong*, int>)&Do_Abi_get_PhotosSizeInBytes_4;
+            slots[6 + 5] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint*, int>)&Do_Abi_get_VideosCount_5;
+            slots[6 + 6] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, ulong*, int>)&Do_Abi_get_VideosSizeInBytes_6;
+            slots[6 + 7] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint*, int>)&Do_Abi_get_SidecarsCount_7;
+            slots[6 + 8] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, ulong*, int>)&Do_Abi_get_SidecarsSizeInBytes_8;
+            slots[6 + 9] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint*, int>)&Do_Abi_get_SiblingsCount_9;
+            slots[6 + 10] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, ulong*, int>)&Do_Abi_get_SiblingsSizeInBytes_10;
+            slots[6 + 11] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint*, int>)&Do_Abi_get_TotalCount_11;
+            slots[6 + 12] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, ulong*, int>)&Do_Abi_get_TotalSizeInBytes_12;
+        }
+        /// <summary>HasSucceeded: slot 7.</summary>
+        unsafe bool global::Windows.Media.Import.IPhotoImportDeleteImportedItemsFromSourceResult.HasSucceeded
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Media.Import.IPhotoImportDeleteImportedItemsFromSourceResult).TypeHandle).ThisPtr;
+                byte __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>)(*(global::System.IntPtr**)thisPtr)[7])(thisPtr, &__retval));
+                return __retval != 0;
+            }
+        }
+
+        /// <summary>PhotosCount: slot 9.</summary>
+        unsafe uint global::Windows.Media.Import.IPhotoImportDeleteImportedItemsFromSourceResult.PhotosCount
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Media.Import.IPhotoImportDeleteImportedItemsFromSourceResult).TypeHandle).ThisPtr;
+                uint __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, uint*, int>)(*(global::System.IntPtr**)thisPtr)[9])(thisPtr, &__retval));
+                return __retval;
+            }
+        }
+
+        /// <summary>PhotosSizeInBytes: slot 10.</summary>
+        unsafe ulong global::Windows.Media.Import.IPhotoImportDeleteImportedItemsFromSourceResult.PhotosSizeInBytes
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Media.Import.IPhotoImportDeleteImportedItemsFromSourceResult).TypeHandle).ThisPtr;
+                ulong __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, ulong*, int>)(*(global::System.IntPtr**)thisPtr)[10])(thisPtr, &__retval));
+                return __retval;
+            }
+        }
+
+        /// <summary>VideosCount: slot 11.</summary>
+        unsafe uint global::Windows.Media.Import.IPhotoImportDeleteImportedItemsFromSourceResult.VideosCount
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Media.Import.IPhotoImportDeleteImportedItemsFromSourceResult).TypeHandle).ThisPtr;
+                uint __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, uint*, int>)(*(global::System.IntPtr**)thisPtr)[11])(thisPtr, &__retval));
+                return __retval;
+            }
+        }
+
+        /// <summary>VideosSizeInBytes: slot 12.</summary>
+        unsafe ulong global::Windows.Media.Import.IPhotoImportDeleteImportedItemsFromSourceResult.VideosSizeInBytes
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Media.Import.IPhotoImportDeleteImportedItemsFromSourceResult).TypeHandle).ThisPtr;
+                ulong __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, ulong*, int>)(*(global::System.IntPtr**)thisPtr)[12])(thisPtr, &__retval));
+                return __retval;
+            }
+        }
+
+        /// <summary>SidecarsCount: slot 13.</summary>
+        unsafe uint global::Windows.Media.Import.IPhotoImportDeleteImportedItemsFromSourceResult.SidecarsCount
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Media.Import.IPhotoImportDeleteImportedItemsFromSourceResult).TypeHandle).ThisPtr;
+                uint __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, uint*, int>)(*(global::System.IntPtr**)thisPtr)[13])(thisPtr, &__retval));
+                return __retval;
+            }
+        }
+
+        /// <summary>SidecarsSizeInBytes: slot 14.</summary>
+        unsafe ulong global::Windows.Media.Import.IPhotoImportDeleteImportedItemsFromSourceResult.SidecarsSizeInBytes
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Media.Import.IPhotoImportDeleteImportedItemsFromSourceResult).TypeHandle).ThisPtr;
+                ulong __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, ulong*, int>)(*(global::System.IntPtr**)thisPtr)[14])(thisPtr, &__retval));
+                return __retval;
+            }
+        }
+
+        /// <summary>SiblingsCount: slot 15.</summary>
+        unsafe uint global::Windows.Media.Import.IPhotoImportDeleteImportedItemsFromSourceResult.SiblingsCount
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Media.Import.IPhotoImportDeleteImportedItemsFromSourceResult).TypeHandle).ThisPtr;
+                uint __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, uint*, int>)(*(global::System.IntPtr**)thisPtr)[15])(thisPtr, &__retval));
+                return __retval;
+            }
+        }
+
+        /// <summary>SiblingsSizeInBytes: slot 16.</summary>
+        unsafe ulong global::Windows.Media.Import.IPhotoImportDeleteImportedItemsFromSourceResult.SiblingsSizeInBytes
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Media.Import.IPhotoImportDeleteImportedItemsFromSourceResult).TypeHandle).ThisPtr;
+                ulong __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, ulong*, int>)(*(global::System.IntPtr**)thisPtr)[16])(thisPtr, &__retval));
+                return __retval;
+            }
+        }
+
+        /// <summary>TotalCount: slot 17.</summary>
+        unsafe uint global::Windows.Media.Import.IPhotoImportDeleteImportedItemsFromSourceResult.TotalCount
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Media.Import.IPhotoImportDeleteImportedItemsFromSourceResult).TypeHandle).ThisPtr;
+                uint __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, uint*, int>)(*(global::System.IntPtr**)thisPtr)[17])(thisPtr, &__retval));
+                return __retval;
+            }
+        }
+
+        /// <summary>TotalSizeInBytes: slot 18.</summary>
+        unsafe ulong global::Windows.Media.Import.IPhotoImportDeleteImportedItemsFromSourceResult.TotalSizeInBytes
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Media.Import.IPhotoImportDeleteImportedItemsFromSourceResult).TypeHandle).ThisPtr;
+                ulong __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, ulong*, int>)(*(global::System.IntPtr**)thisPtr)[18])(thisPtr, &__retval));
+                return __retval;
+            }
+        }
+
         /// <summary>
         /// Static, so one pointer value is shared by every object exposed through this interface.
         /// </summary>

@@ -45,7 +45,6 @@ namespace ABI.Windows.Media.MediaProperties
             }
         }
 
-        public static nint AbiToProjectionVftablePtr;
         /// <summary>
         /// The vtable native callers reach: IInspectable's six slots, then IVideoEncodingProperties2's members in
         /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
@@ -63,6 +62,7 @@ namespace ABI.Windows.Media.MediaProperties
         /// <summary>
         /// Static, so one pointer value is shared by every object exposed through this interface.
         /// </summary>
+        public static nint AbiToProjectionVftablePtr;
 
         /// <summary>
         /// UnmanagedCallersOnly with stdcall means only native code can call this, through a

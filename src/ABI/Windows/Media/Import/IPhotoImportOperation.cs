@@ -1,0 +1,9 @@
+using System.Runtime.InteropServices;
+
+namespace ABI.Windows.Media.Import
+{
+    [DynamicInterfaceCastableImplementation]
+    internal interface IPhotoImportOperation : global::Windows.Media.Import.IPhotoImportOperation
+    {
+    }
+}
