@@ -1,6 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 using Windows.Foundation;
+using Windows.Media.ContentRestrictions;
 using Windows.Media.Control;
 using Windows.Media.Import;
 using Windows.Media.MediaProperties;
@@ -194,6 +195,43 @@ namespace Windows.Tests
             Assert.Equal(new uint[] { 2, 1, 3, 4, 10 }, counts);
             Assert.Equal(new ulong[] { 5_000_000_000, 7, 9, 11, 0 }, sizes);
             Marshal.Release(result);
+        }
+
+        [UnmanagedCallersOnly]
+        private static int CreateDescription(IntPtr thisPtr, IntPtr id, IntPtr title, RatedContentCategory category, IntPtr* result)
+        {
+            *result = ((NativeObject)NativeObject.Record(thisPtr, "Create", MarshalString.FromAbi(id), MarshalString.FromAbi(title), category)).GetRef(NativeObject.IID<IRatedContentDescription>());
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int CreateWithMaxAgeRating(IntPtr thisPtr, uint maxAgeRating, IntPtr* result)
+        {
+            *result = ((NativeObject)NativeObject.Record(thisPtr, "CreateWithMaxAgeRating", maxAgeRating)).GetRef(NativeObject.IID<IRatedContentRestrictions>());
+            return 0;
+        }
+
+        [Fact]
+        public void RatedContentIsMadeByItsNativeFactories()
+        {
+            var description = new NativeObject("Windows.Media.ContentRestrictions.RatedContentDescription").Implement<IRatedContentDescription>();
+            var descriptions = NativeObject.Factory("Windows.Media.ContentRestrictions.RatedContentDescription").Implement(GuidGenerator.GetIID(typeof(RatedContentDescription._IRatedContentDescriptionFactory)),
+                (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr, RatedContentCategory, IntPtr*, int>)&CreateDescription);
+            descriptions.Results["Create"] = description;
+            var restrictions = new NativeObject("Windows.Media.ContentRestrictions.RatedContentRestrictions").Implement<IRatedContentRestrictions>();
+            var restrictionsFactory = NativeObject.Factory("Windows.Media.ContentRestrictions.RatedContentRestrictions").Implement(GuidGenerator.GetIID(typeof(RatedContentRestrictions._IRatedContentRestrictionsFactory)),
+                (IntPtr)(delegate* unmanaged<IntPtr, uint, IntPtr*, int>)&CreateWithMaxAgeRating);
+            restrictionsFactory.Results["CreateWithMaxAgeRating"] = restrictionsFactory.Results["ActivateInstance"] = restrictions;
+
+            var rated = new RatedContentDescription("9WZDNCRFJ3Q2", "Maps", RatedContentCategory.Application);
+            var limited = new RatedContentRestrictions(13);
+            var unlimited = new RatedContentRestrictions();
+
+            Assert.Equal("Create(9WZDNCRFJ3Q2, Maps, Application)", descriptions.Calls[^1]);
+            Assert.Equal(description[NativeObject.IID<IRatedContentDescription>()], ((IWinRTObject)rated).NativeObject.ThisPtr);
+            Assert.Equal(new object[] { "CreateWithMaxAgeRating(13)", "ActivateInstance()" }, restrictionsFactory.Calls.GetRange(restrictionsFactory.Calls.Count - 2, 2));
+            Assert.True(limited == unlimited);
+            Assert.False(limited != unlimited);
         }
     }
 }

@@ -37,6 +37,20 @@ namespace Windows.Media.ContentRestrictions
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class ContentRestrictionsBrowsePolicy : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+
+        public static bool operator !=(ContentRestrictionsBrowsePolicy x, ContentRestrictionsBrowsePolicy y) => !(x == y);
+
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native ContentRestrictionsBrowsePolicy.</summary>
+        internal ContentRestrictionsBrowsePolicy(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.ContentRestrictions.IContentRestrictionsBrowsePolicy))));
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// _inner is preferred when set. Only when it is null does the pointer come from
         /// IWinRTObject.NativeObject, so every identity check reads one consistent pointer.
@@ -99,6 +113,51 @@ namespace Windows.Media.ContentRestrictions
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class RatedContentDescription : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+
+        public static bool operator !=(RatedContentDescription x, RatedContentDescription y) => !(x == y);
+
+        /// <summary>IRatedContentDescriptionFactory: Create slot 6.</summary>
+        internal sealed class _IRatedContentDescriptionFactory
+        {
+            private static _IRatedContentDescriptionFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IRatedContentDescriptionFactory Instance => _instance ??= new _IRatedContentDescriptionFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<RatedContentDescription>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IRatedContentDescriptionFactory)));
+
+            public unsafe global::System.IntPtr Create(string id, string title, global::Windows.Media.ContentRestrictions.RatedContentCategory category)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __id = default;
+                global::System.IntPtr __title = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __id = global::WinRT.MarshalString.FromManaged(id);
+                    __title = global::WinRT.MarshalString.FromManaged(title);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::Windows.Media.ContentRestrictions.RatedContentCategory, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __id, __title, category, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__id);
+                    global::WinRT.MarshalString.DisposeAbi(__title);
+                }
+            }
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native RatedContentDescription.</summary>
+        internal RatedContentDescription(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.ContentRestrictions.IRatedContentDescription))));
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private IntPtr ThisPtr => _inner is null ? ((IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
 
         /// <summary>
@@ -160,6 +219,39 @@ namespace Windows.Media.ContentRestrictions
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class RatedContentRestrictions : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+
+        public static bool operator !=(RatedContentRestrictions x, RatedContentRestrictions y) => !(x == y);
+
+        /// <summary>IRatedContentRestrictionsFactory: CreateWithMaxAgeRating slot 6.</summary>
+        internal sealed class _IRatedContentRestrictionsFactory
+        {
+            private static _IRatedContentRestrictionsFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IRatedContentRestrictionsFactory Instance => _instance ??= new _IRatedContentRestrictionsFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<RatedContentRestrictions>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IRatedContentRestrictionsFactory)));
+
+            public unsafe global::System.IntPtr CreateWithMaxAgeRating(uint maxAgeRating)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, uint, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, maxAgeRating, &__retval));
+                return __retval;
+            }
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native RatedContentRestrictions.</summary>
+        internal RatedContentRestrictions(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.ContentRestrictions.IRatedContentRestrictions))));
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private IntPtr ThisPtr => _inner is null ? ((IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
 
         /// <summary>
