@@ -1,6 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 using Windows.Foundation;
+using Windows.Media.Casting;
 using Windows.Media.ContentRestrictions;
 using Windows.Media.Control;
 using Windows.Media.Import;
@@ -232,6 +233,24 @@ namespace Windows.Tests
             Assert.Equal(new object[] { "CreateWithMaxAgeRating(13)", "ActivateInstance()" }, restrictionsFactory.Calls.GetRange(restrictionsFactory.Calls.Count - 2, 2));
             Assert.True(limited == unlimited);
             Assert.False(limited != unlimited);
+        }
+
+        [Fact]
+        public void CastingPickerIsActivatedAndAConnectionClosesItsNativeObject()
+        {
+            var picker = new NativeObject("Windows.Media.Casting.CastingDevicePicker").Implement<ICastingDevicePicker>();
+            var factory = NativeObject.Factory("Windows.Media.Casting.CastingDevicePicker");
+            factory.Results["ActivateInstance"] = picker;
+            var native = new NativeObject("Windows.Media.Casting.CastingConnection").Implement<ICastingConnection>()
+                .Implement<IDisposable>((IntPtr)(delegate* unmanaged<IntPtr, int>)&Close);
+
+            var created = new CastingDevicePicker();
+            var connection = MarshalInspectable<CastingConnection>.FromAbi(native.Identity);
+            connection.Dispose();
+
+            Assert.Equal(picker[NativeObject.IID<ICastingDevicePicker>()], ((IWinRTObject)created).NativeObject.ThisPtr);
+            Assert.Same(created, MarshalInspectable<object>.FromAbi(picker.Identity));
+            Assert.Equal(new[] { "Close()" }, native.Calls);
         }
     }
 }

@@ -37,6 +37,24 @@ namespace Windows.Media.Casting
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class CastingConnection : global::System.IDisposable, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native CastingConnection.</summary>
+        internal CastingConnection(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Casting.ICastingConnection))));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::System.IDisposable), new global::System.Lazy<global::System.IDisposable>(MakeDisposableInterface) },
+            };
+        }
+
+        public static bool operator !=(CastingConnection x, CastingConnection y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// _inner wins when present. NativeObject is consulted only when _inner is null, so == and
         /// GetHashCode below always agree on the pointer.
@@ -113,6 +131,19 @@ namespace Windows.Media.Casting
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class CastingConnectionErrorOccurredEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native CastingConnectionErrorOccurredEventArgs.</summary>
+        internal CastingConnectionErrorOccurredEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Casting.ICastingConnectionErrorOccurredEventArgs))));
+        }
+
+        public static bool operator !=(CastingConnectionErrorOccurredEventArgs x, CastingConnectionErrorOccurredEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// The pointer read here is what makes two argument wrappers from the same native event
         /// compare equal.
@@ -166,6 +197,19 @@ namespace Windows.Media.Casting
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class CastingDevice : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native CastingDevice.</summary>
+        internal CastingDevice(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Casting.ICastingDevice))));
+        }
+
+        public static bool operator !=(CastingDevice x, CastingDevice y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Devices are compared by this native pointer, so the same device reached by two routes
         /// yields equal wrappers.
@@ -219,6 +263,19 @@ namespace Windows.Media.Casting
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class CastingDevicePicker : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native CastingDevicePicker.</summary>
+        internal CastingDevicePicker(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Casting.ICastingDevicePicker))));
+        }
+
+        public static bool operator !=(CastingDevicePicker x, CastingDevicePicker y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private IntPtr ThisPtr => _inner is null ? ((IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
 
         /// <summary>
@@ -278,6 +335,19 @@ namespace Windows.Media.Casting
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class CastingDevicePickerFilter : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native CastingDevicePickerFilter.</summary>
+        internal CastingDevicePickerFilter(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Casting.ICastingDevicePickerFilter))));
+        }
+
+        public static bool operator !=(CastingDevicePickerFilter x, CastingDevicePickerFilter y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// A filter object has no constructor here. Its pointer is taken from whichever reference
         /// the wrapper holds.
@@ -331,6 +401,19 @@ namespace Windows.Media.Casting
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class CastingDeviceSelectedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native CastingDeviceSelectedEventArgs.</summary>
+        internal CastingDeviceSelectedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Casting.ICastingDeviceSelectedEventArgs))));
+        }
+
+        public static bool operator !=(CastingDeviceSelectedEventArgs x, CastingDeviceSelectedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Selection arguments are compared by native pointer, like every other wrapper here.
         /// </summary>
@@ -380,6 +463,19 @@ namespace Windows.Media.Casting
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class CastingSource : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native CastingSource.</summary>
+        internal CastingSource(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Casting.ICastingSource))));
+        }
+
+        public static bool operator !=(CastingSource x, CastingSource y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// A casting source is identified by this pointer. Whether _inner or NativeObject supplies
         /// it, equality sees the same value.

@@ -1,0 +1,9 @@
+using System.Runtime.InteropServices;
+
+namespace ABI.Windows.Media.Casting
+{
+    [DynamicInterfaceCastableImplementation]
+    internal interface ICastingDevice : global::Windows.Media.Casting.ICastingDevice
+    {
+    }
+}
