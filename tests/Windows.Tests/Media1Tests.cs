@@ -4,8 +4,10 @@ using Windows.Foundation;
 using Windows.Media.Casting;
 using Windows.Media.ContentRestrictions;
 using Windows.Media.Control;
+using Windows.Media.DialProtocol;
 using Windows.Media.Import;
 using Windows.Media.MediaProperties;
+using Windows.Storage.Streams;
 using WinRT;
 using Xunit;
 
@@ -45,6 +47,16 @@ namespace Windows.Tests
         private static int Close(IntPtr thisPtr)
         {
             NativeObject.Record(thisPtr, "Close");
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetObject(IntPtr thisPtr, IntPtr* value)
+        {
+            var self = NativeObject.From(thisPtr);
+            self.Calls.Add("GetObject()");
+            var (native, iid) = ((NativeObject, Guid))self.Results["GetObject"];
+            *value = native.GetRef(iid);
             return 0;
         }
 
@@ -251,6 +263,33 @@ namespace Windows.Tests
             Assert.Equal(picker[NativeObject.IID<ICastingDevicePicker>()], ((IWinRTObject)created).NativeObject.ThisPtr);
             Assert.Same(created, MarshalInspectable<object>.FromAbi(picker.Identity));
             Assert.Equal(new[] { "Close()" }, native.Calls);
+        }
+
+        [Fact]
+        public void DialDevicesAndReceiverAppsReadTheirNativeSecondInterfaces()
+        {
+            var thumbnail = new NativeObject().Implement<IRandomAccessStreamReference>();
+            var device = new NativeObject("Windows.Media.DialProtocol.DialDevice").Implement<IDialDevice>()
+                .Implement<IDialDevice2>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetString, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetObject);
+            device.Results["get"] = "Living room TV";
+            device.Results["GetObject"] = (thumbnail, NativeObject.IID<IRandomAccessStreamReference>());
+            var operation = new NativeObject().Implement<IAsyncOperation<string>>();
+            var app = new NativeObject("Windows.Media.DialProtocol.DialReceiverApp").Implement<IDialReceiverApp>()
+                .Implement<IDialReceiverApp2>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetObject);
+            app.Results["GetObject"] = (operation, NativeObject.IID<IAsyncOperation<string>>());
+            NativeObject.Factory("Windows.Media.DialProtocol.DialDevicePicker").Results["ActivateInstance"] = new NativeObject("Windows.Media.DialProtocol.DialDevicePicker").Implement<IDialDevicePicker>();
+
+            var dial = MarshalInspectable<DialDevice>.FromAbi(device.Identity);
+            var name = dial.FriendlyName;
+            var image = dial.Thumbnail;
+            var uniqueName = MarshalInspectable<DialReceiverApp>.FromAbi(app.Identity).GetUniqueDeviceNameAsync();
+            var picker = new DialDevicePicker();
+
+            Assert.Equal("Living room TV", name);
+            Assert.Equal(thumbnail[NativeObject.IID<IRandomAccessStreamReference>()], ((IWinRTObject)image).NativeObject.ThisPtr);
+            Assert.Equal(operation[NativeObject.IID<IAsyncOperation<string>>()], ((IWinRTObject)uniqueName).NativeObject.ThisPtr);
+            Assert.Equal(new[] { "GetObject()" }, app.Calls);
+            Assert.Same(picker, MarshalInspectable<object>.FromAbi(((IWinRTObject)picker).NativeObject.ThisPtr));
         }
     }
 }

@@ -21,6 +21,20 @@ namespace Windows.Media.DialProtocol
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class DialDevicePicker : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Media.DialProtocol.IDialDevicePicker> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native DialDevicePicker.</summary>
+        internal DialDevicePicker(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.DialProtocol.IDialDevicePicker))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Media.DialProtocol.IDialDevicePicker>(CreateDialDevicePickerInterface);
+        }
+        private global::Windows.Media.DialProtocol.IDialDevicePicker _default => _defaultLazy.Value;
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Prefers _inner's pointer and reads NativeObject only when _inner is null, so the
         /// operators, Equals and GetHashCode all see one value for a given wrapper.

@@ -20,6 +20,20 @@ namespace Windows.Media.DialProtocol
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class DialDevicePickerFilter : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Media.DialProtocol.IDialDevicePickerFilter> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native DialDevicePickerFilter.</summary>
+        internal DialDevicePickerFilter(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.DialProtocol.IDialDevicePickerFilter))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Media.DialProtocol.IDialDevicePickerFilter>(CreateDialDevicePickerFilterInterface);
+        }
+        private global::Windows.Media.DialProtocol.IDialDevicePickerFilter _default => _defaultLazy.Value;
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Uses _inner when it is set and falls back to NativeObject otherwise; every comparison
         /// and hash in this class depends on this choice.

@@ -20,6 +20,20 @@ namespace Windows.Media.DialProtocol
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class DialDisconnectButtonClickedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Media.DialProtocol.IDialDisconnectButtonClickedEventArgs> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native DialDisconnectButtonClickedEventArgs.</summary>
+        internal DialDisconnectButtonClickedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.DialProtocol.IDialDisconnectButtonClickedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Media.DialProtocol.IDialDisconnectButtonClickedEventArgs>(CreateDialDisconnectButtonClickedEventArgsInterface);
+        }
+        private global::Windows.Media.DialProtocol.IDialDisconnectButtonClickedEventArgs _default => _defaultLazy.Value;
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Picks _inner's pointer when _inner is set and NativeObject's otherwise, so this
         /// wrapper's identity stays the same across every call.

@@ -20,6 +20,25 @@ namespace Windows.Media.DialProtocol
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.16299.0")]
     public sealed partial class DialReceiverApp : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Media.DialProtocol.IDialReceiverApp> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native DialReceiverApp.</summary>
+        internal DialReceiverApp(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.DialProtocol.IDialReceiverApp))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Media.DialProtocol.IDialReceiverApp>(CreateDialReceiverAppInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Media.DialProtocol.IDialReceiverApp2), new global::System.Lazy<global::Windows.Media.DialProtocol.IDialReceiverApp2>(CreateDialReceiverApp2Interface) },
+            };
+        }
+        private global::Windows.Media.DialProtocol.IDialReceiverApp _default => _defaultLazy.Value;
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Reads _inner's pointer when it exists and NativeObject's otherwise, so equal wrappers
         /// always share a hash code.

@@ -1,0 +1,9 @@
+using System.Runtime.InteropServices;
+
+namespace ABI.Windows.Media.DialProtocol
+{
+    [DynamicInterfaceCastableImplementation]
+    internal interface IDialAppStateDetails : global::Windows.Media.DialProtocol.IDialAppStateDetails
+    {
+    }
+}

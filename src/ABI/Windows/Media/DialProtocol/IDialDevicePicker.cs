@@ -1,0 +1,9 @@
+using System.Runtime.InteropServices;
+
+namespace ABI.Windows.Media.DialProtocol
+{
+    [DynamicInterfaceCastableImplementation]
+    internal interface IDialDevicePicker : global::Windows.Media.DialProtocol.IDialDevicePicker
+    {
+    }
+}

@@ -1,0 +1,9 @@
+using System.Runtime.InteropServices;
+
+namespace ABI.Windows.Media.DialProtocol
+{
+    [DynamicInterfaceCastableImplementation]
+    internal interface IDialDevicePickerFilter : global::Windows.Media.DialProtocol.IDialDevicePickerFilter
+    {
+    }
+}

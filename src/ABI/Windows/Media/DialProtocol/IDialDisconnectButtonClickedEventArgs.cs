@@ -1,0 +1,9 @@
+using System.Runtime.InteropServices;
+
+namespace ABI.Windows.Media.DialProtocol
+{
+    [DynamicInterfaceCastableImplementation]
+    internal interface IDialDisconnectButtonClickedEventArgs : global::Windows.Media.DialProtocol.IDialDisconnectButtonClickedEventArgs
+    {
+    }
+}
