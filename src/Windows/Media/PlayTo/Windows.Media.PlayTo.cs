@@ -18,6 +18,19 @@ namespace Windows.Media.PlayTo
             global::WinRT.IWinRTObject,
             global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native CurrentTimeChangeRequestedEventArgs.</summary>
+        internal CurrentTimeChangeRequestedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.PlayTo.ICurrentTimeChangeRequestedEventArgs))));
+        }
+
+        public static bool operator !=(CurrentTimeChangeRequestedEventArgs x, CurrentTimeChangeRequestedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private global::Windows.Media.PlayTo.ICurrentTimeChangeRequestedEventArgs MakeDefaultInterface()
         {
             return (global::Windows.Media.PlayTo.ICurrentTimeChangeRequestedEventArgs)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Media.PlayTo.ICurrentTimeChangeRequestedEventArgs), _inner);
