@@ -7,6 +7,7 @@ using Windows.Media.Control;
 using Windows.Media.DialProtocol;
 using Windows.Media.Import;
 using Windows.Media.MediaProperties;
+using Windows.Media.Playback;
 using Windows.Storage.Streams;
 using WinRT;
 using Xunit;
@@ -290,6 +291,71 @@ namespace Windows.Tests
             Assert.Equal(operation[NativeObject.IID<IAsyncOperation<string>>()], ((IWinRTObject)uniqueName).NativeObject.ThisPtr);
             Assert.Equal(new[] { "GetObject()" }, app.Calls);
             Assert.Same(picker, MarshalInspectable<object>.FromAbi(((IWinRTObject)picker).NativeObject.ThisPtr));
+        }
+
+        [UnmanagedCallersOnly]
+        private static int CreateItemWithStartTime(IntPtr thisPtr, IntPtr source, TimeSpan startTime, IntPtr* result)
+        {
+            var self = NativeObject.From(thisPtr);
+            self.Calls.Add(NativeObject.Call("CreateWithStartTime", source == ((NativeObject)self.Results["Source"]).Identity, startTime));
+            *result = ((NativeObject)self.Results["Item"]).GetRef(NativeObject.IID<IMediaPlaybackItem>());
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetDurationLimit(IntPtr thisPtr, IntPtr* value)
+        {
+            var boxed = new NativeObject().Implement(Guid.Empty, (IntPtr)(delegate* unmanaged<IntPtr, TimeSpan*, int>)&GetTimeSpanValue);
+            boxed.Results["Value"] = NativeObject.Record(thisPtr, "get_DurationLimit");
+            *value = boxed.GetRef(Guid.Empty);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetTimeSpanValue(IntPtr thisPtr, TimeSpan* value)
+        {
+            *value = (TimeSpan)NativeObject.From(thisPtr).Results["Value"];
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int SetNullable(IntPtr thisPtr, IntPtr value)
+        {
+            uint received = 0;
+            if (value != IntPtr.Zero)
+            {
+                ((delegate* unmanaged[Stdcall]<IntPtr, uint*, int>)(*(IntPtr**)value)[6])(value, &received);
+            }
+            NativeObject.Record(thisPtr, "put", value == IntPtr.Zero ? "null" : received.ToString());
+            return 0;
+        }
+
+        [Fact]
+        public void PlaybackItemsAreMadeFromAMediaSourceAndListsKeepTheirSettingsNatively()
+        {
+            var source = new NativeObject("Windows.Media.Core.MediaSource");
+            var item = new NativeObject("Windows.Media.Playback.MediaPlaybackItem").Implement<IMediaPlaybackItem>()
+                .Implement<IMediaPlaybackItem2>(IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetDurationLimit, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, byte, int>)&SetByte);
+            item.Results["get_DurationLimit"] = TimeSpan.FromMinutes(3);
+            var factory = NativeObject.Factory("Windows.Media.Playback.MediaPlaybackItem").Implement(GuidGenerator.GetIID(typeof(MediaPlaybackItem._IMediaPlaybackItemFactory2)),
+                (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, TimeSpan, IntPtr*, int>)&CreateItemWithStartTime);
+            factory.Results["Source"] = source;
+            factory.Results["Item"] = item;
+            var list = new NativeObject("Windows.Media.Playback.MediaPlaybackList").Implement<IMediaPlaybackList>()
+                .Implement<IMediaPlaybackList3>(IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&SetNullable);
+            NativeObject.Factory("Windows.Media.Playback.MediaPlaybackList").Results["ActivateInstance"] = list;
+
+            var playbackItem = new MediaPlaybackItem(MarshalInspectable<Windows.Media.Core.MediaSource>.FromAbi(source.Identity), TimeSpan.FromSeconds(90));
+            var limit = playbackItem.DurationLimit;
+            playbackItem.CanSkip = false;
+            var playlist = new MediaPlaybackList();
+            playlist.MaxPlayedItemsToKeepOpen = 4;
+            playlist.MaxPlayedItemsToKeepOpen = null;
+
+            Assert.Equal("CreateWithStartTime(True, 00:01:30)", factory.Calls[^1]);
+            Assert.Equal(TimeSpan.FromMinutes(3), limit);
+            Assert.Equal(new[] { "get_DurationLimit()", "put(0)" }, item.Calls);
+            Assert.Equal(new[] { "put(4)", "put(null)" }, list.Calls);
         }
     }
 }

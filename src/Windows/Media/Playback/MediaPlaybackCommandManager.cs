@@ -22,6 +22,19 @@ namespace Windows.Media.Playback
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.14393.0")]
     public sealed partial class MediaPlaybackCommandManager : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native MediaPlaybackCommandManager.</summary>
+        internal MediaPlaybackCommandManager(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Playback.IMediaPlaybackCommandManager))));
+        }
+
+        public static bool operator !=(MediaPlaybackCommandManager x, MediaPlaybackCommandManager y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         
         /// <summary>
         /// Prefers _inner, falling back to NativeObject when _inner is null.

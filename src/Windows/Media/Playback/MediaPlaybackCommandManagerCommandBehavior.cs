@@ -23,6 +23,19 @@ namespace Windows.Media.Playback
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.14393.0")]
     public sealed partial class MediaPlaybackCommandManagerCommandBehavior : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native MediaPlaybackCommandManagerCommandBehavior.</summary>
+        internal MediaPlaybackCommandManagerCommandBehavior(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Playback.IMediaPlaybackCommandManagerCommandBehavior))));
+        }
+
+        public static bool operator !=(MediaPlaybackCommandManagerCommandBehavior x, MediaPlaybackCommandManagerCommandBehavior y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         
         /// <summary>
         /// Takes the pointer from _inner, or from NativeObject when _inner is null.

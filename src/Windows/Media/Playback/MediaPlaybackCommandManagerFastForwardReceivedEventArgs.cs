@@ -16,6 +16,20 @@ namespace Windows.Media.Playback
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.14393.0")]
     public sealed partial class MediaPlaybackCommandManagerFastForwardReceivedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Media.Playback.IMediaPlaybackCommandManagerFastForwardReceivedEventArgs> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native MediaPlaybackCommandManagerFastForwardReceivedEventArgs.</summary>
+        internal MediaPlaybackCommandManagerFastForwardReceivedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Playback.IMediaPlaybackCommandManagerFastForwardReceivedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Media.Playback.IMediaPlaybackCommandManagerFastForwardReceivedEventArgs>(() => (global::Windows.Media.Playback.IMediaPlaybackCommandManagerFastForwardReceivedEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Media.Playback.IMediaPlaybackCommandManagerFastForwardReceivedEventArgs), _inner));
+        }
+        private global::Windows.Media.Playback.IMediaPlaybackCommandManagerFastForwardReceivedEventArgs _default => _defaultLazy.Value;
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// This is the only identity used for comparison. The equality operator maps a null side to
         /// a zero pointer and compares the two results, and GetHashCode hashes this value, so equal

@@ -16,6 +16,20 @@ namespace Windows.Media.Playback
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.14393.0")]
     public sealed partial class MediaPlaybackCommandManagerNextReceivedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Media.Playback.IMediaPlaybackCommandManagerNextReceivedEventArgs> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native MediaPlaybackCommandManagerNextReceivedEventArgs.</summary>
+        internal MediaPlaybackCommandManagerNextReceivedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Playback.IMediaPlaybackCommandManagerNextReceivedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Media.Playback.IMediaPlaybackCommandManagerNextReceivedEventArgs>(() => (global::Windows.Media.Playback.IMediaPlaybackCommandManagerNextReceivedEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Media.Playback.IMediaPlaybackCommandManagerNextReceivedEventArgs), _inner));
+        }
+        private global::Windows.Media.Playback.IMediaPlaybackCommandManagerNextReceivedEventArgs _default => _defaultLazy.Value;
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Both equality and hashing come from this value. The equality operator turns a null side
         /// into a zero pointer before comparing, so comparing null with null gives 0 == 0, which is

@@ -16,6 +16,20 @@ namespace Windows.Media.Playback
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.14393.0")]
     public sealed partial class MediaPlaybackCommandManagerPauseReceivedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Media.Playback.IMediaPlaybackCommandManagerPauseReceivedEventArgs> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native MediaPlaybackCommandManagerPauseReceivedEventArgs.</summary>
+        internal MediaPlaybackCommandManagerPauseReceivedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Playback.IMediaPlaybackCommandManagerPauseReceivedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Media.Playback.IMediaPlaybackCommandManagerPauseReceivedEventArgs>(() => (global::Windows.Media.Playback.IMediaPlaybackCommandManagerPauseReceivedEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Media.Playback.IMediaPlaybackCommandManagerPauseReceivedEventArgs), _inner));
+        }
+        private global::Windows.Media.Playback.IMediaPlaybackCommandManagerPauseReceivedEventArgs _default => _defaultLazy.Value;
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Equality and hashing both come from this pointer. The equality operator substitutes zero
         /// for a null side and then compares, so null against null is 0 == 0, which is true.

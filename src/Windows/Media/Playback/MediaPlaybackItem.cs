@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using System.Runtime.InteropServices.WindowsRuntime;
 using WinRT;
 using WinRT.Interop;
 
@@ -17,6 +16,97 @@ namespace Windows.Media.Playback {
 #endif
 sealed partial class MediaPlaybackItem : global::Windows.Media.Playback.IMediaPlaybackSource, ICustomQueryInterface, IWinRTObject, IDynamicInterfaceCastable
     {
+        /// <summary>IMediaPlaybackItemFactory2: CreateWithStartTime slot 6, CreateWithStartTimeAndDurationLimit slot 7.</summary>
+        internal sealed class _IMediaPlaybackItemFactory2
+        {
+            private static _IMediaPlaybackItemFactory2 _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IMediaPlaybackItemFactory2 Instance => _instance ??= new _IMediaPlaybackItemFactory2();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<MediaPlaybackItem>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IMediaPlaybackItemFactory2)));
+
+            public unsafe global::System.IntPtr CreateWithStartTime(global::Windows.Media.Core.MediaSource source, global::System.TimeSpan startTime)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __source = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __source = global::WinRT.MarshalInspectable<global::Windows.Media.Core.MediaSource>.FromManaged(source);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::ABI.System.TimeSpan, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __source, global::ABI.System.TimeSpan.FromManaged(startTime), &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<global::Windows.Media.Core.MediaSource>.DisposeAbi(__source);
+                }
+            }
+
+            public unsafe global::System.IntPtr CreateWithStartTimeAndDurationLimit(global::Windows.Media.Core.MediaSource source, global::System.TimeSpan startTime, global::System.TimeSpan durationLimit)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __source = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __source = global::WinRT.MarshalInspectable<global::Windows.Media.Core.MediaSource>.FromManaged(source);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::ABI.System.TimeSpan, global::ABI.System.TimeSpan, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[7])(thisPtr, __source, global::ABI.System.TimeSpan.FromManaged(startTime), global::ABI.System.TimeSpan.FromManaged(durationLimit), &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<global::Windows.Media.Core.MediaSource>.DisposeAbi(__source);
+                }
+            }
+        }
+
+        /// <summary>IMediaPlaybackItemFactory: Create slot 6.</summary>
+        internal sealed class _IMediaPlaybackItemFactory
+        {
+            private static _IMediaPlaybackItemFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IMediaPlaybackItemFactory Instance => _instance ??= new _IMediaPlaybackItemFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<MediaPlaybackItem>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IMediaPlaybackItemFactory)));
+
+            public unsafe global::System.IntPtr Create(global::Windows.Media.Core.MediaSource source)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __source = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __source = global::WinRT.MarshalInspectable<global::Windows.Media.Core.MediaSource>.FromManaged(source);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __source, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<global::Windows.Media.Core.MediaSource>.DisposeAbi(__source);
+                }
+            }
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native MediaPlaybackItem, and the interface views are built on first use.</summary>
+        internal MediaPlaybackItem(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Playback.IMediaPlaybackItem))));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Media.Playback.IMediaPlaybackSource), new global::System.Lazy<global::Windows.Media.Playback.IMediaPlaybackSource>(CreateSourceInterface) },
+                { typeof(global::Windows.Media.Playback.IMediaPlaybackItem2), new global::System.Lazy<global::Windows.Media.Playback.IMediaPlaybackItem2>(CreateItem2Interface) },
+                { typeof(global::Windows.Media.Playback.IMediaPlaybackItem3), new global::System.Lazy<global::Windows.Media.Playback.IMediaPlaybackItem3>(CreateItem3Interface) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private IMediaPlaybackItem CreateItemInterface()
         {
             return (IMediaPlaybackItem)new SingleInterfaceOptimizedObject(typeof(IMediaPlaybackItem), _inner);

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using System.Runtime.InteropServices.WindowsRuntime;
 using WinRT;
 using WinRT.Interop;
 
@@ -17,6 +16,17 @@ namespace Windows.Media.Playback {
 #endif
 sealed partial class MediaPlaybackItemError : ICustomQueryInterface, IWinRTObject, IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native MediaPlaybackItemError.</summary>
+        internal MediaPlaybackItemError(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Playback.IMediaPlaybackItemError))));
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private IMediaPlaybackItemError CreateErrorInterface()
         {
             return (IMediaPlaybackItemError)new SingleInterfaceOptimizedObject(typeof(IMediaPlaybackItemError), _inner);

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
-using System.Runtime.InteropServices.WindowsRuntime;
 using WinRT;
 using WinRT.Interop;
 
@@ -19,6 +18,24 @@ namespace Windows.Media.Playback {
 #endif
 sealed partial class MediaPlaybackList : global::Windows.Media.Playback.IMediaPlaybackSource, ICustomQueryInterface, IWinRTObject, IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native MediaPlaybackList.</summary>
+        internal MediaPlaybackList(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Playback.IMediaPlaybackList))));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Media.Playback.IMediaPlaybackSource), new global::System.Lazy<global::Windows.Media.Playback.IMediaPlaybackSource>(CreateSourceInterface) },
+                { typeof(global::Windows.Media.Playback.IMediaPlaybackList2), new global::System.Lazy<global::Windows.Media.Playback.IMediaPlaybackList2>(CreateList2Interface) },
+                { typeof(global::Windows.Media.Playback.IMediaPlaybackList3), new global::System.Lazy<global::Windows.Media.Playback.IMediaPlaybackList3>(CreateList3Interface) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private IMediaPlaybackList CreateListInterface()
         {
             return (IMediaPlaybackList)new SingleInterfaceOptimizedObject(typeof(IMediaPlaybackList), _inner);

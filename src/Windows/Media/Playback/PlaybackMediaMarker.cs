@@ -9,6 +9,56 @@ namespace Windows.Media.Playback
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class PlaybackMediaMarker : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>IPlaybackMediaMarkerFactory: CreateFromTime slot 6, Create slot 7.</summary>
+        internal sealed class _IPlaybackMediaMarkerFactory
+        {
+            private static _IPlaybackMediaMarkerFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IPlaybackMediaMarkerFactory Instance => _instance ??= new _IPlaybackMediaMarkerFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<PlaybackMediaMarker>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IPlaybackMediaMarkerFactory)));
+
+            public unsafe global::System.IntPtr CreateFromTime(global::System.TimeSpan value)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::ABI.System.TimeSpan, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, global::ABI.System.TimeSpan.FromManaged(value), &__retval));
+                return __retval;
+            }
+
+            public unsafe global::System.IntPtr Create(global::System.TimeSpan value, string mediaMarketType, string text)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __mediaMarketType = default;
+                global::System.IntPtr __text = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __mediaMarketType = global::WinRT.MarshalString.FromManaged(mediaMarketType);
+                    __text = global::WinRT.MarshalString.FromManaged(text);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::ABI.System.TimeSpan, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[7])(thisPtr, global::ABI.System.TimeSpan.FromManaged(value), __mediaMarketType, __text, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__mediaMarketType);
+                    global::WinRT.MarshalString.DisposeAbi(__text);
+                }
+            }
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native PlaybackMediaMarker.</summary>
+        internal PlaybackMediaMarker(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Playback.IPlaybackMediaMarker))));
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Identity pointer. It reads _inner, falling back to NativeObject only when _inner is
         /// null, so it is meaningful only after the chained constructor has stored the reference

@@ -1,0 +1,9 @@
+using System.Runtime.InteropServices;
+
+namespace ABI.Windows.Media.Playback
+{
+    [DynamicInterfaceCastableImplementation]
+    internal interface IMediaPlaybackItemFailedEventArgs : global::Windows.Media.Playback.IMediaPlaybackItemFailedEventArgs
+    {
+    }
+}
