@@ -10,6 +10,10 @@ using Windows.Networking.ServiceDiscovery.Dnssd;
 using Windows.Networking.Sockets;
 using Windows.Networking.NetworkOperators;
 using Windows.Networking.Vpn;
+using Windows.Networking.BackgroundTransfer;
+using Windows.Security.Credentials;
+using Windows.Web.Http;
+using Windows.Web.Http.Headers;
 using Windows.ApplicationModel.Background;
 using Windows.Storage.Streams;
 using WinRT;
@@ -258,6 +262,217 @@ namespace Windows.Tests
             return 0;
         }
 
+        [UnmanagedCallersOnly]
+        private static int CreateUploader(IntPtr thisPtr, IntPtr group, IntPtr* result)
+        {
+            *result = ((NativeObject)NativeObject.Record(thisPtr, "CreateWithCompletionGroup", group)).GetRef(NativeObject.IID<IBackgroundUploader>());
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int PutInt(IntPtr thisPtr, int value)
+        {
+            NativeObject.Record(thisPtr, "PutInt", value);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetResultStreamAt(IntPtr thisPtr, ulong position, IntPtr* result)
+        {
+            *result = ((NativeObject)NativeObject.Record(thisPtr, "GetResultStreamAt", position)).GetRef(NativeObject.IID<IInputStream>());
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int MakeCurrent(IntPtr thisPtr)
+        {
+            NativeObject.Record(thisPtr, "MakeCurrentInTransferGroup");
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int CreateHttpMethod(IntPtr thisPtr, IntPtr method, IntPtr* result)
+        {
+            *result = ((NativeObject)NativeObject.Record(thisPtr, "Create", MarshalString.FromAbi(method))).GetRef(NativeObject.IID<IHttpMethod>());
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int CreateHttpRequestMessage(IntPtr thisPtr, IntPtr method, IntPtr uri, IntPtr* result)
+        {
+            IntPtr text;
+            Marshal.ThrowExceptionForHR(((delegate* unmanaged<IntPtr, IntPtr*, int>)(*(IntPtr**)uri)[6])(uri, &text));
+            *result = ((NativeObject)NativeObject.Record(thisPtr, "Create", method, MarshalString.FromAbi(text))).GetRef(NativeObject.IID<IHttpRequestMessage>());
+            MarshalString.DisposeAbi(text);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int CreateFromInputStream(IntPtr thisPtr, IntPtr stream, IntPtr* result)
+        {
+            *result = ((NativeObject)NativeObject.Record(thisPtr, "CreateFromInputStream", stream)).GetRef(NativeObject.IID<IHttpStreamContent>());
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int CreateFromMediaTypeWithQuality(IntPtr thisPtr, IntPtr mediaType, double quality, IntPtr* result)
+        {
+            var native = (NativeObject)NativeObject.Record(thisPtr, "CreateFromMediaTypeWithQuality", MarshalString.FromAbi(mediaType), quality);
+            *result = native.GetRef(NativeObject.IID<IHttpMediaTypeWithQualityHeaderValue>());
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int TryComputeLength(IntPtr thisPtr, ulong* length, byte* result)
+        {
+            NativeObject.Record(thisPtr, "TryComputeLength");
+            *length = 1024;
+            *result = 1;
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int BindServiceNameAsync(IntPtr thisPtr, IntPtr name, SocketProtectionLevel level, IntPtr* result)
+        {
+            *result = ((NativeObject)NativeObject.Record(thisPtr, "BindServiceNameAsync", MarshalString.FromAbi(name), level)).GetRef(NativeObject.IID<IAsyncAction>());
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int EnableTransferOwnership(IntPtr thisPtr, Guid taskId, SocketActivityConnectedStandbyAction action)
+        {
+            NativeObject.Record(thisPtr, "EnableTransferOwnership", taskId, action);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int TransferOwnershipWithContext(IntPtr thisPtr, IntPtr socketId, IntPtr context, ABI.System.TimeSpan keepAlive)
+        {
+            NativeObject.Record(thisPtr, "TransferOwnership", MarshalString.FromAbi(socketId), context, ABI.System.TimeSpan.FromAbi(keepAlive));
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int CreateSocketActivityContext(IntPtr thisPtr, IntPtr data, IntPtr* result)
+        {
+            *result = ((NativeObject)NativeObject.Record(thisPtr, "Create", data)).GetRef(NativeObject.IID<ISocketActivityContext>());
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int CreateVpnAppId(IntPtr thisPtr, VpnAppIdType type, IntPtr value, IntPtr* result)
+        {
+            *result = ((NativeObject)NativeObject.Record(thisPtr, "Create", type, MarshalString.FromAbi(value))).GetRef(NativeObject.IID<IVpnAppId>());
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int CreateVpnTrafficFilter(IntPtr thisPtr, IntPtr appId, IntPtr* result)
+        {
+            *result = ((NativeObject)NativeObject.Record(thisPtr, "Create", appId)).GetRef(NativeObject.IID<IVpnTrafficFilter>());
+            return 0;
+        }
+
+        private static Dictionary<string, string> MapOf(IntPtr thisPtr) => (Dictionary<string, string>)NativeObject.From(thisPtr).Results["Map"];
+
+        [UnmanagedCallersOnly]
+        private static int MapLookup(IntPtr thisPtr, IntPtr key, IntPtr* value)
+        {
+            *value = MarshalString.FromManaged(MapOf(thisPtr)[MarshalString.FromAbi(key)]);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int MapSize(IntPtr thisPtr, uint* size)
+        {
+            *size = (uint)MapOf(thisPtr).Count;
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int MapHasKey(IntPtr thisPtr, IntPtr key, byte* found)
+        {
+            *found = (byte)(MapOf(thisPtr).ContainsKey(MarshalString.FromAbi(key)) ? 1 : 0);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int MapInsert(IntPtr thisPtr, IntPtr key, IntPtr value, byte* replaced)
+        {
+            var map = MapOf(thisPtr);
+            var name = MarshalString.FromAbi(key);
+            *replaced = (byte)(map.ContainsKey(name) ? 1 : 0);
+            map[name] = MarshalString.FromAbi(value);
+            return 0;
+        }
+
+        /// <summary>IIterable's First: an iterator over the map's pairs (Current 6, HasCurrent 7, MoveNext 8).</summary>
+        [UnmanagedCallersOnly]
+        private static int MapFirst(IntPtr thisPtr, IntPtr* iterator)
+        {
+            var pairs = new List<NativeObject>();
+            foreach (var entry in MapOf(thisPtr))
+            {
+                var pair = new NativeObject().Implement(Guid.Empty, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&PairKey, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&PairValue);
+                pair.Results["Key"] = entry.Key;
+                pair.Results["Value"] = entry.Value;
+                pairs.Add(pair);
+            }
+            var it = new NativeObject().Implement(Guid.Empty, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&IteratorCurrent,
+                (IntPtr)(delegate* unmanaged<IntPtr, byte*, int>)&IteratorHasCurrent, (IntPtr)(delegate* unmanaged<IntPtr, byte*, int>)&IteratorMoveNext);
+            it.Results["Pairs"] = pairs;
+            it.Results["Index"] = 0;
+            *iterator = it.GetRef(Guid.Empty);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int PairKey(IntPtr thisPtr, IntPtr* key)
+        {
+            *key = MarshalString.FromManaged((string)NativeObject.From(thisPtr).Results["Key"]);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int PairValue(IntPtr thisPtr, IntPtr* value)
+        {
+            *value = MarshalString.FromManaged((string)NativeObject.From(thisPtr).Results["Value"]);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int IteratorCurrent(IntPtr thisPtr, IntPtr* pair)
+        {
+            var it = NativeObject.From(thisPtr);
+            *pair = ((List<NativeObject>)it.Results["Pairs"])[(int)it.Results["Index"]].GetRef(Guid.Empty);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int IteratorHasCurrent(IntPtr thisPtr, byte* has)
+        {
+            var it = NativeObject.From(thisPtr);
+            *has = (byte)((int)it.Results["Index"] < ((List<NativeObject>)it.Results["Pairs"]).Count ? 1 : 0);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int IteratorMoveNext(IntPtr thisPtr, byte* has)
+        {
+            var it = NativeObject.From(thisPtr);
+            it.Results["Index"] = (int)it.Results["Index"] + 1;
+            *has = (byte)((int)it.Results["Index"] < ((List<NativeObject>)it.Results["Pairs"]).Count ? 1 : 0);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int DenyBind(IntPtr thisPtr, IntPtr name, SocketProtectionLevel level, IntPtr* result)
+        {
+            NativeObject.Record(thisPtr, "BindServiceNameAsync", MarshalString.FromAbi(name), level);
+            *result = IntPtr.Zero;
+            return ExceptionHelpers.E_ACCESSDENIED;
+        }
+
         private static IntPtr Fn(delegate* unmanaged<IntPtr, IntPtr*, int> f) => (IntPtr)f;
         private static IntPtr Fn(delegate* unmanaged<IntPtr, byte*, int> f) => (IntPtr)f;
 
@@ -364,6 +579,7 @@ namespace Windows.Tests
             TypedEventHandler<IWebSocket, WebSocketClosedEventArgs> handler = (sender, args) => received.Add((sender, args));
 
             NativeObject.InstallUriClass();
+            NativeObject.InstallUriClass();
             var socket = new StreamWebSocket();
             socket.SetRequestHeader("Sec-WebSocket-Protocol", "chat");
             socket.ConnectAsync(new Uri("ws://example.test/chat"));
@@ -451,6 +667,206 @@ namespace Windows.Tests
             Assert.False(prompt.Compulsory);
             Assert.Equal(new[] { "PutString(Token)", "PutBool(1)", "GetString()", "GetFalse()" }, textBox.Calls);
             Assert.True(MarshalInspectable<VpnCustomPromptText>.FromAbi(text.Identity).Emphasized);
+        }
+
+        [Fact]
+        public void UploaderAndDownloadOperationReachTheirNativeTransfers()
+        {
+            var group = new NativeObject().Implement<IBackgroundTransferCompletionGroup>();
+            var credential = new NativeObject();
+            var uploader = new NativeObject().Implement<IBackgroundUploader>()
+                .Implement<IBackgroundTransferBase>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr, int>)&SetRequestHeader, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&PutPointer,
+                    IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&PutString, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, int, int>)&PutInt);
+            var factory = NativeObject.Factory("Windows.Networking.BackgroundTransfer.BackgroundUploader").Implement(GuidGenerator.GetIID(typeof(BackgroundUploader._IBackgroundUploaderFactory)),
+                (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr*, int>)&CreateUploader);
+            factory.Results["CreateWithCompletionGroup"] = uploader;
+            var stream = new NativeObject().Implement<IInputStream>();
+            var download = new NativeObject().Implement<IDownloadOperation>()
+                .Implement<IBackgroundTransferOperation>(IntPtr.Zero, Fn(&GetUri), Fn(&GetString), IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, ulong, IntPtr*, int>)&GetResultStreamAt)
+                .Implement<IBackgroundTransferOperationPriority>(IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, int, int>)&PutInt)
+                .Implement<IDownloadOperation4>((IntPtr)(delegate* unmanaged<IntPtr, int>)&MakeCurrent);
+            download.Results["GetUri"] = "https://files.test/a.bin";
+            download.Results["GetString"] = "GET";
+            download.Results["GetResultStreamAt"] = stream;
+
+            var upload = new BackgroundUploader(MarshalInspectable<BackgroundTransferCompletionGroup>.FromAbi(group.Identity));
+            upload.SetRequestHeader("Authorization", "Bearer t");
+            upload.ServerCredential = MarshalInspectable<PasswordCredential>.FromAbi(credential.Identity);
+            upload.Method = "PUT";
+            upload.CostPolicy = BackgroundTransferCostPolicy.UnrestrictedOnly;
+            var operation = MarshalInspectable<DownloadOperation>.FromAbi(download.Identity);
+            operation.Priority = BackgroundTransferPriority.High;
+            var result = operation.GetResultStreamAt(512ul);
+            operation.MakeCurrentInTransferGroup();
+
+            Assert.Equal(new[] { NativeObject.Call("CreateWithCompletionGroup", group.Identity) }, factory.Calls);
+            Assert.Equal(new[] { "SetRequestHeader(Authorization, Bearer t)", NativeObject.Call("Put", credential.Identity), "PutString(PUT)", "PutInt(1)" }, uploader.Calls);
+            Assert.Equal(new Uri("https://files.test/a.bin"), operation.RequestedUri);
+            Assert.Equal("GET", operation.Method);
+            Assert.Equal(stream[NativeObject.IID<IInputStream>()], ((IWinRTObject)result).NativeObject.ThisPtr);
+            Assert.Equal(new[] { "PutInt(1)", "GetResultStreamAt(512)", "MakeCurrentInTransferGroup()", "GetUri()", "GetString()" }, download.Calls);
+        }
+
+        [Fact]
+        public void HttpRequestStreamContentAndHeaderValuesAreCreatedByTheirFactoriesAndReachTheirContent()
+        {
+            var method = new NativeObject("Windows.Web.Http.HttpMethod").Implement<IHttpMethod>().Implement<IStringable>(Fn(&GetString));
+            method.Results["GetString"] = "PATCH";
+            var methodFactory = NativeObject.Factory("Windows.Web.Http.HttpMethod").Implement(GuidGenerator.GetIID(typeof(HttpMethod._IHttpMethodFactory)),
+                (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr*, int>)&CreateHttpMethod);
+            methodFactory.Results["Create"] = method;
+            var request = new NativeObject().Implement<IHttpRequestMessage>().Implement<IDisposable>((IntPtr)(delegate* unmanaged<IntPtr, int>)&Close);
+            var requestFactory = NativeObject.Factory("Windows.Web.Http.HttpRequestMessage").Implement(GuidGenerator.GetIID(typeof(HttpRequestMessage._IHttpRequestMessageFactory)),
+                (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr*, int>)&CreateHttpRequestMessage);
+            requestFactory.Results["Create"] = request;
+            var content = new NativeObject().Implement<IHttpStreamContent>()
+                .Implement<IHttpContent>(IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, ulong*, byte*, int>)&TryComputeLength)
+                .Implement<IDisposable>((IntPtr)(delegate* unmanaged<IntPtr, int>)&Close);
+            var contentFactory = NativeObject.Factory("Windows.Web.Http.HttpStreamContent").Implement(GuidGenerator.GetIID(typeof(HttpStreamContent._IHttpStreamContentFactory)),
+                (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr*, int>)&CreateFromInputStream);
+            contentFactory.Results["CreateFromInputStream"] = content;
+            var accept = new NativeObject().Implement<IHttpMediaTypeWithQualityHeaderValue>();
+            var acceptFactory = NativeObject.Factory("Windows.Web.Http.Headers.HttpMediaTypeWithQualityHeaderValue").Implement(GuidGenerator.GetIID(typeof(HttpMediaTypeWithQualityHeaderValue._IHttpMediaTypeWithQualityHeaderValueFactory)),
+                IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, double, IntPtr*, int>)&CreateFromMediaTypeWithQuality);
+            acceptFactory.Results["CreateFromMediaTypeWithQuality"] = accept;
+            var body = new NativeObject().Implement<IInputStream>();
+
+            NativeObject.InstallUriClass();
+            var patch = new HttpMethod("PATCH");
+            var message = new HttpRequestMessage(patch, new Uri("https://api.test/items/7"));
+            message.Dispose();
+            var streamContent = new HttpStreamContent(MarshalInterface<IInputStream>.FromAbi(body.Identity));
+            var computed = streamContent.TryComputeLength(out var length);
+            streamContent.Dispose();
+            new HttpMediaTypeWithQualityHeaderValue("text/html", 0.5);
+
+            Assert.Equal(new[] { "Create(PATCH)" }, methodFactory.Calls);
+            Assert.Equal("PATCH", patch.ToString());
+            Assert.Equal(new[] { NativeObject.Call("Create", method.Identity, "https://api.test/items/7") }, requestFactory.Calls);
+            Assert.Equal(new[] { "Close()" }, request.Calls);
+            Assert.Equal(new[] { NativeObject.Call("CreateFromInputStream", body[NativeObject.IID<IInputStream>()]) }, contentFactory.Calls);
+            Assert.True(computed);
+            Assert.Equal(1024ul, length);
+            Assert.Equal(new[] { "TryComputeLength()", "Close()" }, content.Calls);
+            Assert.Equal(new[] { "CreateFromMediaTypeWithQuality(text/html, 0.5)" }, acceptFactory.Calls);
+        }
+
+        [Fact]
+        public void StreamSocketListenerAndWebSocketDetailsReachTheirNativeSockets()
+        {
+            var listener = new NativeObject().Implement<IStreamSocketListener>()
+                .Implement<IStreamSocketListener2>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr, SocketProtectionLevel, IntPtr*, int>)&BindServiceNameAsync);
+            listener.Results["BindServiceNameAsync"] = new NativeObject().Implement<IAsyncAction>();
+            NativeObject.Factory("Windows.Networking.Sockets.StreamSocketListener").Results["ActivateInstance"] = listener;
+            var socket = new NativeObject().Implement<IStreamSocket>()
+                .Implement<IStreamSocket3>(IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, Guid, SocketActivityConnectedStandbyAction, int>)&EnableTransferOwnership,
+                    IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr, ABI.System.TimeSpan, int>)&TransferOwnershipWithContext);
+            NativeObject.Factory("Windows.Networking.Sockets.StreamSocket").Results["ActivateInstance"] = socket;
+            var context = new NativeObject().Implement<ISocketActivityContext>();
+            var contextFactory = NativeObject.Factory("Windows.Networking.Sockets.SocketActivityContext").Implement(GuidGenerator.GetIID(typeof(SocketActivityContext._ISocketActivityContextFactory)),
+                (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr*, int>)&CreateSocketActivityContext);
+            contextFactory.Results["Create"] = context;
+            var data = new NativeObject().Implement<IBuffer>();
+            var information = new NativeObject().Implement<IWebSocketInformation>(IntPtr.Zero, IntPtr.Zero, Fn(&GetString))
+                .Implement<IWebSocketInformation2>(IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&GetInt);
+            information.Results["GetString"] = "chat";
+            information.Results["GetInt"] = (int)SocketSslErrorSeverity.Ignorable;
+            var task = new Guid("6c1d9d8e-3f41-4c0e-9d57-1f1f6a0c2b3a");
+
+            new StreamSocketListener().BindServiceNameAsync("8443", SocketProtectionLevel.Tls12);
+            var stream = new StreamSocket();
+            stream.EnableTransferOwnership(task, SocketActivityConnectedStandbyAction.Wake);
+            stream.TransferOwnership("socket-1", new SocketActivityContext(MarshalInterface<IBuffer>.FromAbi(data.Identity)), TimeSpan.FromMinutes(5));
+            var details = MarshalInspectable<MessageWebSocketInformation>.FromAbi(information.Identity);
+
+            Assert.Equal(new[] { "BindServiceNameAsync(8443, Tls12)" }, listener.Calls);
+            Assert.Equal(new[] { NativeObject.Call("EnableTransferOwnership", task, SocketActivityConnectedStandbyAction.Wake), NativeObject.Call("TransferOwnership", "socket-1", context.Identity, TimeSpan.FromMinutes(5)) }, socket.Calls);
+            Assert.Equal(new[] { NativeObject.Call("Create", data[NativeObject.IID<IBuffer>()]) }, contextFactory.Calls);
+            Assert.Equal("chat", details.Protocol);
+            Assert.Equal(SocketSslErrorSeverity.Ignorable, details.ServerCertificateErrorSeverity);
+        }
+
+        [Fact]
+        public void VpnAppIdTrafficFilterPlugInProfileAndChannelReachTheirNativeObjects()
+        {
+            var appId = new NativeObject("Windows.Networking.Vpn.VpnAppId").Implement<IVpnAppId>();
+            var appIdFactory = NativeObject.Factory("Windows.Networking.Vpn.VpnAppId").Implement(GuidGenerator.GetIID(typeof(VpnAppId._IVpnAppIdFactory)),
+                (IntPtr)(delegate* unmanaged<IntPtr, VpnAppIdType, IntPtr, IntPtr*, int>)&CreateVpnAppId);
+            appIdFactory.Results["Create"] = appId;
+            var filter = new NativeObject().Implement<IVpnTrafficFilter>();
+            var filterFactory = NativeObject.Factory("Windows.Networking.Vpn.VpnTrafficFilter").Implement(GuidGenerator.GetIID(typeof(VpnTrafficFilter._IVpnTrafficFilterFactory)),
+                (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr*, int>)&CreateVpnTrafficFilter);
+            filterFactory.Results["Create"] = filter;
+            var profile = new NativeObject().Implement<IVpnPlugInProfile>()
+                .Implement<IVpnProfile>(IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&PutString, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, Fn(&GetTrue))
+                .Implement<IVpnPlugInProfile2>(IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&GetInt);
+            profile.Results["GetInt"] = (int)VpnManagementConnectionStatus.Connecting;
+            NativeObject.Factory("Windows.Networking.Vpn.VpnPlugInProfile").Results["ActivateInstance"] = profile;
+            var channel = new NativeObject().Implement<IVpnChannel>()
+                .Implement<IVpnChannel2>(IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&PutString);
+
+            var id = new VpnAppId(VpnAppIdType.PackageFamilyName, "contoso.vpn_8wekyb3d8bbwe");
+            new VpnTrafficFilter(id);
+            var plugIn = new VpnPlugInProfile { ProfileName = "Office" };
+            MarshalInspectable<VpnChannel>.FromAbi(channel.Identity).TerminateConnection("bye");
+
+            Assert.Equal(new[] { NativeObject.Call("Create", VpnAppIdType.PackageFamilyName, "contoso.vpn_8wekyb3d8bbwe") }, appIdFactory.Calls);
+            Assert.Equal(new[] { NativeObject.Call("Create", appId.Identity) }, filterFactory.Calls);
+            Assert.True(plugIn.AlwaysOn);
+            Assert.Equal(VpnManagementConnectionStatus.Connecting, plugIn.ConnectionStatus);
+            Assert.Equal(new[] { "PutString(Office)", "GetTrue()", "GetInt()" }, profile.Calls);
+            Assert.Equal(new[] { "PutString(bye)" }, channel.Calls);
+        }
+
+        [Fact]
+        public void HeaderMapsAreReadAndWrittenThroughTheNativeMaps()
+        {
+            IntPtr lookup = (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr*, int>)&MapLookup, size = (IntPtr)(delegate* unmanaged<IntPtr, uint*, int>)&MapSize,
+                hasKey = (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, byte*, int>)&MapHasKey, first = Fn(&MapFirst);
+            var view = new NativeObject().Implement<IReadOnlyDictionary<string, string>>(lookup, size, hasKey).Implement<IEnumerable<KeyValuePair<string, string>>>(first);
+            view.Results["Map"] = new Dictionary<string, string> { ["X-Channel"] = "7" };
+            var notification = new NativeObject().Implement<IRawNotification>().Implement<IRawNotification2>(Fn(&GetObject));
+            notification.Results["GetObject"] = view;
+            var map = new NativeObject().Implement<IHttpContentHeaderCollection>()
+                .Implement<IDictionary<string, string>>(lookup, size, hasKey, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr, byte*, int>)&MapInsert)
+                .Implement<IEnumerable<KeyValuePair<string, string>>>(first);
+            var entries = new Dictionary<string, string> { ["Content-Length"] = "12" };
+            map.Results["Map"] = entries;
+
+            var headers = MarshalInspectable<RawNotification>.FromAbi(notification.Identity).Headers;
+            var content = MarshalInspectable<HttpContentHeaderCollection>.FromAbi(map.Identity);
+            content["Content-Type"] = "text/plain";
+
+            Assert.Equal("7", headers["X-Channel"]);
+            Assert.False(headers.ContainsKey("X-Other"));
+            Assert.Equal(new[] { new KeyValuePair<string, string>("X-Channel", "7") }, new List<KeyValuePair<string, string>>(headers));
+            Assert.Equal("text/plain", entries["Content-Type"]);
+            Assert.Equal(2, content.Count);
+            Assert.True(content.TryGetValue("Content-Length", out var length) && length == "12");
+            Assert.Throws<KeyNotFoundException>(() => content["Missing"]);
+            Assert.Throws<ArgumentException>(() => content.Add("Content-Length", "13"));
+            Assert.Equal(new[] { "Content-Length", "Content-Type" }, content.Keys);
+        }
+
+        [Fact]
+        public void NativeFailuresSurfaceAsExceptionsAndHandlerFailuresGoBackAsHResults()
+        {
+            var listener = new NativeObject().Implement<IStreamSocketListener>()
+                .Implement<IStreamSocketListener2>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr, SocketProtectionLevel, IntPtr*, int>)&DenyBind);
+            NativeObject.Factory("Windows.Networking.Sockets.StreamSocketListener").Results["ActivateInstance"] = listener;
+            var native = new NativeObject("Windows.Networking.Sockets.StreamWebSocket").Implement<IStreamWebSocket>()
+                .Implement<IWebSocket>(IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, EventRegistrationToken*, int>)&AddHandler);
+            NativeObject.Factory("Windows.Networking.Sockets.StreamWebSocket").Results["ActivateInstance"] = native;
+            var closedArgs = new NativeObject("Windows.Networking.Sockets.WebSocketClosedEventArgs").Implement<IWebSocketClosedEventArgs>();
+
+            Assert.Throws<UnauthorizedAccessException>(() => new StreamSocketListener().BindServiceNameAsync("80", SocketProtectionLevel.PlainSocket));
+            new StreamWebSocket().Closed += (sender, args) => throw new InvalidOperationException("handler failed");
+            var handler = (IntPtr)native.Results["Handler"];
+            int hr = ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, int>)(*(IntPtr**)handler)[3])(handler, native[NativeObject.IID<IWebSocket>()], closedArgs.Identity);
+            Marshal.Release(handler);
+
+            Assert.Equal(new[] { "BindServiceNameAsync(80, PlainSocket)" }, listener.Calls);
+            Assert.Equal(new InvalidOperationException().HResult, hr);
         }
     }
 }
