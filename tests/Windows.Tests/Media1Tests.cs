@@ -8,6 +8,7 @@ using Windows.Media.DialProtocol;
 using Windows.Media.Import;
 using Windows.Media.MediaProperties;
 using Windows.Media.Playback;
+using Windows.Media.Protection;
 using Windows.Storage.Streams;
 using WinRT;
 using Xunit;
@@ -356,6 +357,114 @@ namespace Windows.Tests
             Assert.Equal(TimeSpan.FromMinutes(3), limit);
             Assert.Equal(new[] { "get_DurationLimit()", "put(0)" }, item.Calls);
             Assert.Equal(new[] { "put(4)", "put(null)" }, list.Calls);
+        }
+
+        [UnmanagedCallersOnly]
+        private static int CreatePMPServer(IntPtr thisPtr, IntPtr properties, IntPtr* result)
+        {
+            *result = ((NativeObject)NativeObject.Record(thisPtr, "CreatePMPServer", properties)).GetRef(NativeObject.IID<IMediaProtectionPMPServer>());
+            return 0;
+        }
+
+        [Fact]
+        public void ProtectionObjectsAreActivatedAndServiceRequestsReachTheirNativeObjects()
+        {
+            var manager = new NativeObject("Windows.Media.Protection.MediaProtectionManager").Implement<IMediaProtectionManager>();
+            NativeObject.Factory("Windows.Media.Protection.MediaProtectionManager").Results["ActivateInstance"] = manager;
+            var session = new NativeObject("Windows.Media.Protection.HdcpSession").Implement<IHdcpSession>()
+                .Implement<IDisposable>((IntPtr)(delegate* unmanaged<IntPtr, int>)&Close);
+            NativeObject.Factory("Windows.Media.Protection.HdcpSession").Results["ActivateInstance"] = session;
+            var servers = NativeObject.Factory("Windows.Media.Protection.MediaProtectionPMPServer").Implement(GuidGenerator.GetIID(typeof(MediaProtectionPMPServer._IMediaProtectionPMPServerFactory)),
+                (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr*, int>)&CreatePMPServer);
+            servers.Results["CreatePMPServer"] = new NativeObject("Windows.Media.Protection.MediaProtectionPMPServer").Implement<IMediaProtectionPMPServer>();
+            var item = new NativeObject("Windows.Media.Playback.MediaPlaybackItem").Implement<IMediaPlaybackItem>();
+            var request = new NativeObject("Windows.Media.Protection.ServiceRequestedEventArgs").Implement<IServiceRequestedEventArgs>()
+                .Implement<IServiceRequestedEventArgs2>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetObject);
+            request.Results["GetObject"] = (item, NativeObject.IID<IMediaPlaybackItem>());
+
+            var protection = new MediaProtectionManager();
+            var hdcp = new HdcpSession();
+            hdcp.Dispose();
+            new MediaProtectionPMPServer((Windows.Foundation.Collections.IPropertySet)null);
+            var requested = MarshalInspectable<ServiceRequestedEventArgs>.FromAbi(request.Identity).MediaPlaybackItem;
+
+            Assert.Equal(manager[NativeObject.IID<IMediaProtectionManager>()], ((IWinRTObject)protection).NativeObject.ThisPtr);
+            Assert.Equal(new[] { "Close()" }, session.Calls);
+            Assert.Equal("CreatePMPServer(0x0)", servers.Calls[^1]);
+            Assert.Same(MarshalInspectable<MediaPlaybackItem>.FromAbi(item.Identity), requested);
+        }
+
+        private sealed class ManagedProtection : IHdcpSession, IMediaProtectionManager, IProtectionCapabilities, IMediaProtectionServiceCompletion, IRevocationAndRenewalItem
+        {
+            public string Asked;
+            public bool? Completed;
+            public bool IsEffectiveProtectionAtLeast(HdcpProtection protection) => protection != HdcpProtection.OnWithTypeEnforcement;
+            public event TypedEventHandler<HdcpSession, object> ProtectionChanged { add { } remove { } }
+            public event ServiceRequestedEventHandler ServiceRequested { add { } remove => throw new InvalidOperationException(); }
+            public event RebootNeededEventHandler RebootNeeded { add { } remove { } }
+            public event ComponentLoadFailedEventHandler ComponentLoadFailed { add { } remove { } }
+            public ProtectionCapabilityResult IsTypeSupported(string type, string keySystem)
+            {
+                Asked = type + " / " + keySystem;
+                return ProtectionCapabilityResult.Probably;
+            }
+            public void Complete(bool success) => Completed = success;
+            public RevocationAndRenewalReasons Reasons => RevocationAndRenewalReasons.ComponentRevoked | RevocationAndRenewalReasons.AppComponent;
+        }
+
+        [Fact]
+        public void NativeCallersReachManagedProtectionObjectsAndHandlersThroughTheProjectVtables()
+        {
+            var managed = new ManagedProtection();
+            var hdcp = QueryCcw<IHdcpSession>(managed);
+            var manager = QueryCcw<IMediaProtectionManager>(managed);
+            var capabilities = QueryCcw<IProtectionCapabilities>(managed);
+            var completion = QueryCcw<IMediaProtectionServiceCompletion>(managed);
+            var item = QueryCcw<IRevocationAndRenewalItem>(managed);
+            byte on, enforced;
+            var result = ProtectionCapabilityResult.NotSupported;
+            var reasons = default(RevocationAndRenewalReasons);
+            var type = MarshalString.FromManaged("video/mp4");
+            var keySystem = MarshalString.FromManaged("com.microsoft.playready");
+
+            ((delegate* unmanaged[Stdcall]<IntPtr, HdcpProtection, byte*, int>)Slot(hdcp, 6))(hdcp, HdcpProtection.On, &on);
+            ((delegate* unmanaged[Stdcall]<IntPtr, HdcpProtection, byte*, int>)Slot(hdcp, 6))(hdcp, HdcpProtection.OnWithTypeEnforcement, &enforced);
+            int removeHr = ((delegate* unmanaged[Stdcall]<IntPtr, EventRegistrationToken, int>)Slot(manager, 7))(manager, new EventRegistrationToken { Value = 9 });
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, ProtectionCapabilityResult*, int>)Slot(capabilities, 6))(capabilities, type, keySystem, &result);
+            ((delegate* unmanaged[Stdcall]<IntPtr, byte, int>)Slot(completion, 6))(completion, 2);
+            ((delegate* unmanaged[Stdcall]<IntPtr, RevocationAndRenewalReasons*, int>)Slot(item, 6))(item, &reasons);
+
+            Assert.Equal((1, 0), (on, enforced));
+            Assert.Equal(0, removeHr);
+            Assert.Equal((ProtectionCapabilityResult.Probably, "video/mp4 / com.microsoft.playready"), (result, managed.Asked));
+            Assert.True(managed.Completed);
+            Assert.Equal(RevocationAndRenewalReasons.ComponentRevoked | RevocationAndRenewalReasons.AppComponent, reasons);
+            MarshalString.DisposeAbi(type);
+            MarshalString.DisposeAbi(keySystem);
+            foreach (var ptr in new[] { hdcp, manager, capabilities, completion, item })
+            {
+                Marshal.Release(ptr);
+            }
+        }
+
+        [Fact]
+        public void ServiceRequestedHandlersRunWhenNativeCodeInvokesThemAndTheirFailuresComeBackAsHResults()
+        {
+            var manager = new NativeObject("Windows.Media.Protection.MediaProtectionManager").Implement<IMediaProtectionManager>();
+            var args = new NativeObject("Windows.Media.Protection.ServiceRequestedEventArgs").Implement<IServiceRequestedEventArgs>();
+            (MediaProtectionManager sender, ServiceRequestedEventArgs e) received = default;
+            ServiceRequestedEventHandler handler = (sender, e) => received = (sender, e);
+            RebootNeededEventHandler failing = sender => throw new UnauthorizedAccessException();
+            using var handlerRef = MarshalDelegate.CreateMarshaler(handler, GuidGenerator.GetIID(typeof(ABI.Windows.Media.Protection.ServiceRequestedEventHandler)), false);
+            using var failingRef = MarshalDelegate.CreateMarshaler(failing, GuidGenerator.GetIID(typeof(ABI.Windows.Media.Protection.RebootNeededEventHandler)), false);
+
+            int hr = ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, int>)Slot(handlerRef.ThisPtr, 3))(handlerRef.ThisPtr, manager.Identity, args.Identity);
+            int failedHr = ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)Slot(failingRef.ThisPtr, 3))(failingRef.ThisPtr, manager.Identity);
+
+            Assert.Equal(0, hr);
+            Assert.Equal(manager[NativeObject.IID<IMediaProtectionManager>()], ((IWinRTObject)received.sender).NativeObject.ThisPtr);
+            Assert.Equal(args[NativeObject.IID<IServiceRequestedEventArgs>()], ((IWinRTObject)received.e).NativeObject.ThisPtr);
+            Assert.Equal(unchecked((int)0x80070005), failedHr);
         }
     }
 }

@@ -17,6 +17,45 @@ namespace Windows.Media.Protection
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class MediaProtectionPMPServer : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>IMediaProtectionPMPServerFactory: CreatePMPServer slot 6.</summary>
+        internal sealed class _IMediaProtectionPMPServerFactory
+        {
+            private static _IMediaProtectionPMPServerFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IMediaProtectionPMPServerFactory Instance => _instance ??= new _IMediaProtectionPMPServerFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<MediaProtectionPMPServer>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IMediaProtectionPMPServerFactory)));
+
+            public unsafe global::System.IntPtr CreatePMPServer(global::Windows.Foundation.Collections.IPropertySet pProperties)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __pProperties = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __pProperties = global::WinRT.MarshalInterface<global::Windows.Foundation.Collections.IPropertySet>.FromManaged(pProperties);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __pProperties, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInterface<global::Windows.Foundation.Collections.IPropertySet>.DisposeAbi(__pProperties);
+                }
+            }
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native MediaProtectionPMPServer.</summary>
+        internal MediaProtectionPMPServer(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Protection.IMediaProtectionPMPServer))));
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Uses _inner when present and NativeObject otherwise, so the pointer is the same however
         /// the wrapper was made.

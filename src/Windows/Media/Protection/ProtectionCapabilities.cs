@@ -17,6 +17,17 @@ namespace Windows.Media.Protection
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10586.0")]
     public sealed partial class ProtectionCapabilities : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native ProtectionCapabilities.</summary>
+        internal ProtectionCapabilities(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Protection.IProtectionCapabilities))));
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Resolves the pointer from _inner, or from NativeObject when _inner is null.
         /// </summary>

@@ -18,6 +18,7 @@ namespace ABI.Windows.Media.Protection
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct ComponentLoadFailedEventArgs
     {
+        public static global::Windows.Media.Protection.ComponentLoadFailedEventArgs FromAbi(IntPtr thisPtr) => global::Windows.Media.Protection.ComponentLoadFailedEventArgs.FromAbi(thisPtr);
         public static unsafe nint GetAbi(WinRT.IObjectReference value) { return value is null ? default : WinRT.MarshalInterfaceHelper<object>.GetAbi(value); }
         public static unsafe void DisposeMarshaler(WinRT.IObjectReference value) { WinRT.MarshalInspectable<object>.DisposeMarshaler(value); }
         public static unsafe void DisposeAbi(nint abi) { WinRT.MarshalInspectable<object>.DisposeAbi(abi); }
@@ -34,6 +35,18 @@ namespace ABI.Windows.Media.Protection
         /// </summary>
         private static readonly global::WinRT.Interop.IDelegateVftbl AbiToProjectionVftable;
         public static readonly global::System.IntPtr AbiToProjectionVftablePtr;
+
+        /// <summary>The delegate's vtable: IUnknown's three slots, then Invoke.</summary>
+        static unsafe ComponentLoadFailedEventHandler()
+        {
+            AbiToProjectionVftable = new global::WinRT.Interop.IDelegateVftbl
+            {
+                IUnknownVftbl = global::WinRT.Interop.IUnknownVftbl.AbiToProjectionVftbl,
+                Invoke = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, int>)&Do_Abi_Invoke
+            };
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ComponentLoadFailedEventHandler), sizeof(global::WinRT.Interop.IDelegateVftbl));
+            global::System.Runtime.CompilerServices.Unsafe.Write((void*)AbiToProjectionVftablePtr, AbiToProjectionVftable);
+        }
 
         /// <summary>
         /// Turns a native handler pointer into a managed delegate. When ObjectReference.FromAbi
@@ -91,12 +104,45 @@ namespace ABI.Windows.Media.Protection
     [global::System.Runtime.InteropServices.Guid("718845E9-64D7-426D-809B-1BE461941A2A")]
     internal partial interface IHdcpSession : global::Windows.Media.Protection.IHdcpSession, global::System.IDisposable
     {
+        /// <summary>IsEffectiveProtectionAtLeast at slot 6.</summary>
+        unsafe bool global::Windows.Media.Protection.IHdcpSession.IsEffectiveProtectionAtLeast(global::Windows.Media.Protection.HdcpProtection protection)
+        {
+            var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Media.Protection.IHdcpSession).TypeHandle).ThisPtr;
+            byte __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Media.Protection.HdcpProtection, byte*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, protection, &__retval));
+            return __retval != 0;
+        }
+
         /// <summary>
         /// This is a writable static shared by every object seen through this interface. The
         /// interface is marked for dynamic interface casting, so its members serve objects that
         /// resolve IHdcpSession at run time.
         /// </summary>
         public static nint AbiToProjectionVftablePtr;
+
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IHdcpSession's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe IHdcpSession()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IHdcpSession), sizeof(global::System.IntPtr) * (6 + 5));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (global::System.IntPtr*)AbiToProjectionVftablePtr;
+            slots[6 + 0] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Media.Protection.HdcpProtection, byte*, int>)&Do_Abi_IsEffectiveProtectionAtLeast_0;
+            slots[6 + 4] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WinRT.EventRegistrationToken, int>)&Do_Abi_remove_ProtectionChanged_4;
+        }
+
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::Windows.Media.Protection.IHdcpSession, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::Windows.Media.Protection.HdcpSession, object>>> _ProtectionChanged_TokenTables = new();
+
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WinRT.IWinRTObject, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::Windows.Media.Protection.HdcpSession, object>>> _ProtectionChanged = new();
+
+        event global::Windows.Foundation.TypedEventHandler<global::Windows.Media.Protection.HdcpSession, object> global::Windows.Media.Protection.IHdcpSession.ProtectionChanged
+        {
+            add => _ProtectionChanged.GetValue((global::WinRT.IWinRTObject)this, (_) => new global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::Windows.Media.Protection.HdcpSession, object>>(_)).Subscribe(value);
+            remove => _ProtectionChanged.GetValue((global::WinRT.IWinRTObject)this, (_) => new global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::Windows.Media.Protection.HdcpSession, object>>(_)).Unsubscribe(value);
+        }
 
         /// <summary>
         /// Native entry for IsEffectiveProtectionAtLeast. The protection level arrives as the enum
@@ -172,6 +218,51 @@ namespace ABI.Windows.Media.Protection
         public static nint AbiToProjectionVftablePtr;
 
         /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IMediaProtectionManager's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe IMediaProtectionManager()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IMediaProtectionManager), sizeof(global::System.IntPtr) * (6 + 7));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (global::System.IntPtr*)AbiToProjectionVftablePtr;
+            slots[6 + 1] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WinRT.EventRegistrationToken, int>)&Do_Abi_remove_ServiceRequested_1;
+            slots[6 + 3] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WinRT.EventRegistrationToken, int>)&Do_Abi_remove_RebootNeeded_3;
+            slots[6 + 5] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WinRT.EventRegistrationToken, int>)&Do_Abi_remove_ComponentLoadFailed_5;
+        }
+
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::Windows.Media.Protection.IMediaProtectionManager, global::WinRT.EventRegistrationTokenTable<global::Windows.Media.Protection.ServiceRequestedEventHandler>> _ServiceRequested_TokenTables = new();
+
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WinRT.IWinRTObject, global::WinRT.EventSource<global::Windows.Media.Protection.ServiceRequestedEventHandler>> _ServiceRequested = new();
+
+        event global::Windows.Media.Protection.ServiceRequestedEventHandler global::Windows.Media.Protection.IMediaProtectionManager.ServiceRequested
+        {
+            add => _ServiceRequested.GetValue((global::WinRT.IWinRTObject)this, (_) => new global::WinRT.EventSource<global::Windows.Media.Protection.ServiceRequestedEventHandler>(_)).Subscribe(value);
+            remove => _ServiceRequested.GetValue((global::WinRT.IWinRTObject)this, (_) => new global::WinRT.EventSource<global::Windows.Media.Protection.ServiceRequestedEventHandler>(_)).Unsubscribe(value);
+        }
+
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::Windows.Media.Protection.IMediaProtectionManager, global::WinRT.EventRegistrationTokenTable<global::Windows.Media.Protection.RebootNeededEventHandler>> _RebootNeeded_TokenTables = new();
+
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WinRT.IWinRTObject, global::WinRT.EventSource<global::Windows.Media.Protection.RebootNeededEventHandler>> _RebootNeeded = new();
+
+        event global::Windows.Media.Protection.RebootNeededEventHandler global::Windows.Media.Protection.IMediaProtectionManager.RebootNeeded
+        {
+            add => _RebootNeeded.GetValue((global::WinRT.IWinRTObject)this, (_) => new global::WinRT.EventSource<global::Windows.Media.Protection.RebootNeededEventHandler>(_)).Subscribe(value);
+            remove => _RebootNeeded.GetValue((global::WinRT.IWinRTObject)this, (_) => new global::WinRT.EventSource<global::Windows.Media.Protection.RebootNeededEventHandler>(_)).Unsubscribe(value);
+        }
+
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::Windows.Media.Protection.IMediaProtectionManager, global::WinRT.EventRegistrationTokenTable<global::Windows.Media.Protection.ComponentLoadFailedEventHandler>> _ComponentLoadFailed_TokenTables = new();
+
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WinRT.IWinRTObject, global::WinRT.EventSource<global::Windows.Media.Protection.ComponentLoadFailedEventHandler>> _ComponentLoadFailed = new();
+
+        event global::Windows.Media.Protection.ComponentLoadFailedEventHandler global::Windows.Media.Protection.IMediaProtectionManager.ComponentLoadFailed
+        {
+            add => _ComponentLoadFailed.GetValue((global::WinRT.IWinRTObject)this, (_) => new global::WinRT.EventSource<global::Windows.Media.Protection.ComponentLoadFailedEventHandler>(_)).Subscribe(value);
+            remove => _ComponentLoadFailed.GetValue((global::WinRT.IWinRTObject)this, (_) => new global::WinRT.EventSource<global::Windows.Media.Protection.ComponentLoadFailedEventHandler>(_)).Unsubscribe(value);
+        }
+
+        /// <summary>
         /// The three removal entries below differ only in event name and token table. Each follows
         /// the same lookup chain as ProtectionChanged removal.
         /// </summary>
@@ -243,6 +334,7 @@ namespace ABI.Windows.Media.Protection
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct MediaProtectionManager
     {
+        public static global::Windows.Media.Protection.MediaProtectionManager FromAbi(IntPtr thisPtr) => global::Windows.Media.Protection.MediaProtectionManager.FromAbi(thisPtr);
         public static unsafe nint GetAbi(WinRT.IObjectReference value) { return value is null ? default : WinRT.MarshalInterfaceHelper<object>.GetAbi(value); }
         public static unsafe void DisposeMarshaler(WinRT.IObjectReference value) { WinRT.MarshalInspectable<object>.DisposeMarshaler(value); }
         public static unsafe void DisposeAbi(nint abi) { WinRT.MarshalInspectable<object>.DisposeAbi(abi); }
@@ -265,10 +357,30 @@ namespace ABI.Windows.Media.Protection
     [global::System.Runtime.InteropServices.Guid("8B5CCA18-CFD5-44EE-A2ED-DF76010C14B5")]
     internal interface IMediaProtectionServiceCompletion : global::Windows.Media.Protection.IMediaProtectionServiceCompletion
     {
+        /// <summary>Complete at slot 6.</summary>
+        unsafe void global::Windows.Media.Protection.IMediaProtectionServiceCompletion.Complete(bool success)
+        {
+            var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Media.Protection.IMediaProtectionServiceCompletion).TypeHandle).ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, (byte)(success ? 1 : 0)));
+        }
+
         /// <summary>
         /// Writable static shared by every completion object reached through this interface.
         /// </summary>
         public static nint AbiToProjectionVftablePtr;
+
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IMediaProtectionServiceCompletion's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe IMediaProtectionServiceCompletion()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IMediaProtectionServiceCompletion), sizeof(global::System.IntPtr) * (6 + 1));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (global::System.IntPtr*)AbiToProjectionVftablePtr;
+            slots[6 + 0] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, int>)&Do_Abi_Complete_0;
+        }
 
         /// <summary>
         /// Lets native code finish a service request. success arrives as a byte and any non-zero
@@ -309,7 +421,41 @@ namespace ABI.Windows.Media.Protection
     [global::System.Runtime.InteropServices.Guid("C7AC5D7E-7480-4D29-A464-7BCD913DD8E4")]
     internal interface IProtectionCapabilities : global::Windows.Media.Protection.IProtectionCapabilities
     {
+        /// <summary>IsTypeSupported at slot 6.</summary>
+        unsafe global::Windows.Media.Protection.ProtectionCapabilityResult global::Windows.Media.Protection.IProtectionCapabilities.IsTypeSupported(string type, string keySystem)
+        {
+            var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Media.Protection.IProtectionCapabilities).TypeHandle).ThisPtr;
+            global::System.IntPtr __type = default;
+            global::System.IntPtr __keySystem = default;
+            global::Windows.Media.Protection.ProtectionCapabilityResult __retval = default;
+            try
+            {
+                __type = global::WinRT.MarshalString.FromManaged(type);
+                __keySystem = global::WinRT.MarshalString.FromManaged(keySystem);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::Windows.Media.Protection.ProtectionCapabilityResult*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __type, __keySystem, &__retval));
+                return __retval;
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__type);
+                global::WinRT.MarshalString.DisposeAbi(__keySystem);
+            }
+        }
+
         public static nint AbiToProjectionVftablePtr;
+
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IProtectionCapabilities's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe IProtectionCapabilities()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IProtectionCapabilities), sizeof(global::System.IntPtr) * (6 + 1));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (global::System.IntPtr*)AbiToProjectionVftablePtr;
+            slots[6 + 0] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::Windows.Media.Protection.ProtectionCapabilityResult*, int>)&Do_Abi_IsTypeSupported_0;
+        }
 
         /// <summary>
         /// Native entry for asking whether a content type is supported for a key system. Both
@@ -362,6 +508,18 @@ namespace ABI.Windows.Media.Protection
         private static readonly global::WinRT.Interop.IDelegateVftbl AbiToProjectionVftable;
         public static readonly global::System.IntPtr AbiToProjectionVftablePtr;
 
+        /// <summary>The delegate's vtable: IUnknown's three slots, then Invoke.</summary>
+        static unsafe RebootNeededEventHandler()
+        {
+            AbiToProjectionVftable = new global::WinRT.Interop.IDelegateVftbl
+            {
+                IUnknownVftbl = global::WinRT.Interop.IUnknownVftbl.AbiToProjectionVftbl,
+                Invoke = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_Invoke
+            };
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(RebootNeededEventHandler), sizeof(global::WinRT.Interop.IDelegateVftbl));
+            global::System.Runtime.CompilerServices.Unsafe.Write((void*)AbiToProjectionVftablePtr, AbiToProjectionVftable);
+        }
+
         /// <summary>
         /// Same wrapping as ComponentLoadFailedEventHandler.FromAbi: no object reference gives a
         /// null delegate, and otherwise the registration result is cast and returned.
@@ -407,7 +565,32 @@ namespace ABI.Windows.Media.Protection
     [global::System.Runtime.InteropServices.Guid("3099C20C-3CF0-49EA-902D-CAF32D2DDE2C")]
     internal interface IRevocationAndRenewalItem : global::Windows.Media.Protection.IRevocationAndRenewalItem
     {
+        /// <summary>Reasons: slot 6.</summary>
+        unsafe global::Windows.Media.Protection.RevocationAndRenewalReasons global::Windows.Media.Protection.IRevocationAndRenewalItem.Reasons
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Media.Protection.IRevocationAndRenewalItem).TypeHandle).ThisPtr;
+                global::Windows.Media.Protection.RevocationAndRenewalReasons __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Media.Protection.RevocationAndRenewalReasons*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, &__retval));
+                return __retval;
+            }
+        }
+
         public static nint AbiToProjectionVftablePtr;
+
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IRevocationAndRenewalItem's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe IRevocationAndRenewalItem()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IRevocationAndRenewalItem), sizeof(global::System.IntPtr) * (6 + 1));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (global::System.IntPtr*)AbiToProjectionVftablePtr;
+            slots[6 + 0] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Media.Protection.RevocationAndRenewalReasons*, int>)&Do_Abi_get_Reasons_0;
+        }
 
         /// <summary>
         /// Native getter for Reasons. The enum goes back through an int pointer and is cleared
@@ -453,6 +636,7 @@ namespace ABI.Windows.Media.Protection
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct ServiceRequestedEventArgs
     {
+        public static global::Windows.Media.Protection.ServiceRequestedEventArgs FromAbi(IntPtr thisPtr) => global::Windows.Media.Protection.ServiceRequestedEventArgs.FromAbi(thisPtr);
         public static unsafe nint GetAbi(WinRT.IObjectReference value) { return value is null ? default : WinRT.MarshalInterfaceHelper<object>.GetAbi(value); }
         public static unsafe void DisposeMarshaler(WinRT.IObjectReference value) { WinRT.MarshalInspectable<object>.DisposeMarshaler(value); }
         public static unsafe void DisposeAbi(nint abi) { WinRT.MarshalInspectable<object>.DisposeAbi(abi); }
@@ -469,6 +653,18 @@ namespace ABI.Windows.Media.Protection
         /// </summary>
         private static readonly global::WinRT.Interop.IDelegateVftbl AbiToProjectionVftable;
         public static readonly global::System.IntPtr AbiToProjectionVftablePtr;
+
+        /// <summary>The delegate's vtable: IUnknown's three slots, then Invoke.</summary>
+        static unsafe ServiceRequestedEventHandler()
+        {
+            AbiToProjectionVftable = new global::WinRT.Interop.IDelegateVftbl
+            {
+                IUnknownVftbl = global::WinRT.Interop.IUnknownVftbl.AbiToProjectionVftbl,
+                Invoke = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, int>)&Do_Abi_Invoke
+            };
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ServiceRequestedEventHandler), sizeof(global::WinRT.Interop.IDelegateVftbl));
+            global::System.Runtime.CompilerServices.Unsafe.Write((void*)AbiToProjectionVftablePtr, AbiToProjectionVftable);
+        }
 
         /// <summary>
         /// Same wrapping as the other FromAbi methods: a native handler becomes a managed delegate
