@@ -3,6 +3,7 @@ using System.Runtime.InteropServices;
 using Windows.Foundation;
 using Windows.Media.Casting;
 using Windows.Media.ContentRestrictions;
+using Windows.Media.Core.Preview;
 using Windows.Media.Control;
 using Windows.Media.DialProtocol;
 using Windows.Media.Import;
@@ -465,6 +466,54 @@ namespace Windows.Tests
             Assert.Equal(manager[NativeObject.IID<IMediaProtectionManager>()], ((IWinRTObject)received.sender).NativeObject.ThisPtr);
             Assert.Equal(args[NativeObject.IID<IServiceRequestedEventArgs>()], ((IWinRTObject)received.e).NativeObject.ThisPtr);
             Assert.Equal(unchecked((int)0x80070005), failedHr);
+        }
+
+        [UnmanagedCallersOnly]
+        private static int AddHandler(IntPtr thisPtr, IntPtr handler, EventRegistrationToken* token)
+        {
+            NativeObject.Record(thisPtr, "add");
+            *token = new EventRegistrationToken { Value = 21 };
+            // The native side raises the event at once: Invoke(sender, args) is the delegate's slot 3.
+            return ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, int>)(*(IntPtr**)handler)[3])(handler, IntPtr.Zero, IntPtr.Zero);
+        }
+
+        [UnmanagedCallersOnly]
+        private static int RemoveHandler(IntPtr thisPtr, EventRegistrationToken token)
+        {
+            NativeObject.Record(thisPtr, "remove", token.Value);
+            return 0;
+        }
+
+        private sealed class ManagedSoundLevelBroker : ISoundLevelBrokerStatics
+        {
+            public Windows.Media.SoundLevel SoundLevel => Windows.Media.SoundLevel.Low;
+            public event EventHandler<object> SoundLevelChanged { add { } remove { } }
+        }
+
+        [Fact]
+        public void SoundLevelChangesAreSubscribedAtTheEventsOwnSlotsAndNativeCallersReadTheLevel()
+        {
+            var native = new NativeObject().Implement<ISoundLevelBrokerStatics>((IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&GetInt32,
+                (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, EventRegistrationToken*, int>)&AddHandler, (IntPtr)(delegate* unmanaged<IntPtr, EventRegistrationToken, int>)&RemoveHandler);
+            native.Results["get"] = (int)Windows.Media.SoundLevel.Muted;
+            using var objRef = ComWrappersSupport.GetObjectReferenceForInterface(native.Identity);
+            var statics = (ISoundLevelBrokerStatics)(object)new SingleInterfaceOptimizedObject(typeof(ISoundLevelBrokerStatics), objRef);
+            int raised = 0;
+            EventHandler<object> handler = (sender, e) => raised++;
+            var ccw = QueryCcw<ISoundLevelBrokerStatics>(new ManagedSoundLevelBroker());
+            var level = Windows.Media.SoundLevel.Full;
+
+            var nativeLevel = statics.SoundLevel;
+            statics.SoundLevelChanged += handler;
+            statics.SoundLevelChanged -= handler;
+            int hr = ((delegate* unmanaged[Stdcall]<IntPtr, Windows.Media.SoundLevel*, int>)Slot(ccw, 6))(ccw, &level);
+            int removeHr = ((delegate* unmanaged[Stdcall]<IntPtr, EventRegistrationToken, int>)Slot(ccw, 8))(ccw, new EventRegistrationToken { Value = 21 });
+            Marshal.Release(ccw);
+
+            Assert.Equal(Windows.Media.SoundLevel.Muted, nativeLevel);
+            Assert.Equal(1, raised);
+            Assert.Equal(new[] { "get()", "add()", "remove(21)" }, native.Calls);
+            Assert.Equal((0, Windows.Media.SoundLevel.Low, 0), (hr, level, removeHr));
         }
     }
 }

@@ -12,13 +12,42 @@ namespace ABI.Windows.Media.Core.Preview
     [global::System.Runtime.InteropServices.Guid("6A633961-DBED-464C-A09A-33412F5CAA3F")]
     internal unsafe partial interface ISoundLevelBrokerStatics : global::Windows.Media.Core.Preview.ISoundLevelBrokerStatics
     {
+        /// <summary>SoundLevel: slot 6.</summary>
+        unsafe global::Windows.Media.SoundLevel global::Windows.Media.Core.Preview.ISoundLevelBrokerStatics.SoundLevel
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Media.Core.Preview.ISoundLevelBrokerStatics).TypeHandle).ThisPtr;
+                global::Windows.Media.SoundLevel __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Media.SoundLevel*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, &__retval));
+                return __retval;
+            }
+        }
+
         public static nint AbiToProjectionVftablePtr;
+
+        /// <summary>The interface's IID, which its event source asks the native statics for.</summary>
+        private static global::System.Guid IID => global::WinRT.GuidGenerator.GetIID(typeof(ISoundLevelBrokerStatics));
+
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then ISoundLevelBrokerStatics's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe ISoundLevelBrokerStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ISoundLevelBrokerStatics), sizeof(global::System.IntPtr) * (6 + 3));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (global::System.IntPtr*)AbiToProjectionVftablePtr;
+            slots[6 + 0] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Media.SoundLevel*, int>)&Do_Abi_get_SoundLevel_0;
+            slots[6 + 2] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WinRT.EventRegistrationToken, int>)&Do_Abi_remove_SoundLevelChanged_2;
+        }
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::Windows.Media.Core.Preview.ISoundLevelBrokerStatics, global::WinRT.EventRegistrationTokenTable<global::System.EventHandler<object>>> _SoundLevelChanged_TokenTables = new global::System.Runtime.CompilerServices.ConditionalWeakTable<global::Windows.Media.Core.Preview.ISoundLevelBrokerStatics, global::WinRT.EventRegistrationTokenTable<global::System.EventHandler<object>>>();
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WinRT.IWinRTObject, global::WinRT.EventSource<global::System.EventHandler<object>>> _SoundLevelChanged = new global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WinRT.IWinRTObject, global::WinRT.EventSource<global::System.EventHandler<object>>>();
         event global::System.EventHandler<object> global::Windows.Media.Core.Preview.ISoundLevelBrokerStatics.SoundLevelChanged
         {
-            add => _SoundLevelChanged.GetValue((global::WinRT.IWinRTObject) this, (key) => new global::WinRT.EventSource<global::System.EventHandler<object>>((global::WinRT.IWinRTObject) key, _SoundLevelChanged_TokenTables, IID, 14, null)).Subscribe(value);
-            remove => _SoundLevelChanged.GetValue((global::WinRT.IWinRTObject) this, (key) => new global::WinRT.EventSource<global::System.EventHandler<object>>((global::WinRT.IWinRTObject) key, _SoundLevelChanged_TokenTables, IID, 14, null)).Unsubscribe(value);
+            add => _SoundLevelChanged.GetValue((global::WinRT.IWinRTObject) this, (key) => new global::WinRT.EventSource<global::System.EventHandler<object>>((global::WinRT.IWinRTObject) key, _SoundLevelChanged_TokenTables, IID, 7, null)).Subscribe(value);
+            remove => _SoundLevelChanged.GetValue((global::WinRT.IWinRTObject) this, (key) => new global::WinRT.EventSource<global::System.EventHandler<object>>((global::WinRT.IWinRTObject) key, _SoundLevelChanged_TokenTables, IID, 7, null)).Unsubscribe(value);
         }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_get_SoundLevel_0(nint thisPtr, global::Windows.Media.SoundLevel* value)
