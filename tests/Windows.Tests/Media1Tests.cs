@@ -9,6 +9,7 @@ using Windows.Media.DialProtocol;
 using Windows.Media.Import;
 using Windows.Media.MediaProperties;
 using Windows.Media.Playback;
+using Windows.Media.PlayTo;
 using Windows.Media.Protection;
 using Windows.Storage.Streams;
 using WinRT;
@@ -514,6 +515,70 @@ namespace Windows.Tests
             Assert.Equal(1, raised);
             Assert.Equal(new[] { "get()", "add()", "remove(21)" }, native.Calls);
             Assert.Equal((0, Windows.Media.SoundLevel.Low, 0), (hr, level, removeHr));
+        }
+
+        private sealed class ManagedPlayToAndBreaks : IPlaybackRateChangeRequestedEventArgs, IVolumeChangeRequestedEventArgs, IBackgroundMediaPlayerStatics, ICurrentMediaPlaybackItemChangedEventArgs2, IMediaBreak, IMediaBreakManager
+        {
+            public readonly global::System.Collections.Generic.List<string> Calls = new global::System.Collections.Generic.List<string>();
+            public double Rate => 1.5;
+            public double Volume => 0.25;
+            public event EventHandler<MediaPlayerDataReceivedEventArgs> MessageReceivedFromBackground { add { } remove { } }
+            public event EventHandler<MediaPlayerDataReceivedEventArgs> MessageReceivedFromForeground { add { } remove { } }
+            public void SendMessageToBackground(Windows.Foundation.Collections.ValueSet value) => Calls.Add("SendMessageToBackground(" + (value == null ? "null" : "set") + ")");
+            public void SendMessageToForeground(Windows.Foundation.Collections.ValueSet value) => Calls.Add("SendMessageToForeground");
+            public bool IsMediaPlaying() => true;
+            public void Shutdown() => Calls.Add("Shutdown");
+            public MediaPlaybackItemChangedReason Reason => MediaPlaybackItemChangedReason.EndOfStream;
+            public MediaBreakInsertionMethod InsertionMethod => MediaBreakInsertionMethod.Replace;
+            public bool CanStart { get; set; }
+            public event TypedEventHandler<MediaBreakManager, MediaBreakSeekedOverEventArgs> BreaksSeekedOver { add { } remove { } }
+            public event TypedEventHandler<MediaBreakManager, MediaBreakStartedEventArgs> BreakStarted { add { } remove { } }
+            public event TypedEventHandler<MediaBreakManager, MediaBreakEndedEventArgs> BreakEnded { add { } remove { } }
+            public event TypedEventHandler<MediaBreakManager, MediaBreakSkippedEventArgs> BreakSkipped { add { } remove { } }
+            public void PlayBreak(MediaBreak value) => Calls.Add("PlayBreak(" + (value != null) + ")");
+            public void SkipCurrentBreak() => throw new InvalidOperationException();
+        }
+
+        [Fact]
+        public void NativeCallersReachManagedPlayToArgsBackgroundPlayersAndMediaBreaksThroughTheProjectVtables()
+        {
+            var managed = new ManagedPlayToAndBreaks();
+            var rate = QueryCcw<IPlaybackRateChangeRequestedEventArgs>(managed);
+            var volume = QueryCcw<IVolumeChangeRequestedEventArgs>(managed);
+            var background = QueryCcw<IBackgroundMediaPlayerStatics>(managed);
+            var changed = QueryCcw<ICurrentMediaPlaybackItemChangedEventArgs2>(managed);
+            var mediaBreak = QueryCcw<IMediaBreak>(managed);
+            var breaks = QueryCcw<IMediaBreakManager>(managed);
+            var nativeBreak = new NativeObject("Windows.Media.Playback.MediaBreak");
+            double rateValue, volumeValue;
+            byte playing, canStart;
+            var reason = MediaPlaybackItemChangedReason.InitialItem;
+            var method = MediaBreakInsertionMethod.Interrupt;
+
+            ((delegate* unmanaged[Stdcall]<IntPtr, double*, int>)Slot(rate, 6))(rate, &rateValue);
+            ((delegate* unmanaged[Stdcall]<IntPtr, double*, int>)Slot(volume, 6))(volume, &volumeValue);
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)Slot(background, 11))(background, IntPtr.Zero);
+            ((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>)Slot(background, 13))(background, &playing);
+            ((delegate* unmanaged[Stdcall]<IntPtr, int>)Slot(background, 14))(background);
+            int removeHr = ((delegate* unmanaged[Stdcall]<IntPtr, EventRegistrationToken, int>)Slot(background, 8))(background, new EventRegistrationToken { Value = 5 });
+            ((delegate* unmanaged[Stdcall]<IntPtr, MediaPlaybackItemChangedReason*, int>)Slot(changed, 6))(changed, &reason);
+            ((delegate* unmanaged[Stdcall]<IntPtr, MediaBreakInsertionMethod*, int>)Slot(mediaBreak, 8))(mediaBreak, &method);
+            ((delegate* unmanaged[Stdcall]<IntPtr, byte, int>)Slot(mediaBreak, 11))(mediaBreak, 1);
+            ((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>)Slot(mediaBreak, 10))(mediaBreak, &canStart);
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)Slot(breaks, 16))(breaks, nativeBreak.Identity);
+            int skipHr = ((delegate* unmanaged[Stdcall]<IntPtr, int>)Slot(breaks, 17))(breaks);
+            int removeBreakHr = ((delegate* unmanaged[Stdcall]<IntPtr, EventRegistrationToken, int>)Slot(breaks, 11))(breaks, new EventRegistrationToken { Value = 6 });
+
+            Assert.Equal((1.5, 0.25), (rateValue, volumeValue));
+            Assert.Equal(new[] { "SendMessageToBackground(null)", "Shutdown", "PlayBreak(True)" }, managed.Calls);
+            Assert.Equal((1, 0, 1), (playing, removeHr, canStart));
+            Assert.Equal((MediaPlaybackItemChangedReason.EndOfStream, MediaBreakInsertionMethod.Replace), (reason, method));
+            Assert.Equal(unchecked((int)0x80131509), skipHr);
+            Assert.Equal(0, removeBreakHr);
+            foreach (var ptr in new[] { rate, volume, background, changed, mediaBreak, breaks })
+            {
+                Marshal.Release(ptr);
+            }
         }
     }
 }

@@ -18,13 +18,38 @@ namespace ABI.Windows.Media.PlayTo
     /// </summary>
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("0F5661AE-2C88-4CCA-8540-D586095D13A5")]
-    interface IPlaybackRateChangeRequestedEventArgs : global::Windows.Media.PlayTo.IPlaybackRateChangeRequestedEventArgs
+    unsafe interface IPlaybackRateChangeRequestedEventArgs : global::Windows.Media.PlayTo.IPlaybackRateChangeRequestedEventArgs
     {
+        /// <summary>Rate: slot 6.</summary>
+        unsafe double global::Windows.Media.PlayTo.IPlaybackRateChangeRequestedEventArgs.Rate
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Media.PlayTo.IPlaybackRateChangeRequestedEventArgs).TypeHandle).ThisPtr;
+                double __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, double*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, &__retval));
+                return __retval;
+            }
+        }
+
         /// <summary>
         /// Static, so one vtable address serves every object exposed through this interface rather
         /// than one per instance.
         /// </summary>
         public static nint AbiToProjectionVftablePtr;
+
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IPlaybackRateChangeRequestedEventArgs's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe IPlaybackRateChangeRequestedEventArgs()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IPlaybackRateChangeRequestedEventArgs), sizeof(global::System.IntPtr) * (6 + 1));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (global::System.IntPtr*)AbiToProjectionVftablePtr;
+            slots[6 + 0] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, double*, int>)&Do_Abi_get_Rate_0;
+        }
         /// <summary>
         /// Callable only through a native function pointer with the stdcall convention, never
         /// directly from managed code, so no exception may escape it; the try/catch below turns
@@ -59,13 +84,38 @@ namespace ABI.Windows.Media.PlayTo
     }
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("6F026D5C-CF75-4C2B-913E-6D7C6C329179")]
-    interface IVolumeChangeRequestedEventArgs : global::Windows.Media.PlayTo.IVolumeChangeRequestedEventArgs
+    unsafe interface IVolumeChangeRequestedEventArgs : global::Windows.Media.PlayTo.IVolumeChangeRequestedEventArgs
     {
+        /// <summary>Volume: slot 6.</summary>
+        unsafe double global::Windows.Media.PlayTo.IVolumeChangeRequestedEventArgs.Volume
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Media.PlayTo.IVolumeChangeRequestedEventArgs).TypeHandle).ThisPtr;
+                double __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, double*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, &__retval));
+                return __retval;
+            }
+        }
+
         /// <summary>
         /// Same per-interface static as in the rate interface above, shared by every volume args
         /// object exposed to native code.
         /// </summary>
         public static nint AbiToProjectionVftablePtr;
+
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IVolumeChangeRequestedEventArgs's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe IVolumeChangeRequestedEventArgs()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IVolumeChangeRequestedEventArgs), sizeof(global::System.IntPtr) * (6 + 1));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (global::System.IntPtr*)AbiToProjectionVftablePtr;
+            slots[6 + 0] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, double*, int>)&Do_Abi_get_Volume_0;
+        }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private unsafe static int Do_Abi_get_Volume_0(nint thisPtr, double* value)
         {
@@ -301,12 +351,98 @@ namespace ABI.Windows.Media.Playback
     }
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("856DDBC1-55F7-471F-A0F2-68AC4C904592")]
-    partial interface IBackgroundMediaPlayerStatics : global::Windows.Media.Playback.IBackgroundMediaPlayerStatics
+    unsafe partial interface IBackgroundMediaPlayerStatics : global::Windows.Media.Playback.IBackgroundMediaPlayerStatics
     {
+        /// <summary>SendMessageToBackground at slot 11.</summary>
+        unsafe void global::Windows.Media.Playback.IBackgroundMediaPlayerStatics.SendMessageToBackground(global::Windows.Foundation.Collections.ValueSet value)
+        {
+            var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Media.Playback.IBackgroundMediaPlayerStatics).TypeHandle).ThisPtr;
+            global::System.IntPtr __value = default;
+            try
+            {
+                __value = global::WinRT.MarshalInspectable<global::Windows.Foundation.Collections.ValueSet>.FromManaged(value);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>)(*(global::System.IntPtr**)thisPtr)[11])(thisPtr, __value));
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<global::Windows.Foundation.Collections.ValueSet>.DisposeAbi(__value);
+            }
+        }
+
+        /// <summary>SendMessageToForeground at slot 12.</summary>
+        unsafe void global::Windows.Media.Playback.IBackgroundMediaPlayerStatics.SendMessageToForeground(global::Windows.Foundation.Collections.ValueSet value)
+        {
+            var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Media.Playback.IBackgroundMediaPlayerStatics).TypeHandle).ThisPtr;
+            global::System.IntPtr __value = default;
+            try
+            {
+                __value = global::WinRT.MarshalInspectable<global::Windows.Foundation.Collections.ValueSet>.FromManaged(value);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>)(*(global::System.IntPtr**)thisPtr)[12])(thisPtr, __value));
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<global::Windows.Foundation.Collections.ValueSet>.DisposeAbi(__value);
+            }
+        }
+
+        /// <summary>IsMediaPlaying at slot 13.</summary>
+        unsafe bool global::Windows.Media.Playback.IBackgroundMediaPlayerStatics.IsMediaPlaying()
+        {
+            var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Media.Playback.IBackgroundMediaPlayerStatics).TypeHandle).ThisPtr;
+            byte __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>)(*(global::System.IntPtr**)thisPtr)[13])(thisPtr, &__retval));
+            return __retval != 0;
+        }
+
+        /// <summary>Shutdown at slot 14.</summary>
+        unsafe void global::Windows.Media.Playback.IBackgroundMediaPlayerStatics.Shutdown()
+        {
+            var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Media.Playback.IBackgroundMediaPlayerStatics).TypeHandle).ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, int>)(*(global::System.IntPtr**)thisPtr)[14])(thisPtr));
+        }
+
         /// <summary>
         /// One static vtable address shared by every object exposed through this statics interface.
         /// </summary>
         public static nint AbiToProjectionVftablePtr;
+
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IBackgroundMediaPlayerStatics's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe IBackgroundMediaPlayerStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IBackgroundMediaPlayerStatics), sizeof(global::System.IntPtr) * (6 + 9));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (global::System.IntPtr*)AbiToProjectionVftablePtr;
+            slots[6 + 2] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WinRT.EventRegistrationToken, int>)&Do_Abi_remove_MessageReceivedFromBackground_2;
+            slots[6 + 4] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WinRT.EventRegistrationToken, int>)&Do_Abi_remove_MessageReceivedFromForeground_4;
+            slots[6 + 5] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>)&Do_Abi_SendMessageToBackground_5;
+            slots[6 + 6] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>)&Do_Abi_SendMessageToForeground_6;
+            slots[6 + 7] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>)&Do_Abi_IsMediaPlaying_7;
+            slots[6 + 8] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, int>)&Do_Abi_Shutdown_8;
+        }
+
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::Windows.Media.Playback.IBackgroundMediaPlayerStatics, global::WinRT.EventRegistrationTokenTable<global::System.EventHandler<global::Windows.Media.Playback.MediaPlayerDataReceivedEventArgs>>> _MessageReceivedFromBackground_TokenTables = new();
+
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WinRT.IWinRTObject, global::WinRT.EventSource<global::System.EventHandler<global::Windows.Media.Playback.MediaPlayerDataReceivedEventArgs>>> _MessageReceivedFromBackground = new();
+
+        event global::System.EventHandler<global::Windows.Media.Playback.MediaPlayerDataReceivedEventArgs> global::Windows.Media.Playback.IBackgroundMediaPlayerStatics.MessageReceivedFromBackground
+        {
+            add => _MessageReceivedFromBackground.GetValue((global::WinRT.IWinRTObject)this, (_) => new global::WinRT.EventSource<global::System.EventHandler<global::Windows.Media.Playback.MediaPlayerDataReceivedEventArgs>>(_)).Subscribe(value);
+            remove => _MessageReceivedFromBackground.GetValue((global::WinRT.IWinRTObject)this, (_) => new global::WinRT.EventSource<global::System.EventHandler<global::Windows.Media.Playback.MediaPlayerDataReceivedEventArgs>>(_)).Unsubscribe(value);
+        }
+
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::Windows.Media.Playback.IBackgroundMediaPlayerStatics, global::WinRT.EventRegistrationTokenTable<global::System.EventHandler<global::Windows.Media.Playback.MediaPlayerDataReceivedEventArgs>>> _MessageReceivedFromForeground_TokenTables = new();
+
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WinRT.IWinRTObject, global::WinRT.EventSource<global::System.EventHandler<global::Windows.Media.Playback.MediaPlayerDataReceivedEventArgs>>> _MessageReceivedFromForeground = new();
+
+        event global::System.EventHandler<global::Windows.Media.Playback.MediaPlayerDataReceivedEventArgs> global::Windows.Media.Playback.IBackgroundMediaPlayerStatics.MessageReceivedFromForeground
+        {
+            add => _MessageReceivedFromForeground.GetValue((global::WinRT.IWinRTObject)this, (_) => new global::WinRT.EventSource<global::System.EventHandler<global::Windows.Media.Playback.MediaPlayerDataReceivedEventArgs>>(_)).Subscribe(value);
+            remove => _MessageReceivedFromForeground.GetValue((global::WinRT.IWinRTObject)this, (_) => new global::WinRT.EventSource<global::System.EventHandler<global::Windows.Media.Playback.MediaPlayerDataReceivedEventArgs>>(_)).Unsubscribe(value);
+        }
         /// <summary>
         /// Sends a message to the background side; the foreground sender below has the same shape
         /// and failure path.
@@ -439,9 +575,34 @@ namespace ABI.Windows.Media.Playback
     }
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("1D80A51E-996E-40A9-BE48-E66EC90B2B7D")]
-    interface ICurrentMediaPlaybackItemChangedEventArgs2 : global::Windows.Media.Playback.ICurrentMediaPlaybackItemChangedEventArgs2
+    unsafe interface ICurrentMediaPlaybackItemChangedEventArgs2 : global::Windows.Media.Playback.ICurrentMediaPlaybackItemChangedEventArgs2
     {
+        /// <summary>Reason: slot 6.</summary>
+        unsafe global::Windows.Media.Playback.MediaPlaybackItemChangedReason global::Windows.Media.Playback.ICurrentMediaPlaybackItemChangedEventArgs2.Reason
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Media.Playback.ICurrentMediaPlaybackItemChangedEventArgs2).TypeHandle).ThisPtr;
+                global::Windows.Media.Playback.MediaPlaybackItemChangedReason __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Media.Playback.MediaPlaybackItemChangedReason*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, &__retval));
+                return __retval;
+            }
+        }
+
         public static nint AbiToProjectionVftablePtr;
+
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then ICurrentMediaPlaybackItemChangedEventArgs2's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe ICurrentMediaPlaybackItemChangedEventArgs2()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ICurrentMediaPlaybackItemChangedEventArgs2), sizeof(global::System.IntPtr) * (6 + 1));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (global::System.IntPtr*)AbiToProjectionVftablePtr;
+            slots[6 + 0] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Media.Playback.MediaPlaybackItemChangedReason*, int>)&Do_Abi_get_Reason_0;
+        }
         /// <summary>
         /// Reads the reason the current playback item changed.
         /// </summary>
@@ -470,12 +631,57 @@ namespace ABI.Windows.Media.Playback
     }
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("714BE270-0DEF-4EBC-A489-6B34930E1558")]
-    interface IMediaBreak : global::Windows.Media.Playback.IMediaBreak
+    unsafe interface IMediaBreak : global::Windows.Media.Playback.IMediaBreak
     {
+        /// <summary>InsertionMethod: slot 8.</summary>
+        unsafe global::Windows.Media.Playback.MediaBreakInsertionMethod global::Windows.Media.Playback.IMediaBreak.InsertionMethod
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Media.Playback.IMediaBreak).TypeHandle).ThisPtr;
+                global::Windows.Media.Playback.MediaBreakInsertionMethod __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Media.Playback.MediaBreakInsertionMethod*, int>)(*(global::System.IntPtr**)thisPtr)[8])(thisPtr, &__retval));
+                return __retval;
+            }
+        }
+
+        /// <summary>CanStart: slot 10, set at slot 11.</summary>
+        unsafe bool global::Windows.Media.Playback.IMediaBreak.CanStart
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Media.Playback.IMediaBreak).TypeHandle).ThisPtr;
+                byte __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>)(*(global::System.IntPtr**)thisPtr)[10])(thisPtr, &__retval));
+                return __retval != 0;
+            }
+            set
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Media.Playback.IMediaBreak).TypeHandle).ThisPtr;
+                var __value = (byte)(value ? 1 : 0);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, int>)(*(global::System.IntPtr**)thisPtr)[11])(thisPtr, __value));
+            }
+        }
+
         /// <summary>
         /// Static vtable address for the break interface, shared across all break objects.
         /// </summary>
         public static nint AbiToProjectionVftablePtr;
+
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IMediaBreak's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe IMediaBreak()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IMediaBreak), sizeof(global::System.IntPtr) * (6 + 6));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (global::System.IntPtr*)AbiToProjectionVftablePtr;
+            slots[6 + 2] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Media.Playback.MediaBreakInsertionMethod*, int>)&Do_Abi_get_InsertionMethod_2;
+            slots[6 + 4] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>)&Do_Abi_get_CanStart_4;
+            slots[6 + 5] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, int>)&Do_Abi_put_CanStart_5;
+        }
         /// <summary>
         /// Setter: native code passes a byte, which is turned into a bool before assignment.
         /// </summary>
@@ -539,12 +745,93 @@ namespace ABI.Windows.Media.Playback
     }
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("A854DDB1-FEB4-4D9B-9D97-0FDBE58E5E39")]
-    partial interface IMediaBreakManager : global::Windows.Media.Playback.IMediaBreakManager
+    unsafe partial interface IMediaBreakManager : global::Windows.Media.Playback.IMediaBreakManager
     {
+        /// <summary>PlayBreak at slot 16.</summary>
+        unsafe void global::Windows.Media.Playback.IMediaBreakManager.PlayBreak(global::Windows.Media.Playback.MediaBreak value)
+        {
+            var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Media.Playback.IMediaBreakManager).TypeHandle).ThisPtr;
+            global::System.IntPtr __value = default;
+            try
+            {
+                __value = global::WinRT.MarshalInspectable<global::Windows.Media.Playback.MediaBreak>.FromManaged(value);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>)(*(global::System.IntPtr**)thisPtr)[16])(thisPtr, __value));
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<global::Windows.Media.Playback.MediaBreak>.DisposeAbi(__value);
+            }
+        }
+
+        /// <summary>SkipCurrentBreak at slot 17.</summary>
+        unsafe void global::Windows.Media.Playback.IMediaBreakManager.SkipCurrentBreak()
+        {
+            var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Media.Playback.IMediaBreakManager).TypeHandle).ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, int>)(*(global::System.IntPtr**)thisPtr)[17])(thisPtr));
+        }
+
         /// <summary>
         /// One static vtable address for every break manager exposed to native code.
         /// </summary>
         public static nint AbiToProjectionVftablePtr;
+
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IMediaBreakManager's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe IMediaBreakManager()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IMediaBreakManager), sizeof(global::System.IntPtr) * (6 + 12));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (global::System.IntPtr*)AbiToProjectionVftablePtr;
+            slots[6 + 1] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WinRT.EventRegistrationToken, int>)&Do_Abi_remove_BreaksSeekedOver_1;
+            slots[6 + 3] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WinRT.EventRegistrationToken, int>)&Do_Abi_remove_BreakStarted_3;
+            slots[6 + 5] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WinRT.EventRegistrationToken, int>)&Do_Abi_remove_BreakEnded_5;
+            slots[6 + 7] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WinRT.EventRegistrationToken, int>)&Do_Abi_remove_BreakSkipped_7;
+            slots[6 + 10] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>)&Do_Abi_PlayBreak_10;
+            slots[6 + 11] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, int>)&Do_Abi_SkipCurrentBreak_11;
+        }
+
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::Windows.Media.Playback.IMediaBreakManager, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::Windows.Media.Playback.MediaBreakManager, global::Windows.Media.Playback.MediaBreakEndedEventArgs>>> _BreakEnded_TokenTables = new();
+
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WinRT.IWinRTObject, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::Windows.Media.Playback.MediaBreakManager, global::Windows.Media.Playback.MediaBreakEndedEventArgs>>> _BreakEnded = new();
+
+        event global::Windows.Foundation.TypedEventHandler<global::Windows.Media.Playback.MediaBreakManager, global::Windows.Media.Playback.MediaBreakEndedEventArgs> global::Windows.Media.Playback.IMediaBreakManager.BreakEnded
+        {
+            add => _BreakEnded.GetValue((global::WinRT.IWinRTObject)this, (_) => new global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::Windows.Media.Playback.MediaBreakManager, global::Windows.Media.Playback.MediaBreakEndedEventArgs>>(_)).Subscribe(value);
+            remove => _BreakEnded.GetValue((global::WinRT.IWinRTObject)this, (_) => new global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::Windows.Media.Playback.MediaBreakManager, global::Windows.Media.Playback.MediaBreakEndedEventArgs>>(_)).Unsubscribe(value);
+        }
+
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::Windows.Media.Playback.IMediaBreakManager, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::Windows.Media.Playback.MediaBreakManager, global::Windows.Media.Playback.MediaBreakSkippedEventArgs>>> _BreakSkipped_TokenTables = new();
+
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WinRT.IWinRTObject, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::Windows.Media.Playback.MediaBreakManager, global::Windows.Media.Playback.MediaBreakSkippedEventArgs>>> _BreakSkipped = new();
+
+        event global::Windows.Foundation.TypedEventHandler<global::Windows.Media.Playback.MediaBreakManager, global::Windows.Media.Playback.MediaBreakSkippedEventArgs> global::Windows.Media.Playback.IMediaBreakManager.BreakSkipped
+        {
+            add => _BreakSkipped.GetValue((global::WinRT.IWinRTObject)this, (_) => new global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::Windows.Media.Playback.MediaBreakManager, global::Windows.Media.Playback.MediaBreakSkippedEventArgs>>(_)).Subscribe(value);
+            remove => _BreakSkipped.GetValue((global::WinRT.IWinRTObject)this, (_) => new global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::Windows.Media.Playback.MediaBreakManager, global::Windows.Media.Playback.MediaBreakSkippedEventArgs>>(_)).Unsubscribe(value);
+        }
+
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::Windows.Media.Playback.IMediaBreakManager, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::Windows.Media.Playback.MediaBreakManager, global::Windows.Media.Playback.MediaBreakStartedEventArgs>>> _BreakStarted_TokenTables = new();
+
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WinRT.IWinRTObject, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::Windows.Media.Playback.MediaBreakManager, global::Windows.Media.Playback.MediaBreakStartedEventArgs>>> _BreakStarted = new();
+
+        event global::Windows.Foundation.TypedEventHandler<global::Windows.Media.Playback.MediaBreakManager, global::Windows.Media.Playback.MediaBreakStartedEventArgs> global::Windows.Media.Playback.IMediaBreakManager.BreakStarted
+        {
+            add => _BreakStarted.GetValue((global::WinRT.IWinRTObject)this, (_) => new global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::Windows.Media.Playback.MediaBreakManager, global::Windows.Media.Playback.MediaBreakStartedEventArgs>>(_)).Subscribe(value);
+            remove => _BreakStarted.GetValue((global::WinRT.IWinRTObject)this, (_) => new global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::Windows.Media.Playback.MediaBreakManager, global::Windows.Media.Playback.MediaBreakStartedEventArgs>>(_)).Unsubscribe(value);
+        }
+
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::Windows.Media.Playback.IMediaBreakManager, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::Windows.Media.Playback.MediaBreakManager, global::Windows.Media.Playback.MediaBreakSeekedOverEventArgs>>> _BreaksSeekedOver_TokenTables = new();
+
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WinRT.IWinRTObject, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::Windows.Media.Playback.MediaBreakManager, global::Windows.Media.Playback.MediaBreakSeekedOverEventArgs>>> _BreaksSeekedOver = new();
+
+        event global::Windows.Foundation.TypedEventHandler<global::Windows.Media.Playback.MediaBreakManager, global::Windows.Media.Playback.MediaBreakSeekedOverEventArgs> global::Windows.Media.Playback.IMediaBreakManager.BreaksSeekedOver
+        {
+            add => _BreaksSeekedOver.GetValue((global::WinRT.IWinRTObject)this, (_) => new global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::Windows.Media.Playback.MediaBreakManager, global::Windows.Media.Playback.MediaBreakSeekedOverEventArgs>>(_)).Subscribe(value);
+            remove => _BreaksSeekedOver.GetValue((global::WinRT.IWinRTObject)this, (_) => new global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::Windows.Media.Playback.MediaBreakManager, global::Windows.Media.Playback.MediaBreakSeekedOverEventArgs>>(_)).Unsubscribe(value);
+        }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private unsafe static int Do_Abi_PlayBreak_10(nint thisPtr, nint value)
         {
