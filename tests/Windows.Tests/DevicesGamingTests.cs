@@ -318,6 +318,27 @@ namespace Windows.Tests
             return 0;
         }
 
+        [UnmanagedCallersOnly]
+        private static int CreateFrameReader(IntPtr thisPtr, Windows.Graphics.Imaging.BitmapPixelFormat format, Windows.Graphics.Imaging.BitmapSize size, IntPtr* operation)
+        {
+            *operation = ((NativeObject)NativeObject.Record(thisPtr, "CreateFrameReaderAsync", format, size.Width, size.Height)).GetRef(NativeObject.IID<IAsyncOperation<BarcodeScannerFrameReader>>());
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int CreateAllocator(IntPtr thisPtr, uint count, Windows.Graphics.Imaging.BitmapPixelFormat format, Size resolution, Windows.Graphics.Imaging.BitmapAlphaMode alpha, IntPtr* result)
+        {
+            *result = ((NativeObject)NativeObject.Record(thisPtr, "Create", count, format, resolution.Width, resolution.Height, alpha)).GetRef(NativeObject.IID<IPerceptionVideoFrameAllocator>());
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int CreatePrimary(IntPtr thisPtr, uint width, uint height, Windows.Graphics.DirectX.DirectXPixelFormat format, Windows.Graphics.DirectX.DirectXColorSpace colorSpace, byte isStereo, Windows.Graphics.DirectX.Direct3D11.Direct3DMultisampleDescription multisample, IntPtr* result)
+        {
+            *result = ((NativeObject)NativeObject.Record(thisPtr, "CreateInstance", width, height, format, colorSpace, isStereo, multisample.Count, multisample.Quality)).GetRef(NativeObject.IID<IDisplayPrimaryDescription>());
+            return 0;
+        }
+
         /// <summary>Hands out the object set under the getter's name, with a reference for the caller.</summary>
         private static int Hand(IntPtr thisPtr, string name, Guid iid, IntPtr* value)
         {
@@ -755,6 +776,36 @@ namespace Windows.Tests
             Assert.Equal(new[] { "fail()" }, native.Calls);
             Assert.Equal((unchecked((int)0x8000000E), DisplayManagerResult.Success), (acquired, result));
             Assert.Equal(unchecked((int)0x80070005), started);
+        }
+            [Fact]
+        public void FrameReadersFrameAllocatorsAndPrimaryDescriptionsTakeTheirGraphicsArgumentsToNativeCode()
+        {
+            var connection = new NativeObject("Windows.Devices.PointOfService.Provider.BarcodeScannerProviderConnection").Implement<IBarcodeScannerProviderConnection>()
+                .Implement<IBarcodeScannerProviderConnection2>(IntPtr.Zero, IntPtr.Zero,
+                    (IntPtr)(delegate* unmanaged<IntPtr, Windows.Graphics.Imaging.BitmapPixelFormat, Windows.Graphics.Imaging.BitmapSize, IntPtr*, int>)&CreateFrameReader);
+            connection.Results["CreateFrameReaderAsync"] = new NativeObject().Implement<IAsyncOperation<BarcodeScannerFrameReader>>();
+            var request = new NativeObject("Windows.Devices.PointOfService.Provider.BarcodeScannerStartSoftwareTriggerRequest").Implement<IBarcodeScannerStartSoftwareTriggerRequest>()
+                .Implement<IBarcodeScannerStartSoftwareTriggerRequest2>(IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, int, IntPtr, IntPtr*, int>)&ReportFailed);
+            request.Results["ReportFailedAsync"] = new NativeObject().Implement<IAsyncAction>();
+            var allocator = new NativeObject("Windows.Devices.Perception.Provider.PerceptionVideoFrameAllocator").Implement<IPerceptionVideoFrameAllocator>();
+            var factory = NativeObject.Factory("Windows.Devices.Perception.Provider.PerceptionVideoFrameAllocator").Implement(GuidGenerator.GetIID(typeof(PerceptionVideoFrameAllocator._IPerceptionVideoFrameAllocatorFactory)),
+                (IntPtr)(delegate* unmanaged<IntPtr, uint, Windows.Graphics.Imaging.BitmapPixelFormat, Size, Windows.Graphics.Imaging.BitmapAlphaMode, IntPtr*, int>)&CreateAllocator);
+            factory.Results["Create"] = allocator;
+            var primary = new NativeObject("Windows.Devices.Display.Core.DisplayPrimaryDescription").Implement<IDisplayPrimaryDescription>();
+            var primaries = NativeObject.Factory("Windows.Devices.Display.Core.DisplayPrimaryDescription").Implement(GuidGenerator.GetIID(typeof(DisplayPrimaryDescription._IDisplayPrimaryDescriptionFactory)),
+                (IntPtr)(delegate* unmanaged<IntPtr, uint, uint, Windows.Graphics.DirectX.DirectXPixelFormat, Windows.Graphics.DirectX.DirectXColorSpace, byte, Windows.Graphics.DirectX.Direct3D11.Direct3DMultisampleDescription, IntPtr*, int>)&CreatePrimary);
+            primaries.Results["CreateInstance"] = primary;
+
+            MarshalInspectable<BarcodeScannerProviderConnection>.FromAbi(connection.Identity).CreateFrameReaderAsync(Windows.Graphics.Imaging.BitmapPixelFormat.Bgra8, new Windows.Graphics.Imaging.BitmapSize { Width = 640, Height = 480 });
+            MarshalInspectable<BarcodeScannerStartSoftwareTriggerRequest>.FromAbi(request.Identity).ReportFailedAsync(7, "no trigger");
+            new PerceptionVideoFrameAllocator(3u, Windows.Graphics.Imaging.BitmapPixelFormat.Gray16, new Size { Width = 320, Height = 240 }, Windows.Graphics.Imaging.BitmapAlphaMode.Ignore);
+            new DisplayPrimaryDescription(1920u, 1080u, (Windows.Graphics.DirectX.DirectXPixelFormat)87, Windows.Graphics.DirectX.DirectXColorSpace.RgbFullG2084NoneP2020, true,
+                new Windows.Graphics.DirectX.Direct3D11.Direct3DMultisampleDescription { Count = 4, Quality = 1 });
+
+            Assert.Equal(new[] { NativeObject.Call("CreateFrameReaderAsync", Windows.Graphics.Imaging.BitmapPixelFormat.Bgra8, 640u, 480u) }, connection.Calls);
+            Assert.Equal(new[] { NativeObject.Call("ReportFailedAsync", 7, "no trigger") }, request.Calls);
+            Assert.Equal(NativeObject.Call("CreateInstance", 1920u, 1080u, (Windows.Graphics.DirectX.DirectXPixelFormat)87, Windows.Graphics.DirectX.DirectXColorSpace.RgbFullG2084NoneP2020, (byte)1, 4, 1), primaries.Calls[^1]);
+            Assert.Equal(NativeObject.Call("Create", 3u, Windows.Graphics.Imaging.BitmapPixelFormat.Gray16, 320f, 240f, Windows.Graphics.Imaging.BitmapAlphaMode.Ignore), factory.Calls[^1]);
         }
     }
 }

@@ -17,6 +17,39 @@ namespace Windows.Devices.Display.Core
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.Display.Core.IDisplayPrimaryDescription> _defaultLazy;
+        private global::Windows.Devices.Display.Core.IDisplayPrimaryDescription _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native DisplayPrimaryDescription, and the interface views are built on first use.</summary>
+        internal DisplayPrimaryDescription(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Display.Core.IDisplayPrimaryDescription))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Display.Core.IDisplayPrimaryDescription>(CreateDefaultInterface);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>IDisplayPrimaryDescriptionFactory: CreateInstance is slot 6.</summary>
+        internal sealed class _IDisplayPrimaryDescriptionFactory
+        {
+            private static _IDisplayPrimaryDescriptionFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IDisplayPrimaryDescriptionFactory Instance => _instance ??= new _IDisplayPrimaryDescriptionFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<DisplayPrimaryDescription>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IDisplayPrimaryDescriptionFactory)));
+
+            public unsafe global::System.IntPtr CreateInstance(uint width, uint height, global::Windows.Graphics.DirectX.DirectXPixelFormat pixelFormat, global::Windows.Graphics.DirectX.DirectXColorSpace colorSpace, bool isStereo, global::Windows.Graphics.DirectX.Direct3D11.Direct3DMultisampleDescription multisampleDescription)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, uint, uint, global::Windows.Graphics.DirectX.DirectXPixelFormat, global::Windows.Graphics.DirectX.DirectXColorSpace, byte, global::Windows.Graphics.DirectX.Direct3D11.Direct3DMultisampleDescription, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, width, height, pixelFormat, colorSpace, (byte)(isStereo ? 1 : 0), multisampleDescription, &__retval));
+                return __retval;
+            }
+        }
+
         /// <summary>
         /// Uses _inner's pointer when _inner is set and falls back to NativeObject otherwise;
         /// equality, hashing and registration all depend on it.

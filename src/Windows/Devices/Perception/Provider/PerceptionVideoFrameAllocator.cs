@@ -20,6 +20,43 @@ namespace Windows.Devices.Perception.Provider
     [global::WinRT.ObjectReferenceWrapper(nameof(_inner))]
     public sealed partial class PerceptionVideoFrameAllocator : global::System.IDisposable, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private readonly global::System.Lazy<IPerceptionVideoFrameAllocator> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native PerceptionVideoFrameAllocator, and the interface views are built on first use.</summary>
+        internal PerceptionVideoFrameAllocator(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IPerceptionVideoFrameAllocator))));
+            _defaultLazy = new global::System.Lazy<IPerceptionVideoFrameAllocator>(() => _default);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::System.IDisposable), new global::System.Lazy<global::System.IDisposable>(() => __default) },
+            };
+        }
+
+        public static bool operator !=(PerceptionVideoFrameAllocator x, PerceptionVideoFrameAllocator y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>IPerceptionVideoFrameAllocatorFactory: Create is slot 6.</summary>
+        internal sealed class _IPerceptionVideoFrameAllocatorFactory
+        {
+            private static _IPerceptionVideoFrameAllocatorFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IPerceptionVideoFrameAllocatorFactory Instance => _instance ??= new _IPerceptionVideoFrameAllocatorFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<PerceptionVideoFrameAllocator>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IPerceptionVideoFrameAllocatorFactory)));
+
+            public unsafe global::System.IntPtr Create(uint maxOutstandingFrameCountForWrite, global::Windows.Graphics.Imaging.BitmapPixelFormat format, global::Windows.Foundation.Size resolution, global::Windows.Graphics.Imaging.BitmapAlphaMode alpha)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, uint, global::Windows.Graphics.Imaging.BitmapPixelFormat, global::Windows.Foundation.Size, global::Windows.Graphics.Imaging.BitmapAlphaMode, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, maxOutstandingFrameCountForWrite, format, resolution, alpha, &__retval));
+                return __retval;
+            }
+        }
+
         /// <summary>
         /// Reference to the native object; ThisPtr, _default and the constructor's registration all
         /// read it.
@@ -29,7 +66,7 @@ namespace Windows.Devices.Perception.Provider
         /// Lazily created interface views keyed by interface type; AsInternal casts each entry to a
         /// Lazy of that type.
         /// </summary>
-        private System.Collections.Generic.Dictionary<System.Type, object> _lazyInterfaces;
+        private global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
         /// <summary>
         /// Uses _inner when it is set and otherwise the pointer of NativeObject, so a wrapper
         /// without _inner still yields a pointer for equality and hashing.
@@ -41,7 +78,7 @@ namespace Windows.Devices.Perception.Provider
         /// it. The finally block releases the raw pointer whether wrapping succeeds or throws, so
         /// only _inner keeps the native object alive.
         /// </summary>
-        public unsafe PerceptionVideoFrameAllocator(System.UInt32 maxOutstandingFrameCountForWrite, global::Windows.Graphics.Imaging.BitmapPixelFormat format, global::Windows.Foundation.Size resolution, global::Windows.Graphics.Imaging.BitmapAlphaMode alpha) : this(new global::System.Func<global::WinRT.IObjectReference>(() =>  { global::System.IntPtr thisPtr = _IPerceptionVideoFrameAllocatorFactory.Instance.Create(maxOutstandingFrameCountForWrite, format, resolution, alpha);
+        public unsafe PerceptionVideoFrameAllocator(global::System.UInt32 maxOutstandingFrameCountForWrite, global::Windows.Graphics.Imaging.BitmapPixelFormat format, global::Windows.Foundation.Size resolution, global::Windows.Graphics.Imaging.BitmapAlphaMode alpha) : this(new global::System.Func<global::WinRT.IObjectReference>(() =>  { global::System.IntPtr thisPtr = _IPerceptionVideoFrameAllocatorFactory.Instance.Create(maxOutstandingFrameCountForWrite, format, resolution, alpha);
             try  {return global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface(thisPtr);  }  finally { global::WinRT.MarshalInspectable<object>.DisposeAbi(thisPtr);  }})())
         {
             // Runs after the chained constructor has set _inner, since ThisPtr reads it, and

@@ -18,6 +18,25 @@ namespace Windows.Devices.PointOfService.Provider
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.17134.0")]
     public sealed partial class BarcodeScannerProviderConnection : global::System.IDisposable, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.PointOfService.Provider.IBarcodeScannerProviderConnection> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native BarcodeScannerProviderConnection, and the interface views are built on first use.</summary>
+        internal BarcodeScannerProviderConnection(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.PointOfService.Provider.IBarcodeScannerProviderConnection))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.PointOfService.Provider.IBarcodeScannerProviderConnection>(GetDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Devices.PointOfService.Provider.IBarcodeScannerProviderConnection2), new global::System.Lazy<global::Windows.Devices.PointOfService.Provider.IBarcodeScannerProviderConnection2>(GetConnection2Interface) },
+                { typeof(global::System.IDisposable), new global::System.Lazy<global::System.IDisposable>(GetDisposableInterface) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Native pointer that the connection's identity rests on: the pointer held by _inner when
         /// that field is set, otherwise the one behind IWinRTObject.NativeObject. Equality and
@@ -78,7 +97,7 @@ namespace Windows.Devices.PointOfService.Provider
         /// the wrapper on the first call and returns the same instance afterwards, so all three
         /// CreateFrameReaderAsync overloads share one IBarcodeScannerProviderConnection2 wrapper.
         /// </summary>
-        private global::Windows.Devices.PointOfService.Provider.IBarcodeScannerProviderConnection2 AsInternal(BarcodeScannerProviderConnection.InterfaceTag<global::Windows.Devices.PointOfService.Provider.IBarcodeScannerProviderConnection2> _)
+        private global::Windows.Devices.PointOfService.Provider.IBarcodeScannerProviderConnection2 AsInternal(InterfaceTag<global::Windows.Devices.PointOfService.Provider.IBarcodeScannerProviderConnection2> _)
         {
             return ((global::System.Lazy<global::Windows.Devices.PointOfService.Provider.IBarcodeScannerProviderConnection2>)_lazyInterfaces[typeof(global::Windows.Devices.PointOfService.Provider.IBarcodeScannerProviderConnection2)]).Value;
         }
@@ -90,7 +109,7 @@ namespace Windows.Devices.PointOfService.Provider
         /// not wait for the frame reader.
         /// </summary>
         [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.17763.0")]
-        public global::Windows.Foundation.IAsyncOperation<global::Windows.Devices.PointOfService.BarcodeScannerFrameReader> CreateFrameReaderAsync()
+        public global::Windows.Foundation.IAsyncOperation<global::Windows.Devices.PointOfService.Provider.BarcodeScannerFrameReader> CreateFrameReaderAsync()
         {
             // The call is forwarded through the second connection interface; this overload passes
             // neither a pixel format nor a size.
@@ -102,7 +121,7 @@ namespace Windows.Devices.PointOfService.Provider
         /// value.
         /// </summary>
         [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.17763.0")]
-        public global::Windows.Foundation.IAsyncOperation<global::Windows.Devices.PointOfService.BarcodeScannerFrameReader> CreateFrameReaderAsync(global::Windows.Graphics.Imaging.BitmapPixelFormat preferredFormat)
+        public global::Windows.Foundation.IAsyncOperation<global::Windows.Devices.PointOfService.Provider.BarcodeScannerFrameReader> CreateFrameReaderAsync(global::Windows.Graphics.Imaging.BitmapPixelFormat preferredFormat)
         {
             return AsInternal(default(InterfaceTag<global::Windows.Devices.PointOfService.Provider.IBarcodeScannerProviderConnection2>)).CreateFrameReaderAsync(preferredFormat);
         }
@@ -112,7 +131,7 @@ namespace Windows.Devices.PointOfService.Provider
         /// three overloads inspects its arguments or the operation it returns.
         /// </summary>
         [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.17763.0")]
-        public global::Windows.Foundation.IAsyncOperation<global::Windows.Devices.PointOfService.BarcodeScannerFrameReader> CreateFrameReaderAsync(global::Windows.Graphics.Imaging.BitmapPixelFormat preferredFormat, global::Windows.Graphics.Imaging.BitmapSize preferredSize)
+        public global::Windows.Foundation.IAsyncOperation<global::Windows.Devices.PointOfService.Provider.BarcodeScannerFrameReader> CreateFrameReaderAsync(global::Windows.Graphics.Imaging.BitmapPixelFormat preferredFormat, global::Windows.Graphics.Imaging.BitmapSize preferredSize)
         {
             return AsInternal(default(InterfaceTag<global::Windows.Devices.PointOfService.Provider.IBarcodeScannerProviderConnection2>)).CreateFrameReaderAsync(preferredFormat, preferredSize);
         }
@@ -208,6 +227,19 @@ namespace Windows.Devices.PointOfService.Provider
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.17134.0")]
     public sealed partial class BarcodeScannerProviderTriggerDetails : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.PointOfService.Provider.IBarcodeScannerProviderTriggerDetails> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native BarcodeScannerProviderTriggerDetails, and the interface views are built on first use.</summary>
+        internal BarcodeScannerProviderTriggerDetails(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.PointOfService.Provider.IBarcodeScannerProviderTriggerDetails))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.PointOfService.Provider.IBarcodeScannerProviderTriggerDetails>(GetDefaultInterface);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Identity pointer for the trigger details, chosen the same way as for the connection:
         /// _inner first, then NativeObject. Apart from identity, COM interface lookup and its
@@ -300,6 +332,24 @@ namespace Windows.Devices.PointOfService.Provider
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.17134.0")]
     public sealed partial class BarcodeScannerSetActiveSymbologiesRequest : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.PointOfService.Provider.IBarcodeScannerSetActiveSymbologiesRequest> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native BarcodeScannerSetActiveSymbologiesRequest, and the interface views are built on first use.</summary>
+        internal BarcodeScannerSetActiveSymbologiesRequest(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.PointOfService.Provider.IBarcodeScannerSetActiveSymbologiesRequest))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.PointOfService.Provider.IBarcodeScannerSetActiveSymbologiesRequest>(GetDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Devices.PointOfService.Provider.IBarcodeScannerSetActiveSymbologiesRequest2), new global::System.Lazy<global::Windows.Devices.PointOfService.Provider.IBarcodeScannerSetActiveSymbologiesRequest2>(GetRequest2Interface) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Identity pointer for a set-active-symbologies request: _inner when it is set, otherwise
         /// NativeObject. ==, Equals and GetHashCode all read it.
@@ -351,7 +401,7 @@ namespace Windows.Devices.PointOfService.Provider
         /// InterfaceTag&lt;IBarcodeScannerSetActiveSymbologiesRequest2&gt;. Value creates the
         /// Request2 wrapper once, and both overloads reuse it.
         /// </summary>
-        private global::Windows.Devices.PointOfService.Provider.IBarcodeScannerSetActiveSymbologiesRequest2 AsInternal(BarcodeScannerSetActiveSymbologiesRequest.InterfaceTag<global::Windows.Devices.PointOfService.Provider.IBarcodeScannerSetActiveSymbologiesRequest2> _)
+        private global::Windows.Devices.PointOfService.Provider.IBarcodeScannerSetActiveSymbologiesRequest2 AsInternal(InterfaceTag<global::Windows.Devices.PointOfService.Provider.IBarcodeScannerSetActiveSymbologiesRequest2> _)
         {
             return ((global::System.Lazy<global::Windows.Devices.PointOfService.Provider.IBarcodeScannerSetActiveSymbologiesRequest2>)_lazyInterfaces[typeof(global::Windows.Devices.PointOfService.Provider.IBarcodeScannerSetActiveSymbologiesRequest2)]).Value;
         }
@@ -428,6 +478,19 @@ namespace Windows.Devices.PointOfService.Provider
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.17134.0")]
     public sealed partial class BarcodeScannerSetActiveSymbologiesRequestEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.PointOfService.Provider.IBarcodeScannerSetActiveSymbologiesRequestEventArgs> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native BarcodeScannerSetActiveSymbologiesRequestEventArgs, and the interface views are built on first use.</summary>
+        internal BarcodeScannerSetActiveSymbologiesRequestEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.PointOfService.Provider.IBarcodeScannerSetActiveSymbologiesRequestEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.PointOfService.Provider.IBarcodeScannerSetActiveSymbologiesRequestEventArgs>(GetDefaultInterface);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Identity pointer for the set-active-symbologies event arguments, using the same
         /// _inner-then-NativeObject rule as the other wrappers.
@@ -514,6 +577,24 @@ namespace Windows.Devices.PointOfService.Provider
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.17134.0")]
     public sealed partial class BarcodeScannerSetSymbologyAttributesRequest : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.PointOfService.Provider.IBarcodeScannerSetSymbologyAttributesRequest> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native BarcodeScannerSetSymbologyAttributesRequest, and the interface views are built on first use.</summary>
+        internal BarcodeScannerSetSymbologyAttributesRequest(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.PointOfService.Provider.IBarcodeScannerSetSymbologyAttributesRequest))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.PointOfService.Provider.IBarcodeScannerSetSymbologyAttributesRequest>(GetDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Devices.PointOfService.Provider.IBarcodeScannerSetSymbologyAttributesRequest2), new global::System.Lazy<global::Windows.Devices.PointOfService.Provider.IBarcodeScannerSetSymbologyAttributesRequest2>(GetRequest2Interface) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Identity pointer for a set-symbology-attributes request: _inner when it is set,
         /// otherwise NativeObject.
@@ -563,7 +644,7 @@ namespace Windows.Devices.PointOfService.Provider
         /// InterfaceTag&lt;IBarcodeScannerSetSymbologyAttributesRequest2&gt;. The Lazy entry builds
         /// the Request2 wrapper on first use and then reuses it.
         /// </summary>
-        private global::Windows.Devices.PointOfService.Provider.IBarcodeScannerSetSymbologyAttributesRequest2 AsInternal(BarcodeScannerSetSymbologyAttributesRequest.InterfaceTag<global::Windows.Devices.PointOfService.Provider.IBarcodeScannerSetSymbologyAttributesRequest2> _)
+        private global::Windows.Devices.PointOfService.Provider.IBarcodeScannerSetSymbologyAttributesRequest2 AsInternal(InterfaceTag<global::Windows.Devices.PointOfService.Provider.IBarcodeScannerSetSymbologyAttributesRequest2> _)
         {
             return ((global::System.Lazy<global::Windows.Devices.PointOfService.Provider.IBarcodeScannerSetSymbologyAttributesRequest2>)_lazyInterfaces[typeof(global::Windows.Devices.PointOfService.Provider.IBarcodeScannerSetSymbologyAttributesRequest2)]).Value;
         }
@@ -636,6 +717,19 @@ namespace Windows.Devices.PointOfService.Provider
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.17134.0")]
     public sealed partial class BarcodeScannerSetSymbologyAttributesRequestEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.PointOfService.Provider.IBarcodeScannerSetSymbologyAttributesRequestEventArgs> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native BarcodeScannerSetSymbologyAttributesRequestEventArgs, and the interface views are built on first use.</summary>
+        internal BarcodeScannerSetSymbologyAttributesRequestEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.PointOfService.Provider.IBarcodeScannerSetSymbologyAttributesRequestEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.PointOfService.Provider.IBarcodeScannerSetSymbologyAttributesRequestEventArgs>(GetDefaultInterface);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Identity pointer for the set-symbology-attributes event arguments: _inner first, then
         /// NativeObject.
@@ -718,6 +812,24 @@ namespace Windows.Devices.PointOfService.Provider
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.17134.0")]
     public sealed partial class BarcodeScannerStartSoftwareTriggerRequest : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.PointOfService.Provider.IBarcodeScannerStartSoftwareTriggerRequest> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native BarcodeScannerStartSoftwareTriggerRequest, and the interface views are built on first use.</summary>
+        internal BarcodeScannerStartSoftwareTriggerRequest(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.PointOfService.Provider.IBarcodeScannerStartSoftwareTriggerRequest))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.PointOfService.Provider.IBarcodeScannerStartSoftwareTriggerRequest>(GetDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Devices.PointOfService.Provider.IBarcodeScannerStartSoftwareTriggerRequest2), new global::System.Lazy<global::Windows.Devices.PointOfService.Provider.IBarcodeScannerStartSoftwareTriggerRequest2>(GetRequest2Interface) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Identity pointer for a start-software-trigger request: _inner when it is set, otherwise
         /// NativeObject.
@@ -766,7 +878,7 @@ namespace Windows.Devices.PointOfService.Provider
         /// default. The tag type selects the IBarcodeScannerStartSoftwareTriggerRequest2 entry,
         /// whose Lazy wrapper is built once and then reused.
         /// </summary>
-        private global::Windows.Devices.PointOfService.Provider.IBarcodeScannerStartSoftwareTriggerRequest2 AsInternal(BarcodeScannerStartSoftwareTriggerRequest.InterfaceTag<global::Windows.Devices.PointOfService.Provider.IBarcodeScannerStartSoftwareTriggerRequest2> _)
+        private global::Windows.Devices.PointOfService.Provider.IBarcodeScannerStartSoftwareTriggerRequest2 AsInternal(InterfaceTag<global::Windows.Devices.PointOfService.Provider.IBarcodeScannerStartSoftwareTriggerRequest2> _)
         {
             return ((global::System.Lazy<global::Windows.Devices.PointOfService.Provider.IBarcodeScannerStartSoftwareTriggerRequest2>)_lazyInterfaces[typeof(global::Windows.Devices.PointOfService.Provider.IBarcodeScannerStartSoftwareTriggerRequest2)]).Value;
         }
@@ -839,6 +951,19 @@ namespace Windows.Devices.PointOfService.Provider
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.17134.0")]
     public sealed partial class BarcodeScannerStartSoftwareTriggerRequestEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Devices.PointOfService.Provider.IBarcodeScannerStartSoftwareTriggerRequestEventArgs> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native BarcodeScannerStartSoftwareTriggerRequestEventArgs, and the interface views are built on first use.</summary>
+        internal BarcodeScannerStartSoftwareTriggerRequestEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.PointOfService.Provider.IBarcodeScannerStartSoftwareTriggerRequestEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.PointOfService.Provider.IBarcodeScannerStartSoftwareTriggerRequestEventArgs>(GetDefaultInterface);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Identity pointer for the start-software-trigger event arguments, picked by the same
         /// _inner-then-NativeObject rule.

@@ -1,0 +1,7 @@
+namespace Windows.Devices.Display.Core
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    internal interface IDisplayPrimaryDescription
+    {
+    }
+}

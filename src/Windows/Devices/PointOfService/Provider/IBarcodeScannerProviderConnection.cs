@@ -1,0 +1,7 @@
+namespace Windows.Devices.PointOfService.Provider
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    internal interface IBarcodeScannerProviderConnection
+    {
+    }
+}

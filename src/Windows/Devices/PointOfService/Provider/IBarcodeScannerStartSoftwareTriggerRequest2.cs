@@ -1,0 +1,10 @@
+namespace Windows.Devices.PointOfService.Provider
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    internal interface IBarcodeScannerStartSoftwareTriggerRequest2
+    {
+        global::Windows.Foundation.IAsyncAction ReportFailedAsync(int reason);
+
+        global::Windows.Foundation.IAsyncAction ReportFailedAsync(int reason, string failedReasonDescription);
+    }
+}
