@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using Windows.ApplicationModel.Appointments;
 using Windows.ApplicationModel.Calls;
 using Windows.ApplicationModel.Chat;
+using Windows.ApplicationModel.Contacts;
 using Windows.ApplicationModel.Email;
 using Windows.ApplicationModel.Payments;
 using Windows.ApplicationModel.Payments.Provider;
@@ -538,6 +539,69 @@ namespace Windows.Tests
             Assert.Equal(ChatMessageStatus.SendRetryNeeded, status);
             Assert.Equal(1, forwardingDisabled);
             MarshalString.DisposeAbi(body);
+            Unknown.Release(ptr);
+        }
+
+        [UnmanagedCallersOnly]
+        private static int CreateInstantMessage(IntPtr thisPtr, IntPtr userName, ContactFieldCategory category, IntPtr* result)
+        {
+            *result = ((NativeObject)NativeObject.Record(thisPtr, "CreateInstantMessage", MarshalString.FromAbi(userName), category)).GetRef(NativeObject.IID<IContactInstantMessageField>());
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetFieldCategory(IntPtr thisPtr, ContactFieldCategory* value)
+        {
+            *value = (ContactFieldCategory)NativeObject.Record(thisPtr, "get_Category");
+            return 0;
+        }
+
+        [Fact]
+        public void ContactInstantMessageFieldIsMadeByItsFactoryAndReadsItsNativeField()
+        {
+            var factory = NativeObject.Factory("Windows.ApplicationModel.Contacts.ContactInstantMessageField").Implement(GuidGenerator.GetIID(typeof(ContactInstantMessageField._IContactInstantMessageFieldFactory)),
+                IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, ContactFieldCategory, IntPtr*, int>)&CreateInstantMessage);
+            var native = new NativeObject("Windows.ApplicationModel.Contacts.ContactInstantMessageField").Implement<IContactInstantMessageField>()
+                .Implement<IContactField>((IntPtr)(delegate* unmanaged<IntPtr, ContactFieldCategory*, int>)&GetFieldCategory, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetStringResult);
+            native.Results["get_Category"] = ContactFieldCategory.Work;
+            native.Results["get"] = "ada";
+            factory.Results["CreateInstantMessage"] = native;
+
+            var field = new ContactInstantMessageField("ada", ContactFieldCategory.Work);
+
+            Assert.Equal(NativeObject.Call("CreateInstantMessage", "ada", ContactFieldCategory.Work), factory.Calls[^1]);
+            Assert.Equal(ContactFieldCategory.Work, field.Category);
+            Assert.Equal("ada", field.Name);
+        }
+
+        /// <summary>A contact address as an app fills it in, for native callers to set and read.</summary>
+        private sealed class ManagedAddress : IContactAddress
+        {
+            public string StreetAddress { get; set; }
+            public string Locality { get; set; }
+            public string Region { get; set; }
+            public string Country { get; set; }
+            public string PostalCode { get; set; }
+            public ContactAddressKind Kind { get; set; }
+            public string Description { get; set; }
+        }
+
+        [Fact]
+        public void NativeCallersFillInAManagedContactAddressThroughItsVtable()
+        {
+            var address = new ManagedAddress();
+            var ptr = MarshalInterface<IContactAddress>.FromManaged(address);
+            var vtable = *(IntPtr**)ptr;
+            var street = MarshalString.FromManaged("1 Analytical Row");
+            ContactAddressKind kind;
+
+            Assert.Equal(0, ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)vtable[6 + 1])(ptr, street));
+            Assert.Equal(0, ((delegate* unmanaged[Stdcall]<IntPtr, ContactAddressKind, int>)vtable[6 + 11])(ptr, ContactAddressKind.Work));
+            Assert.Equal(0, ((delegate* unmanaged[Stdcall]<IntPtr, ContactAddressKind*, int>)vtable[6 + 10])(ptr, &kind));
+
+            Assert.Equal("1 Analytical Row", address.StreetAddress);
+            Assert.Equal(ContactAddressKind.Work, kind);
+            MarshalString.DisposeAbi(street);
             Unknown.Release(ptr);
         }
 

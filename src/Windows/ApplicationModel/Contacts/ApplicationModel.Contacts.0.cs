@@ -82,6 +82,101 @@ namespace Windows.ApplicationModel.Contacts
             global::WinRT.ComWrappersSupport.RegisterObjectForInterface(this, ThisPtr);
             global::WinRT.ComWrappersHelper.Init(_inner, false);
         }
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.Contacts.IContactInstantMessageField> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private global::Windows.ApplicationModel.Contacts.IContactInstantMessageField _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal ContactInstantMessageField(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Contacts.IContactInstantMessageField))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Contacts.IContactInstantMessageField>(CreateContactInstantMessageFieldInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.ApplicationModel.Contacts.IContactField), new global::System.Lazy<global::Windows.ApplicationModel.Contacts.IContactField>(CreateContactFieldInterface) },
+            };
+        }
+
+        public static bool operator !=(ContactInstantMessageField x, ContactInstantMessageField y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>IContactInstantMessageFieldFactory: CreateInstantMessage is slot 6, CreateInstantMessage is slot 7, CreateInstantMessage is slot 8.</summary>
+        internal sealed class _IContactInstantMessageFieldFactory
+        {
+            private static _IContactInstantMessageFieldFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IContactInstantMessageFieldFactory Instance => _instance ??= new _IContactInstantMessageFieldFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<ContactInstantMessageField>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IContactInstantMessageFieldFactory)));
+
+            public unsafe global::System.IntPtr CreateInstantMessage(string userName)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __userName = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __userName = global::WinRT.MarshalString.FromManaged(userName);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __userName, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__userName);
+                }
+            }
+
+            public unsafe global::System.IntPtr CreateInstantMessage(string userName, global::Windows.ApplicationModel.Contacts.ContactFieldCategory category)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __userName = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __userName = global::WinRT.MarshalString.FromManaged(userName);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::Windows.ApplicationModel.Contacts.ContactFieldCategory, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[7])(thisPtr, __userName, category, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__userName);
+                }
+            }
+
+            public unsafe global::System.IntPtr CreateInstantMessage(string userName, global::Windows.ApplicationModel.Contacts.ContactFieldCategory category, string service, string displayText, global::System.Uri verb)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __userName = default;
+                global::System.IntPtr __service = default;
+                global::System.IntPtr __displayText = default;
+                global::System.IntPtr __verb = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __userName = global::WinRT.MarshalString.FromManaged(userName);
+                    __service = global::WinRT.MarshalString.FromManaged(service);
+                    __displayText = global::WinRT.MarshalString.FromManaged(displayText);
+                    __verb = global::ABI.System.Uri.FromManaged(verb);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::Windows.ApplicationModel.Contacts.ContactFieldCategory, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[8])(thisPtr, __userName, category, __service, __displayText, __verb, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__userName);
+                    global::WinRT.MarshalString.DisposeAbi(__service);
+                    global::WinRT.MarshalString.DisposeAbi(__displayText);
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__verb);
+                }
+            }
+        }
+
         /// <summary>
         /// A null side counts as a zero pointer, so two nulls are equal. Two separate wrappers over
         /// one native object are also equal.

@@ -27,6 +27,25 @@ namespace Windows.ApplicationModel.Contacts
             global::WinRT.ComWrappersSupport.RegisterObjectForInterface(this, ThisPtr);
             global::WinRT.ComWrappersHelper.Init(_inner, false);
         }
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.Contacts.IContactJobInfo> _defaultLazy;
+        private global::Windows.ApplicationModel.Contacts.IContactJobInfo _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal ContactJobInfo(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Contacts.IContactJobInfo))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Contacts.IContactJobInfo>(CreateContactJobInfoInterface);
+        }
+
+        public static bool operator !=(ContactJobInfo x, ContactJobInfo y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Null maps to a zero pointer, so two nulls are equal, and separate wrappers over one
         /// native object are equal too.

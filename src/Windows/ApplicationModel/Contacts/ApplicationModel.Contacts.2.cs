@@ -20,6 +20,25 @@ namespace Windows.ApplicationModel.Contacts
         /// </summary>
         private nint ThisPtr => (_inner ?? ((global::WinRT.IWinRTObject)this).NativeObject).ThisPtr;
         
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.Contacts.IContactListLimitedWriteOperations> _defaultLazy;
+        private global::Windows.ApplicationModel.Contacts.IContactListLimitedWriteOperations _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal ContactListLimitedWriteOperations(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Contacts.IContactListLimitedWriteOperations))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Contacts.IContactListLimitedWriteOperations>(CreateContactListLimitedWriteOperationsInterface);
+        }
+
+        public static bool operator !=(ContactListLimitedWriteOperations x, ContactListLimitedWriteOperations y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// A null operand counts as a zero pointer, so two nulls are equal and distinct wrappers
         /// over one native object are equal.

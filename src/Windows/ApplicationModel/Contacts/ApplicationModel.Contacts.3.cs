@@ -20,6 +20,25 @@ namespace Windows.ApplicationModel.Contacts
         /// </summary>
         private nint ThisPtr => (_inner ?? ((global::WinRT.IWinRTObject)this).NativeObject).ThisPtr;
         
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.Contacts.IContactListSyncConstraints> _defaultLazy;
+        private global::Windows.ApplicationModel.Contacts.IContactListSyncConstraints _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal ContactListSyncConstraints(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Contacts.IContactListSyncConstraints))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Contacts.IContactListSyncConstraints>(CreateContactListSyncConstraintsInterface);
+        }
+
+        public static bool operator !=(ContactListSyncConstraints x, ContactListSyncConstraints y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Null stands for a zero pointer, so null equals null, and two wrappers of one native
         /// object are equal.

@@ -21,6 +21,30 @@ namespace Windows.ApplicationModel.Contacts
         /// </summary>
         private nint ThisPtr => (_inner ?? ((global::WinRT.IWinRTObject)this).NativeObject).ThisPtr;
         
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.Contacts.IContactListSyncManager> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private global::Windows.ApplicationModel.Contacts.IContactListSyncManager _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal ContactListSyncManager(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Contacts.IContactListSyncManager))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Contacts.IContactListSyncManager>(CreateContactListSyncManagerInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.ApplicationModel.Contacts.IContactListSyncManager2), new global::System.Lazy<global::Windows.ApplicationModel.Contacts.IContactListSyncManager2>(CreateContactListSyncManager2Interface) },
+            };
+        }
+
+        public static bool operator !=(ContactListSyncManager x, ContactListSyncManager y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Null counts as a zero pointer: two nulls compare equal, and separate wrappers over one
         /// native object compare equal.

@@ -18,6 +18,25 @@ namespace Windows.ApplicationModel.Contacts
         /// IWinRTObject view, so every member below reads one address.
         /// </summary>
         private global::System.IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.Contacts.IContactAnnotationList> _defaultLazy;
+        private global::Windows.ApplicationModel.Contacts.IContactAnnotationList _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal ContactAnnotationList(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Contacts.IContactAnnotationList))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Contacts.IContactAnnotationList>(CreateIContactAnnotationList);
+        }
+
+        public static bool operator !=(ContactAnnotationList x, ContactAnnotationList y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Two different .NET wrappers are equal when they point at the same native object. A null
         /// side counts as IntPtr.Zero, so null == null is true and null never matches a wrapper

@@ -17,6 +17,25 @@ namespace Windows.ApplicationModel.Contacts
         /// Reads _inner first and uses NativeObject only when _inner is null.
         /// </summary>
         private global::System.IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.Contacts.IContactBatch> _defaultLazy;
+        private global::Windows.ApplicationModel.Contacts.IContactBatch _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal ContactBatch(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Contacts.IContactBatch))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Contacts.IContactBatch>(CreateIContactBatch);
+        }
+
+        public static bool operator !=(ContactBatch x, ContactBatch y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Equality is by native pointer, not by .NET reference. A null operand becomes
         /// IntPtr.Zero, so null equals only null or a wrapper whose pointer is zero.

@@ -17,6 +17,30 @@ namespace Windows.ApplicationModel.Contacts
         /// Uses _inner when present and otherwise NativeObject.
         /// </summary>
         private global::System.IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.Contacts.IContactCardDelayedDataLoader> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private global::Windows.ApplicationModel.Contacts.IContactCardDelayedDataLoader _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal ContactCardDelayedDataLoader(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Contacts.IContactCardDelayedDataLoader))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Contacts.IContactCardDelayedDataLoader>(CreateIContactCardDelayedDataLoader);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::System.IDisposable), new global::System.Lazy<global::System.IDisposable>(CreateIDisposable) },
+            };
+        }
+
+        public static bool operator !=(ContactCardDelayedDataLoader x, ContactCardDelayedDataLoader y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Two loaders are equal when they wrap the same native pointer. Null counts as IntPtr.Zero
         /// on either side.

@@ -16,6 +16,25 @@ namespace Windows.ApplicationModel.Contacts
         /// Uses _inner if it exists and falls back to NativeObject if it is null.
         /// </summary>
         private global::System.IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.Contacts.IContactChangeReader> _defaultLazy;
+        private global::Windows.ApplicationModel.Contacts.IContactChangeReader _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal ContactChangeReader(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Contacts.IContactChangeReader))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Contacts.IContactChangeReader>(CreateIContactChangeReader);
+        }
+
+        public static bool operator !=(ContactChangeReader x, ContactChangeReader y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Two readers are equal when their native pointers match. A null side is treated as
         /// IntPtr.Zero, so null equals only null or a zero pointer.

@@ -17,6 +17,30 @@ namespace Windows.ApplicationModel.Contacts
         /// Prefers _inner and falls back to NativeObject when _inner is null.
         /// </summary>
         private global::System.IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.Contacts.IContactChangeTracker> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private global::Windows.ApplicationModel.Contacts.IContactChangeTracker _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal ContactChangeTracker(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Contacts.IContactChangeTracker))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Contacts.IContactChangeTracker>(CreateIContactChangeTracker);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.ApplicationModel.Contacts.IContactChangeTracker2), new global::System.Lazy<global::Windows.ApplicationModel.Contacts.IContactChangeTracker2>(CreateIContactChangeTracker2) },
+            };
+        }
+
+        public static bool operator !=(ContactChangeTracker x, ContactChangeTracker y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Comparison is by native pointer. Null turns into IntPtr.Zero, so two nulls are equal and
         /// null differs from any wrapper with a nonzero pointer.

@@ -17,6 +17,25 @@ namespace Windows.ApplicationModel.Contacts
         /// Reads _inner first and uses NativeObject only if _inner is null.
         /// </summary>
         private global::System.IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.Contacts.IContactChangedDeferral> _defaultLazy;
+        private global::Windows.ApplicationModel.Contacts.IContactChangedDeferral _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal ContactChangedDeferral(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Contacts.IContactChangedDeferral))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Contacts.IContactChangedDeferral>(CreateIContactChangedDeferral);
+        }
+
+        public static bool operator !=(ContactChangedDeferral x, ContactChangedDeferral y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Deferrals are equal when they wrap the same native pointer, whichever .NET instances
         /// hold them. Null is compared as IntPtr.Zero.

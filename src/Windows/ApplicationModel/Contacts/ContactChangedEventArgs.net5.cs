@@ -17,6 +17,25 @@ namespace Windows.ApplicationModel.Contacts
         /// Uses _inner when it is set and otherwise NativeObject.
         /// </summary>
         private global::System.IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.Contacts.IContactChangedEventArgs> _defaultLazy;
+        private global::Windows.ApplicationModel.Contacts.IContactChangedEventArgs _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal ContactChangedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Contacts.IContactChangedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Contacts.IContactChangedEventArgs>(CreateIContactChangedEventArgs);
+        }
+
+        public static bool operator !=(ContactChangedEventArgs x, ContactChangedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Two argument wrappers are equal when they share a native pointer. Null becomes
         /// IntPtr.Zero, so null == null is true.

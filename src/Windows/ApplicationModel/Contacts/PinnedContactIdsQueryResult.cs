@@ -21,6 +21,25 @@ namespace Windows.ApplicationModel.Contacts
         /// IWinRTObject when _inner is null.
         /// </summary>
         private nint ThisPtr { get => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr; }
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.Contacts.IPinnedContactIdsQueryResult> _defaultLazy;
+        private global::Windows.ApplicationModel.Contacts.IPinnedContactIdsQueryResult _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal PinnedContactIdsQueryResult(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Contacts.IPinnedContactIdsQueryResult))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Contacts.IPinnedContactIdsQueryResult>(sig);
+        }
+
+        public static bool operator !=(PinnedContactIdsQueryResult x, PinnedContactIdsQueryResult y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Null-safe: two null references compare equal, and a null against a live wrapper compares
         /// false because a null nint? never equals a value.

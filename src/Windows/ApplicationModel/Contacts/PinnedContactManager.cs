@@ -18,6 +18,25 @@ namespace Windows.ApplicationModel.Contacts
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
         private nint ThisPtr { get => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr; }
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.Contacts.IPinnedContactManager> _defaultLazy;
+        private global::Windows.ApplicationModel.Contacts.IPinnedContactManager _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal PinnedContactManager(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Contacts.IPinnedContactManager))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Contacts.IPinnedContactManager>(sih);
+        }
+
+        public static bool operator !=(PinnedContactManager x, PinnedContactManager y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         public static bool operator ==(PinnedContactManager x, PinnedContactManager y) => x?.ThisPtr == y?.ThisPtr;
         public override bool Equals(object obj) => obj is PinnedContactManager o && this == o;
         public override int GetHashCode() => ThisPtr.GetHashCode();

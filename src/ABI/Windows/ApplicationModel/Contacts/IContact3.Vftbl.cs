@@ -16,8 +16,180 @@ namespace ABI.Windows.ApplicationModel.Contacts
 {
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("48201e67-e08e-42a4-b561-41d08ca9575d")]
-    internal interface IContact3 : global::Windows.ApplicationModel.Contacts.IContact3
+    internal unsafe interface IContact3 : global::Windows.ApplicationModel.Contacts.IContact3
     {
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IContact3's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe IContact3()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IContact3), sizeof(IntPtr) * (6 + 22));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (IntPtr*)AbiToProjectionVftablePtr;
+            slots[6 + 19] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_put_DisplayNameOverride_19;
+            slots[6 + 2] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, global::ABI.System.DateTimeOffset, int>)&Do_Abi_put_DisplayPictureUserUpdateTime_2;
+            slots[6 + 16] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, byte*, int>)&Do_Abi_get_IsAggregate_16;
+            slots[6 + 9] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, byte*, int>)&Do_Abi_get_IsDisplayPictureManuallySet_9;
+            slots[6 + 3] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, byte*, int>)&Do_Abi_get_IsMe_3;
+            slots[6 + 21] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_put_Nickname_21;
+            slots[6 + 6] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_put_RemoteId_6;
+            slots[6 + 8] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_put_RingToneToken_8;
+            slots[6 + 13] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_put_SourceDisplayPicture_13;
+            slots[6 + 15] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_put_TextToneToken_15;
+        }
+
+        unsafe string global::Windows.ApplicationModel.Contacts.IContact3.DisplayNameOverride
+        {
+            set
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.ApplicationModel.Contacts.IContact3).TypeHandle).ThisPtr;
+                IntPtr __value = default;
+                try
+                {
+                    __value = global::WinRT.MarshalString.FromManaged(value);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)(*(IntPtr**)thisPtr)[25])(thisPtr, __value));
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__value);
+                }
+            }
+        }
+
+        unsafe global::System.DateTimeOffset global::Windows.ApplicationModel.Contacts.IContact3.DisplayPictureUserUpdateTime
+        {
+            set
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.ApplicationModel.Contacts.IContact3).TypeHandle).ThisPtr;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, global::ABI.System.DateTimeOffset, int>)(*(IntPtr**)thisPtr)[8])(thisPtr, global::ABI.System.DateTimeOffset.FromManaged(value)));
+            }
+        }
+
+        unsafe bool global::Windows.ApplicationModel.Contacts.IContact3.IsAggregate
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.ApplicationModel.Contacts.IContact3).TypeHandle).ThisPtr;
+                byte __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>)(*(IntPtr**)thisPtr)[22])(thisPtr, &__retval));
+                return __retval != 0;
+            }
+        }
+
+        unsafe bool global::Windows.ApplicationModel.Contacts.IContact3.IsDisplayPictureManuallySet
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.ApplicationModel.Contacts.IContact3).TypeHandle).ThisPtr;
+                byte __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>)(*(IntPtr**)thisPtr)[15])(thisPtr, &__retval));
+                return __retval != 0;
+            }
+        }
+
+        unsafe bool global::Windows.ApplicationModel.Contacts.IContact3.IsMe
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.ApplicationModel.Contacts.IContact3).TypeHandle).ThisPtr;
+                byte __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>)(*(IntPtr**)thisPtr)[9])(thisPtr, &__retval));
+                return __retval != 0;
+            }
+        }
+
+        unsafe string global::Windows.ApplicationModel.Contacts.IContact3.Nickname
+        {
+            set
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.ApplicationModel.Contacts.IContact3).TypeHandle).ThisPtr;
+                IntPtr __value = default;
+                try
+                {
+                    __value = global::WinRT.MarshalString.FromManaged(value);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)(*(IntPtr**)thisPtr)[27])(thisPtr, __value));
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__value);
+                }
+            }
+        }
+
+        unsafe string global::Windows.ApplicationModel.Contacts.IContact3.RemoteId
+        {
+            set
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.ApplicationModel.Contacts.IContact3).TypeHandle).ThisPtr;
+                IntPtr __value = default;
+                try
+                {
+                    __value = global::WinRT.MarshalString.FromManaged(value);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)(*(IntPtr**)thisPtr)[12])(thisPtr, __value));
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__value);
+                }
+            }
+        }
+
+        unsafe string global::Windows.ApplicationModel.Contacts.IContact3.RingToneToken
+        {
+            set
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.ApplicationModel.Contacts.IContact3).TypeHandle).ThisPtr;
+                IntPtr __value = default;
+                try
+                {
+                    __value = global::WinRT.MarshalString.FromManaged(value);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)(*(IntPtr**)thisPtr)[14])(thisPtr, __value));
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__value);
+                }
+            }
+        }
+
+        unsafe global::Windows.Storage.Streams.IRandomAccessStreamReference global::Windows.ApplicationModel.Contacts.IContact3.SourceDisplayPicture
+        {
+            set
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.ApplicationModel.Contacts.IContact3).TypeHandle).ThisPtr;
+                IntPtr __value = default;
+                try
+                {
+                    __value = global::WinRT.MarshalInterface<global::Windows.Storage.Streams.IRandomAccessStreamReference>.FromManaged(value);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)(*(IntPtr**)thisPtr)[19])(thisPtr, __value));
+                }
+                finally
+                {
+                    global::WinRT.MarshalInterface<global::Windows.Storage.Streams.IRandomAccessStreamReference>.DisposeAbi(__value);
+                }
+            }
+        }
+
+        unsafe string global::Windows.ApplicationModel.Contacts.IContact3.TextToneToken
+        {
+            set
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.ApplicationModel.Contacts.IContact3).TypeHandle).ThisPtr;
+                IntPtr __value = default;
+                try
+                {
+                    __value = global::WinRT.MarshalString.FromManaged(value);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)(*(IntPtr**)thisPtr)[21])(thisPtr, __value));
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__value);
+                }
+            }
+        }
+
         /// <summary>
         /// Public static pointer left at IntPtr.Zero by everything in this interface; no entry
         /// point below reads it.

@@ -14,8 +14,152 @@ namespace ABI.Windows.ApplicationModel.Contacts
 {
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("9739d39a-42ce-4872-8d70-3063aa584b70")]
-    internal interface IContactAddress : global::Windows.ApplicationModel.Contacts.IContactAddress
+    internal unsafe interface IContactAddress : global::Windows.ApplicationModel.Contacts.IContactAddress
     {
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IContactAddress's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe IContactAddress()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IContactAddress), sizeof(IntPtr) * (6 + 14));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (IntPtr*)AbiToProjectionVftablePtr;
+            slots[6 + 7] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_put_Country_7;
+            slots[6 + 13] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_put_Description_13;
+            slots[6 + 11] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, global::Windows.ApplicationModel.Contacts.ContactAddressKind, int>)&Do_Abi_put_Kind_11;
+            slots[6 + 10] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, global::Windows.ApplicationModel.Contacts.ContactAddressKind*, int>)&Do_Abi_get_Kind_10;
+            slots[6 + 3] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_put_Locality_3;
+            slots[6 + 9] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_put_PostalCode_9;
+            slots[6 + 5] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_put_Region_5;
+            slots[6 + 1] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_put_StreetAddress_1;
+        }
+
+        unsafe string global::Windows.ApplicationModel.Contacts.IContactAddress.Country
+        {
+            set
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.ApplicationModel.Contacts.IContactAddress).TypeHandle).ThisPtr;
+                IntPtr __value = default;
+                try
+                {
+                    __value = global::WinRT.MarshalString.FromManaged(value);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)(*(IntPtr**)thisPtr)[13])(thisPtr, __value));
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__value);
+                }
+            }
+        }
+
+        unsafe string global::Windows.ApplicationModel.Contacts.IContactAddress.Description
+        {
+            set
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.ApplicationModel.Contacts.IContactAddress).TypeHandle).ThisPtr;
+                IntPtr __value = default;
+                try
+                {
+                    __value = global::WinRT.MarshalString.FromManaged(value);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)(*(IntPtr**)thisPtr)[19])(thisPtr, __value));
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__value);
+                }
+            }
+        }
+
+        unsafe global::Windows.ApplicationModel.Contacts.ContactAddressKind global::Windows.ApplicationModel.Contacts.IContactAddress.Kind
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.ApplicationModel.Contacts.IContactAddress).TypeHandle).ThisPtr;
+                global::Windows.ApplicationModel.Contacts.ContactAddressKind __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, global::Windows.ApplicationModel.Contacts.ContactAddressKind*, int>)(*(IntPtr**)thisPtr)[16])(thisPtr, &__retval));
+                return __retval;
+            }
+            set
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.ApplicationModel.Contacts.IContactAddress).TypeHandle).ThisPtr;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, global::Windows.ApplicationModel.Contacts.ContactAddressKind, int>)(*(IntPtr**)thisPtr)[17])(thisPtr, value));
+            }
+        }
+
+        unsafe string global::Windows.ApplicationModel.Contacts.IContactAddress.Locality
+        {
+            set
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.ApplicationModel.Contacts.IContactAddress).TypeHandle).ThisPtr;
+                IntPtr __value = default;
+                try
+                {
+                    __value = global::WinRT.MarshalString.FromManaged(value);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)(*(IntPtr**)thisPtr)[9])(thisPtr, __value));
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__value);
+                }
+            }
+        }
+
+        unsafe string global::Windows.ApplicationModel.Contacts.IContactAddress.PostalCode
+        {
+            set
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.ApplicationModel.Contacts.IContactAddress).TypeHandle).ThisPtr;
+                IntPtr __value = default;
+                try
+                {
+                    __value = global::WinRT.MarshalString.FromManaged(value);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)(*(IntPtr**)thisPtr)[15])(thisPtr, __value));
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__value);
+                }
+            }
+        }
+
+        unsafe string global::Windows.ApplicationModel.Contacts.IContactAddress.Region
+        {
+            set
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.ApplicationModel.Contacts.IContactAddress).TypeHandle).ThisPtr;
+                IntPtr __value = default;
+                try
+                {
+                    __value = global::WinRT.MarshalString.FromManaged(value);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)(*(IntPtr**)thisPtr)[11])(thisPtr, __value));
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__value);
+                }
+            }
+        }
+
+        unsafe string global::Windows.ApplicationModel.Contacts.IContactAddress.StreetAddress
+        {
+            set
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.ApplicationModel.Contacts.IContactAddress).TypeHandle).ThisPtr;
+                IntPtr __value = default;
+                try
+                {
+                    __value = global::WinRT.MarshalString.FromManaged(value);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)(*(IntPtr**)thisPtr)[7])(thisPtr, __value));
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__value);
+                }
+            }
+        }
+
         /// <summary>
         /// Public static pointer that stays IntPtr.Zero unless assigned; the accessors below do not
         /// use it.

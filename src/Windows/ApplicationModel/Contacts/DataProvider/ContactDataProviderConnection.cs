@@ -19,6 +19,30 @@ namespace Windows.ApplicationModel.Contacts.DataProvider
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
         private nint ThisPtr { get => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr; }
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.Contacts.DataProvider.IContactDataProviderConnection> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private global::Windows.ApplicationModel.Contacts.DataProvider.IContactDataProviderConnection _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal ContactDataProviderConnection(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Contacts.DataProvider.IContactDataProviderConnection))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Contacts.DataProvider.IContactDataProviderConnection>(sil);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.ApplicationModel.Contacts.DataProvider.IContactDataProviderConnection2), new global::System.Lazy<global::Windows.ApplicationModel.Contacts.DataProvider.IContactDataProviderConnection2>(sim) },
+            };
+        }
+
+        public static bool operator !=(ContactDataProviderConnection x, ContactDataProviderConnection y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         public static bool operator ==(ContactDataProviderConnection x, ContactDataProviderConnection y) => x?.ThisPtr == y?.ThisPtr;
         public override bool Equals(object obj) => obj is ContactDataProviderConnection o && this == o;
         public override int GetHashCode() => ThisPtr.GetHashCode();

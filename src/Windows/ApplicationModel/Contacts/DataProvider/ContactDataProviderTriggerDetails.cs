@@ -21,6 +21,25 @@ namespace Windows.ApplicationModel.Contacts.DataProvider
         /// instead.
         /// </summary>
         private nint ThisPtr { get => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr; }
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.Contacts.DataProvider.IContactDataProviderTriggerDetails> _defaultLazy;
+        private global::Windows.ApplicationModel.Contacts.DataProvider.IContactDataProviderTriggerDetails _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal ContactDataProviderTriggerDetails(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Contacts.DataProvider.IContactDataProviderTriggerDetails))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Contacts.DataProvider.IContactDataProviderTriggerDetails>(sin);
+        }
+
+        public static bool operator !=(ContactDataProviderTriggerDetails x, ContactDataProviderTriggerDetails y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Compares native pointers, not managed references, so two separate wrappers of the same
         /// native object are equal.

@@ -21,6 +21,25 @@ namespace Windows.ApplicationModel.Contacts.DataProvider
         /// NativeObject.ThisPtr, and equality compares whichever applies.
         /// </summary>
         private nint ThisPtr { get => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr; }
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.Contacts.DataProvider.IContactListCreateOrUpdateContactRequest> _defaultLazy;
+        private global::Windows.ApplicationModel.Contacts.DataProvider.IContactListCreateOrUpdateContactRequest _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal ContactListCreateOrUpdateContactRequest(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Contacts.DataProvider.IContactListCreateOrUpdateContactRequest))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Contacts.DataProvider.IContactListCreateOrUpdateContactRequest>(sio);
+        }
+
+        public static bool operator !=(ContactListCreateOrUpdateContactRequest x, ContactListCreateOrUpdateContactRequest y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         public static bool operator ==(ContactListCreateOrUpdateContactRequest x, ContactListCreateOrUpdateContactRequest y) => x?.ThisPtr == y?.ThisPtr;
         public override bool Equals(object obj) => obj is ContactListCreateOrUpdateContactRequest o && this == o;
         /// <summary>

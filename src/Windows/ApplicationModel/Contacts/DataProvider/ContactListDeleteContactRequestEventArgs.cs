@@ -17,6 +17,25 @@ namespace Windows.ApplicationModel.Contacts.DataProvider
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
         private nint ThisPtr { get => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr; }
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.Contacts.DataProvider.IContactListDeleteContactRequestEventArgs> _defaultLazy;
+        private global::Windows.ApplicationModel.Contacts.DataProvider.IContactListDeleteContactRequestEventArgs _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal ContactListDeleteContactRequestEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Contacts.DataProvider.IContactListDeleteContactRequestEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Contacts.DataProvider.IContactListDeleteContactRequestEventArgs>(sir);
+        }
+
+        public static bool operator !=(ContactListDeleteContactRequestEventArgs x, ContactListDeleteContactRequestEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Example: wrappers a and b created separately over native pointer P both have ThisPtr P,
         /// so a == b is true even though they are distinct managed objects.

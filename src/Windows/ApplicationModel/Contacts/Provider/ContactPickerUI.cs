@@ -19,6 +19,30 @@ namespace Windows.ApplicationModel.Contacts.Provider
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
         private nint ThisPtr { get => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr; }
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.Contacts.Provider.IContactPickerUI> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private global::Windows.ApplicationModel.Contacts.Provider.IContactPickerUI _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal ContactPickerUI(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Contacts.Provider.IContactPickerUI))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Contacts.Provider.IContactPickerUI>(sii);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.ApplicationModel.Contacts.Provider.IContactPickerUI2), new global::System.Lazy<global::Windows.ApplicationModel.Contacts.Provider.IContactPickerUI2>(sij) },
+            };
+        }
+
+        public static bool operator !=(ContactPickerUI x, ContactPickerUI y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         public static bool operator ==(ContactPickerUI x, ContactPickerUI y) => x?.ThisPtr == y?.ThisPtr;
         public override bool Equals(object obj) => obj is ContactPickerUI o && this == o;
         public override int GetHashCode() => ThisPtr.GetHashCode();

@@ -1,0 +1,9 @@
+using System.Runtime.InteropServices;
+
+namespace ABI.Windows.ApplicationModel.Contacts
+{
+    [DynamicInterfaceCastableImplementation]
+    internal interface IPinnedContactManager : global::Windows.ApplicationModel.Contacts.IPinnedContactManager
+    {
+    }
+}
