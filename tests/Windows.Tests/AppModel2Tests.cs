@@ -5,6 +5,8 @@ using Windows.ApplicationModel.Appointments;
 using Windows.ApplicationModel.Calls;
 using Windows.ApplicationModel.Chat;
 using Windows.ApplicationModel.Contacts;
+using Windows.ApplicationModel.DataTransfer;
+using Windows.ApplicationModel.DataTransfer.DragDrop.Core;
 using Windows.ApplicationModel.Email;
 using Windows.ApplicationModel.Payments;
 using Windows.ApplicationModel.Payments.Provider;
@@ -602,6 +604,70 @@ namespace Windows.Tests
             Assert.Equal("1 Analytical Row", address.StreetAddress);
             Assert.Equal(ContactAddressKind.Work, kind);
             MarshalString.DisposeAbi(street);
+            Unknown.Release(ptr);
+        }
+
+        [UnmanagedCallersOnly]
+        private static int CreateShareProvider(IntPtr thisPtr, IntPtr title, IntPtr icon, Windows.UI.Color background, IntPtr handler, IntPtr* result)
+        {
+            var self = NativeObject.From(thisPtr);
+            self.Calls.Add(NativeObject.Call("Create", MarshalString.FromAbi(title), NativeObject.From(icon).RuntimeClassName, background.R));
+            // The native side calls the handler at once with an operation: Invoke is the delegate's slot 3.
+            var operation = (NativeObject)self.Results["Operation"];
+            var hr = ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)(*(IntPtr**)handler)[3])(handler, operation.Identity);
+            *result = ((NativeObject)self.Results["Create"]).GetRef(NativeObject.IID<IShareProvider>());
+            return hr;
+        }
+
+        [Fact]
+        public void DataPackageSendsItsLinkAndAShareProviderHandsItsHandlerToNativeCode()
+        {
+            NativeObject.InstallUriClass();
+            var native = new NativeObject("Windows.ApplicationModel.DataTransfer.DataPackage").Implement<IDataPackage>()
+                .Implement<IDataPackage2>(IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&PutPointer);
+            NativeObject.Factory("Windows.ApplicationModel.DataTransfer.DataPackage").Results["ActivateInstance"] = native;
+            var factory = NativeObject.Factory("Windows.ApplicationModel.DataTransfer.ShareProvider").Implement(GuidGenerator.GetIID(typeof(ShareProvider._IShareProviderFactory)),
+                (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr, Windows.UI.Color, IntPtr, IntPtr*, int>)&CreateShareProvider);
+            factory.Results["Create"] = new NativeObject("Windows.ApplicationModel.DataTransfer.ShareProvider").Implement<IShareProvider>();
+            var nativeOperation = new NativeObject("Windows.ApplicationModel.DataTransfer.ShareProviderOperation").Implement<IShareProviderOperation>();
+            factory.Results["Operation"] = nativeOperation;
+            var icon = new NativeObject("Windows.Storage.Streams.RandomAccessStreamReference").Implement<Windows.Storage.Streams.IRandomAccessStreamReference>();
+            ShareProviderOperation received = null;
+
+            var package = new DataPackage();
+            package.SetWebLink(new global::System.Uri("https://example.test/article"));
+            var provider = new ShareProvider("Notes", MarshalInspectable<Windows.Storage.Streams.RandomAccessStreamReference>.FromAbi(icon.Identity), new Windows.UI.Color { A = 255, R = 40 }, operation => received = operation);
+
+            Assert.Equal(new[] { NativeObject.Call("put_pointer", "Windows.Foundation.Uri") }, native.Calls);
+            Assert.Equal(NativeObject.Call("Create", "Notes", "Windows.Storage.Streams.RandomAccessStreamReference", 40), factory.Calls[^1]);
+            Assert.Same(MarshalInspectable<ShareProviderOperation>.FromAbi(nativeOperation.Identity), received);
+            Assert.NotNull(provider);
+        }
+
+        /// <summary>A drag operation as an app implements it, for native callers to drive.</summary>
+        private sealed class ManagedDragOperation : ICoreDragOperation
+        {
+            public uint PointerId;
+            public void SetPointerId(uint pointerId) => PointerId = pointerId;
+            public void SetDragUIContentFromSoftwareBitmap(Windows.Graphics.Imaging.SoftwareBitmap softwareBitmap) { }
+            public void SetDragUIContentFromSoftwareBitmap(Windows.Graphics.Imaging.SoftwareBitmap softwareBitmap, Point anchorPoint) { }
+            public CoreDragUIContentMode DragUIContentMode { get; set; }
+        }
+
+        [Fact]
+        public void NativeCallersDriveAManagedDragOperationThroughItsVtable()
+        {
+            var operation = new ManagedDragOperation();
+            var ptr = MarshalInterface<ICoreDragOperation>.FromManaged(operation);
+            var vtable = *(IntPtr**)ptr;
+            CoreDragUIContentMode mode;
+
+            Assert.Equal(0, ((delegate* unmanaged[Stdcall]<IntPtr, uint, int>)vtable[6 + 1])(ptr, 7u));
+            Assert.Equal(0, ((delegate* unmanaged[Stdcall]<IntPtr, CoreDragUIContentMode, int>)vtable[6 + 5])(ptr, CoreDragUIContentMode.Deferred));
+            Assert.Equal(0, ((delegate* unmanaged[Stdcall]<IntPtr, CoreDragUIContentMode*, int>)vtable[6 + 4])(ptr, &mode));
+
+            Assert.Equal(7u, operation.PointerId);
+            Assert.Equal(CoreDragUIContentMode.Deferred, mode);
             Unknown.Release(ptr);
         }
 

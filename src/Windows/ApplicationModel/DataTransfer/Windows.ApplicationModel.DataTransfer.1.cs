@@ -30,6 +30,25 @@ namespace Windows.ApplicationModel.DataTransfer
             global::WinRT.ComWrappersSupport.RegisterObjectForInterface(this, ThisPtr);
             global::WinRT.ComWrappersHelper.Init(_inner, false);
         }
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.DataTransfer.IClipboardContentOptions> _defaultLazy;
+        private global::Windows.ApplicationModel.DataTransfer.IClipboardContentOptions _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal ClipboardContentOptions(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.DataTransfer.IClipboardContentOptions))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.DataTransfer.IClipboardContentOptions>(scu);
+        }
+
+        public static bool operator !=(ClipboardContentOptions x, ClipboardContentOptions y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         public static bool operator ==(global::Windows.ApplicationModel.DataTransfer.ClipboardContentOptions x, global::Windows.ApplicationModel.DataTransfer.ClipboardContentOptions y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
         public override bool Equals(object obj) => (obj is global::Windows.ApplicationModel.DataTransfer.ClipboardContentOptions inst) && (this == inst);
         public override int GetHashCode() => ThisPtr.GetHashCode();

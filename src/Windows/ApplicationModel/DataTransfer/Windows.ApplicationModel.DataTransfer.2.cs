@@ -24,6 +24,25 @@ namespace Windows.ApplicationModel.DataTransfer
             }
         }
         
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.DataTransfer.IClipboardHistoryChangedEventArgs> _defaultLazy;
+        private global::Windows.ApplicationModel.DataTransfer.IClipboardHistoryChangedEventArgs _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal ClipboardHistoryChangedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.DataTransfer.IClipboardHistoryChangedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.DataTransfer.IClipboardHistoryChangedEventArgs>(scv);
+        }
+
+        public static bool operator !=(ClipboardHistoryChangedEventArgs x, ClipboardHistoryChangedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         public static bool operator ==(global::Windows.ApplicationModel.DataTransfer.ClipboardHistoryChangedEventArgs x, global::Windows.ApplicationModel.DataTransfer.ClipboardHistoryChangedEventArgs y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
         public override bool Equals(object obj) => (obj is global::Windows.ApplicationModel.DataTransfer.ClipboardHistoryChangedEventArgs inst) && (this == inst);
         public override int GetHashCode() => ThisPtr.GetHashCode();

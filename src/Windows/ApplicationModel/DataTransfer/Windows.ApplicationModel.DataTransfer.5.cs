@@ -30,6 +30,32 @@ namespace Windows.ApplicationModel.DataTransfer
             global::WinRT.ComWrappersSupport.RegisterObjectForInterface(this, ThisPtr);
             global::WinRT.ComWrappersHelper.Init(_inner, false);
         }
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.DataTransfer.IDataPackage> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private global::Windows.ApplicationModel.DataTransfer.IDataPackage _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal DataPackage(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.DataTransfer.IDataPackage))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.DataTransfer.IDataPackage>(scy);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.ApplicationModel.DataTransfer.IDataPackage2), new global::System.Lazy<global::Windows.ApplicationModel.DataTransfer.IDataPackage2>(scz) },
+                { typeof(global::Windows.ApplicationModel.DataTransfer.IDataPackage3), new global::System.Lazy<global::Windows.ApplicationModel.DataTransfer.IDataPackage3>(sda) },
+                { typeof(global::Windows.ApplicationModel.DataTransfer.IDataPackage4), new global::System.Lazy<global::Windows.ApplicationModel.DataTransfer.IDataPackage4>(sdb) },
+            };
+        }
+
+        public static bool operator !=(DataPackage x, DataPackage y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         public static bool operator ==(global::Windows.ApplicationModel.DataTransfer.DataPackage x, global::Windows.ApplicationModel.DataTransfer.DataPackage y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
         public override bool Equals(object obj) => (obj is global::Windows.ApplicationModel.DataTransfer.DataPackage inst) && (this == inst);
         public override int GetHashCode() => ThisPtr.GetHashCode();

@@ -24,6 +24,32 @@ namespace Windows.ApplicationModel.DataTransfer
             }
         }
         
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.DataTransfer.IDataPackagePropertySet> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private global::Windows.ApplicationModel.DataTransfer.IDataPackagePropertySet _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal DataPackagePropertySet(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.DataTransfer.IDataPackagePropertySet))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.DataTransfer.IDataPackagePropertySet>(sdc);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.ApplicationModel.DataTransfer.IDataPackagePropertySet2), new global::System.Lazy<global::Windows.ApplicationModel.DataTransfer.IDataPackagePropertySet2>(sdf) },
+                { typeof(global::Windows.ApplicationModel.DataTransfer.IDataPackagePropertySet3), new global::System.Lazy<global::Windows.ApplicationModel.DataTransfer.IDataPackagePropertySet3>(sdg) },
+                { typeof(global::Windows.ApplicationModel.DataTransfer.IDataPackagePropertySet4), new global::System.Lazy<global::Windows.ApplicationModel.DataTransfer.IDataPackagePropertySet4>(sdh) },
+            };
+        }
+
+        public static bool operator !=(DataPackagePropertySet x, DataPackagePropertySet y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         public static bool operator ==(global::Windows.ApplicationModel.DataTransfer.DataPackagePropertySet x, global::Windows.ApplicationModel.DataTransfer.DataPackagePropertySet y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
         public override bool Equals(object obj) => (obj is global::Windows.ApplicationModel.DataTransfer.DataPackagePropertySet inst) && (this == inst);
         public override int GetHashCode() => ThisPtr.GetHashCode();
@@ -44,6 +70,7 @@ namespace Windows.ApplicationModel.DataTransfer
         bool global::System.Collections.Generic.ICollection<global::System.Collections.Generic.KeyValuePair<string,object>>.Remove(global::System.Collections.Generic.KeyValuePair<string,object> item) => AsInternal(default(InterfaceTag<global::System.Collections.Generic.IDictionary<string,object>>)).Remove(item);
         private global::System.Collections.Generic.IEnumerable<global::System.Collections.Generic.KeyValuePair<string,object>> AsInternal(InterfaceTag<global::System.Collections.Generic.IEnumerable<global::System.Collections.Generic.KeyValuePair<string,object>>> _) => ((global::System.Lazy<global::System.Collections.Generic.IEnumerable<global::System.Collections.Generic.KeyValuePair<string,object>>>)_lazyInterfaces[typeof(global::System.Collections.Generic.IEnumerable<global::System.Collections.Generic.KeyValuePair<string,object>>)]).Value;
         public global::System.Collections.Generic.IEnumerator<global::System.Collections.Generic.KeyValuePair<string,object>> GetEnumerator() => AsInternal(default(InterfaceTag<global::System.Collections.Generic.IEnumerable<global::System.Collections.Generic.KeyValuePair<string,object>>>)).GetEnumerator();
+        global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
         private global::Windows.ApplicationModel.DataTransfer.IDataPackagePropertySet2 AsInternal(InterfaceTag<global::Windows.ApplicationModel.DataTransfer.IDataPackagePropertySet2> _) => ((global::System.Lazy<global::Windows.ApplicationModel.DataTransfer.IDataPackagePropertySet2>)_lazyInterfaces[typeof(global::Windows.ApplicationModel.DataTransfer.IDataPackagePropertySet2)]).Value;
         private global::Windows.ApplicationModel.DataTransfer.IDataPackagePropertySet3 AsInternal(InterfaceTag<global::Windows.ApplicationModel.DataTransfer.IDataPackagePropertySet3> _) => ((global::System.Lazy<global::Windows.ApplicationModel.DataTransfer.IDataPackagePropertySet3>)_lazyInterfaces[typeof(global::Windows.ApplicationModel.DataTransfer.IDataPackagePropertySet3)]).Value;
         private global::Windows.ApplicationModel.DataTransfer.IDataPackagePropertySet4 AsInternal(InterfaceTag<global::Windows.ApplicationModel.DataTransfer.IDataPackagePropertySet4> _) => ((global::System.Lazy<global::Windows.ApplicationModel.DataTransfer.IDataPackagePropertySet4>)_lazyInterfaces[typeof(global::Windows.ApplicationModel.DataTransfer.IDataPackagePropertySet4)]).Value;

@@ -22,6 +22,30 @@ namespace Windows.ApplicationModel.DataTransfer
         /// all depend on this value.
         /// </summary>
         private global::System.IntPtr ThisPtr => (_inner ?? ((global::WinRT.IWinRTObject)this).NativeObject).ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.DataTransfer.IDataTransferManager> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private global::Windows.ApplicationModel.DataTransfer.IDataTransferManager _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal DataTransferManager(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.DataTransfer.IDataTransferManager))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.DataTransfer.IDataTransferManager>(CreateDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.ApplicationModel.DataTransfer.IDataTransferManager2), new global::System.Lazy<global::Windows.ApplicationModel.DataTransfer.IDataTransferManager2>(CreateDataTransferManager2Interface) },
+            };
+        }
+
+        public static bool operator !=(DataTransferManager x, DataTransferManager y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Compares by native pointer, not by managed reference, so two separate wrapper instances
         /// over one native object are equal. A null operand is mapped to IntPtr.Zero, so null ==
@@ -131,6 +155,30 @@ namespace Windows.ApplicationModel.DataTransfer
         /// arguments object are interchangeable for comparison and hashing.
         /// </summary>
         private global::System.IntPtr ThisPtr => (_inner ?? ((global::WinRT.IWinRTObject)this).NativeObject).ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.DataTransfer.IOperationCompletedEventArgs> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private global::Windows.ApplicationModel.DataTransfer.IOperationCompletedEventArgs _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal OperationCompletedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.DataTransfer.IOperationCompletedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.DataTransfer.IOperationCompletedEventArgs>(CreateDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.ApplicationModel.DataTransfer.IOperationCompletedEventArgs2), new global::System.Lazy<global::Windows.ApplicationModel.DataTransfer.IOperationCompletedEventArgs2>(CreateOperationCompletedEventArgs2Interface) },
+            };
+        }
+
+        public static bool operator !=(OperationCompletedEventArgs x, OperationCompletedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Example: if x wraps pointer P and y is null, the test is P against IntPtr.Zero and gives
         /// false. If both are null, it is zero against zero and gives true.
@@ -205,6 +253,25 @@ namespace Windows.ApplicationModel.DataTransfer
         /// read is a fresh lookup, not a stored copy.
         /// </summary>
         private global::System.IntPtr ThisPtr => (_inner ?? ((global::WinRT.IWinRTObject)this).NativeObject).ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.DataTransfer.IShareCompletedEventArgs> _defaultLazy;
+        private global::Windows.ApplicationModel.DataTransfer.IShareCompletedEventArgs _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal ShareCompletedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.DataTransfer.IShareCompletedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.DataTransfer.IShareCompletedEventArgs>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(ShareCompletedEventArgs x, ShareCompletedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         public static bool operator ==(ShareCompletedEventArgs x, ShareCompletedEventArgs y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
         public override bool Equals(object obj) => obj is ShareCompletedEventArgs other && this == other;
         /// <summary>
@@ -274,6 +341,59 @@ namespace Windows.ApplicationModel.DataTransfer
             // constructor.
             global::WinRT.ComWrappersHelper.Init(_inner, false);
         }
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.DataTransfer.IShareProvider> _defaultLazy;
+        private global::Windows.ApplicationModel.DataTransfer.IShareProvider _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal ShareProvider(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.DataTransfer.IShareProvider))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.DataTransfer.IShareProvider>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(ShareProvider x, ShareProvider y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>IShareProviderFactory: Create is slot 6.</summary>
+        internal sealed class _IShareProviderFactory
+        {
+            private static _IShareProviderFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IShareProviderFactory Instance => _instance ??= new _IShareProviderFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<ShareProvider>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IShareProviderFactory)));
+
+            public unsafe global::System.IntPtr Create(string title, global::Windows.Storage.Streams.RandomAccessStreamReference displayIcon, global::Windows.UI.Color backgroundColor, global::Windows.ApplicationModel.DataTransfer.ShareProviderHandler handler)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __title = default;
+                global::System.IntPtr __displayIcon = default;
+                global::WinRT.IObjectReference __handler = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __title = global::WinRT.MarshalString.FromManaged(title);
+                    __displayIcon = global::WinRT.MarshalInspectable<global::Windows.Storage.Streams.RandomAccessStreamReference>.FromManaged(displayIcon);
+                    __handler = global::WinRT.MarshalDelegate.CreateMarshaler(handler, global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.DataTransfer.ShareProviderHandler))), true);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::Windows.UI.Color, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __title, __displayIcon, backgroundColor, global::WinRT.MarshalInterfaceHelper<global::Windows.ApplicationModel.DataTransfer.ShareProviderHandler>.GetAbi(__handler), &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__title);
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__displayIcon);
+                    global::WinRT.MarshalInterfaceHelper<global::Windows.ApplicationModel.DataTransfer.ShareProviderHandler>.DisposeMarshaler(__handler);
+                }
+            }
+        }
+
         /// <summary>
         /// Two ShareProvider wrappers are equal only when they wrap the same native provider. Two
         /// providers built separately with identical arguments are distinct native objects and
@@ -323,6 +443,25 @@ namespace Windows.ApplicationModel.DataTransfer
     public  sealed partial class ShareProviderOperation : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
         private global::System.IntPtr ThisPtr => (_inner ?? ((global::WinRT.IWinRTObject)this).NativeObject).ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.DataTransfer.IShareProviderOperation> _defaultLazy;
+        private global::Windows.ApplicationModel.DataTransfer.IShareProviderOperation _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal ShareProviderOperation(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.DataTransfer.IShareProviderOperation))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.DataTransfer.IShareProviderOperation>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(ShareProviderOperation x, ShareProviderOperation y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Example: wrappers a and b made separately over pointer P give a == b and a.Equals(b)
         /// both true, while ReferenceEquals(a, b) is false.
@@ -374,6 +513,25 @@ namespace Windows.ApplicationModel.DataTransfer
     public  sealed partial class ShareProvidersRequestedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
         private global::System.IntPtr ThisPtr => (_inner ?? ((global::WinRT.IWinRTObject)this).NativeObject).ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.DataTransfer.IShareProvidersRequestedEventArgs> _defaultLazy;
+        private global::Windows.ApplicationModel.DataTransfer.IShareProvidersRequestedEventArgs _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal ShareProvidersRequestedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.DataTransfer.IShareProvidersRequestedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.DataTransfer.IShareProvidersRequestedEventArgs>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(ShareProvidersRequestedEventArgs x, ShareProvidersRequestedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Because null is mapped to IntPtr.Zero, a wrapper whose pointer were zero would compare
         /// equal to null. Every wrapper with a real pointer compares unequal to it.
@@ -426,6 +584,25 @@ namespace Windows.ApplicationModel.DataTransfer
     public  sealed partial class ShareTargetInfo : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
         private global::System.IntPtr ThisPtr => (_inner ?? ((global::WinRT.IWinRTObject)this).NativeObject).ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.DataTransfer.IShareTargetInfo> _defaultLazy;
+        private global::Windows.ApplicationModel.DataTransfer.IShareTargetInfo _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal ShareTargetInfo(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.DataTransfer.IShareTargetInfo))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.DataTransfer.IShareTargetInfo>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(ShareTargetInfo x, ShareTargetInfo y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Pointer equality means a ShareTargetInfo is compared by native object, not by any of its
         /// values.
@@ -488,6 +665,25 @@ namespace Windows.ApplicationModel.DataTransfer
             global::WinRT.ComWrappersSupport.RegisterObjectForInterface(this, ThisPtr);
             global::WinRT.ComWrappersHelper.Init(_inner, false);
         }
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.DataTransfer.IShareUIOptions> _defaultLazy;
+        private global::Windows.ApplicationModel.DataTransfer.IShareUIOptions _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal ShareUIOptions(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.DataTransfer.IShareUIOptions))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.DataTransfer.IShareUIOptions>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(ShareUIOptions x, ShareUIOptions y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Options objects built with separate constructor calls are separate native instances, so
         /// they compare unequal even if every setting matches.
@@ -536,6 +732,25 @@ namespace Windows.ApplicationModel.DataTransfer
     public  sealed partial class TargetApplicationChosenEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
         private global::System.IntPtr ThisPtr => (_inner ?? ((global::WinRT.IWinRTObject)this).NativeObject).ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.DataTransfer.ITargetApplicationChosenEventArgs> _defaultLazy;
+        private global::Windows.ApplicationModel.DataTransfer.ITargetApplicationChosenEventArgs _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal TargetApplicationChosenEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.DataTransfer.ITargetApplicationChosenEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.DataTransfer.ITargetApplicationChosenEventArgs>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(TargetApplicationChosenEventArgs x, TargetApplicationChosenEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         public static bool operator ==(TargetApplicationChosenEventArgs x, TargetApplicationChosenEventArgs y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
         /// <summary>
         /// Returns false for null or for any other type, and otherwise defers to the pointer
@@ -595,6 +810,25 @@ namespace Windows.ApplicationModel.DataTransfer.ShareTarget
             global::WinRT.ComWrappersSupport.RegisterObjectForInterface(this, ThisPtr);
             global::WinRT.ComWrappersHelper.Init(_inner, false);
         }
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.DataTransfer.ShareTarget.IQuickLink> _defaultLazy;
+        private global::Windows.ApplicationModel.DataTransfer.ShareTarget.IQuickLink _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal QuickLink(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.DataTransfer.ShareTarget.IQuickLink))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.DataTransfer.ShareTarget.IQuickLink>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(QuickLink x, QuickLink y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Two quick links made by separate constructor calls wrap different native instances and
         /// compare unequal. Only wrappers of one native instance compare equal.

@@ -14,6 +14,31 @@ namespace Windows.ApplicationModel.DataTransfer.ShareTarget
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class ShareOperation : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.DataTransfer.ShareTarget.IShareOperation> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private global::Windows.ApplicationModel.DataTransfer.ShareTarget.IShareOperation _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for a
+        /// native object of this class. The interface views are built on first use.
+        /// </summary>
+        internal ShareOperation(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.DataTransfer.ShareTarget.IShareOperation))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.DataTransfer.ShareTarget.IShareOperation>(CreateDefault);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.ApplicationModel.DataTransfer.ShareTarget.IShareOperation2), new global::System.Lazy<global::Windows.ApplicationModel.DataTransfer.ShareTarget.IShareOperation2>(CreateShareOperation2) },
+                { typeof(global::Windows.ApplicationModel.DataTransfer.ShareTarget.IShareOperation3), new global::System.Lazy<global::Windows.ApplicationModel.DataTransfer.ShareTarget.IShareOperation3>(CreateShareOperation3) },
+            };
+        }
+
+        public static bool operator !=(ShareOperation x, ShareOperation y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Identity pointer: _inner's when it is set, otherwise the runtime native object's.
         /// </summary>

@@ -28,6 +28,7 @@ namespace ABI.Windows.ApplicationModel.DataTransfer.ShareTarget
         /// <summary>
         /// A null input gives a null pointer out, and the same rule holds for every GetAbi here.
         /// </summary>
+        public static global::Windows.ApplicationModel.DataTransfer.ShareTarget.QuickLink FromAbi(global::System.IntPtr thisPtr) => MarshalInspectable<global::Windows.ApplicationModel.DataTransfer.ShareTarget.QuickLink>.FromAbi(thisPtr);
         public static nint GetAbi(IObjectReference value) => value is null ? global::System.IntPtr.Zero : MarshalInterfaceHelper<object>.GetAbi(value);
         public static void DisposeMarshaler(IObjectReference value) => MarshalInspectable<object>.DisposeMarshaler(value);
         public static void DisposeAbi(IntPtr abi) => MarshalInspectable<object>.DisposeAbi(abi);
@@ -50,7 +51,7 @@ namespace ABI.Windows.ApplicationModel.DataTransfer.ShareTarget
     /// </summary>
     [global::System.Runtime.InteropServices.GuidAttribute("603E4308-F0BE-4ADC-ACC9-8B27AB9CF556")]
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
-    interface IQuickLink : global::Windows.ApplicationModel.DataTransfer.ShareTarget.IQuickLink
+    internal unsafe interface IQuickLink : global::Windows.ApplicationModel.DataTransfer.ShareTarget.IQuickLink
     {
         /// <summary>
         /// Static, so one value is shared by every object exposed through this interface.
@@ -112,6 +113,75 @@ namespace ABI.Windows.ApplicationModel.DataTransfer.ShareTarget
             }
             return 0;
         }
+
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IQuickLink's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe IQuickLink()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IQuickLink), sizeof(IntPtr) * (6 + 6));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (IntPtr*)AbiToProjectionVftablePtr;
+            slots[6 + 5] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_put_Id_5;
+            slots[6 + 3] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_put_Thumbnail_3;
+            slots[6 + 1] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_put_Title_1;
+        }
+
+        unsafe string global::Windows.ApplicationModel.DataTransfer.ShareTarget.IQuickLink.Id
+        {
+            set
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.ApplicationModel.DataTransfer.ShareTarget.IQuickLink).TypeHandle).ThisPtr;
+                IntPtr __value = default;
+                try
+                {
+                    __value = global::WinRT.MarshalString.FromManaged(value);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)(*(IntPtr**)thisPtr)[11])(thisPtr, __value));
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__value);
+                }
+            }
+        }
+
+        unsafe global::Windows.Storage.Streams.RandomAccessStreamReference global::Windows.ApplicationModel.DataTransfer.ShareTarget.IQuickLink.Thumbnail
+        {
+            set
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.ApplicationModel.DataTransfer.ShareTarget.IQuickLink).TypeHandle).ThisPtr;
+                IntPtr __value = default;
+                try
+                {
+                    __value = global::WinRT.MarshalInspectable<global::Windows.Storage.Streams.RandomAccessStreamReference>.FromManaged(value);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)(*(IntPtr**)thisPtr)[9])(thisPtr, __value));
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__value);
+                }
+            }
+        }
+
+        unsafe string global::Windows.ApplicationModel.DataTransfer.ShareTarget.IQuickLink.Title
+        {
+            set
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.ApplicationModel.DataTransfer.ShareTarget.IQuickLink).TypeHandle).ThisPtr;
+                IntPtr __value = default;
+                try
+                {
+                    __value = global::WinRT.MarshalString.FromManaged(value);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)(*(IntPtr**)thisPtr)[7])(thisPtr, __value));
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__value);
+                }
+            }
+        }
     }
 
     /// <summary>
@@ -120,7 +190,7 @@ namespace ABI.Windows.ApplicationModel.DataTransfer.ShareTarget
     /// </summary>
     [global::System.Runtime.InteropServices.GuidAttribute("2246BAB8-D0F8-41C1-A82A-4137DB6504FB")]
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
-    interface IShareOperation : global::Windows.ApplicationModel.DataTransfer.ShareTarget.IShareOperation
+    internal unsafe interface IShareOperation : global::Windows.ApplicationModel.DataTransfer.ShareTarget.IShareOperation
     {
         public static nint AbiToProjectionVftablePtr;
 
@@ -236,6 +306,85 @@ namespace ABI.Windows.ApplicationModel.DataTransfer.ShareTarget
             }
             return 0;
         }
+
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IShareOperation's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe IShareOperation()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IShareOperation), sizeof(IntPtr) * (6 + 9));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (IntPtr*)AbiToProjectionVftablePtr;
+            slots[6 + 2] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, int>)&Do_Abi_RemoveThisQuickLink_2;
+            slots[6 + 3] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, int>)&Do_Abi_ReportStarted_3;
+            slots[6 + 4] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, int>)&Do_Abi_ReportDataRetrieved_4;
+            slots[6 + 5] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, int>)&Do_Abi_ReportSubmittedBackgroundTask_5;
+            slots[6 + 6] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_ReportCompleted_6;
+            slots[6 + 7] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, int>)&Do_Abi_ReportCompleted_7;
+            slots[6 + 8] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_ReportError_8;
+        }
+
+        unsafe void global::Windows.ApplicationModel.DataTransfer.ShareTarget.IShareOperation.RemoveThisQuickLink()
+        {
+            var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.ApplicationModel.DataTransfer.ShareTarget.IShareOperation).TypeHandle).ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, int>)(*(IntPtr**)thisPtr)[8])(thisPtr));
+        }
+
+        unsafe void global::Windows.ApplicationModel.DataTransfer.ShareTarget.IShareOperation.ReportStarted()
+        {
+            var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.ApplicationModel.DataTransfer.ShareTarget.IShareOperation).TypeHandle).ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, int>)(*(IntPtr**)thisPtr)[9])(thisPtr));
+        }
+
+        unsafe void global::Windows.ApplicationModel.DataTransfer.ShareTarget.IShareOperation.ReportDataRetrieved()
+        {
+            var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.ApplicationModel.DataTransfer.ShareTarget.IShareOperation).TypeHandle).ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, int>)(*(IntPtr**)thisPtr)[10])(thisPtr));
+        }
+
+        unsafe void global::Windows.ApplicationModel.DataTransfer.ShareTarget.IShareOperation.ReportSubmittedBackgroundTask()
+        {
+            var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.ApplicationModel.DataTransfer.ShareTarget.IShareOperation).TypeHandle).ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, int>)(*(IntPtr**)thisPtr)[11])(thisPtr));
+        }
+
+        unsafe void global::Windows.ApplicationModel.DataTransfer.ShareTarget.IShareOperation.ReportCompleted(global::Windows.ApplicationModel.DataTransfer.ShareTarget.QuickLink quicklink)
+        {
+            var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.ApplicationModel.DataTransfer.ShareTarget.IShareOperation).TypeHandle).ThisPtr;
+            IntPtr __quicklink = default;
+            try
+            {
+                __quicklink = global::WinRT.MarshalInspectable<global::Windows.ApplicationModel.DataTransfer.ShareTarget.QuickLink>.FromManaged(quicklink);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)(*(IntPtr**)thisPtr)[12])(thisPtr, __quicklink));
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__quicklink);
+            }
+        }
+
+        unsafe void global::Windows.ApplicationModel.DataTransfer.ShareTarget.IShareOperation.ReportCompleted()
+        {
+            var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.ApplicationModel.DataTransfer.ShareTarget.IShareOperation).TypeHandle).ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, int>)(*(IntPtr**)thisPtr)[13])(thisPtr));
+        }
+
+        unsafe void global::Windows.ApplicationModel.DataTransfer.ShareTarget.IShareOperation.ReportError(string value)
+        {
+            var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.ApplicationModel.DataTransfer.ShareTarget.IShareOperation).TypeHandle).ThisPtr;
+            IntPtr __value = default;
+            try
+            {
+                __value = global::WinRT.MarshalString.FromManaged(value);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)(*(IntPtr**)thisPtr)[14])(thisPtr, __value));
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__value);
+            }
+        }
     }
 
     /// <summary>
@@ -244,7 +393,7 @@ namespace ABI.Windows.ApplicationModel.DataTransfer.ShareTarget
     /// </summary>
     [global::System.Runtime.InteropServices.GuidAttribute("0FFB97C1-9778-4A09-8E5B-CB5E482D0555")]
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
-    interface IShareOperation2 : global::Windows.ApplicationModel.DataTransfer.ShareTarget.IShareOperation2
+    internal unsafe interface IShareOperation2 : global::Windows.ApplicationModel.DataTransfer.ShareTarget.IShareOperation2
     {
         public static nint AbiToProjectionVftablePtr;
 
@@ -263,6 +412,25 @@ namespace ABI.Windows.ApplicationModel.DataTransfer.ShareTarget
                 return ExceptionHelpers.GetHRForException(__exception__);
             }
             return 0;
+        }
+
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IShareOperation2's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe IShareOperation2()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IShareOperation2), sizeof(IntPtr) * (6 + 1));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (IntPtr*)AbiToProjectionVftablePtr;
+            slots[6 + 0] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, int>)&Do_Abi_DismissUI_0;
+        }
+
+        unsafe void global::Windows.ApplicationModel.DataTransfer.ShareTarget.IShareOperation2.DismissUI()
+        {
+            var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.ApplicationModel.DataTransfer.ShareTarget.IShareOperation2).TypeHandle).ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, int>)(*(IntPtr**)thisPtr)[6])(thisPtr));
         }
     }
 }

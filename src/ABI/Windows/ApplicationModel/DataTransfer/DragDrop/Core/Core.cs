@@ -76,8 +76,11 @@ namespace ABI.Windows.ApplicationModel.DataTransfer.DragDrop.Core
 
     [global::System.Runtime.InteropServices.GuidAttribute("7D56D344-8464-4FAF-AA49-37EA6E2D7BD1")]
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
-    partial interface ICoreDragDropManager : global::Windows.ApplicationModel.DataTransfer.DragDrop.Core.ICoreDragDropManager
+    internal unsafe partial interface ICoreDragDropManager : global::Windows.ApplicationModel.DataTransfer.DragDrop.Core.ICoreDragDropManager
     {
+        /// <summary>The handlers native callers registered on each managed manager, by token.</summary>
+        private static readonly global::System.Runtime.CompilerServices.ConditionalWeakTable<global::Windows.ApplicationModel.DataTransfer.DragDrop.Core.ICoreDragDropManager, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::Windows.ApplicationModel.DataTransfer.DragDrop.Core.CoreDragDropManager, global::Windows.ApplicationModel.DataTransfer.DragDrop.Core.CoreDropOperationTargetRequestedEventArgs>>> _TargetRequested_TokenTables = new();
+
         /// <summary>
         /// Static, so one value serves every object exposed through the manager interface.
         /// </summary>
@@ -158,6 +161,48 @@ namespace ABI.Windows.ApplicationModel.DataTransfer.DragDrop.Core
                 return __exception__.HResult;
             }
         }
+
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then ICoreDragDropManager's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe ICoreDragDropManager()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ICoreDragDropManager), sizeof(IntPtr) * (6 + 4));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (IntPtr*)AbiToProjectionVftablePtr;
+            slots[6 + 3] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, byte, int>)&Do_Abi_put_AreConcurrentOperationsEnabled_3;
+            slots[6 + 2] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, byte*, int>)&Do_Abi_get_AreConcurrentOperationsEnabled_2;
+            slots[6 + 1] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, global::WinRT.EventRegistrationToken, int>)&Do_Abi_remove_TargetRequested_1;
+        }
+
+        unsafe bool global::Windows.ApplicationModel.DataTransfer.DragDrop.Core.ICoreDragDropManager.AreConcurrentOperationsEnabled
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.ApplicationModel.DataTransfer.DragDrop.Core.ICoreDragDropManager).TypeHandle).ThisPtr;
+                byte __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>)(*(IntPtr**)thisPtr)[8])(thisPtr, &__retval));
+                return __retval != 0;
+            }
+            set
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.ApplicationModel.DataTransfer.DragDrop.Core.ICoreDragDropManager).TypeHandle).ThisPtr;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, byte, int>)(*(IntPtr**)thisPtr)[9])(thisPtr, (byte)(value ? 1 : 0)));
+            }
+        }
+
+        private static readonly global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WinRT.IWinRTObject, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::Windows.ApplicationModel.DataTransfer.DragDrop.Core.CoreDragDropManager, global::Windows.ApplicationModel.DataTransfer.DragDrop.Core.CoreDropOperationTargetRequestedEventArgs>>> _TargetRequested = new global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WinRT.IWinRTObject, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::Windows.ApplicationModel.DataTransfer.DragDrop.Core.CoreDragDropManager, global::Windows.ApplicationModel.DataTransfer.DragDrop.Core.CoreDropOperationTargetRequestedEventArgs>>>();
+
+        private static global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::Windows.ApplicationModel.DataTransfer.DragDrop.Core.CoreDragDropManager, global::Windows.ApplicationModel.DataTransfer.DragDrop.Core.CoreDropOperationTargetRequestedEventArgs>> TargetRequested(global::WinRT.IWinRTObject obj) =>
+            _TargetRequested.GetValue(obj, static o => new global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::Windows.ApplicationModel.DataTransfer.DragDrop.Core.CoreDragDropManager, global::Windows.ApplicationModel.DataTransfer.DragDrop.Core.CoreDropOperationTargetRequestedEventArgs>>(o, null, global::WinRT.GuidGenerator.GetIID(typeof(ICoreDragDropManager)), 6, null));
+
+        event global::Windows.Foundation.TypedEventHandler<global::Windows.ApplicationModel.DataTransfer.DragDrop.Core.CoreDragDropManager, global::Windows.ApplicationModel.DataTransfer.DragDrop.Core.CoreDropOperationTargetRequestedEventArgs> global::Windows.ApplicationModel.DataTransfer.DragDrop.Core.ICoreDragDropManager.TargetRequested
+        {
+            add => TargetRequested((global::WinRT.IWinRTObject)this).Subscribe(value);
+            remove => TargetRequested((global::WinRT.IWinRTObject)this).Unsubscribe(value);
+        }
     }
 
     /// <summary>
@@ -165,7 +210,7 @@ namespace ABI.Windows.ApplicationModel.DataTransfer.DragDrop.Core
     /// </summary>
     [global::System.Runtime.InteropServices.GuidAttribute("48353A8B-CB50-464E-9575-CD4E3A7AB028")]
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
-    interface ICoreDragInfo : global::Windows.ApplicationModel.DataTransfer.DragDrop.Core.ICoreDragInfo
+    internal unsafe interface ICoreDragInfo : global::Windows.ApplicationModel.DataTransfer.DragDrop.Core.ICoreDragInfo
     {
         public static nint AbiToProjectionVftablePtr;
 
@@ -188,6 +233,30 @@ namespace ABI.Windows.ApplicationModel.DataTransfer.DragDrop.Core
             }
             return 0;
         }
+
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then ICoreDragInfo's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe ICoreDragInfo()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ICoreDragInfo), sizeof(IntPtr) * (6 + 2));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (IntPtr*)AbiToProjectionVftablePtr;
+            slots[6 + 1] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, global::Windows.ApplicationModel.DataTransfer.DragDrop.DragDropModifiers*, int>)&Do_Abi_get_Modifiers_1;
+        }
+
+        unsafe global::Windows.ApplicationModel.DataTransfer.DragDrop.DragDropModifiers global::Windows.ApplicationModel.DataTransfer.DragDrop.Core.ICoreDragInfo.Modifiers
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.ApplicationModel.DataTransfer.DragDrop.Core.ICoreDragInfo).TypeHandle).ThisPtr;
+                global::Windows.ApplicationModel.DataTransfer.DragDrop.DragDropModifiers __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, global::Windows.ApplicationModel.DataTransfer.DragDrop.DragDropModifiers*, int>)(*(IntPtr**)thisPtr)[7])(thisPtr, &__retval));
+                return __retval;
+            }
+        }
     }
 
     /// <summary>
@@ -195,7 +264,7 @@ namespace ABI.Windows.ApplicationModel.DataTransfer.DragDrop.Core
     /// </summary>
     [global::System.Runtime.InteropServices.GuidAttribute("C54691E5-E6FB-4D74-B4B1-8A3C17F25E9E")]
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
-    interface ICoreDragInfo2 : global::Windows.ApplicationModel.DataTransfer.DragDrop.Core.ICoreDragInfo2
+    internal unsafe interface ICoreDragInfo2 : global::Windows.ApplicationModel.DataTransfer.DragDrop.Core.ICoreDragInfo2
     {
         public static nint AbiToProjectionVftablePtr;
 
@@ -218,6 +287,30 @@ namespace ABI.Windows.ApplicationModel.DataTransfer.DragDrop.Core
             }
             return 0;
         }
+
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then ICoreDragInfo2's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe ICoreDragInfo2()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ICoreDragInfo2), sizeof(IntPtr) * (6 + 1));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (IntPtr*)AbiToProjectionVftablePtr;
+            slots[6 + 0] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, global::Windows.ApplicationModel.DataTransfer.DataPackageOperation*, int>)&Do_Abi_get_AllowedOperations_0;
+        }
+
+        unsafe global::Windows.ApplicationModel.DataTransfer.DataPackageOperation global::Windows.ApplicationModel.DataTransfer.DragDrop.Core.ICoreDragInfo2.AllowedOperations
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.ApplicationModel.DataTransfer.DragDrop.Core.ICoreDragInfo2).TypeHandle).ThisPtr;
+                global::Windows.ApplicationModel.DataTransfer.DataPackageOperation __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, global::Windows.ApplicationModel.DataTransfer.DataPackageOperation*, int>)(*(IntPtr**)thisPtr)[6])(thisPtr, &__retval));
+                return __retval;
+            }
+        }
     }
 
     /// <summary>
@@ -226,7 +319,7 @@ namespace ABI.Windows.ApplicationModel.DataTransfer.DragDrop.Core
     /// </summary>
     [global::System.Runtime.InteropServices.GuidAttribute("CC06DE4F-6DB0-4E62-AB1B-A74A02DC6D85")]
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
-    interface ICoreDragOperation : global::Windows.ApplicationModel.DataTransfer.DragDrop.Core.ICoreDragOperation
+    internal unsafe interface ICoreDragOperation : global::Windows.ApplicationModel.DataTransfer.DragDrop.Core.ICoreDragOperation
     {
         public static nint AbiToProjectionVftablePtr;
 
@@ -320,6 +413,75 @@ namespace ABI.Windows.ApplicationModel.DataTransfer.DragDrop.Core
             }
             return 0;
         }
+
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then ICoreDragOperation's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe ICoreDragOperation()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ICoreDragOperation), sizeof(IntPtr) * (6 + 6));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (IntPtr*)AbiToProjectionVftablePtr;
+            slots[6 + 1] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, uint, int>)&Do_Abi_SetPointerId_1;
+            slots[6 + 2] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_SetDragUIContentFromSoftwareBitmap_2;
+            slots[6 + 3] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, global::Windows.Foundation.Point, int>)&Do_Abi_SetDragUIContentFromSoftwareBitmap_3;
+            slots[6 + 5] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, global::Windows.ApplicationModel.DataTransfer.DragDrop.Core.CoreDragUIContentMode, int>)&Do_Abi_put_DragUIContentMode_5;
+            slots[6 + 4] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, global::Windows.ApplicationModel.DataTransfer.DragDrop.Core.CoreDragUIContentMode*, int>)&Do_Abi_get_DragUIContentMode_4;
+        }
+
+        unsafe void global::Windows.ApplicationModel.DataTransfer.DragDrop.Core.ICoreDragOperation.SetPointerId(uint pointerId)
+        {
+            var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.ApplicationModel.DataTransfer.DragDrop.Core.ICoreDragOperation).TypeHandle).ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, uint, int>)(*(IntPtr**)thisPtr)[7])(thisPtr, pointerId));
+        }
+
+        unsafe void global::Windows.ApplicationModel.DataTransfer.DragDrop.Core.ICoreDragOperation.SetDragUIContentFromSoftwareBitmap(global::Windows.Graphics.Imaging.SoftwareBitmap softwareBitmap)
+        {
+            var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.ApplicationModel.DataTransfer.DragDrop.Core.ICoreDragOperation).TypeHandle).ThisPtr;
+            IntPtr __softwareBitmap = default;
+            try
+            {
+                __softwareBitmap = global::WinRT.MarshalInspectable<global::Windows.Graphics.Imaging.SoftwareBitmap>.FromManaged(softwareBitmap);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)(*(IntPtr**)thisPtr)[8])(thisPtr, __softwareBitmap));
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__softwareBitmap);
+            }
+        }
+
+        unsafe void global::Windows.ApplicationModel.DataTransfer.DragDrop.Core.ICoreDragOperation.SetDragUIContentFromSoftwareBitmap(global::Windows.Graphics.Imaging.SoftwareBitmap softwareBitmap, global::Windows.Foundation.Point anchorPoint)
+        {
+            var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.ApplicationModel.DataTransfer.DragDrop.Core.ICoreDragOperation).TypeHandle).ThisPtr;
+            IntPtr __softwareBitmap = default;
+            try
+            {
+                __softwareBitmap = global::WinRT.MarshalInspectable<global::Windows.Graphics.Imaging.SoftwareBitmap>.FromManaged(softwareBitmap);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, global::Windows.Foundation.Point, int>)(*(IntPtr**)thisPtr)[9])(thisPtr, __softwareBitmap, anchorPoint));
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__softwareBitmap);
+            }
+        }
+
+        unsafe global::Windows.ApplicationModel.DataTransfer.DragDrop.Core.CoreDragUIContentMode global::Windows.ApplicationModel.DataTransfer.DragDrop.Core.ICoreDragOperation.DragUIContentMode
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.ApplicationModel.DataTransfer.DragDrop.Core.ICoreDragOperation).TypeHandle).ThisPtr;
+                global::Windows.ApplicationModel.DataTransfer.DragDrop.Core.CoreDragUIContentMode __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, global::Windows.ApplicationModel.DataTransfer.DragDrop.Core.CoreDragUIContentMode*, int>)(*(IntPtr**)thisPtr)[10])(thisPtr, &__retval));
+                return __retval;
+            }
+            set
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.ApplicationModel.DataTransfer.DragDrop.Core.ICoreDragOperation).TypeHandle).ThisPtr;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, global::Windows.ApplicationModel.DataTransfer.DragDrop.Core.CoreDragUIContentMode, int>)(*(IntPtr**)thisPtr)[11])(thisPtr, value));
+            }
+        }
     }
 
     /// <summary>
@@ -328,7 +490,7 @@ namespace ABI.Windows.ApplicationModel.DataTransfer.DragDrop.Core
     /// </summary>
     [global::System.Runtime.InteropServices.GuidAttribute("824B1E2C-D99A-4FC3-8507-6C182F33B46A")]
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
-    interface ICoreDragOperation2 : global::Windows.ApplicationModel.DataTransfer.DragDrop.Core.ICoreDragOperation2
+    internal unsafe interface ICoreDragOperation2 : global::Windows.ApplicationModel.DataTransfer.DragDrop.Core.ICoreDragOperation2
     {
         public static nint AbiToProjectionVftablePtr;
 
@@ -367,6 +529,36 @@ namespace ABI.Windows.ApplicationModel.DataTransfer.DragDrop.Core
                 return ExceptionHelpers.GetHRForException(__exception__);
             }
             return 0;
+        }
+
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then ICoreDragOperation2's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe ICoreDragOperation2()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ICoreDragOperation2), sizeof(IntPtr) * (6 + 2));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (IntPtr*)AbiToProjectionVftablePtr;
+            slots[6 + 1] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, global::Windows.ApplicationModel.DataTransfer.DataPackageOperation, int>)&Do_Abi_put_AllowedOperations_1;
+            slots[6 + 0] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, global::Windows.ApplicationModel.DataTransfer.DataPackageOperation*, int>)&Do_Abi_get_AllowedOperations_0;
+        }
+
+        unsafe global::Windows.ApplicationModel.DataTransfer.DataPackageOperation global::Windows.ApplicationModel.DataTransfer.DragDrop.Core.ICoreDragOperation2.AllowedOperations
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.ApplicationModel.DataTransfer.DragDrop.Core.ICoreDragOperation2).TypeHandle).ThisPtr;
+                global::Windows.ApplicationModel.DataTransfer.DataPackageOperation __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, global::Windows.ApplicationModel.DataTransfer.DataPackageOperation*, int>)(*(IntPtr**)thisPtr)[6])(thisPtr, &__retval));
+                return __retval;
+            }
+            set
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.ApplicationModel.DataTransfer.DragDrop.Core.ICoreDragOperation2).TypeHandle).ThisPtr;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, global::Windows.ApplicationModel.DataTransfer.DataPackageOperation, int>)(*(IntPtr**)thisPtr)[7])(thisPtr, value));
+            }
         }
     }
 }
