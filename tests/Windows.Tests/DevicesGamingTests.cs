@@ -207,13 +207,13 @@ namespace Windows.Tests
 
             public void Stop() => Received.Add("Stop");
 
-            public event TypedEventHandler<DisplayManager, DisplayManagerEnabledEventArgs> Enabled;
+            public event TypedEventHandler<DisplayManager, DisplayManagerEnabledEventArgs> Enabled { add { } remove { } }
 
-            public event TypedEventHandler<DisplayManager, DisplayManagerDisabledEventArgs> Disabled;
+            public event TypedEventHandler<DisplayManager, DisplayManagerDisabledEventArgs> Disabled { add { } remove { } }
 
-            public event TypedEventHandler<DisplayManager, DisplayManagerChangedEventArgs> Changed;
+            public event TypedEventHandler<DisplayManager, DisplayManagerChangedEventArgs> Changed { add { } remove { } }
 
-            public event TypedEventHandler<DisplayManager, DisplayManagerPathsFailedOrInvalidatedEventArgs> PathsFailedOrInvalidated;
+            public event TypedEventHandler<DisplayManager, DisplayManagerPathsFailedOrInvalidatedEventArgs> PathsFailedOrInvalidated { add { } remove { } }
 
             public uint SourceCount => 2;
 
@@ -281,6 +281,61 @@ namespace Windows.Tests
         private static int CreateReport(IntPtr thisPtr, uint type, IntPtr data, IntPtr label, IntPtr* result)
         {
             *result = ((NativeObject)NativeObject.Record(thisPtr, "CreateInstance", type, Unknown.Identity(data), Unknown.Identity(label))).GetRef(NativeObject.IID<IBarcodeScannerReport>());
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int FailWithAccessDenied(IntPtr thisPtr, IntPtr* operation)
+        {
+            NativeObject.Record(thisPtr, "fail");
+            *operation = IntPtr.Zero;
+            return unchecked((int)0x80070005);
+        }
+
+        private sealed class FailingDisplayManager : IDisplayManager
+        {
+            public DisplayManagerResult TryAcquireTarget(DisplayTarget target) => throw new InvalidOperationException("busy") { HResult = unchecked((int)0x8000000E) };
+
+            public void ReleaseTarget(DisplayTarget target) { }
+
+            public void Start() => throw new UnauthorizedAccessException();
+
+            public void Stop() { }
+
+            public event TypedEventHandler<DisplayManager, DisplayManagerEnabledEventArgs> Enabled { add { } remove { } }
+
+            public event TypedEventHandler<DisplayManager, DisplayManagerDisabledEventArgs> Disabled { add { } remove { } }
+
+            public event TypedEventHandler<DisplayManager, DisplayManagerChangedEventArgs> Changed { add { } remove { } }
+
+            public event TypedEventHandler<DisplayManager, DisplayManagerPathsFailedOrInvalidatedEventArgs> PathsFailedOrInvalidated { add { } remove { } }
+        }
+
+        [UnmanagedCallersOnly]
+        private static int Close(IntPtr thisPtr)
+        {
+            NativeObject.Record(thisPtr, "Close");
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int CreateFrameReader(IntPtr thisPtr, Windows.Graphics.Imaging.BitmapPixelFormat format, Windows.Graphics.Imaging.BitmapSize size, IntPtr* operation)
+        {
+            *operation = ((NativeObject)NativeObject.Record(thisPtr, "CreateFrameReaderAsync", format, size.Width, size.Height)).GetRef(NativeObject.IID<IAsyncOperation<BarcodeScannerFrameReader>>());
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int CreateAllocator(IntPtr thisPtr, uint count, Windows.Graphics.Imaging.BitmapPixelFormat format, Size resolution, Windows.Graphics.Imaging.BitmapAlphaMode alpha, IntPtr* result)
+        {
+            *result = ((NativeObject)NativeObject.Record(thisPtr, "Create", count, format, resolution.Width, resolution.Height, alpha)).GetRef(NativeObject.IID<IPerceptionVideoFrameAllocator>());
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int CreatePrimary(IntPtr thisPtr, uint width, uint height, Windows.Graphics.DirectX.DirectXPixelFormat format, Windows.Graphics.DirectX.DirectXColorSpace colorSpace, byte isStereo, Windows.Graphics.DirectX.Direct3D11.Direct3DMultisampleDescription multisample, IntPtr* result)
+        {
+            *result = ((NativeObject)NativeObject.Record(thisPtr, "CreateInstance", width, height, format, colorSpace, isStereo, multisample.Count, multisample.Quality)).GetRef(NativeObject.IID<IDisplayPrimaryDescription>());
             return 0;
         }
 
@@ -639,6 +694,11 @@ namespace Windows.Tests
             Assert.Equal((0x10deu, 0xa1u), (vendor, revision));
             Assert.Equal((byte)1, handled);
             Assert.Equal(0, removed);
+
+            var native = new NativeObject("Windows.Devices.Display.Core.DisplayManager").Implement<IDisplayManager>()
+                .Implement<IDisposable>((IntPtr)(delegate* unmanaged<IntPtr, int>)&Close);
+            MarshalInspectable<DisplayManager>.FromAbi(native.Identity).Dispose();
+            Assert.Equal(new[] { "Close()" }, native.Calls);
         }
             [Fact]
         public void PerceptionProviderGroupsAreMadeNativelyAndTheHostCallsTheAppsHandlers()
@@ -696,6 +756,56 @@ namespace Windows.Tests
             Assert.Equal(new[] { NativeObject.Call("ReportFailedAsync", -5, "lamp failed") }, request.Calls);
             Assert.Equal(NativeObject.Call("CreateInstance", 101u, data.Identity, label.Identity), factory.Calls[^1]);
             Assert.Same(created, MarshalInspectable<object>.FromAbi(report.Identity));
+        }
+            [Fact]
+        public void NativeFailuresSurfaceAsExceptionsAndManagedFailuresReachNativeCallersAsTheirHResult()
+        {
+            var native = new NativeObject("Windows.Devices.SmartCards.SmartCard").Implement<ISmartCard>()
+                .Implement<ISmartCardConnect>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&FailWithAccessDenied);
+            var card = MarshalInspectable<SmartCard>.FromAbi(native.Identity);
+            var managerPtr = QueryCcw<IDisplayManager>(new FailingDisplayManager());
+            var target = new NativeObject("Windows.Devices.Display.Core.DisplayTarget").Implement<IDisplayTarget>();
+            var result = DisplayManagerResult.Success + 9;
+
+            var thrown = Assert.ThrowsAny<Exception>(() => card.ConnectAsync());
+            var acquired = ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, DisplayManagerResult*, int>)Slot(managerPtr, 6 + 2))(managerPtr, target.Identity, &result);
+            var started = ((delegate* unmanaged[Stdcall]<IntPtr, int>)Slot(managerPtr, 6 + 17))(managerPtr);
+            Marshal.Release(managerPtr);
+
+            Assert.Equal(unchecked((int)0x80070005), thrown.HResult);
+            Assert.Equal(new[] { "fail()" }, native.Calls);
+            Assert.Equal((unchecked((int)0x8000000E), DisplayManagerResult.Success), (acquired, result));
+            Assert.Equal(unchecked((int)0x80070005), started);
+        }
+            [Fact]
+        public void FrameReadersFrameAllocatorsAndPrimaryDescriptionsTakeTheirGraphicsArgumentsToNativeCode()
+        {
+            var connection = new NativeObject("Windows.Devices.PointOfService.Provider.BarcodeScannerProviderConnection").Implement<IBarcodeScannerProviderConnection>()
+                .Implement<IBarcodeScannerProviderConnection2>(IntPtr.Zero, IntPtr.Zero,
+                    (IntPtr)(delegate* unmanaged<IntPtr, Windows.Graphics.Imaging.BitmapPixelFormat, Windows.Graphics.Imaging.BitmapSize, IntPtr*, int>)&CreateFrameReader);
+            connection.Results["CreateFrameReaderAsync"] = new NativeObject().Implement<IAsyncOperation<BarcodeScannerFrameReader>>();
+            var request = new NativeObject("Windows.Devices.PointOfService.Provider.BarcodeScannerStartSoftwareTriggerRequest").Implement<IBarcodeScannerStartSoftwareTriggerRequest>()
+                .Implement<IBarcodeScannerStartSoftwareTriggerRequest2>(IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, int, IntPtr, IntPtr*, int>)&ReportFailed);
+            request.Results["ReportFailedAsync"] = new NativeObject().Implement<IAsyncAction>();
+            var allocator = new NativeObject("Windows.Devices.Perception.Provider.PerceptionVideoFrameAllocator").Implement<IPerceptionVideoFrameAllocator>();
+            var factory = NativeObject.Factory("Windows.Devices.Perception.Provider.PerceptionVideoFrameAllocator").Implement(GuidGenerator.GetIID(typeof(PerceptionVideoFrameAllocator._IPerceptionVideoFrameAllocatorFactory)),
+                (IntPtr)(delegate* unmanaged<IntPtr, uint, Windows.Graphics.Imaging.BitmapPixelFormat, Size, Windows.Graphics.Imaging.BitmapAlphaMode, IntPtr*, int>)&CreateAllocator);
+            factory.Results["Create"] = allocator;
+            var primary = new NativeObject("Windows.Devices.Display.Core.DisplayPrimaryDescription").Implement<IDisplayPrimaryDescription>();
+            var primaries = NativeObject.Factory("Windows.Devices.Display.Core.DisplayPrimaryDescription").Implement(GuidGenerator.GetIID(typeof(DisplayPrimaryDescription._IDisplayPrimaryDescriptionFactory)),
+                (IntPtr)(delegate* unmanaged<IntPtr, uint, uint, Windows.Graphics.DirectX.DirectXPixelFormat, Windows.Graphics.DirectX.DirectXColorSpace, byte, Windows.Graphics.DirectX.Direct3D11.Direct3DMultisampleDescription, IntPtr*, int>)&CreatePrimary);
+            primaries.Results["CreateInstance"] = primary;
+
+            MarshalInspectable<BarcodeScannerProviderConnection>.FromAbi(connection.Identity).CreateFrameReaderAsync(Windows.Graphics.Imaging.BitmapPixelFormat.Bgra8, new Windows.Graphics.Imaging.BitmapSize { Width = 640, Height = 480 });
+            MarshalInspectable<BarcodeScannerStartSoftwareTriggerRequest>.FromAbi(request.Identity).ReportFailedAsync(7, "no trigger");
+            new PerceptionVideoFrameAllocator(3u, Windows.Graphics.Imaging.BitmapPixelFormat.Gray16, new Size { Width = 320, Height = 240 }, Windows.Graphics.Imaging.BitmapAlphaMode.Ignore);
+            new DisplayPrimaryDescription(1920u, 1080u, (Windows.Graphics.DirectX.DirectXPixelFormat)87, Windows.Graphics.DirectX.DirectXColorSpace.RgbFullG2084NoneP2020, true,
+                new Windows.Graphics.DirectX.Direct3D11.Direct3DMultisampleDescription { Count = 4, Quality = 1 });
+
+            Assert.Equal(new[] { NativeObject.Call("CreateFrameReaderAsync", Windows.Graphics.Imaging.BitmapPixelFormat.Bgra8, 640u, 480u) }, connection.Calls);
+            Assert.Equal(new[] { NativeObject.Call("ReportFailedAsync", 7, "no trigger") }, request.Calls);
+            Assert.Equal(NativeObject.Call("CreateInstance", 1920u, 1080u, (Windows.Graphics.DirectX.DirectXPixelFormat)87, Windows.Graphics.DirectX.DirectXColorSpace.RgbFullG2084NoneP2020, (byte)1, 4, 1), primaries.Calls[^1]);
+            Assert.Equal(NativeObject.Call("Create", 3u, Windows.Graphics.Imaging.BitmapPixelFormat.Gray16, 320f, 240f, Windows.Graphics.Imaging.BitmapAlphaMode.Ignore), factory.Calls[^1]);
         }
     }
 }
