@@ -10,6 +10,7 @@ using Windows.Media.Import;
 using Windows.Media.MediaProperties;
 using Windows.Media.Playback;
 using Windows.Media.PlayTo;
+using Windows.Media.Streaming.Adaptive;
 using Windows.Media.Protection;
 using Windows.Storage.Streams;
 using WinRT;
@@ -579,6 +580,61 @@ namespace Windows.Tests
             {
                 Marshal.Release(ptr);
             }
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetNull(IntPtr thisPtr, IntPtr* value)
+        {
+            NativeObject.Record(thisPtr, "getNull");
+            *value = IntPtr.Zero;
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetHResult(IntPtr thisPtr, int* value)
+        {
+            *value = (int)NativeObject.Record(thisPtr, "get_ExtendedError");
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int SetTimeSpanReference(IntPtr thisPtr, IntPtr value)
+        {
+            TimeSpan received = default;
+            ((delegate* unmanaged[Stdcall]<IntPtr, TimeSpan*, int>)(*(IntPtr**)value)[6])(value, &received);
+            NativeObject.Record(thisPtr, "put", received);
+            return 0;
+        }
+
+        [Fact]
+        public void AdaptiveMediaSourcesReadTheirWindowsAndCorrelatedTimesAndDownloadsReportTheirErrors()
+        {
+            var times = new NativeObject("Windows.Media.Streaming.Adaptive.AdaptiveMediaSourceCorrelatedTimes").Implement<IAdaptiveMediaSourceCorrelatedTimes>();
+            var native = new NativeObject("Windows.Media.Streaming.Adaptive.AdaptiveMediaSource").Implement<IAdaptiveMediaSource>()
+                .Implement<IAdaptiveMediaSource3>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetNull, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetDurationLimit,
+                    (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&SetTimeSpanReference, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetObject)
+                .Implement<IDisposable>((IntPtr)(delegate* unmanaged<IntPtr, int>)&Close);
+            native.Results["get_DurationLimit"] = TimeSpan.FromSeconds(30);
+            native.Results["GetObject"] = (times, NativeObject.IID<IAdaptiveMediaSourceCorrelatedTimes>());
+            var failed = new NativeObject("Windows.Media.Streaming.Adaptive.AdaptiveMediaSourceDownloadFailedEventArgs").Implement<IAdaptiveMediaSourceDownloadFailedEventArgs>()
+                .Implement<IAdaptiveMediaSourceDownloadFailedEventArgs2>((IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&GetInt32, (IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&GetHResult);
+            failed.Results["get"] = 12;
+            failed.Results["get_ExtendedError"] = unchecked((int)0x80070005);
+
+            var source = MarshalInspectable<AdaptiveMediaSource>.FromAbi(native.Identity);
+            var minLiveOffset = source.MinLiveOffset;
+            var window = source.DesiredSeekableWindowSize;
+            source.DesiredSeekableWindowSize = TimeSpan.FromMinutes(2);
+            var correlated = source.GetCorrelatedTimes();
+            source.Dispose();
+            var download = MarshalInspectable<AdaptiveMediaSourceDownloadFailedEventArgs>.FromAbi(failed.Identity);
+
+            Assert.Null(minLiveOffset);
+            Assert.Equal(TimeSpan.FromSeconds(30), window);
+            Assert.Equal(times[NativeObject.IID<IAdaptiveMediaSourceCorrelatedTimes>()], ((IWinRTObject)correlated).NativeObject.ThisPtr);
+            Assert.Equal(new[] { "getNull()", "get_DurationLimit()", "put(00:02:00)", "GetObject()", "Close()" }, native.Calls);
+            Assert.Equal(12, download.RequestId);
+            Assert.IsType<UnauthorizedAccessException>(download.ExtendedError);
         }
     }
 }

@@ -8,7 +8,6 @@
  */
 using System;
 using System.Runtime.InteropServices;
-using System.Runtime.InteropServices.WindowsRuntime;
 using System.Runtime.Versioning;
 using Windows.Foundation;
 using Windows.Foundation.Metadata;
@@ -20,8 +19,29 @@ namespace Windows.Media.Streaming.Adaptive
     [WinRT.ObjectReferenceWrapperAttribute("_inner")]
     [Windows.Foundation.Metadata.ContractVersionAttribute(typeof(Windows.Foundation.UniversalApiContract), 65536u)]
     [global::System.Runtime.Versioning.SupportedOSPlatformAttribute("Windows10.0.10240.0")]
-    public sealed partial class AdaptiveMediaSource : Windows.Media.Core.IMediaSource, System.IDisposable, ICustomQueryInterface, WinRT.IWinRTObject, IDynamicInterfaceCastable
+    public sealed partial class AdaptiveMediaSource : Windows.Media.Core.IMediaSource, global::System.IDisposable, ICustomQueryInterface, WinRT.IWinRTObject, IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native AdaptiveMediaSource.</summary>
+        internal AdaptiveMediaSource(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Streaming.Adaptive.IAdaptiveMediaSource))));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(Windows.Media.Core.IMediaSource), new global::System.Lazy<Windows.Media.Core.IMediaSource>(() => (Windows.Media.Core.IMediaSource)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(Windows.Media.Core.IMediaSource), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) },
+                { typeof(Windows.Media.Streaming.Adaptive.IAdaptiveMediaSource2), new global::System.Lazy<Windows.Media.Streaming.Adaptive.IAdaptiveMediaSource2>(() => (Windows.Media.Streaming.Adaptive.IAdaptiveMediaSource2)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(Windows.Media.Streaming.Adaptive.IAdaptiveMediaSource2), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) },
+                { typeof(Windows.Media.Streaming.Adaptive.IAdaptiveMediaSource3), new global::System.Lazy<Windows.Media.Streaming.Adaptive.IAdaptiveMediaSource3>(() => (Windows.Media.Streaming.Adaptive.IAdaptiveMediaSource3)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(Windows.Media.Streaming.Adaptive.IAdaptiveMediaSource3), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) },
+                { typeof(global::System.IDisposable), new global::System.Lazy<global::System.IDisposable>(() => (global::System.IDisposable)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) },
+            };
+        }
+
+        public static bool operator !=(AdaptiveMediaSource x, AdaptiveMediaSource y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Returns _inner's pointer when set, otherwise the native object's pointer.
         /// </summary>
@@ -65,10 +85,10 @@ namespace Windows.Media.Streaming.Adaptive
         /// _lazyInterfaces entry to the matching Lazy and reads Value, which creates the view on
         /// first use.
         /// </summary>
-        private Windows.Media.Core.IMediaSource AsInternal(InterfaceTag<Windows.Media.Core.IMediaSource> _) => ((System.Lazy<Windows.Media.Core.IMediaSource>)_lazyInterfaces[typeof(Windows.Media.Core.IMediaSource)]).Value;
+        private Windows.Media.Core.IMediaSource AsInternal(InterfaceTag<Windows.Media.Core.IMediaSource> _) => ((global::System.Lazy<Windows.Media.Core.IMediaSource>)_lazyInterfaces[typeof(Windows.Media.Core.IMediaSource)]).Value;
 
-        private Windows.Media.Streaming.Adaptive.IAdaptiveMediaSource2 AsInternal(InterfaceTag<Windows.Media.Streaming.Adaptive.IAdaptiveMediaSource2> _) => ((System.Lazy<Windows.Media.Streaming.Adaptive.IAdaptiveMediaSource2>)_lazyInterfaces[typeof(Windows.Media.Streaming.Adaptive.IAdaptiveMediaSource2)]).Value;
-        private Windows.Media.Streaming.Adaptive.IAdaptiveMediaSource3 AsInternal(InterfaceTag<Windows.Media.Streaming.Adaptive.IAdaptiveMediaSource3> _) => ((System.Lazy<Windows.Media.Streaming.Adaptive.IAdaptiveMediaSource3>)_lazyInterfaces[typeof(Windows.Media.Streaming.Adaptive.IAdaptiveMediaSource3)]).Value;
+        private Windows.Media.Streaming.Adaptive.IAdaptiveMediaSource2 AsInternal(InterfaceTag<Windows.Media.Streaming.Adaptive.IAdaptiveMediaSource2> _) => ((global::System.Lazy<Windows.Media.Streaming.Adaptive.IAdaptiveMediaSource2>)_lazyInterfaces[typeof(Windows.Media.Streaming.Adaptive.IAdaptiveMediaSource2)]).Value;
+        private Windows.Media.Streaming.Adaptive.IAdaptiveMediaSource3 AsInternal(InterfaceTag<Windows.Media.Streaming.Adaptive.IAdaptiveMediaSource3> _) => ((global::System.Lazy<Windows.Media.Streaming.Adaptive.IAdaptiveMediaSource3>)_lazyInterfaces[typeof(Windows.Media.Streaming.Adaptive.IAdaptiveMediaSource3)]).Value;
 
         /// <summary>
         /// Needs Windows 10.0.15063 or later. It returns the correlated times object from the
@@ -80,14 +100,14 @@ namespace Windows.Media.Streaming.Adaptive
             return AsInternal(new InterfaceTag<Windows.Media.Streaming.Adaptive.IAdaptiveMediaSource3>()).GetCorrelatedTimes();
         }
 
-        private System.IDisposable AsInternal(InterfaceTag<System.IDisposable> _) => ((System.Lazy<System.IDisposable>)_lazyInterfaces[typeof(System.IDisposable)]).Value;
+        private global::System.IDisposable AsInternal(InterfaceTag<global::System.IDisposable> _) => ((global::System.Lazy<global::System.IDisposable>)_lazyInterfaces[typeof(global::System.IDisposable)]).Value;
 
         /// <summary>
         /// Disposes through the native object's IDisposable view.
         /// </summary>
         public void Dispose()
         {
-            AsInternal(new InterfaceTag<System.IDisposable>()).Dispose();
+            AsInternal(new InterfaceTag<global::System.IDisposable>()).Dispose();
         }
 
         /// <summary>
@@ -108,7 +128,7 @@ namespace Windows.Media.Streaming.Adaptive
         /// source, and the getter's type allows null.
         /// </summary>
         [global::System.Runtime.Versioning.SupportedOSPlatformAttribute("Windows10.0.15063.0")]
-        public System.Nullable<System.TimeSpan> DesiredSeekableWindowSize
+        public global::System.Nullable<global::System.TimeSpan> DesiredSeekableWindowSize
         {
             get
             {
@@ -137,7 +157,7 @@ namespace Windows.Media.Streaming.Adaptive
         /// setter.
         /// </summary>
         [global::System.Runtime.Versioning.SupportedOSPlatformAttribute("Windows10.0.15063.0")]
-        public System.Nullable<System.TimeSpan> MaxSeekableWindowSize
+        public global::System.Nullable<global::System.TimeSpan> MaxSeekableWindowSize
         {
             get
             {
@@ -146,7 +166,7 @@ namespace Windows.Media.Streaming.Adaptive
         }
 
         [global::System.Runtime.Versioning.SupportedOSPlatformAttribute("Windows10.0.15063.0")]
-        public System.Nullable<System.TimeSpan> MinLiveOffset
+        public global::System.Nullable<global::System.TimeSpan> MinLiveOffset
         {
             get
             {

@@ -6,7 +6,6 @@
  */
 using System;
 using System.Runtime.InteropServices;
-using System.Runtime.InteropServices.WindowsRuntime;
 using System.Runtime.Versioning;
 using Windows.Foundation;
 using Windows.Foundation.Metadata;
@@ -20,6 +19,19 @@ namespace Windows.Media.Streaming.Adaptive
     [global::System.Runtime.Versioning.SupportedOSPlatformAttribute("Windows10.0.15063.0")]
     public sealed partial class AdaptiveMediaSourceCorrelatedTimes : ICustomQueryInterface, WinRT.IWinRTObject, IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native AdaptiveMediaSourceCorrelatedTimes.</summary>
+        internal AdaptiveMediaSourceCorrelatedTimes(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Streaming.Adaptive.IAdaptiveMediaSourceCorrelatedTimes))));
+        }
+
+        public static bool operator !=(AdaptiveMediaSourceCorrelatedTimes x, AdaptiveMediaSourceCorrelatedTimes y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Takes the pointer from _inner when set, otherwise from the native object.
         /// </summary>

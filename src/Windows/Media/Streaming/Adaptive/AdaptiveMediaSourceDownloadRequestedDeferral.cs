@@ -10,6 +10,19 @@ namespace Windows.Media.Streaming.Adaptive
     public sealed partial class AdaptiveMediaSourceDownloadRequestedDeferral :
         global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native AdaptiveMediaSourceDownloadRequestedDeferral.</summary>
+        internal AdaptiveMediaSourceDownloadRequestedDeferral(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Streaming.Adaptive.IAdaptiveMediaSourceDownloadRequestedDeferral))));
+        }
+
+        public static bool operator !=(AdaptiveMediaSourceDownloadRequestedDeferral x, AdaptiveMediaSourceDownloadRequestedDeferral y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Reads the pointer from _inner, or from NativeObject when _inner is null, so both kinds
         /// of wrapper compare by the same value.

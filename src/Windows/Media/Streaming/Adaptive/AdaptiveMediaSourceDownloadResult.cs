@@ -10,6 +10,24 @@ namespace Windows.Media.Streaming.Adaptive
     public sealed partial class AdaptiveMediaSourceDownloadResult :
         global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native AdaptiveMediaSourceDownloadResult.</summary>
+        internal AdaptiveMediaSourceDownloadResult(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Streaming.Adaptive.IAdaptiveMediaSourceDownloadResult))));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Media.Streaming.Adaptive.IAdaptiveMediaSourceDownloadResult2), new global::System.Lazy<global::Windows.Media.Streaming.Adaptive.IAdaptiveMediaSourceDownloadResult2>(MakeInterface2) },
+            };
+        }
+
+        public static bool operator !=(AdaptiveMediaSourceDownloadResult x, AdaptiveMediaSourceDownloadResult y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Takes the pointer from _inner if set, otherwise from NativeObject.
         /// </summary>

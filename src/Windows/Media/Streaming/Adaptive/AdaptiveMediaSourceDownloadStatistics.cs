@@ -10,6 +10,19 @@ namespace Windows.Media.Streaming.Adaptive
     public sealed partial class AdaptiveMediaSourceDownloadStatistics :
         global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native AdaptiveMediaSourceDownloadStatistics.</summary>
+        internal AdaptiveMediaSourceDownloadStatistics(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Streaming.Adaptive.IAdaptiveMediaSourceDownloadStatistics))));
+        }
+
+        public static bool operator !=(AdaptiveMediaSourceDownloadStatistics x, AdaptiveMediaSourceDownloadStatistics y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Uses _inner when set, otherwise the NativeObject pointer.
         /// </summary>

@@ -10,6 +10,19 @@ namespace Windows.Media.Streaming.Adaptive
     public sealed partial class AdaptiveMediaSourcePlaybackBitrateChangedEventArgs :
         global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native AdaptiveMediaSourcePlaybackBitrateChangedEventArgs.</summary>
+        internal AdaptiveMediaSourcePlaybackBitrateChangedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Streaming.Adaptive.IAdaptiveMediaSourcePlaybackBitrateChangedEventArgs))));
+        }
+
+        public static bool operator !=(AdaptiveMediaSourcePlaybackBitrateChangedEventArgs x, AdaptiveMediaSourcePlaybackBitrateChangedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// _inner is preferred, and NativeObject supplies the pointer when _inner is null.
         /// </summary>
