@@ -3,6 +3,7 @@ using System.Runtime.InteropServices;
 using Windows.Foundation;
 using Windows.Media.Casting;
 using Windows.Media.ContentRestrictions;
+using Windows.Media.Core;
 using Windows.Media.Core.Preview;
 using Windows.Media.Control;
 using Windows.Media.DialProtocol;
@@ -635,6 +636,34 @@ namespace Windows.Tests
             Assert.Equal(new[] { "getNull()", "get_DurationLimit()", "put(00:02:00)", "GetObject()", "Close()" }, native.Calls);
             Assert.Equal(12, download.RequestId);
             Assert.IsType<UnauthorizedAccessException>(download.ExtendedError);
+        }
+
+        [UnmanagedCallersOnly]
+        private static int SetProperties(IntPtr thisPtr, IntPtr configuration)
+        {
+            NativeObject.Record(thisPtr, "SetProperties", configuration);
+            return 0;
+        }
+
+        [Fact]
+        public void EffectsHandTheirConfigurationToTheNativeExtensionAndSamplesReadTheirSurface()
+        {
+            var face = new NativeObject("Windows.Media.Core.FaceDetectionEffect").Implement<IFaceDetectionEffect>()
+                .Implement<Windows.Media.IMediaExtension>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&SetProperties);
+            var stabilization = new NativeObject("Windows.Media.Core.VideoStabilizationEffect").Implement<IVideoStabilizationEffect>()
+                .Implement<Windows.Media.IMediaExtension>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&SetProperties);
+            var surface = new NativeObject().Implement<Windows.Graphics.DirectX.Direct3D11.IDirect3DSurface>();
+            var sample = new NativeObject("Windows.Media.Core.MediaStreamSample").Implement<IMediaStreamSample>()
+                .Implement<IMediaStreamSample2>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetObject);
+            sample.Results["GetObject"] = (surface, NativeObject.IID<Windows.Graphics.DirectX.Direct3D11.IDirect3DSurface>());
+
+            MarshalInspectable<FaceDetectionEffect>.FromAbi(face.Identity).SetProperties(null);
+            MarshalInspectable<VideoStabilizationEffect>.FromAbi(stabilization.Identity).SetProperties(null);
+            var d3d = MarshalInspectable<MediaStreamSample>.FromAbi(sample.Identity).Direct3D11Surface;
+
+            Assert.Equal(new[] { "SetProperties(0x0)" }, face.Calls);
+            Assert.Equal(new[] { "SetProperties(0x0)" }, stabilization.Calls);
+            Assert.Equal(surface[NativeObject.IID<Windows.Graphics.DirectX.Direct3D11.IDirect3DSurface>()], ((IWinRTObject)d3d).NativeObject.ThisPtr);
         }
     }
 }

@@ -22,6 +22,24 @@ namespace Windows.Media.Core
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class VideoStabilizationEffect : IMediaExtension, global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native VideoStabilizationEffect.</summary>
+        internal VideoStabilizationEffect(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Core.IVideoStabilizationEffect))));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(IMediaExtension), new global::System.Lazy<IMediaExtension>(() => (IMediaExtension)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IMediaExtension), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) },
+            };
+        }
+
+        public static bool operator !=(VideoStabilizationEffect x, VideoStabilizationEffect y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private nint ThisPtr => _inner is null ? ((WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
         /// <summary>
         /// Two distinct managed wrappers over the same native object compare equal; null becomes

@@ -20,6 +20,19 @@ namespace Windows.Media.Core
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class VideoStabilizationEffectEnabledChangedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native VideoStabilizationEffectEnabledChangedEventArgs.</summary>
+        internal VideoStabilizationEffectEnabledChangedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Core.IVideoStabilizationEffectEnabledChangedEventArgs))));
+        }
+
+        public static bool operator !=(VideoStabilizationEffectEnabledChangedEventArgs x, VideoStabilizationEffectEnabledChangedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Must return the same pointer for the lifetime of the wrapper, or hash-based collections
         /// holding it would lose track of it.

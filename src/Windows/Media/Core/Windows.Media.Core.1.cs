@@ -14,6 +14,20 @@ namespace Windows.Media.Core
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     public sealed partial class FaceDetectedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Media.Core.IFaceDetectedEventArgs> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native FaceDetectedEventArgs.</summary>
+        internal FaceDetectedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Core.IFaceDetectedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Media.Core.IFaceDetectedEventArgs>(GetDefaultInterface);
+        }
+        private global::Windows.Media.Core.IFaceDetectedEventArgs _default => _defaultLazy.Value;
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         public static FaceDetectedEventArgs FromAbi(global::System.IntPtr thisPtr) => thisPtr != global::System.IntPtr.Zero ? global::WinRT.MarshalInspectable<global::Windows.Media.Core.FaceDetectedEventArgs>.FromAbi(thisPtr) : null;
         /// <summary>
         /// A null wrapper is treated as a zero pointer, so two nulls are equal, and a wrapper

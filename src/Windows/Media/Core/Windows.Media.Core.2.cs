@@ -15,6 +15,25 @@ namespace Windows.Media.Core
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     public sealed partial class FaceDetectionEffect : global::Windows.Media.IMediaExtension, global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Media.Core.IFaceDetectionEffect> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native FaceDetectionEffect.</summary>
+        internal FaceDetectionEffect(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Core.IFaceDetectionEffect))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Media.Core.IFaceDetectionEffect>(GetDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Media.IMediaExtension), new global::System.Lazy<global::Windows.Media.IMediaExtension>(GetMediaExtensionInterface) },
+            };
+        }
+        private global::Windows.Media.Core.IFaceDetectionEffect _default => _defaultLazy.Value;
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         public static FaceDetectionEffect FromAbi(global::System.IntPtr thisPtr) => thisPtr != global::System.IntPtr.Zero ? global::WinRT.MarshalInspectable<global::Windows.Media.Core.FaceDetectionEffect>.FromAbi(thisPtr) : null;
         public static bool operator ==(FaceDetectionEffect x, FaceDetectionEffect y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
         public static bool operator !=(FaceDetectionEffect x, FaceDetectionEffect y) => !(x == y);

@@ -14,6 +14,20 @@ namespace Windows.Media.Core
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     public sealed partial class HighDynamicRangeControl : global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Media.Core.IHighDynamicRangeControl> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native HighDynamicRangeControl.</summary>
+        internal HighDynamicRangeControl(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Core.IHighDynamicRangeControl))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Media.Core.IHighDynamicRangeControl>(GetDefaultInterface);
+        }
+        private global::Windows.Media.Core.IHighDynamicRangeControl _default => _defaultLazy.Value;
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         public static HighDynamicRangeControl FromAbi(global::System.IntPtr thisPtr) => thisPtr != global::System.IntPtr.Zero ? global::WinRT.MarshalInspectable<global::Windows.Media.Core.HighDynamicRangeControl>.FromAbi(thisPtr) : null;
         /// <summary>
         /// Null is read as a zero pointer, so two null wrappers compare equal.

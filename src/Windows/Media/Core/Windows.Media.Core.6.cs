@@ -13,6 +13,20 @@ namespace Windows.Media.Core
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     public sealed partial class HighDynamicRangeOutput : global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Media.Core.IHighDynamicRangeOutput> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native HighDynamicRangeOutput.</summary>
+        internal HighDynamicRangeOutput(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Core.IHighDynamicRangeOutput))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Media.Core.IHighDynamicRangeOutput>(GetDefaultInterface);
+        }
+        private global::Windows.Media.Core.IHighDynamicRangeOutput _default => _defaultLazy.Value;
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         public static HighDynamicRangeOutput FromAbi(global::System.IntPtr thisPtr) => thisPtr != global::System.IntPtr.Zero ? global::WinRT.MarshalInspectable<global::Windows.Media.Core.HighDynamicRangeOutput>.FromAbi(thisPtr) : null;
         public static bool operator ==(HighDynamicRangeOutput x, HighDynamicRangeOutput y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
         public static bool operator !=(HighDynamicRangeOutput x, HighDynamicRangeOutput y) => !(x == y);

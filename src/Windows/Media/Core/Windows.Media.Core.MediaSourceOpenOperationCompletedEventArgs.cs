@@ -10,6 +10,19 @@ namespace Windows.Media.Core {
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536)]
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class MediaSourceOpenOperationCompletedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable {
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native MediaSourceOpenOperationCompletedEventArgs.</summary>
+        internal MediaSourceOpenOperationCompletedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Core.IMediaSourceOpenOperationCompletedEventArgs))));
+        }
+
+        public static bool operator !=(MediaSourceOpenOperationCompletedEventArgs x, MediaSourceOpenOperationCompletedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
 
         /// <summary>
         /// Builds the default-interface view from _inner alone, with no NativeObject fallback.

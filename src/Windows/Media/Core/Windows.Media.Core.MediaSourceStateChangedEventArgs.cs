@@ -10,6 +10,19 @@ namespace Windows.Media.Core {
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 131072)]
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10586.0")]
     public sealed partial class MediaSourceStateChangedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable {
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native MediaSourceStateChangedEventArgs.</summary>
+        internal MediaSourceStateChangedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Core.IMediaSourceStateChangedEventArgs))));
+        }
+
+        public static bool operator !=(MediaSourceStateChangedEventArgs x, MediaSourceStateChangedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
 
         /// <summary>
         /// Single-interface wrapper over _inner, cast to the state-changed interface.
