@@ -665,5 +665,74 @@ namespace Windows.Tests
             Assert.Equal(new[] { "SetProperties(0x0)" }, stabilization.Calls);
             Assert.Equal(surface[NativeObject.IID<Windows.Graphics.DirectX.Direct3D11.IDirect3DSurface>()], ((IWinRTObject)d3d).NativeObject.ThisPtr);
         }
+
+        [UnmanagedCallersOnly]
+        private static int SetTimeSpan(IntPtr thisPtr, TimeSpan value)
+        {
+            NativeObject.Record(thisPtr, "put", value);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int SetString(IntPtr thisPtr, IntPtr value)
+        {
+            NativeObject.Record(thisPtr, "put", MarshalString.FromAbi(value));
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int CreateDescriptor(IntPtr thisPtr, IntPtr properties, IntPtr* result)
+        {
+            var self = NativeObject.From(thisPtr);
+            self.Calls.Add(NativeObject.Call("Create", properties == ((NativeObject)self.Results["Properties"]).Identity));
+            *result = ((NativeObject)self.Results["Create"]).GetRef(NativeObject.IID<IAudioStreamDescriptor>());
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetTrackKind(IntPtr thisPtr, MediaTrackKind* value)
+        {
+            NativeObject.Record(thisPtr, "get_TrackKind");
+            *value = MediaTrackKind.Audio;
+            return 0;
+        }
+
+        [Fact]
+        public void AudioTracksTrackListsCuesAndDescriptorsReachTheirNativeInterfaces()
+        {
+            var track = new NativeObject("Windows.Media.Core.AudioTrack").Implement<IAudioTrack>(IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetString)
+                .Implement<IMediaTrack>(IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, MediaTrackKind*, int>)&GetTrackKind, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&SetString);
+            track.Results["get"] = "English commentary";
+            var list = new NativeObject("Windows.Media.Playback.MediaPlaybackAudioTrackList")
+                .Implement<ISingleSelectMediaTrackList>(IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, int, int>)&SetInt32, (IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&GetInt32);
+            list.Results["get"] = 2;
+            var cue = new NativeObject("Windows.Media.Core.ChapterCue").Implement<IChapterCue>()
+                .Implement<IMediaCue>((IntPtr)(delegate* unmanaged<IntPtr, TimeSpan, int>)&SetTimeSpan);
+            NativeObject.Factory("Windows.Media.Core.ChapterCue").Results["ActivateInstance"] = cue;
+            var properties = new NativeObject("Windows.Media.MediaProperties.AudioEncodingProperties");
+            var descriptors = NativeObject.Factory("Windows.Media.Core.AudioStreamDescriptor").Implement(GuidGenerator.GetIID(typeof(AudioStreamDescriptor._IAudioStreamDescriptorFactory)),
+                (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr*, int>)&CreateDescriptor);
+            descriptors.Results["Properties"] = properties;
+            descriptors.Results["Create"] = new NativeObject("Windows.Media.Core.AudioStreamDescriptor").Implement<IAudioStreamDescriptor>();
+
+            var audio = MarshalInspectable<AudioTrack>.FromAbi(track.Identity);
+            var name = audio.Name;
+            audio.Label = "Director";
+            var trackKind = audio.TrackKind;
+            var tracks = MarshalInspectable<MediaPlaybackAudioTrackList>.FromAbi(list.Identity);
+            tracks.SelectedIndex = 1;
+            var selected = tracks.SelectedIndex;
+            var chapter = new ChapterCue();
+            chapter.StartTime = TimeSpan.FromSeconds(42);
+            new AudioStreamDescriptor(MarshalInspectable<Windows.Media.MediaProperties.AudioEncodingProperties>.FromAbi(properties.Identity));
+
+            Assert.Equal("English commentary", name);
+            Assert.Equal(new[] { "get()", "put(Director)", "get_TrackKind()" }, track.Calls);
+            Assert.Equal(MediaTrackKind.Audio, trackKind);
+            Assert.Equal(2, selected);
+            Assert.Equal(new[] { "put(1)", "get()" }, list.Calls);
+            Assert.Equal(new[] { "put(00:00:42)" }, cue.Calls);
+            Assert.Equal("Create(True)", descriptors.Calls[^1]);
+        }
     }
 }

@@ -21,6 +21,40 @@ namespace Windows.Media.Core
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class VideoTrack : IMediaTrack, global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native VideoTrack.</summary>
+        internal VideoTrack(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Core.IVideoTrack))));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(IVideoTrack), new global::System.Lazy<IVideoTrack>(() => (IVideoTrack)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IVideoTrack), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) },
+                { typeof(global::Windows.Media.Core.IMediaTrack), new global::System.Lazy<global::Windows.Media.Core.IMediaTrack>(() => (global::Windows.Media.Core.IMediaTrack)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Media.Core.IMediaTrack), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) },
+            };
+        }
+
+        private global::Windows.Media.Core.IMediaTrack AsInternal(InterfaceTag<global::Windows.Media.Core.IMediaTrack> _) => ((global::System.Lazy<global::Windows.Media.Core.IMediaTrack>)_lazyInterfaces[typeof(global::Windows.Media.Core.IMediaTrack)]).Value;
+
+        /// <summary>The IMediaTrack members every track has, read from the native track's IMediaTrack view.</summary>
+        public string Id => AsInternal(default(InterfaceTag<global::Windows.Media.Core.IMediaTrack>)).Id;
+
+        public string Language => AsInternal(default(InterfaceTag<global::Windows.Media.Core.IMediaTrack>)).Language;
+
+        public global::Windows.Media.Core.MediaTrackKind TrackKind => AsInternal(default(InterfaceTag<global::Windows.Media.Core.IMediaTrack>)).TrackKind;
+
+        public string Label
+        {
+            get => AsInternal(default(InterfaceTag<global::Windows.Media.Core.IMediaTrack>)).Label;
+            set => AsInternal(default(InterfaceTag<global::Windows.Media.Core.IMediaTrack>)).Label = value;
+        }
+
+        public static bool operator !=(VideoTrack x, VideoTrack y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Chooses _inner when present and otherwise the native object's pointer, so identity is
         /// native identity.

@@ -23,6 +23,25 @@ namespace Windows.Media.Playback
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class MediaPlaybackAudioTrackList : global::System.Collections.IEnumerable, global::Windows.Media.Core.ISingleSelectMediaTrackList, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native MediaPlaybackAudioTrackList.</summary>
+        internal MediaPlaybackAudioTrackList(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::System.Collections.Generic.IEnumerable<global::Windows.Media.Core.AudioTrack>), new global::System.Lazy<global::System.Collections.Generic.IEnumerable<global::Windows.Media.Core.AudioTrack>>(() => (global::System.Collections.Generic.IEnumerable<global::Windows.Media.Core.AudioTrack>)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.Collections.Generic.IEnumerable<global::Windows.Media.Core.AudioTrack>), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) },
+                { typeof(global::Windows.Media.Core.ISingleSelectMediaTrackList), new global::System.Lazy<global::Windows.Media.Core.ISingleSelectMediaTrackList>(pfd) },
+            };
+        }
+
+        public static bool operator !=(MediaPlaybackAudioTrackList x, MediaPlaybackAudioTrackList y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         
         /// <summary>
         /// Uses _inner's pointer, or the NativeObject's pointer when _inner is null.
@@ -46,6 +65,7 @@ namespace Windows.Media.Playback
         /// Each call asks the cached enumerable view for a new enumerator.
         /// </summary>
         public global::System.Collections.Generic.IEnumerator<global::Windows.Media.Core.AudioTrack> GetEnumerator() => AsInternal(default(InterfaceTag<global::System.Collections.Generic.IEnumerable<global::Windows.Media.Core.AudioTrack>>)).GetEnumerator();
+        global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
         /// <summary>
         /// Does the same lookup under the ISingleSelectMediaTrackList key; passing a default
         /// InterfaceTag of that type picks this overload.
