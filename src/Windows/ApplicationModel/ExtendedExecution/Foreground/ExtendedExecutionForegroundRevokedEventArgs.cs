@@ -22,6 +22,22 @@ namespace Windows.ApplicationModel.ExtendedExecution.Foreground
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class (and
+        /// the constructors chain here). The interface views are built on first use.
+        /// </summary>
+        internal ExtendedExecutionForegroundRevokedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.ExtendedExecution.Foreground.IExtendedExecutionForegroundRevokedEventArgs))));
+        }
+
+        public static bool operator !=(ExtendedExecutionForegroundRevokedEventArgs x, ExtendedExecutionForegroundRevokedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Takes the pointer from _inner, or from NativeObject when _inner is null. Equality and
         /// hashing both depend on this value.
