@@ -17,6 +17,21 @@ namespace Windows.Media.FaceAnalysis
     public sealed partial class DetectedFace :
         global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        public static bool operator !=(DetectedFace x, DetectedFace y) => !(x == y);
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IDetectedFace> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native DetectedFace, and the interface views are built on first use.</summary>
+        internal DetectedFace(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IDetectedFace))));
+            _defaultLazy = new global::System.Lazy<IDetectedFace>(CreateIDetectedFace);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Builds the typed face interface over _inner; if _inner is null, the wrapper gets a null
         /// reference rather than falling back to NativeObject.

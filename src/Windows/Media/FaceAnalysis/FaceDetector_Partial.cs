@@ -16,6 +16,21 @@ namespace Windows.Media.FaceAnalysis
     public sealed partial class FaceDetector :
         global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        public static bool operator !=(FaceDetector x, FaceDetector y) => !(x == y);
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IFaceDetector> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native FaceDetector, and the interface views are built on first use.</summary>
+        internal FaceDetector(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IFaceDetector))));
+            _defaultLazy = new global::System.Lazy<IFaceDetector>(CreateIFaceDetector);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// The double cast through object compiles even though the single-interface wrapper type is
         /// unrelated to IFaceDetector.

@@ -16,6 +16,21 @@ namespace Windows.Media.FaceAnalysis
     public sealed partial class FaceTracker :
         global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        public static bool operator !=(FaceTracker x, FaceTracker y) => !(x == y);
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IFaceTracker> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native FaceTracker, and the interface views are built on first use.</summary>
+        internal FaceTracker(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IFaceTracker))));
+            _defaultLazy = new global::System.Lazy<IFaceTracker>(CreateIFaceTracker);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// The returned interface object shares _inner, so it refers to the same native tracker as
         /// this wrapper.

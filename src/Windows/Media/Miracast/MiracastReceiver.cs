@@ -21,6 +21,21 @@ namespace Windows.Media.Miracast
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.18362.0")]
     public sealed partial class MiracastReceiver : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        public static bool operator !=(MiracastReceiver x, MiracastReceiver y) => !(x == y);
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IMiracastReceiver> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native MiracastReceiver, and the interface views are built on first use.</summary>
+        internal MiracastReceiver(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IMiracastReceiver))));
+            _defaultLazy = new global::System.Lazy<IMiracastReceiver>(MakeDefaultInterface);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Uses _inner when present and otherwise the NativeObject of IWinRTObject; the constructor
         /// and all identity members depend on it.

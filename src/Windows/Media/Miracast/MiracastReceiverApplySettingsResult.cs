@@ -20,6 +20,21 @@ namespace Windows.Media.Miracast
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.18362.0")]
     public sealed partial class MiracastReceiverApplySettingsResult : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        public static bool operator !=(MiracastReceiverApplySettingsResult x, MiracastReceiverApplySettingsResult y) => !(x == y);
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IMiracastReceiverApplySettingsResult> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native MiracastReceiverApplySettingsResult, and the interface views are built on first use.</summary>
+        internal MiracastReceiverApplySettingsResult(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IMiracastReceiverApplySettingsResult))));
+            _defaultLazy = new global::System.Lazy<IMiracastReceiverApplySettingsResult>(MakeDefaultInterface);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Picks _inner when it is set; otherwise the pointer comes from the NativeObject behind
         /// IWinRTObject.

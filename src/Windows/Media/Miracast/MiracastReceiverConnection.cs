@@ -20,6 +20,26 @@ namespace Windows.Media.Miracast
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.18362.0")]
     public sealed partial class MiracastReceiverConnection : global::System.IDisposable, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        public static bool operator !=(MiracastReceiverConnection x, MiracastReceiverConnection y) => !(x == y);
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IMiracastReceiverConnection> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native MiracastReceiverConnection, and the interface views are built on first use.</summary>
+        internal MiracastReceiverConnection(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IMiracastReceiverConnection))));
+            _defaultLazy = new global::System.Lazy<IMiracastReceiverConnection>(MakeDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::System.IDisposable), new global::System.Lazy<global::System.IDisposable>(MakeDisposableInterface) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Chooses _inner when set and otherwise the NativeObject of IWinRTObject.
         /// </summary>

@@ -20,6 +20,21 @@ namespace Windows.Media.Miracast
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.18362.0")]
     public sealed partial class MiracastReceiverConnectionCreatedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        public static bool operator !=(MiracastReceiverConnectionCreatedEventArgs x, MiracastReceiverConnectionCreatedEventArgs y) => !(x == y);
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IMiracastReceiverConnectionCreatedEventArgs> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native MiracastReceiverConnectionCreatedEventArgs, and the interface views are built on first use.</summary>
+        internal MiracastReceiverConnectionCreatedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IMiracastReceiverConnectionCreatedEventArgs))));
+            _defaultLazy = new global::System.Lazy<IMiracastReceiverConnectionCreatedEventArgs>(MakeDefaultInterface);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Uses _inner when present and otherwise the NativeObject obtained through IWinRTObject.
         /// </summary>

@@ -20,6 +20,21 @@ namespace Windows.Media.Miracast
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.18362.0")]
     public sealed partial class MiracastReceiverCursorImageChannel : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        public static bool operator !=(MiracastReceiverCursorImageChannel x, MiracastReceiverCursorImageChannel y) => !(x == y);
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IMiracastReceiverCursorImageChannel> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native MiracastReceiverCursorImageChannel, and the interface views are built on first use.</summary>
+        internal MiracastReceiverCursorImageChannel(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IMiracastReceiverCursorImageChannel))));
+            _defaultLazy = new global::System.Lazy<IMiracastReceiverCursorImageChannel>(MakeDefaultInterface);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Reads _inner if it is set and otherwise the NativeObject behind IWinRTObject.
         /// </summary>

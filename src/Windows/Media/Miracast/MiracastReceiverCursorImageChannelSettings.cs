@@ -20,6 +20,21 @@ namespace Windows.Media.Miracast
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.18362.0")]
     public sealed partial class MiracastReceiverCursorImageChannelSettings : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        public static bool operator !=(MiracastReceiverCursorImageChannelSettings x, MiracastReceiverCursorImageChannelSettings y) => !(x == y);
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IMiracastReceiverCursorImageChannelSettings> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native MiracastReceiverCursorImageChannelSettings, and the interface views are built on first use.</summary>
+        internal MiracastReceiverCursorImageChannelSettings(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IMiracastReceiverCursorImageChannelSettings))));
+            _defaultLazy = new global::System.Lazy<IMiracastReceiverCursorImageChannelSettings>(MakeDefaultInterface);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Takes _inner when it is set and the NativeObject of IWinRTObject otherwise.
         /// </summary>

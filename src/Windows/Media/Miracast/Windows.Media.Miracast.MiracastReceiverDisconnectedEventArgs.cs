@@ -15,6 +15,21 @@ namespace Windows.Media.Miracast
 #endif
     sealed partial class MiracastReceiverDisconnectedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        public static bool operator !=(MiracastReceiverDisconnectedEventArgs x, MiracastReceiverDisconnectedEventArgs y) => !(x == y);
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Media.Miracast.IMiracastReceiverDisconnectedEventArgs> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native MiracastReceiverDisconnectedEventArgs, and the interface views are built on first use.</summary>
+        internal MiracastReceiverDisconnectedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Miracast.IMiracastReceiverDisconnectedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Media.Miracast.IMiracastReceiverDisconnectedEventArgs>(MakeDefaultInterface);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private nint ThisPtr => _inner is null ? ((WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
         public static MiracastReceiverDisconnectedEventArgs FromAbi(nint thisPtr) => thisPtr == default ? (MiracastReceiverDisconnectedEventArgs)null : global::WinRT.MarshalInspectable<MiracastReceiverDisconnectedEventArgs>.FromAbi(thisPtr);
         public static bool operator ==(MiracastReceiverDisconnectedEventArgs x, MiracastReceiverDisconnectedEventArgs y) => (x is object ? x.ThisPtr : default) == (y is object ? y.ThisPtr : default);

@@ -15,6 +15,21 @@ namespace Windows.Media.Miracast
 #endif
     sealed partial class MiracastReceiverInputDevices : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        public static bool operator !=(MiracastReceiverInputDevices x, MiracastReceiverInputDevices y) => !(x == y);
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Media.Miracast.IMiracastReceiverInputDevices> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native MiracastReceiverInputDevices, and the interface views are built on first use.</summary>
+        internal MiracastReceiverInputDevices(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Miracast.IMiracastReceiverInputDevices))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Media.Miracast.IMiracastReceiverInputDevices>(MakeDefaultInterface);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private nint ThisPtr => _inner is null ? ((WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
         public static MiracastReceiverInputDevices FromAbi(nint thisPtr) => thisPtr == default ? (MiracastReceiverInputDevices)null : global::WinRT.MarshalInspectable<MiracastReceiverInputDevices>.FromAbi(thisPtr);
         public static bool operator ==(MiracastReceiverInputDevices x, MiracastReceiverInputDevices y) => (x is object ? x.ThisPtr : default) == (y is object ? y.ThisPtr : default);

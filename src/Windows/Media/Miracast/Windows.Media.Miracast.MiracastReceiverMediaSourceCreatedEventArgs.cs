@@ -15,6 +15,21 @@ namespace Windows.Media.Miracast
 #endif
     sealed partial class MiracastReceiverMediaSourceCreatedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        public static bool operator !=(MiracastReceiverMediaSourceCreatedEventArgs x, MiracastReceiverMediaSourceCreatedEventArgs y) => !(x == y);
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Media.Miracast.IMiracastReceiverMediaSourceCreatedEventArgs> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native MiracastReceiverMediaSourceCreatedEventArgs, and the interface views are built on first use.</summary>
+        internal MiracastReceiverMediaSourceCreatedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Miracast.IMiracastReceiverMediaSourceCreatedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Media.Miracast.IMiracastReceiverMediaSourceCreatedEventArgs>(MakeDefaultInterface);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private nint ThisPtr => _inner is null ? ((WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
         public static MiracastReceiverMediaSourceCreatedEventArgs FromAbi(nint thisPtr) => thisPtr == default ? (MiracastReceiverMediaSourceCreatedEventArgs)null : global::WinRT.MarshalInspectable<MiracastReceiverMediaSourceCreatedEventArgs>.FromAbi(thisPtr);
         public static bool operator ==(MiracastReceiverMediaSourceCreatedEventArgs x, MiracastReceiverMediaSourceCreatedEventArgs y) => (x is object ? x.ThisPtr : default) == (y is object ? y.ThisPtr : default);

@@ -15,6 +15,26 @@ namespace Windows.Media.Miracast
 #endif
     sealed partial class MiracastReceiverSession : global::System.IDisposable, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        public static bool operator !=(MiracastReceiverSession x, MiracastReceiverSession y) => !(x == y);
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Media.Miracast.IMiracastReceiverSession> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native MiracastReceiverSession, and the interface views are built on first use.</summary>
+        internal MiracastReceiverSession(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Miracast.IMiracastReceiverSession))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Media.Miracast.IMiracastReceiverSession>(MakeDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::System.IDisposable), new global::System.Lazy<global::System.IDisposable>(MakeDisposableInterface) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private nint ThisPtr => _inner is null ? ((WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
         public static MiracastReceiverSession FromAbi(nint thisPtr) => thisPtr == default ? (MiracastReceiverSession)null : global::WinRT.MarshalInspectable<MiracastReceiverSession>.FromAbi(thisPtr);
         public static bool operator ==(MiracastReceiverSession x, MiracastReceiverSession y) => (x is object ? x.ThisPtr : default) == (y is object ? y.ThisPtr : default);

@@ -15,6 +15,21 @@ namespace Windows.Media.Miracast
 #endif
     sealed partial class MiracastReceiverSettings : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        public static bool operator !=(MiracastReceiverSettings x, MiracastReceiverSettings y) => !(x == y);
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Media.Miracast.IMiracastReceiverSettings> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native MiracastReceiverSettings, and the interface views are built on first use.</summary>
+        internal MiracastReceiverSettings(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Miracast.IMiracastReceiverSettings))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Media.Miracast.IMiracastReceiverSettings>(MakeDefaultInterface);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private nint ThisPtr => _inner is null ? ((WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
         public static MiracastReceiverSettings FromAbi(nint thisPtr) => thisPtr == default ? (MiracastReceiverSettings)null : global::WinRT.MarshalInspectable<MiracastReceiverSettings>.FromAbi(thisPtr);
         public static bool operator ==(MiracastReceiverSettings x, MiracastReceiverSettings y) => (x is object ? x.ThisPtr : default) == (y is object ? y.ThisPtr : default);

@@ -20,6 +20,21 @@ namespace Windows.Media.Ocr
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class OcrEngine : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        public static bool operator !=(OcrEngine x, OcrEngine y) => !(x == y);
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IOcrEngine> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native OcrEngine, and the interface views are built on first use.</summary>
+        internal OcrEngine(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IOcrEngine))));
+            _defaultLazy = new global::System.Lazy<IOcrEngine>(MakeDefaultInterface);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Prefers _inner and falls back to the NativeObject exposed through IWinRTObject when
         /// _inner is null; every comparison and hash below reads this value.

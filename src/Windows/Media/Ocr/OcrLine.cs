@@ -19,6 +19,21 @@ namespace Windows.Media.Ocr
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class OcrLine : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        public static bool operator !=(OcrLine x, OcrLine y) => !(x == y);
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IOcrLine> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native OcrLine, and the interface views are built on first use.</summary>
+        internal OcrLine(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IOcrLine))));
+            _defaultLazy = new global::System.Lazy<IOcrLine>(MakeDefaultInterface);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Every identity check in this class goes through this pointer: _inner when it is set,
         /// otherwise the object reference held behind IWinRTObject.

@@ -19,6 +19,21 @@ namespace Windows.Media.Ocr
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class OcrResult : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        public static bool operator !=(OcrResult x, OcrResult y) => !(x == y);
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IOcrResult> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native OcrResult, and the interface views are built on first use.</summary>
+        internal OcrResult(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IOcrResult))));
+            _defaultLazy = new global::System.Lazy<IOcrResult>(MakeDefaultInterface);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Reads _inner when it is set and otherwise the NativeObject reached through IWinRTObject.
         /// </summary>

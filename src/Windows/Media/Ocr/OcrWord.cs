@@ -19,6 +19,21 @@ namespace Windows.Media.Ocr
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class OcrWord : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        public static bool operator !=(OcrWord x, OcrWord y) => !(x == y);
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IOcrWord> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native OcrWord, and the interface views are built on first use.</summary>
+        internal OcrWord(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IOcrWord))));
+            _defaultLazy = new global::System.Lazy<IOcrWord>(MakeDefaultInterface);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// _inner takes priority; when it is null the pointer comes from the NativeObject of
         /// IWinRTObject.
