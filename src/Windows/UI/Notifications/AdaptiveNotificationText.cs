@@ -22,6 +22,26 @@ namespace Windows.UI.Notifications
     [global::WinRT.ObjectReferenceWrapper(nameof(_inner))]
     public sealed partial class AdaptiveNotificationText : global::Windows.UI.Notifications.IAdaptiveNotificationContent, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Notifications.IAdaptiveNotificationText> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps a native AdaptiveNotificationText: the constructors chain here and marshaling comes here.</summary>
+        internal AdaptiveNotificationText(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Notifications.IAdaptiveNotificationText))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Notifications.IAdaptiveNotificationText>(AdaptiveNotificationText_Windows_UI_Notifications_IAdaptiveNotificationText);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.UI.Notifications.IAdaptiveNotificationContent), new global::System.Lazy<global::Windows.UI.Notifications.IAdaptiveNotificationContent>(AdaptiveNotificationText_Windows_UI_Notifications_IAdaptiveNotificationContent) },
+            };
+        }
+
+        public static bool operator !=(AdaptiveNotificationText x, AdaptiveNotificationText y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Every identity operation depends on this pointer; when _inner is null the IWinRTObject
         /// native object supplies it instead.

@@ -20,6 +20,21 @@ namespace Windows.UI.Notifications
     [global::WinRT.ObjectReferenceWrapper(nameof(_inner))]
     public sealed partial class BadgeNotification : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Notifications.IBadgeNotification> _defaultLazy;
+
+        /// <summary>Wraps a native BadgeNotification: the constructors chain here and marshaling comes here.</summary>
+        internal BadgeNotification(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Notifications.IBadgeNotification))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Notifications.IBadgeNotification>(BadgeNotification_Windows_UI_Notifications_IBadgeNotification);
+        }
+
+        public static bool operator !=(BadgeNotification x, BadgeNotification y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private nint ThisPtr { get => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr; }
         /// <summary>
         /// The work runs in an immediately invoked lambda because a constructor initializer can
@@ -82,5 +97,33 @@ namespace Windows.UI.Notifications
             return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
         }
         private global::Windows.UI.Notifications.IBadgeNotification BadgeNotification_Windows_UI_Notifications_IBadgeNotification() => (global::Windows.UI.Notifications.IBadgeNotification)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Notifications.IBadgeNotification), _inner);
-    }
+    
+        /// <summary>IBadgeNotificationFactory: CreateBadgeNotification is slot 6.</summary>
+        internal sealed class _IBadgeNotificationFactory
+        {
+            private static _IBadgeNotificationFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IBadgeNotificationFactory Instance => _instance ??= new _IBadgeNotificationFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<BadgeNotification>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IBadgeNotificationFactory)));
+
+            public unsafe global::System.IntPtr CreateBadgeNotification(global::Windows.Data.Xml.Dom.XmlDocument content)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __content = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __content = global::WinRT.MarshalInspectable<global::Windows.Data.Xml.Dom.XmlDocument>.FromManaged(content);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __content, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<global::Windows.Data.Xml.Dom.XmlDocument>.DisposeAbi(__content);
+                }
+            }
+        }
+}
 }

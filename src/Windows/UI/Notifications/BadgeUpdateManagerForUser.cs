@@ -20,6 +20,21 @@ namespace Windows.UI.Notifications
     [global::WinRT.ObjectReferenceWrapper(nameof(_inner))]
     public sealed partial class BadgeUpdateManagerForUser : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Notifications.IBadgeUpdateManagerForUser> _defaultLazy;
+
+        /// <summary>Wraps a native BadgeUpdateManagerForUser: the constructors chain here and marshaling comes here.</summary>
+        internal BadgeUpdateManagerForUser(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Notifications.IBadgeUpdateManagerForUser))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Notifications.IBadgeUpdateManagerForUser>(BadgeUpdateManagerForUser_Windows_UI_Notifications_IBadgeUpdateManagerForUser);
+        }
+
+        public static bool operator !=(BadgeUpdateManagerForUser x, BadgeUpdateManagerForUser y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// When _inner is null the pointer is read from the IWinRTObject native object.
         /// </summary>

@@ -20,6 +20,21 @@ namespace Windows.UI.Notifications
     [global::WinRT.ObjectReferenceWrapper(nameof(_inner))]
     public sealed partial class BadgeUpdater : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Notifications.IBadgeUpdater> _defaultLazy;
+
+        /// <summary>Wraps a native BadgeUpdater: the constructors chain here and marshaling comes here.</summary>
+        internal BadgeUpdater(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Notifications.IBadgeUpdater))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Notifications.IBadgeUpdater>(BadgeUpdater_Windows_UI_Notifications_IBadgeUpdater);
+        }
+
+        public static bool operator !=(BadgeUpdater x, BadgeUpdater y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Falls back to the IWinRTObject native object's pointer when _inner is null.
         /// </summary>

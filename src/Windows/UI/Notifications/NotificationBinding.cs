@@ -20,6 +20,21 @@ namespace Windows.UI.Notifications
     [global::WinRT.ObjectReferenceWrapper(nameof(_inner))]
     public sealed partial class NotificationBinding : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Notifications.INotificationBinding> _defaultLazy;
+
+        /// <summary>Wraps a native NotificationBinding: the constructors chain here and marshaling comes here.</summary>
+        internal NotificationBinding(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Notifications.INotificationBinding))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Notifications.INotificationBinding>(NotificationBinding_Windows_UI_Notifications_INotificationBinding);
+        }
+
+        public static bool operator !=(NotificationBinding x, NotificationBinding y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Uses _inner when present, else the native object of IWinRTObject.
         /// </summary>

@@ -22,6 +22,21 @@ namespace Windows.UI.Notifications
     [global::WinRT.ObjectReferenceWrapper(nameof(_inner))]
     public sealed partial class NotificationData : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Notifications.INotificationData> _defaultLazy;
+
+        /// <summary>Wraps a native NotificationData: the constructors chain here and marshaling comes here.</summary>
+        internal NotificationData(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Notifications.INotificationData))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Notifications.INotificationData>(NotificationData_Windows_UI_Notifications_INotificationData);
+        }
+
+        public static bool operator !=(NotificationData x, NotificationData y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Reads _inner when set; otherwise the IWinRTObject native object provides the pointer.
         /// </summary>
@@ -121,5 +136,53 @@ namespace Windows.UI.Notifications
             return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
         }
         private global::Windows.UI.Notifications.INotificationData NotificationData_Windows_UI_Notifications_INotificationData() => (global::Windows.UI.Notifications.INotificationData)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Notifications.INotificationData), _inner);
-    }
+    
+        /// <summary>
+        /// INotificationDataFactory: CreateNotificationDataWithValuesAndSequenceNumber is slot 6,
+        /// CreateNotificationDataWithValues slot 7. The values go out as a native iterable.
+        /// </summary>
+        internal sealed class _INotificationDataFactory
+        {
+            private static _INotificationDataFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _INotificationDataFactory Instance => _instance ??= new _INotificationDataFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<NotificationData>.As(global::WinRT.GuidGenerator.GetIID(typeof(_INotificationDataFactory)));
+
+            public unsafe global::System.IntPtr CreateNotificationData(global::System.Collections.Generic.IEnumerable<global::System.Collections.Generic.KeyValuePair<string, string>> initialValues, uint sequenceNumber)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __initialValues = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __initialValues = global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerable<global::System.Collections.Generic.KeyValuePair<string, string>>>.FromManaged(initialValues);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, uint, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __initialValues, sequenceNumber, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerable<global::System.Collections.Generic.KeyValuePair<string, string>>>.DisposeAbi(__initialValues);
+                }
+            }
+
+            public unsafe global::System.IntPtr CreateNotificationData(global::System.Collections.Generic.IEnumerable<global::System.Collections.Generic.KeyValuePair<string, string>> initialValues)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __initialValues = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __initialValues = global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerable<global::System.Collections.Generic.KeyValuePair<string, string>>>.FromManaged(initialValues);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[7])(thisPtr, __initialValues, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerable<global::System.Collections.Generic.KeyValuePair<string, string>>>.DisposeAbi(__initialValues);
+                }
+            }
+        }
+}
 }

@@ -20,6 +20,21 @@ namespace Windows.UI.Notifications
     [global::WinRT.ObjectReferenceWrapper(nameof(_inner))]
     public sealed partial class NotificationVisual : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Notifications.INotificationVisual> _defaultLazy;
+
+        /// <summary>Wraps a native NotificationVisual: the constructors chain here and marshaling comes here.</summary>
+        internal NotificationVisual(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Notifications.INotificationVisual))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Notifications.INotificationVisual>(NotificationVisual_Windows_UI_Notifications_INotificationVisual);
+        }
+
+        public static bool operator !=(NotificationVisual x, NotificationVisual y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Falls back to the IWinRTObject native object when _inner is null.
         /// </summary>

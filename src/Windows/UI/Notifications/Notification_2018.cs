@@ -20,6 +20,21 @@ namespace Windows.UI.Notifications
     [global::WinRT.ObjectReferenceWrapper(nameof(_inner))]
     public sealed partial class Notification : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Notifications.INotification> _defaultLazy;
+
+        /// <summary>Wraps a native Notification: the constructors chain here and marshaling comes here.</summary>
+        internal Notification(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Notifications.INotification))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Notifications.INotification>(Notification_Windows_UI_Notifications_INotification);
+        }
+
+        public static bool operator !=(Notification x, Notification y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private nint ThisPtr { get => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr; }
         /// <summary>
         /// Activation takes no arguments; the resulting reference reaches the chained constructor

@@ -21,6 +21,21 @@ public sealed partial class TileUpdateManagerForUser :
     global::WinRT.IWinRTObject,
     global::System.Runtime.InteropServices.IDynamicInterfaceCastable
 {
+    private global::WinRT.IObjectReference _inner = null;
+    private readonly global::System.Lazy<global::Windows.UI.Notifications.ITileUpdateManagerForUser> _defaultLazy;
+
+    private global::Windows.UI.Notifications.ITileUpdateManagerForUser _default => _defaultLazy.Value;
+
+    /// <summary>Wraps a native TileUpdateManagerForUser: the constructors chain here and marshaling comes here.</summary>
+    internal TileUpdateManagerForUser(global::WinRT.IObjectReference objRef)
+    {
+        _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Notifications.ITileUpdateManagerForUser))));
+        _defaultLazy = new global::System.Lazy<global::Windows.UI.Notifications.ITileUpdateManagerForUser>(CreateITileUpdateManagerForUser);
+    }
+
+    /// <summary>A sealed class has no overridable interfaces.</summary>
+    private bool IsOverridableInterface(global::System.Guid iid) => false;
+
     /// <summary>
     /// Uses the pointer held by _inner and falls back to the NativeObject reference only when
     /// _inner is null. Both equality operators and GetHashCode read this value, so two wrappers

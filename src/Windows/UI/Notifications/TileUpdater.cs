@@ -22,6 +22,26 @@ public sealed partial class TileUpdater :
     global::WinRT.IWinRTObject,
     global::System.Runtime.InteropServices.IDynamicInterfaceCastable
 {
+    private global::WinRT.IObjectReference _inner = null;
+    private readonly global::System.Lazy<global::Windows.UI.Notifications.ITileUpdater> _defaultLazy;
+
+    private global::Windows.UI.Notifications.ITileUpdater _default => _defaultLazy.Value;
+    private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+    /// <summary>Wraps a native TileUpdater: the constructors chain here and marshaling comes here.</summary>
+    internal TileUpdater(global::WinRT.IObjectReference objRef)
+    {
+        _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Notifications.ITileUpdater))));
+        _defaultLazy = new global::System.Lazy<global::Windows.UI.Notifications.ITileUpdater>(CreateITileUpdater);
+        _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+        {
+            { typeof(global::Windows.UI.Notifications.ITileUpdater2), new global::System.Lazy<global::Windows.UI.Notifications.ITileUpdater2>(CreateITileUpdater2) },
+        };
+    }
+
+    /// <summary>A sealed class has no overridable interfaces.</summary>
+    private bool IsOverridableInterface(global::System.Guid iid) => false;
+
     /// <summary>
     /// Takes _inner's pointer when _inner is set and otherwise the NativeObject pointer. Equality
     /// and hashing compare this single value, so a null wrapper behaves like pointer zero and

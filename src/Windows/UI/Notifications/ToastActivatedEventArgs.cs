@@ -21,6 +21,26 @@ public sealed partial class ToastActivatedEventArgs :
     global::WinRT.IWinRTObject,
     global::System.Runtime.InteropServices.IDynamicInterfaceCastable
 {
+    private global::WinRT.IObjectReference _inner = null;
+    private readonly global::System.Lazy<global::Windows.UI.Notifications.IToastActivatedEventArgs> _defaultLazy;
+
+    private global::Windows.UI.Notifications.IToastActivatedEventArgs _default => _defaultLazy.Value;
+    private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+    /// <summary>Wraps a native ToastActivatedEventArgs: the constructors chain here and marshaling comes here.</summary>
+    internal ToastActivatedEventArgs(global::WinRT.IObjectReference objRef)
+    {
+        _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Notifications.IToastActivatedEventArgs))));
+        _defaultLazy = new global::System.Lazy<global::Windows.UI.Notifications.IToastActivatedEventArgs>(CreateIToastActivatedEventArgs);
+        _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+        {
+            { typeof(global::Windows.UI.Notifications.IToastActivatedEventArgs2), new global::System.Lazy<global::Windows.UI.Notifications.IToastActivatedEventArgs2>(CreateIToastActivatedEventArgs2) },
+        };
+    }
+
+    /// <summary>A sealed class has no overridable interfaces.</summary>
+    private bool IsOverridableInterface(global::System.Guid iid) => false;
+
     /// <summary>
     /// Resolves to _inner's pointer, or to the NativeObject pointer when _inner is null. Two
     /// wrappers compare equal exactly when this value matches, and a null wrapper counts as zero.

@@ -20,6 +20,21 @@ public sealed partial class ToastCollection :
     global::WinRT.IWinRTObject,
     global::System.Runtime.InteropServices.IDynamicInterfaceCastable
 {
+    private global::WinRT.IObjectReference _inner = null;
+    private readonly global::System.Lazy<global::Windows.UI.Notifications.IToastCollection> _defaultLazy;
+
+    private global::Windows.UI.Notifications.IToastCollection _default => _defaultLazy.Value;
+
+    /// <summary>Wraps a native ToastCollection: the constructors chain here and marshaling comes here.</summary>
+    internal ToastCollection(global::WinRT.IObjectReference objRef)
+    {
+        _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Notifications.IToastCollection))));
+        _defaultLazy = new global::System.Lazy<global::Windows.UI.Notifications.IToastCollection>(CreateIToastCollection);
+    }
+
+    /// <summary>A sealed class has no overridable interfaces.</summary>
+    private bool IsOverridableInterface(global::System.Guid iid) => false;
+
     /// <summary>
     /// Equality, hashing and the constructor's registration all read this pointer: _inner's when
     /// set, otherwise the NativeObject pointer. A null wrapper counts as zero, so it equals only
@@ -107,5 +122,42 @@ public sealed partial class ToastCollection :
         // Wraps _inner as an object that exposes just IToastCollection; the cast through object is
         // checked at run time.
         return (global::Windows.UI.Notifications.IToastCollection)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Notifications.IToastCollection), _inner);
+    }
+
+    /// <summary>IToastCollectionFactory: CreateInstance is slot 6.</summary>
+    internal sealed class _IToastCollectionFactory
+    {
+        private static _IToastCollectionFactory _instance;
+
+        /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+        public static _IToastCollectionFactory Instance => _instance ??= new _IToastCollectionFactory();
+
+        private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<ToastCollection>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IToastCollectionFactory)));
+
+        public unsafe global::System.IntPtr CreateInstance(string collectionId, string displayName, string launchArgs, global::System.Uri iconUri)
+        {
+            var thisPtr = _obj.ThisPtr;
+            global::System.IntPtr __collectionId = default;
+            global::System.IntPtr __displayName = default;
+            global::System.IntPtr __launchArgs = default;
+            global::System.IntPtr __iconUri = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __collectionId = global::WinRT.MarshalString.FromManaged(collectionId);
+                __displayName = global::WinRT.MarshalString.FromManaged(displayName);
+                __launchArgs = global::WinRT.MarshalString.FromManaged(launchArgs);
+                __iconUri = global::ABI.System.Uri.FromManaged(iconUri);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __collectionId, __displayName, __launchArgs, __iconUri, &__retval));
+                return __retval;
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__collectionId);
+                global::WinRT.MarshalString.DisposeAbi(__displayName);
+                global::WinRT.MarshalString.DisposeAbi(__launchArgs);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__iconUri);
+            }
+        }
     }
 }

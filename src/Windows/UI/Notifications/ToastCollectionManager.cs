@@ -21,6 +21,21 @@ public sealed partial class ToastCollectionManager :
     global::WinRT.IWinRTObject,
     global::System.Runtime.InteropServices.IDynamicInterfaceCastable
 {
+    private global::WinRT.IObjectReference _inner = null;
+    private readonly global::System.Lazy<global::Windows.UI.Notifications.IToastCollectionManager> _defaultLazy;
+
+    private global::Windows.UI.Notifications.IToastCollectionManager _default => _defaultLazy.Value;
+
+    /// <summary>Wraps a native ToastCollectionManager: the constructors chain here and marshaling comes here.</summary>
+    internal ToastCollectionManager(global::WinRT.IObjectReference objRef)
+    {
+        _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Notifications.IToastCollectionManager))));
+        _defaultLazy = new global::System.Lazy<global::Windows.UI.Notifications.IToastCollectionManager>(CreateIToastCollectionManager);
+    }
+
+    /// <summary>A sealed class has no overridable interfaces.</summary>
+    private bool IsOverridableInterface(global::System.Guid iid) => false;
+
     /// <summary>
     /// Chooses _inner's pointer when _inner is non-null and otherwise the NativeObject pointer.
     /// Because equality and hashing use only this value, two wrappers over one native manager are

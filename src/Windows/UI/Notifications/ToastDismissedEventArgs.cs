@@ -21,6 +21,21 @@ public sealed partial class ToastDismissedEventArgs :
     global::WinRT.IWinRTObject,
     global::System.Runtime.InteropServices.IDynamicInterfaceCastable
 {
+    private global::WinRT.IObjectReference _inner = null;
+    private readonly global::System.Lazy<global::Windows.UI.Notifications.IToastDismissedEventArgs> _defaultLazy;
+
+    private global::Windows.UI.Notifications.IToastDismissedEventArgs _default => _defaultLazy.Value;
+
+    /// <summary>Wraps a native ToastDismissedEventArgs: the constructors chain here and marshaling comes here.</summary>
+    internal ToastDismissedEventArgs(global::WinRT.IObjectReference objRef)
+    {
+        _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Notifications.IToastDismissedEventArgs))));
+        _defaultLazy = new global::System.Lazy<global::Windows.UI.Notifications.IToastDismissedEventArgs>(CreateIToastDismissedEventArgs);
+    }
+
+    /// <summary>A sealed class has no overridable interfaces.</summary>
+    private bool IsOverridableInterface(global::System.Guid iid) => false;
+
     /// <summary>
     /// Gives _inner's pointer, or the NativeObject pointer when _inner is null. Comparing two
     /// wrappers therefore compares native identity; a null side becomes zero, so null equals only

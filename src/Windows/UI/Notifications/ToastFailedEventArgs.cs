@@ -20,6 +20,21 @@ public sealed partial class ToastFailedEventArgs :
     global::WinRT.IWinRTObject,
     global::System.Runtime.InteropServices.IDynamicInterfaceCastable
 {
+    private global::WinRT.IObjectReference _inner = null;
+    private readonly global::System.Lazy<global::Windows.UI.Notifications.IToastFailedEventArgs> _defaultLazy;
+
+    private global::Windows.UI.Notifications.IToastFailedEventArgs _default => _defaultLazy.Value;
+
+    /// <summary>Wraps a native ToastFailedEventArgs: the constructors chain here and marshaling comes here.</summary>
+    internal ToastFailedEventArgs(global::WinRT.IObjectReference objRef)
+    {
+        _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Notifications.IToastFailedEventArgs))));
+        _defaultLazy = new global::System.Lazy<global::Windows.UI.Notifications.IToastFailedEventArgs>(CreateIToastFailedEventArgs);
+    }
+
+    /// <summary>A sealed class has no overridable interfaces.</summary>
+    private bool IsOverridableInterface(global::System.Guid iid) => false;
+
     /// <summary>
     /// Reads _inner's pointer when _inner is set and the NativeObject pointer otherwise. Because
     /// the equality operators treat a null wrapper as zero, comparing two nulls gives true and

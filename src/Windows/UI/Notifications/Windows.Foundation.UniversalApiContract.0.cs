@@ -22,6 +22,21 @@ namespace Windows.UI.Notifications
 #pragma warning disable 0169
     public sealed partial class UserNotification : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Notifications.IUserNotification> _defaultLazy;
+
+        /// <summary>Wraps a native UserNotification: the constructors chain here and marshaling comes here.</summary>
+        internal UserNotification(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Notifications.IUserNotification))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Notifications.IUserNotification>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(UserNotification x, UserNotification y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Every equality and hash member reads this pointer. Two distinct .NET wrappers around the
         /// same native pointer therefore compare equal, and a wrapper whose _inner is null still
@@ -104,6 +119,21 @@ namespace Windows.UI.Notifications
 #pragma warning disable 0169
     public sealed partial class UserNotificationChangedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Notifications.IUserNotificationChangedEventArgs> _defaultLazy;
+
+        /// <summary>Wraps a native UserNotificationChangedEventArgs: the constructors chain here and marshaling comes here.</summary>
+        internal UserNotificationChangedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Notifications.IUserNotificationChangedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Notifications.IUserNotificationChangedEventArgs>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(UserNotificationChangedEventArgs x, UserNotificationChangedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Same resolution order as in the other classes: _inner first, then NativeObject, so
         /// equality works whichever reference the instance carries.
@@ -167,6 +197,21 @@ namespace Windows.UI.Notifications.Management
 #pragma warning disable 0169
     public sealed partial class UserNotificationListener : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Notifications.Management.IUserNotificationListener> _defaultLazy;
+
+        /// <summary>Wraps a native UserNotificationListener: the constructors chain here and marshaling comes here.</summary>
+        internal UserNotificationListener(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Notifications.Management.IUserNotificationListener))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Notifications.Management.IUserNotificationListener>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(UserNotificationListener x, UserNotificationListener y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// For the listener class too, equality, hashing and query answers all resolve through this
         /// one pointer.
@@ -226,6 +271,26 @@ namespace Windows.UI.Input
 #pragma warning disable 0169
     public partial class AttachableInputObject : global::System.IDisposable, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Input.IAttachableInputObject> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps a native AttachableInputObject: the constructors chain here and marshaling comes here.</summary>
+        internal AttachableInputObject(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Input.IAttachableInputObject))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Input.IAttachableInputObject>(CreateDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::System.IDisposable), new global::System.Lazy<global::System.IDisposable>(CreateDisposableInterface) },
+                { typeof(global::System.IDisposable), new global::System.Lazy<global::System.IDisposable>(CreateDisposableInterfaceFallback) },
+            };
+        }
+
+        public static bool operator !=(AttachableInputObject x, AttachableInputObject y) => !(x == y);
+
+        protected virtual bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// The pointer comes from _inner when present, or else from NativeObject.
         /// </summary>
@@ -315,6 +380,26 @@ namespace Windows.UI.Input
 #pragma warning disable 0169
     public sealed partial class CrossSlidingEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Input.ICrossSlidingEventArgs> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps a native CrossSlidingEventArgs: the constructors chain here and marshaling comes here.</summary>
+        internal CrossSlidingEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Input.ICrossSlidingEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Input.ICrossSlidingEventArgs>(CreateDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.UI.Input.ICrossSlidingEventArgs2), new global::System.Lazy<global::Windows.UI.Input.ICrossSlidingEventArgs2>(CreateSecondInterface) },
+            };
+        }
+
+        public static bool operator !=(CrossSlidingEventArgs x, CrossSlidingEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Cross-slide event args resolve their identity pointer the same way as every class here.
         /// </summary>
@@ -382,6 +467,26 @@ namespace Windows.UI.Input
 #pragma warning disable 0169
     public sealed partial class DraggingEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Input.IDraggingEventArgs> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps a native DraggingEventArgs: the constructors chain here and marshaling comes here.</summary>
+        internal DraggingEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Input.IDraggingEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Input.IDraggingEventArgs>(CreateDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.UI.Input.IDraggingEventArgs2), new global::System.Lazy<global::Windows.UI.Input.IDraggingEventArgs2>(CreateSecondInterface) },
+            };
+        }
+
+        public static bool operator !=(DraggingEventArgs x, DraggingEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private nint ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
 
         /// <summary>
@@ -448,6 +553,21 @@ namespace Windows.UI.Input
 #pragma warning disable 0169
     public sealed partial class EdgeGesture : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Input.IEdgeGesture> _defaultLazy;
+
+        /// <summary>Wraps a native EdgeGesture: the constructors chain here and marshaling comes here.</summary>
+        internal EdgeGesture(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Input.IEdgeGesture))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Input.IEdgeGesture>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(EdgeGesture x, EdgeGesture y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// The edge-gesture wrapper takes its identity from the same pointer resolution.
         /// </summary>
@@ -498,6 +618,21 @@ namespace Windows.UI.Input
 #pragma warning disable 0169
     public sealed partial class EdgeGestureEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Input.IEdgeGestureEventArgs> _defaultLazy;
+
+        /// <summary>Wraps a native EdgeGestureEventArgs: the constructors chain here and marshaling comes here.</summary>
+        internal EdgeGestureEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Input.IEdgeGestureEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Input.IEdgeGestureEventArgs>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(EdgeGestureEventArgs x, EdgeGestureEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private nint ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
 
         /// <summary>

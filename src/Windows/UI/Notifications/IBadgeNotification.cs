@@ -1,0 +1,7 @@
+namespace Windows.UI.Notifications
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    internal interface IBadgeNotification
+    {
+    }
+}
