@@ -1,6 +1,8 @@
 using System;
 using System.Runtime.InteropServices;
+using Windows.ApplicationModel;
 using Windows.UI.Notifications;
+using Windows.UI.WebUI;
 using WinRT;
 using Xunit;
 
@@ -59,6 +61,50 @@ namespace Windows.Tests
             NativeObject.Factory("Windows.UI.Notifications.AdaptiveNotificationText").Results["ActivateInstance"] = text;
             Assert.Equal(AdaptiveNotificationContentKind.Text, new AdaptiveNotificationText().Kind);
             Assert.Equal(new[] { "Kind()" }, text.Calls);
+        }
+
+        [UnmanagedCallersOnly]
+        private static int Close(IntPtr thisPtr)
+        {
+            NativeObject.Record(thisPtr, "Close");
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int InvokeSuspending(IntPtr thisPtr, IntPtr sender, IntPtr e)
+        {
+            NativeObject.Record(thisPtr, "Invoke", NativeObject.From(sender).RuntimeClassName, NativeObject.From(e).RuntimeClassName);
+            return 0;
+        }
+
+        [Fact]
+        public void WebUIPrintSourceClosesItsNativeSourceAndSuspendingHandlerCrossesBothWays()
+        {
+            var native = new NativeObject("Windows.UI.WebUI.HtmlPrintDocumentSource").Implement<IHtmlPrintDocumentSource>()
+                .Implement<global::System.IDisposable>((IntPtr)(delegate* unmanaged<IntPtr, int>)&Close);
+            MarshalInspectable<HtmlPrintDocumentSource>.FromAbi(native.Identity).Dispose();
+            Assert.Equal(new[] { "Close()" }, native.Calls);
+
+            var sender = new NativeObject("Windows.UI.WebUI.WebUIApplication");
+            var nativeArgs = new NativeObject("Windows.UI.WebUI.SuspendingEventArgs").Implement<ISuspendingEventArgs>();
+            (object, ISuspendingEventArgs) received = default;
+            SuspendingEventHandler handler = (s, e) => received = (s, e);
+
+            // A managed handler handed to native code: the native side calls Invoke, slot 3.
+            using var marshaler = MarshalDelegate.CreateMarshaler(handler, GuidGenerator.GetIID(typeof(ABI.Windows.UI.WebUI.SuspendingEventHandler)), false);
+            var ccw = marshaler.ThisPtr;
+            Assert.Equal(0, ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, int>)(*(IntPtr**)ccw)[3])(ccw, sender.Identity, nativeArgs[NativeObject.IID<ISuspendingEventArgs>()]));
+            var args = Assert.IsType<SuspendingEventArgs>(received.Item2);
+            Assert.Same(args, MarshalInspectable<object>.FromAbi(nativeArgs.Identity));
+            Assert.Same(MarshalInspectable<object>.FromAbi(sender.Identity), received.Item1);
+
+            // A native handler handed to managed code: invoking it calls the native Invoke.
+            var iid = GuidGenerator.GetIID(typeof(ABI.Windows.UI.WebUI.SuspendingEventHandler));
+            var nativeHandler = new NativeObject().Implement(iid);
+            var block = nativeHandler[iid];
+            ((IntPtr*)*(IntPtr*)block)[3] = (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr, int>)&InvokeSuspending;
+            ABI.Windows.UI.WebUI.SuspendingEventHandler.FromAbi(block)(received.Item1, args);
+            Assert.Equal(new[] { NativeObject.Call("Invoke", "Windows.UI.WebUI.WebUIApplication", "Windows.UI.WebUI.SuspendingEventArgs") }, nativeHandler.Calls);
         }
     }
 }

@@ -13,6 +13,19 @@ namespace Windows.UI.WebUI
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class SuspendingOperation : global::Windows.ApplicationModel.ISuspendingOperation, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.ISuspendingOperation> _defaultLazy;
+
+        /// <summary>Wraps a native SuspendingOperation: the constructors chain here and marshaling comes here.</summary>
+        internal SuspendingOperation(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.ISuspendingOperation))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.ISuspendingOperation>(CreateDefaultInterface);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// _inner when set, otherwise the IWinRTObject native object's pointer.
         /// </summary>

@@ -14,6 +14,21 @@ namespace Windows.UI.WebUI
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.WebUI.IWebUINavigatedDeferral> _defaultLazy;
+
+        /// <summary>Wraps a native WebUINavigatedDeferral: the constructors chain here and marshaling comes here.</summary>
+        internal WebUINavigatedDeferral(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.WebUI.IWebUINavigatedDeferral))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.WebUI.IWebUINavigatedDeferral>(MakeDefault);
+        }
+
+        public static bool operator !=(WebUINavigatedDeferral x, WebUINavigatedDeferral y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Chooses _inner's pointer, or the native object's when _inner is null.
         /// </summary>

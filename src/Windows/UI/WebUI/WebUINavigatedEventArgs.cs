@@ -15,6 +15,21 @@ namespace Windows.UI.WebUI
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.WebUI.IWebUINavigatedEventArgs> _defaultLazy;
+
+        /// <summary>Wraps a native WebUINavigatedEventArgs: the constructors chain here and marshaling comes here.</summary>
+        internal WebUINavigatedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.WebUI.IWebUINavigatedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.WebUI.IWebUINavigatedEventArgs>(MakeDefault);
+        }
+
+        public static bool operator !=(WebUINavigatedEventArgs x, WebUINavigatedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// The address used for equality: _inner's when set, else the native object's.
         /// </summary>

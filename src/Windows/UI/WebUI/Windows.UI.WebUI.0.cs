@@ -16,6 +16,21 @@ namespace Windows.UI.WebUI
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class ActivatedDeferral : global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.ICustomQueryInterface
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.WebUI.IActivatedDeferral> _defaultLazy;
+
+        /// <summary>Wraps a native ActivatedDeferral: the constructors chain here and marshaling comes here.</summary>
+        internal ActivatedDeferral(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.WebUI.IActivatedDeferral))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.WebUI.IActivatedDeferral>(mnn);
+        }
+
+        public static bool operator !=(ActivatedDeferral x, ActivatedDeferral y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Prefers _inner's pointer. When _inner is null, the pointer comes from the object reached
         /// through IWinRTObject.NativeObject.

@@ -17,6 +17,21 @@ namespace Windows.UI.WebUI
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class ActivatedOperation : global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.ICustomQueryInterface
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.WebUI.IActivatedOperation> _defaultLazy;
+
+        /// <summary>Wraps a native ActivatedOperation: the constructors chain here and marshaling comes here.</summary>
+        internal ActivatedOperation(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.WebUI.IActivatedOperation))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.WebUI.IActivatedOperation>(mno);
+        }
+
+        public static bool operator !=(ActivatedOperation x, ActivatedOperation y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Reads _inner's pointer unless _inner is null, in which case it reads the pointer of
         /// IWinRTObject.NativeObject.

@@ -16,6 +16,21 @@ namespace Windows.UI.WebUI
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.14393.0")]
     public sealed partial class EnteredBackgroundEventArgs : global::Windows.ApplicationModel.IEnteredBackgroundEventArgs, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.ICustomQueryInterface
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.IEnteredBackgroundEventArgs> _defaultLazy;
+
+        /// <summary>Wraps a native EnteredBackgroundEventArgs: the constructors chain here and marshaling comes here.</summary>
+        internal EnteredBackgroundEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.IEnteredBackgroundEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.IEnteredBackgroundEventArgs>(mnq);
+        }
+
+        public static bool operator !=(EnteredBackgroundEventArgs x, EnteredBackgroundEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Falls back to IWinRTObject.NativeObject for the pointer only when _inner is null.
         /// </summary>

@@ -17,6 +17,27 @@ namespace Windows.UI.WebUI
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class HtmlPrintDocumentSource : global::Windows.Graphics.Printing.IPrintDocumentSource, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.ICustomQueryInterface, global::System.IDisposable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.WebUI.IHtmlPrintDocumentSource> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps a native HtmlPrintDocumentSource: the constructors chain here and marshaling comes here.</summary>
+        internal HtmlPrintDocumentSource(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.WebUI.IHtmlPrintDocumentSource))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.WebUI.IHtmlPrintDocumentSource>(mnr);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Graphics.Printing.IPrintDocumentSource), new global::System.Lazy<global::Windows.Graphics.Printing.IPrintDocumentSource>(mns) },
+                { typeof(global::System.IDisposable), new global::System.Lazy<global::System.IDisposable>(mnt) },
+            };
+        }
+
+        public static bool operator !=(HtmlPrintDocumentSource x, HtmlPrintDocumentSource y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Uses _inner's pointer when it is set, and otherwise the pointer of
         /// IWinRTObject.NativeObject.
@@ -46,12 +67,12 @@ namespace Windows.UI.WebUI
         /// IPrintDocumentSource entry is cast to its Lazy type. Value builds the wrapper on first
         /// access and returns that same one on every later access.
         /// </summary>
-        private global::Windows.Graphics.Printing.IPrintDocumentSource AsInternal(global::Windows.UI.WebUI.HtmlPrintDocumentSource.InterfaceTag<global::Windows.Graphics.Printing.IPrintDocumentSource> _) => 
+        private global::Windows.Graphics.Printing.IPrintDocumentSource AsInternal(global::InterfaceTag<global::Windows.Graphics.Printing.IPrintDocumentSource> _) => 
             ((global::System.Lazy<global::Windows.Graphics.Printing.IPrintDocumentSource>)_lazyInterfaces[typeof(global::Windows.Graphics.Printing.IPrintDocumentSource)]).Value;
         /// <summary>
         /// Same lookup for IDisposable, so repeated Dispose calls all reach one shared wrapper.
         /// </summary>
-        private global::System.IDisposable AsInternal(global::Windows.UI.WebUI.HtmlPrintDocumentSource.InterfaceTag<global::System.IDisposable> _) => 
+        private global::System.IDisposable AsInternal(global::InterfaceTag<global::System.IDisposable> _) => 
             ((global::System.Lazy<global::System.IDisposable>)_lazyInterfaces[typeof(global::System.IDisposable)]).Value;
         public void Dispose()
         {

@@ -16,6 +16,21 @@ namespace Windows.UI.WebUI
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.14393.0")]
     public sealed partial class LeavingBackgroundEventArgs : global::Windows.ApplicationModel.ILeavingBackgroundEventArgs, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.ICustomQueryInterface
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.ILeavingBackgroundEventArgs> _defaultLazy;
+
+        /// <summary>Wraps a native LeavingBackgroundEventArgs: the constructors chain here and marshaling comes here.</summary>
+        internal LeavingBackgroundEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.ILeavingBackgroundEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.ILeavingBackgroundEventArgs>(mnu);
+        }
+
+        public static bool operator !=(LeavingBackgroundEventArgs x, LeavingBackgroundEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Prefers _inner. With _inner null, the pointer comes through IWinRTObject.NativeObject.
         /// </summary>

@@ -16,6 +16,21 @@ namespace Windows.UI.WebUI
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.17763.0")]
     public sealed partial class NewWebUIViewCreatedEventArgs : global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.ICustomQueryInterface
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.WebUI.INewWebUIViewCreatedEventArgs> _defaultLazy;
+
+        /// <summary>Wraps a native NewWebUIViewCreatedEventArgs: the constructors chain here and marshaling comes here.</summary>
+        internal NewWebUIViewCreatedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.WebUI.INewWebUIViewCreatedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.WebUI.INewWebUIViewCreatedEventArgs>(mnv);
+        }
+
+        public static bool operator !=(NewWebUIViewCreatedEventArgs x, NewWebUIViewCreatedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Uses _inner's pointer when available, and otherwise the one behind
         /// IWinRTObject.NativeObject.

@@ -16,6 +16,21 @@ namespace Windows.UI.WebUI
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class SuspendingDeferral : global::Windows.ApplicationModel.ISuspendingDeferral, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.ICustomQueryInterface
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.ISuspendingDeferral> _defaultLazy;
+
+        /// <summary>Wraps a native SuspendingDeferral: the constructors chain here and marshaling comes here.</summary>
+        internal SuspendingDeferral(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.ISuspendingDeferral))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.ISuspendingDeferral>(mnw);
+        }
+
+        public static bool operator !=(SuspendingDeferral x, SuspendingDeferral y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Uses _inner's pointer when set, and otherwise the pointer reached through
         /// IWinRTObject.NativeObject.

@@ -16,6 +16,21 @@ namespace Windows.UI.WebUI
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class SuspendingEventArgs : global::Windows.ApplicationModel.ISuspendingEventArgs, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.ICustomQueryInterface
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.ISuspendingEventArgs> _defaultLazy;
+
+        /// <summary>Wraps a native SuspendingEventArgs: the constructors chain here and marshaling comes here.</summary>
+        internal SuspendingEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.ISuspendingEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.ISuspendingEventArgs>(mnx);
+        }
+
+        public static bool operator !=(SuspendingEventArgs x, SuspendingEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Chooses _inner's pointer, falling back to IWinRTObject.NativeObject only when _inner is
         /// null.

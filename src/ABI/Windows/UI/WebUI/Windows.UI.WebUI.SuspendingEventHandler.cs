@@ -19,6 +19,50 @@ namespace ABI.Windows.UI.WebUI
         private static readonly global::WinRT.Interop.IDelegateVftbl AbiToProjectionVftable;
         public static readonly IntPtr AbiToProjectionVftablePtr;
 
+        /// <summary>The delegate's vtable: IUnknown's three slots, then Invoke.</summary>
+        unsafe static SuspendingEventHandler()
+        {
+            AbiToProjectionVftable = new global::WinRT.Interop.IDelegateVftbl
+            {
+                IUnknownVftbl = global::WinRT.Interop.IUnknownVftbl.AbiToProjectionVftbl,
+                Invoke = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, int>)&Do_Abi_Invoke
+            };
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(SuspendingEventHandler), sizeof(global::WinRT.Interop.IDelegateVftbl));
+            global::System.Runtime.CompilerServices.Unsafe.Write((void*)AbiToProjectionVftablePtr, AbiToProjectionVftable);
+        }
+
+        /// <summary>
+        /// A native handler as a managed delegate's target: Invoke marshals the sender and the
+        /// suspension's arguments and calls the native delegate's Invoke, slot 3.
+        /// </summary>
+        private sealed class NativeDelegateWrapper
+        {
+            private readonly global::WinRT.ObjectReference<global::WinRT.Interop.IDelegateVftbl> _nativeDelegate;
+
+            public NativeDelegateWrapper(global::WinRT.ObjectReference<global::WinRT.Interop.IDelegateVftbl> nativeDelegate)
+            {
+                _nativeDelegate = nativeDelegate;
+            }
+
+            public unsafe void Invoke(object sender, global::Windows.ApplicationModel.ISuspendingEventArgs e)
+            {
+                var thisPtr = _nativeDelegate.ThisPtr;
+                IntPtr __sender = default;
+                IntPtr __e = default;
+                try
+                {
+                    __sender = global::WinRT.MarshalInspectable<object>.FromManaged(sender);
+                    __e = global::WinRT.MarshalInterface<global::Windows.ApplicationModel.ISuspendingEventArgs>.FromManaged(e);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, int>)(*(IntPtr**)thisPtr)[3])(thisPtr, __sender, __e));
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__sender);
+                    global::WinRT.MarshalInterface<global::Windows.ApplicationModel.ISuspendingEventArgs>.DisposeAbi(__e);
+                }
+            }
+        }
+
         /// <summary>
         /// A null delegate gives a null reference rather than a marshaler, so callers must treat
         /// null as meaning no handler.

@@ -13,6 +13,9 @@ namespace ABI.Windows.UI.WebUI
     [EditorBrowsable(EditorBrowsableState.Never)]
     public partial struct SuspendingOperation
     {
+        public static global::WinRT.IObjectReference CreateMarshaler(global::Windows.UI.WebUI.SuspendingOperation obj) => obj is null ? null : global::WinRT.MarshalInspectable<object>.CreateMarshaler(obj);
+        public static IntPtr FromManaged(global::Windows.UI.WebUI.SuspendingOperation obj) => obj is null ? IntPtr.Zero : global::WinRT.MarshalInspectable<object>.FromManaged(obj);
+        public static global::Windows.UI.WebUI.SuspendingOperation FromAbi(IntPtr thisPtr) => global::Windows.UI.WebUI.SuspendingOperation.FromAbi(thisPtr);
         /// <summary>
         /// A null reference maps to IntPtr.Zero before the generic helper is reached, so a missing
         /// value reaches native code as a null pointer.

@@ -1,0 +1,11 @@
+using System;
+using System.Runtime.InteropServices;
+using WinRT;
+
+namespace ABI.Windows.UI.WebUI
+{
+    [DynamicInterfaceCastableImplementation]
+    internal unsafe interface IActivatedDeferral : global::Windows.UI.WebUI.IActivatedDeferral
+    {
+    }
+}

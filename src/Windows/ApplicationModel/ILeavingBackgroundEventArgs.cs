@@ -1,0 +1,7 @@
+namespace Windows.ApplicationModel
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    public interface ILeavingBackgroundEventArgs
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace Windows.Graphics.Printing
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    public interface IPrintDocumentSource
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace Windows.UI.WebUI
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    internal interface IActivatedDeferral
+    {
+    }
+}
