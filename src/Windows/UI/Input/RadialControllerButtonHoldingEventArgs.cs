@@ -16,6 +16,23 @@ namespace Windows.UI.Input
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.15063.0")]
     public sealed partial class RadialControllerButtonHoldingEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Input.IRadialControllerButtonHoldingEventArgs> _defaultLazy;
+
+        private global::Windows.UI.Input.IRadialControllerButtonHoldingEventArgs _default => _defaultLazy.Value;
+
+        /// <summary>Wraps a native RadialControllerButtonHoldingEventArgs: the constructors chain here and marshaling comes here.</summary>
+        internal RadialControllerButtonHoldingEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Input.IRadialControllerButtonHoldingEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Input.IRadialControllerButtonHoldingEventArgs>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(RadialControllerButtonHoldingEventArgs x, RadialControllerButtonHoldingEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Uses the pointer of _inner when it is set and otherwise falls back to the NativeObject
         /// pointer, so equality and hashing work in either case.

@@ -16,6 +16,23 @@ namespace Windows.UI.Input
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.15063.0")]
     public sealed partial class RadialControllerButtonPressedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Input.IRadialControllerButtonPressedEventArgs> _defaultLazy;
+
+        private global::Windows.UI.Input.IRadialControllerButtonPressedEventArgs _default => _defaultLazy.Value;
+
+        /// <summary>Wraps a native RadialControllerButtonPressedEventArgs: the constructors chain here and marshaling comes here.</summary>
+        internal RadialControllerButtonPressedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Input.IRadialControllerButtonPressedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Input.IRadialControllerButtonPressedEventArgs>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(RadialControllerButtonPressedEventArgs x, RadialControllerButtonPressedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private global::System.IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
         /// <summary>
         /// A zero pointer gives null straight away and never reaches the marshaller.

@@ -15,6 +15,23 @@ namespace Windows.UI.Input
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.15063.0")]
     public sealed partial class RadialControllerButtonReleasedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Input.IRadialControllerButtonReleasedEventArgs> _defaultLazy;
+
+        private global::Windows.UI.Input.IRadialControllerButtonReleasedEventArgs _default => _defaultLazy.Value;
+
+        /// <summary>Wraps a native RadialControllerButtonReleasedEventArgs: the constructors chain here and marshaling comes here.</summary>
+        internal RadialControllerButtonReleasedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Input.IRadialControllerButtonReleasedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Input.IRadialControllerButtonReleasedEventArgs>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(RadialControllerButtonReleasedEventArgs x, RadialControllerButtonReleasedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Reads the pointer from _inner when it exists and from the NativeObject otherwise, so
         /// comparisons never depend on which of the two is set.

@@ -17,6 +17,28 @@ namespace Windows.UI.Input
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.14393.0")]
     public sealed partial class RadialControllerConfiguration : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Input.IRadialControllerConfiguration> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::Windows.UI.Input.IRadialControllerConfiguration _default => _defaultLazy.Value;
+
+        /// <summary>Wraps a native RadialControllerConfiguration: the constructors chain here and marshaling comes here.</summary>
+        internal RadialControllerConfiguration(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Input.IRadialControllerConfiguration))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Input.IRadialControllerConfiguration>(CreateDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.UI.Input.IRadialControllerConfiguration2), new global::System.Lazy<global::Windows.UI.Input.IRadialControllerConfiguration2>(CreateInterface2) },
+            };
+        }
+
+        public static bool operator !=(RadialControllerConfiguration x, RadialControllerConfiguration y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private global::System.IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
         public static global::Windows.UI.Input.RadialControllerConfiguration FromAbi(global::System.IntPtr thisPtr) => thisPtr == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<global::Windows.UI.Input.RadialControllerConfiguration>.FromAbi(thisPtr);
     

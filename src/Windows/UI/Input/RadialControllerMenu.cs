@@ -15,6 +15,23 @@ namespace Windows.UI.Input
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.14393.0")]
     public sealed partial class RadialControllerMenu : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Input.IRadialControllerMenu> _defaultLazy;
+
+        private global::Windows.UI.Input.IRadialControllerMenu _default => _defaultLazy.Value;
+
+        /// <summary>Wraps a native RadialControllerMenu: the constructors chain here and marshaling comes here.</summary>
+        internal RadialControllerMenu(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Input.IRadialControllerMenu))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Input.IRadialControllerMenu>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(RadialControllerMenu x, RadialControllerMenu y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Prefers the pointer of _inner and uses the NativeObject pointer only when _inner is
         /// null.

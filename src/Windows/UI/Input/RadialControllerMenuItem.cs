@@ -15,6 +15,23 @@ namespace Windows.UI.Input
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.14393.0")]
     public sealed partial class RadialControllerMenuItem : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Input.IRadialControllerMenuItem> _defaultLazy;
+
+        private global::Windows.UI.Input.IRadialControllerMenuItem _default => _defaultLazy.Value;
+
+        /// <summary>Wraps a native RadialControllerMenuItem: the constructors chain here and marshaling comes here.</summary>
+        internal RadialControllerMenuItem(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Input.IRadialControllerMenuItem))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Input.IRadialControllerMenuItem>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(RadialControllerMenuItem x, RadialControllerMenuItem y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private global::System.IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
         /// <summary>
         /// Returns null for a zero pointer without calling the marshaller.

@@ -16,6 +16,28 @@ namespace Windows.UI.Input
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.14393.0")]
     public sealed partial class RadialControllerRotationChangedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Input.IRadialControllerRotationChangedEventArgs> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::Windows.UI.Input.IRadialControllerRotationChangedEventArgs _default => _defaultLazy.Value;
+
+        /// <summary>Wraps a native RadialControllerRotationChangedEventArgs: the constructors chain here and marshaling comes here.</summary>
+        internal RadialControllerRotationChangedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Input.IRadialControllerRotationChangedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Input.IRadialControllerRotationChangedEventArgs>(CreateDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.UI.Input.IRadialControllerRotationChangedEventArgs2), new global::System.Lazy<global::Windows.UI.Input.IRadialControllerRotationChangedEventArgs2>(CreateInterface2) },
+            };
+        }
+
+        public static bool operator !=(RadialControllerRotationChangedEventArgs x, RadialControllerRotationChangedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Uses the pointer of _inner when it is present and otherwise the NativeObject pointer, so
         /// equality and hashing stay defined either way.

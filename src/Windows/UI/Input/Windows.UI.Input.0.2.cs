@@ -14,6 +14,26 @@ namespace Windows.UI.Input
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class ManipulationStartedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Input.IManipulationStartedEventArgs> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps a native ManipulationStartedEventArgs: the constructors chain here and marshaling comes here.</summary>
+        internal ManipulationStartedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Input.IManipulationStartedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Input.IManipulationStartedEventArgs>(As_Windows_UI_Input_IManipulationStartedEventArgs_);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.UI.Input.IManipulationStartedEventArgs2), new global::System.Lazy<global::Windows.UI.Input.IManipulationStartedEventArgs2>(As_Windows_UI_Input_IManipulationStartedEventArgs2_) },
+            };
+        }
+
+        public static bool operator !=(ManipulationStartedEventArgs x, ManipulationStartedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Native identity is the pointer held by _inner when it is set, otherwise the pointer of
         /// NativeObject. Equality and hashing both use it, so two wrappers around one native object

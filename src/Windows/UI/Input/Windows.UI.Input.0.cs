@@ -19,6 +19,26 @@ namespace Windows.UI.Input
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class GestureRecognizer : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Input.IGestureRecognizer> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps a native GestureRecognizer: the constructors chain here and marshaling comes here.</summary>
+        internal GestureRecognizer(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Input.IGestureRecognizer))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Input.IGestureRecognizer>(CreateDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.UI.Input.IGestureRecognizer2), new global::System.Lazy<global::Windows.UI.Input.IGestureRecognizer2>(CreateGestureRecognizer2Interface) },
+            };
+        }
+
+        public static bool operator !=(GestureRecognizer x, GestureRecognizer y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Resolves the native pointer from _inner when it is set, and otherwise from the
         /// NativeObject reference of IWinRTObject. Equality, hashing and the constructor's
@@ -196,6 +216,26 @@ namespace Windows.UI.Input
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class HoldingEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Input.IHoldingEventArgs> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps a native HoldingEventArgs: the constructors chain here and marshaling comes here.</summary>
+        internal HoldingEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Input.IHoldingEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Input.IHoldingEventArgs>(CreateDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.UI.Input.IHoldingEventArgs2), new global::System.Lazy<global::Windows.UI.Input.IHoldingEventArgs2>(CreateHoldingEventArgs2Interface) },
+            };
+        }
+
+        public static bool operator !=(HoldingEventArgs x, HoldingEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Same pointer resolution as the other classes, used by == and GetHashCode. Instances come
         /// only from FromAbi here, which returns null for a Zero pointer.
@@ -282,6 +322,15 @@ namespace Windows.UI.Input
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.18362.0")]
     public sealed partial class InputActivationListener : global::Windows.UI.Input.AttachableInputObject, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Input.IInputActivationListener> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        public static bool operator !=(InputActivationListener x, InputActivationListener y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Pointer resolution as in the other classes. This class also derives from
         /// AttachableInputObject, whose members are not part of this code.
@@ -361,6 +410,21 @@ namespace Windows.UI.Input
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.18362.0")]
     public sealed partial class InputActivationListenerActivationChangedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Input.IInputActivationListenerActivationChangedEventArgs> _defaultLazy;
+
+        /// <summary>Wraps a native InputActivationListenerActivationChangedEventArgs: the constructors chain here and marshaling comes here.</summary>
+        internal InputActivationListenerActivationChangedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Input.IInputActivationListenerActivationChangedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Input.IInputActivationListenerActivationChangedEventArgs>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(InputActivationListenerActivationChangedEventArgs x, InputActivationListenerActivationChangedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Pointer resolution as in the other classes. Only the default interface is wired up for
         /// these event arguments.
@@ -420,6 +484,21 @@ namespace Windows.UI.Input
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10586.0")]
     public sealed partial class KeyboardDeliveryInterceptor : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Input.IKeyboardDeliveryInterceptor> _defaultLazy;
+
+        /// <summary>Wraps a native KeyboardDeliveryInterceptor: the constructors chain here and marshaling comes here.</summary>
+        internal KeyboardDeliveryInterceptor(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Input.IKeyboardDeliveryInterceptor))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Input.IKeyboardDeliveryInterceptor>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(KeyboardDeliveryInterceptor x, KeyboardDeliveryInterceptor y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Pointer resolution as in the other classes. This class is marked for an earlier platform
         /// level than the activation listener.
@@ -480,6 +559,26 @@ namespace Windows.UI.Input
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class ManipulationCompletedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Input.IManipulationCompletedEventArgs> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps a native ManipulationCompletedEventArgs: the constructors chain here and marshaling comes here.</summary>
+        internal ManipulationCompletedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Input.IManipulationCompletedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Input.IManipulationCompletedEventArgs>(CreateDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.UI.Input.IManipulationCompletedEventArgs2), new global::System.Lazy<global::Windows.UI.Input.IManipulationCompletedEventArgs2>(CreateManipulationCompletedEventArgs2Interface) },
+            };
+        }
+
+        public static bool operator !=(ManipulationCompletedEventArgs x, ManipulationCompletedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Pointer resolution as in the other classes. The class adds two contact counts through a
         /// second interface.
@@ -559,6 +658,26 @@ namespace Windows.UI.Input
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class ManipulationInertiaStartingEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Input.IManipulationInertiaStartingEventArgs> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps a native ManipulationInertiaStartingEventArgs: the constructors chain here and marshaling comes here.</summary>
+        internal ManipulationInertiaStartingEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Input.IManipulationInertiaStartingEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Input.IManipulationInertiaStartingEventArgs>(CreateDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.UI.Input.IManipulationInertiaStartingEventArgs2), new global::System.Lazy<global::Windows.UI.Input.IManipulationInertiaStartingEventArgs2>(CreateManipulationInertiaStartingEventArgs2Interface) },
+            };
+        }
+
+        public static bool operator !=(ManipulationInertiaStartingEventArgs x, ManipulationInertiaStartingEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Pointer resolution as in the other classes. This class exposes only ContactCount through
         /// its second interface, with no CurrentContactCount.

@@ -14,6 +14,26 @@ namespace Windows.UI.Input
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class ManipulationUpdatedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Input.IManipulationUpdatedEventArgs> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps a native ManipulationUpdatedEventArgs: the constructors chain here and marshaling comes here.</summary>
+        internal ManipulationUpdatedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Input.IManipulationUpdatedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Input.IManipulationUpdatedEventArgs>(As_Windows_UI_Input_IManipulationUpdatedEventArgs_);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.UI.Input.IManipulationUpdatedEventArgs2), new global::System.Lazy<global::Windows.UI.Input.IManipulationUpdatedEventArgs2>(As_Windows_UI_Input_IManipulationUpdatedEventArgs2_) },
+            };
+        }
+
+        public static bool operator !=(ManipulationUpdatedEventArgs x, ManipulationUpdatedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Takes _inner's pointer when _inner exists and NativeObject's pointer otherwise, so
         /// wrappers are identified by the native object beneath them rather than by the .NET

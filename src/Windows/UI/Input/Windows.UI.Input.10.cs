@@ -14,6 +14,26 @@ namespace Windows.UI.Input
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.14393.0")]
     public sealed partial class RadialControllerButtonClickedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Input.IRadialControllerButtonClickedEventArgs> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps a native RadialControllerButtonClickedEventArgs: the constructors chain here and marshaling comes here.</summary>
+        internal RadialControllerButtonClickedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Input.IRadialControllerButtonClickedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Input.IRadialControllerButtonClickedEventArgs>(As_Windows_UI_Input_IRadialControllerButtonClickedEventArgs_);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.UI.Input.IRadialControllerButtonClickedEventArgs2), new global::System.Lazy<global::Windows.UI.Input.IRadialControllerButtonClickedEventArgs2>(As_Windows_UI_Input_IRadialControllerButtonClickedEventArgs2_) },
+            };
+        }
+
+        public static bool operator !=(RadialControllerButtonClickedEventArgs x, RadialControllerButtonClickedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// The identity pointer for equality and hashing: _inner's pointer when _inner is not null,
         /// otherwise NativeObject's pointer.

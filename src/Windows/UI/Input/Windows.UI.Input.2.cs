@@ -13,6 +13,21 @@ namespace Windows.UI.Input
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class MouseWheelParameters : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Input.IMouseWheelParameters> _defaultLazy;
+
+        /// <summary>Wraps a native MouseWheelParameters: the constructors chain here and marshaling comes here.</summary>
+        internal MouseWheelParameters(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Input.IMouseWheelParameters))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Input.IMouseWheelParameters>(As_Windows_UI_Input_IMouseWheelParameters_);
+        }
+
+        public static bool operator !=(MouseWheelParameters x, MouseWheelParameters y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Prefers _inner's pointer and falls back to NativeObject's pointer, so the identity is
         /// always the native object's address.

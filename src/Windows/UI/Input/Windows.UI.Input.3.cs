@@ -13,6 +13,21 @@ namespace Windows.UI.Input
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class PointerPoint : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Input.IPointerPoint> _defaultLazy;
+
+        /// <summary>Wraps a native PointerPoint: the constructors chain here and marshaling comes here.</summary>
+        internal PointerPoint(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Input.IPointerPoint))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Input.IPointerPoint>(As_Windows_UI_Input_IPointerPoint_);
+        }
+
+        public static bool operator !=(PointerPoint x, PointerPoint y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Identity comes from _inner's pointer if present, otherwise from NativeObject's pointer.
         /// Wrappers over the same native point therefore compare equal.

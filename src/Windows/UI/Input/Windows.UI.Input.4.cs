@@ -13,6 +13,26 @@ namespace Windows.UI.Input
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class PointerPointProperties : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Input.IPointerPointProperties> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps a native PointerPointProperties: the constructors chain here and marshaling comes here.</summary>
+        internal PointerPointProperties(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Input.IPointerPointProperties))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Input.IPointerPointProperties>(As_Windows_UI_Input_IPointerPointProperties_);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.UI.Input.IPointerPointProperties2), new global::System.Lazy<global::Windows.UI.Input.IPointerPointProperties2>(As_Windows_UI_Input_IPointerPointProperties2_) },
+            };
+        }
+
+        public static bool operator !=(PointerPointProperties x, PointerPointProperties y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Selects _inner's pointer when _inner is set, otherwise NativeObject's pointer; this
         /// value is the wrapper's whole identity.

@@ -13,6 +13,21 @@ namespace Windows.UI.Input
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class PointerVisualizationSettings : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Input.IPointerVisualizationSettings> _defaultLazy;
+
+        /// <summary>Wraps a native PointerVisualizationSettings: the constructors chain here and marshaling comes here.</summary>
+        internal PointerVisualizationSettings(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Input.IPointerVisualizationSettings))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Input.IPointerVisualizationSettings>(As_Windows_UI_Input_IPointerVisualizationSettings_);
+        }
+
+        public static bool operator !=(PointerVisualizationSettings x, PointerVisualizationSettings y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Uses _inner's pointer when _inner is available, otherwise NativeObject's pointer, so the
         /// identity always follows the native object.

@@ -15,6 +15,26 @@ namespace Windows.UI.Input
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.14393.0")]
     public sealed partial class RadialController : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Input.IRadialController> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps a native RadialController: the constructors chain here and marshaling comes here.</summary>
+        internal RadialController(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Input.IRadialController))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Input.IRadialController>(As_Windows_UI_Input_IRadialController_);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.UI.Input.IRadialController2), new global::System.Lazy<global::Windows.UI.Input.IRadialController2>(As_Windows_UI_Input_IRadialController2_) },
+            };
+        }
+
+        public static bool operator !=(RadialController x, RadialController y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// The identity pointer is _inner's pointer when _inner is set and NativeObject's pointer
         /// otherwise; equality and hashing depend on it alone.

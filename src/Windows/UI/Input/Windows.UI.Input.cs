@@ -17,6 +17,21 @@ namespace Windows.UI.Input
     public  sealed partial class SystemFunctionLockIndicatorChangedEventArgs :
         global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Input.ISystemFunctionLockIndicatorChangedEventArgs> _defaultLazy;
+
+        /// <summary>Wraps a native SystemFunctionLockIndicatorChangedEventArgs: the constructors chain here and marshaling comes here.</summary>
+        internal SystemFunctionLockIndicatorChangedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Input.ISystemFunctionLockIndicatorChangedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Input.ISystemFunctionLockIndicatorChangedEventArgs>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(SystemFunctionLockIndicatorChangedEventArgs x, SystemFunctionLockIndicatorChangedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Prefers the pointer of _inner and falls back to the IWinRTObject native object, so
         /// equality, hashing and interface queries all see one native identity.
@@ -85,6 +100,26 @@ namespace Windows.UI.Input
     public  sealed partial class TappedEventArgs :
         global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Input.ITappedEventArgs> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps a native TappedEventArgs: the constructors chain here and marshaling comes here.</summary>
+        internal TappedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Input.ITappedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Input.ITappedEventArgs>(CreateDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.UI.Input.ITappedEventArgs2), new global::System.Lazy<global::Windows.UI.Input.ITappedEventArgs2>(CreateTappedEventArgs2Interface) },
+            };
+        }
+
+        public static bool operator !=(TappedEventArgs x, TappedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private global::System.IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
         public static global::Windows.UI.Input.TappedEventArgs FromAbi(global::System.IntPtr thisPtr) => thisPtr == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<global::Windows.UI.Input.TappedEventArgs>.FromAbi(thisPtr);
         public static bool operator ==(global::Windows.UI.Input.TappedEventArgs x, global::Windows.UI.Input.TappedEventArgs y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);

@@ -21,6 +21,21 @@ namespace Windows.UI.Input
     [SupportedOSPlatform("Windows10.0.14393.0")]
     public sealed partial class RadialControllerScreenContact : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Input.IRadialControllerScreenContact> _defaultLazy;
+
+        /// <summary>Wraps a native RadialControllerScreenContact: the constructors chain here and marshaling comes here.</summary>
+        internal RadialControllerScreenContact(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Input.IRadialControllerScreenContact))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Input.IRadialControllerScreenContact>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(RadialControllerScreenContact x, RadialControllerScreenContact y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Prefers _inner and falls back to NativeObject through IWinRTObject. Equality and hashing
         /// rest on this pointer, so two separate .NET wrappers around the same native object
@@ -102,6 +117,26 @@ namespace Windows.UI.Input
     [SupportedOSPlatform("Windows10.0.14393.0")]
     public sealed partial class RadialControllerScreenContactContinuedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Input.IRadialControllerScreenContactContinuedEventArgs> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps a native RadialControllerScreenContactContinuedEventArgs: the constructors chain here and marshaling comes here.</summary>
+        internal RadialControllerScreenContactContinuedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Input.IRadialControllerScreenContactContinuedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Input.IRadialControllerScreenContactContinuedEventArgs>(CreateDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.UI.Input.IRadialControllerScreenContactContinuedEventArgs2), new global::System.Lazy<global::Windows.UI.Input.IRadialControllerScreenContactContinuedEventArgs2>(CreateInterface2) },
+            };
+        }
+
+        public static bool operator !=(RadialControllerScreenContactContinuedEventArgs x, RadialControllerScreenContactContinuedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Same pointer choice as the other wrappers: _inner first, then NativeObject.
         /// </summary>
@@ -188,6 +223,25 @@ namespace Windows.UI.Input
     [SupportedOSPlatform("Windows10.0.15063.0")]
     public sealed partial class RadialControllerScreenContactEndedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Input.IRadialControllerScreenContactEndedEventArgs> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps a native RadialControllerScreenContactEndedEventArgs: the constructors chain here and marshaling comes here.</summary>
+        internal RadialControllerScreenContactEndedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Input.IRadialControllerScreenContactEndedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Input.IRadialControllerScreenContactEndedEventArgs>(CreateDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+            };
+        }
+
+        public static bool operator !=(RadialControllerScreenContactEndedEventArgs x, RadialControllerScreenContactEndedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Native pointer for equality and hashing; _inner wins when present.
         /// </summary>
@@ -245,6 +299,26 @@ namespace Windows.UI.Input
     [SupportedOSPlatform("Windows10.0.14393.0")]
     public sealed partial class RadialControllerScreenContactStartedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Input.IRadialControllerScreenContactStartedEventArgs> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps a native RadialControllerScreenContactStartedEventArgs: the constructors chain here and marshaling comes here.</summary>
+        internal RadialControllerScreenContactStartedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Input.IRadialControllerScreenContactStartedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Input.IRadialControllerScreenContactStartedEventArgs>(CreateDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.UI.Input.IRadialControllerScreenContactStartedEventArgs2), new global::System.Lazy<global::Windows.UI.Input.IRadialControllerScreenContactStartedEventArgs2>(CreateInterface2) },
+            };
+        }
+
+        public static bool operator !=(RadialControllerScreenContactStartedEventArgs x, RadialControllerScreenContactStartedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// _inner first, then NativeObject, as in the sibling wrappers.
         /// </summary>
@@ -319,6 +393,26 @@ namespace Windows.UI.Input
     [SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class RightTappedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Input.IRightTappedEventArgs> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps a native RightTappedEventArgs: the constructors chain here and marshaling comes here.</summary>
+        internal RightTappedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Input.IRightTappedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Input.IRightTappedEventArgs>(CreateDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.UI.Input.IRightTappedEventArgs2), new global::System.Lazy<global::Windows.UI.Input.IRightTappedEventArgs2>(CreateInterface2) },
+            };
+        }
+
+        public static bool operator !=(RightTappedEventArgs x, RightTappedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Pointer used by ==, Equals and GetHashCode.
         /// </summary>
@@ -390,6 +484,15 @@ namespace Windows.UI.Input
     [SupportedOSPlatform("Windows10.0.19041.0")]
     public sealed partial class SystemButtonEventController : global::Windows.UI.Input.AttachableInputObject, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Input.ISystemButtonEventController> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        public static bool operator !=(SystemButtonEventController x, SystemButtonEventController y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// When _inner is set, the pointer is that of the ISystemButtonEventController reference
         /// made in the constructor.
@@ -417,7 +520,7 @@ namespace Windows.UI.Input
                         new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Input.ISystemButtonEventController), _inner)));
             // Left empty because this class reads no second interface through AsInternal, so
             // nothing is ever looked up in it.
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<Type, object>();
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<Type, object>();
         }
 
         /// <summary>
@@ -470,6 +573,21 @@ namespace Windows.UI.Input
     [SupportedOSPlatform("Windows10.0.19041.0")]
     public sealed partial class SystemFunctionButtonEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Input.ISystemFunctionButtonEventArgs> _defaultLazy;
+
+        /// <summary>Wraps a native SystemFunctionButtonEventArgs: the constructors chain here and marshaling comes here.</summary>
+        internal SystemFunctionButtonEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Input.ISystemFunctionButtonEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Input.ISystemFunctionButtonEventArgs>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(SystemFunctionButtonEventArgs x, SystemFunctionButtonEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// _inner first, then NativeObject.
         /// </summary>
@@ -525,6 +643,21 @@ namespace Windows.UI.Input
     [SupportedOSPlatform("Windows10.0.19041.0")]
     public sealed partial class SystemFunctionLockChangedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Input.ISystemFunctionLockChangedEventArgs> _defaultLazy;
+
+        /// <summary>Wraps a native SystemFunctionLockChangedEventArgs: the constructors chain here and marshaling comes here.</summary>
+        internal SystemFunctionLockChangedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Input.ISystemFunctionLockChangedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Input.ISystemFunctionLockChangedEventArgs>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(SystemFunctionLockChangedEventArgs x, SystemFunctionLockChangedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Pointer used for equality and hashing.
         /// </summary>

@@ -283,11 +283,23 @@ namespace Windows.UI.Input
             _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
             {
                 { typeof(global::System.IDisposable), new global::System.Lazy<global::System.IDisposable>(CreateDisposableInterface) },
-                { typeof(global::System.IDisposable), new global::System.Lazy<global::System.IDisposable>(CreateDisposableInterfaceFallback) },
             };
         }
 
         public static bool operator !=(AttachableInputObject x, AttachableInputObject y) => !(x == y);
+
+        /// <summary>
+        /// The base of a derived runtime class: the derived class keeps the object reference, which
+        /// NativeObject finds through its [ObjectReferenceWrapper] field.
+        /// </summary>
+        protected internal AttachableInputObject(global::WinRT.DerivedComposed _)
+        {
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Input.IAttachableInputObject>(() => (global::Windows.UI.Input.IAttachableInputObject)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Input.IAttachableInputObject), ((global::WinRT.IWinRTObject)this).NativeObject));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::System.IDisposable), new global::System.Lazy<global::System.IDisposable>(CreateDisposableInterface) },
+            };
+        }
 
         protected virtual bool IsOverridableInterface(global::System.Guid iid) => false;
 

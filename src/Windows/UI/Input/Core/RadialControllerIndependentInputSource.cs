@@ -16,6 +16,27 @@ namespace Windows.UI.Input.Core
     [global::System.Runtime.Versioning.SupportedOSPlatformAttribute("Windows10.0.15063.0")]
     public sealed partial class RadialControllerIndependentInputSource : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Input.Core.IRadialControllerIndependentInputSource> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::Windows.UI.Input.Core.IRadialControllerIndependentInputSource _default => _defaultLazy.Value;
+
+        /// <summary>Wraps a native RadialControllerIndependentInputSource: the constructors chain here and marshaling comes here.</summary>
+        internal RadialControllerIndependentInputSource(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Input.Core.IRadialControllerIndependentInputSource))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Input.Core.IRadialControllerIndependentInputSource>(CreateRadialControllerIndependentInputSource);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+            };
+        }
+
+        public static bool operator !=(RadialControllerIndependentInputSource x, RadialControllerIndependentInputSource y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// _inner is used when it is present; otherwise the IWinRTObject native object supplies the
         /// pointer.

@@ -21,6 +21,27 @@ namespace Windows.UI.Input.Inking
         WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IInkDrawingAttributes> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps a native InkDrawingAttributes: the constructors chain here and marshaling comes here.</summary>
+        internal InkDrawingAttributes(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IInkDrawingAttributes))));
+            _defaultLazy = new global::System.Lazy<IInkDrawingAttributes>(MakeDefault);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(IInkDrawingAttributes2), new global::System.Lazy<IInkDrawingAttributes2>(MakeInkDrawingAttributes2) },
+                { typeof(IInkDrawingAttributes3), new global::System.Lazy<IInkDrawingAttributes3>(MakeInkDrawingAttributes3) },
+                { typeof(IInkDrawingAttributes4), new global::System.Lazy<IInkDrawingAttributes4>(MakeInkDrawingAttributes4) },
+                { typeof(IInkDrawingAttributes5), new global::System.Lazy<IInkDrawingAttributes5>(MakeInkDrawingAttributes5) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private nint ThisPtr => _inner is null ? ((WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
 
         /// <summary>

@@ -18,6 +18,19 @@ namespace Windows.UI.Input.Inking
         WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IInkDrawingAttributesPencilProperties> _defaultLazy;
+
+        /// <summary>Wraps a native InkDrawingAttributesPencilProperties: the constructors chain here and marshaling comes here.</summary>
+        internal InkDrawingAttributesPencilProperties(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IInkDrawingAttributesPencilProperties))));
+            _defaultLazy = new global::System.Lazy<IInkDrawingAttributesPencilProperties>(MakeDefault);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// The identity source for every comparison and hash: _inner's pointer when present,
         /// otherwise the native object's.

@@ -18,6 +18,19 @@ namespace Windows.UI.Input.Inking
         WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IInkInputConfiguration> _defaultLazy;
+
+        /// <summary>Wraps a native InkInputConfiguration: the constructors chain here and marshaling comes here.</summary>
+        internal InkInputConfiguration(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IInkInputConfiguration))));
+            _defaultLazy = new global::System.Lazy<IInkInputConfiguration>(MakeDefault);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// _inner takes precedence; NativeObject supplies the pointer only when _inner is null.
         /// </summary>

@@ -17,6 +17,19 @@ namespace Windows.UI.Input.Inking
         WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IInkInputProcessingConfiguration> _defaultLazy;
+
+        /// <summary>Wraps a native InkInputProcessingConfiguration: the constructors chain here and marshaling comes here.</summary>
+        internal InkInputProcessingConfiguration(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IInkInputProcessingConfiguration))));
+            _defaultLazy = new global::System.Lazy<IInkInputProcessingConfiguration>(MakeDefault);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// _inner's pointer is used when set; otherwise the native object's pointer supplies the
         /// identity.

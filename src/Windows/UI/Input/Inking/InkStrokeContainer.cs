@@ -14,6 +14,27 @@ namespace Windows.UI.Input.Inking
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class InkStrokeContainer : global::Windows.UI.Input.Inking.IInkStrokeContainer, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Input.Inking.IInkStrokeContainer> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps a native InkStrokeContainer: the constructors chain here and marshaling comes here.</summary>
+        internal InkStrokeContainer(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Input.Inking.IInkStrokeContainer))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Input.Inking.IInkStrokeContainer>(CreateInkStrokeContainer);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.UI.Input.Inking.IInkStrokeContainer2), new global::System.Lazy<global::Windows.UI.Input.Inking.IInkStrokeContainer2>(CreateInkStrokeContainer2) },
+                { typeof(global::Windows.UI.Input.Inking.IInkStrokeContainer3), new global::System.Lazy<global::Windows.UI.Input.Inking.IInkStrokeContainer3>(CreateInkStrokeContainer3) },
+            };
+        }
+
+        public static bool operator !=(InkStrokeContainer x, InkStrokeContainer y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Gives the native pointer from _inner when it is set, otherwise from the IWinRTObject
         /// native reference, so it works on either construction path.

@@ -12,6 +12,21 @@ namespace Windows.UI.Input.Inking
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class InkStrokeRenderingSegment : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Input.Inking.IInkStrokeRenderingSegment> _defaultLazy;
+
+        /// <summary>Wraps a native InkStrokeRenderingSegment: the constructors chain here and marshaling comes here.</summary>
+        internal InkStrokeRenderingSegment(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Input.Inking.IInkStrokeRenderingSegment))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Input.Inking.IInkStrokeRenderingSegment>(CreateInkStrokeRenderingSegment);
+        }
+
+        public static bool operator !=(InkStrokeRenderingSegment x, InkStrokeRenderingSegment y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// _inner wins when it is non-null; otherwise the pointer comes from the IWinRTObject
         /// native reference.

@@ -12,6 +12,21 @@ namespace Windows.UI.Input.Inking
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class InkStrokesCollectedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Input.Inking.IInkStrokesCollectedEventArgs> _defaultLazy;
+
+        /// <summary>Wraps a native InkStrokesCollectedEventArgs: the constructors chain here and marshaling comes here.</summary>
+        internal InkStrokesCollectedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Input.Inking.IInkStrokesCollectedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Input.Inking.IInkStrokesCollectedEventArgs>(CreateInkStrokesCollectedEventArgs);
+        }
+
+        public static bool operator !=(InkStrokesCollectedEventArgs x, InkStrokesCollectedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Reads _inner's pointer when available, otherwise the pointer of the IWinRTObject native
         /// reference.

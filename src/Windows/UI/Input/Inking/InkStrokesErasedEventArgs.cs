@@ -12,6 +12,21 @@ namespace Windows.UI.Input.Inking
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class InkStrokesErasedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Input.Inking.IInkStrokesErasedEventArgs> _defaultLazy;
+
+        /// <summary>Wraps a native InkStrokesErasedEventArgs: the constructors chain here and marshaling comes here.</summary>
+        internal InkStrokesErasedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Input.Inking.IInkStrokesErasedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Input.Inking.IInkStrokesErasedEventArgs>(CreateInkStrokesErasedEventArgs);
+        }
+
+        public static bool operator !=(InkStrokesErasedEventArgs x, InkStrokesErasedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Chooses _inner's pointer if _inner exists, else the IWinRTObject native reference's.
         /// </summary>

@@ -12,6 +12,21 @@ namespace Windows.UI.Input.Inking
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.17763.0")]
     public sealed partial class PenAndInkSettings : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Input.Inking.IPenAndInkSettings> _defaultLazy;
+
+        /// <summary>Wraps a native PenAndInkSettings: the constructors chain here and marshaling comes here.</summary>
+        internal PenAndInkSettings(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Input.Inking.IPenAndInkSettings))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Input.Inking.IPenAndInkSettings>(CreatePenAndInkSettings);
+        }
+
+        public static bool operator !=(PenAndInkSettings x, PenAndInkSettings y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Uses _inner's pointer if set, else the IWinRTObject native reference's.
         /// </summary>

@@ -16,6 +16,24 @@ namespace Windows.UI.Input.Spatial
     [global::WinRT.ProjectedRuntimeClassAttribute("_default")]
     public sealed partial class SpatialInteractionDetectedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::ABI.Windows.UI.Input.Spatial.ISpatialInteractionDetectedEventArgs> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps a native SpatialInteractionDetectedEventArgs: the constructors chain here and marshaling comes here.</summary>
+        internal SpatialInteractionDetectedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::ABI.Windows.UI.Input.Spatial.ISpatialInteractionDetectedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::ABI.Windows.UI.Input.Spatial.ISpatialInteractionDetectedEventArgs>(CreateDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::ABI.Windows.UI.Input.Spatial.ISpatialInteractionDetectedEventArgs2), new global::System.Lazy<global::ABI.Windows.UI.Input.Spatial.ISpatialInteractionDetectedEventArgs2>(CreateInterface2) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Uses the pointer held by _inner when it is set and otherwise the IWinRTObject native
         /// object's pointer; equality and hashing both read this value.

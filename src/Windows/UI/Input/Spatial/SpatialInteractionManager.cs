@@ -14,6 +14,19 @@ namespace Windows.UI.Input.Spatial
     [global::WinRT.ProjectedRuntimeClassAttribute("_default")]
     public sealed partial class SpatialInteractionManager : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::ABI.Windows.UI.Input.Spatial.ISpatialInteractionManager> _defaultLazy;
+
+        /// <summary>Wraps a native SpatialInteractionManager: the constructors chain here and marshaling comes here.</summary>
+        internal SpatialInteractionManager(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::ABI.Windows.UI.Input.Spatial.ISpatialInteractionManager))));
+            _defaultLazy = new global::System.Lazy<global::ABI.Windows.UI.Input.Spatial.ISpatialInteractionManager>(CreateDefaultInterface);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Reads _inner first and the IWinRTObject native object only when _inner is null.
         /// </summary>

@@ -18,6 +18,26 @@ namespace Windows.UI.Input.Spatial
     [global::WinRT.ProjectedRuntimeClassAttribute("_default")]
     public sealed partial class SpatialInteractionSource : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::ABI.Windows.UI.Input.Spatial.ISpatialInteractionSource> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps a native SpatialInteractionSource: the constructors chain here and marshaling comes here.</summary>
+        internal SpatialInteractionSource(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::ABI.Windows.UI.Input.Spatial.ISpatialInteractionSource))));
+            _defaultLazy = new global::System.Lazy<global::ABI.Windows.UI.Input.Spatial.ISpatialInteractionSource>(CreateDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::ABI.Windows.UI.Input.Spatial.ISpatialInteractionSource2), new global::System.Lazy<global::ABI.Windows.UI.Input.Spatial.ISpatialInteractionSource2>(CreateInterface2) },
+                { typeof(global::ABI.Windows.UI.Input.Spatial.ISpatialInteractionSource3), new global::System.Lazy<global::ABI.Windows.UI.Input.Spatial.ISpatialInteractionSource3>(CreateInterface3) },
+                { typeof(global::ABI.Windows.UI.Input.Spatial.ISpatialInteractionSource4), new global::System.Lazy<global::ABI.Windows.UI.Input.Spatial.ISpatialInteractionSource4>(CreateInterface4) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Prefers _inner's pointer, falling back to the IWinRTObject native object; the equality
         /// members below compare and hash this value.

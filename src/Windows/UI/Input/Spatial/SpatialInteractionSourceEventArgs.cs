@@ -16,6 +16,24 @@ namespace Windows.UI.Input.Spatial
     [global::WinRT.ProjectedRuntimeClassAttribute("_default")]
     public sealed partial class SpatialInteractionSourceEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::ABI.Windows.UI.Input.Spatial.ISpatialInteractionSourceEventArgs> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps a native SpatialInteractionSourceEventArgs: the constructors chain here and marshaling comes here.</summary>
+        internal SpatialInteractionSourceEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::ABI.Windows.UI.Input.Spatial.ISpatialInteractionSourceEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::ABI.Windows.UI.Input.Spatial.ISpatialInteractionSourceEventArgs>(CreateDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::ABI.Windows.UI.Input.Spatial.ISpatialInteractionSourceEventArgs2), new global::System.Lazy<global::ABI.Windows.UI.Input.Spatial.ISpatialInteractionSourceEventArgs2>(CreateInterface2) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// _inner's pointer when present, else the IWinRTObject native object's pointer.
         /// </summary>

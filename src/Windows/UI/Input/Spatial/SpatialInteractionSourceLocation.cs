@@ -17,6 +17,25 @@ namespace Windows.UI.Input.Spatial
     [global::WinRT.ProjectedRuntimeClassAttribute("_default")]
     public sealed partial class SpatialInteractionSourceLocation : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::ABI.Windows.UI.Input.Spatial.ISpatialInteractionSourceLocation> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps a native SpatialInteractionSourceLocation: the constructors chain here and marshaling comes here.</summary>
+        internal SpatialInteractionSourceLocation(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::ABI.Windows.UI.Input.Spatial.ISpatialInteractionSourceLocation))));
+            _defaultLazy = new global::System.Lazy<global::ABI.Windows.UI.Input.Spatial.ISpatialInteractionSourceLocation>(CreateDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::ABI.Windows.UI.Input.Spatial.ISpatialInteractionSourceLocation2), new global::System.Lazy<global::ABI.Windows.UI.Input.Spatial.ISpatialInteractionSourceLocation2>(CreateInterface2) },
+                { typeof(global::ABI.Windows.UI.Input.Spatial.ISpatialInteractionSourceLocation3), new global::System.Lazy<global::ABI.Windows.UI.Input.Spatial.ISpatialInteractionSourceLocation3>(CreateInterface3) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Takes _inner's pointer if set and otherwise the IWinRTObject native object's pointer.
         /// </summary>

@@ -20,6 +20,21 @@ namespace Windows.UI.Input.Spatial
     public  sealed partial class SpatialGestureRecognizer :
         global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Input.Spatial.ISpatialGestureRecognizer> _defaultLazy;
+
+        /// <summary>Wraps a native SpatialGestureRecognizer: the constructors chain here and marshaling comes here.</summary>
+        internal SpatialGestureRecognizer(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Input.Spatial.ISpatialGestureRecognizer))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Input.Spatial.ISpatialGestureRecognizer>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(SpatialGestureRecognizer x, SpatialGestureRecognizer y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Chooses _inner first; the constructor body below reads this pointer, so _inner or the
         /// native object must already be in place when that body runs.
@@ -89,6 +104,25 @@ namespace Windows.UI.Input.Spatial
             // to that interface.
             return (global::Windows.UI.Input.Spatial.ISpatialGestureRecognizer)(new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Input.Spatial.ISpatialGestureRecognizer), _inner));
         }
+
+        /// <summary>ISpatialGestureRecognizerFactory: Create is slot 6.</summary>
+        internal sealed class _ISpatialGestureRecognizerFactory
+        {
+            private static _ISpatialGestureRecognizerFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _ISpatialGestureRecognizerFactory Instance => _instance ??= new _ISpatialGestureRecognizerFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<SpatialGestureRecognizer>.As(global::WinRT.GuidGenerator.GetIID(typeof(_ISpatialGestureRecognizerFactory)));
+
+            public unsafe global::System.IntPtr Create(global::Windows.UI.Input.Spatial.SpatialGestureSettings settings)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.UI.Input.Spatial.SpatialGestureSettings, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, settings, &__retval));
+                return __retval;
+            }
+        }
     }
 }
 
@@ -102,6 +136,21 @@ namespace Windows.UI.Input.Spatial
     public  sealed partial class SpatialHoldCanceledEventArgs :
         global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Input.Spatial.ISpatialHoldCanceledEventArgs> _defaultLazy;
+
+        /// <summary>Wraps a native SpatialHoldCanceledEventArgs: the constructors chain here and marshaling comes here.</summary>
+        internal SpatialHoldCanceledEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Input.Spatial.ISpatialHoldCanceledEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Input.Spatial.ISpatialHoldCanceledEventArgs>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(SpatialHoldCanceledEventArgs x, SpatialHoldCanceledEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Same pointer choice as the recognizer, so canceled-hold data compares by the native
         /// object behind it rather than by the managed instance.
@@ -160,6 +209,21 @@ namespace Windows.UI.Input.Spatial
     public  sealed partial class SpatialHoldCompletedEventArgs :
         global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Input.Spatial.ISpatialHoldCompletedEventArgs> _defaultLazy;
+
+        /// <summary>Wraps a native SpatialHoldCompletedEventArgs: the constructors chain here and marshaling comes here.</summary>
+        internal SpatialHoldCompletedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Input.Spatial.ISpatialHoldCompletedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Input.Spatial.ISpatialHoldCompletedEventArgs>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(SpatialHoldCompletedEventArgs x, SpatialHoldCompletedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Resolves the same way as the other wrappers here: _inner wins when present.
         /// </summary>
@@ -213,6 +277,21 @@ namespace Windows.UI.Input.Spatial
     public  sealed partial class SpatialHoldStartedEventArgs :
         global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Input.Spatial.ISpatialHoldStartedEventArgs> _defaultLazy;
+
+        /// <summary>Wraps a native SpatialHoldStartedEventArgs: the constructors chain here and marshaling comes here.</summary>
+        internal SpatialHoldStartedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Input.Spatial.ISpatialHoldStartedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Input.Spatial.ISpatialHoldStartedEventArgs>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(SpatialHoldStartedEventArgs x, SpatialHoldStartedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// This pointer drives equality and hashing for started-hold data.
         /// </summary>
@@ -267,6 +346,21 @@ namespace Windows.UI.Input.Spatial
     public  sealed partial class SpatialInteraction :
         global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Input.Spatial.ISpatialInteraction> _defaultLazy;
+
+        /// <summary>Wraps a native SpatialInteraction: the constructors chain here and marshaling comes here.</summary>
+        internal SpatialInteraction(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Input.Spatial.ISpatialInteraction))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Input.Spatial.ISpatialInteraction>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(SpatialInteraction x, SpatialInteraction y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Chooses _inner over the native object, the same rule every wrapper in this namespace
         /// keeps.
@@ -318,6 +412,27 @@ namespace Windows.UI.Input.Spatial
     public  sealed partial class SpatialInteractionController :
         global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Input.Spatial.ISpatialInteractionController> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps a native SpatialInteractionController: the constructors chain here and marshaling comes here.</summary>
+        internal SpatialInteractionController(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Input.Spatial.ISpatialInteractionController))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Input.Spatial.ISpatialInteractionController>(CreateDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.UI.Input.Spatial.ISpatialInteractionController2), new global::System.Lazy<global::Windows.UI.Input.Spatial.ISpatialInteractionController2>(CreateController2Interface) },
+                { typeof(global::Windows.UI.Input.Spatial.ISpatialInteractionController3), new global::System.Lazy<global::Windows.UI.Input.Spatial.ISpatialInteractionController3>(CreateController3Interface) },
+            };
+        }
+
+        public static bool operator !=(SpatialInteractionController x, SpatialInteractionController y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Identity pointer for the controller; the lazily built interface objects are separate
         /// objects, but equality still compares only this pointer.
@@ -412,6 +527,21 @@ namespace Windows.UI.Input.Spatial
     public  sealed partial class SpatialInteractionControllerProperties :
         global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Input.Spatial.ISpatialInteractionControllerProperties> _defaultLazy;
+
+        /// <summary>Wraps a native SpatialInteractionControllerProperties: the constructors chain here and marshaling comes here.</summary>
+        internal SpatialInteractionControllerProperties(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Input.Spatial.ISpatialInteractionControllerProperties))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Input.Spatial.ISpatialInteractionControllerProperties>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(SpatialInteractionControllerProperties x, SpatialInteractionControllerProperties y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Takes _inner first and the native object otherwise, as the controller does.
         /// </summary>

@@ -14,6 +14,26 @@ namespace Windows.UI.Input.Inking.Analysis;
 [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.15063.0")]
 public sealed partial class InkAnalysisInkBullet: global::Windows.UI.Input.Inking.Analysis.IInkAnalysisNode, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
 {
+    private global::WinRT.IObjectReference _inner = null;
+    private readonly global::System.Lazy<global::Windows.UI.Input.Inking.Analysis.IInkAnalysisInkBullet> _defaultLazy;
+    private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+    /// <summary>Wraps a native InkAnalysisInkBullet: the constructors chain here and marshaling comes here.</summary>
+    internal InkAnalysisInkBullet(global::WinRT.IObjectReference objRef)
+    {
+        _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Input.Inking.Analysis.IInkAnalysisInkBullet))));
+        _defaultLazy = new global::System.Lazy<global::Windows.UI.Input.Inking.Analysis.IInkAnalysisInkBullet>(CreateDefaultInterface);
+        _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+        {
+            { typeof(global::Windows.UI.Input.Inking.Analysis.IInkAnalysisNode), new global::System.Lazy<global::Windows.UI.Input.Inking.Analysis.IInkAnalysisNode>(CreateInkAnalysisNodeInterface) },
+        };
+    }
+
+    public static bool operator !=(InkAnalysisInkBullet x, InkAnalysisInkBullet y) => !(x == y);
+
+    /// <summary>A sealed class has no overridable interfaces.</summary>
+    private bool IsOverridableInterface(global::System.Guid iid) => false;
+
     /// <summary>
     /// _inner's pointer, or the IWinRTObject native pointer when _inner is null. Both == and
     /// GetHashCode use it, so wrappers over one native node are equal and hash alike.

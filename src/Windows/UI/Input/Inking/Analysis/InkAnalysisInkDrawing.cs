@@ -14,6 +14,26 @@ namespace Windows.UI.Input.Inking.Analysis;
 [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.15063.0")]
 public sealed partial class InkAnalysisInkDrawing: global::Windows.UI.Input.Inking.Analysis.IInkAnalysisNode, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
 {
+    private global::WinRT.IObjectReference _inner = null;
+    private readonly global::System.Lazy<global::Windows.UI.Input.Inking.Analysis.IInkAnalysisInkDrawing> _defaultLazy;
+    private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+    /// <summary>Wraps a native InkAnalysisInkDrawing: the constructors chain here and marshaling comes here.</summary>
+    internal InkAnalysisInkDrawing(global::WinRT.IObjectReference objRef)
+    {
+        _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Input.Inking.Analysis.IInkAnalysisInkDrawing))));
+        _defaultLazy = new global::System.Lazy<global::Windows.UI.Input.Inking.Analysis.IInkAnalysisInkDrawing>(CreateDefaultInterface);
+        _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+        {
+            { typeof(global::Windows.UI.Input.Inking.Analysis.IInkAnalysisNode), new global::System.Lazy<global::Windows.UI.Input.Inking.Analysis.IInkAnalysisNode>(CreateInkAnalysisNodeInterface) },
+        };
+    }
+
+    public static bool operator !=(InkAnalysisInkDrawing x, InkAnalysisInkDrawing y) => !(x == y);
+
+    /// <summary>A sealed class has no overridable interfaces.</summary>
+    private bool IsOverridableInterface(global::System.Guid iid) => false;
+
     /// <summary>
     /// Identity pointer read by == and GetHashCode: _inner's, else the IWinRTObject native pointer.
     /// For example, two FromAbi results for one native drawing compare equal.

@@ -18,20 +18,38 @@ namespace Windows.UI.Input.Inking.Analysis
     [global::System.Runtime.Versioning.SupportedOSPlatformAttribute("Windows10.0.15063.0")]
     public sealed partial class InkAnalysisLine : global::Windows.UI.Input.Inking.Analysis.IInkAnalysisNode, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Input.Inking.Analysis.IInkAnalysisLine> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps a native InkAnalysisLine: the constructors chain here and marshaling comes here.</summary>
+        internal InkAnalysisLine(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Input.Inking.Analysis.IInkAnalysisLine))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Input.Inking.Analysis.IInkAnalysisLine>(CreateLineInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.UI.Input.Inking.Analysis.IInkAnalysisNode), new global::System.Lazy<global::Windows.UI.Input.Inking.Analysis.IInkAnalysisNode>(CreateNodeInterface) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// This pointer is the whole identity of the wrapper. For example, two InkAnalysisLine
         /// objects made separately from one native pointer compare equal. A null operand is treated
         /// as IntPtr.Zero, so it equals only another null.
         /// </summary>
-        private System.IntPtr ThisPtr => (object)_inner is object ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private global::System.IntPtr ThisPtr => (object)_inner is object ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
         /// <summary>Get an instance of this runtime class from its ABI pointer.</summary>
         /// <param name="thisPtr">ABI pointer</param>
         /// <returns>The instance of this class.</returns>
-        public static global::Windows.UI.Input.Inking.Analysis.InkAnalysisLine FromAbi(System.IntPtr thisPtr) => thisPtr != System.IntPtr.Zero ? global::WinRT.MarshalInspectable<global::Windows.UI.Input.Inking.Analysis.InkAnalysisLine>.FromAbi(thisPtr) : null;
+        public static global::Windows.UI.Input.Inking.Analysis.InkAnalysisLine FromAbi(global::System.IntPtr thisPtr) => thisPtr != global::System.IntPtr.Zero ? global::WinRT.MarshalInspectable<global::Windows.UI.Input.Inking.Analysis.InkAnalysisLine>.FromAbi(thisPtr) : null;
         /// <summary>Returns whether the two instances of this runtime class are equal.</summary>/// <param name="x">An instance of this class.</param>
         /// <param name="y">Another instance of this class.</param>
         /// <returns>True if the two instances are equal, false otherwise.</returns>
-        public static bool operator ==(global::Windows.UI.Input.Inking.Analysis.InkAnalysisLine x, global::Windows.UI.Input.Inking.Analysis.InkAnalysisLine y) => (x is object ? x.ThisPtr : System.IntPtr.Zero) == (y is object ? y.ThisPtr : System.IntPtr.Zero);
+        public static bool operator ==(global::Windows.UI.Input.Inking.Analysis.InkAnalysisLine x, global::Windows.UI.Input.Inking.Analysis.InkAnalysisLine y) => (x is object ? x.ThisPtr : global::System.IntPtr.Zero) == (y is object ? y.ThisPtr : global::System.IntPtr.Zero);
         /// <summary>Returns whether the two instances of this runtime class are not equal.</summary>
         /// <param name="x">An instance of this class.</param>
         /// <param name="y">Another instance of this class.</param>
@@ -112,10 +130,10 @@ namespace Windows.UI.Input.Inking.Analysis
                 return AsInternal(default).RotatedBoundingRect;
             }
         }
-        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out System.IntPtr ppv)
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out global::System.IntPtr ppv)
         {
             // Zeroed before any check, so every NotHandled path hands back a null pointer.
-            ppv = System.IntPtr.Zero;
+            ppv = global::System.IntPtr.Zero;
             // Queries for IInspectable, or for ids that IsOverridableInterface accepts, are left
             // to the runtime instead of going to the native line.
             if (IsOverridableInterface(iid) || typeof(global::WinRT.IInspectable).GUID == iid)

@@ -17,20 +17,38 @@ namespace Windows.UI.Input.Inking.Analysis
     [global::System.Runtime.Versioning.SupportedOSPlatformAttribute("Windows10.0.15063.0")]
     public sealed partial class InkAnalysisListItem : global::Windows.UI.Input.Inking.Analysis.IInkAnalysisNode, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Input.Inking.Analysis.IInkAnalysisListItem> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps a native InkAnalysisListItem: the constructors chain here and marshaling comes here.</summary>
+        internal InkAnalysisListItem(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Input.Inking.Analysis.IInkAnalysisListItem))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Input.Inking.Analysis.IInkAnalysisListItem>(CreateListItemInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.UI.Input.Inking.Analysis.IInkAnalysisNode), new global::System.Lazy<global::Windows.UI.Input.Inking.Analysis.IInkAnalysisNode>(CreateNodeInterface) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Chooses _inner when present and otherwise NativeObject. == maps a null operand to
         /// IntPtr.Zero, so comparing a null reference with a live item is false, and two wrappers
         /// over the same pointer produce the same hash code.
         /// </summary>
-        private System.IntPtr ThisPtr => (object)_inner is object ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private global::System.IntPtr ThisPtr => (object)_inner is object ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
         /// <summary>Get an instance of this runtime class from its ABI pointer.</summary>
         /// <param name="thisPtr">ABI pointer</param>
         /// <returns>The instance of this class.</returns>
-        public static global::Windows.UI.Input.Inking.Analysis.InkAnalysisListItem FromAbi(System.IntPtr thisPtr) => thisPtr != System.IntPtr.Zero ? global::WinRT.MarshalInspectable<global::Windows.UI.Input.Inking.Analysis.InkAnalysisListItem>.FromAbi(thisPtr) : null;
+        public static global::Windows.UI.Input.Inking.Analysis.InkAnalysisListItem FromAbi(global::System.IntPtr thisPtr) => thisPtr != global::System.IntPtr.Zero ? global::WinRT.MarshalInspectable<global::Windows.UI.Input.Inking.Analysis.InkAnalysisListItem>.FromAbi(thisPtr) : null;
         /// <summary>Returns whether the two instances of this runtime class are equal.</summary>/// <param name="x">An instance of this class.</param>
         /// <param name="y">Another instance of this class.</param>
         /// <returns>True if the two instances are equal, false otherwise.</returns>
-        public static bool operator ==(global::Windows.UI.Input.Inking.Analysis.InkAnalysisListItem x, global::Windows.UI.Input.Inking.Analysis.InkAnalysisListItem y) => (x is object ? x.ThisPtr : System.IntPtr.Zero) == (y is object ? y.ThisPtr : System.IntPtr.Zero);
+        public static bool operator ==(global::Windows.UI.Input.Inking.Analysis.InkAnalysisListItem x, global::Windows.UI.Input.Inking.Analysis.InkAnalysisListItem y) => (x is object ? x.ThisPtr : global::System.IntPtr.Zero) == (y is object ? y.ThisPtr : global::System.IntPtr.Zero);
         /// <summary>Returns whether the two instances of this runtime class are not equal.</summary>
         /// <param name="x">An instance of this class.</param>
         /// <param name="y">Another instance of this class.</param>
@@ -117,10 +135,10 @@ namespace Windows.UI.Input.Inking.Analysis
         /// A Handled result tells the runtime to use ppv; NotHandled lets its normal query handling
         /// continue.
         /// </summary>
-        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out System.IntPtr ppv)
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out global::System.IntPtr ppv)
         {
             // Ensures that no stale value leaves through ppv on any NotHandled return.
-            ppv = System.IntPtr.Zero;
+            ppv = global::System.IntPtr.Zero;
             // IInspectable and ids accepted by IsOverridableInterface are deliberately not routed
             // to the native item.
             if (IsOverridableInterface(iid) || typeof(global::WinRT.IInspectable).GUID == iid)

@@ -17,20 +17,44 @@ namespace Windows.UI.Input.Inking.Analysis
     [global::System.Runtime.Versioning.SupportedOSPlatformAttribute("Windows10.0.15063.0")]
     public sealed partial class InkAnalysisNode : global::Windows.UI.Input.Inking.Analysis.IInkAnalysisNode, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Input.Inking.Analysis.IInkAnalysisNode> _defaultLazy;
+
+        /// <summary>Wraps a native InkAnalysisNode: the constructors chain here and marshaling comes here.</summary>
+        internal InkAnalysisNode(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Input.Inking.Analysis.IInkAnalysisNode))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Input.Inking.Analysis.IInkAnalysisNode>(CreateNodeInterface);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        private global::Windows.UI.Input.Inking.Analysis.IInkAnalysisNode _default => _defaultLazy.Value;
+
+        /// <summary>The node's members, which it declares through IInkAnalysisNode, read from its default interface.</summary>
+        public uint Id => _default.Id;
+        public global::Windows.UI.Input.Inking.Analysis.InkAnalysisNodeKind Kind => _default.Kind;
+        public global::Windows.Foundation.Rect BoundingRect => _default.BoundingRect;
+        public global::System.Collections.Generic.IReadOnlyList<global::Windows.Foundation.Point> RotatedBoundingRect => _default.RotatedBoundingRect;
+        public global::System.Collections.Generic.IReadOnlyList<global::Windows.UI.Input.Inking.Analysis.IInkAnalysisNode> Children => _default.Children;
+        public global::Windows.UI.Input.Inking.Analysis.IInkAnalysisNode Parent => _default.Parent;
+        public global::System.Collections.Generic.IReadOnlyList<uint> GetStrokeIds() => _default.GetStrokeIds();
+
         /// <summary>
         /// Takes _inner if set and otherwise NativeObject. Because == substitutes IntPtr.Zero for a
         /// null operand, null == null is true, a null and a live node are unequal, and equal
         /// wrappers always produce equal hash codes.
         /// </summary>
-        private System.IntPtr ThisPtr => (object)_inner is object ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private global::System.IntPtr ThisPtr => (object)_inner is object ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
         /// <summary>Get an instance of this runtime class from its ABI pointer.</summary>
         /// <param name="thisPtr">ABI pointer</param>
         /// <returns>The instance of this class.</returns>
-        public static global::Windows.UI.Input.Inking.Analysis.InkAnalysisNode FromAbi(System.IntPtr thisPtr) => thisPtr != System.IntPtr.Zero ? global::WinRT.MarshalInspectable<global::Windows.UI.Input.Inking.Analysis.InkAnalysisNode>.FromAbi(thisPtr) : null;
+        public static global::Windows.UI.Input.Inking.Analysis.InkAnalysisNode FromAbi(global::System.IntPtr thisPtr) => thisPtr != global::System.IntPtr.Zero ? global::WinRT.MarshalInspectable<global::Windows.UI.Input.Inking.Analysis.InkAnalysisNode>.FromAbi(thisPtr) : null;
         /// <summary>Returns whether the two instances of this runtime class are equal.</summary>/// <param name="x">An instance of this class.</param>
         /// <param name="y">Another instance of this class.</param>
         /// <returns>True if the two instances are equal, false otherwise.</returns>
-        public static bool operator ==(global::Windows.UI.Input.Inking.Analysis.InkAnalysisNode x, global::Windows.UI.Input.Inking.Analysis.InkAnalysisNode y) => (x is object ? x.ThisPtr : System.IntPtr.Zero) == (y is object ? y.ThisPtr : System.IntPtr.Zero);
+        public static bool operator ==(global::Windows.UI.Input.Inking.Analysis.InkAnalysisNode x, global::Windows.UI.Input.Inking.Analysis.InkAnalysisNode y) => (x is object ? x.ThisPtr : global::System.IntPtr.Zero) == (y is object ? y.ThisPtr : global::System.IntPtr.Zero);
         /// <summary>Returns whether the two instances of this runtime class are not equal.</summary>
         /// <param name="x">An instance of this class.</param>
         /// <param name="y">Another instance of this class.</param>
@@ -47,10 +71,10 @@ namespace Windows.UI.Input.Inking.Analysis
         /// Returning Handled makes the runtime use ppv; NotHandled passes the query on to its usual
         /// handling.
         /// </summary>
-        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out System.IntPtr ppv)
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out global::System.IntPtr ppv)
         {
             // Set first so that every NotHandled return leaves ppv zero.
-            ppv = System.IntPtr.Zero;
+            ppv = global::System.IntPtr.Zero;
             // IInspectable and ids accepted by IsOverridableInterface are left to the runtime
             // rather than sent to the native node.
             if (IsOverridableInterface(iid) || typeof(global::WinRT.IInspectable).GUID == iid)

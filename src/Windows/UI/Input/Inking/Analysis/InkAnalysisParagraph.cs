@@ -17,20 +17,38 @@ namespace Windows.UI.Input.Inking.Analysis
     [global::System.Runtime.Versioning.SupportedOSPlatformAttribute("Windows10.0.15063.0")]
     public sealed partial class InkAnalysisParagraph : global::Windows.UI.Input.Inking.Analysis.IInkAnalysisNode, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Input.Inking.Analysis.IInkAnalysisParagraph> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps a native InkAnalysisParagraph: the constructors chain here and marshaling comes here.</summary>
+        internal InkAnalysisParagraph(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Input.Inking.Analysis.IInkAnalysisParagraph))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Input.Inking.Analysis.IInkAnalysisParagraph>(CreateParagraphInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.UI.Input.Inking.Analysis.IInkAnalysisNode), new global::System.Lazy<global::Windows.UI.Input.Inking.Analysis.IInkAnalysisNode>(CreateNodeInterface) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// The pointer used for identity is _inner's when present and otherwise NativeObject's. A
         /// null operand counts as IntPtr.Zero, so only another null matches it, and matching
         /// wrappers hash identically.
         /// </summary>
-        private System.IntPtr ThisPtr => (object)_inner is object ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private global::System.IntPtr ThisPtr => (object)_inner is object ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
         /// <summary>Get an instance of this runtime class from its ABI pointer.</summary>
         /// <param name="thisPtr">ABI pointer</param>
         /// <returns>The instance of this class.</returns>
-        public static global::Windows.UI.Input.Inking.Analysis.InkAnalysisParagraph FromAbi(System.IntPtr thisPtr) => thisPtr != System.IntPtr.Zero ? global::WinRT.MarshalInspectable<global::Windows.UI.Input.Inking.Analysis.InkAnalysisParagraph>.FromAbi(thisPtr) : null;
+        public static global::Windows.UI.Input.Inking.Analysis.InkAnalysisParagraph FromAbi(global::System.IntPtr thisPtr) => thisPtr != global::System.IntPtr.Zero ? global::WinRT.MarshalInspectable<global::Windows.UI.Input.Inking.Analysis.InkAnalysisParagraph>.FromAbi(thisPtr) : null;
         /// <summary>Returns whether the two instances of this runtime class are equal.</summary>/// <param name="x">An instance of this class.</param>
         /// <param name="y">Another instance of this class.</param>
         /// <returns>True if the two instances are equal, false otherwise.</returns>
-        public static bool operator ==(global::Windows.UI.Input.Inking.Analysis.InkAnalysisParagraph x, global::Windows.UI.Input.Inking.Analysis.InkAnalysisParagraph y) => (x is object ? x.ThisPtr : System.IntPtr.Zero) == (y is object ? y.ThisPtr : System.IntPtr.Zero);
+        public static bool operator ==(global::Windows.UI.Input.Inking.Analysis.InkAnalysisParagraph x, global::Windows.UI.Input.Inking.Analysis.InkAnalysisParagraph y) => (x is object ? x.ThisPtr : global::System.IntPtr.Zero) == (y is object ? y.ThisPtr : global::System.IntPtr.Zero);
         /// <summary>Returns whether the two instances of this runtime class are not equal.</summary>
         /// <param name="x">An instance of this class.</param>
         /// <param name="y">Another instance of this class.</param>
@@ -118,10 +136,10 @@ namespace Windows.UI.Input.Inking.Analysis
         /// Handled tells the runtime that ppv holds a pointer for iid; NotHandled lets its default
         /// handling answer.
         /// </summary>
-        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out System.IntPtr ppv)
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out global::System.IntPtr ppv)
         {
             // Clearing ppv first keeps every NotHandled return free of a stale pointer.
-            ppv = System.IntPtr.Zero;
+            ppv = global::System.IntPtr.Zero;
             // IInspectable and ids accepted by IsOverridableInterface stay with the runtime and
             // never reach the native paragraph.
             if (IsOverridableInterface(iid) || typeof(global::WinRT.IInspectable).GUID == iid)

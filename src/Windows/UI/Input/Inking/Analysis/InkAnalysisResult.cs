@@ -17,20 +17,33 @@ namespace Windows.UI.Input.Inking.Analysis
     [global::System.Runtime.Versioning.SupportedOSPlatformAttribute("Windows10.0.15063.0")]
     public sealed partial class InkAnalysisResult : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Input.Inking.Analysis.IInkAnalysisResult> _defaultLazy;
+
+        /// <summary>Wraps a native InkAnalysisResult: the constructors chain here and marshaling comes here.</summary>
+        internal InkAnalysisResult(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Input.Inking.Analysis.IInkAnalysisResult))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Input.Inking.Analysis.IInkAnalysisResult>(CreateResultInterface);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Uses _inner, or NativeObject when _inner is null. Equality compares these pointers with
         /// IntPtr.Zero standing in for a null operand, so two wrappers over one native result are
         /// equal and share a hash code.
         /// </summary>
-        private System.IntPtr ThisPtr => (object)_inner is object ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private global::System.IntPtr ThisPtr => (object)_inner is object ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
         /// <summary>Get an instance of this runtime class from its ABI pointer.</summary>
         /// <param name="thisPtr">ABI pointer</param>
         /// <returns>The instance of this class.</returns>
-        public static global::Windows.UI.Input.Inking.Analysis.InkAnalysisResult FromAbi(System.IntPtr thisPtr) => thisPtr != System.IntPtr.Zero ? global::WinRT.MarshalInspectable<global::Windows.UI.Input.Inking.Analysis.InkAnalysisResult>.FromAbi(thisPtr) : null;
+        public static global::Windows.UI.Input.Inking.Analysis.InkAnalysisResult FromAbi(global::System.IntPtr thisPtr) => thisPtr != global::System.IntPtr.Zero ? global::WinRT.MarshalInspectable<global::Windows.UI.Input.Inking.Analysis.InkAnalysisResult>.FromAbi(thisPtr) : null;
         /// <summary>Returns whether the two instances of this runtime class are equal.</summary>/// <param name="x">An instance of this class.</param>
         /// <param name="y">Another instance of this class.</param>
         /// <returns>True if the two instances are equal, false otherwise.</returns>
-        public static bool operator ==(global::Windows.UI.Input.Inking.Analysis.InkAnalysisResult x, global::Windows.UI.Input.Inking.Analysis.InkAnalysisResult y) => (x is object ? x.ThisPtr : System.IntPtr.Zero) == (y is object ? y.ThisPtr : System.IntPtr.Zero);
+        public static bool operator ==(global::Windows.UI.Input.Inking.Analysis.InkAnalysisResult x, global::Windows.UI.Input.Inking.Analysis.InkAnalysisResult y) => (x is object ? x.ThisPtr : global::System.IntPtr.Zero) == (y is object ? y.ThisPtr : global::System.IntPtr.Zero);
         /// <summary>Returns whether the two instances of this runtime class are not equal.</summary>
         /// <param name="x">An instance of this class.</param>
         /// <param name="y">Another instance of this class.</param>
@@ -47,10 +60,10 @@ namespace Windows.UI.Input.Inking.Analysis
         /// Handled means ppv now holds a pointer for iid; NotHandled returns the decision to the
         /// runtime.
         /// </summary>
-        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out System.IntPtr ppv)
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out global::System.IntPtr ppv)
         {
             // Zeroed up front so that no NotHandled path returns a leftover value.
-            ppv = System.IntPtr.Zero;
+            ppv = global::System.IntPtr.Zero;
             // IInspectable and ids accepted by IsOverridableInterface are declined so that the
             // runtime handles them itself.
             if (IsOverridableInterface(iid) || typeof(global::WinRT.IInspectable).GUID == iid)

@@ -16,6 +16,23 @@ namespace Windows.UI.Input.Inking.Analysis
     [global::System.Runtime.Versioning.SupportedOSPlatformAttribute("Windows10.0.15063.0")]
     public sealed partial class InkAnalyzer : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Input.Inking.Analysis.IInkAnalyzer> _defaultLazy;
+
+        private global::Windows.UI.Input.Inking.Analysis.IInkAnalyzer _default => _defaultLazy.Value;
+
+        /// <summary>Wraps a native InkAnalyzer: the constructors chain here and marshaling comes here.</summary>
+        internal InkAnalyzer(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Input.Inking.Analysis.IInkAnalyzer))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Input.Inking.Analysis.IInkAnalyzer>(CreateInkAnalyzer);
+        }
+
+        public static bool operator !=(InkAnalyzer x, InkAnalyzer y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Reads _inner when it is set and otherwise takes the pointer from the native object.
         /// </summary>

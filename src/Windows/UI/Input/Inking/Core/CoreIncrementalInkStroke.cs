@@ -14,6 +14,21 @@ namespace Windows.UI.Input.Inking.Core;
 [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.16299.0")]
 public sealed partial class CoreIncrementalInkStroke: global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
 {
+    private global::WinRT.IObjectReference _inner = null;
+    private readonly global::System.Lazy<global::Windows.UI.Input.Inking.Core.ICoreIncrementalInkStroke> _defaultLazy;
+
+    /// <summary>Wraps a native CoreIncrementalInkStroke: the constructors chain here and marshaling comes here.</summary>
+    internal CoreIncrementalInkStroke(global::WinRT.IObjectReference objRef)
+    {
+        _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Input.Inking.Core.ICoreIncrementalInkStroke))));
+        _defaultLazy = new global::System.Lazy<global::Windows.UI.Input.Inking.Core.ICoreIncrementalInkStroke>(CreateDefaultInterface);
+    }
+
+    public static bool operator !=(CoreIncrementalInkStroke x, CoreIncrementalInkStroke y) => !(x == y);
+
+    /// <summary>A sealed class has no overridable interfaces.</summary>
+    private bool IsOverridableInterface(global::System.Guid iid) => false;
+
     /// <summary>
     /// Native pointer behind ==, GetHashCode and registration: _inner's pointer, or the
     /// IWinRTObject native pointer when _inner is null. Two wrappers over one native stroke
@@ -97,4 +112,32 @@ public sealed partial class CoreIncrementalInkStroke: global::System.Runtime.Int
     /// conversion that is resolved at run time.
     /// </summary>
     private global::Windows.UI.Input.Inking.Core.ICoreIncrementalInkStroke CreateDefaultInterface() => (global::Windows.UI.Input.Inking.Core.ICoreIncrementalInkStroke)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Input.Inking.Core.ICoreIncrementalInkStroke), _inner);
+
+    /// <summary>ICoreIncrementalInkStrokeFactory: Create is slot 6.</summary>
+    internal sealed class _ICoreIncrementalInkStrokeFactory
+    {
+        private static _ICoreIncrementalInkStrokeFactory _instance;
+
+        /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+        public static _ICoreIncrementalInkStrokeFactory Instance => _instance ??= new _ICoreIncrementalInkStrokeFactory();
+
+        private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<CoreIncrementalInkStroke>.As(global::WinRT.GuidGenerator.GetIID(typeof(_ICoreIncrementalInkStrokeFactory)));
+
+        public unsafe global::System.IntPtr Create(global::Windows.UI.Input.Inking.InkDrawingAttributes drawingAttributes, global::System.Numerics.Matrix3x2 pointTransform)
+        {
+            var thisPtr = _obj.ThisPtr;
+            global::System.IntPtr __drawingAttributes = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __drawingAttributes = global::WinRT.MarshalInspectable<global::Windows.UI.Input.Inking.InkDrawingAttributes>.FromManaged(drawingAttributes);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.Numerics.Matrix3x2, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __drawingAttributes, pointTransform, &__retval));
+                return __retval;
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__drawingAttributes);
+            }
+        }
+    }
 }

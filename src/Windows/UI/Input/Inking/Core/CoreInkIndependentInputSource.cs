@@ -14,6 +14,21 @@ namespace Windows.UI.Input.Inking.Core;
 [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
 public sealed partial class CoreInkIndependentInputSource: global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
 {
+    private global::WinRT.IObjectReference _inner = null;
+    private readonly global::System.Lazy<global::Windows.UI.Input.Inking.Core.ICoreInkIndependentInputSource> _defaultLazy;
+
+    /// <summary>Wraps a native CoreInkIndependentInputSource: the constructors chain here and marshaling comes here.</summary>
+    internal CoreInkIndependentInputSource(global::WinRT.IObjectReference objRef)
+    {
+        _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Input.Inking.Core.ICoreInkIndependentInputSource))));
+        _defaultLazy = new global::System.Lazy<global::Windows.UI.Input.Inking.Core.ICoreInkIndependentInputSource>(CreateDefaultInterface);
+    }
+
+    public static bool operator !=(CoreInkIndependentInputSource x, CoreInkIndependentInputSource y) => !(x == y);
+
+    /// <summary>A sealed class has no overridable interfaces.</summary>
+    private bool IsOverridableInterface(global::System.Guid iid) => false;
+
     /// <summary>
     /// Prefers _inner's pointer and falls back to the IWinRTObject native pointer when _inner is
     /// null, so equality works either way.

@@ -14,6 +14,21 @@ namespace Windows.UI.Input.Inking.Core;
 [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.16299.0")]
 public sealed partial class CoreInkPresenterHost: global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
 {
+    private global::WinRT.IObjectReference _inner = null;
+    private readonly global::System.Lazy<global::Windows.UI.Input.Inking.Core.ICoreInkPresenterHost> _defaultLazy;
+
+    /// <summary>Wraps a native CoreInkPresenterHost: the constructors chain here and marshaling comes here.</summary>
+    internal CoreInkPresenterHost(global::WinRT.IObjectReference objRef)
+    {
+        _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Input.Inking.Core.ICoreInkPresenterHost))));
+        _defaultLazy = new global::System.Lazy<global::Windows.UI.Input.Inking.Core.ICoreInkPresenterHost>(CreateDefaultInterface);
+    }
+
+    public static bool operator !=(CoreInkPresenterHost x, CoreInkPresenterHost y) => !(x == y);
+
+    /// <summary>A sealed class has no overridable interfaces.</summary>
+    private bool IsOverridableInterface(global::System.Guid iid) => false;
+
     /// <summary>
     /// Comes from _inner, or from the IWinRTObject native object when _inner is null. For example,
     /// two wrappers over one native host give the same value and so compare equal.

@@ -14,6 +14,21 @@ namespace Windows.UI.Input.Inking.Core;
 [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.14393.0")]
 public sealed partial class CoreWetStrokeUpdateEventArgs: global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
 {
+    private global::WinRT.IObjectReference _inner = null;
+    private readonly global::System.Lazy<global::Windows.UI.Input.Inking.Core.ICoreWetStrokeUpdateEventArgs> _defaultLazy;
+
+    /// <summary>Wraps a native CoreWetStrokeUpdateEventArgs: the constructors chain here and marshaling comes here.</summary>
+    internal CoreWetStrokeUpdateEventArgs(global::WinRT.IObjectReference objRef)
+    {
+        _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Input.Inking.Core.ICoreWetStrokeUpdateEventArgs))));
+        _defaultLazy = new global::System.Lazy<global::Windows.UI.Input.Inking.Core.ICoreWetStrokeUpdateEventArgs>(CreateDefaultInterface);
+    }
+
+    public static bool operator !=(CoreWetStrokeUpdateEventArgs x, CoreWetStrokeUpdateEventArgs y) => !(x == y);
+
+    /// <summary>A sealed class has no overridable interfaces.</summary>
+    private bool IsOverridableInterface(global::System.Guid iid) => false;
+
     /// <summary>
     /// Reads _inner first and falls back to the IWinRTObject native pointer only when _inner is
     /// null, so a wrapper always has an identity to compare and hash.

@@ -14,6 +14,21 @@ namespace Windows.UI.Input.Inking.Core;
 [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.14393.0")]
 public sealed partial class CoreWetStrokeUpdateSource: global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
 {
+    private global::WinRT.IObjectReference _inner = null;
+    private readonly global::System.Lazy<global::Windows.UI.Input.Inking.Core.ICoreWetStrokeUpdateSource> _defaultLazy;
+
+    /// <summary>Wraps a native CoreWetStrokeUpdateSource: the constructors chain here and marshaling comes here.</summary>
+    internal CoreWetStrokeUpdateSource(global::WinRT.IObjectReference objRef)
+    {
+        _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Input.Inking.Core.ICoreWetStrokeUpdateSource))));
+        _defaultLazy = new global::System.Lazy<global::Windows.UI.Input.Inking.Core.ICoreWetStrokeUpdateSource>(CreateDefaultInterface);
+    }
+
+    public static bool operator !=(CoreWetStrokeUpdateSource x, CoreWetStrokeUpdateSource y) => !(x == y);
+
+    /// <summary>A sealed class has no overridable interfaces.</summary>
+    private bool IsOverridableInterface(global::System.Guid iid) => false;
+
     /// <summary>
     /// The identity pointer: _inner's, or the IWinRTObject native object's when _inner is null.
     /// </summary>

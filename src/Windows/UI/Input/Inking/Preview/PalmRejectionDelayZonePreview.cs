@@ -14,6 +14,26 @@ namespace Windows.UI.Input.Inking.Preview
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.17763.0")]
     public sealed partial class PalmRejectionDelayZonePreview : global::System.IDisposable, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Input.Inking.Preview.IPalmRejectionDelayZonePreview> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps a native PalmRejectionDelayZonePreview: the constructors chain here and marshaling comes here.</summary>
+        internal PalmRejectionDelayZonePreview(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Input.Inking.Preview.IPalmRejectionDelayZonePreview))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Input.Inking.Preview.IPalmRejectionDelayZonePreview>(CreatePalmRejectionDelayZonePreview);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::System.IDisposable), new global::System.Lazy<global::System.IDisposable>(CreateDisposable) },
+            };
+        }
+
+        public static bool operator !=(PalmRejectionDelayZonePreview x, PalmRejectionDelayZonePreview y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Takes _inner's pointer when present, otherwise the pointer from the IWinRTObject native
         /// reference.

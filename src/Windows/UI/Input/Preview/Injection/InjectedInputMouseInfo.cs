@@ -19,6 +19,19 @@ namespace Windows.UI.Input.Preview.Injection
         WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IInjectedInputMouseInfo> _defaultLazy;
+
+        /// <summary>Wraps a native InjectedInputMouseInfo: the constructors chain here and marshaling comes here.</summary>
+        internal InjectedInputMouseInfo(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IInjectedInputMouseInfo))));
+            _defaultLazy = new global::System.Lazy<IInjectedInputMouseInfo>(MakeDefault);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Prefers the pointer held in _inner and falls back to the native object reference; every
         /// comparison, hash and registration below reads identity from here.

@@ -18,6 +18,19 @@ namespace Windows.UI.Input.Preview.Injection
         WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IInjectedInputPenInfo> _defaultLazy;
+
+        /// <summary>Wraps a native InjectedInputPenInfo: the constructors chain here and marshaling comes here.</summary>
+        internal InjectedInputPenInfo(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IInjectedInputPenInfo))));
+            _defaultLazy = new global::System.Lazy<IInjectedInputPenInfo>(MakeDefault);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private nint ThisPtr => _inner is null ? ((WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
 
         public InjectedInputPenInfo() : this(WinRT.ActivationFactory<InjectedInputPenInfo>.ActivateInstance<WinRT.Interop.IUnknownVftbl>())

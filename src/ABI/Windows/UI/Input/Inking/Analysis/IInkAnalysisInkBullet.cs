@@ -1,0 +1,11 @@
+using System;
+using System.Runtime.InteropServices;
+using WinRT;
+
+namespace ABI.Windows.UI.Input.Inking.Analysis
+{
+    [DynamicInterfaceCastableImplementation]
+    internal unsafe interface IInkAnalysisInkBullet : global::Windows.UI.Input.Inking.Analysis.IInkAnalysisInkBullet
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using System;
+using System.Runtime.InteropServices;
+using WinRT;
+
+namespace ABI.Windows.UI.Input.Inking
+{
+    [DynamicInterfaceCastableImplementation]
+    internal unsafe interface IInkDrawingAttributes : global::Windows.UI.Input.Inking.IInkDrawingAttributes
+    {
+    }
+}

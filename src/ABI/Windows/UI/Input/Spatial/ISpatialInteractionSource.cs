@@ -1,0 +1,11 @@
+using System;
+using System.Runtime.InteropServices;
+using WinRT;
+
+namespace ABI.Windows.UI.Input.Spatial
+{
+    [DynamicInterfaceCastableImplementation]
+    internal unsafe interface ISpatialInteractionSource : global::Windows.UI.Input.Spatial.ISpatialInteractionSource
+    {
+    }
+}

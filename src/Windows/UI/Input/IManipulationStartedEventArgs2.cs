@@ -1,0 +1,8 @@
+namespace Windows.UI.Input
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    internal interface IManipulationStartedEventArgs2
+    {
+        uint ContactCount { get; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace Windows.UI.Input
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    internal interface IRadialControllerScreenContactContinuedEventArgs2
+    {
+        bool IsButtonPressed { get; }
+        global::Windows.Devices.Haptics.SimpleHapticsController SimpleHapticsController { get; }
+    }
+}

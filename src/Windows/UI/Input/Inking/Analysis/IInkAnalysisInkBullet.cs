@@ -1,0 +1,7 @@
+namespace Windows.UI.Input.Inking.Analysis
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    internal interface IInkAnalysisInkBullet
+    {
+    }
+}

@@ -1,0 +1,8 @@
+namespace Windows.UI.Input.Inking
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    internal interface IInkDrawingAttributes4
+    {
+        bool IgnoreTilt { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Windows.UI.Input.Preview.Injection
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    internal interface IInputInjector
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace Windows.UI.Input.Spatial
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    internal interface ISpatialHoldStartedEventArgs
+    {
+    }
+}
