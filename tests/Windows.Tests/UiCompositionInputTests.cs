@@ -1,6 +1,9 @@
 using System;
 using System.Runtime.InteropServices;
 using Windows.ApplicationModel;
+using Windows.UI.Input.Inking;
+using Windows.UI.Input.Inking.Analysis;
+using Windows.UI.Input.Preview.Injection;
 using Windows.UI.Notifications;
 using Windows.UI.WebUI;
 using WinRT;
@@ -105,6 +108,70 @@ namespace Windows.Tests
             ((IntPtr*)*(IntPtr*)block)[3] = (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr, int>)&InvokeSuspending;
             ABI.Windows.UI.WebUI.SuspendingEventHandler.FromAbi(block)(received.Item1, args);
             Assert.Equal(new[] { NativeObject.Call("Invoke", "Windows.UI.WebUI.WebUIApplication", "Windows.UI.WebUI.SuspendingEventArgs") }, nativeHandler.Calls);
+        }
+
+        [UnmanagedCallersOnly]
+        private static int PutPenTipTransform(IntPtr thisPtr, global::System.Numerics.Matrix3x2 value) { NativeObject.Record(thisPtr, "put_PenTipTransform", value.M11, value.M31); return 0; }
+
+        [UnmanagedCallersOnly]
+        private static int PutDrawAsHighlighter(IntPtr thisPtr, byte value) { NativeObject.Record(thisPtr, "put_DrawAsHighlighter", value); return 0; }
+
+        [UnmanagedCallersOnly]
+        private static int GetDrawingKind(IntPtr thisPtr, InkDrawingAttributesKind* kind)
+        {
+            *kind = (InkDrawingAttributesKind)NativeObject.Record(thisPtr, "Kind");
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetNodeId(IntPtr thisPtr, uint* id)
+        {
+            *id = (uint)NativeObject.Record(thisPtr, "Id");
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetNodeKind(IntPtr thisPtr, InkAnalysisNodeKind* kind)
+        {
+            *kind = (InkAnalysisNodeKind)NativeObject.Record(thisPtr, "Kind");
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int InjectGamepad(IntPtr thisPtr, IntPtr info)
+        {
+            NativeObject.Record(thisPtr, "InjectGamepadInput", NativeObject.From(info).RuntimeClassName);
+            return 0;
+        }
+
+        [Fact]
+        public void InkingAnalysisAndInjectionReachTheirNativeInterfacesAtTheirSlots()
+        {
+            var attributes = new NativeObject("Windows.UI.Input.Inking.InkDrawingAttributes").Implement<IInkDrawingAttributes>()
+                .Implement<IInkDrawingAttributes2>(IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, global::System.Numerics.Matrix3x2, int>)&PutPenTipTransform, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, byte, int>)&PutDrawAsHighlighter)
+                .Implement<IInkDrawingAttributes3>((IntPtr)(delegate* unmanaged<IntPtr, InkDrawingAttributesKind*, int>)&GetDrawingKind);
+            attributes.Results["Kind"] = InkDrawingAttributesKind.Pencil;
+            NativeObject.Factory("Windows.UI.Input.Inking.InkDrawingAttributes").Results["ActivateInstance"] = attributes;
+            var drawing = new InkDrawingAttributes();
+            drawing.PenTipTransform = global::System.Numerics.Matrix3x2.CreateTranslation(4, 0) * 2;
+            drawing.DrawAsHighlighter = true;
+            Assert.Equal(InkDrawingAttributesKind.Pencil, drawing.Kind);
+            Assert.Equal(new[] { "put_PenTipTransform(2, 8)", "put_DrawAsHighlighter(1)", "Kind()" }, attributes.Calls);
+
+            var line = new NativeObject("Windows.UI.Input.Inking.Analysis.InkAnalysisLine").Implement<IInkAnalysisLine>()
+                .Implement<IInkAnalysisNode>((IntPtr)(delegate* unmanaged<IntPtr, uint*, int>)&GetNodeId, (IntPtr)(delegate* unmanaged<IntPtr, InkAnalysisNodeKind*, int>)&GetNodeKind);
+            line.Results["Id"] = 42u;
+            line.Results["Kind"] = InkAnalysisNodeKind.Line;
+            var node = MarshalInterface<IInkAnalysisNode>.FromAbi(line[NativeObject.IID<IInkAnalysisNode>()]);
+            Assert.IsType<InkAnalysisLine>(node);
+            Assert.Equal(42u, node.Id);
+            Assert.Equal(InkAnalysisNodeKind.Line, node.Kind);
+
+            var injector = new NativeObject("Windows.UI.Input.Preview.Injection.InputInjector").Implement<IInputInjector>()
+                .Implement<IInputInjector2>(IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&InjectGamepad);
+            var gamepad = new NativeObject("Windows.UI.Input.Preview.Injection.InjectedInputGamepadInfo");
+            InputInjector.FromAbi(injector.Identity).InjectGamepadInput(MarshalInspectable<InjectedInputGamepadInfo>.FromAbi(gamepad.Identity));
+            Assert.Equal(new[] { NativeObject.Call("InjectGamepadInput", "Windows.UI.Input.Preview.Injection.InjectedInputGamepadInfo") }, injector.Calls);
         }
     }
 }
