@@ -17,7 +17,7 @@ using WinRT;
 namespace Windows.UI.Composition
 {
     [ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 131072u)]
-    [System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10586.0")]
+    [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10586.0")]
     [WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
     [WinRT.ProjectedRuntimeClass("_default")]
     [WinRT.ObjectReferenceWrapper("_inner")]
@@ -28,6 +28,12 @@ namespace Windows.UI.Composition
         WinRT.IWinRTObject,
         IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<ICompositionDrawingSurface> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Pointer used for identity: _inner when the reference-taking constructor set it,
         /// otherwise the runtime's own native object, which is what instances built through the
@@ -107,20 +113,20 @@ namespace Windows.UI.Composition
         /// newer OS build than the class itself, so code targeting only the class's build gets
         /// platform analyzer warnings for them.
         /// </summary>
-        [System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.15063.0")]
+        [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.15063.0")]
         public global::Windows.Graphics.SizeInt32 SizeInt32
         {
             get => AsInternal(default(InterfaceTag<global::Windows.UI.Composition.ICompositionDrawingSurface2>)).SizeInt32;
         }
-        [System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.15063.0")]
+        [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.15063.0")]
         public void Resize(global::Windows.Graphics.SizeInt32 sizePixels) => AsInternal(default(InterfaceTag<global::Windows.UI.Composition.ICompositionDrawingSurface2>)).Resize(sizePixels);
-        [System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.15063.0")]
+        [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.15063.0")]
         public void Scroll(global::Windows.Graphics.PointInt32 offset) => AsInternal(default(InterfaceTag<global::Windows.UI.Composition.ICompositionDrawingSurface2>)).Scroll(offset);
-        [System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.15063.0")]
+        [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.15063.0")]
         public void Scroll(global::Windows.Graphics.PointInt32 offset, global::Windows.Graphics.RectInt32 scrollRect) => AsInternal(default(InterfaceTag<global::Windows.UI.Composition.ICompositionDrawingSurface2>)).Scroll(offset, scrollRect);
-        [System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.15063.0")]
+        [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.15063.0")]
         public void ScrollWithClip(global::Windows.Graphics.PointInt32 offset, global::Windows.Graphics.RectInt32 clipRect) => AsInternal(default(InterfaceTag<global::Windows.UI.Composition.ICompositionDrawingSurface2>)).ScrollWithClip(offset, clipRect);
-        [System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.15063.0")]
+        [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.15063.0")]
         public void ScrollWithClip(global::Windows.Graphics.PointInt32 offset, global::Windows.Graphics.RectInt32 clipRect, global::Windows.Graphics.RectInt32 scrollRect) => AsInternal(default(InterfaceTag<global::Windows.UI.Composition.ICompositionDrawingSurface2>)).ScrollWithClip(offset, clipRect, scrollRect);
         /// <summary>
         /// Same lookup as the overload above, for the ICompositionSurface entry that both

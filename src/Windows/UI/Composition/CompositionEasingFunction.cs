@@ -16,7 +16,7 @@ using WinRT;
 namespace Windows.UI.Composition
 {
     [ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 131072u)]
-    [System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10586.0")]
+    [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10586.0")]
     [WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
     [WinRT.ProjectedRuntimeClass("_default")]
     [WinRT.ObjectReferenceWrapper("_inner")]
@@ -26,6 +26,12 @@ namespace Windows.UI.Composition
         WinRT.IWinRTObject,
         IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<ICompositionEasingFunction> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Uses _inner when the reference-taking constructor set it, otherwise NativeObject; the
         /// DerivedComposed constructor leaves _inner unset.

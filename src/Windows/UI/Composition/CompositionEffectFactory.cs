@@ -16,7 +16,7 @@ using WinRT;
 namespace Windows.UI.Composition
 {
     [ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 131072u)]
-    [System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10586.0")]
+    [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10586.0")]
     [WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
     [WinRT.ProjectedRuntimeClass("_default")]
     [WinRT.ObjectReferenceWrapper("_inner")]
@@ -26,6 +26,13 @@ namespace Windows.UI.Composition
         WinRT.IWinRTObject,
         IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<ICompositionEffectFactory> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// The pointer that equality and hashing rely on; _inner when present, otherwise the
         /// runtime's native object.

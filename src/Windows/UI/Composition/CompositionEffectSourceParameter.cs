@@ -16,7 +16,7 @@ using WinRT;
 namespace Windows.UI.Composition
 {
     [ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 131072u)]
-    [System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10586.0")]
+    [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10586.0")]
     [WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
     [WinRT.ProjectedRuntimeClass("_default")]
     [WinRT.ObjectReferenceWrapper("_inner")]
@@ -26,6 +26,24 @@ namespace Windows.UI.Composition
         WinRT.IWinRTObject,
         IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<ICompositionEffectSourceParameter> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps a native CompositionEffectSourceParameter: the constructors chain here and marshaling comes here.</summary>
+        internal CompositionEffectSourceParameter(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(ICompositionEffectSourceParameter))));
+            _defaultLazy = new global::System.Lazy<ICompositionEffectSourceParameter>(CreateDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Graphics.Effects.IGraphicsEffectSource), new global::System.Lazy<global::Windows.Graphics.Effects.IGraphicsEffectSource>(CreateGraphicsEffectSourceInterface) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private nint ThisPtr => _inner is null ? ((IWinRTObject) this).NativeObject.ThisPtr : _inner.ThisPtr;
 
         /// <summary>
@@ -33,7 +51,7 @@ namespace Windows.UI.Composition
         /// argument must be a single expression. The finally releases the raw pointer from Create
         /// whether or not building the object reference succeeds.
         /// </summary>
-        public CompositionEffectSourceParameter(System.String name) : this(new Func<IObjectReference>(() =>
+        public CompositionEffectSourceParameter(global::System.String name) : this(new Func<IObjectReference>(() =>
         {
             var ____retval = CompositionEffectSourceParameter._ICompositionEffectSourceParameterFactory.Instance.Create(name);
             try { return WinRT.ComWrappersSupport.GetObjectReferenceForInterface(____retval); }
@@ -90,5 +108,33 @@ namespace Windows.UI.Composition
         /// NativeObject when _inner is null.
         /// </summary>
         private global::Windows.Graphics.Effects.IGraphicsEffectSource CreateGraphicsEffectSourceInterface() => (global::Windows.Graphics.Effects.IGraphicsEffectSource)new WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Graphics.Effects.IGraphicsEffectSource), _inner ?? ((WinRT.IWinRTObject) this).NativeObject);
+
+        /// <summary>ICompositionEffectSourceParameterFactory: Create is slot 6.</summary>
+        internal sealed class _ICompositionEffectSourceParameterFactory
+        {
+            private static _ICompositionEffectSourceParameterFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _ICompositionEffectSourceParameterFactory Instance => _instance ??= new _ICompositionEffectSourceParameterFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<CompositionEffectSourceParameter>.As(global::WinRT.GuidGenerator.GetIID(typeof(_ICompositionEffectSourceParameterFactory)));
+
+            public unsafe global::System.IntPtr Create(string name)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __name = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __name = global::WinRT.MarshalString.FromManaged(name);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __name, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__name);
+                }
+            }
+        }
     }
 }

@@ -16,7 +16,7 @@ using WinRT;
 namespace Windows.UI.Composition
 {
     [ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 393216u)]
-    [System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.17134.0")]
+    [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.17134.0")]
     [WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
     [WinRT.ProjectedRuntimeClass("_default")]
     [WinRT.ObjectReferenceWrapper("_inner")]
@@ -26,6 +26,13 @@ namespace Windows.UI.Composition
         WinRT.IWinRTObject,
         IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<ICompositionEllipseGeometry> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// _inner when set, otherwise NativeObject; this is the value that == and GetHashCode use.
         /// </summary>

@@ -17,6 +17,14 @@ namespace Windows.UI.Composition
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Composition.ICompositionShape> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        public static bool operator !=(CompositionShape x, CompositionShape y) => !(x == y);
+
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private nint ThisPtr { get => _inner is object ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr; }
         public static global::Windows.UI.Composition.CompositionShape FromAbi(nint thisPtr)
         {

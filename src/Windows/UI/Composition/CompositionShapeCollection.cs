@@ -19,6 +19,17 @@ namespace Windows.UI.Composition
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::System.Collections.Generic.IList<global::Windows.UI.Composition.CompositionShape>> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        public static bool operator !=(CompositionShapeCollection x, CompositionShapeCollection y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private nint ThisPtr { get => _inner is object ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr; }
         public static global::Windows.UI.Composition.CompositionShapeCollection FromAbi(nint thisPtr)
         {

@@ -19,6 +19,17 @@ namespace Windows.UI.Composition
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::System.Collections.Generic.IList<float>> _defaultLazy;
+
+        private global::System.Collections.Generic.IList<float> _default => _defaultLazy.Value;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        public static bool operator !=(CompositionStrokeDashArray x, CompositionStrokeDashArray y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private nint ThisPtr { get => _inner is object ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr; }
         public static new global::Windows.UI.Composition.CompositionStrokeDashArray FromAbi(nint thisPtr)
         {
@@ -44,7 +55,21 @@ internal
 
         private global::System.Collections.Generic.IEnumerable<float> AsInternal(InterfaceTag<global::System.Collections.Generic.IEnumerable<float>> _) => ((global::System.Lazy<global::System.Collections.Generic.IEnumerable<float>>)_lazyInterfaces[typeof(global::System.Collections.Generic.IEnumerable<float>)]).Value;
 
+        /// <summary>The dash lengths as the native vector holds them, read and changed through the default view.</summary>
+        public float this[int index] { get => _default[index]; set => _default[index] = value; }
+        public int Count => _default.Count;
+        public bool IsReadOnly => false;
+        public void Add(float item) => _default.Add(item);
+        public void Clear() => _default.Clear();
+        public bool Contains(float item) => _default.Contains(item);
+        public void CopyTo(float[] array, int arrayIndex) => _default.CopyTo(array, arrayIndex);
+        public int IndexOf(float item) => _default.IndexOf(item);
+        public void Insert(int index, float item) => _default.Insert(index, item);
+        public bool Remove(float item) => _default.Remove(item);
+        public void RemoveAt(int index) => _default.RemoveAt(index);
+
         public new global::System.Collections.Generic.IEnumerator<float> GetEnumerator() => AsInternal(new InterfaceTag<global::System.Collections.Generic.IEnumerable<float>>()).GetEnumerator();
+        global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
 
         global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface([In] ref Guid iid, out IntPtr ppv)
         {

@@ -21,8 +21,19 @@ namespace Windows.UI.Composition
     [ObjectReferenceWrapper("_inner")]
     [Windows.Foundation.Metadata.ContractVersion(typeof(Windows.Foundation.UniversalApiContract), 524288u)]
     [SupportedOSPlatform("Windows10.0.18362.0")]
-    public sealed partial class CompositionProjectedShadowReceiverUnorderedCollection : CompositionObject, System.Collections.IEnumerable, ICustomQueryInterface, IWinRTObject, IDynamicInterfaceCastable
+    public sealed partial class CompositionProjectedShadowReceiverUnorderedCollection : CompositionObject, global::System.Collections.IEnumerable, ICustomQueryInterface, IWinRTObject, IDynamicInterfaceCastable
     {
+        global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<ICompositionProjectedShadowReceiverUnorderedCollection> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        public static bool operator !=(CompositionProjectedShadowReceiverUnorderedCollection x, CompositionProjectedShadowReceiverUnorderedCollection y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Native pointer behind every identity check below: the default-interface reference in
         /// _inner when a constructor set it, otherwise the pointer held by NativeObject.
@@ -140,6 +151,15 @@ namespace Windows.UI.Composition
     [SupportedOSPlatform("Windows10.0.10586.0")]
     public sealed partial class CompositionPropertySet : CompositionObject, ICustomQueryInterface, IWinRTObject, IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<ICompositionPropertySet> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        public static bool operator !=(CompositionPropertySet x, CompositionPropertySet y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private IntPtr ThisPtr => _inner != null ? _inner.ThisPtr : ((IWinRTObject)this).NativeObject.ThisPtr;
 
         public static CompositionPropertySet FromAbi(IntPtr thisPtr)
@@ -241,6 +261,15 @@ namespace Windows.UI.Composition
     [SupportedOSPlatform("Windows10.0.18362.0")]
     public sealed partial class CompositionRadialGradientBrush : CompositionGradientBrush, ICustomQueryInterface, IWinRTObject, IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<ICompositionRadialGradientBrush> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        public static bool operator !=(CompositionRadialGradientBrush x, CompositionRadialGradientBrush y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private IntPtr ThisPtr => _inner != null ? _inner.ThisPtr : ((IWinRTObject)this).NativeObject.ThisPtr;
 
         public static CompositionRadialGradientBrush FromAbi(IntPtr thisPtr)
@@ -304,6 +333,15 @@ namespace Windows.UI.Composition
     [SupportedOSPlatform("Windows10.0.17134.0")]
     public sealed partial class CompositionRectangleGeometry : CompositionGeometry, ICustomQueryInterface, IWinRTObject, IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<ICompositionRectangleGeometry> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        public static bool operator !=(CompositionRectangleGeometry x, CompositionRectangleGeometry y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private IntPtr ThisPtr => _inner != null ? _inner.ThisPtr : ((IWinRTObject)this).NativeObject.ThisPtr;
 
         public static CompositionRectangleGeometry FromAbi(IntPtr thisPtr)
@@ -366,6 +404,15 @@ namespace Windows.UI.Composition
     [SupportedOSPlatform("Windows10.0.17134.0")]
     public sealed partial class CompositionRoundedRectangleGeometry : CompositionGeometry, ICustomQueryInterface, IWinRTObject, IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<ICompositionRoundedRectangleGeometry> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        public static bool operator !=(CompositionRoundedRectangleGeometry x, CompositionRoundedRectangleGeometry y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private IntPtr ThisPtr => _inner != null ? _inner.ThisPtr : ((IWinRTObject)this).NativeObject.ThisPtr;
 
         public static CompositionRoundedRectangleGeometry FromAbi(IntPtr thisPtr)
@@ -428,6 +475,15 @@ namespace Windows.UI.Composition
     [SupportedOSPlatform("Windows10.0.10586.0")]
     public sealed partial class CompositionScopedBatch : CompositionObject, ICustomQueryInterface, IWinRTObject, IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<ICompositionScopedBatch> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        public static bool operator !=(CompositionScopedBatch x, CompositionScopedBatch y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private IntPtr ThisPtr => _inner != null ? _inner.ThisPtr : ((IWinRTObject)this).NativeObject.ThisPtr;
 
         public static CompositionScopedBatch FromAbi(IntPtr thisPtr)
@@ -491,6 +547,14 @@ namespace Windows.UI.Composition
     [SupportedOSPlatform("Windows10.0.14393.0")]
     public partial class CompositionShadow : CompositionObject, ICustomQueryInterface, IWinRTObject, IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<ICompositionShadow> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        public static bool operator !=(CompositionShadow x, CompositionShadow y) => !(x == y);
+
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Instances built through the composed constructor below never assign _inner, so for them
         /// ThisPtr reads NativeObject instead.

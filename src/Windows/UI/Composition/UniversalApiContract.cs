@@ -24,6 +24,16 @@ namespace Windows.UI.Composition
         WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Composition.ICompositionTarget> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::Windows.UI.Composition.ICompositionTarget _default => _defaultLazy.Value;
+
+        public static bool operator !=(CompositionTarget x, CompositionTarget y) => !(x == y);
+
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Prefers _inner, which only the object-reference constructor sets; after the
         /// derived-composed constructor _inner is unset, so the pointer comes from the IWinRTObject
@@ -53,7 +63,7 @@ namespace Windows.UI.Composition
             _defaultLazy = new Lazy<global::Windows.UI.Composition.ICompositionTarget>(() => (global::Windows.UI.Composition.ICompositionTarget)new WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Composition.ICompositionTarget), _inner));
             // Left empty because this class registers no extra interfaces, unlike
             // CompositionVisualSurface below.
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<Type, object>();
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<Type, object>();
         }
         /// <summary>
         /// Both sides map null to IntPtr.Zero, so two null references compare equal. Two distinct
@@ -79,7 +89,7 @@ namespace Windows.UI.Composition
         protected CompositionTarget(WinRT.DerivedComposed _) : base(_)
         {
             _defaultLazy = new Lazy<global::Windows.UI.Composition.ICompositionTarget>(() => (global::Windows.UI.Composition.ICompositionTarget)new WinRT.IInspectable(((WinRT.IWinRTObject)this).NativeObject));
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<Type, object>();
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<Type, object>();
         }
 
         /// <summary>
@@ -125,6 +135,16 @@ namespace Windows.UI.Composition
         WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Composition.ICompositionTransform> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::Windows.UI.Composition.ICompositionTransform _default => _defaultLazy.Value;
+
+        public static bool operator !=(CompositionTransform x, CompositionTransform y) => !(x == y);
+
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Same pointer source as CompositionTarget: _inner when built from a reference, otherwise
         /// the native object of a derived-composed instance.
@@ -145,7 +165,7 @@ namespace Windows.UI.Composition
             // pointer identity both follow from this _inner.
             _inner = objRef.As(GuidGenerator.GetIID(WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Composition.ICompositionTransform))));
             _defaultLazy = new Lazy<global::Windows.UI.Composition.ICompositionTransform>(() => (global::Windows.UI.Composition.ICompositionTransform)new WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Composition.ICompositionTransform), _inner));
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<Type, object>();
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<Type, object>();
         }
         /// <summary>
         /// Null on both sides gives true, null on one side gives false, and otherwise the two
@@ -160,7 +180,7 @@ namespace Windows.UI.Composition
             // For a composed subclass the default interface is an IInspectable over the native
             // object, not a view of _inner, which this path never sets.
             _defaultLazy = new Lazy<global::Windows.UI.Composition.ICompositionTransform>(() => (global::Windows.UI.Composition.ICompositionTransform)new WinRT.IInspectable(((WinRT.IWinRTObject)this).NativeObject));
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<Type, object>();
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<Type, object>();
         }
 
         /// <summary>
@@ -201,6 +221,17 @@ namespace Windows.UI.Composition
         WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Composition.ICompositionViewBox> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::Windows.UI.Composition.ICompositionViewBox _default => _defaultLazy.Value;
+
+        public static bool operator !=(CompositionViewBox x, CompositionViewBox y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// CompositionViewBox is sealed and the only constructor shown sets _inner, so for
         /// instances built there the pointer comes from _inner.
@@ -223,7 +254,7 @@ namespace Windows.UI.Composition
         {
             _inner = objRef.As(GuidGenerator.GetIID(WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Composition.ICompositionViewBox))));
             _defaultLazy = new Lazy<global::Windows.UI.Composition.ICompositionViewBox>(() => (global::Windows.UI.Composition.ICompositionViewBox)new WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Composition.ICompositionViewBox), _inner));
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<Type, object>();
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<Type, object>();
         }
         /// <summary>
         /// Compares native identity: two CompositionViewBox wrappers created separately for one
@@ -264,6 +295,16 @@ namespace Windows.UI.Composition
         WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Composition.ICompositionVirtualDrawingSurface> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::Windows.UI.Composition.ICompositionVirtualDrawingSurface _default => _defaultLazy.Value;
+
+        public static bool operator !=(CompositionVirtualDrawingSurface x, CompositionVirtualDrawingSurface y) => !(x == y);
+
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Works whether or not _inner was set, so identity also holds for composed subclasses of
         /// this surface.
@@ -287,7 +328,7 @@ namespace Windows.UI.Composition
         {
             _inner = objRef.As(GuidGenerator.GetIID(WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Composition.ICompositionVirtualDrawingSurface))));
             _defaultLazy = new Lazy<global::Windows.UI.Composition.ICompositionVirtualDrawingSurface>(() => (global::Windows.UI.Composition.ICompositionVirtualDrawingSurface)new WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Composition.ICompositionVirtualDrawingSurface), _inner));
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<Type, object>();
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<Type, object>();
         }
         /// <summary>
         /// Because identity is the native pointer, this compares the underlying surfaces rather
@@ -302,7 +343,7 @@ namespace Windows.UI.Composition
             // The composed path wraps the native object as IInspectable for the default interface,
             // because _inner is never set on this path.
             _defaultLazy = new Lazy<global::Windows.UI.Composition.ICompositionVirtualDrawingSurface>(() => (global::Windows.UI.Composition.ICompositionVirtualDrawingSurface)new WinRT.IInspectable(((WinRT.IWinRTObject)this).NativeObject));
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<Type, object>();
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<Type, object>();
         }
 
         /// <summary>
@@ -341,6 +382,17 @@ namespace Windows.UI.Composition
         WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Composition.ICompositionVisualSurface> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::Windows.UI.Composition.ICompositionVisualSurface _default => _defaultLazy.Value;
+
+        public static bool operator !=(CompositionVisualSurface x, CompositionVisualSurface y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Reads _inner when set; otherwise it reads the IWinRTObject native object.
         /// </summary>
@@ -365,7 +417,7 @@ namespace Windows.UI.Composition
             _defaultLazy = new Lazy<global::Windows.UI.Composition.ICompositionVisualSurface>(() => (global::Windows.UI.Composition.ICompositionVisualSurface)new WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Composition.ICompositionVisualSurface), _inner));
             // The one entry maps ICompositionSurface to a Lazy that wraps _inner, or the native
             // object when _inner is unset, and is built only when AsInternal first reads it.
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<Type, object>()
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<Type, object>()
             {
                 { typeof(global::Windows.UI.Composition.ICompositionSurface), new Lazy<global::Windows.UI.Composition.ICompositionSurface>(() => (global::Windows.UI.Composition.ICompositionSurface)new WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Composition.ICompositionSurface), _inner ?? ((WinRT.IWinRTObject)this).NativeObject)) },
             };

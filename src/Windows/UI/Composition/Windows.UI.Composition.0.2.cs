@@ -31,6 +31,15 @@ namespace Windows.UI.Composition
     [Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 393216u)]
     public sealed partial class ShapeVisual : Windows.UI.Composition.ContainerVisual, global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<Windows.UI.Composition.IShapeVisual> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        public static bool operator !=(ShapeVisual x, ShapeVisual y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Yields the pointer that stands for this object's identity: the _inner interface pointer
         /// when the constructor set _inner, otherwise the pointer held by NativeObject. Equality
@@ -69,7 +78,7 @@ namespace Windows.UI.Composition
             // runs.
             _defaultLazy = new Lazy<Windows.UI.Composition.IShapeVisual>(() => (Windows.UI.Composition.IShapeVisual)new SingleInterfaceOptimizedObject(typeof(Windows.UI.Composition.IShapeVisual), _inner));
             // ShapeVisual registers no secondary interfaces, so the table starts empty.
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<System.Type, object>();
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
         }
 
         /// <summary>
@@ -143,6 +152,15 @@ namespace Windows.UI.Composition
     [Windows.Foundation.Metadata.ContractVersion(typeof(Windows.Foundation.UniversalApiContract), 196608u)]
     public sealed partial class SpotLight : Windows.UI.Composition.CompositionLight, global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<Windows.UI.Composition.ISpotLight> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        public static bool operator !=(SpotLight x, SpotLight y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Same identity rule as ShapeVisual: the _inner pointer when present, otherwise the
         /// pointer held by NativeObject.
@@ -173,7 +191,7 @@ namespace Windows.UI.Composition
             // and ISpotLight3 backs the attenuation cutoffs. Each interface is queried only on
             // first access to one of its properties, and each factory falls back to NativeObject
             // when _inner is null.
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<System.Type, object>
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
             {
                 { typeof(global::Windows.UI.Composition.ISpotLight2), new Lazy<global::Windows.UI.Composition.ISpotLight2>(() => (global::Windows.UI.Composition.ISpotLight2)new SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Composition.ISpotLight2), _inner is not null ? _inner : ((IWinRTObject)this).NativeObject)) }, 
                 { typeof(global::Windows.UI.Composition.ISpotLight3), new Lazy<global::Windows.UI.Composition.ISpotLight3>(() => (global::Windows.UI.Composition.ISpotLight3)new SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Composition.ISpotLight3), _inner is not null ? _inner : ((IWinRTObject)this).NativeObject)) }
@@ -309,6 +327,15 @@ namespace Windows.UI.Composition
     [Windows.Foundation.Metadata.ContractVersion(typeof(Windows.Foundation.UniversalApiContract), 327680u)]
     public sealed partial class SpringScalarNaturalMotionAnimation : global::Windows.UI.Composition.ScalarNaturalMotionAnimation, ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<Windows.UI.Composition.ISpringScalarNaturalMotionAnimation> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        public static bool operator !=(SpringScalarNaturalMotionAnimation x, SpringScalarNaturalMotionAnimation y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Identity pointer: _inner's pointer if set, else the pointer held by NativeObject.
         /// </summary>
@@ -338,7 +365,7 @@ namespace Windows.UI.Composition
             _inner = objRef.As(GuidGenerator.GetIID(WinRT.TypeExtensions.GetHelperType(typeof(Windows.UI.Composition.ISpringScalarNaturalMotionAnimation))));
             _defaultLazy = new Lazy<Windows.UI.Composition.ISpringScalarNaturalMotionAnimation>(() => (Windows.UI.Composition.ISpringScalarNaturalMotionAnimation)new SingleInterfaceOptimizedObject(typeof(Windows.UI.Composition.ISpringScalarNaturalMotionAnimation), _inner));            
             // No secondary interfaces are registered for this animation, so the table is empty.
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<System.Type, object>();
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
         }
 
         /// <summary>
@@ -391,6 +418,15 @@ namespace Windows.UI.Composition
     [Windows.Foundation.Metadata.ContractVersion(typeof(Windows.Foundation.UniversalApiContract), 327680u)]
     public sealed partial class SpringVector2NaturalMotionAnimation : global::Windows.UI.Composition.Vector2NaturalMotionAnimation, ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<Windows.UI.Composition.ISpringVector2NaturalMotionAnimation> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        public static bool operator !=(SpringVector2NaturalMotionAnimation x, SpringVector2NaturalMotionAnimation y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Identity pointer, preferring _inner over the pointer held by NativeObject.
         /// </summary>
@@ -415,7 +451,7 @@ namespace Windows.UI.Composition
             // The IID comes from the ISpringVector2NaturalMotionAnimation helper type.
             _inner = objRef.As(GuidGenerator.GetIID(WinRT.TypeExtensions.GetHelperType(typeof(Windows.UI.Composition.ISpringVector2NaturalMotionAnimation))));
             _defaultLazy = new Lazy<Windows.UI.Composition.ISpringVector2NaturalMotionAnimation>(() => (Windows.UI.Composition.ISpringVector2NaturalMotionAnimation)new SingleInterfaceOptimizedObject(typeof(Windows.UI.Composition.ISpringVector2NaturalMotionAnimation), _inner));            
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<System.Type, object>();
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
         }
 
         /// <summary>
@@ -466,6 +502,15 @@ namespace Windows.UI.Composition
     [Windows.Foundation.Metadata.ContractVersion(typeof(Windows.Foundation.UniversalApiContract), 327680u)]
     public sealed partial class SpringVector3NaturalMotionAnimation : global::Windows.UI.Composition.Vector3NaturalMotionAnimation, ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<Windows.UI.Composition.ISpringVector3NaturalMotionAnimation> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        public static bool operator !=(SpringVector3NaturalMotionAnimation x, SpringVector3NaturalMotionAnimation y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Identity pointer: _inner's pointer when present, else the pointer held by NativeObject.
         /// </summary>
@@ -490,7 +535,7 @@ namespace Windows.UI.Composition
             // The IID comes from the ISpringVector3NaturalMotionAnimation helper type.
             _inner = objRef.As(GuidGenerator.GetIID(WinRT.TypeExtensions.GetHelperType(typeof(Windows.UI.Composition.ISpringVector3NaturalMotionAnimation))));
             _defaultLazy = new Lazy<Windows.UI.Composition.ISpringVector3NaturalMotionAnimation>(() => (Windows.UI.Composition.ISpringVector3NaturalMotionAnimation)new SingleInterfaceOptimizedObject(typeof(Windows.UI.Composition.ISpringVector3NaturalMotionAnimation), _inner));            
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<System.Type, object>();
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
         }
 
         /// <summary>
@@ -541,6 +586,15 @@ namespace Windows.UI.Composition
     [Windows.Foundation.Metadata.ContractVersion(typeof(Windows.Foundation.UniversalApiContract), 131072u)]
     public sealed partial class SpriteVisual : Windows.UI.Composition.ContainerVisual, global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<Windows.UI.Composition.ISpriteVisual> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        public static bool operator !=(SpriteVisual x, SpriteVisual y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Identity pointer, falling back to NativeObject when _inner is null.
         /// </summary>
@@ -569,7 +623,7 @@ namespace Windows.UI.Composition
             _defaultLazy = new Lazy<Windows.UI.Composition.ISpriteVisual>(() => (Windows.UI.Composition.ISpriteVisual)new SingleInterfaceOptimizedObject(typeof(Windows.UI.Composition.ISpriteVisual), _inner));
             // Only ISpriteVisual2 is registered, and it backs Shadow. Its factory uses
             // NativeObject when _inner is null.
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<System.Type, object>
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
             {
                 { typeof(global::Windows.UI.Composition.ISpriteVisual2), new Lazy<global::Windows.UI.Composition.ISpriteVisual2>(() => (global::Windows.UI.Composition.ISpriteVisual2)new SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Composition.ISpriteVisual2), _inner is not null ? _inner : ((IWinRTObject)this).NativeObject)) },
             };
@@ -648,6 +702,15 @@ namespace Windows.UI.Composition
     [Windows.Foundation.Metadata.ContractVersion(typeof(Windows.Foundation.UniversalApiContract), 196608u)]
     public sealed partial class StepEasingFunction : Windows.UI.Composition.CompositionEasingFunction, global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<Windows.UI.Composition.IStepEasingFunction> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        public static bool operator !=(StepEasingFunction x, StepEasingFunction y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Identity pointer: _inner's pointer, else the pointer held by NativeObject.
         /// </summary>
@@ -674,7 +737,7 @@ namespace Windows.UI.Composition
             _inner = objRef.As(GuidGenerator.GetIID(WinRT.TypeExtensions.GetHelperType(typeof(Windows.UI.Composition.IStepEasingFunction))));
             _defaultLazy = new Lazy<Windows.UI.Composition.IStepEasingFunction>(() => (Windows.UI.Composition.IStepEasingFunction)new SingleInterfaceOptimizedObject(typeof(Windows.UI.Composition.IStepEasingFunction), _inner));            
             // The step easing function registers no secondary interfaces.
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<System.Type, object>();
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
         }
         
         /// <summary>

@@ -14,6 +14,13 @@ namespace Windows.UI.Composition
 #endif
     sealed partial class Vector3KeyFrameAnimation : global::Windows.UI.Composition.KeyFrameAnimation, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Composition.IVector3KeyFrameAnimation> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        public static bool operator !=(Vector3KeyFrameAnimation x, Vector3KeyFrameAnimation y) => !(x == y);
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private IntPtr ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
 
         public static global::Windows.UI.Composition.Vector3KeyFrameAnimation FromAbi(IntPtr thisPtr)

@@ -14,6 +14,13 @@ namespace Windows.UI.Composition
 #endif
     partial class Visual : global::Windows.UI.Composition.CompositionObject, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Composition.IVisual> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        public static bool operator !=(Visual x, Visual y) => !(x == y);
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private IntPtr ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
 
         public static global::Windows.UI.Composition.Visual FromAbi(IntPtr thisPtr)
@@ -56,16 +63,16 @@ namespace Windows.UI.Composition
 }
 ; }
         bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => this.GetType() == typeof(Visual);
-        private global::Windows.UI.Composition.IVisual2 AsInternal(Visual.InterfaceTag<global::Windows.UI.Composition.IVisual2> _) => ((Lazy<global::Windows.UI.Composition.IVisual2>)_lazyInterfaces[typeof(global::Windows.UI.Composition.IVisual2)]).Value;
-        private global::Windows.UI.Composition.IVisual3 AsInternal(Visual.InterfaceTag<global::Windows.UI.Composition.IVisual3> _) => ((Lazy<global::Windows.UI.Composition.IVisual3>)_lazyInterfaces[typeof(global::Windows.UI.Composition.IVisual3)]).Value;
+        private global::Windows.UI.Composition.IVisual2 AsInternal(global::InterfaceTag<global::Windows.UI.Composition.IVisual2> _) => ((Lazy<global::Windows.UI.Composition.IVisual2>)_lazyInterfaces[typeof(global::Windows.UI.Composition.IVisual2)]).Value;
+        private global::Windows.UI.Composition.IVisual3 AsInternal(global::InterfaceTag<global::Windows.UI.Composition.IVisual3> _) => ((Lazy<global::Windows.UI.Composition.IVisual3>)_lazyInterfaces[typeof(global::Windows.UI.Composition.IVisual3)]).Value;
         [global::System.Runtime.Versioning.SupportedOSPlatformAttribute("Windows10.0.19041.0")]
-        public bool IsHitTestVisible { get => AsInternal(default(Visual.InterfaceTag<global::Windows.UI.Composition.IVisual3>)).IsHitTestVisible; set => AsInternal(default(Visual.InterfaceTag<global::Windows.UI.Composition.IVisual3>)).IsHitTestVisible = value; }
+        public bool IsHitTestVisible { get => AsInternal(default(global::InterfaceTag<global::Windows.UI.Composition.IVisual3>)).IsHitTestVisible; set => AsInternal(default(global::InterfaceTag<global::Windows.UI.Composition.IVisual3>)).IsHitTestVisible = value; }
         [global::System.Runtime.Versioning.SupportedOSPlatformAttribute("Windows10.0.15063.0")]
-        public global::Windows.UI.Composition.Visual ParentForTransform { get => AsInternal(default(Visual.InterfaceTag<global::Windows.UI.Composition.IVisual2>)).ParentForTransform; set => AsInternal(default(Visual.InterfaceTag<global::Windows.UI.Composition.IVisual2>)).ParentForTransform = value; }
+        public global::Windows.UI.Composition.Visual ParentForTransform { get => AsInternal(default(global::InterfaceTag<global::Windows.UI.Composition.IVisual2>)).ParentForTransform; set => AsInternal(default(global::InterfaceTag<global::Windows.UI.Composition.IVisual2>)).ParentForTransform = value; }
         [global::System.Runtime.Versioning.SupportedOSPlatformAttribute("Windows10.0.15063.0")]
-        public global::System.Numerics.Vector3 RelativeOffsetAdjustment { get => AsInternal(default(Visual.InterfaceTag<global::Windows.UI.Composition.IVisual2>)).RelativeOffsetAdjustment; set => AsInternal(default(Visual.InterfaceTag<global::Windows.UI.Composition.IVisual2>)).RelativeOffsetAdjustment = value; }
+        public global::System.Numerics.Vector3 RelativeOffsetAdjustment { get => AsInternal(default(global::InterfaceTag<global::Windows.UI.Composition.IVisual2>)).RelativeOffsetAdjustment; set => AsInternal(default(global::InterfaceTag<global::Windows.UI.Composition.IVisual2>)).RelativeOffsetAdjustment = value; }
         [global::System.Runtime.Versioning.SupportedOSPlatformAttribute("Windows10.0.15063.0")]
-        public global::System.Numerics.Vector2 RelativeSizeAdjustment { get => AsInternal(default(Visual.InterfaceTag<global::Windows.UI.Composition.IVisual2>)).RelativeSizeAdjustment; set => AsInternal(default(Visual.InterfaceTag<global::Windows.UI.Composition.IVisual2>)).RelativeSizeAdjustment = value; }
+        public global::System.Numerics.Vector2 RelativeSizeAdjustment { get => AsInternal(default(global::InterfaceTag<global::Windows.UI.Composition.IVisual2>)).RelativeSizeAdjustment; set => AsInternal(default(global::InterfaceTag<global::Windows.UI.Composition.IVisual2>)).RelativeSizeAdjustment = value; }
         global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref Guid iid, out IntPtr ppv)
         {
             ppv = IntPtr.Zero;

@@ -23,6 +23,17 @@ namespace Windows.UI.Composition
         WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Composition.IPathKeyFrameAnimation> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::Windows.UI.Composition.IPathKeyFrameAnimation _default => _defaultLazy.Value;
+
+        public static bool operator !=(PathKeyFrameAnimation x, PathKeyFrameAnimation y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Prefers the pointer held by _inner, and falls back to the native object exposed through
         /// IWinRTObject when _inner is null. Because of that fallback, equality and hashing work
@@ -105,6 +116,17 @@ namespace Windows.UI.Composition
         WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Composition.IPointLight> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::Windows.UI.Composition.IPointLight _default => _defaultLazy.Value;
+
+        public static bool operator !=(PointLight x, PointLight y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Same pointer choice as in PathKeyFrameAnimation. Every comparison and hash of a
         /// PointLight depends on it.
@@ -159,9 +181,9 @@ namespace Windows.UI.Composition
         {
             // Reads through the IPointLight2 wrapper. The first access to either accessor creates
             // that wrapper.
-            get => AsInternal(default(global::Windows.UI.Composition.PointLight.InterfaceTag<global::Windows.UI.Composition.IPointLight2>)).Intensity;
+            get => AsInternal(default(global::InterfaceTag<global::Windows.UI.Composition.IPointLight2>)).Intensity;
             // The value goes straight to the native object. No range check is made here.
-            set => AsInternal(default(global::Windows.UI.Composition.PointLight.InterfaceTag<global::Windows.UI.Composition.IPointLight2>)).Intensity = value;
+            set => AsInternal(default(global::InterfaceTag<global::Windows.UI.Composition.IPointLight2>)).Intensity = value;
         }
         /// <summary>
         /// PointLight.MaxAttenuationCutoff
@@ -170,9 +192,9 @@ namespace Windows.UI.Composition
         public float MaxAttenuationCutoff
         {
             // Reads through the IPointLight3 wrapper, the same one MinAttenuationCutoff uses.
-            get => AsInternal(default(global::Windows.UI.Composition.PointLight.InterfaceTag<global::Windows.UI.Composition.IPointLight3>)).MaxAttenuationCutoff;
+            get => AsInternal(default(global::InterfaceTag<global::Windows.UI.Composition.IPointLight3>)).MaxAttenuationCutoff;
             // Passed through unchanged. Nothing here checks it against MinAttenuationCutoff.
-            set => AsInternal(default(global::Windows.UI.Composition.PointLight.InterfaceTag<global::Windows.UI.Composition.IPointLight3>)).MaxAttenuationCutoff = value;
+            set => AsInternal(default(global::InterfaceTag<global::Windows.UI.Composition.IPointLight3>)).MaxAttenuationCutoff = value;
         }
         /// <summary>
         /// PointLight.MinAttenuationCutoff
@@ -182,9 +204,9 @@ namespace Windows.UI.Composition
         {
             // Shares the IPointLight3 wrapper with MaxAttenuationCutoff. Whichever property is
             // touched first creates it.
-            get => AsInternal(default(global::Windows.UI.Composition.PointLight.InterfaceTag<global::Windows.UI.Composition.IPointLight3>)).MinAttenuationCutoff;
+            get => AsInternal(default(global::InterfaceTag<global::Windows.UI.Composition.IPointLight3>)).MinAttenuationCutoff;
             // Written straight through, with no check against MaxAttenuationCutoff.
-            set => AsInternal(default(global::Windows.UI.Composition.PointLight.InterfaceTag<global::Windows.UI.Composition.IPointLight3>)).MinAttenuationCutoff = value;
+            set => AsInternal(default(global::InterfaceTag<global::Windows.UI.Composition.IPointLight3>)).MinAttenuationCutoff = value;
         }
         /// <summary>
         /// Answers native queries the same way PathKeyFrameAnimation does. IPointLight2 and
@@ -223,6 +245,17 @@ namespace Windows.UI.Composition
         WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Composition.IQuaternionKeyFrameAnimation> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::Windows.UI.Composition.IQuaternionKeyFrameAnimation _default => _defaultLazy.Value;
+
+        public static bool operator !=(QuaternionKeyFrameAnimation x, QuaternionKeyFrameAnimation y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// _inner when set, otherwise the native object, as in the other wrappers.
         /// </summary>
@@ -283,6 +316,17 @@ namespace Windows.UI.Composition
         WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Composition.IRedirectVisual> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::Windows.UI.Composition.IRedirectVisual _default => _defaultLazy.Value;
+
+        public static bool operator !=(RedirectVisual x, RedirectVisual y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Same pointer source as the other wrappers, so RedirectVisual equality is by native
         /// identity.
@@ -343,6 +387,17 @@ namespace Windows.UI.Composition
         WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Composition.IRenderingDeviceReplacedEventArgs> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::Windows.UI.Composition.IRenderingDeviceReplacedEventArgs _default => _defaultLazy.Value;
+
+        public static bool operator !=(RenderingDeviceReplacedEventArgs x, RenderingDeviceReplacedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Chooses _inner when present, otherwise the native object.
         /// </summary>
@@ -402,6 +457,17 @@ namespace Windows.UI.Composition
         WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Composition.IScalarKeyFrameAnimation> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::Windows.UI.Composition.IScalarKeyFrameAnimation _default => _defaultLazy.Value;
+
+        public static bool operator !=(ScalarKeyFrameAnimation x, ScalarKeyFrameAnimation y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Same pointer fallback as the other wrappers.
         /// </summary>
@@ -461,6 +527,16 @@ namespace Windows.UI.Composition
         WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Composition.IScalarNaturalMotionAnimation> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::Windows.UI.Composition.IScalarNaturalMotionAnimation _default => _defaultLazy.Value;
+
+        public static bool operator !=(ScalarNaturalMotionAnimation x, ScalarNaturalMotionAnimation y) => !(x == y);
+
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Uses _inner when the wrapper was built from an existing reference. On the composed path
         /// _inner is never set, so the native object is used.

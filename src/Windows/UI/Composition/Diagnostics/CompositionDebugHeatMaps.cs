@@ -19,6 +19,21 @@ namespace Windows.UI.Composition.Diagnostics
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.17134.0")]
     public sealed partial class CompositionDebugHeatMaps: global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Composition.Diagnostics.ICompositionDebugHeatMaps> _defaultLazy;
+
+        /// <summary>Wraps a native CompositionDebugHeatMaps: the constructors chain here and marshaling comes here.</summary>
+        internal CompositionDebugHeatMaps(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Composition.Diagnostics.ICompositionDebugHeatMaps))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Composition.Diagnostics.ICompositionDebugHeatMaps>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(CompositionDebugHeatMaps x, CompositionDebugHeatMaps y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Uses _inner when it is set and the IWinRTObject native object otherwise; equality and
         /// hashing both depend on this value.

@@ -16,6 +16,21 @@ namespace Windows.UI.Composition.Diagnostics
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.17134.0")]
     public sealed partial class CompositionDebugSettings: global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Composition.Diagnostics.ICompositionDebugSettings> _defaultLazy;
+
+        /// <summary>Wraps a native CompositionDebugSettings: the constructors chain here and marshaling comes here.</summary>
+        internal CompositionDebugSettings(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Composition.Diagnostics.ICompositionDebugSettings))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Composition.Diagnostics.ICompositionDebugSettings>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(CompositionDebugSettings x, CompositionDebugSettings y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Falls back to the IWinRTObject native object whenever _inner is null.
         /// </summary>

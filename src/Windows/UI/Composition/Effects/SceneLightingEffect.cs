@@ -18,6 +18,28 @@ namespace Windows.UI.Composition.Effects
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.14393.0")]
     public sealed partial class SceneLightingEffect: global::Windows.Graphics.Effects.IGraphicsEffect, global::Windows.Graphics.Effects.IGraphicsEffectSource, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Composition.Effects.ISceneLightingEffect> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps a native SceneLightingEffect: the constructors chain here and marshaling comes here.</summary>
+        internal SceneLightingEffect(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Composition.Effects.ISceneLightingEffect))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Composition.Effects.ISceneLightingEffect>(CreateDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.UI.Composition.Effects.ISceneLightingEffect2), new global::System.Lazy<global::Windows.UI.Composition.Effects.ISceneLightingEffect2>(CreateSceneLightingEffect2Interface) },
+                { typeof(global::Windows.Graphics.Effects.IGraphicsEffect), new global::System.Lazy<global::Windows.Graphics.Effects.IGraphicsEffect>(CreateGraphicsEffectInterface) },
+                { typeof(global::Windows.Graphics.Effects.IGraphicsEffectSource), new global::System.Lazy<global::Windows.Graphics.Effects.IGraphicsEffectSource>(CreateGraphicsEffectSourceInterface) },
+            };
+        }
+
+        public static bool operator !=(SceneLightingEffect x, SceneLightingEffect y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Pointer that identifies this wrapper. It is taken from _inner when that is set,
         /// otherwise from the IWinRTObject native object, so it is defined either way.

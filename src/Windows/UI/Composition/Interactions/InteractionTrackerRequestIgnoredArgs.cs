@@ -6,7 +6,6 @@
  */
 using System;
 using System.Runtime.InteropServices;
-using System.Runtime.InteropServices.WindowsRuntime;
 using WinRT;
 #pragma warning disable 0169 // The field 'fieldname' is never used
 #pragma warning disable 0414 // The field 'fieldname' is assigned but its value is never used
@@ -20,6 +19,17 @@ namespace Windows.UI.Composition.Interactions
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.14393.0")]
     public sealed partial class InteractionTrackerRequestIgnoredArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>Wraps a native InteractionTrackerRequestIgnoredArgs: marshaling comes here.</summary>
+        internal InteractionTrackerRequestIgnoredArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Composition.Interactions.IInteractionTrackerRequestIgnoredArgs))));
+        }
+
+        public static bool operator !=(InteractionTrackerRequestIgnoredArgs x, InteractionTrackerRequestIgnoredArgs y) => !(x == y);
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Uses the reference in _inner when it is set, and otherwise falls back to the object
         /// reference exposed through IWinRTObject.

@@ -6,7 +6,6 @@
  */
 using System;
 using System.Runtime.InteropServices;
-using System.Runtime.InteropServices.WindowsRuntime;
 using WinRT;
 #pragma warning disable 0169 // The field 'fieldname' is never used
 #pragma warning disable 0414 // The field 'fieldname' is assigned but its value is never used
@@ -20,6 +19,17 @@ namespace Windows.UI.Composition.Interactions
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.14393.0")]
     public sealed partial class InteractionTrackerValuesChangedArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>Wraps a native InteractionTrackerValuesChangedArgs: marshaling comes here.</summary>
+        internal InteractionTrackerValuesChangedArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Composition.Interactions.IInteractionTrackerValuesChangedArgs))));
+        }
+
+        public static bool operator !=(InteractionTrackerValuesChangedArgs x, InteractionTrackerValuesChangedArgs y) => !(x == y);
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private IntPtr ThisPtr => _inner == null ? ((IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
         /// <summary>
         /// A zero pointer gives null without calling the marshaler. Any other pointer is handed to

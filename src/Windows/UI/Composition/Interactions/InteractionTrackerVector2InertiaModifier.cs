@@ -7,7 +7,6 @@
  */
 using System;
 using System.Runtime.InteropServices;
-using System.Runtime.InteropServices.WindowsRuntime;
 using WinRT;
 #pragma warning disable 0169 // The field 'fieldname' is never used
 #pragma warning disable 0414 // The field 'fieldname' is assigned but its value is never used
@@ -21,6 +20,14 @@ namespace Windows.UI.Composition.Interactions
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.16299.0")]
     public partial class InteractionTrackerVector2InertiaModifier : CompositionObject, global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<Windows.UI.Composition.Interactions.IInteractionTrackerVector2InertiaModifier> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        public static bool operator !=(InteractionTrackerVector2InertiaModifier x, InteractionTrackerVector2InertiaModifier y) => !(x == y);
+
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private IntPtr ThisPtr => _inner == null ? ((IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
         public static InteractionTrackerVector2InertiaModifier FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<InteractionTrackerVector2InertiaModifier>.FromAbi(thisPtr);
         protected internal InteractionTrackerVector2InertiaModifier(WinRT.IObjectReference objRef) : base(WinRT.DerivedComposed.Instance)

@@ -7,7 +7,6 @@
 using System;
 using System.Numerics;
 using System.Runtime.InteropServices;
-using System.Runtime.InteropServices.WindowsRuntime;
 using WinRT;
 #pragma warning disable 0169 // The field 'fieldname' is never used
 #pragma warning disable 0414 // The field 'fieldname' is assigned but its value is never used
@@ -21,6 +20,15 @@ namespace Windows.UI.Composition.Interactions
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.16299.0")]
     public sealed partial class InteractionTrackerVector2InertiaNaturalMotion : Windows.UI.Composition.Interactions.InteractionTrackerVector2InertiaModifier, global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<Windows.UI.Composition.Interactions.IInteractionTrackerVector2InertiaNaturalMotion> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        public static bool operator !=(InteractionTrackerVector2InertiaNaturalMotion x, InteractionTrackerVector2InertiaNaturalMotion y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private IntPtr ThisPtr => _inner == null ? ((IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
         public static InteractionTrackerVector2InertiaNaturalMotion FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<InteractionTrackerVector2InertiaNaturalMotion>.FromAbi(thisPtr);
         /// <summary>

@@ -10,7 +10,6 @@ using System;
 using System.Collections.Generic;
 using System.Numerics;
 using System.Runtime.InteropServices;
-using System.Runtime.InteropServices.WindowsRuntime;
 using Windows.Foundation;
 using WinRT;
 #pragma warning disable 0169 // The field 'fieldname' is never used
@@ -25,6 +24,14 @@ namespace Windows.UI.Composition.Interactions
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.14393.0")]
     public partial class VisualInteractionSource : Windows.UI.Composition.CompositionObject, Windows.UI.Composition.Interactions.ICompositionInteractionSource, global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<Windows.UI.Composition.Interactions.IVisualInteractionSource> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        public static bool operator !=(VisualInteractionSource x, VisualInteractionSource y) => !(x == y);
+
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private IntPtr ThisPtr => _inner == null ? ((IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
         public static VisualInteractionSource FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<VisualInteractionSource>.FromAbi(thisPtr);
         /// <summary>
@@ -71,29 +78,29 @@ namespace Windows.UI.Composition.Interactions
         /// the class itself targets 14393.
         /// </summary>
         [global::System.Runtime.Versioning.SupportedOSPlatformAttribute("Windows10.0.15063.0")]
-        public void ConfigureCenterPointXModifiers(global::System.Collections.Generic.IEnumerable<Windows.UI.Composition.CompositionConditionalValue> conditionalValues)
+        public void ConfigureCenterPointXModifiers(global::System.Collections.Generic.IEnumerable<Windows.UI.Composition.Interactions.CompositionConditionalValue> conditionalValues)
         {
             // The sequence is handed unchanged to the native interface; nothing here validates or
             // copies it.
             AsInternal(default(InterfaceTag<global::Windows.UI.Composition.Interactions.IVisualInteractionSource2>)).ConfigureCenterPointXModifiers(conditionalValues);
         }
         [global::System.Runtime.Versioning.SupportedOSPlatformAttribute("Windows10.0.15063.0")]
-        public void ConfigureCenterPointYModifiers(global::System.Collections.Generic.IEnumerable<Windows.UI.Composition.CompositionConditionalValue> conditionalValues)
+        public void ConfigureCenterPointYModifiers(global::System.Collections.Generic.IEnumerable<Windows.UI.Composition.Interactions.CompositionConditionalValue> conditionalValues)
         {
             AsInternal(default(InterfaceTag<global::Windows.UI.Composition.Interactions.IVisualInteractionSource2>)).ConfigureCenterPointYModifiers(conditionalValues);
         }
         [global::System.Runtime.Versioning.SupportedOSPlatformAttribute("Windows10.0.15063.0")]
-        public void ConfigureDeltaPositionXModifiers(global::System.Collections.Generic.IEnumerable<Windows.UI.Composition.CompositionConditionalValue> conditionalValues)
+        public void ConfigureDeltaPositionXModifiers(global::System.Collections.Generic.IEnumerable<Windows.UI.Composition.Interactions.CompositionConditionalValue> conditionalValues)
         {
             AsInternal(default(InterfaceTag<global::Windows.UI.Composition.Interactions.IVisualInteractionSource2>)).ConfigureDeltaPositionXModifiers(conditionalValues);
         }
         [global::System.Runtime.Versioning.SupportedOSPlatformAttribute("Windows10.0.15063.0")]
-        public void ConfigureDeltaPositionYModifiers(global::System.Collections.Generic.IEnumerable<Windows.UI.Composition.CompositionConditionalValue> conditionalValues)
+        public void ConfigureDeltaPositionYModifiers(global::System.Collections.Generic.IEnumerable<Windows.UI.Composition.Interactions.CompositionConditionalValue> conditionalValues)
         {
             AsInternal(default(InterfaceTag<global::Windows.UI.Composition.Interactions.IVisualInteractionSource2>)).ConfigureDeltaPositionYModifiers(conditionalValues);
         }
         [global::System.Runtime.Versioning.SupportedOSPlatformAttribute("Windows10.0.15063.0")]
-        public void ConfigureDeltaScaleModifiers(global::System.Collections.Generic.IEnumerable<Windows.UI.Composition.CompositionConditionalValue> conditionalValues)
+        public void ConfigureDeltaScaleModifiers(global::System.Collections.Generic.IEnumerable<Windows.UI.Composition.Interactions.CompositionConditionalValue> conditionalValues)
         {
             AsInternal(default(InterfaceTag<global::Windows.UI.Composition.Interactions.IVisualInteractionSource2>)).ConfigureDeltaScaleModifiers(conditionalValues);
         }

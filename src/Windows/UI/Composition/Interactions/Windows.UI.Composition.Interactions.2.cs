@@ -16,6 +16,17 @@ namespace Windows.UI.Composition.Interactions
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.17763.0")]
     public sealed partial class InteractionSourceConfiguration : global::Windows.UI.Composition.CompositionObject, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Composition.Interactions.IInteractionSourceConfiguration> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::Windows.UI.Composition.Interactions.IInteractionSourceConfiguration _default => _defaultLazy.Value;
+
+        public static bool operator !=(InteractionSourceConfiguration x, InteractionSourceConfiguration y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Reads _inner when it is present and otherwise the native object. All identity checks go
         /// through this pointer.

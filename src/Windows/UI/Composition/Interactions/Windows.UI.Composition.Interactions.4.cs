@@ -17,6 +17,26 @@ namespace Windows.UI.Composition.Interactions
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.14393.0")]
     public sealed partial class InteractionTrackerCustomAnimationStateEnteredArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Composition.Interactions.IInteractionTrackerCustomAnimationStateEnteredArgs> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::Windows.UI.Composition.Interactions.IInteractionTrackerCustomAnimationStateEnteredArgs _default => _defaultLazy.Value;
+
+        /// <summary>Wraps a native InteractionTrackerCustomAnimationStateEnteredArgs: marshaling comes here.</summary>
+        internal InteractionTrackerCustomAnimationStateEnteredArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Composition.Interactions.IInteractionTrackerCustomAnimationStateEnteredArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Composition.Interactions.IInteractionTrackerCustomAnimationStateEnteredArgs>(() => (global::Windows.UI.Composition.Interactions.IInteractionTrackerCustomAnimationStateEnteredArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Composition.Interactions.IInteractionTrackerCustomAnimationStateEnteredArgs), _inner));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.UI.Composition.Interactions.IInteractionTrackerCustomAnimationStateEnteredArgs2), new global::System.Lazy<global::Windows.UI.Composition.Interactions.IInteractionTrackerCustomAnimationStateEnteredArgs2>(() => (global::Windows.UI.Composition.Interactions.IInteractionTrackerCustomAnimationStateEnteredArgs2)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Composition.Interactions.IInteractionTrackerCustomAnimationStateEnteredArgs2), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) },
+            };
+        }
+
+        public static bool operator !=(InteractionTrackerCustomAnimationStateEnteredArgs x, InteractionTrackerCustomAnimationStateEnteredArgs y) => !(x == y);
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Uses _inner if present and otherwise the native object. This pointer is what ==, Equals
         /// and GetHashCode compare.

@@ -23,6 +23,13 @@ namespace Windows.UI.Composition.Scenes
     [WinRT.ProjectedRuntimeClass("_default")]
     public sealed partial class SceneNode : global::Windows.UI.Composition.Scenes.SceneObject, ICustomQueryInterface, IWinRTObject, IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<ISceneNode> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Prefers the reference narrowed to the default interface. When _inner was never set, as
         /// in the composed constructors of the open classes, it falls back to the runtime's own
@@ -123,6 +130,15 @@ namespace Windows.UI.Composition.Scenes
     [WinRT.ProjectedRuntimeClass("_default")]
     public sealed partial class SceneNodeCollection : global::Windows.UI.Composition.Scenes.SceneObject, global::System.Collections.IEnumerable, ICustomQueryInterface, IWinRTObject, IDynamicInterfaceCastable
     {
+        global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IList<SceneNode>> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Falls back to the runtime's native object when _inner is null.
         /// </summary>
@@ -222,6 +238,12 @@ namespace Windows.UI.Composition.Scenes
     [WinRT.ProjectedRuntimeClass("_default")]
     public partial class SceneObject : global::Windows.UI.Composition.CompositionObject, ICustomQueryInterface, IWinRTObject, IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<ISceneObject> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Here the fallback matters: objects built through the composed constructor never set
         /// _inner.
@@ -308,6 +330,12 @@ namespace Windows.UI.Composition.Scenes
     [WinRT.ProjectedRuntimeClass("_default")]
     public partial class ScenePbrMaterial : global::Windows.UI.Composition.Scenes.SceneMaterial, ICustomQueryInterface, IWinRTObject, IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IScenePbrMaterial> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private IntPtr ThisPtr => _inner != null ? _inner.ThisPtr : ((IWinRTObject)this).NativeObject.ThisPtr;
 
         /// <summary>
@@ -392,6 +420,12 @@ namespace Windows.UI.Composition.Scenes
     [WinRT.ProjectedRuntimeClass("_default")]
     public partial class SceneRendererComponent : global::Windows.UI.Composition.Scenes.SceneComponent, ICustomQueryInterface, IWinRTObject, IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<ISceneRendererComponent> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private IntPtr ThisPtr => _inner != null ? _inner.ThisPtr : ((IWinRTObject)this).NativeObject.ThisPtr;
 
         /// <summary>
@@ -473,6 +507,13 @@ namespace Windows.UI.Composition.Scenes
     [WinRT.ProjectedRuntimeClass("_default")]
     public sealed partial class SceneSurfaceMaterialInput : global::Windows.UI.Composition.Scenes.SceneMaterialInput, ICustomQueryInterface, IWinRTObject, IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<ISceneSurfaceMaterialInput> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private IntPtr ThisPtr => _inner != null ? _inner.ThisPtr : ((IWinRTObject)this).NativeObject.ThisPtr;
 
         /// <summary>
@@ -539,6 +580,13 @@ namespace Windows.UI.Composition.Scenes
     [WinRT.ProjectedRuntimeClass("_default")]
     public sealed partial class SceneVisual : global::Windows.UI.Composition.ContainerVisual, ICustomQueryInterface, IWinRTObject, IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<ISceneVisual> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private IntPtr ThisPtr => _inner != null ? _inner.ThisPtr : ((IWinRTObject)this).NativeObject.ThisPtr;
 
         /// <summary>

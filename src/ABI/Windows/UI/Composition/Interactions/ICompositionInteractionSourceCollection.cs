@@ -1,0 +1,11 @@
+using System;
+using System.Runtime.InteropServices;
+using WinRT;
+
+namespace ABI.Windows.UI.Composition.Interactions
+{
+    [DynamicInterfaceCastableImplementation]
+    internal unsafe interface ICompositionInteractionSourceCollection : global::Windows.UI.Composition.Interactions.ICompositionInteractionSourceCollection
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using System;
+using System.Runtime.InteropServices;
+using WinRT;
+
+namespace ABI.Windows.UI.Composition.Scenes
+{
+    [DynamicInterfaceCastableImplementation]
+    internal unsafe interface ISceneVisual : global::Windows.UI.Composition.Scenes.ISceneVisual
+    {
+    }
+}

@@ -1,0 +1,8 @@
+namespace Windows.Graphics.Effects
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    public interface IGraphicsEffect
+    {
+        string Name { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Windows.Graphics.Effects
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    public interface IGraphicsEffectSource
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace Windows.UI.Composition.Desktop
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    internal interface IDesktopWindowTarget
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace Windows.UI.Composition.Diagnostics
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    internal interface ICompositionDebugSettings
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace Windows.UI.Composition.Interactions
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    internal interface ICompositionInteractionSourceCollection
+    {
+    }
+}

@@ -1,0 +1,8 @@
+namespace Windows.UI.Composition.Interactions
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    internal interface IInteractionTrackerCustomAnimationStateEnteredArgs2
+    {
+        bool IsFromBinding { get; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Windows.UI.Composition.Scenes
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    internal interface ISceneComponent
+    {
+    }
+}
