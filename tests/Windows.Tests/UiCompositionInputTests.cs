@@ -1,6 +1,8 @@
 using System;
 using System.Runtime.InteropServices;
 using Windows.ApplicationModel;
+using Windows.Graphics;
+using Windows.UI.Composition;
 using Windows.UI.Input.Inking;
 using Windows.UI.Input.Inking.Analysis;
 using Windows.UI.Input.Preview.Injection;
@@ -172,6 +174,48 @@ namespace Windows.Tests
             var gamepad = new NativeObject("Windows.UI.Input.Preview.Injection.InjectedInputGamepadInfo");
             InputInjector.FromAbi(injector.Identity).InjectGamepadInput(MarshalInspectable<InjectedInputGamepadInfo>.FromAbi(gamepad.Identity));
             Assert.Equal(new[] { NativeObject.Call("InjectGamepadInput", "Windows.UI.Input.Preview.Injection.InjectedInputGamepadInfo") }, injector.Calls);
+        }
+
+        [UnmanagedCallersOnly]
+        private static int PutIsHitTestVisible(IntPtr thisPtr, byte value) { NativeObject.Record(thisPtr, "put_IsHitTestVisible", value); return 0; }
+
+        [UnmanagedCallersOnly]
+        private static int ScrollRect(IntPtr thisPtr, PointInt32 offset, RectInt32 scrollRect)
+        {
+            NativeObject.Record(thisPtr, "Scroll", offset.X, offset.Y, scrollRect.X, scrollRect.Y, scrollRect.Width, scrollRect.Height);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int TryGetBoolean(IntPtr thisPtr, IntPtr name, byte* value, CompositionGetValueStatus* status)
+        {
+            *value = (byte)NativeObject.Record(thisPtr, "TryGetBoolean", MarshalString.FromAbi(name));
+            *status = CompositionGetValueStatus.Succeeded;
+            return 0;
+        }
+
+        [Fact]
+        public void CompositionObjectsReachTheirNativeInterfacesThroughTheirComposableBases()
+        {
+            // A sprite visual sets a member its base Visual declares: the base's view finds the
+            // derived wrapper's native object.
+            var sprite = new NativeObject("Windows.UI.Composition.SpriteVisual").Implement<ISpriteVisual>()
+                .Implement<IVisual3>(IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, byte, int>)&PutIsHitTestVisible);
+            Visual visual = Assert.IsType<SpriteVisual>(MarshalInspectable<object>.FromAbi(sprite.Identity));
+            visual.IsHitTestVisible = false;
+            Assert.Equal(new[] { "put_IsHitTestVisible(0)" }, sprite.Calls);
+
+            var surface = new NativeObject("Windows.UI.Composition.CompositionDrawingSurface").Implement<ICompositionDrawingSurface>()
+                .Implement<ICompositionDrawingSurface2>(IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, PointInt32, RectInt32, int>)&ScrollRect);
+            MarshalInspectable<CompositionDrawingSurface>.FromAbi(surface.Identity).Scroll(new PointInt32 { X = 3, Y = -4 }, new RectInt32 { X = 1, Y = 2, Width = 30, Height = 40 });
+            Assert.Equal(new[] { "Scroll(3, -4, 1, 2, 30, 40)" }, surface.Calls);
+
+            var properties = new NativeObject("Windows.UI.Composition.CompositionPropertySet").Implement<ICompositionPropertySet>()
+                .Implement<ICompositionPropertySet2>(IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, byte*, CompositionGetValueStatus*, int>)&TryGetBoolean);
+            properties.Results["TryGetBoolean"] = (byte)1;
+            Assert.Equal(CompositionGetValueStatus.Succeeded, MarshalInspectable<CompositionPropertySet>.FromAbi(properties.Identity).TryGetBoolean("Pressed", out var pressed));
+            Assert.True(pressed);
+            Assert.Equal(new[] { "TryGetBoolean(Pressed)" }, properties.Calls);
         }
     }
 }
