@@ -734,5 +734,46 @@ namespace Windows.Tests
             Assert.Equal(new[] { "put(00:00:42)" }, cue.Calls);
             Assert.Equal("Create(True)", descriptors.Calls[^1]);
         }
+
+        [UnmanagedCallersOnly]
+        private static int CreateMetadataTrack(IntPtr thisPtr, IntPtr id, IntPtr language, TimedMetadataKind kind, IntPtr* result)
+        {
+            *result = ((NativeObject)NativeObject.Record(thisPtr, "Create", MarshalString.FromAbi(id), MarshalString.FromAbi(language), kind)).GetRef(NativeObject.IID<ITimedMetadataTrack>());
+            return 0;
+        }
+
+        [Fact]
+        public void EffectDefinitionsFramesCuesAndMetadataTracksReachTheirNativeInterfaces()
+        {
+            var definition = new NativeObject("Windows.Media.Core.FaceDetectionEffectDefinition").Implement<IFaceDetectionEffectDefinition>((IntPtr)(delegate* unmanaged<IntPtr, int, int>)&SetInt32)
+                .Implement<Windows.Media.Effects.IVideoEffectDefinition>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetString);
+            definition.Results["get"] = "Windows.Media.Core.FaceDetectionEffect";
+            NativeObject.Factory("Windows.Media.Core.FaceDetectionEffectDefinition").Results["ActivateInstance"] = definition;
+            var frame = new NativeObject("Windows.Media.Core.FaceDetectionEffectFrame").Implement<IFaceDetectionEffectFrame>()
+                .Implement<Windows.Media.IMediaFrame>(IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetDurationLimit)
+                .Implement<IDisposable>((IntPtr)(delegate* unmanaged<IntPtr, int>)&Close);
+            frame.Results["get_DurationLimit"] = TimeSpan.FromMilliseconds(40);
+            var tracks = NativeObject.Factory("Windows.Media.Core.TimedMetadataTrack").Implement(GuidGenerator.GetIID(typeof(TimedMetadataTrack._ITimedMetadataTrackFactory)),
+                (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr, TimedMetadataKind, IntPtr*, int>)&CreateMetadataTrack);
+            tracks.Results["Create"] = new NativeObject("Windows.Media.Core.TimedMetadataTrack").Implement<ITimedMetadataTrack>();
+            var style = new NativeObject("Windows.Media.Core.TimedTextStyle").Implement<ITimedTextStyle>()
+                .Implement<ITimedTextStyle2>(IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, byte, int>)&SetByte);
+
+            var faces = new FaceDetectionEffectDefinition();
+            faces.DetectionMode = FaceDetectionMode.HighQuality;
+            var effectClass = faces.ActivatableClassId;
+            var mediaFrame = MarshalInspectable<FaceDetectionEffectFrame>.FromAbi(frame.Identity);
+            var duration = mediaFrame.Duration;
+            mediaFrame.Dispose();
+            new TimedMetadataTrack("chapters", "en-US", TimedMetadataKind.Chapter);
+            MarshalInspectable<TimedTextStyle>.FromAbi(style.Identity).IsUnderlineEnabled = true;
+
+            Assert.Equal(new[] { "put(2)", "get()" }, definition.Calls);
+            Assert.Equal("Windows.Media.Core.FaceDetectionEffect", effectClass);
+            Assert.Equal(TimeSpan.FromMilliseconds(40), duration);
+            Assert.Equal(new[] { "get_DurationLimit()", "Close()" }, frame.Calls);
+            Assert.Equal("Create(chapters, en-US, Chapter)", tracks.Calls[^1]);
+            Assert.Equal(new[] { "put(1)" }, style.Calls);
+        }
     }
 }

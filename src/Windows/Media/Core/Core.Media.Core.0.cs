@@ -18,6 +18,19 @@ namespace Windows.Media.Core
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class TimedMetadataTrackError : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native TimedMetadataTrackError.</summary>
+        internal TimedMetadataTrackError(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Core.ITimedMetadataTrackError))));
+        }
+
+        public static bool operator !=(TimedMetadataTrackError x, TimedMetadataTrackError y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Prefers the pointer of _inner and asks the IWinRTObject view for its NativeObject
         /// pointer only when _inner is null. Equality, hashing and the constructors all take
@@ -94,6 +107,19 @@ namespace Windows.Media.Core
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class TimedMetadataTrackFailedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native TimedMetadataTrackFailedEventArgs.</summary>
+        internal TimedMetadataTrackFailedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Core.ITimedMetadataTrackFailedEventArgs))));
+        }
+
+        public static bool operator !=(TimedMetadataTrackFailedEventArgs x, TimedMetadataTrackFailedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Identity source for the event-args wrapper, resolved the same way: _inner first,
         /// NativeObject otherwise.
@@ -153,6 +179,24 @@ namespace Windows.Media.Core
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class TimedTextCue : global::Windows.Media.Core.IMediaCue, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native TimedTextCue.</summary>
+        internal TimedTextCue(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Core.ITimedTextCue))));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Media.Core.IMediaCue), new global::System.Lazy<global::Windows.Media.Core.IMediaCue>(() => (global::Windows.Media.Core.IMediaCue)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Media.Core.IMediaCue), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) },
+            };
+        }
+
+        public static bool operator !=(TimedTextCue x, TimedTextCue y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>Creates a <see cref="TimedTextCue"/>.</summary>
         public TimedTextCue() :
                 this(global::WinRT.ActivationFactory<TimedTextCue>.ActivateInstance<global::WinRT.Interop.IUnknownVftbl>())
@@ -251,6 +295,19 @@ namespace Windows.Media.Core
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class TimedTextLine : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native TimedTextLine.</summary>
+        internal TimedTextLine(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Core.ITimedTextLine))));
+        }
+
+        public static bool operator !=(TimedTextLine x, TimedTextLine y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>Creates a <see cref="TimedTextLine"/>.</summary>
         public TimedTextLine() :
                 this(global::WinRT.ActivationFactory<TimedTextLine>.ActivateInstance<global::WinRT.Interop.IUnknownVftbl>())
@@ -318,6 +375,19 @@ namespace Windows.Media.Core
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class TimedTextRegion : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native TimedTextRegion.</summary>
+        internal TimedTextRegion(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Core.ITimedTextRegion))));
+        }
+
+        public static bool operator !=(TimedTextRegion x, TimedTextRegion y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>Creates a <see cref="TimedTextRegion"/>.</summary>
         public TimedTextRegion() :
                 this(global::WinRT.ActivationFactory<TimedTextRegion>.ActivateInstance<global::WinRT.Interop.IUnknownVftbl>())
@@ -379,6 +449,19 @@ namespace Windows.Media.Core
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class TimedTextSource : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native TimedTextSource.</summary>
+        internal TimedTextSource(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Core.ITimedTextSource))));
+        }
+
+        public static bool operator !=(TimedTextSource x, TimedTextSource y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// The caption source resolves its pointer with the same _inner-first rule.
         /// </summary>
@@ -433,6 +516,19 @@ namespace Windows.Media.Core
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class TimedTextSourceResolveResultEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native TimedTextSourceResolveResultEventArgs.</summary>
+        internal TimedTextSourceResolveResultEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Core.ITimedTextSourceResolveResultEventArgs))));
+        }
+
+        public static bool operator !=(TimedTextSourceResolveResultEventArgs x, TimedTextSourceResolveResultEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// The resolve-result payload takes identity from _inner first and falls back to
         /// NativeObject.
@@ -484,6 +580,24 @@ namespace Windows.Media.Core
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class TimedTextStyle : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native TimedTextStyle.</summary>
+        internal TimedTextStyle(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Core.ITimedTextStyle))));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Media.Core.ITimedTextStyle2), new global::System.Lazy<global::Windows.Media.Core.ITimedTextStyle2>(() => (global::Windows.Media.Core.ITimedTextStyle2)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Media.Core.ITimedTextStyle2), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) },
+            };
+        }
+
+        public static bool operator !=(TimedTextStyle x, TimedTextStyle y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>Creates a <see cref="TimedTextStyle"/>.</summary>
         public TimedTextStyle() :
                 this(global::WinRT.ActivationFactory<TimedTextStyle>.ActivateInstance<global::WinRT.Interop.IUnknownVftbl>())
@@ -602,6 +716,19 @@ namespace Windows.Media.Core
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class TimedTextSubformat : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native TimedTextSubformat.</summary>
+        internal TimedTextSubformat(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Core.ITimedTextSubformat))));
+        }
+
+        public static bool operator !=(TimedTextSubformat x, TimedTextSubformat y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>Creates a <see cref="TimedTextSubformat"/>.</summary>
         public TimedTextSubformat() :
                 this(global::WinRT.ActivationFactory<TimedTextSubformat>.ActivateInstance<global::WinRT.Interop.IUnknownVftbl>())

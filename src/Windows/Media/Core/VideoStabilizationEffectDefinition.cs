@@ -22,6 +22,31 @@ namespace Windows.Media.Core
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class VideoStabilizationEffectDefinition : global::Windows.Media.Effects.IVideoEffectDefinition, global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native VideoStabilizationEffectDefinition.</summary>
+        internal VideoStabilizationEffectDefinition(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Core.IVideoStabilizationEffectDefinition))));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Media.Effects.IVideoEffectDefinition), new global::System.Lazy<global::Windows.Media.Effects.IVideoEffectDefinition>(() => (global::Windows.Media.Effects.IVideoEffectDefinition)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Media.Effects.IVideoEffectDefinition), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) },
+            };
+        }
+
+        private global::Windows.Media.Effects.IVideoEffectDefinition AsInternal(InterfaceTag<global::Windows.Media.Effects.IVideoEffectDefinition> _) => ((global::System.Lazy<global::Windows.Media.Effects.IVideoEffectDefinition>)_lazyInterfaces[typeof(global::Windows.Media.Effects.IVideoEffectDefinition)]).Value;
+
+        /// <summary>The IVideoEffectDefinition members every effect definition has, read from the native definition.</summary>
+        public string ActivatableClassId => AsInternal(default(InterfaceTag<global::Windows.Media.Effects.IVideoEffectDefinition>)).ActivatableClassId;
+
+        public global::Windows.Foundation.Collections.IPropertySet Properties => AsInternal(default(InterfaceTag<global::Windows.Media.Effects.IVideoEffectDefinition>)).Properties;
+
+        public static bool operator !=(VideoStabilizationEffectDefinition x, VideoStabilizationEffectDefinition y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Activation has to happen in the constructor initializer because the chained constructor
         /// needs the reference before this body runs.

@@ -14,6 +14,26 @@ namespace Windows.Media.Core
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     public sealed partial class DataCue : global::Windows.Media.Core.IMediaCue, global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Media.Core.IDataCue> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native DataCue.</summary>
+        internal DataCue(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Core.IDataCue))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Media.Core.IDataCue>(GetDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Media.Core.IMediaCue), new global::System.Lazy<global::Windows.Media.Core.IMediaCue>(GetMediaCueInterface) },
+                { typeof(global::Windows.Media.Core.IDataCue2), new global::System.Lazy<global::Windows.Media.Core.IDataCue2>(GetDataCue2Interface) },
+            };
+        }
+        private global::Windows.Media.Core.IDataCue _default => _defaultLazy.Value;
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Activates a new native instance through the activation factory and passes it to the
         /// chained constructor. The body then registers this wrapper against ThisPtr and

@@ -15,6 +15,33 @@ namespace Windows.Media.Core
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     public sealed partial class FaceDetectionEffectDefinition : global::Windows.Media.Effects.IVideoEffectDefinition, global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Media.Core.IFaceDetectionEffectDefinition> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native FaceDetectionEffectDefinition.</summary>
+        internal FaceDetectionEffectDefinition(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Core.IFaceDetectionEffectDefinition))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Media.Core.IFaceDetectionEffectDefinition>(() => (global::Windows.Media.Core.IFaceDetectionEffectDefinition)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Media.Core.IFaceDetectionEffectDefinition), _inner));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Media.Effects.IVideoEffectDefinition), new global::System.Lazy<global::Windows.Media.Effects.IVideoEffectDefinition>(() => (global::Windows.Media.Effects.IVideoEffectDefinition)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Media.Effects.IVideoEffectDefinition), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) },
+                { typeof(global::Windows.Media.Core.IFaceDetectionEffectDefinition), new global::System.Lazy<global::Windows.Media.Core.IFaceDetectionEffectDefinition>(GetFaceDetectionEffectDefinitionInterface) },
+            };
+        }
+
+        private global::Windows.Media.Effects.IVideoEffectDefinition AsInternal(InterfaceTag<global::Windows.Media.Effects.IVideoEffectDefinition> _) => ((global::System.Lazy<global::Windows.Media.Effects.IVideoEffectDefinition>)_lazyInterfaces[typeof(global::Windows.Media.Effects.IVideoEffectDefinition)]).Value;
+
+        /// <summary>The IVideoEffectDefinition members every effect definition has, read from the native definition.</summary>
+        public string ActivatableClassId => AsInternal(default(InterfaceTag<global::Windows.Media.Effects.IVideoEffectDefinition>)).ActivatableClassId;
+
+        public global::Windows.Foundation.Collections.IPropertySet Properties => AsInternal(default(InterfaceTag<global::Windows.Media.Effects.IVideoEffectDefinition>)).Properties;
+        private global::Windows.Media.Core.IFaceDetectionEffectDefinition _default => _defaultLazy.Value;
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Activates a fresh native definition through the activation factory and passes it to the
         /// chained constructor. The body then ties this wrapper to that pointer before any settings

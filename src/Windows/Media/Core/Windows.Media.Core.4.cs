@@ -15,6 +15,26 @@ namespace Windows.Media.Core
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     public sealed partial class FaceDetectionEffectFrame : global::Windows.Media.IMediaFrame, global::System.IDisposable, global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Media.Core.IFaceDetectionEffectFrame> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native FaceDetectionEffectFrame.</summary>
+        internal FaceDetectionEffectFrame(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Core.IFaceDetectionEffectFrame))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Media.Core.IFaceDetectionEffectFrame>(GetDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Media.IMediaFrame), new global::System.Lazy<global::Windows.Media.IMediaFrame>(GetMediaFrameInterface) },
+                { typeof(global::System.IDisposable), new global::System.Lazy<global::System.IDisposable>(GetDisposableInterface) },
+            };
+        }
+        private global::Windows.Media.Core.IFaceDetectionEffectFrame _default => _defaultLazy.Value;
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         public static FaceDetectionEffectFrame FromAbi(global::System.IntPtr thisPtr) => thisPtr != global::System.IntPtr.Zero ? global::WinRT.MarshalInspectable<global::Windows.Media.Core.FaceDetectionEffectFrame>.FromAbi(thisPtr) : null;
         /// <summary>
         /// Equality is by native pointer, and null counts as a zero pointer.

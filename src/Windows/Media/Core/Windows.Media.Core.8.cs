@@ -23,6 +23,29 @@ namespace Windows.Media.Core
     [WinRT.ProjectedRuntimeClass("_default")]
     public sealed partial class SceneAnalysisEffectDefinition : global::Windows.Media.Effects.IVideoEffectDefinition, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native SceneAnalysisEffectDefinition.</summary>
+        internal SceneAnalysisEffectDefinition(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Core.ISceneAnalysisEffectDefinition))));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Media.Effects.IVideoEffectDefinition), new global::System.Lazy<global::Windows.Media.Effects.IVideoEffectDefinition>(() => (global::Windows.Media.Effects.IVideoEffectDefinition)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Media.Effects.IVideoEffectDefinition), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) },
+            };
+        }
+
+        private global::Windows.Media.Effects.IVideoEffectDefinition AsInternal(InterfaceTag<global::Windows.Media.Effects.IVideoEffectDefinition> _) => ((global::System.Lazy<global::Windows.Media.Effects.IVideoEffectDefinition>)_lazyInterfaces[typeof(global::Windows.Media.Effects.IVideoEffectDefinition)]).Value;
+
+        /// <summary>The IVideoEffectDefinition members every effect definition has, read from the native definition.</summary>
+        public string ActivatableClassId => AsInternal(default(InterfaceTag<global::Windows.Media.Effects.IVideoEffectDefinition>)).ActivatableClassId;
+
+        public global::Windows.Foundation.Collections.IPropertySet Properties => AsInternal(default(InterfaceTag<global::Windows.Media.Effects.IVideoEffectDefinition>)).Properties;
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Uses the pointer held by _inner, and reads the NativeObject of IWinRTObject only when
         /// _inner is null. Equality, hashing and constructor registration all read the pointer
@@ -118,8 +141,26 @@ namespace Windows.Media.Core
     [WinRT.WindowsRuntimeTypeAttribute("Windows.Foundation.UniversalApiContract")]
     [WinRT.ObjectReferenceWrapper("_inner")]
     [WinRT.ProjectedRuntimeClass("_default")]
-    public sealed partial class SceneAnalysisEffectFrame : global::Windows.Media.Core.IMediaFrame, global::System.IDisposable, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
+    public sealed partial class SceneAnalysisEffectFrame : global::Windows.Media.IMediaFrame, global::System.IDisposable, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native SceneAnalysisEffectFrame.</summary>
+        internal SceneAnalysisEffectFrame(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Core.ISceneAnalysisEffectFrame))));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Media.IMediaFrame), new global::System.Lazy<global::Windows.Media.IMediaFrame>(() => (global::Windows.Media.IMediaFrame)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Media.IMediaFrame), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) },
+                { typeof(global::System.IDisposable), new global::System.Lazy<global::System.IDisposable>(() => (global::System.IDisposable)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) },
+                { typeof(global::Windows.Media.Core.ISceneAnalysisEffectFrame2), new global::System.Lazy<global::Windows.Media.Core.ISceneAnalysisEffectFrame2>(() => (global::Windows.Media.Core.ISceneAnalysisEffectFrame2)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Media.Core.ISceneAnalysisEffectFrame2), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Reads the identity pointer the same way as SceneAnalysisEffectDefinition, so frames also
         /// compare by native object.
@@ -143,7 +184,7 @@ namespace Windows.Media.Core
         /// IMediaFrame. The first Value read builds the view, and later reads reuse it. The
         /// InterfaceTag argument carries no data and serves only to select this overload.
         /// </summary>
-        private global::Windows.Media.Core.IMediaFrame AsInternal(InterfaceTag<global::Windows.Media.Core.IMediaFrame> _) => ((global::System.Lazy<global::Windows.Media.Core.IMediaFrame>)_lazyInterfaces[typeof(global::Windows.Media.Core.IMediaFrame)]).Value;
+        private global::Windows.Media.IMediaFrame AsInternal(InterfaceTag<global::Windows.Media.IMediaFrame> _) => ((global::System.Lazy<global::Windows.Media.IMediaFrame>)_lazyInterfaces[typeof(global::Windows.Media.IMediaFrame)]).Value;
         /// <summary>
         /// Backs Dispose, which forwards the call to the IDisposable view of the native frame; no
         /// disposed flag is kept in this wrapper.
@@ -168,31 +209,31 @@ namespace Windows.Media.Core
         /// <summary>
         /// Gets or sets the duration for which the media frame is valid. For video frames, this is typically the play duration of a single frame of video.
         /// </summary>
-        public global::System.TimeSpan? Duration { get => AsInternal(new InterfaceTag<global::Windows.Media.Core.IMediaFrame>()).Duration; set => AsInternal(new InterfaceTag<global::Windows.Media.Core.IMediaFrame>()).Duration = value; }
+        public global::System.TimeSpan? Duration { get => AsInternal(new InterfaceTag<global::Windows.Media.IMediaFrame>()).Duration; set => AsInternal(new InterfaceTag<global::Windows.Media.IMediaFrame>()).Duration = value; }
         /// <summary>
         /// Gets the extended set of media properties associated with the media frame.
         /// </summary>
-        public global::Windows.Foundation.Collections.IPropertySet ExtendedProperties => AsInternal(new InterfaceTag<global::Windows.Media.Core.IMediaFrame>()).ExtendedProperties;
+        public global::Windows.Foundation.Collections.IPropertySet ExtendedProperties => AsInternal(new InterfaceTag<global::Windows.Media.IMediaFrame>()).ExtendedProperties;
         /// <summary>
         /// Gets or sets a value that indicates whether this media frame is discontinuous from the preceding media frame sample.
         /// </summary>
-        public bool IsDiscontinuous { get => AsInternal(new InterfaceTag<global::Windows.Media.Core.IMediaFrame>()).IsDiscontinuous; set => AsInternal(new InterfaceTag<global::Windows.Media.Core.IMediaFrame>()).IsDiscontinuous = value; }
+        public bool IsDiscontinuous { get => AsInternal(new InterfaceTag<global::Windows.Media.IMediaFrame>()).IsDiscontinuous; set => AsInternal(new InterfaceTag<global::Windows.Media.IMediaFrame>()).IsDiscontinuous = value; }
         /// <summary>
         /// Gets a value indicating whether the media properties associated with the media frame can be modified.
         /// </summary>
-        public bool IsReadOnly => AsInternal(new InterfaceTag<global::Windows.Media.Core.IMediaFrame>()).IsReadOnly;
+        public bool IsReadOnly => AsInternal(new InterfaceTag<global::Windows.Media.IMediaFrame>()).IsReadOnly;
         /// <summary>
         /// Gets or sets the time that the video frame should be displayed relative to the timeline of the associated media stream.
         /// </summary>
-        public global::System.TimeSpan? RelativeTime { get => AsInternal(new InterfaceTag<global::Windows.Media.Core.IMediaFrame>()).RelativeTime; set => AsInternal(new InterfaceTag<global::Windows.Media.Core.IMediaFrame>()).RelativeTime = value; }
+        public global::System.TimeSpan? RelativeTime { get => AsInternal(new InterfaceTag<global::Windows.Media.IMediaFrame>()).RelativeTime; set => AsInternal(new InterfaceTag<global::Windows.Media.IMediaFrame>()).RelativeTime = value; }
         /// <summary>
         /// Gets or sets the system time associated with a video frame.
         /// </summary>
-        public global::System.TimeSpan? SystemRelativeTime { get => AsInternal(new InterfaceTag<global::Windows.Media.Core.IMediaFrame>()).SystemRelativeTime; set => AsInternal(new InterfaceTag<global::Windows.Media.Core.IMediaFrame>()).SystemRelativeTime = value; }
+        public global::System.TimeSpan? SystemRelativeTime { get => AsInternal(new InterfaceTag<global::Windows.Media.IMediaFrame>()).SystemRelativeTime; set => AsInternal(new InterfaceTag<global::Windows.Media.IMediaFrame>()).SystemRelativeTime = value; }
         /// <summary>
         /// Gets the media frame's type.
         /// </summary>
-        public string Type => AsInternal(new InterfaceTag<global::Windows.Media.Core.IMediaFrame>()).Type;
+        public string Type => AsInternal(new InterfaceTag<global::Windows.Media.IMediaFrame>()).Type;
 
         /// <summary>
         /// Same forwarding rules as the definition class, so native callers can obtain any
@@ -229,8 +270,8 @@ namespace Windows.Media.Core
         /// Falls back to NativeObject when _inner is null, so this view can still be built for a
         /// wrapper whose _inner is unset.
         /// </summary>
-        private global::Windows.Media.Core.IMediaFrame _Windows_Media_Core_IMediaFrame
-            => (global::Windows.Media.Core.IMediaFrame)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Media.Core.IMediaFrame), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject); 
+        private global::Windows.Media.IMediaFrame _Windows_Media_Core_IMediaFrame
+            => (global::Windows.Media.IMediaFrame)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Media.IMediaFrame), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject); 
 
         /// <summary>
         /// Built with the same fallback as the IMediaFrame view. Because this is a property rather
@@ -256,6 +297,17 @@ namespace Windows.Media.Core
     [WinRT.ProjectedRuntimeClass("_default")]
     public sealed partial class SceneAnalyzedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native SceneAnalyzedEventArgs.</summary>
+        internal SceneAnalyzedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Core.ISceneAnalyzedEventArgs))));
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// No members in this class forward data, so the pointer read here serves only identity and
         /// interface queries.
@@ -314,6 +366,22 @@ namespace Windows.Media.Core
     [WinRT.ProjectedRuntimeClass("_default")]
     public sealed partial class SpeechCue : global::Windows.Media.Core.IMediaCue, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native SpeechCue.</summary>
+        internal SpeechCue(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Core.ISpeechCue))));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Media.Core.IMediaCue), new global::System.Lazy<global::Windows.Media.Core.IMediaCue>(() => (global::Windows.Media.Core.IMediaCue)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Media.Core.IMediaCue), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Identity pointer for cues, read the same way as in the classes above.
         /// </summary>
@@ -406,6 +474,69 @@ namespace Windows.Media.Core
     [WinRT.ProjectedRuntimeClass("_default")]
     public sealed partial class TimedMetadataStreamDescriptor : global::Windows.Media.Core.IMediaStreamDescriptor2, global::Windows.Media.Core.IMediaStreamDescriptor, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>ITimedMetadataStreamDescriptorFactory: Create slot 6.</summary>
+        internal sealed class _ITimedMetadataStreamDescriptorFactory
+        {
+            private static _ITimedMetadataStreamDescriptorFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _ITimedMetadataStreamDescriptorFactory Instance => _instance ??= new _ITimedMetadataStreamDescriptorFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<TimedMetadataStreamDescriptor>.As(global::WinRT.GuidGenerator.GetIID(typeof(_ITimedMetadataStreamDescriptorFactory)));
+
+            public unsafe global::System.IntPtr Create(global::Windows.Media.MediaProperties.TimedMetadataEncodingProperties encodingProperties)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __encodingProperties = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __encodingProperties = global::WinRT.MarshalInspectable<global::Windows.Media.MediaProperties.TimedMetadataEncodingProperties>.FromManaged(encodingProperties);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __encodingProperties, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<global::Windows.Media.MediaProperties.TimedMetadataEncodingProperties>.DisposeAbi(__encodingProperties);
+                }
+            }
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native TimedMetadataStreamDescriptor.</summary>
+        internal TimedMetadataStreamDescriptor(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Core.ITimedMetadataStreamDescriptor))));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Media.Core.IMediaStreamDescriptor), new global::System.Lazy<global::Windows.Media.Core.IMediaStreamDescriptor>(() => (global::Windows.Media.Core.IMediaStreamDescriptor)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Media.Core.IMediaStreamDescriptor), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) },
+                { typeof(global::Windows.Media.Core.ITimedMetadataStreamDescriptor), new global::System.Lazy<global::Windows.Media.Core.ITimedMetadataStreamDescriptor>(() => (global::Windows.Media.Core.ITimedMetadataStreamDescriptor)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Media.Core.ITimedMetadataStreamDescriptor), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) },
+                { typeof(global::Windows.Media.Core.IMediaStreamDescriptor2), new global::System.Lazy<global::Windows.Media.Core.IMediaStreamDescriptor2>(() => (global::Windows.Media.Core.IMediaStreamDescriptor2)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Media.Core.IMediaStreamDescriptor2), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) },
+            };
+        }
+
+        private global::Windows.Media.Core.IMediaStreamDescriptor AsInternal(InterfaceTag<global::Windows.Media.Core.IMediaStreamDescriptor> _) => ((global::System.Lazy<global::Windows.Media.Core.IMediaStreamDescriptor>)_lazyInterfaces[typeof(global::Windows.Media.Core.IMediaStreamDescriptor)]).Value;
+
+        /// <summary>The IMediaStreamDescriptor members every stream descriptor has, read from the native descriptor.</summary>
+        public bool IsSelected => AsInternal(default(InterfaceTag<global::Windows.Media.Core.IMediaStreamDescriptor>)).IsSelected;
+
+        public string Name
+        {
+            get => AsInternal(default(InterfaceTag<global::Windows.Media.Core.IMediaStreamDescriptor>)).Name;
+            set => AsInternal(default(InterfaceTag<global::Windows.Media.Core.IMediaStreamDescriptor>)).Name = value;
+        }
+
+        public string Language
+        {
+            get => AsInternal(default(InterfaceTag<global::Windows.Media.Core.IMediaStreamDescriptor>)).Language;
+            set => AsInternal(default(InterfaceTag<global::Windows.Media.Core.IMediaStreamDescriptor>)).Language = value;
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Identity pointer for stream descriptors, with the same _inner-first rule.
         /// </summary>
@@ -530,6 +661,54 @@ namespace Windows.Media.Core
     [WinRT.ProjectedRuntimeClass("_default")]
     public sealed partial class TimedMetadataTrack : global::Windows.Media.Core.IMediaTrack, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>ITimedMetadataTrackFactory: Create slot 6.</summary>
+        internal sealed class _ITimedMetadataTrackFactory
+        {
+            private static _ITimedMetadataTrackFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _ITimedMetadataTrackFactory Instance => _instance ??= new _ITimedMetadataTrackFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<TimedMetadataTrack>.As(global::WinRT.GuidGenerator.GetIID(typeof(_ITimedMetadataTrackFactory)));
+
+            public unsafe global::System.IntPtr Create(string id, string language, global::Windows.Media.Core.TimedMetadataKind kind)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __id = default;
+                global::System.IntPtr __language = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __id = global::WinRT.MarshalString.FromManaged(id);
+                    __language = global::WinRT.MarshalString.FromManaged(language);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::Windows.Media.Core.TimedMetadataKind, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __id, __language, kind, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__id);
+                    global::WinRT.MarshalString.DisposeAbi(__language);
+                }
+            }
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native TimedMetadataTrack.</summary>
+        internal TimedMetadataTrack(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Core.ITimedMetadataTrack))));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Media.Core.IMediaTrack), new global::System.Lazy<global::Windows.Media.Core.IMediaTrack>(() => (global::Windows.Media.Core.IMediaTrack)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Media.Core.IMediaTrack), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) },
+                { typeof(global::Windows.Media.Core.ITimedMetadataTrack2), new global::System.Lazy<global::Windows.Media.Core.ITimedMetadataTrack2>(() => (global::Windows.Media.Core.ITimedMetadataTrack2)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Media.Core.ITimedMetadataTrack2), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Identity pointer for tracks, read with the same _inner-first rule.
         /// </summary>
