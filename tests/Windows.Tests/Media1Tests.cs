@@ -775,5 +775,45 @@ namespace Windows.Tests
             Assert.Equal("Create(chapters, en-US, Chapter)", tracks.Calls[^1]);
             Assert.Equal(new[] { "put(1)" }, style.Calls);
         }
+
+        [UnmanagedCallersOnly]
+        private static int CreateFromDescriptors(IntPtr thisPtr, IntPtr descriptor, IntPtr descriptor2, IntPtr* result)
+        {
+            var self = NativeObject.From(thisPtr);
+            var video = (NativeObject)self.Results["Video"];
+            self.Calls.Add(NativeObject.Call("CreateFromDescriptors", descriptor == video[NativeObject.IID<IMediaStreamDescriptor>()], descriptor2 == IntPtr.Zero));
+            *result = ((NativeObject)self.Results["Source"]).GetRef(NativeObject.IID<IMediaStreamSource>());
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int AddSampleRendered(IntPtr thisPtr, IntPtr handler, EventRegistrationToken* token)
+        {
+            NativeObject.Record(thisPtr, "add_SampleRendered");
+            *token = new EventRegistrationToken { Value = 8 };
+            return 0;
+        }
+
+        [Fact]
+        public void MediaStreamSourcesAreMadeFromTheirDescriptorsAndKeepTheirSettingsNatively()
+        {
+            var video = new NativeObject("Windows.Media.Core.VideoStreamDescriptor").Implement<IVideoStreamDescriptor>().Implement<IMediaStreamDescriptor>();
+            var source = new NativeObject("Windows.Media.Core.MediaStreamSource").Implement<IMediaStreamSource>()
+                .Implement<IMediaStreamSource2>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr, EventRegistrationToken*, int>)&AddSampleRendered, (IntPtr)(delegate* unmanaged<IntPtr, EventRegistrationToken, int>)&RemoveHandler)
+                .Implement<IMediaStreamSource4>(IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, byte, int>)&SetByte);
+            var sources = NativeObject.Factory("Windows.Media.Core.MediaStreamSource").Implement(GuidGenerator.GetIID(typeof(MediaStreamSource._IMediaStreamSourceFactory)),
+                IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr*, int>)&CreateFromDescriptors);
+            sources.Results["Video"] = video;
+            sources.Results["Source"] = source;
+            TypedEventHandler<MediaStreamSource, MediaStreamSourceSampleRenderedEventArgs> handler = (sender, e) => { };
+
+            var streams = new MediaStreamSource(MarshalInspectable<VideoStreamDescriptor>.FromAbi(video.Identity), null);
+            streams.IsLive = true;
+            streams.SampleRendered += handler;
+            streams.SampleRendered -= handler;
+
+            Assert.Equal("CreateFromDescriptors(True, True)", sources.Calls[^1]);
+            Assert.Equal(new[] { "put(1)", "add_SampleRendered()", "remove(8)" }, source.Calls);
+        }
     }
 }

@@ -2,7 +2,7 @@ namespace Windows.Media.Core
 {
     /// <summary>What every stream descriptor has: whether it is selected, its name and its language.</summary>
     [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
-    internal interface IMediaStreamDescriptor
+    public interface IMediaStreamDescriptor
     {
         bool IsSelected { get; }
         string Name { get; set; }

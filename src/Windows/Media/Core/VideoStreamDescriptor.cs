@@ -22,6 +22,54 @@ namespace Windows.Media.Core
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class VideoStreamDescriptor : IMediaStreamDescriptor, IMediaStreamDescriptor2, global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>IVideoStreamDescriptorFactory: Create slot 6.</summary>
+        internal sealed class _IVideoStreamDescriptorFactory
+        {
+            private static _IVideoStreamDescriptorFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IVideoStreamDescriptorFactory Instance => _instance ??= new _IVideoStreamDescriptorFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<VideoStreamDescriptor>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IVideoStreamDescriptorFactory)));
+
+            public unsafe global::System.IntPtr Create(global::Windows.Media.MediaProperties.VideoEncodingProperties encodingProperties)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __encodingProperties = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __encodingProperties = global::WinRT.MarshalInspectable<global::Windows.Media.MediaProperties.VideoEncodingProperties>.FromManaged(encodingProperties);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __encodingProperties, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<global::Windows.Media.MediaProperties.VideoEncodingProperties>.DisposeAbi(__encodingProperties);
+                }
+            }
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native VideoStreamDescriptor.</summary>
+        internal VideoStreamDescriptor(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Core.IVideoStreamDescriptor))));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(IMediaStreamDescriptor), new global::System.Lazy<IMediaStreamDescriptor>(() => (IMediaStreamDescriptor)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IMediaStreamDescriptor), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) },
+                { typeof(IMediaStreamDescriptor2), new global::System.Lazy<IMediaStreamDescriptor2>(() => (IMediaStreamDescriptor2)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IMediaStreamDescriptor2), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) },
+                { typeof(IVideoStreamDescriptor2), new global::System.Lazy<IVideoStreamDescriptor2>(() => (IVideoStreamDescriptor2)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IVideoStreamDescriptor2), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) },
+            };
+        }
+
+        public static bool operator !=(VideoStreamDescriptor x, VideoStreamDescriptor y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// The immediately invoked lambda lets the factory call, the wrapping and the cleanup run
         /// as statements before the chained constructor receives the reference.

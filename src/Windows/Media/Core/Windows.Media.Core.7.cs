@@ -16,6 +16,19 @@ namespace Windows.Media.Core
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class MediaStreamSourceStartingRequest : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native MediaStreamSourceStartingRequest.</summary>
+        internal MediaStreamSourceStartingRequest(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Core.IMediaStreamSourceStartingRequest))));
+        }
+
+        public static bool operator !=(MediaStreamSourceStartingRequest x, MediaStreamSourceStartingRequest y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// The native pointer that every other member relies on. It prefers _inner and falls back
         /// to NativeObject only when _inner is null.
@@ -92,6 +105,19 @@ namespace Windows.Media.Core
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class MediaStreamSourceStartingRequestDeferral : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native MediaStreamSourceStartingRequestDeferral.</summary>
+        internal MediaStreamSourceStartingRequestDeferral(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Core.IMediaStreamSourceStartingRequestDeferral))));
+        }
+
+        public static bool operator !=(MediaStreamSourceStartingRequestDeferral x, MediaStreamSourceStartingRequestDeferral y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Read by equality, hashing and the interface query below, so all three see the same
         /// native object.
@@ -155,6 +181,19 @@ namespace Windows.Media.Core
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class MediaStreamSourceSwitchStreamsRequest : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native MediaStreamSourceSwitchStreamsRequest.</summary>
+        internal MediaStreamSourceSwitchStreamsRequest(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Core.IMediaStreamSourceSwitchStreamsRequest))));
+        }
+
+        public static bool operator !=(MediaStreamSourceSwitchStreamsRequest x, MediaStreamSourceSwitchStreamsRequest y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// When _inner is null, each read goes through the IWinRTObject cast to NativeObject
         /// instead of using a stored field.
@@ -217,6 +256,19 @@ namespace Windows.Media.Core
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class MediaStreamSourceSwitchStreamsRequestDeferral : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native MediaStreamSourceSwitchStreamsRequestDeferral.</summary>
+        internal MediaStreamSourceSwitchStreamsRequestDeferral(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Core.IMediaStreamSourceSwitchStreamsRequestDeferral))));
+        }
+
+        public static bool operator !=(MediaStreamSourceSwitchStreamsRequestDeferral x, MediaStreamSourceSwitchStreamsRequestDeferral y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Same source as the other wrappers: _inner first, NativeObject as the fallback.
         /// </summary>
@@ -275,6 +327,19 @@ namespace Windows.Media.Core
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class MediaStreamSourceSwitchStreamsRequestedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native MediaStreamSourceSwitchStreamsRequestedEventArgs.</summary>
+        internal MediaStreamSourceSwitchStreamsRequestedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Core.IMediaStreamSourceSwitchStreamsRequestedEventArgs))));
+        }
+
+        public static bool operator !=(MediaStreamSourceSwitchStreamsRequestedEventArgs x, MediaStreamSourceSwitchStreamsRequestedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Event argument wrappers use the same pointer source as the requests they carry.
         /// </summary>
@@ -334,6 +399,19 @@ namespace Windows.Media.Core
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class MseSourceBuffer : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native MseSourceBuffer.</summary>
+        internal MseSourceBuffer(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Core.IMseSourceBuffer))));
+        }
+
+        public static bool operator !=(MseSourceBuffer x, MseSourceBuffer y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// The pointer behind a source buffer wrapper, used below for identity and interface
         /// queries.
@@ -387,6 +465,19 @@ namespace Windows.Media.Core
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class MseSourceBufferList : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native MseSourceBufferList.</summary>
+        internal MseSourceBufferList(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Core.IMseSourceBufferList))));
+        }
+
+        public static bool operator !=(MseSourceBufferList x, MseSourceBufferList y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// The list wrapper reads its pointer the same way as the buffers it holds.
         /// </summary>
@@ -435,6 +526,25 @@ namespace Windows.Media.Core
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class MseStreamSource : global::Windows.Media.Core.IMediaSource, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native MseStreamSource.</summary>
+        internal MseStreamSource(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Core.IMseStreamSource))));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Media.Core.IMediaSource), new global::System.Lazy<global::Windows.Media.Core.IMediaSource>(() => (global::Windows.Media.Core.IMediaSource)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Media.Core.IMediaSource), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) },
+                { typeof(global::Windows.Media.Core.IMseStreamSource2), new global::System.Lazy<global::Windows.Media.Core.IMseStreamSource2>(() => (global::Windows.Media.Core.IMseStreamSource2)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Media.Core.IMseStreamSource2), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) },
+            };
+        }
+
+        public static bool operator !=(MseStreamSource x, MseStreamSource y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Must not be read before _inner or NativeObject is available, because the constructor
         /// below uses it to register the wrapper.
@@ -525,8 +635,26 @@ namespace Windows.Media.Core
     [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
-    public sealed partial class SceneAnalysisEffect : global::Windows.Media.Core.IMediaExtension, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
+    public sealed partial class SceneAnalysisEffect : global::Windows.Media.IMediaExtension, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native SceneAnalysisEffect.</summary>
+        internal SceneAnalysisEffect(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Core.ISceneAnalysisEffect))));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Media.IMediaExtension), new global::System.Lazy<global::Windows.Media.IMediaExtension>(() => (global::Windows.Media.IMediaExtension)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Media.IMediaExtension), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) },
+            };
+        }
+
+        public static bool operator !=(SceneAnalysisEffect x, SceneAnalysisEffect y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Pointer source for the effect wrapper, used for equality, hashing and interface queries.
         /// </summary>
@@ -546,13 +674,13 @@ namespace Windows.Media.Core
         /// Gets the IMediaExtension view from _lazyInterfaces. It is created on the first
         /// SetProperties call and reused after that.
         /// </summary>
-        private global::Windows.Media.Core.IMediaExtension AsInternal(InterfaceTag<global::Windows.Media.Core.IMediaExtension> _) => ((global::System.Lazy<global::Windows.Media.Core.IMediaExtension>)_lazyInterfaces[typeof(global::Windows.Media.Core.IMediaExtension)]).Value;
+        private global::Windows.Media.IMediaExtension AsInternal(InterfaceTag<global::Windows.Media.IMediaExtension> _) => ((global::System.Lazy<global::Windows.Media.IMediaExtension>)_lazyInterfaces[typeof(global::Windows.Media.IMediaExtension)]).Value;
 
         /// <summary>
         /// Forwards the property set to the native effect through IMediaExtension. The wrapper
         /// keeps no copy of configuration.
         /// </summary>
-        public void SetProperties(global::Windows.Foundation.Collections.IPropertySet configuration) => AsInternal(new InterfaceTag<global::Windows.Media.Core.IMediaExtension>()).SetProperties(configuration);
+        public void SetProperties(global::Windows.Foundation.Collections.IPropertySet configuration) => AsInternal(new InterfaceTag<global::Windows.Media.IMediaExtension>()).SetProperties(configuration);
 
         global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
         {
@@ -583,6 +711,6 @@ namespace Windows.Media.Core
         /// Builds the IMediaExtension view used by SetProperties, falling back to NativeObject when
         /// _inner is null.
         /// </summary>
-        private global::Windows.Media.Core.IMediaExtension CreateMediaExtensionInterface() => (global::Windows.Media.Core.IMediaExtension)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Media.Core.IMediaExtension), (_inner ?? ((global::WinRT.IWinRTObject)this).NativeObject));
+        private global::Windows.Media.IMediaExtension CreateMediaExtensionInterface() => (global::Windows.Media.IMediaExtension)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Media.IMediaExtension), (_inner ?? ((global::WinRT.IWinRTObject)this).NativeObject));
     }
 }

@@ -18,6 +18,75 @@ namespace Windows.Media.Core
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class MediaStreamSource : global::Windows.Media.Core.IMediaSource, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>IMediaStreamSourceFactory: CreateFromDescriptor slot 6, CreateFromDescriptors slot 7.</summary>
+        internal sealed class _IMediaStreamSourceFactory
+        {
+            private static _IMediaStreamSourceFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IMediaStreamSourceFactory Instance => _instance ??= new _IMediaStreamSourceFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<MediaStreamSource>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IMediaStreamSourceFactory)));
+
+            public unsafe global::System.IntPtr CreateFromDescriptor(global::Windows.Media.Core.IMediaStreamDescriptor descriptor)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __descriptor = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __descriptor = global::WinRT.MarshalInterface<global::Windows.Media.Core.IMediaStreamDescriptor>.FromManaged(descriptor);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __descriptor, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInterface<global::Windows.Media.Core.IMediaStreamDescriptor>.DisposeAbi(__descriptor);
+                }
+            }
+
+            public unsafe global::System.IntPtr CreateFromDescriptors(global::Windows.Media.Core.IMediaStreamDescriptor descriptor, global::Windows.Media.Core.IMediaStreamDescriptor descriptor2)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __descriptor = default;
+                global::System.IntPtr __descriptor2 = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __descriptor = global::WinRT.MarshalInterface<global::Windows.Media.Core.IMediaStreamDescriptor>.FromManaged(descriptor);
+                    __descriptor2 = global::WinRT.MarshalInterface<global::Windows.Media.Core.IMediaStreamDescriptor>.FromManaged(descriptor2);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[7])(thisPtr, __descriptor, __descriptor2, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInterface<global::Windows.Media.Core.IMediaStreamDescriptor>.DisposeAbi(__descriptor);
+                    global::WinRT.MarshalInterface<global::Windows.Media.Core.IMediaStreamDescriptor>.DisposeAbi(__descriptor2);
+                }
+            }
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native MediaStreamSource.</summary>
+        internal MediaStreamSource(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Core.IMediaStreamSource))));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Media.Core.IMediaSource), new global::System.Lazy<global::Windows.Media.Core.IMediaSource>(CreateMediaSourceInterface) },
+                { typeof(global::Windows.Media.Core.IMediaStreamSource2), new global::System.Lazy<global::Windows.Media.Core.IMediaStreamSource2>(CreateMediaStreamSource2Interface) },
+                { typeof(global::Windows.Media.Core.IMediaStreamSource3), new global::System.Lazy<global::Windows.Media.Core.IMediaStreamSource3>(CreateMediaStreamSource3Interface) },
+                { typeof(global::Windows.Media.Core.IMediaStreamSource4), new global::System.Lazy<global::Windows.Media.Core.IMediaStreamSource4>(CreateMediaStreamSource4Interface) },
+            };
+        }
+
+        public static bool operator !=(MediaStreamSource x, MediaStreamSource y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Returns _inner's pointer when _inner is set, and otherwise the pointer held by
         /// NativeObject. operator== and GetHashCode both read this pointer, so they always agree on
