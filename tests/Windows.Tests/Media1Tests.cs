@@ -815,5 +815,41 @@ namespace Windows.Tests
             Assert.Equal("CreateFromDescriptors(True, True)", sources.Calls[^1]);
             Assert.Equal(new[] { "put(1)", "add_SampleRendered()", "remove(8)" }, source.Calls);
         }
+
+        [UnmanagedCallersOnly]
+        private static int CreateVideoFrame(IntPtr thisPtr, Windows.Graphics.Imaging.BitmapPixelFormat format, int width, int height, IntPtr* result)
+        {
+            *result = ((NativeObject)NativeObject.Record(thisPtr, "Create", format, width, height)).GetRef(NativeObject.IID<Windows.Media.IVideoFrame>());
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int CopyToAsync(IntPtr thisPtr, IntPtr frame, IntPtr sourceBounds, IntPtr destinationBounds, IntPtr* operation)
+        {
+            var self = NativeObject.From(thisPtr);
+            self.Calls.Add(NativeObject.Call("CopyToAsync", frame == self.Identity, sourceBounds, destinationBounds));
+            *operation = ((NativeObject)self.Results["CopyToAsync"]).GetRef(NativeObject.IID<IAsyncAction>());
+            return 0;
+        }
+
+        [Fact]
+        public void VideoFramesAreMadeByTheirFactoryAndCopyThroughTheirSecondInterface()
+        {
+            var native = new NativeObject("Windows.Media.VideoFrame").Implement<Windows.Media.IVideoFrame>()
+                .Implement<Windows.Media.IVideoFrame2>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr, IntPtr*, int>)&CopyToAsync)
+                .Implement<IDisposable>((IntPtr)(delegate* unmanaged<IntPtr, int>)&Close);
+            native.Results["CopyToAsync"] = new NativeObject().Implement<IAsyncAction>();
+            var frames = NativeObject.Factory("Windows.Media.VideoFrame").Implement(GuidGenerator.GetIID(typeof(Windows.Media.VideoFrame._IVideoFrameFactory)),
+                (IntPtr)(delegate* unmanaged<IntPtr, Windows.Graphics.Imaging.BitmapPixelFormat, int, int, IntPtr*, int>)&CreateVideoFrame);
+            frames.Results["Create"] = native;
+
+            var frame = new Windows.Media.VideoFrame(Windows.Graphics.Imaging.BitmapPixelFormat.Bgra8, 640, 480);
+            var copy = frame.CopyToAsync(frame, null, null);
+            frame.Dispose();
+
+            Assert.Equal("Create(Bgra8, 640, 480)", frames.Calls[^1]);
+            Assert.NotNull(copy);
+            Assert.Equal(new[] { "CopyToAsync(True, 0x0, 0x0)", "Close()" }, native.Calls);
+        }
     }
 }

@@ -9,7 +9,6 @@
  */
 using System;
 using System.Runtime.InteropServices;
-using System.Runtime.InteropServices.WindowsRuntime;
 using System.Runtime.Versioning;
 using Windows.Foundation;
 using Windows.Foundation.Collections;
@@ -23,8 +22,55 @@ namespace Windows.Media
     [WinRT.ObjectReferenceWrapperAttribute("_inner")]
     [Windows.Foundation.Metadata.ContractVersionAttribute(typeof(Windows.Foundation.UniversalApiContract), 65536u)]
     [global::System.Runtime.Versioning.SupportedOSPlatformAttribute("Windows10.0.10240.0")]
-    public sealed partial class VideoFrame : IMediaFrame, System.IDisposable, ICustomQueryInterface, WinRT.IWinRTObject, IDynamicInterfaceCastable
+    public sealed partial class VideoFrame : IMediaFrame, global::System.IDisposable, ICustomQueryInterface, WinRT.IWinRTObject, IDynamicInterfaceCastable
     {
+        /// <summary>IVideoFrameFactory: Create slot 6, CreateWithAlpha slot 7.</summary>
+        internal sealed class _IVideoFrameFactory
+        {
+            private static _IVideoFrameFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IVideoFrameFactory Instance => _instance ??= new _IVideoFrameFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<VideoFrame>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IVideoFrameFactory)));
+
+            public unsafe global::System.IntPtr Create(global::Windows.Graphics.Imaging.BitmapPixelFormat format, int width, int height)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Graphics.Imaging.BitmapPixelFormat, int, int, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, format, width, height, &__retval));
+                return __retval;
+            }
+
+            public unsafe global::System.IntPtr CreateWithAlpha(global::Windows.Graphics.Imaging.BitmapPixelFormat format, int width, int height, global::Windows.Graphics.Imaging.BitmapAlphaMode alpha)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Graphics.Imaging.BitmapPixelFormat, int, int, global::Windows.Graphics.Imaging.BitmapAlphaMode, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[7])(thisPtr, format, width, height, alpha, &__retval));
+                return __retval;
+            }
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native VideoFrame.</summary>
+        internal VideoFrame(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.IVideoFrame))));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(Windows.Media.IMediaFrame), new global::System.Lazy<Windows.Media.IMediaFrame>(() => (Windows.Media.IMediaFrame)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(Windows.Media.IMediaFrame), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) },
+                { typeof(global::System.IDisposable), new global::System.Lazy<global::System.IDisposable>(() => (global::System.IDisposable)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) },
+                { typeof(Windows.Media.IVideoFrame2), new global::System.Lazy<Windows.Media.IVideoFrame2>(() => (Windows.Media.IVideoFrame2)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(Windows.Media.IVideoFrame2), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) },
+            };
+        }
+
+        public static bool operator !=(VideoFrame x, VideoFrame y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Native pointer for this frame: the one held by _inner when that is set, otherwise the
         /// pointer of the IWinRTObject native object. Equality, hashing and registration all read
@@ -47,7 +93,7 @@ namespace Windows.Media
         /// The immediately invoked lambda turns the raw pointer into an object reference, which the
         /// chained constructor receives.
         /// </summary>
-        public VideoFrame(Windows.Graphics.Imaging.BitmapPixelFormat format, int width, int height) : this(new System.Func<WinRT.IObjectReference>(() =>
+        public VideoFrame(Windows.Graphics.Imaging.BitmapPixelFormat format, int width, int height) : this(new global::System.Func<WinRT.IObjectReference>(() =>
         {
             IntPtr thisPtr = _IVideoFrameFactory.Instance.Create(format, width, height);
             try
@@ -72,7 +118,7 @@ namespace Windows.Media
         /// Same as the three-argument constructor, but it passes a BitmapAlphaMode to
         /// CreateWithAlpha so the caller chooses the alpha handling.
         /// </summary>
-        public VideoFrame(Windows.Graphics.Imaging.BitmapPixelFormat format, int width, int height, Windows.Graphics.Imaging.BitmapAlphaMode alpha) : this(new System.Func<WinRT.IObjectReference>(() =>
+        public VideoFrame(Windows.Graphics.Imaging.BitmapPixelFormat format, int width, int height, Windows.Graphics.Imaging.BitmapAlphaMode alpha) : this(new global::System.Func<WinRT.IObjectReference>(() =>
         {
             IntPtr thisPtr = _IVideoFrameFactory.Instance.CreateWithAlpha(format, width, height, alpha);
             try
@@ -118,8 +164,8 @@ namespace Windows.Media
         /// Lazy&lt;IMediaFrame&gt;. The first read of Value creates the view, and later reads reuse
         /// it.
         /// </summary>
-        private Windows.Media.IMediaFrame AsInternal(InterfaceTag<Windows.Media.IMediaFrame> _) => ((System.Lazy<Windows.Media.IMediaFrame>)_lazyInterfaces[typeof(Windows.Media.IMediaFrame)]).Value;
-        private System.IDisposable AsInternal(InterfaceTag<System.IDisposable> _) => ((System.Lazy<System.IDisposable>)_lazyInterfaces[typeof(System.IDisposable)]).Value;
+        private Windows.Media.IMediaFrame AsInternal(InterfaceTag<Windows.Media.IMediaFrame> _) => ((global::System.Lazy<Windows.Media.IMediaFrame>)_lazyInterfaces[typeof(Windows.Media.IMediaFrame)]).Value;
+        private global::System.IDisposable AsInternal(InterfaceTag<global::System.IDisposable> _) => ((global::System.Lazy<global::System.IDisposable>)_lazyInterfaces[typeof(global::System.IDisposable)]).Value;
 
         /// <summary>
         /// Disposes through the IDisposable view of the native object rather than releasing _inner
@@ -127,10 +173,10 @@ namespace Windows.Media
         /// </summary>
         public void Dispose()
         {
-            AsInternal(new InterfaceTag<System.IDisposable>()).Dispose();
+            AsInternal(new InterfaceTag<global::System.IDisposable>()).Dispose();
         }
 
-        private Windows.Media.IVideoFrame2 AsInternal(InterfaceTag<Windows.Media.IVideoFrame2> _) => ((System.Lazy<Windows.Media.IVideoFrame2>)_lazyInterfaces[typeof(Windows.Media.IVideoFrame2)]).Value;
+        private Windows.Media.IVideoFrame2 AsInternal(InterfaceTag<Windows.Media.IVideoFrame2> _) => ((global::System.Lazy<Windows.Media.IVideoFrame2>)_lazyInterfaces[typeof(Windows.Media.IVideoFrame2)]).Value;
 
         /// <summary>
         /// Needs Windows 10.0.17134 or later, as the platform attribute states. sourceBounds and
@@ -138,7 +184,7 @@ namespace Windows.Media
         /// through the returned asynchronous action.
         /// </summary>
         [global::System.Runtime.Versioning.SupportedOSPlatformAttribute("Windows10.0.17134.0")]
-        public Windows.Foundation.IAsyncAction CopyToAsync(Windows.Media.VideoFrame frame, System.Nullable<Windows.Graphics.Imaging.BitmapBounds> sourceBounds, System.Nullable<Windows.Graphics.Imaging.BitmapBounds> destinationBounds)
+        public Windows.Foundation.IAsyncAction CopyToAsync(Windows.Media.VideoFrame frame, global::System.Nullable<Windows.Graphics.Imaging.BitmapBounds> sourceBounds, global::System.Nullable<Windows.Graphics.Imaging.BitmapBounds> destinationBounds)
         {
             return AsInternal(new InterfaceTag<Windows.Media.IVideoFrame2>()).CopyToAsync(frame, sourceBounds, destinationBounds);
         }
@@ -147,7 +193,7 @@ namespace Windows.Media
         /// Duration and the other timing properties below read and write through the IMediaFrame
         /// view; a null TimeSpan passes through unchanged in either direction.
         /// </summary>
-        public System.Nullable<System.TimeSpan> Duration
+        public global::System.Nullable<global::System.TimeSpan> Duration
         {
             get
             {
@@ -187,7 +233,7 @@ namespace Windows.Media
             }
         }
 
-        public System.Nullable<System.TimeSpan> RelativeTime
+        public global::System.Nullable<global::System.TimeSpan> RelativeTime
         {
             get
             {
@@ -199,7 +245,7 @@ namespace Windows.Media
             }
         }
 
-        public System.Nullable<System.TimeSpan> SystemRelativeTime
+        public global::System.Nullable<global::System.TimeSpan> SystemRelativeTime
         {
             get
             {
