@@ -851,5 +851,32 @@ namespace Windows.Tests
             Assert.NotNull(copy);
             Assert.Equal(new[] { "CopyToAsync(True, 0x0, 0x0)", "Close()" }, native.Calls);
         }
+
+        [Fact]
+        public void TimelineControllersAndMusicDisplayPropertiesReachTheirLaterInterfaces()
+        {
+            var controller = new NativeObject("Windows.Media.MediaTimelineController").Implement<Windows.Media.IMediaTimelineController>()
+                .Implement<Windows.Media.IMediaTimelineController2>(IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, byte, int>)&SetByte, IntPtr.Zero, IntPtr.Zero,
+                    (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, EventRegistrationToken*, int>)&AddHandler, (IntPtr)(delegate* unmanaged<IntPtr, EventRegistrationToken, int>)&RemoveHandler);
+            NativeObject.Factory("Windows.Media.MediaTimelineController").Results["ActivateInstance"] = controller;
+            var music = new NativeObject("Windows.Media.MusicDisplayProperties").Implement<Windows.Media.IMusicDisplayProperties>()
+                .Implement<Windows.Media.IMusicDisplayProperties2>(IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&SetString, (IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&GetInt32);
+            music.Results["get"] = 7;
+            int ended = 0;
+            TypedEventHandler<Windows.Media.MediaTimelineController, object> handler = (sender, e) => ended++;
+
+            var timeline = new Windows.Media.MediaTimelineController();
+            timeline.IsLoopingEnabled = true;
+            timeline.Ended += handler;
+            timeline.Ended -= handler;
+            var properties = MarshalInspectable<Windows.Media.MusicDisplayProperties>.FromAbi(music.Identity);
+            properties.AlbumTitle = "Blue Train";
+            var track = properties.TrackNumber;
+
+            Assert.Equal(new[] { "put(1)", "add()", "remove(21)" }, controller.Calls);
+            Assert.Equal(1, ended);
+            Assert.Equal(7u, track);
+            Assert.Equal(new[] { "put(Blue Train)", "get()" }, music.Calls);
+        }
     }
 }

@@ -27,6 +27,19 @@ namespace Windows.Media
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class MediaProcessingTriggerDetails : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native MediaProcessingTriggerDetails.</summary>
+        internal MediaProcessingTriggerDetails(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.IMediaProcessingTriggerDetails))));
+        }
+
+        public static bool operator !=(MediaProcessingTriggerDetails x, MediaProcessingTriggerDetails y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// ThisPtr uses the _inner reference when one exists and falls back to the native object
         /// behind IWinRTObject when _inner is null; equality and hashing both depend on which of
@@ -109,6 +122,24 @@ namespace Windows.Media
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.14393.0")]
     public sealed partial class MediaTimelineController : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native MediaTimelineController.</summary>
+        internal MediaTimelineController(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.IMediaTimelineController))));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Media.IMediaTimelineController2), new global::System.Lazy<global::Windows.Media.IMediaTimelineController2>(() => (global::Windows.Media.IMediaTimelineController2)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Media.IMediaTimelineController2), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) },
+            };
+        }
+
+        public static bool operator !=(MediaTimelineController x, MediaTimelineController y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Same pointer choice as the other wrappers; in the constructor below, registration reads
         /// this property after the chained constructor has run.
@@ -238,6 +269,19 @@ namespace Windows.Media
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.15063.0")]
     public sealed partial class MediaTimelineControllerFailedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native MediaTimelineControllerFailedEventArgs.</summary>
+        internal MediaTimelineControllerFailedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.IMediaTimelineControllerFailedEventArgs))));
+        }
+
+        public static bool operator !=(MediaTimelineControllerFailedEventArgs x, MediaTimelineControllerFailedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// The pointer comes from _inner when it is set and otherwise from the object behind
         /// IWinRTObject.
@@ -313,6 +357,25 @@ namespace Windows.Media
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class MusicDisplayProperties : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native MusicDisplayProperties.</summary>
+        internal MusicDisplayProperties(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.IMusicDisplayProperties))));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Media.IMusicDisplayProperties2), new global::System.Lazy<global::Windows.Media.IMusicDisplayProperties2>(() => (global::Windows.Media.IMusicDisplayProperties2)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Media.IMusicDisplayProperties2), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) },
+                { typeof(global::Windows.Media.IMusicDisplayProperties3), new global::System.Lazy<global::Windows.Media.IMusicDisplayProperties3>(() => (global::Windows.Media.IMusicDisplayProperties3)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Media.IMusicDisplayProperties3), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) },
+            };
+        }
+
+        public static bool operator !=(MusicDisplayProperties x, MusicDisplayProperties y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Everything identity-based in this class rests on this pointer choice.
         /// </summary>
@@ -430,6 +493,19 @@ namespace Windows.Media
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class PlaybackPositionChangeRequestedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native PlaybackPositionChangeRequestedEventArgs.</summary>
+        internal PlaybackPositionChangeRequestedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.IPlaybackPositionChangeRequestedEventArgs))));
+        }
+
+        public static bool operator !=(PlaybackPositionChangeRequestedEventArgs x, PlaybackPositionChangeRequestedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// The pointer from _inner, or else from the native object, is what equality and hashing
         /// use below.
@@ -505,6 +581,19 @@ namespace Windows.Media
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class PlaybackRateChangeRequestedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native PlaybackRateChangeRequestedEventArgs.</summary>
+        internal PlaybackRateChangeRequestedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.IPlaybackRateChangeRequestedEventArgs))));
+        }
+
+        public static bool operator !=(PlaybackRateChangeRequestedEventArgs x, PlaybackRateChangeRequestedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Choosing _inner first means a wrapper that has _inner never reads NativeObject for its
         /// identity.
@@ -578,6 +667,19 @@ namespace Windows.Media
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class ShuffleEnabledChangeRequestedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native ShuffleEnabledChangeRequestedEventArgs.</summary>
+        internal ShuffleEnabledChangeRequestedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.IShuffleEnabledChangeRequestedEventArgs))));
+        }
+
+        public static bool operator !=(ShuffleEnabledChangeRequestedEventArgs x, ShuffleEnabledChangeRequestedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Identity comes from _inner when it is set and from NativeObject otherwise.
         /// </summary>
