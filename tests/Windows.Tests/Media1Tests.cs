@@ -734,5 +734,149 @@ namespace Windows.Tests
             Assert.Equal(new[] { "put(00:00:42)" }, cue.Calls);
             Assert.Equal("Create(True)", descriptors.Calls[^1]);
         }
+
+        [UnmanagedCallersOnly]
+        private static int CreateMetadataTrack(IntPtr thisPtr, IntPtr id, IntPtr language, TimedMetadataKind kind, IntPtr* result)
+        {
+            *result = ((NativeObject)NativeObject.Record(thisPtr, "Create", MarshalString.FromAbi(id), MarshalString.FromAbi(language), kind)).GetRef(NativeObject.IID<ITimedMetadataTrack>());
+            return 0;
+        }
+
+        [Fact]
+        public void EffectDefinitionsFramesCuesAndMetadataTracksReachTheirNativeInterfaces()
+        {
+            var definition = new NativeObject("Windows.Media.Core.FaceDetectionEffectDefinition").Implement<IFaceDetectionEffectDefinition>((IntPtr)(delegate* unmanaged<IntPtr, int, int>)&SetInt32)
+                .Implement<Windows.Media.Effects.IVideoEffectDefinition>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetString);
+            definition.Results["get"] = "Windows.Media.Core.FaceDetectionEffect";
+            NativeObject.Factory("Windows.Media.Core.FaceDetectionEffectDefinition").Results["ActivateInstance"] = definition;
+            var frame = new NativeObject("Windows.Media.Core.FaceDetectionEffectFrame").Implement<IFaceDetectionEffectFrame>()
+                .Implement<Windows.Media.IMediaFrame>(IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetDurationLimit)
+                .Implement<IDisposable>((IntPtr)(delegate* unmanaged<IntPtr, int>)&Close);
+            frame.Results["get_DurationLimit"] = TimeSpan.FromMilliseconds(40);
+            var tracks = NativeObject.Factory("Windows.Media.Core.TimedMetadataTrack").Implement(GuidGenerator.GetIID(typeof(TimedMetadataTrack._ITimedMetadataTrackFactory)),
+                (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr, TimedMetadataKind, IntPtr*, int>)&CreateMetadataTrack);
+            tracks.Results["Create"] = new NativeObject("Windows.Media.Core.TimedMetadataTrack").Implement<ITimedMetadataTrack>();
+            var style = new NativeObject("Windows.Media.Core.TimedTextStyle").Implement<ITimedTextStyle>()
+                .Implement<ITimedTextStyle2>(IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, byte, int>)&SetByte);
+
+            var faces = new FaceDetectionEffectDefinition();
+            faces.DetectionMode = FaceDetectionMode.HighQuality;
+            var effectClass = faces.ActivatableClassId;
+            var mediaFrame = MarshalInspectable<FaceDetectionEffectFrame>.FromAbi(frame.Identity);
+            var duration = mediaFrame.Duration;
+            mediaFrame.Dispose();
+            new TimedMetadataTrack("chapters", "en-US", TimedMetadataKind.Chapter);
+            MarshalInspectable<TimedTextStyle>.FromAbi(style.Identity).IsUnderlineEnabled = true;
+
+            Assert.Equal(new[] { "put(2)", "get()" }, definition.Calls);
+            Assert.Equal("Windows.Media.Core.FaceDetectionEffect", effectClass);
+            Assert.Equal(TimeSpan.FromMilliseconds(40), duration);
+            Assert.Equal(new[] { "get_DurationLimit()", "Close()" }, frame.Calls);
+            Assert.Equal("Create(chapters, en-US, Chapter)", tracks.Calls[^1]);
+            Assert.Equal(new[] { "put(1)" }, style.Calls);
+        }
+
+        [UnmanagedCallersOnly]
+        private static int CreateFromDescriptors(IntPtr thisPtr, IntPtr descriptor, IntPtr descriptor2, IntPtr* result)
+        {
+            var self = NativeObject.From(thisPtr);
+            var video = (NativeObject)self.Results["Video"];
+            self.Calls.Add(NativeObject.Call("CreateFromDescriptors", descriptor == video[NativeObject.IID<IMediaStreamDescriptor>()], descriptor2 == IntPtr.Zero));
+            *result = ((NativeObject)self.Results["Source"]).GetRef(NativeObject.IID<IMediaStreamSource>());
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int AddSampleRendered(IntPtr thisPtr, IntPtr handler, EventRegistrationToken* token)
+        {
+            NativeObject.Record(thisPtr, "add_SampleRendered");
+            *token = new EventRegistrationToken { Value = 8 };
+            return 0;
+        }
+
+        [Fact]
+        public void MediaStreamSourcesAreMadeFromTheirDescriptorsAndKeepTheirSettingsNatively()
+        {
+            var video = new NativeObject("Windows.Media.Core.VideoStreamDescriptor").Implement<IVideoStreamDescriptor>().Implement<IMediaStreamDescriptor>();
+            var source = new NativeObject("Windows.Media.Core.MediaStreamSource").Implement<IMediaStreamSource>()
+                .Implement<IMediaStreamSource2>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr, EventRegistrationToken*, int>)&AddSampleRendered, (IntPtr)(delegate* unmanaged<IntPtr, EventRegistrationToken, int>)&RemoveHandler)
+                .Implement<IMediaStreamSource4>(IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, byte, int>)&SetByte);
+            var sources = NativeObject.Factory("Windows.Media.Core.MediaStreamSource").Implement(GuidGenerator.GetIID(typeof(MediaStreamSource._IMediaStreamSourceFactory)),
+                IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr*, int>)&CreateFromDescriptors);
+            sources.Results["Video"] = video;
+            sources.Results["Source"] = source;
+            TypedEventHandler<MediaStreamSource, MediaStreamSourceSampleRenderedEventArgs> handler = (sender, e) => { };
+
+            var streams = new MediaStreamSource(MarshalInspectable<VideoStreamDescriptor>.FromAbi(video.Identity), null);
+            streams.IsLive = true;
+            streams.SampleRendered += handler;
+            streams.SampleRendered -= handler;
+
+            Assert.Equal("CreateFromDescriptors(True, True)", sources.Calls[^1]);
+            Assert.Equal(new[] { "put(1)", "add_SampleRendered()", "remove(8)" }, source.Calls);
+        }
+
+        [UnmanagedCallersOnly]
+        private static int CreateVideoFrame(IntPtr thisPtr, Windows.Graphics.Imaging.BitmapPixelFormat format, int width, int height, IntPtr* result)
+        {
+            *result = ((NativeObject)NativeObject.Record(thisPtr, "Create", format, width, height)).GetRef(NativeObject.IID<Windows.Media.IVideoFrame>());
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int CopyToAsync(IntPtr thisPtr, IntPtr frame, IntPtr sourceBounds, IntPtr destinationBounds, IntPtr* operation)
+        {
+            var self = NativeObject.From(thisPtr);
+            self.Calls.Add(NativeObject.Call("CopyToAsync", frame == self.Identity, sourceBounds, destinationBounds));
+            *operation = ((NativeObject)self.Results["CopyToAsync"]).GetRef(NativeObject.IID<IAsyncAction>());
+            return 0;
+        }
+
+        [Fact]
+        public void VideoFramesAreMadeByTheirFactoryAndCopyThroughTheirSecondInterface()
+        {
+            var native = new NativeObject("Windows.Media.VideoFrame").Implement<Windows.Media.IVideoFrame>()
+                .Implement<Windows.Media.IVideoFrame2>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr, IntPtr*, int>)&CopyToAsync)
+                .Implement<IDisposable>((IntPtr)(delegate* unmanaged<IntPtr, int>)&Close);
+            native.Results["CopyToAsync"] = new NativeObject().Implement<IAsyncAction>();
+            var frames = NativeObject.Factory("Windows.Media.VideoFrame").Implement(GuidGenerator.GetIID(typeof(Windows.Media.VideoFrame._IVideoFrameFactory)),
+                (IntPtr)(delegate* unmanaged<IntPtr, Windows.Graphics.Imaging.BitmapPixelFormat, int, int, IntPtr*, int>)&CreateVideoFrame);
+            frames.Results["Create"] = native;
+
+            var frame = new Windows.Media.VideoFrame(Windows.Graphics.Imaging.BitmapPixelFormat.Bgra8, 640, 480);
+            var copy = frame.CopyToAsync(frame, null, null);
+            frame.Dispose();
+
+            Assert.Equal("Create(Bgra8, 640, 480)", frames.Calls[^1]);
+            Assert.NotNull(copy);
+            Assert.Equal(new[] { "CopyToAsync(True, 0x0, 0x0)", "Close()" }, native.Calls);
+        }
+
+        [Fact]
+        public void TimelineControllersAndMusicDisplayPropertiesReachTheirLaterInterfaces()
+        {
+            var controller = new NativeObject("Windows.Media.MediaTimelineController").Implement<Windows.Media.IMediaTimelineController>()
+                .Implement<Windows.Media.IMediaTimelineController2>(IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, byte, int>)&SetByte, IntPtr.Zero, IntPtr.Zero,
+                    (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, EventRegistrationToken*, int>)&AddHandler, (IntPtr)(delegate* unmanaged<IntPtr, EventRegistrationToken, int>)&RemoveHandler);
+            NativeObject.Factory("Windows.Media.MediaTimelineController").Results["ActivateInstance"] = controller;
+            var music = new NativeObject("Windows.Media.MusicDisplayProperties").Implement<Windows.Media.IMusicDisplayProperties>()
+                .Implement<Windows.Media.IMusicDisplayProperties2>(IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&SetString, (IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&GetInt32);
+            music.Results["get"] = 7;
+            int ended = 0;
+            TypedEventHandler<Windows.Media.MediaTimelineController, object> handler = (sender, e) => ended++;
+
+            var timeline = new Windows.Media.MediaTimelineController();
+            timeline.IsLoopingEnabled = true;
+            timeline.Ended += handler;
+            timeline.Ended -= handler;
+            var properties = MarshalInspectable<Windows.Media.MusicDisplayProperties>.FromAbi(music.Identity);
+            properties.AlbumTitle = "Blue Train";
+            var track = properties.TrackNumber;
+
+            Assert.Equal(new[] { "put(1)", "add()", "remove(21)" }, controller.Calls);
+            Assert.Equal(1, ended);
+            Assert.Equal(7u, track);
+            Assert.Equal(new[] { "put(Blue Train)", "get()" }, music.Calls);
+        }
     }
 }
