@@ -21,6 +21,28 @@ namespace Windows.ApplicationModel.Activation
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class FileOpenPickerContinuationEventArgs : global::Windows.ApplicationModel.Activation.IFileOpenPickerContinuationEventArgs, global::Windows.ApplicationModel.Activation.IContinuationActivatedEventArgs, global::Windows.ApplicationModel.Activation.IActivatedEventArgs, global::Windows.ApplicationModel.Activation.IActivatedEventArgsWithUser, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::Windows.ApplicationModel.Activation.IFileOpenPickerContinuationEventArgs _default => (global::Windows.ApplicationModel.Activation.IFileOpenPickerContinuationEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Activation.IFileOpenPickerContinuationEventArgs), _inner);
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class (and
+        /// the constructors chain here). The interface views are built on first use.
+        /// </summary>
+        internal FileOpenPickerContinuationEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Activation.IFileOpenPickerContinuationEventArgs))));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.ApplicationModel.Activation.IContinuationActivatedEventArgs), new global::System.Lazy<global::Windows.ApplicationModel.Activation.IContinuationActivatedEventArgs>(() => (global::Windows.ApplicationModel.Activation.IContinuationActivatedEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Activation.IContinuationActivatedEventArgs), _inner)) },
+                { typeof(global::Windows.ApplicationModel.Activation.IActivatedEventArgs), new global::System.Lazy<global::Windows.ApplicationModel.Activation.IActivatedEventArgs>(() => (global::Windows.ApplicationModel.Activation.IActivatedEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Activation.IActivatedEventArgs), _inner)) },
+                { typeof(global::Windows.ApplicationModel.Activation.IActivatedEventArgsWithUser), new global::System.Lazy<global::Windows.ApplicationModel.Activation.IActivatedEventArgsWithUser>(() => (global::Windows.ApplicationModel.Activation.IActivatedEventArgsWithUser)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Activation.IActivatedEventArgsWithUser), _inner)) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Uses _inner's pointer when _inner is set and the native object's pointer otherwise. The
         /// operators below turn a null operand into IntPtr.Zero before comparing, so two nulls

@@ -21,6 +21,28 @@ namespace Windows.ApplicationModel.Activation
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class FileSavePickerActivatedEventArgs : global::Windows.ApplicationModel.Activation.IFileSavePickerActivatedEventArgs, global::Windows.ApplicationModel.Activation.IActivatedEventArgs, global::Windows.ApplicationModel.Activation.IFileSavePickerActivatedEventArgs2, global::Windows.ApplicationModel.Activation.IActivatedEventArgsWithUser, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::Windows.ApplicationModel.Activation.IFileSavePickerActivatedEventArgs _default => (global::Windows.ApplicationModel.Activation.IFileSavePickerActivatedEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Activation.IFileSavePickerActivatedEventArgs), _inner);
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class (and
+        /// the constructors chain here). The interface views are built on first use.
+        /// </summary>
+        internal FileSavePickerActivatedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Activation.IFileSavePickerActivatedEventArgs))));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.ApplicationModel.Activation.IActivatedEventArgs), new global::System.Lazy<global::Windows.ApplicationModel.Activation.IActivatedEventArgs>(() => (global::Windows.ApplicationModel.Activation.IActivatedEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Activation.IActivatedEventArgs), _inner)) },
+                { typeof(global::Windows.ApplicationModel.Activation.IFileSavePickerActivatedEventArgs2), new global::System.Lazy<global::Windows.ApplicationModel.Activation.IFileSavePickerActivatedEventArgs2>(() => (global::Windows.ApplicationModel.Activation.IFileSavePickerActivatedEventArgs2)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Activation.IFileSavePickerActivatedEventArgs2), _inner)) },
+                { typeof(global::Windows.ApplicationModel.Activation.IActivatedEventArgsWithUser), new global::System.Lazy<global::Windows.ApplicationModel.Activation.IActivatedEventArgsWithUser>(() => (global::Windows.ApplicationModel.Activation.IActivatedEventArgsWithUser)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Activation.IActivatedEventArgsWithUser), _inner)) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Chooses _inner's pointer when _inner is non-null and the native object's pointer
         /// otherwise. The == operator maps a null side to IntPtr.Zero, so null == null is true and

@@ -27,6 +27,35 @@ namespace Windows.ApplicationModel.Activation
     [SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class LaunchActivatedEventArgs : ILaunchActivatedEventArgs, IActivatedEventArgs, IApplicationViewActivatedEventArgs, IPrelaunchActivatedEventArgs, IViewSwitcherProvider, ILaunchActivatedEventArgs2, IActivatedEventArgsWithUser, global::System.Runtime.InteropServices.ICustomQueryInterface, IWinRTObject, IDynamicInterfaceCastable
     {
+        /// <summary>The launch arguments and tile id, read through the default interface.</summary>
+        public string Arguments => _default.Arguments;
+
+        public string TileId => _default.TileId;
+
+        private global::Windows.ApplicationModel.Activation.ILaunchActivatedEventArgs _default => CreateLaunchActivatedEventArgs();
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class (and
+        /// the constructors chain here). The interface views are built on first use.
+        /// </summary>
+        internal LaunchActivatedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Activation.ILaunchActivatedEventArgs))));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(IActivatedEventArgs), new global::System.Lazy<IActivatedEventArgs>(CreateActivatedEventArgs) },
+                { typeof(IApplicationViewActivatedEventArgs), new global::System.Lazy<IApplicationViewActivatedEventArgs>(CreateApplicationViewActivatedEventArgs) },
+                { typeof(IPrelaunchActivatedEventArgs), new global::System.Lazy<IPrelaunchActivatedEventArgs>(CreatePrelaunchActivatedEventArgs) },
+                { typeof(IViewSwitcherProvider), new global::System.Lazy<IViewSwitcherProvider>(CreateViewSwitcherProvider) },
+                { typeof(ILaunchActivatedEventArgs2), new global::System.Lazy<ILaunchActivatedEventArgs2>(CreateLaunchActivatedEventArgs2) },
+                { typeof(IActivatedEventArgsWithUser), new global::System.Lazy<IActivatedEventArgsWithUser>(CreateActivatedEventArgsWithUser) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Object reference to the native activation arguments. It may be null, in which case
         /// ThisPtr, GetInterface and most Create methods fall back to NativeObject.
@@ -222,6 +251,26 @@ namespace Windows.ApplicationModel.Activation
     [SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class LockScreenActivatedEventArgs : ILockScreenActivatedEventArgs, IActivatedEventArgs, IActivatedEventArgsWithUser, global::System.Runtime.InteropServices.ICustomQueryInterface, IWinRTObject, IDynamicInterfaceCastable
     {
+        private global::Windows.ApplicationModel.Activation.ILockScreenActivatedEventArgs _default => CreateLockScreenActivatedEventArgs();
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class (and
+        /// the constructors chain here). The interface views are built on first use.
+        /// </summary>
+        internal LockScreenActivatedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Activation.ILockScreenActivatedEventArgs))));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(IActivatedEventArgs), new global::System.Lazy<IActivatedEventArgs>(CreateActivatedEventArgs) },
+                { typeof(IActivatedEventArgsWithUser), new global::System.Lazy<IActivatedEventArgsWithUser>(CreateActivatedEventArgsWithUser) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Same role as in the launch class: the native reference, with NativeObject as the
         /// fallback when it is null.
@@ -344,6 +393,27 @@ namespace Windows.ApplicationModel.Activation
     [SupportedOSPlatform("Windows10.0.15063.0")]
     public sealed partial class LockScreenComponentActivatedEventArgs : IActivatedEventArgs, global::System.Runtime.InteropServices.ICustomQueryInterface, IWinRTObject, IDynamicInterfaceCastable
     {
+        /// <summary>The activation members, read through the default interface IActivatedEventArgs.</summary>
+        public ActivationKind Kind => _default.Kind;
+
+        public ApplicationExecutionState PreviousExecutionState => _default.PreviousExecutionState;
+
+        public SplashScreen SplashScreen => _default.SplashScreen;
+
+        private global::Windows.ApplicationModel.Activation.IActivatedEventArgs _default => (global::Windows.ApplicationModel.Activation.IActivatedEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Activation.IActivatedEventArgs), _inner);
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class (and
+        /// the constructors chain here). The interface views are built on first use.
+        /// </summary>
+        internal LockScreenComponentActivatedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Activation.IActivatedEventArgs))));
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Native reference for the lock-screen component arguments; the class needs a higher
         /// contract version and OS build than the others.
@@ -419,6 +489,25 @@ namespace Windows.ApplicationModel.Activation
     [SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class PickerReturnedActivatedEventArgs : IPickerReturnedActivatedEventArgs, IActivatedEventArgs, global::System.Runtime.InteropServices.ICustomQueryInterface, IWinRTObject, IDynamicInterfaceCastable
     {
+        private global::Windows.ApplicationModel.Activation.IPickerReturnedActivatedEventArgs _default => CreatePickerReturnedActivatedEventArgs();
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class (and
+        /// the constructors chain here). The interface views are built on first use.
+        /// </summary>
+        internal PickerReturnedActivatedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Activation.IPickerReturnedActivatedEventArgs))));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(IActivatedEventArgs), new global::System.Lazy<IActivatedEventArgs>(CreateActivatedEventArgs) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Native reference for the picker-return arguments, used directly or replaced by
         /// NativeObject when null.
@@ -517,6 +606,32 @@ namespace Windows.ApplicationModel.Activation
     [SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class ProtocolActivatedEventArgs : IProtocolActivatedEventArgs, IActivatedEventArgs, IProtocolActivatedEventArgsWithCallerPackageFamilyNameAndData, IApplicationViewActivatedEventArgs, IViewSwitcherProvider, IActivatedEventArgsWithUser, global::System.Runtime.InteropServices.ICustomQueryInterface, IWinRTObject, IDynamicInterfaceCastable
     {
+        /// <summary>The activating URI, read through the default interface.</summary>
+        public global::System.Uri Uri => _default.Uri;
+
+        private global::Windows.ApplicationModel.Activation.IProtocolActivatedEventArgs _default => CreateProtocolActivatedEventArgs();
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class (and
+        /// the constructors chain here). The interface views are built on first use.
+        /// </summary>
+        internal ProtocolActivatedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Activation.IProtocolActivatedEventArgs))));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(IActivatedEventArgs), new global::System.Lazy<IActivatedEventArgs>(CreateActivatedEventArgs) },
+                { typeof(IProtocolActivatedEventArgsWithCallerPackageFamilyNameAndData), new global::System.Lazy<IProtocolActivatedEventArgsWithCallerPackageFamilyNameAndData>(CreateProtocolActivatedEventArgsWithCallerPackageFamilyNameAndData) },
+                { typeof(IApplicationViewActivatedEventArgs), new global::System.Lazy<IApplicationViewActivatedEventArgs>(CreateApplicationViewActivatedEventArgs) },
+                { typeof(IViewSwitcherProvider), new global::System.Lazy<IViewSwitcherProvider>(CreateViewSwitcherProvider) },
+                { typeof(IActivatedEventArgsWithUser), new global::System.Lazy<IActivatedEventArgsWithUser>(CreateActivatedEventArgsWithUser) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Native reference for link-scheme activation arguments; this class routes the most
         /// interfaces of the five.

@@ -19,6 +19,29 @@ namespace Windows.ApplicationModel.Activation
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class RestrictedLaunchActivatedEventArgs : IRestrictedLaunchActivatedEventArgs, IActivatedEventArgs, IActivatedEventArgsWithUser, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::Windows.ApplicationModel.Activation.IRestrictedLaunchActivatedEventArgs _default => MakeDefaultInterface();
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class (and
+        /// the constructors chain here). The interface views are built on first use.
+        /// </summary>
+        internal RestrictedLaunchActivatedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Activation.IRestrictedLaunchActivatedEventArgs))));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(IActivatedEventArgs), new global::System.Lazy<IActivatedEventArgs>(MakeActivatedEventArgs) },
+                { typeof(IActivatedEventArgsWithUser), new global::System.Lazy<IActivatedEventArgsWithUser>(MakeActivatedEventArgsWithUser) },
+            };
+        }
+
+        public static bool operator !=(RestrictedLaunchActivatedEventArgs x, RestrictedLaunchActivatedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Prefers _inner and falls back to the NativeObject pointer. This is the single value
         /// behind equality and hashing.

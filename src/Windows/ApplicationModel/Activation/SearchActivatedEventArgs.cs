@@ -21,6 +21,32 @@ namespace Windows.ApplicationModel.Activation
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class SearchActivatedEventArgs : ISearchActivatedEventArgs, IActivatedEventArgs, IApplicationViewActivatedEventArgs, ISearchActivatedEventArgsWithLinguisticDetails, IViewSwitcherProvider, IActivatedEventArgsWithUser, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::Windows.ApplicationModel.Activation.ISearchActivatedEventArgs _default => MakeDefaultInterface();
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class (and
+        /// the constructors chain here). The interface views are built on first use.
+        /// </summary>
+        internal SearchActivatedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Activation.ISearchActivatedEventArgs))));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(IActivatedEventArgs), new global::System.Lazy<IActivatedEventArgs>(MakeActivatedEventArgs) },
+                { typeof(IApplicationViewActivatedEventArgs), new global::System.Lazy<IApplicationViewActivatedEventArgs>(MakeApplicationViewActivatedEventArgs) },
+                { typeof(ISearchActivatedEventArgsWithLinguisticDetails), new global::System.Lazy<ISearchActivatedEventArgsWithLinguisticDetails>(MakeSearchActivatedEventArgsWithLinguisticDetails) },
+                { typeof(IViewSwitcherProvider), new global::System.Lazy<IViewSwitcherProvider>(MakeViewSwitcherProvider) },
+                { typeof(IActivatedEventArgsWithUser), new global::System.Lazy<IActivatedEventArgsWithUser>(MakeActivatedEventArgsWithUser) },
+            };
+        }
+
+        public static bool operator !=(SearchActivatedEventArgs x, SearchActivatedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Reads _inner's pointer when _inner exists, and otherwise the NativeObject pointer.
         /// Comparisons and hashes all go through here.

@@ -12,6 +12,24 @@ namespace Windows.ApplicationModel.Search
 #endif
     sealed unsafe partial class LocalContentSuggestionSettings : global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private global::Windows.ApplicationModel.Search.ILocalContentSuggestionSettings _default => CreateDefaultInterface();
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class (and
+        /// the constructors chain here). The interface views are built on first use.
+        /// </summary>
+        internal LocalContentSuggestionSettings(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Search.ILocalContentSuggestionSettings))));
+        }
+
+        public static bool operator !=(LocalContentSuggestionSettings x, LocalContentSuggestionSettings y) => !(x == y);
+
         private nint ThisPtr => _inner is not null ? _inner.ThisPtr : ((WinRT.IWinRTObject)this).NativeObject.ThisPtr;
 
         public LocalContentSuggestionSettings() :

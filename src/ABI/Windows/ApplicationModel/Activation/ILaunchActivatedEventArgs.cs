@@ -3,6 +3,8 @@
  * the two members inherited from the base activation interface are answered by that base interface
  * on the same object.
  */
+using System;
+
 namespace ABI.Windows.ApplicationModel.Activation
 {
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
@@ -20,5 +22,40 @@ namespace ABI.Windows.ApplicationModel.Activation
         /// PreviousExecutionState follows the same forwarding as Kind above it.
         /// </summary>
         global::Windows.ApplicationModel.Activation.ApplicationExecutionState global::Windows.ApplicationModel.Activation.IActivatedEventArgs.PreviousExecutionState => ((global::Windows.ApplicationModel.Activation.IActivatedEventArgs)(WinRT.IWinRTObject)this).PreviousExecutionState;
+
+        unsafe string global::Windows.ApplicationModel.Activation.ILaunchActivatedEventArgs.Arguments
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.ApplicationModel.Activation.ILaunchActivatedEventArgs).TypeHandle).ThisPtr;
+                IntPtr __retval = default;
+                try
+                {
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>)(*(IntPtr**)thisPtr)[6])(thisPtr, &__retval));
+                    return global::WinRT.MarshalString.FromAbi(__retval);
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__retval);
+                }
+            }
+        }
+        unsafe string global::Windows.ApplicationModel.Activation.ILaunchActivatedEventArgs.TileId
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.ApplicationModel.Activation.ILaunchActivatedEventArgs).TypeHandle).ThisPtr;
+                IntPtr __retval = default;
+                try
+                {
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>)(*(IntPtr**)thisPtr)[7])(thisPtr, &__retval));
+                    return global::WinRT.MarshalString.FromAbi(__retval);
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__retval);
+                }
+            }
+        }
     }
 }

@@ -3,6 +3,8 @@
  * members, two from the base activation interface and two from the first launch interface, each by
  * forwarding to the interface that declares it.
  */
+using System;
+
 namespace ABI.Windows.ApplicationModel.Activation
 {
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
@@ -29,5 +31,23 @@ namespace ABI.Windows.ApplicationModel.Activation
         string global::Windows.ApplicationModel.Activation.ILaunchActivatedEventArgs.Arguments => ((global::Windows.ApplicationModel.Activation.ILaunchActivatedEventArgs)(WinRT.IWinRTObject)this).Arguments;
 
         string global::Windows.ApplicationModel.Activation.ILaunchActivatedEventArgs.TileId => ((global::Windows.ApplicationModel.Activation.ILaunchActivatedEventArgs)(WinRT.IWinRTObject)this).TileId;
+
+        unsafe global::Windows.ApplicationModel.Activation.TileActivatedInfo global::Windows.ApplicationModel.Activation.ILaunchActivatedEventArgs2.TileActivatedInfo
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.ApplicationModel.Activation.ILaunchActivatedEventArgs2).TypeHandle).ThisPtr;
+                IntPtr __retval = default;
+                try
+                {
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>)(*(IntPtr**)thisPtr)[6])(thisPtr, &__retval));
+                    return global::WinRT.MarshalInspectable<global::Windows.ApplicationModel.Activation.TileActivatedInfo>.FromAbi(__retval);
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+                }
+            }
+        }
     }
 }

@@ -3,6 +3,8 @@
  * answer the inherited activation members; the exported getter finds the managed object, converts
  * its flag to a byte and returns an HRESULT.
  */
+using System;
+
 namespace ABI.Windows.ApplicationModel.Activation
 {
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
@@ -13,6 +15,18 @@ namespace ABI.Windows.ApplicationModel.Activation
         /// The pointer to the local vtable.
         /// </summary>
         public static nint AbiToProjectionVftablePtr;
+
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then PrelaunchActivated at
+        /// slot 6 + 0.
+        /// </summary>
+        static IPrelaunchActivatedEventArgs()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IPrelaunchActivatedEventArgs), sizeof(nint) * (6 + 1));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (nint*)AbiToProjectionVftablePtr;
+            slots[6 + 0] = (nint)(delegate* unmanaged[Stdcall]<nint, byte*, int>)&Do_Abi_get_PrelaunchActivated_0;
+        }
 
         /// <summary>
         /// Native code calls this by function pointer using stdcall; no exception may leave it.
@@ -44,5 +58,16 @@ namespace ABI.Windows.ApplicationModel.Activation
         global::Windows.ApplicationModel.Activation.ActivationKind global::Windows.ApplicationModel.Activation.IActivatedEventArgs.Kind => ((global::Windows.ApplicationModel.Activation.IActivatedEventArgs)(WinRT.IWinRTObject)this).Kind;
 
         global::Windows.ApplicationModel.Activation.ApplicationExecutionState global::Windows.ApplicationModel.Activation.IActivatedEventArgs.PreviousExecutionState => ((global::Windows.ApplicationModel.Activation.IActivatedEventArgs)(WinRT.IWinRTObject)this).PreviousExecutionState;
+
+        unsafe bool global::Windows.ApplicationModel.Activation.IPrelaunchActivatedEventArgs.PrelaunchActivated
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.ApplicationModel.Activation.IPrelaunchActivatedEventArgs).TypeHandle).ThisPtr;
+                byte __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>)(*(IntPtr**)thisPtr)[6])(thisPtr, &__retval));
+                return __retval != 0;
+            }
+        }
     }
 }

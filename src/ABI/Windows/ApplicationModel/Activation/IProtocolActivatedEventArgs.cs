@@ -2,6 +2,8 @@
  * Answers the protocol activation interface for objects that only acquire it through a dynamic
  * cast, relaying the inherited kind and previous state to the base activation interface.
  */
+using System;
+
 namespace ABI.Windows.ApplicationModel.Activation
 {
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
@@ -20,5 +22,23 @@ namespace ABI.Windows.ApplicationModel.Activation
         global::Windows.ApplicationModel.Activation.ActivationKind global::Windows.ApplicationModel.Activation.IActivatedEventArgs.Kind => ((global::Windows.ApplicationModel.Activation.IActivatedEventArgs)(WinRT.IWinRTObject)this).Kind;
 
         global::Windows.ApplicationModel.Activation.ApplicationExecutionState global::Windows.ApplicationModel.Activation.IActivatedEventArgs.PreviousExecutionState => ((global::Windows.ApplicationModel.Activation.IActivatedEventArgs)(WinRT.IWinRTObject)this).PreviousExecutionState;
+
+        unsafe global::System.Uri global::Windows.ApplicationModel.Activation.IProtocolActivatedEventArgs.Uri
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.ApplicationModel.Activation.IProtocolActivatedEventArgs).TypeHandle).ThisPtr;
+                IntPtr __retval = default;
+                try
+                {
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>)(*(IntPtr**)thisPtr)[6])(thisPtr, &__retval));
+                    return global::ABI.System.Uri.FromAbi(__retval);
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+                }
+            }
+        }
     }
 }

@@ -16,6 +16,31 @@ namespace ABI.Windows.ApplicationModel.Activation
         /// </summary>
         public static nint AbiToProjectionVftablePtr;
 
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then ISplashScreen's members in
+        /// order (ImageLocation, add_Dismissed, remove_Dismissed), each entry point at slot 6 + the
+        /// index its name gives. Slots of members with no entry point here stay empty.
+        /// </summary>
+        static unsafe ISplashScreen()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ISplashScreen), sizeof(nint) * (6 + 3));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (nint*)AbiToProjectionVftablePtr;
+            slots[6 + 2] = (nint)(delegate* unmanaged[Stdcall]<nint, global::WinRT.EventRegistrationToken, int>)&Do_Abi_remove_Dismissed_2;
+        }
+
+        /// <summary>The handlers native callers added to a managed splash screen, by token.</summary>
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::Windows.ApplicationModel.Activation.ISplashScreen, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::Windows.ApplicationModel.Activation.SplashScreen, object>>> _Dismissed_TokenTables = new();
+
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WinRT.IWinRTObject, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::Windows.ApplicationModel.Activation.SplashScreen, object>>> _Dismissed = new();
+
+        /// <summary>Dismissed on a native splash screen: add_Dismissed (slot 7) and remove_Dismissed (slot 8).</summary>
+        event global::Windows.Foundation.TypedEventHandler<global::Windows.ApplicationModel.Activation.SplashScreen, object> global::Windows.ApplicationModel.Activation.ISplashScreen.Dismissed
+        {
+            add => _Dismissed.GetValue((global::WinRT.IWinRTObject)this, (_) => new global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::Windows.ApplicationModel.Activation.SplashScreen, object>>(_)).Subscribe(value);
+            remove => _Dismissed.GetValue((global::WinRT.IWinRTObject)this, (_) => new global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::Windows.ApplicationModel.Activation.SplashScreen, object>>(_)).Unsubscribe(value);
+        }
+
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static int Do_Abi_remove_Dismissed_2(nint thisPtr, WinRT.EventRegistrationToken cookie)
         {

@@ -1,0 +1,9 @@
+using System.Runtime.InteropServices;
+
+namespace ABI.Windows.ApplicationModel.Activation
+{
+    [DynamicInterfaceCastableImplementation]
+    internal interface ITileActivatedInfo : global::Windows.ApplicationModel.Activation.ITileActivatedInfo
+    {
+    }
+}
