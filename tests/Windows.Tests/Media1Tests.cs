@@ -3,6 +3,7 @@ using System.Runtime.InteropServices;
 using Windows.Foundation;
 using Windows.Media.Casting;
 using Windows.Media.ContentRestrictions;
+using Windows.Media.Core;
 using Windows.Media.Core.Preview;
 using Windows.Media.Control;
 using Windows.Media.DialProtocol;
@@ -10,6 +11,7 @@ using Windows.Media.Import;
 using Windows.Media.MediaProperties;
 using Windows.Media.Playback;
 using Windows.Media.PlayTo;
+using Windows.Media.Streaming.Adaptive;
 using Windows.Media.Protection;
 using Windows.Storage.Streams;
 using WinRT;
@@ -579,6 +581,158 @@ namespace Windows.Tests
             {
                 Marshal.Release(ptr);
             }
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetNull(IntPtr thisPtr, IntPtr* value)
+        {
+            NativeObject.Record(thisPtr, "getNull");
+            *value = IntPtr.Zero;
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetHResult(IntPtr thisPtr, int* value)
+        {
+            *value = (int)NativeObject.Record(thisPtr, "get_ExtendedError");
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int SetTimeSpanReference(IntPtr thisPtr, IntPtr value)
+        {
+            TimeSpan received = default;
+            ((delegate* unmanaged[Stdcall]<IntPtr, TimeSpan*, int>)(*(IntPtr**)value)[6])(value, &received);
+            NativeObject.Record(thisPtr, "put", received);
+            return 0;
+        }
+
+        [Fact]
+        public void AdaptiveMediaSourcesReadTheirWindowsAndCorrelatedTimesAndDownloadsReportTheirErrors()
+        {
+            var times = new NativeObject("Windows.Media.Streaming.Adaptive.AdaptiveMediaSourceCorrelatedTimes").Implement<IAdaptiveMediaSourceCorrelatedTimes>();
+            var native = new NativeObject("Windows.Media.Streaming.Adaptive.AdaptiveMediaSource").Implement<IAdaptiveMediaSource>()
+                .Implement<IAdaptiveMediaSource3>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetNull, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetDurationLimit,
+                    (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&SetTimeSpanReference, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetObject)
+                .Implement<IDisposable>((IntPtr)(delegate* unmanaged<IntPtr, int>)&Close);
+            native.Results["get_DurationLimit"] = TimeSpan.FromSeconds(30);
+            native.Results["GetObject"] = (times, NativeObject.IID<IAdaptiveMediaSourceCorrelatedTimes>());
+            var failed = new NativeObject("Windows.Media.Streaming.Adaptive.AdaptiveMediaSourceDownloadFailedEventArgs").Implement<IAdaptiveMediaSourceDownloadFailedEventArgs>()
+                .Implement<IAdaptiveMediaSourceDownloadFailedEventArgs2>((IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&GetInt32, (IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&GetHResult);
+            failed.Results["get"] = 12;
+            failed.Results["get_ExtendedError"] = unchecked((int)0x80070005);
+
+            var source = MarshalInspectable<AdaptiveMediaSource>.FromAbi(native.Identity);
+            var minLiveOffset = source.MinLiveOffset;
+            var window = source.DesiredSeekableWindowSize;
+            source.DesiredSeekableWindowSize = TimeSpan.FromMinutes(2);
+            var correlated = source.GetCorrelatedTimes();
+            source.Dispose();
+            var download = MarshalInspectable<AdaptiveMediaSourceDownloadFailedEventArgs>.FromAbi(failed.Identity);
+
+            Assert.Null(minLiveOffset);
+            Assert.Equal(TimeSpan.FromSeconds(30), window);
+            Assert.Equal(times[NativeObject.IID<IAdaptiveMediaSourceCorrelatedTimes>()], ((IWinRTObject)correlated).NativeObject.ThisPtr);
+            Assert.Equal(new[] { "getNull()", "get_DurationLimit()", "put(00:02:00)", "GetObject()", "Close()" }, native.Calls);
+            Assert.Equal(12, download.RequestId);
+            Assert.IsType<UnauthorizedAccessException>(download.ExtendedError);
+        }
+
+        [UnmanagedCallersOnly]
+        private static int SetProperties(IntPtr thisPtr, IntPtr configuration)
+        {
+            NativeObject.Record(thisPtr, "SetProperties", configuration);
+            return 0;
+        }
+
+        [Fact]
+        public void EffectsHandTheirConfigurationToTheNativeExtensionAndSamplesReadTheirSurface()
+        {
+            var face = new NativeObject("Windows.Media.Core.FaceDetectionEffect").Implement<IFaceDetectionEffect>()
+                .Implement<Windows.Media.IMediaExtension>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&SetProperties);
+            var stabilization = new NativeObject("Windows.Media.Core.VideoStabilizationEffect").Implement<IVideoStabilizationEffect>()
+                .Implement<Windows.Media.IMediaExtension>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&SetProperties);
+            var surface = new NativeObject().Implement<Windows.Graphics.DirectX.Direct3D11.IDirect3DSurface>();
+            var sample = new NativeObject("Windows.Media.Core.MediaStreamSample").Implement<IMediaStreamSample>()
+                .Implement<IMediaStreamSample2>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetObject);
+            sample.Results["GetObject"] = (surface, NativeObject.IID<Windows.Graphics.DirectX.Direct3D11.IDirect3DSurface>());
+
+            MarshalInspectable<FaceDetectionEffect>.FromAbi(face.Identity).SetProperties(null);
+            MarshalInspectable<VideoStabilizationEffect>.FromAbi(stabilization.Identity).SetProperties(null);
+            var d3d = MarshalInspectable<MediaStreamSample>.FromAbi(sample.Identity).Direct3D11Surface;
+
+            Assert.Equal(new[] { "SetProperties(0x0)" }, face.Calls);
+            Assert.Equal(new[] { "SetProperties(0x0)" }, stabilization.Calls);
+            Assert.Equal(surface[NativeObject.IID<Windows.Graphics.DirectX.Direct3D11.IDirect3DSurface>()], ((IWinRTObject)d3d).NativeObject.ThisPtr);
+        }
+
+        [UnmanagedCallersOnly]
+        private static int SetTimeSpan(IntPtr thisPtr, TimeSpan value)
+        {
+            NativeObject.Record(thisPtr, "put", value);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int SetString(IntPtr thisPtr, IntPtr value)
+        {
+            NativeObject.Record(thisPtr, "put", MarshalString.FromAbi(value));
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int CreateDescriptor(IntPtr thisPtr, IntPtr properties, IntPtr* result)
+        {
+            var self = NativeObject.From(thisPtr);
+            self.Calls.Add(NativeObject.Call("Create", properties == ((NativeObject)self.Results["Properties"]).Identity));
+            *result = ((NativeObject)self.Results["Create"]).GetRef(NativeObject.IID<IAudioStreamDescriptor>());
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetTrackKind(IntPtr thisPtr, MediaTrackKind* value)
+        {
+            NativeObject.Record(thisPtr, "get_TrackKind");
+            *value = MediaTrackKind.Audio;
+            return 0;
+        }
+
+        [Fact]
+        public void AudioTracksTrackListsCuesAndDescriptorsReachTheirNativeInterfaces()
+        {
+            var track = new NativeObject("Windows.Media.Core.AudioTrack").Implement<IAudioTrack>(IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetString)
+                .Implement<IMediaTrack>(IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, MediaTrackKind*, int>)&GetTrackKind, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&SetString);
+            track.Results["get"] = "English commentary";
+            var list = new NativeObject("Windows.Media.Playback.MediaPlaybackAudioTrackList")
+                .Implement<ISingleSelectMediaTrackList>(IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, int, int>)&SetInt32, (IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&GetInt32);
+            list.Results["get"] = 2;
+            var cue = new NativeObject("Windows.Media.Core.ChapterCue").Implement<IChapterCue>()
+                .Implement<IMediaCue>((IntPtr)(delegate* unmanaged<IntPtr, TimeSpan, int>)&SetTimeSpan);
+            NativeObject.Factory("Windows.Media.Core.ChapterCue").Results["ActivateInstance"] = cue;
+            var properties = new NativeObject("Windows.Media.MediaProperties.AudioEncodingProperties");
+            var descriptors = NativeObject.Factory("Windows.Media.Core.AudioStreamDescriptor").Implement(GuidGenerator.GetIID(typeof(AudioStreamDescriptor._IAudioStreamDescriptorFactory)),
+                (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr*, int>)&CreateDescriptor);
+            descriptors.Results["Properties"] = properties;
+            descriptors.Results["Create"] = new NativeObject("Windows.Media.Core.AudioStreamDescriptor").Implement<IAudioStreamDescriptor>();
+
+            var audio = MarshalInspectable<AudioTrack>.FromAbi(track.Identity);
+            var name = audio.Name;
+            audio.Label = "Director";
+            var trackKind = audio.TrackKind;
+            var tracks = MarshalInspectable<MediaPlaybackAudioTrackList>.FromAbi(list.Identity);
+            tracks.SelectedIndex = 1;
+            var selected = tracks.SelectedIndex;
+            var chapter = new ChapterCue();
+            chapter.StartTime = TimeSpan.FromSeconds(42);
+            new AudioStreamDescriptor(MarshalInspectable<Windows.Media.MediaProperties.AudioEncodingProperties>.FromAbi(properties.Identity));
+
+            Assert.Equal("English commentary", name);
+            Assert.Equal(new[] { "get()", "put(Director)", "get_TrackKind()" }, track.Calls);
+            Assert.Equal(MediaTrackKind.Audio, trackKind);
+            Assert.Equal(2, selected);
+            Assert.Equal(new[] { "put(1)", "get()" }, list.Calls);
+            Assert.Equal(new[] { "put(00:00:42)" }, cue.Calls);
+            Assert.Equal("Create(True)", descriptors.Calls[^1]);
         }
     }
 }
