@@ -4,6 +4,7 @@ using Windows.ApplicationModel.Activation;
 using Windows.ApplicationModel.ExtendedExecution;
 using Windows.Graphics.Printing.Workflow;
 using Windows.ApplicationModel.LockScreen;
+using Windows.ApplicationModel.Store;
 using Windows.Foundation;
 using WinRT;
 using Xunit;
@@ -145,6 +146,123 @@ namespace Windows.Tests
             var wrapped = MarshalInspectable<LockScreenInfo>.FromAbi(info.Identity);
             Assert.Equal(wrapped, MarshalInspectable<LockScreenInfo>.FromAbi(info.Identity));
             Assert.Equal(info[NativeObject.IID<ILockScreenInfo>()], ((IWinRTObject)wrapped).NativeObject.ThisPtr);
+        }
+        [UnmanagedCallersOnly]
+        private static int GetCurrencyCode(IntPtr thisPtr, IntPtr* value)
+        {
+            *value = MarshalString.FromManaged((string)NativeObject.Record(thisPtr, "get_CurrencyCode"));
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetFormattedBasePrice(IntPtr thisPtr, IntPtr* value)
+        {
+            *value = MarshalString.FromManaged((string)NativeObject.Record(thisPtr, "get_FormattedBasePrice"));
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetIsOnSale(IntPtr thisPtr, byte* value)
+        {
+            *value = (bool)NativeObject.Record(thisPtr, "get_IsOnSale") ? (byte)1 : (byte)0;
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetSaleEndDate(IntPtr thisPtr, long* value)
+        {
+            *value = (long)NativeObject.Record(thisPtr, "get_SaleEndDate");
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetIsConsumable(IntPtr thisPtr, byte* value)
+        {
+            *value = (bool)NativeObject.Record(thisPtr, "get_IsConsumable") ? (byte)1 : (byte)0;
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int CreateProductPurchaseDisplayProperties(IntPtr thisPtr, IntPtr name, IntPtr* result)
+        {
+            var self = NativeObject.From(thisPtr);
+            self.Calls.Add(NativeObject.Call("CreateProductPurchaseDisplayProperties", MarshalString.FromAbi(name)));
+            *result = ((NativeObject)self.Results["CreateProductPurchaseDisplayProperties"]).GetRef(NativeObject.IID<IProductPurchaseDisplayProperties>());
+            return 0;
+        }
+
+        [Fact]
+        public void StoreListingsLicencesAndDisplayPropertiesReachTheirNativeObjects()
+        {
+            var listing = new NativeObject("Windows.ApplicationModel.Store.ListingInformation").Implement<IListingInformation>()
+                .Implement<IListingInformation2>(
+                    (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetCurrencyCode,
+                    (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetFormattedBasePrice,
+                    (IntPtr)(delegate* unmanaged<IntPtr, byte*, int>)&GetIsOnSale,
+                    (IntPtr)(delegate* unmanaged<IntPtr, long*, int>)&GetSaleEndDate);
+            listing.Results["get_CurrencyCode"] = "EUR";
+            listing.Results["get_FormattedBasePrice"] = "4,99 €";
+            listing.Results["get_IsOnSale"] = true;
+            var saleEnd = new global::System.DateTimeOffset(2027, 1, 31, 12, 0, 0, global::System.TimeSpan.Zero);
+            // Windows times count 100 ns ticks from 1601-01-01 UTC.
+            listing.Results["get_SaleEndDate"] = saleEnd.UtcTicks - new global::System.DateTimeOffset(1601, 1, 1, 0, 0, 0, global::System.TimeSpan.Zero).UtcTicks;
+            var license = new NativeObject("Windows.ApplicationModel.Store.ProductLicense").Implement<IProductLicense>()
+                .Implement<IProductLicenseWithFulfillment>((IntPtr)(delegate* unmanaged<IntPtr, byte*, int>)&GetIsConsumable);
+            license.Results["get_IsConsumable"] = false;
+
+            var info = MarshalInspectable<ListingInformation>.FromAbi(listing.Identity);
+            var productLicense = MarshalInspectable<ProductLicense>.FromAbi(license.Identity);
+
+            Assert.Equal("EUR", info.CurrencyCode);
+            Assert.Equal("4,99 €", info.FormattedBasePrice);
+            Assert.True(info.IsOnSale);
+            Assert.Equal(saleEnd, info.SaleEndDate);
+            Assert.False(productLicense.IsConsumable);
+            Assert.Equal(new[] { "get_CurrencyCode()", "get_FormattedBasePrice()", "get_IsOnSale()", "get_SaleEndDate()" }, listing.Calls);
+
+            var properties = new NativeObject("Windows.ApplicationModel.Store.ProductPurchaseDisplayProperties").Implement<IProductPurchaseDisplayProperties>();
+            var factory = NativeObject.Factory("Windows.ApplicationModel.Store.ProductPurchaseDisplayProperties").Implement(GuidGenerator.GetIID(typeof(ProductPurchaseDisplayProperties._IProductPurchaseDisplayPropertiesFactory)),
+                (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr*, int>)&CreateProductPurchaseDisplayProperties);
+            factory.Results["CreateProductPurchaseDisplayProperties"] = properties;
+
+            var display = new ProductPurchaseDisplayProperties("Extra levels");
+
+            Assert.Equal(NativeObject.Call("CreateProductPurchaseDisplayProperties", "Extra levels"), factory.Calls[^1]);
+            Assert.Same(display, MarshalInspectable<object>.FromAbi(properties.Identity));
+        }
+
+        private sealed class ManagedLicenseInformation : ILicenseInformation
+        {
+            public bool IsActive => false;
+
+            public bool IsTrial => true;
+
+            public event LicenseChangedEventHandler LicenseChanged;
+        }
+
+        [Fact]
+        public void NativeCallersReadALicenceAndInvokeLicenceChangedHandlersThroughTheProjectionsVtables()
+        {
+            var unknown = ComWrappersSupport.CreateCCWForObject(new ManagedLicenseInformation());
+            Marshal.ThrowExceptionForHR(Marshal.QueryInterface(unknown, NativeObject.IID<ILicenseInformation>(), out var ccw));
+            Marshal.Release(unknown);
+            byte active = 1, trial = 0;
+            var activeHr = ((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>)Slot(ccw, 7))(ccw, &active);
+            var trialHr = ((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>)Slot(ccw, 8))(ccw, &trial);
+            Marshal.Release(ccw);
+
+            int calls = 0;
+            LicenseChangedEventHandler handler = () => calls++;
+            LicenseChangedEventHandler failing = () => throw new UnauthorizedAccessException();
+            using var handlerRef = MarshalDelegate.CreateMarshaler(handler, GuidGenerator.GetIID(typeof(ABI.Windows.ApplicationModel.Store.LicenseChangedEventHandler)), false);
+            using var failingRef = MarshalDelegate.CreateMarshaler(failing, GuidGenerator.GetIID(typeof(ABI.Windows.ApplicationModel.Store.LicenseChangedEventHandler)), false);
+            var hr = ((delegate* unmanaged[Stdcall]<IntPtr, int>)Slot(handlerRef.ThisPtr, 3))(handlerRef.ThisPtr);
+            var failedHr = ((delegate* unmanaged[Stdcall]<IntPtr, int>)Slot(failingRef.ThisPtr, 3))(failingRef.ThisPtr);
+
+            Assert.Equal((0, 0), (activeHr, trialHr));
+            Assert.Equal((0, 1), (active, trial));
+            Assert.Equal((0, 1), (hr, calls));
+            Assert.Equal(unchecked((int)0x80070005), failedHr);
         }
     }
 }

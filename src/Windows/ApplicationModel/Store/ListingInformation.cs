@@ -21,6 +21,28 @@ namespace Windows.ApplicationModel.Store
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::Windows.ApplicationModel.Store.IListingInformation _default => (global::Windows.ApplicationModel.Store.IListingInformation)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Store.IListingInformation), _inner);
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class (and
+        /// the constructors chain here). The interface views are built on first use.
+        /// </summary>
+        internal ListingInformation(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Store.IListingInformation))));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(IListingInformation2), new global::System.Lazy<IListingInformation2>(() => (IListingInformation2)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IListingInformation2), _inner)) },
+            };
+        }
+
+        public static bool operator !=(ListingInformation x, ListingInformation y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private global::System.IntPtr ThisPtr => _inner != null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
 
         /// <summary>
@@ -32,19 +54,19 @@ namespace Windows.ApplicationModel.Store
         /// These properties need a newer platform than the class does, so callers targeting older
         /// versions get analyzer warnings.
         /// </summary>
-        [System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10586.0")]
+        [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10586.0")]
         public string CurrencyCode
         {
             get => AsInternal(default(InterfaceTag<IListingInformation2>)).CurrencyCode;
         }
 
-        [System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10586.0")]
+        [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10586.0")]
         public string FormattedBasePrice
         {
             get => AsInternal(default(InterfaceTag<IListingInformation2>)).FormattedBasePrice;
         }
 
-        [System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10586.0")]
+        [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10586.0")]
         public bool IsOnSale
         {
             // Only the interface view is kept here, not the values, so each get calls through that
@@ -52,8 +74,8 @@ namespace Windows.ApplicationModel.Store
             get => AsInternal(default(InterfaceTag<IListingInformation2>)).IsOnSale;
         }
 
-        [System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10586.0")]
-        public System.DateTimeOffset SaleEndDate
+        [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10586.0")]
+        public global::System.DateTimeOffset SaleEndDate
         {
             // The DateTimeOffset returned by the view is passed through unchanged.
             get => AsInternal(default(InterfaceTag<IListingInformation2>)).SaleEndDate;

@@ -22,6 +22,51 @@ namespace Windows.ApplicationModel.Store
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::Windows.ApplicationModel.Store.IProductPurchaseDisplayProperties _default => (global::Windows.ApplicationModel.Store.IProductPurchaseDisplayProperties)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Store.IProductPurchaseDisplayProperties), _inner);
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class (and
+        /// the constructors chain here). The interface views are built on first use.
+        /// </summary>
+        internal ProductPurchaseDisplayProperties(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Store.IProductPurchaseDisplayProperties))));
+        }
+
+        public static bool operator !=(ProductPurchaseDisplayProperties x, ProductPurchaseDisplayProperties y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>IProductPurchaseDisplayPropertiesFactory: CreateProductPurchaseDisplayProperties is slot 6.</summary>
+        internal sealed class _IProductPurchaseDisplayPropertiesFactory
+        {
+            private static _IProductPurchaseDisplayPropertiesFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IProductPurchaseDisplayPropertiesFactory Instance => _instance ??= new _IProductPurchaseDisplayPropertiesFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<ProductPurchaseDisplayProperties>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IProductPurchaseDisplayPropertiesFactory)));
+
+            public unsafe global::System.IntPtr CreateProductPurchaseDisplayProperties(string name)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __name = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __name = global::WinRT.MarshalString.FromManaged(name);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __name, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__name);
+                }
+            }
+        }
+
         private global::System.IntPtr ThisPtr => _inner != null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
 
         /// <summary>

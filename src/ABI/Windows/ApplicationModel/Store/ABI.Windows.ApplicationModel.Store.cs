@@ -25,6 +25,19 @@ namespace ABI.Windows.ApplicationModel.Store
         public static nint AbiToProjectionVftablePtr;
 
         /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then ICurrentAppStaticsWithFiltering's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe ICurrentAppStaticsWithFiltering()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ICurrentAppStaticsWithFiltering), sizeof(nint) * (6 + 3));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (nint*)AbiToProjectionVftablePtr;
+            slots[6 + 2] = (nint)(delegate* unmanaged[Stdcall]<nint, nint, int>)&Do_Abi_ReportProductFulfillment_2;
+        }
+
+        /// <summary>
         /// UnmanagedCallersOnly with stdcall means only native code can call this, through a
         /// function pointer, and no exception may leave the method.
         /// </summary>
@@ -62,6 +75,21 @@ namespace ABI.Windows.ApplicationModel.Store
     internal interface ILicenseInformation : global::Windows.ApplicationModel.Store.ILicenseInformation
     {
         public static nint AbiToProjectionVftablePtr;
+
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then ILicenseInformation's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe ILicenseInformation()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ILicenseInformation), sizeof(nint) * (6 + 6));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (nint*)AbiToProjectionVftablePtr;
+            slots[6 + 1] = (nint)(delegate* unmanaged[Stdcall]<nint, byte*, int>)&Do_Abi_get_IsActive_1;
+            slots[6 + 2] = (nint)(delegate* unmanaged[Stdcall]<nint, byte*, int>)&Do_Abi_get_IsTrial_2;
+            slots[6 + 5] = (nint)(delegate* unmanaged[Stdcall]<nint, global::WinRT.EventRegistrationToken, int>)&Do_Abi_remove_LicenseChanged_5;
+        }
 
         /// <summary>
         /// value points to one byte of caller memory. The managed bool is stored there because the
@@ -191,6 +219,19 @@ namespace ABI.Windows.ApplicationModel.Store
         public static nint AbiToProjectionVftablePtr;
 
         /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IListingInformation's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe IListingInformation()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IListingInformation), sizeof(nint) * (6 + 6));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (nint*)AbiToProjectionVftablePtr;
+            slots[6 + 5] = (nint)(delegate* unmanaged[Stdcall]<nint, uint*, int>)&Do_Abi_get_AgeRating_5;
+        }
+
+        /// <summary>
         /// The age rating is a uint with the same layout on both sides, so it is copied into the
         /// caller's slot without conversion.
         /// </summary>
@@ -221,9 +262,81 @@ namespace ABI.Windows.ApplicationModel.Store
     /// </summary>
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("C0FD2C1D-B30E-4384-84EA-72FEFA82223E")]
-    internal interface IListingInformation2 : global::Windows.ApplicationModel.Store.IListingInformation2
+    internal unsafe interface IListingInformation2 : global::Windows.ApplicationModel.Store.IListingInformation2
     {
         public static nint AbiToProjectionVftablePtr;
+
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IListingInformation2's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe IListingInformation2()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IListingInformation2), sizeof(nint) * (6 + 3));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (nint*)AbiToProjectionVftablePtr;
+            slots[6 + 2] = (nint)(delegate* unmanaged[Stdcall]<nint, byte*, int>)&Do_Abi_get_IsOnSale_2;
+        }
+
+        // The members ListingInformation reads: CurrencyCode 6, FormattedBasePrice 7, IsOnSale 8, SaleEndDate 9.
+        unsafe string global::Windows.ApplicationModel.Store.IListingInformation2.CurrencyCode
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.ApplicationModel.Store.IListingInformation2).TypeHandle).ThisPtr;
+                nint __retval = default;
+                try
+                {
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<nint, nint*, int>)(*(nint**)thisPtr)[6])(thisPtr, &__retval));
+                    return global::WinRT.MarshalString.FromAbi(__retval);
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__retval);
+                }
+            }
+        }
+
+        unsafe string global::Windows.ApplicationModel.Store.IListingInformation2.FormattedBasePrice
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.ApplicationModel.Store.IListingInformation2).TypeHandle).ThisPtr;
+                nint __retval = default;
+                try
+                {
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<nint, nint*, int>)(*(nint**)thisPtr)[7])(thisPtr, &__retval));
+                    return global::WinRT.MarshalString.FromAbi(__retval);
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__retval);
+                }
+            }
+        }
+
+        unsafe bool global::Windows.ApplicationModel.Store.IListingInformation2.IsOnSale
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.ApplicationModel.Store.IListingInformation2).TypeHandle).ThisPtr;
+                byte __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<nint, byte*, int>)(*(nint**)thisPtr)[8])(thisPtr, &__retval));
+                return __retval != 0;
+            }
+        }
+
+        unsafe global::System.DateTimeOffset global::Windows.ApplicationModel.Store.IListingInformation2.SaleEndDate
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.ApplicationModel.Store.IListingInformation2).TypeHandle).ThisPtr;
+                global::ABI.System.DateTimeOffset __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<nint, global::ABI.System.DateTimeOffset*, int>)(*(nint**)thisPtr)[9])(thisPtr, &__retval));
+                return global::ABI.System.DateTimeOffset.FromAbi(__retval);
+            }
+        }
 
         /// <summary>
         /// Sale state is written as one byte, 1 for on sale and 0 otherwise, with 0 kept if the
@@ -261,6 +374,19 @@ namespace ABI.Windows.ApplicationModel.Store
         public static nint AbiToProjectionVftablePtr;
 
         /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IProductLicense's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe IProductLicense()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IProductLicense), sizeof(nint) * (6 + 2));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (nint*)AbiToProjectionVftablePtr;
+            slots[6 + 1] = (nint)(delegate* unmanaged[Stdcall]<nint, byte*, int>)&Do_Abi_get_IsActive_1;
+        }
+
+        /// <summary>
         /// The byte is cleared before the lookup, so an exception leaves the license reported as
         /// inactive.
         /// </summary>
@@ -290,9 +416,33 @@ namespace ABI.Windows.ApplicationModel.Store
     /// </summary>
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("FC535C8A-F667-40F3-BA3C-045A63ABB3AC")]
-    internal interface IProductLicenseWithFulfillment : global::Windows.ApplicationModel.Store.IProductLicenseWithFulfillment
+    internal unsafe interface IProductLicenseWithFulfillment : global::Windows.ApplicationModel.Store.IProductLicenseWithFulfillment
     {
         public static nint AbiToProjectionVftablePtr;
+
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IProductLicenseWithFulfillment's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe IProductLicenseWithFulfillment()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IProductLicenseWithFulfillment), sizeof(nint) * (6 + 1));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (nint*)AbiToProjectionVftablePtr;
+            slots[6 + 0] = (nint)(delegate* unmanaged[Stdcall]<nint, byte*, int>)&Do_Abi_get_IsConsumable_0;
+        }
+
+        unsafe bool global::Windows.ApplicationModel.Store.IProductLicenseWithFulfillment.IsConsumable
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.ApplicationModel.Store.IProductLicenseWithFulfillment).TypeHandle).ThisPtr;
+                byte __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<nint, byte*, int>)(*(nint**)thisPtr)[6])(thisPtr, &__retval));
+                return __retval != 0;
+            }
+        }
 
         /// <summary>
         /// IsConsumable reaches the caller as 1 or 0, and it stays 0 on any failure.
@@ -328,6 +478,19 @@ namespace ABI.Windows.ApplicationModel.Store
         public static nint AbiToProjectionVftablePtr;
 
         /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IProductListing2's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe IProductListing2()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IProductListing2), sizeof(nint) * (6 + 3));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (nint*)AbiToProjectionVftablePtr;
+            slots[6 + 2] = (nint)(delegate* unmanaged[Stdcall]<nint, byte*, int>)&Do_Abi_get_IsOnSale_2;
+        }
+
+        /// <summary>
         /// Same byte encoding as the listing-level IsOnSale getter, but resolved against
         /// IProductListing2.
         /// </summary>
@@ -360,6 +523,19 @@ namespace ABI.Windows.ApplicationModel.Store
     internal interface IProductListingWithConsumables : global::Windows.ApplicationModel.Store.IProductListingWithConsumables
     {
         public static nint AbiToProjectionVftablePtr;
+
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IProductListingWithConsumables's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe IProductListingWithConsumables()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IProductListingWithConsumables), sizeof(nint) * (6 + 1));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (nint*)AbiToProjectionVftablePtr;
+            slots[6 + 0] = (nint)(delegate* unmanaged[Stdcall]<nint, global::Windows.ApplicationModel.Store.ProductType*, int>)&Do_Abi_get_ProductType_0;
+        }
 
         /// <summary>
         /// The ProductType enum crosses the boundary as a 32-bit integer. The result is written
@@ -398,6 +574,19 @@ namespace ABI.Windows.ApplicationModel.Store
         public static nint AbiToProjectionVftablePtr;
 
         /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IProductListingWithMetadata's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe IProductListingWithMetadata()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IProductListingWithMetadata), sizeof(nint) * (6 + 3));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (nint*)AbiToProjectionVftablePtr;
+            slots[6 + 2] = (nint)(delegate* unmanaged[Stdcall]<nint, global::Windows.ApplicationModel.Store.ProductType*, int>)&Do_Abi_get_ProductType_2;
+        }
+
+        /// <summary>
         /// Uses the identical int write as the consumables getter, so both interfaces hand native
         /// callers the same numeric values.
         /// </summary>
@@ -431,6 +620,21 @@ namespace ABI.Windows.ApplicationModel.Store
     internal interface IProductPurchaseDisplayProperties : global::Windows.ApplicationModel.Store.IProductPurchaseDisplayProperties
     {
         public static nint AbiToProjectionVftablePtr;
+
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IProductPurchaseDisplayProperties's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe IProductPurchaseDisplayProperties()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IProductPurchaseDisplayProperties), sizeof(nint) * (6 + 6));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (nint*)AbiToProjectionVftablePtr;
+            slots[6 + 1] = (nint)(delegate* unmanaged[Stdcall]<nint, nint, int>)&Do_Abi_put_Name_1;
+            slots[6 + 3] = (nint)(delegate* unmanaged[Stdcall]<nint, nint, int>)&Do_Abi_put_Description_3;
+            slots[6 + 5] = (nint)(delegate* unmanaged[Stdcall]<nint, nint, int>)&Do_Abi_put_Image_5;
+        }
 
         /// <summary>
         /// The description arrives as a native string handle and is converted before assignment, so
@@ -501,6 +705,19 @@ namespace ABI.Windows.ApplicationModel.Store
         public static nint AbiToProjectionVftablePtr;
 
         /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IPurchaseResults's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe IPurchaseResults()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IPurchaseResults), sizeof(nint) * (6 + 1));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (nint*)AbiToProjectionVftablePtr;
+            slots[6 + 0] = (nint)(delegate* unmanaged[Stdcall]<nint, global::Windows.ApplicationModel.Store.ProductPurchaseStatus*, int>)&Do_Abi_get_Status_0;
+        }
+
+        /// <summary>
         /// ProductPurchaseStatus is stored as its underlying int, the same way ProductType is
         /// written above.
         /// </summary>
@@ -541,6 +758,41 @@ namespace ABI.Windows.ApplicationModel.Store
         /// the handler type.
         /// </summary>
         public static readonly global::System.IntPtr AbiToProjectionVftablePtr;
+
+        /// <summary>
+        /// The delegate's vtable: IUnknown's three slots, then Invoke. Managed handlers handed to
+        /// native code are served from it.
+        /// </summary>
+        unsafe static LicenseChangedEventHandler()
+        {
+            var vftbl = new global::WinRT.Interop.IDelegateVftbl
+            {
+                IUnknownVftbl = global::WinRT.Interop.IUnknownVftbl.AbiToProjectionVftbl,
+                Invoke = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, int>)&Do_Abi_Invoke
+            };
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(LicenseChangedEventHandler), sizeof(global::WinRT.Interop.IDelegateVftbl));
+            global::System.Runtime.CompilerServices.Unsafe.Write((void*)AbiToProjectionVftablePtr, vftbl);
+        }
+
+        /// <summary>
+        /// A native handler as a managed delegate's target: Invoke calls the native delegate's
+        /// Invoke, slot 3, which takes no arguments.
+        /// </summary>
+        private sealed class NativeDelegateWrapper
+        {
+            private readonly global::WinRT.ObjectReference<global::WinRT.Interop.IDelegateVftbl> _nativeDelegate;
+
+            public NativeDelegateWrapper(global::WinRT.ObjectReference<global::WinRT.Interop.IDelegateVftbl> nativeDelegate)
+            {
+                _nativeDelegate = nativeDelegate;
+            }
+
+            public unsafe void Invoke()
+            {
+                var thisPtr = _nativeDelegate.ThisPtr;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, int>)(*(global::System.IntPtr**)thisPtr)[3])(thisPtr));
+            }
+        }
 
         /// <summary>
         /// A null delegate yields a null marshaler. Otherwise the delegate is wrapped with the
