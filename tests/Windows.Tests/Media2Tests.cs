@@ -1,6 +1,8 @@
 using System;
 using System.Runtime.InteropServices;
+using Windows.Media.Effects;
 using Windows.Media.Miracast;
+using Windows.Media.Transcoding;
 using WinRT;
 using Xunit;
 
@@ -13,6 +15,50 @@ namespace Windows.Tests
         {
             NativeObject.Record(thisPtr, "Close");
             return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int SetInt32(IntPtr thisPtr, int value)
+        {
+            NativeObject.Record(thisPtr, "put", value);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetInt32(IntPtr thisPtr, int* value)
+        {
+            *value = (int)NativeObject.Record(thisPtr, "get");
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int CreateDefinition(IntPtr thisPtr, IntPtr activatableClassId, IntPtr* value)
+        {
+            var made = (NativeObject)NativeObject.Record(thisPtr, "Create", MarshalString.FromAbi(activatableClassId));
+            *value = made.GetRef(NativeObject.IID<IVideoEffectDefinition>());
+            return 0;
+        }
+
+        [Fact]
+        public void EffectDefinitionsAreMadeByTheirFactoryAndTheTranscoderSetsItsAlgorithm()
+        {
+            var definition = new NativeObject("Windows.Media.Effects.VideoEffectDefinition").Implement<IVideoEffectDefinition>();
+            var factory = NativeObject.Factory("Windows.Media.Effects.VideoEffectDefinition")
+                .Implement(GuidGenerator.GetIID(typeof(VideoEffectDefinition._IVideoEffectDefinitionFactory)), (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr*, int>)&CreateDefinition);
+            factory.Results["Create"] = definition;
+            var transcoder = new NativeObject("Windows.Media.Transcoding.MediaTranscoder").Implement<IMediaTranscoder>()
+                .Implement<IMediaTranscoder2>(IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&GetInt32, (IntPtr)(delegate* unmanaged<IntPtr, int, int>)&SetInt32);
+            transcoder.Results["get"] = 1;
+            NativeObject.Factory("Windows.Media.Transcoding.MediaTranscoder").Results["ActivateInstance"] = transcoder;
+
+            var created = new VideoEffectDefinition("Contoso.Sharpen");
+            var projected = new MediaTranscoder();
+            projected.VideoProcessingAlgorithm = MediaVideoProcessingAlgorithm.Default;
+
+            Assert.Equal(new[] { "Create(Contoso.Sharpen)" }, factory.Calls);
+            Assert.Equal(definition[NativeObject.IID<IVideoEffectDefinition>()], ((IWinRTObject)created).NativeObject.ThisPtr);
+            Assert.Equal(MediaVideoProcessingAlgorithm.MrfCrf444, projected.VideoProcessingAlgorithm);
+            Assert.Equal(new[] { "put(0)", "get()" }, transcoder.Calls);
         }
 
         [Fact]

@@ -15,6 +15,17 @@ namespace Windows.Media.Editing
     #pragma warning disable CA1063
     public sealed partial class BackgroundAudioTrack : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native BackgroundAudioTrack, and the interface views are built on first use.</summary>
+        internal BackgroundAudioTrack(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Editing.IBackgroundAudioTrack))));
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Chooses _inner when present and NativeObject otherwise; all equality and hashing use
         /// this pointer.

@@ -19,6 +19,19 @@ namespace Windows.Media.Editing
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class EmbeddedAudioTrack : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        public static bool operator !=(EmbeddedAudioTrack x, EmbeddedAudioTrack y) => !(x == y);
+
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native EmbeddedAudioTrack, and the interface views are built on first use.</summary>
+        internal EmbeddedAudioTrack(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Editing.IEmbeddedAudioTrack))));
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Prefers the _inner reference when it is set and falls back to the NativeObject exposed
         /// through IWinRTObject otherwise, so the pointer can be read whichever of the two holds
@@ -91,6 +104,19 @@ namespace Windows.Media.Editing
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class MediaClip : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        public static bool operator !=(MediaClip x, MediaClip y) => !(x == y);
+
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native MediaClip, and the interface views are built on first use.</summary>
+        internal MediaClip(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Editing.IMediaClip))));
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Same pointer choice as in EmbeddedAudioTrack: _inner when set, NativeObject otherwise.
         /// </summary>
@@ -137,6 +163,24 @@ namespace Windows.Media.Editing
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class MediaComposition : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        public static bool operator !=(MediaComposition x, MediaComposition y) => !(x == y);
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native MediaComposition, and the interface views are built on first use.</summary>
+        internal MediaComposition(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Editing.IMediaComposition))));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Media.Editing.IMediaComposition2), new global::System.Lazy<global::Windows.Media.Editing.IMediaComposition2>(() => IMediaComposition2) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
         /// <summary>
         /// Activates a native composition through the class's default activation factory and passes
@@ -162,7 +206,7 @@ namespace Windows.Media.Editing
         /// primary one. The first read resolves IMediaComposition2 via AsInternal, and later reads
         /// reuse it.
         /// </summary>
-        public System.Collections.Generic.IList<Windows.Media.Editing.MediaOverlayLayer> OverlayLayers => AsInternal((InterfaceTag<global::Windows.Media.Editing.IMediaComposition2>)default).OverlayLayers;
+        public global::System.Collections.Generic.IList<Windows.Media.Editing.MediaOverlayLayer> OverlayLayers => AsInternal((InterfaceTag<global::Windows.Media.Editing.IMediaComposition2>)default).OverlayLayers;
         /// <summary>
         /// The InterfaceTag argument is never read and only selects this overload. The Lazy for
         /// IMediaComposition2 is fetched by type from _lazyInterfaces, and its Value is created on
@@ -210,6 +254,64 @@ namespace Windows.Media.Editing
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class MediaOverlay : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>IMediaOverlayFactory: Create slot 6, CreateWithPositionAndOpacity slot 7.</summary>
+        internal sealed class _IMediaOverlayFactory
+        {
+            private static _IMediaOverlayFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IMediaOverlayFactory Instance => _instance ??= new _IMediaOverlayFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<MediaOverlay>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IMediaOverlayFactory)));
+
+            public unsafe global::System.IntPtr Create(global::Windows.Media.Editing.MediaClip clip)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __clip = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __clip = global::WinRT.MarshalInspectable<global::Windows.Media.Editing.MediaClip>.FromManaged(clip);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __clip, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__clip);
+                }
+            }
+
+            public unsafe global::System.IntPtr CreateWithPositionAndOpacity(global::Windows.Media.Editing.MediaClip clip, global::Windows.Foundation.Rect position, double opacity)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __clip = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __clip = global::WinRT.MarshalInspectable<global::Windows.Media.Editing.MediaClip>.FromManaged(clip);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::Windows.Foundation.Rect, double, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[7])(thisPtr, __clip, position, opacity, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__clip);
+                }
+            }
+        }
+
+        public static bool operator !=(MediaOverlay x, MediaOverlay y) => !(x == y);
+
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native MediaOverlay, and the interface views are built on first use.</summary>
+        internal MediaOverlay(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Editing.IMediaOverlay))));
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
         /// <summary>
         /// The factory call sits in a lambda invoked on the spot because a chained this(...) call
@@ -307,6 +409,47 @@ namespace Windows.Media.Editing
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class MediaOverlayLayer : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>IMediaOverlayLayerFactory: CreateWithCompositorDefinition slot 6.</summary>
+        internal sealed class _IMediaOverlayLayerFactory
+        {
+            private static _IMediaOverlayLayerFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IMediaOverlayLayerFactory Instance => _instance ??= new _IMediaOverlayLayerFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<MediaOverlayLayer>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IMediaOverlayLayerFactory)));
+
+            public unsafe global::System.IntPtr CreateWithCompositorDefinition(global::Windows.Media.Effects.IVideoCompositorDefinition compositorDefinition)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __compositorDefinition = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __compositorDefinition = global::WinRT.MarshalInterface<global::Windows.Media.Effects.IVideoCompositorDefinition>.FromManaged(compositorDefinition);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __compositorDefinition, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInterface<global::Windows.Media.Effects.IVideoCompositorDefinition>.DisposeAbi(__compositorDefinition);
+                }
+            }
+        }
+
+        public static bool operator !=(MediaOverlayLayer x, MediaOverlayLayer y) => !(x == y);
+
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native MediaOverlayLayer, and the interface views are built on first use.</summary>
+        internal MediaOverlayLayer(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Editing.IMediaOverlayLayer))));
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
         /// <summary>
         /// Default activation with no compositor definition, followed by the same

@@ -16,6 +16,21 @@ namespace Windows.Media.Effects
     public sealed partial class AudioCaptureEffectsManager :
         global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        public static bool operator !=(AudioCaptureEffectsManager x, AudioCaptureEffectsManager y) => !(x == y);
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IAudioCaptureEffectsManager> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native AudioCaptureEffectsManager, and the interface views are built on first use.</summary>
+        internal AudioCaptureEffectsManager(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IAudioCaptureEffectsManager))));
+            _defaultLazy = new global::System.Lazy<IAudioCaptureEffectsManager>(CreateIAudioCaptureEffectsManager);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Creates a typed view of the capture manager over _inner; every call through that view
         /// reaches the same native object.

@@ -18,6 +18,69 @@ namespace Windows.Media.Effects
     public sealed partial class AudioEffectDefinition :
         IAudioEffectDefinition, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>IAudioEffectDefinitionFactory: Create slot 6, CreateWithProperties slot 7.</summary>
+        internal sealed class _IAudioEffectDefinitionFactory
+        {
+            private static _IAudioEffectDefinitionFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IAudioEffectDefinitionFactory Instance => _instance ??= new _IAudioEffectDefinitionFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<AudioEffectDefinition>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IAudioEffectDefinitionFactory)));
+
+            public unsafe global::System.IntPtr Create(string activatableClassId)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __activatableClassId = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __activatableClassId = global::WinRT.MarshalString.FromManaged(activatableClassId);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __activatableClassId, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__activatableClassId);
+                }
+            }
+
+            public unsafe global::System.IntPtr CreateWithProperties(string activatableClassId, global::Windows.Foundation.Collections.IPropertySet props)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __activatableClassId = default;
+                global::System.IntPtr __props = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __activatableClassId = global::WinRT.MarshalString.FromManaged(activatableClassId);
+                    __props = global::WinRT.MarshalInterface<global::Windows.Foundation.Collections.IPropertySet>.FromManaged(props);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[7])(thisPtr, __activatableClassId, __props, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__activatableClassId);
+                    global::WinRT.MarshalInterface<global::Windows.Foundation.Collections.IPropertySet>.DisposeAbi(__props);
+                }
+            }
+        }
+
+        public static bool operator !=(AudioEffectDefinition x, AudioEffectDefinition y) => !(x == y);
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IAudioEffectDefinition> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native AudioEffectDefinition, and the interface views are built on first use.</summary>
+        internal AudioEffectDefinition(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IAudioEffectDefinition))));
+            _defaultLazy = new global::System.Lazy<IAudioEffectDefinition>(CreateIAudioEffectDefinition);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Builds a typed single-interface view over _inner; the cast through object is required
         /// because the wrapper type is not statically an IAudioEffectDefinition.

@@ -16,6 +16,21 @@ namespace Windows.Media.Effects
     public sealed partial class AudioEffect :
         global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        public static bool operator !=(AudioEffect x, AudioEffect y) => !(x == y);
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IAudioEffect> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native AudioEffect, and the interface views are built on first use.</summary>
+        internal AudioEffect(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IAudioEffect))));
+            _defaultLazy = new global::System.Lazy<IAudioEffect>(CreateIAudioEffect);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Typed single-interface view over _inner; the cast through object lets an unrelated
         /// wrapper type be returned as IAudioEffect.

@@ -17,6 +17,26 @@ namespace Windows.Media.Effects
     public sealed partial class AudioRenderEffectsManager :
         global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        public static bool operator !=(AudioRenderEffectsManager x, AudioRenderEffectsManager y) => !(x == y);
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IAudioRenderEffectsManager> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native AudioRenderEffectsManager, and the interface views are built on first use.</summary>
+        internal AudioRenderEffectsManager(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IAudioRenderEffectsManager))));
+            _defaultLazy = new global::System.Lazy<IAudioRenderEffectsManager>(CreateIAudioRenderEffectsManager);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Media.Effects.IAudioRenderEffectsManager2), new global::System.Lazy<global::Windows.Media.Effects.IAudioRenderEffectsManager2>(CreateIAudioRenderEffectsManager2) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Builds the primary interface view over _inner only; unlike the second-interface helper
         /// below, it does not fall back to NativeObject.

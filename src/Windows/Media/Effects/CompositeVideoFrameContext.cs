@@ -17,6 +17,21 @@ namespace Windows.Media.Effects
     public sealed partial class CompositeVideoFrameContext :
         global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        public static bool operator !=(CompositeVideoFrameContext x, CompositeVideoFrameContext y) => !(x == y);
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<ICompositeVideoFrameContext> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native CompositeVideoFrameContext, and the interface views are built on first use.</summary>
+        internal CompositeVideoFrameContext(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(ICompositeVideoFrameContext))));
+            _defaultLazy = new global::System.Lazy<ICompositeVideoFrameContext>(CreateICompositeVideoFrameContext);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Typed view over _inner; the round trip through object permits returning the unrelated
         /// single-interface wrapper as ICompositeVideoFrameContext.

@@ -15,6 +15,17 @@ namespace Windows.Media.Effects
     #pragma warning disable CA1063
     public sealed partial class ProcessAudioFrameContext : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native ProcessAudioFrameContext, and the interface views are built on first use.</summary>
+        internal ProcessAudioFrameContext(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Effects.IProcessAudioFrameContext))));
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Uses _inner when it is set and falls back to the NativeObject of IWinRTObject only when
         /// _inner is null. Every identity check below compares this value.

@@ -15,6 +15,17 @@ namespace Windows.Media.Effects
     #pragma warning disable CA1063
     public sealed partial class ProcessVideoFrameContext : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native ProcessVideoFrameContext, and the interface views are built on first use.</summary>
+        internal ProcessVideoFrameContext(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Effects.IProcessVideoFrameContext))));
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// The native pointer comes from _inner when present, otherwise from NativeObject. For
         /// example, two wrappers over one native object give the same value here.

@@ -16,6 +16,65 @@ namespace Windows.Media.Effects
     #pragma warning disable CA1063
     public sealed partial class VideoCompositorDefinition : global::Windows.Media.Effects.IVideoCompositorDefinition, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>IVideoCompositorDefinitionFactory: Create slot 6, CreateWithProperties slot 7.</summary>
+        internal sealed class _IVideoCompositorDefinitionFactory
+        {
+            private static _IVideoCompositorDefinitionFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IVideoCompositorDefinitionFactory Instance => _instance ??= new _IVideoCompositorDefinitionFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<VideoCompositorDefinition>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IVideoCompositorDefinitionFactory)));
+
+            public unsafe global::System.IntPtr Create(string activatableClassId)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __activatableClassId = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __activatableClassId = global::WinRT.MarshalString.FromManaged(activatableClassId);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __activatableClassId, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__activatableClassId);
+                }
+            }
+
+            public unsafe global::System.IntPtr CreateWithProperties(string activatableClassId, global::Windows.Foundation.Collections.IPropertySet props)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __activatableClassId = default;
+                global::System.IntPtr __props = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __activatableClassId = global::WinRT.MarshalString.FromManaged(activatableClassId);
+                    __props = global::WinRT.MarshalInterface<global::Windows.Foundation.Collections.IPropertySet>.FromManaged(props);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[7])(thisPtr, __activatableClassId, __props, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__activatableClassId);
+                    global::WinRT.MarshalInterface<global::Windows.Foundation.Collections.IPropertySet>.DisposeAbi(__props);
+                }
+            }
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native VideoCompositorDefinition, and the interface views are built on first use.</summary>
+        internal VideoCompositorDefinition(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Effects.IVideoCompositorDefinition))));
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Reads the pointer from _inner, or from NativeObject when _inner is null. Constructors,
         /// equality and hashing all rely on it.

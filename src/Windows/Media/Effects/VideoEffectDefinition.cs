@@ -16,6 +16,65 @@ namespace Windows.Media.Effects
     #pragma warning disable CA1063
     public sealed partial class VideoEffectDefinition : global::Windows.Media.Effects.IVideoEffectDefinition, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>IVideoEffectDefinitionFactory: Create slot 6, CreateWithProperties slot 7.</summary>
+        internal sealed class _IVideoEffectDefinitionFactory
+        {
+            private static _IVideoEffectDefinitionFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IVideoEffectDefinitionFactory Instance => _instance ??= new _IVideoEffectDefinitionFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<VideoEffectDefinition>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IVideoEffectDefinitionFactory)));
+
+            public unsafe global::System.IntPtr Create(string activatableClassId)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __activatableClassId = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __activatableClassId = global::WinRT.MarshalString.FromManaged(activatableClassId);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __activatableClassId, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__activatableClassId);
+                }
+            }
+
+            public unsafe global::System.IntPtr CreateWithProperties(string activatableClassId, global::Windows.Foundation.Collections.IPropertySet props)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __activatableClassId = default;
+                global::System.IntPtr __props = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __activatableClassId = global::WinRT.MarshalString.FromManaged(activatableClassId);
+                    __props = global::WinRT.MarshalInterface<global::Windows.Foundation.Collections.IPropertySet>.FromManaged(props);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[7])(thisPtr, __activatableClassId, __props, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__activatableClassId);
+                    global::WinRT.MarshalInterface<global::Windows.Foundation.Collections.IPropertySet>.DisposeAbi(__props);
+                }
+            }
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native VideoEffectDefinition, and the interface views are built on first use.</summary>
+        internal VideoEffectDefinition(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Effects.IVideoEffectDefinition))));
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Takes the pointer from _inner, falling back to NativeObject when _inner is null.
         /// </summary>

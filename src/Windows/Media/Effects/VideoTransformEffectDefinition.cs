@@ -16,6 +16,23 @@ namespace Windows.Media.Effects
     #pragma warning disable CA1063
     public sealed partial class VideoTransformEffectDefinition : global::Windows.Media.Effects.IVideoEffectDefinition, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native VideoTransformEffectDefinition, and the interface views are built on first use.</summary>
+        internal VideoTransformEffectDefinition(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IVideoTransformEffectDefinition))));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(IVideoTransformEffectDefinition), new global::System.Lazy<IVideoTransformEffectDefinition>(() => _global__Windows_Media_Effects_IVideoTransformEffectDefinition) },
+                { typeof(IVideoTransformEffectDefinition2), new global::System.Lazy<IVideoTransformEffectDefinition2>(() => _global__Windows_Media_Effects_IVideoTransformEffectDefinition2) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Pointer identity for this wrapper: _inner if set, otherwise NativeObject.
         /// </summary>

@@ -7,7 +7,6 @@
  */
 using System;
 using System.Runtime.InteropServices;
-using System.Runtime.InteropServices.WindowsRuntime;
 using System.Runtime.Versioning;
 using Windows.Foundation;
 using Windows.Foundation.Metadata;
@@ -22,6 +21,26 @@ namespace Windows.Media.Transcoding
     [global::System.Runtime.Versioning.SupportedOSPlatformAttribute("Windows10.0.10240.0")]
     public sealed partial class MediaTranscoder : ICustomQueryInterface, WinRT.IWinRTObject, IDynamicInterfaceCastable
     {
+        public static bool operator !=(MediaTranscoder x, MediaTranscoder y) => !(x == y);
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IMediaTranscoder> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native MediaTranscoder, and the interface views are built on first use.</summary>
+        internal MediaTranscoder(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IMediaTranscoder))));
+            _defaultLazy = new global::System.Lazy<IMediaTranscoder>(MakeIMediaTranscoder);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(Windows.Media.Transcoding.IMediaTranscoder2), new global::System.Lazy<Windows.Media.Transcoding.IMediaTranscoder2>(MakeIMediaTranscoder2) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Prefers the pointer in _inner and falls back to the native object's pointer.
         /// </summary>
@@ -70,7 +89,7 @@ namespace Windows.Media.Transcoding
         /// Hashes the pointer that equality compares, keeping the two consistent.
         /// </summary>
         public override int GetHashCode() => ThisPtr.GetHashCode();
-        private Windows.Media.Transcoding.IMediaTranscoder2 AsInternal(InterfaceTag<Windows.Media.Transcoding.IMediaTranscoder2> _) => ((System.Lazy<Windows.Media.Transcoding.IMediaTranscoder2>)_lazyInterfaces[typeof(Windows.Media.Transcoding.IMediaTranscoder2)]).Value;
+        private Windows.Media.Transcoding.IMediaTranscoder2 AsInternal(InterfaceTag<Windows.Media.Transcoding.IMediaTranscoder2> _) => ((global::System.Lazy<Windows.Media.Transcoding.IMediaTranscoder2>)_lazyInterfaces[typeof(Windows.Media.Transcoding.IMediaTranscoder2)]).Value;
 
         /// <summary>
         /// Forwards source, destination and profile unchanged. The outcome arrives through the

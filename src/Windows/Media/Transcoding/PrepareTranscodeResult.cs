@@ -6,7 +6,6 @@
  */
 using System;
 using System.Runtime.InteropServices;
-using System.Runtime.InteropServices.WindowsRuntime;
 using System.Runtime.Versioning;
 using Windows.Foundation;
 using Windows.Foundation.Metadata;
@@ -20,6 +19,21 @@ namespace Windows.Media.Transcoding
     [global::System.Runtime.Versioning.SupportedOSPlatformAttribute("Windows10.0.10240.0")]
     public sealed partial class PrepareTranscodeResult : ICustomQueryInterface, WinRT.IWinRTObject, IDynamicInterfaceCastable
     {
+        public static bool operator !=(PrepareTranscodeResult x, PrepareTranscodeResult y) => !(x == y);
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IPrepareTranscodeResult> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native PrepareTranscodeResult, and the interface views are built on first use.</summary>
+        internal PrepareTranscodeResult(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IPrepareTranscodeResult))));
+            _defaultLazy = new global::System.Lazy<IPrepareTranscodeResult>(MakeIPrepareTranscodeResult);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Uses the pointer in _inner when set, otherwise the native object's pointer.
         /// </summary>

@@ -1,0 +1,9 @@
+using System.Runtime.InteropServices;
+
+namespace ABI.Windows.Media.Transcoding
+{
+    [DynamicInterfaceCastableImplementation]
+    internal interface IMediaTranscoder : global::Windows.Media.Transcoding.IMediaTranscoder
+    {
+    }
+}
