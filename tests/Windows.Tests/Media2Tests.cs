@@ -2,6 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 using Windows.Media.Effects;
 using Windows.Media.Miracast;
+using Windows.Media.SpeechRecognition;
 using Windows.Media.Transcoding;
 using WinRT;
 using Xunit;
@@ -59,6 +60,40 @@ namespace Windows.Tests
             Assert.Equal(definition[NativeObject.IID<IVideoEffectDefinition>()], ((IWinRTObject)created).NativeObject.ThisPtr);
             Assert.Equal(MediaVideoProcessingAlgorithm.MrfCrf444, projected.VideoProcessingAlgorithm);
             Assert.Equal(new[] { "put(0)", "get()" }, transcoder.Calls);
+        }
+
+        [UnmanagedCallersOnly]
+        private static int SetByte(IntPtr thisPtr, byte value)
+        {
+            NativeObject.Record(thisPtr, "put", value);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int CreateListConstraint(IntPtr thisPtr, IntPtr commands, IntPtr tag, IntPtr* value)
+        {
+            var made = (NativeObject)NativeObject.Record(thisPtr, "CreateWithTag", string.Join("|", NativeObject.ReadStrings(commands)), MarshalString.FromAbi(tag));
+            *value = made.GetRef(NativeObject.IID<ISpeechRecognitionListConstraint>());
+            return 0;
+        }
+
+        [Fact]
+        public void ListConstraintsAreMadeFromTheirCommandsAndSetThroughTheConstraintInterface()
+        {
+            var constraint = new NativeObject("Windows.Media.SpeechRecognition.SpeechRecognitionListConstraint").Implement<ISpeechRecognitionListConstraint>()
+                .Implement<ISpeechRecognitionConstraint>(IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, byte, int>)&SetByte,
+                    IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&GetInt32);
+            constraint.Results["get"] = (int)SpeechRecognitionConstraintType.List;
+            var factory = NativeObject.Factory("Windows.Media.SpeechRecognition.SpeechRecognitionListConstraint")
+                .Implement(GuidGenerator.GetIID(typeof(SpeechRecognitionListConstraint._ISpeechRecognitionListConstraintFactory)), IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr*, int>)&CreateListConstraint);
+            factory.Results["CreateWithTag"] = constraint;
+
+            var created = new SpeechRecognitionListConstraint(new[] { "play", "stop" }, "transport");
+            created.IsEnabled = true;
+
+            Assert.Equal(new[] { "CreateWithTag(play|stop, transport)" }, factory.Calls);
+            Assert.Equal(SpeechRecognitionConstraintType.List, created.Type);
+            Assert.Equal(new[] { "put(1)", "get()" }, constraint.Calls);
         }
 
         [Fact]

@@ -29,6 +29,21 @@ namespace Windows.Media.SpeechRecognition
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class SpeechContinuousRecognitionResultGeneratedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        public static bool operator !=(SpeechContinuousRecognitionResultGeneratedEventArgs x, SpeechContinuousRecognitionResultGeneratedEventArgs y) => !(x == y);
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<ISpeechContinuousRecognitionResultGeneratedEventArgs> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native SpeechContinuousRecognitionResultGeneratedEventArgs, and the interface views are built on first use.</summary>
+        internal SpeechContinuousRecognitionResultGeneratedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(ISpeechContinuousRecognitionResultGeneratedEventArgs))));
+            _defaultLazy = new global::System.Lazy<ISpeechContinuousRecognitionResultGeneratedEventArgs>(AsDefaultInterface);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Picks the native pointer that serves as this wrapper's identity: _inner's pointer when
         /// _inner is set, otherwise the pointer of the reference reached through
@@ -98,6 +113,21 @@ namespace Windows.Media.SpeechRecognition
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class SpeechContinuousRecognitionSession : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        public static bool operator !=(SpeechContinuousRecognitionSession x, SpeechContinuousRecognitionSession y) => !(x == y);
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<ISpeechContinuousRecognitionSession> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native SpeechContinuousRecognitionSession, and the interface views are built on first use.</summary>
+        internal SpeechContinuousRecognitionSession(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(ISpeechContinuousRecognitionSession))));
+            _defaultLazy = new global::System.Lazy<ISpeechContinuousRecognitionSession>(AsDefaultInterface);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Same identity rule as the result-generated event args: _inner first, then NativeObject.
         /// </summary>
@@ -147,6 +177,21 @@ namespace Windows.Media.SpeechRecognition
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class SpeechRecognitionCompilationResult : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        public static bool operator !=(SpeechRecognitionCompilationResult x, SpeechRecognitionCompilationResult y) => !(x == y);
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<ISpeechRecognitionCompilationResult> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native SpeechRecognitionCompilationResult, and the interface views are built on first use.</summary>
+        internal SpeechRecognitionCompilationResult(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(ISpeechRecognitionCompilationResult))));
+            _defaultLazy = new global::System.Lazy<ISpeechRecognitionCompilationResult>(AsDefaultInterface);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Compilation results use the same pointer choice for identity as the classes above.
         /// </summary>
@@ -189,6 +234,74 @@ namespace Windows.Media.SpeechRecognition
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class SpeechRecognitionGrammarFileConstraint : global::Windows.Media.SpeechRecognition.ISpeechRecognitionConstraint, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>ISpeechRecognitionGrammarFileConstraintFactory: Create slot 6, CreateWithTag slot 7.</summary>
+        internal sealed class _ISpeechRecognitionGrammarFileConstraintFactory
+        {
+            private static _ISpeechRecognitionGrammarFileConstraintFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _ISpeechRecognitionGrammarFileConstraintFactory Instance => _instance ??= new _ISpeechRecognitionGrammarFileConstraintFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<SpeechRecognitionGrammarFileConstraint>.As(global::WinRT.GuidGenerator.GetIID(typeof(_ISpeechRecognitionGrammarFileConstraintFactory)));
+
+            public unsafe global::System.IntPtr Create(global::Windows.Storage.StorageFile file)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __file = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __file = global::WinRT.MarshalInspectable<global::Windows.Storage.StorageFile>.FromManaged(file);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __file, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__file);
+                }
+            }
+
+            public unsafe global::System.IntPtr CreateWithTag(global::Windows.Storage.StorageFile file, string tag)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __file = default;
+                global::System.IntPtr __tag = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __file = global::WinRT.MarshalInspectable<global::Windows.Storage.StorageFile>.FromManaged(file);
+                    __tag = global::WinRT.MarshalString.FromManaged(tag);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[7])(thisPtr, __file, __tag, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__file);
+                    global::WinRT.MarshalString.DisposeAbi(__tag);
+                }
+            }
+        }
+
+        public static bool operator !=(SpeechRecognitionGrammarFileConstraint x, SpeechRecognitionGrammarFileConstraint y) => !(x == y);
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<ISpeechRecognitionGrammarFileConstraint> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native SpeechRecognitionGrammarFileConstraint, and the interface views are built on first use.</summary>
+        internal SpeechRecognitionGrammarFileConstraint(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(ISpeechRecognitionGrammarFileConstraint))));
+            _defaultLazy = new global::System.Lazy<ISpeechRecognitionGrammarFileConstraint>(AsDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Media.SpeechRecognition.ISpeechRecognitionConstraint), new global::System.Lazy<global::Windows.Media.SpeechRecognition.ISpeechRecognitionConstraint>(() => (global::Windows.Media.SpeechRecognition.ISpeechRecognitionConstraint)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Media.SpeechRecognition.ISpeechRecognitionConstraint), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// For the constraint classes, ThisPtr is also read inside the constructors, so it must not
         /// be used before the chained constructor has stored the object reference.
@@ -302,6 +415,21 @@ namespace Windows.Media.SpeechRecognition
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class SpeechRecognitionHypothesis : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        public static bool operator !=(SpeechRecognitionHypothesis x, SpeechRecognitionHypothesis y) => !(x == y);
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<ISpeechRecognitionHypothesis> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native SpeechRecognitionHypothesis, and the interface views are built on first use.</summary>
+        internal SpeechRecognitionHypothesis(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(ISpeechRecognitionHypothesis))));
+            _defaultLazy = new global::System.Lazy<ISpeechRecognitionHypothesis>(AsDefaultInterface);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Hypotheses take their identity from the native pointer, with the same _inner-first
         /// order.
@@ -345,6 +473,21 @@ namespace Windows.Media.SpeechRecognition
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class SpeechRecognitionHypothesisGeneratedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        public static bool operator !=(SpeechRecognitionHypothesisGeneratedEventArgs x, SpeechRecognitionHypothesisGeneratedEventArgs y) => !(x == y);
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<ISpeechRecognitionHypothesisGeneratedEventArgs> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native SpeechRecognitionHypothesisGeneratedEventArgs, and the interface views are built on first use.</summary>
+        internal SpeechRecognitionHypothesisGeneratedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(ISpeechRecognitionHypothesisGeneratedEventArgs))));
+            _defaultLazy = new global::System.Lazy<ISpeechRecognitionHypothesisGeneratedEventArgs>(AsDefaultInterface);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// The hypothesis-generated event args use the same identity pointer as every class in this
         /// namespace.
@@ -389,6 +532,74 @@ namespace Windows.Media.SpeechRecognition
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class SpeechRecognitionListConstraint : global::Windows.Media.SpeechRecognition.ISpeechRecognitionConstraint, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>ISpeechRecognitionListConstraintFactory: Create slot 6, CreateWithTag slot 7.</summary>
+        internal sealed class _ISpeechRecognitionListConstraintFactory
+        {
+            private static _ISpeechRecognitionListConstraintFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _ISpeechRecognitionListConstraintFactory Instance => _instance ??= new _ISpeechRecognitionListConstraintFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<SpeechRecognitionListConstraint>.As(global::WinRT.GuidGenerator.GetIID(typeof(_ISpeechRecognitionListConstraintFactory)));
+
+            public unsafe global::System.IntPtr Create(global::System.Collections.Generic.IEnumerable<string> commands)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __commands = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __commands = global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerable<string>>.FromManaged(commands);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __commands, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerable<string>>.DisposeAbi(__commands);
+                }
+            }
+
+            public unsafe global::System.IntPtr CreateWithTag(global::System.Collections.Generic.IEnumerable<string> commands, string tag)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __commands = default;
+                global::System.IntPtr __tag = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __commands = global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerable<string>>.FromManaged(commands);
+                    __tag = global::WinRT.MarshalString.FromManaged(tag);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[7])(thisPtr, __commands, __tag, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerable<string>>.DisposeAbi(__commands);
+                    global::WinRT.MarshalString.DisposeAbi(__tag);
+                }
+            }
+        }
+
+        public static bool operator !=(SpeechRecognitionListConstraint x, SpeechRecognitionListConstraint y) => !(x == y);
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<ISpeechRecognitionListConstraint> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native SpeechRecognitionListConstraint, and the interface views are built on first use.</summary>
+        internal SpeechRecognitionListConstraint(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(ISpeechRecognitionListConstraint))));
+            _defaultLazy = new global::System.Lazy<ISpeechRecognitionListConstraint>(AsDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Media.SpeechRecognition.ISpeechRecognitionConstraint), new global::System.Lazy<global::Windows.Media.SpeechRecognition.ISpeechRecognitionConstraint>(() => (global::Windows.Media.SpeechRecognition.ISpeechRecognitionConstraint)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Media.SpeechRecognition.ISpeechRecognitionConstraint), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// The list constraint uses the same identity rule, and like the grammar-file constraint it
         /// reads ThisPtr during construction.

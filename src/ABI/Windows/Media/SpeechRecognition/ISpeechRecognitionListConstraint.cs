@@ -1,0 +1,9 @@
+using System.Runtime.InteropServices;
+
+namespace ABI.Windows.Media.SpeechRecognition
+{
+    [DynamicInterfaceCastableImplementation]
+    internal interface ISpeechRecognitionListConstraint : global::Windows.Media.SpeechRecognition.ISpeechRecognitionListConstraint
+    {
+    }
+}

@@ -1,0 +1,9 @@
+using System.Runtime.InteropServices;
+
+namespace ABI.Windows.Media.SpeechSynthesis
+{
+    [DynamicInterfaceCastableImplementation]
+    internal interface ISpeechSynthesizer : global::Windows.Media.SpeechSynthesis.ISpeechSynthesizer
+    {
+    }
+}
