@@ -1,5 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
+using Windows.Media.Audio;
 using Windows.Media.Effects;
 using Windows.Media.Miracast;
 using Windows.Media.SpeechRecognition;
@@ -94,6 +95,98 @@ namespace Windows.Tests
             Assert.Equal(new[] { "CreateWithTag(play|stop, transport)" }, factory.Calls);
             Assert.Equal(SpeechRecognitionConstraintType.List, created.Type);
             Assert.Equal(new[] { "put(1)", "get()" }, constraint.Calls);
+        }
+
+        [UnmanagedCallersOnly]
+        private static int SetDouble(IntPtr thisPtr, double value)
+        {
+            NativeObject.Record(thisPtr, "put", value);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int CreateSubmixNode(IntPtr thisPtr, IntPtr encodingProperties, IntPtr emitter, IntPtr* value)
+        {
+            var made = (NativeObject)NativeObject.Record(thisPtr, "CreateSubmixNode", encodingProperties, emitter);
+            *value = made.GetRef(NativeObject.IID<IAudioInputNode>());
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int CreateBatchUpdater(IntPtr thisPtr, IntPtr* value)
+        {
+            var made = (NativeObject)NativeObject.Record(thisPtr, "CreateBatchUpdater");
+            *value = made.GetRef(NativeObject.IID<global::System.IDisposable>());
+            return 0;
+        }
+
+        [Fact]
+        public void AudioGraphMakesSubmixNodesAndBatchUpdatersThroughItsSecondInterface()
+        {
+            var submix = new NativeObject("Windows.Media.Audio.AudioSubmixNode").Implement<IAudioInputNode>()
+                .Implement<IAudioNode>(IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero,
+                    (IntPtr)(delegate* unmanaged<IntPtr, double, int>)&SetDouble);
+            var updater = new NativeObject("Windows.Media.Audio.AudioGraphBatchUpdater")
+                .Implement<global::System.IDisposable>((IntPtr)(delegate* unmanaged<IntPtr, int>)&Close);
+            var graph = new NativeObject("Windows.Media.Audio.AudioGraph").Implement<IAudioGraph>()
+                .Implement<IAudioGraph2>(IntPtr.Zero, IntPtr.Zero, IntPtr.Zero,
+                    (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr*, int>)&CreateSubmixNode, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&CreateBatchUpdater);
+            graph.Results["CreateSubmixNode"] = submix;
+            graph.Results["CreateBatchUpdater"] = updater;
+
+            var projected = MarshalInspectable<AudioGraph>.FromAbi(graph.Identity);
+            var node = projected.CreateSubmixNode(null, null);
+            node.OutgoingGain = 0.5;
+            using (projected.CreateBatchUpdater())
+            {
+            }
+
+            Assert.Equal(new[] { "CreateSubmixNode(0x0, 0x0)", "CreateBatchUpdater()" }, graph.Calls);
+            Assert.Equal(new[] { "put(0.5)" }, submix.Calls);
+            Assert.Equal(new[] { "Close()" }, updater.Calls);
+        }
+
+        private sealed class ManagedSpatialAudioConfiguration : ISpatialAudioDeviceConfiguration, ISpatialAudioFormatConfiguration
+        {
+            public bool IsSpatialAudioSupported => true;
+            public bool IsSpatialAudioFormatSupported(string subtype) => subtype == "Dolby";
+            public event global::Windows.Foundation.TypedEventHandler<SpatialAudioDeviceConfiguration, object> ConfigurationChanged { add { } remove => throw new InvalidOperationException(); }
+            public MixedRealitySpatialAudioFormatPolicy MixedRealityExclusiveModePolicy { get; set; }
+        }
+
+        private static IntPtr QueryCcw<T>(object managed)
+        {
+            var unknown = ComWrappersSupport.CreateCCWForObject(managed);
+            Marshal.ThrowExceptionForHR(Marshal.QueryInterface(unknown, NativeObject.IID<T>(), out var ptr));
+            Marshal.Release(unknown);
+            return ptr;
+        }
+
+        private static IntPtr Slot(IntPtr ccw, int index) => (*(IntPtr**)ccw)[index];
+
+        [Fact]
+        public void SpatialAudioConfigurationsAnswerNativeCallersThroughTheProjectVtables()
+        {
+            var managed = new ManagedSpatialAudioConfiguration();
+            var device = QueryCcw<ISpatialAudioDeviceConfiguration>(managed);
+            var format = QueryCcw<ISpatialAudioFormatConfiguration>(managed);
+            byte supported, formatSupported;
+            var subtype = MarshalString.FromManaged("Dolby");
+
+            Assert.Equal(0, ((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>)Slot(device, 7))(device, &supported));
+            Assert.Equal(0, ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, byte*, int>)Slot(device, 8))(device, subtype, &formatSupported));
+            Assert.Equal(0, ((delegate* unmanaged[Stdcall]<IntPtr, EventRegistrationToken, int>)Slot(device, 13))(device, default));
+            Assert.Equal(0, ((delegate* unmanaged[Stdcall]<IntPtr, MixedRealitySpatialAudioFormatPolicy, int>)Slot(format, 9))(format, MixedRealitySpatialAudioFormatPolicy.UseDeviceConfigurationDefaultSpatialAudioFormat));
+            var policy = default(MixedRealitySpatialAudioFormatPolicy);
+            Assert.Equal(0, ((delegate* unmanaged[Stdcall]<IntPtr, MixedRealitySpatialAudioFormatPolicy*, int>)Slot(format, 8))(format, &policy));
+            MarshalString.DisposeAbi(subtype);
+            Marshal.Release(device);
+            Marshal.Release(format);
+
+            Assert.Equal(1, supported);
+            Assert.Equal(1, formatSupported);
+            Assert.Equal(MixedRealitySpatialAudioFormatPolicy.UseDeviceConfigurationDefaultSpatialAudioFormat, managed.MixedRealityExclusiveModePolicy);
+            Assert.Equal(MixedRealitySpatialAudioFormatPolicy.UseDeviceConfigurationDefaultSpatialAudioFormat, policy);
         }
 
         [Fact]

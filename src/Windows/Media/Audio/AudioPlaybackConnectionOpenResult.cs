@@ -19,6 +19,22 @@ namespace Windows.Media.Audio
     [global::WinRT.ObjectReferenceWrapper(nameof(_inner))]
     public sealed partial class AudioPlaybackConnectionOpenResult : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        public static bool operator !=(AudioPlaybackConnectionOpenResult x, AudioPlaybackConnectionOpenResult y) => !(x == y);
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Media.Audio.IAudioPlaybackConnectionOpenResult> _defaultLazy;
+        private global::Windows.Media.Audio.IAudioPlaybackConnectionOpenResult _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native AudioPlaybackConnectionOpenResult, and the interface views are built on first use.</summary>
+        internal AudioPlaybackConnectionOpenResult(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Audio.IAudioPlaybackConnectionOpenResult))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Media.Audio.IAudioPlaybackConnectionOpenResult>(CreateDefaultInterface);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Uses the pointer held by _inner when there is one and falls back to the native object's
         /// pointer only when _inner is null.

@@ -18,6 +18,22 @@ namespace Windows.Media.Audio
     [global::WinRT.ObjectReferenceWrapper(nameof(_inner))]
     public sealed partial class AudioStateMonitor : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        public static bool operator !=(AudioStateMonitor x, AudioStateMonitor y) => !(x == y);
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Media.Audio.IAudioStateMonitor> _defaultLazy;
+        private global::Windows.Media.Audio.IAudioStateMonitor _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native AudioStateMonitor, and the interface views are built on first use.</summary>
+        internal AudioStateMonitor(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Audio.IAudioStateMonitor))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Media.Audio.IAudioStateMonitor>(CreateDefaultInterface);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Takes _inner's pointer when _inner is set, and otherwise takes the pointer of the native
         /// object behind IWinRTObject.

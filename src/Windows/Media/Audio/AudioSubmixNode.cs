@@ -20,6 +20,39 @@ namespace Windows.Media.Audio
     [global::WinRT.ObjectReferenceWrapper(nameof(_inner))]
     public sealed partial class AudioSubmixNode : global::Windows.Media.Audio.IAudioInputNode, global::Windows.Media.Audio.IAudioNode, global::System.IDisposable, global::Windows.Media.Audio.IAudioInputNode2, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        public static bool operator !=(AudioSubmixNode x, AudioSubmixNode y) => !(x == y);
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private global::Windows.Media.Audio.IAudioInputNode _default => AsInternal(new InterfaceTag<global::Windows.Media.Audio.IAudioInputNode>());
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native AudioSubmixNode, and the interface views are built on first use.</summary>
+        internal AudioSubmixNode(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Audio.IAudioInputNode))));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Media.Audio.IAudioInputNode), new global::System.Lazy<global::Windows.Media.Audio.IAudioInputNode>(() => (global::Windows.Media.Audio.IAudioInputNode)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Media.Audio.IAudioInputNode), _inner)) },
+                { typeof(global::Windows.Media.Audio.IAudioNode), new global::System.Lazy<global::Windows.Media.Audio.IAudioNode>(CreateAudioNodeInterface) },
+                { typeof(global::System.IDisposable), new global::System.Lazy<global::System.IDisposable>(CreateDisposableInterface) },
+                { typeof(global::Windows.Media.Audio.IAudioInputNode2), new global::System.Lazy<global::Windows.Media.Audio.IAudioInputNode2>(CreateAudioInputNode2Interface) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        private global::Windows.Media.Audio.IAudioInputNode AsInternal(InterfaceTag<global::Windows.Media.Audio.IAudioInputNode> _) => ((global::System.Lazy<global::Windows.Media.Audio.IAudioInputNode>)_lazyInterfaces[typeof(global::Windows.Media.Audio.IAudioInputNode)]).Value;
+
+        /// <summary>The submix node's outgoing connections, through its default interface, IAudioInputNode.</summary>
+        public void AddOutgoingConnection(global::Windows.Media.Audio.IAudioNode destination) => _default.AddOutgoingConnection(destination);
+
+        public void AddOutgoingConnection(global::Windows.Media.Audio.IAudioNode destination, double gain) => _default.AddOutgoingConnection(destination, gain);
+
+        public void RemoveOutgoingConnection(global::Windows.Media.Audio.IAudioNode destination) => _default.RemoveOutgoingConnection(destination);
+
+        public global::System.Collections.Generic.IReadOnlyList<global::Windows.Media.Audio.AudioGraphConnection> OutgoingConnections => _default.OutgoingConnections;
+
         /// <summary>
         /// The identity pointer is _inner's when present, or else the native object's. ==, Equals
         /// and GetHashCode depend on it.

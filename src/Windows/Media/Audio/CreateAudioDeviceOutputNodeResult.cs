@@ -20,6 +20,27 @@ namespace Windows.Media.Audio
     [global::WinRT.ObjectReferenceWrapper(nameof(_inner))]
     public sealed partial class CreateAudioDeviceOutputNodeResult : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        public static bool operator !=(CreateAudioDeviceOutputNodeResult x, CreateAudioDeviceOutputNodeResult y) => !(x == y);
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Media.Audio.ICreateAudioDeviceOutputNodeResult> _defaultLazy;
+        private global::Windows.Media.Audio.ICreateAudioDeviceOutputNodeResult _default => _defaultLazy.Value;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native CreateAudioDeviceOutputNodeResult, and the interface views are built on first use.</summary>
+        internal CreateAudioDeviceOutputNodeResult(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Audio.ICreateAudioDeviceOutputNodeResult))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Media.Audio.ICreateAudioDeviceOutputNodeResult>(CreateDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Media.Audio.ICreateAudioDeviceOutputNodeResult2), new global::System.Lazy<global::Windows.Media.Audio.ICreateAudioDeviceOutputNodeResult2>(CreateResult2Interface) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Returns _inner's pointer if _inner exists, and otherwise the pointer of the native
         /// object behind IWinRTObject.

@@ -20,6 +20,27 @@ namespace Windows.Media.Audio
     [global::WinRT.ObjectReferenceWrapper(nameof(_inner))]
     public sealed partial class CreateAudioFileOutputNodeResult : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        public static bool operator !=(CreateAudioFileOutputNodeResult x, CreateAudioFileOutputNodeResult y) => !(x == y);
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Media.Audio.ICreateAudioFileOutputNodeResult> _defaultLazy;
+        private global::Windows.Media.Audio.ICreateAudioFileOutputNodeResult _default => _defaultLazy.Value;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native CreateAudioFileOutputNodeResult, and the interface views are built on first use.</summary>
+        internal CreateAudioFileOutputNodeResult(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Audio.ICreateAudioFileOutputNodeResult))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Media.Audio.ICreateAudioFileOutputNodeResult>(CreateDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Media.Audio.ICreateAudioFileOutputNodeResult2), new global::System.Lazy<global::Windows.Media.Audio.ICreateAudioFileOutputNodeResult2>(CreateResult2Interface) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Selects _inner's pointer, or the native object's pointer when _inner is null, as this
         /// wrapper's identity.

@@ -19,6 +19,27 @@ namespace Windows.Media.Audio
     [global::WinRT.ObjectReferenceWrapper(nameof(_inner))]
     public sealed partial class CreateAudioGraphResult : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        public static bool operator !=(CreateAudioGraphResult x, CreateAudioGraphResult y) => !(x == y);
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Media.Audio.ICreateAudioGraphResult> _defaultLazy;
+        private global::Windows.Media.Audio.ICreateAudioGraphResult _default => _defaultLazy.Value;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native CreateAudioGraphResult, and the interface views are built on first use.</summary>
+        internal CreateAudioGraphResult(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Audio.ICreateAudioGraphResult))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Media.Audio.ICreateAudioGraphResult>(CreateDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Media.Audio.ICreateAudioGraphResult2), new global::System.Lazy<global::Windows.Media.Audio.ICreateAudioGraphResult2>(CreateResult2Interface) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Returns _inner's pointer when present and otherwise the native object's pointer.
         /// </summary>

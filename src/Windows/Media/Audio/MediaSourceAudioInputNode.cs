@@ -27,6 +27,27 @@ namespace Windows.Media.Audio
          global::WinRT.IWinRTObject,
          global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        public static bool operator !=(MediaSourceAudioInputNode x, MediaSourceAudioInputNode y) => !(x == y);
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native MediaSourceAudioInputNode, and the interface views are built on first use.</summary>
+        internal MediaSourceAudioInputNode(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IMediaSourceAudioInputNode))));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(IAudioInputNode2), new global::System.Lazy<IAudioInputNode2>(CreateAudioInputNode2Interface) },
+                { typeof(global::Windows.Media.Audio.IAudioInputNode), new global::System.Lazy<global::Windows.Media.Audio.IAudioInputNode>(CreateAudioInputNodeInterface) },
+                { typeof(global::Windows.Media.Audio.IAudioNode), new global::System.Lazy<global::Windows.Media.Audio.IAudioNode>(CreateAudioNodeInterface) },
+                { typeof(global::System.IDisposable), new global::System.Lazy<global::System.IDisposable>(CreateDisposableInterface) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Uses the pointer held by _inner when there is one, and otherwise the IWinRTObject native
         /// object's pointer, so equality and hashing always have a pointer to read.

@@ -23,6 +23,52 @@ namespace Windows.Media.Audio
          global::WinRT.IWinRTObject,
          global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>IReverbEffectDefinitionFactory: Create slot 6.</summary>
+        internal sealed class _IReverbEffectDefinitionFactory
+        {
+            private static _IReverbEffectDefinitionFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IReverbEffectDefinitionFactory Instance => _instance ??= new _IReverbEffectDefinitionFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<ReverbEffectDefinition>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IReverbEffectDefinitionFactory)));
+
+            public unsafe global::System.IntPtr Create(global::Windows.Media.Audio.AudioGraph audioGraph)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __audioGraph = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __audioGraph = global::WinRT.MarshalInspectable<global::Windows.Media.Audio.AudioGraph>.FromManaged(audioGraph);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __audioGraph, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__audioGraph);
+                }
+            }
+        }
+
+        public static bool operator !=(ReverbEffectDefinition x, ReverbEffectDefinition y) => !(x == y);
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native ReverbEffectDefinition, and the interface views are built on first use.</summary>
+        internal ReverbEffectDefinition(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IReverbEffectDefinition))));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Media.Effects.IAudioEffectDefinition), new global::System.Lazy<global::Windows.Media.Effects.IAudioEffectDefinition>(CreateAudioEffectDefinitionInterface) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Takes the pointer from _inner when it is set, and otherwise from the native object.
         /// </summary>

@@ -21,6 +21,19 @@ namespace Windows.Media.Audio
          global::WinRT.IWinRTObject,
          global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        public static bool operator !=(SpatialAudioDeviceConfiguration x, SpatialAudioDeviceConfiguration y) => !(x == y);
+
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native SpatialAudioDeviceConfiguration, and the interface views are built on first use.</summary>
+        internal SpatialAudioDeviceConfiguration(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(ISpatialAudioDeviceConfiguration))));
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// The pointer comes from _inner first and from the native object when _inner is null.
         /// </summary>

@@ -21,6 +21,19 @@ namespace Windows.Media.Audio
          global::WinRT.IWinRTObject,
          global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        public static bool operator !=(SpatialAudioFormatConfiguration x, SpatialAudioFormatConfiguration y) => !(x == y);
+
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native SpatialAudioFormatConfiguration, and the interface views are built on first use.</summary>
+        internal SpatialAudioFormatConfiguration(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(ISpatialAudioFormatConfiguration))));
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Prefers _inner's pointer and falls back to the native object's.
         /// </summary>

@@ -28,6 +28,24 @@ namespace Windows.Media.Audio
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<ICreateMediaSourceAudioInputNodeResult> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native CreateMediaSourceAudioInputNodeResult, and the interface views are built on first use.</summary>
+        internal CreateMediaSourceAudioInputNodeResult(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(ICreateMediaSourceAudioInputNodeResult))));
+            _defaultLazy = new global::System.Lazy<ICreateMediaSourceAudioInputNodeResult>(MakeDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(ICreateMediaSourceAudioInputNodeResult2), new global::System.Lazy<ICreateMediaSourceAudioInputNodeResult2>(MakeExtendedErrorInterface) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Native pointer that gives this wrapper its identity: _inner's pointer when _inner is
         /// set, else the pointer of the object reached through IWinRTObject.NativeObject. Every
@@ -129,6 +147,52 @@ namespace Windows.Media.Audio
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>IEchoEffectDefinitionFactory: Create slot 6.</summary>
+        internal sealed class _IEchoEffectDefinitionFactory
+        {
+            private static _IEchoEffectDefinitionFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IEchoEffectDefinitionFactory Instance => _instance ??= new _IEchoEffectDefinitionFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<EchoEffectDefinition>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IEchoEffectDefinitionFactory)));
+
+            public unsafe global::System.IntPtr Create(global::Windows.Media.Audio.AudioGraph audioGraph)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __audioGraph = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __audioGraph = global::WinRT.MarshalInspectable<global::Windows.Media.Audio.AudioGraph>.FromManaged(audioGraph);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __audioGraph, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__audioGraph);
+                }
+            }
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IEchoEffectDefinition> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native EchoEffectDefinition, and the interface views are built on first use.</summary>
+        internal EchoEffectDefinition(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IEchoEffectDefinition))));
+            _defaultLazy = new global::System.Lazy<IEchoEffectDefinition>(MakeDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Media.Effects.IAudioEffectDefinition), new global::System.Lazy<global::Windows.Media.Effects.IAudioEffectDefinition>(MakeAudioEffectDefinitionInterface) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private IntPtr ThisPtr => _inner == null ? (((global::WinRT.IWinRTObject)this).NativeObject).ThisPtr : _inner.ThisPtr;
 
         /// <summary>
@@ -234,6 +298,19 @@ namespace Windows.Media.Audio
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IEqualizerBand> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native EqualizerBand, and the interface views are built on first use.</summary>
+        internal EqualizerBand(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IEqualizerBand))));
+            _defaultLazy = new global::System.Lazy<IEqualizerBand>(MakeDefaultInterface);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Same identity source as the other classes.
         /// </summary>
@@ -294,6 +371,52 @@ namespace Windows.Media.Audio
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>IEqualizerEffectDefinitionFactory: Create slot 6.</summary>
+        internal sealed class _IEqualizerEffectDefinitionFactory
+        {
+            private static _IEqualizerEffectDefinitionFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IEqualizerEffectDefinitionFactory Instance => _instance ??= new _IEqualizerEffectDefinitionFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<EqualizerEffectDefinition>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IEqualizerEffectDefinitionFactory)));
+
+            public unsafe global::System.IntPtr Create(global::Windows.Media.Audio.AudioGraph audioGraph)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __audioGraph = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __audioGraph = global::WinRT.MarshalInspectable<global::Windows.Media.Audio.AudioGraph>.FromManaged(audioGraph);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __audioGraph, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__audioGraph);
+                }
+            }
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IEqualizerEffectDefinition> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native EqualizerEffectDefinition, and the interface views are built on first use.</summary>
+        internal EqualizerEffectDefinition(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IEqualizerEffectDefinition))));
+            _defaultLazy = new global::System.Lazy<IEqualizerEffectDefinition>(MakeDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Media.Effects.IAudioEffectDefinition), new global::System.Lazy<global::Windows.Media.Effects.IAudioEffectDefinition>(MakeAudioEffectDefinitionInterface) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private IntPtr ThisPtr => _inner == null ? (((global::WinRT.IWinRTObject)this).NativeObject).ThisPtr : _inner.ThisPtr;
 
         /// <summary>
@@ -387,6 +510,19 @@ namespace Windows.Media.Audio
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IFrameInputNodeQuantumStartedEventArgs> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native FrameInputNodeQuantumStartedEventArgs, and the interface views are built on first use.</summary>
+        internal FrameInputNodeQuantumStartedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IFrameInputNodeQuantumStartedEventArgs))));
+            _defaultLazy = new global::System.Lazy<IFrameInputNodeQuantumStartedEventArgs>(MakeDefaultInterface);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private IntPtr ThisPtr => _inner == null ? (((global::WinRT.IWinRTObject)this).NativeObject).ThisPtr : _inner.ThisPtr;
 
         /// <summary>
@@ -442,6 +578,52 @@ namespace Windows.Media.Audio
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>ILimiterEffectDefinitionFactory: Create slot 6.</summary>
+        internal sealed class _ILimiterEffectDefinitionFactory
+        {
+            private static _ILimiterEffectDefinitionFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _ILimiterEffectDefinitionFactory Instance => _instance ??= new _ILimiterEffectDefinitionFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<LimiterEffectDefinition>.As(global::WinRT.GuidGenerator.GetIID(typeof(_ILimiterEffectDefinitionFactory)));
+
+            public unsafe global::System.IntPtr Create(global::Windows.Media.Audio.AudioGraph audioGraph)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __audioGraph = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __audioGraph = global::WinRT.MarshalInspectable<global::Windows.Media.Audio.AudioGraph>.FromManaged(audioGraph);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __audioGraph, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__audioGraph);
+                }
+            }
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<ILimiterEffectDefinition> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native LimiterEffectDefinition, and the interface views are built on first use.</summary>
+        internal LimiterEffectDefinition(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(ILimiterEffectDefinition))));
+            _defaultLazy = new global::System.Lazy<ILimiterEffectDefinition>(MakeDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Media.Effects.IAudioEffectDefinition), new global::System.Lazy<global::Windows.Media.Effects.IAudioEffectDefinition>(MakeAudioEffectDefinitionInterface) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private IntPtr ThisPtr => _inner == null ? (((global::WinRT.IWinRTObject)this).NativeObject).ThisPtr : _inner.ThisPtr;
 
         /// <summary>

@@ -19,6 +19,55 @@ namespace Windows.Media.Audio
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class AudioGraphSettings : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>IAudioGraphSettingsFactory: Create slot 6.</summary>
+        internal sealed class _IAudioGraphSettingsFactory
+        {
+            private static _IAudioGraphSettingsFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IAudioGraphSettingsFactory Instance => _instance ??= new _IAudioGraphSettingsFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<AudioGraphSettings>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IAudioGraphSettingsFactory)));
+
+            public unsafe global::System.IntPtr Create(global::Windows.Media.Render.AudioRenderCategory audioRenderCategory)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __audioRenderCategory = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __audioRenderCategory = global::WinRT.MarshalInterface<global::Windows.Media.Render.AudioRenderCategory>.FromManaged(audioRenderCategory);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __audioRenderCategory, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInterface<global::Windows.Media.Render.AudioRenderCategory>.DisposeAbi(__audioRenderCategory);
+                }
+            }
+        }
+
+        public static bool operator !=(AudioGraphSettings x, AudioGraphSettings y) => !(x == y);
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IAudioGraphSettings> _defaultLazy;
+        private IAudioGraphSettings _default => _defaultLazy.Value;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native AudioGraphSettings, and the interface views are built on first use.</summary>
+        internal AudioGraphSettings(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IAudioGraphSettings))));
+            _defaultLazy = new global::System.Lazy<IAudioGraphSettings>(CreateAudioGraphSettingsInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(IAudioGraphSettings2), new global::System.Lazy<IAudioGraphSettings2>(CreateAudioGraphSettings2Interface) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         // The ThisPtr refers to the actual instance pointer (not the default interface's ThisPtr for the WinRT instance that just supports the default interface)
         private nint ThisPtr => ((_inner is not null) ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr);
         /// <summary>Creates an <see cref="AudioGraphSettings" /> to use with a call to <see cref="AudioGraph.CreateAsync(AudioGraphSettings)" /> and <see cref="enum@Windows.Media.Render.AudioRenderCategory@" />.</summary>
@@ -150,6 +199,22 @@ namespace Windows.Media.Audio
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class AudioGraphUnrecoverableErrorOccurredEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        public static bool operator !=(AudioGraphUnrecoverableErrorOccurredEventArgs x, AudioGraphUnrecoverableErrorOccurredEventArgs y) => !(x == y);
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IAudioGraphUnrecoverableErrorOccurredEventArgs> _defaultLazy;
+        private IAudioGraphUnrecoverableErrorOccurredEventArgs _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native AudioGraphUnrecoverableErrorOccurredEventArgs, and the interface views are built on first use.</summary>
+        internal AudioGraphUnrecoverableErrorOccurredEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IAudioGraphUnrecoverableErrorOccurredEventArgs))));
+            _defaultLazy = new global::System.Lazy<IAudioGraphUnrecoverableErrorOccurredEventArgs>(CreateEventArgsInterface);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         // The ThisPtr refers to the actual instance pointer (not the default interface's ThisPtr for the WinRT instance that just supports the default interface)
         private nint ThisPtr => ((_inner is not null) ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr);
         /// <summary>
@@ -210,6 +275,61 @@ namespace Windows.Media.Audio
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.14393.0")]
     public sealed partial class AudioNodeEmitter : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>IAudioNodeEmitterFactory: CreateAudioNodeEmitter slot 6.</summary>
+        internal sealed class _IAudioNodeEmitterFactory
+        {
+            private static _IAudioNodeEmitterFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IAudioNodeEmitterFactory Instance => _instance ??= new _IAudioNodeEmitterFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<AudioNodeEmitter>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IAudioNodeEmitterFactory)));
+
+            public unsafe global::System.IntPtr CreateAudioNodeEmitter(global::Windows.Media.Audio.AudioNodeEmitterShape shape, global::Windows.Media.Audio.AudioNodeEmitterDecayModel decayModel, global::Windows.Media.Audio.AudioNodeEmitterSettings settings)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __shape = default;
+                global::System.IntPtr __decayModel = default;
+                global::System.IntPtr __settings = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __shape = global::WinRT.MarshalInspectable<global::Windows.Media.Audio.AudioNodeEmitterShape>.FromManaged(shape);
+                    __decayModel = global::WinRT.MarshalInspectable<global::Windows.Media.Audio.AudioNodeEmitterDecayModel>.FromManaged(decayModel);
+                    __settings = global::WinRT.MarshalInterface<global::Windows.Media.Audio.AudioNodeEmitterSettings>.FromManaged(settings);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __shape, __decayModel, __settings, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__shape);
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__decayModel);
+                    global::WinRT.MarshalInterface<global::Windows.Media.Audio.AudioNodeEmitterSettings>.DisposeAbi(__settings);
+                }
+            }
+        }
+
+        public static bool operator !=(AudioNodeEmitter x, AudioNodeEmitter y) => !(x == y);
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IAudioNodeEmitter> _defaultLazy;
+        private IAudioNodeEmitter _default => _defaultLazy.Value;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native AudioNodeEmitter, and the interface views are built on first use.</summary>
+        internal AudioNodeEmitter(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IAudioNodeEmitter))));
+            _defaultLazy = new global::System.Lazy<IAudioNodeEmitter>(CreateAudioNodeEmitterInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(IAudioNodeEmitter2), new global::System.Lazy<IAudioNodeEmitter2>(CreateAudioNodeEmitter2Interface) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         // The ThisPtr refers to the actual instance pointer (not the default interface's ThisPtr for the WinRT instance that just supports the default interface)
         private nint ThisPtr => ((_inner is not null) ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr);
         /// <summary>
@@ -327,6 +447,22 @@ namespace Windows.Media.Audio
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.14393.0")]
     public sealed partial class AudioNodeEmitterConeProperties : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        public static bool operator !=(AudioNodeEmitterConeProperties x, AudioNodeEmitterConeProperties y) => !(x == y);
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IAudioNodeEmitterConeProperties> _defaultLazy;
+        private IAudioNodeEmitterConeProperties _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native AudioNodeEmitterConeProperties, and the interface views are built on first use.</summary>
+        internal AudioNodeEmitterConeProperties(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IAudioNodeEmitterConeProperties))));
+            _defaultLazy = new global::System.Lazy<IAudioNodeEmitterConeProperties>(CreateConePropertiesInterface);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         // The ThisPtr refers to the actual instance pointer (not the default interface's ThisPtr for the WinRT instance that just supports the default interface)
         private nint ThisPtr => ((_inner is not null) ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr);
         /// <summary>
@@ -381,6 +517,22 @@ namespace Windows.Media.Audio
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.14393.0")]
     public sealed partial class AudioNodeEmitterDecayModel : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        public static bool operator !=(AudioNodeEmitterDecayModel x, AudioNodeEmitterDecayModel y) => !(x == y);
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IAudioNodeEmitterDecayModel> _defaultLazy;
+        private IAudioNodeEmitterDecayModel _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native AudioNodeEmitterDecayModel, and the interface views are built on first use.</summary>
+        internal AudioNodeEmitterDecayModel(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IAudioNodeEmitterDecayModel))));
+            _defaultLazy = new global::System.Lazy<IAudioNodeEmitterDecayModel>(CreateDecayModelInterface);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         // The ThisPtr refers to the actual instance pointer (not the default interface's ThisPtr for the WinRT instance that just supports the default interface)
         private nint ThisPtr => ((_inner is not null) ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr);
         /// <summary>
@@ -433,6 +585,22 @@ namespace Windows.Media.Audio
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.14393.0")]
     public sealed partial class AudioNodeEmitterNaturalDecayModelProperties : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        public static bool operator !=(AudioNodeEmitterNaturalDecayModelProperties x, AudioNodeEmitterNaturalDecayModelProperties y) => !(x == y);
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IAudioNodeEmitterNaturalDecayModelProperties> _defaultLazy;
+        private IAudioNodeEmitterNaturalDecayModelProperties _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native AudioNodeEmitterNaturalDecayModelProperties, and the interface views are built on first use.</summary>
+        internal AudioNodeEmitterNaturalDecayModelProperties(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IAudioNodeEmitterNaturalDecayModelProperties))));
+            _defaultLazy = new global::System.Lazy<IAudioNodeEmitterNaturalDecayModelProperties>(CreateNaturalDecayModelPropertiesInterface);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         // The ThisPtr refers to the actual instance pointer (not the default interface's ThisPtr for the WinRT instance that just supports the default interface)
         private nint ThisPtr => ((_inner is not null) ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr);
         /// <summary>
@@ -483,6 +651,22 @@ namespace Windows.Media.Audio
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.14393.0")]
     public sealed partial class AudioNodeEmitterShape : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        public static bool operator !=(AudioNodeEmitterShape x, AudioNodeEmitterShape y) => !(x == y);
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IAudioNodeEmitterShape> _defaultLazy;
+        private IAudioNodeEmitterShape _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native AudioNodeEmitterShape, and the interface views are built on first use.</summary>
+        internal AudioNodeEmitterShape(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IAudioNodeEmitterShape))));
+            _defaultLazy = new global::System.Lazy<IAudioNodeEmitterShape>(CreateShapeInterface);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         // The ThisPtr refers to the actual instance pointer (not the default interface's ThisPtr for the WinRT instance that just supports the default interface)
         private nint ThisPtr => ((_inner is not null) ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr);
         /// <summary>
@@ -532,6 +716,22 @@ namespace Windows.Media.Audio
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.14393.0")]
     public sealed partial class AudioNodeListener : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        public static bool operator !=(AudioNodeListener x, AudioNodeListener y) => !(x == y);
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IAudioNodeListener> _defaultLazy;
+        private IAudioNodeListener _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native AudioNodeListener, and the interface views are built on first use.</summary>
+        internal AudioNodeListener(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IAudioNodeListener))));
+            _defaultLazy = new global::System.Lazy<IAudioNodeListener>(CreateListenerInterface);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         // The ThisPtr refers to the actual instance pointer (not the default interface's ThisPtr for the WinRT instance that just supports the default interface)
         private nint ThisPtr => ((_inner is not null) ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr);
         /// <summary>
@@ -591,6 +791,27 @@ namespace Windows.Media.Audio
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.19041.0")]
     public sealed partial class AudioPlaybackConnection : global::System.IDisposable, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        public static bool operator !=(AudioPlaybackConnection x, AudioPlaybackConnection y) => !(x == y);
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IAudioPlaybackConnection> _defaultLazy;
+        private IAudioPlaybackConnection _default => _defaultLazy.Value;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native AudioPlaybackConnection, and the interface views are built on first use.</summary>
+        internal AudioPlaybackConnection(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IAudioPlaybackConnection))));
+            _defaultLazy = new global::System.Lazy<IAudioPlaybackConnection>(CreatePlaybackConnectionInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::System.IDisposable), new global::System.Lazy<global::System.IDisposable>(CreateDisposableInterface) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         // The ThisPtr refers to the actual instance pointer (not the default interface's ThisPtr for the WinRT instance that just supports the default interface)
         private nint ThisPtr => ((_inner is not null) ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr);
         /// <summary>

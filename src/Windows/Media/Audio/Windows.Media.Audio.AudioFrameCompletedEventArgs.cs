@@ -15,6 +15,19 @@ namespace Windows.Media.Audio
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     public sealed partial class AudioFrameCompletedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        public static bool operator !=(AudioFrameCompletedEventArgs x, AudioFrameCompletedEventArgs y) => !(x == y);
+
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native AudioFrameCompletedEventArgs, and the interface views are built on first use.</summary>
+        internal AudioFrameCompletedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Audio.IAudioFrameCompletedEventArgs))));
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Prefers _inner when it is set and otherwise falls back to the IWinRTObject native
         /// object, so wrappers built either way give a pointer for comparing and hashing.

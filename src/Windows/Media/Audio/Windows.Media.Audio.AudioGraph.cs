@@ -18,6 +18,26 @@ namespace Windows.Media.Audio
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     public sealed partial class AudioGraph : global::System.IDisposable, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        public static bool operator !=(AudioGraph x, AudioGraph y) => !(x == y);
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native AudioGraph, and the interface views are built on first use.</summary>
+        internal AudioGraph(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Audio.IAudioGraph))));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::System.IDisposable), new global::System.Lazy<global::System.IDisposable>(() => _Disposable) },
+                { typeof(global::Windows.Media.Audio.IAudioGraph2), new global::System.Lazy<global::Windows.Media.Audio.IAudioGraph2>(() => _AudioGraph2) },
+                { typeof(global::Windows.Media.Audio.IAudioGraph3), new global::System.Lazy<global::Windows.Media.Audio.IAudioGraph3>(() => _AudioGraph3) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Uses _inner if it is set and otherwise the IWinRTObject native object, so equality works
         /// for wrappers built either way.

@@ -14,6 +14,19 @@ namespace Windows.Media.Audio
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 196608u)]
     public sealed partial class AudioGraphBatchUpdater : global::System.IDisposable, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        public static bool operator !=(AudioGraphBatchUpdater x, AudioGraphBatchUpdater y) => !(x == y);
+
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native AudioGraphBatchUpdater, and the interface views are built on first use.</summary>
+        internal AudioGraphBatchUpdater(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Falls back to the IWinRTObject native object when _inner is null, so equality and
         /// hashing have a pointer to work with.
@@ -51,5 +64,8 @@ namespace Windows.Media.Audio
         /// Builds a new IDisposable wrapper over _inner on each access.
         /// </summary>
         private global::System.IDisposable _Disposable => (global::System.IDisposable)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner);
+
+        /// <summary>Closes the native batch updater, which ends the batch and applies its updates.</summary>
+        public void Dispose() => _Disposable.Dispose();
     }
 }

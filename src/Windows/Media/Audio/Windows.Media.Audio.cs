@@ -21,6 +21,19 @@ namespace Windows.Media.Audio
          global::WinRT.IWinRTObject,
          global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        public static bool operator !=(SetDefaultSpatialAudioFormatResult x, SetDefaultSpatialAudioFormatResult y) => !(x == y);
+
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native SetDefaultSpatialAudioFormatResult, and the interface views are built on first use.</summary>
+        internal SetDefaultSpatialAudioFormatResult(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(ISetDefaultSpatialAudioFormatResult))));
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Reads _inner's pointer when set, else the native object's.
         /// </summary>

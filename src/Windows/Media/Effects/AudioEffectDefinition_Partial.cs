@@ -71,6 +71,11 @@ namespace Windows.Media.Effects
         private global::WinRT.IObjectReference _inner = null;
         private readonly global::System.Lazy<IAudioEffectDefinition> _defaultLazy;
 
+        /// <summary>The effect's activatable class id and properties, read through IAudioEffectDefinition.</summary>
+        public string ActivatableClassId => _defaultLazy.Value.ActivatableClassId;
+
+        public global::Windows.Foundation.Collections.IPropertySet Properties => _defaultLazy.Value.Properties;
+
         /// <summary>Wraps an object reference: marshaling comes here for a native AudioEffectDefinition, and the interface views are built on first use.</summary>
         internal AudioEffectDefinition(global::WinRT.IObjectReference objRef)
         {

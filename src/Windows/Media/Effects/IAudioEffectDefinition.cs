@@ -1,8 +1,9 @@
 namespace Windows.Media.Effects
 {
-    /// <summary>AudioEffectDefinition's default interface; none of its own members is called here.</summary>
     [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
     public interface IAudioEffectDefinition
     {
+        string ActivatableClassId { get; }
+        global::Windows.Foundation.Collections.IPropertySet Properties { get; }
     }
 }

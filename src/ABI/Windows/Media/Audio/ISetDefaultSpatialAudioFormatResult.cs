@@ -35,5 +35,18 @@ namespace ABI.Windows.Media.Audio
             }
             return 0;
         }
+
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then ISetDefaultSpatialAudioFormatResult's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe ISetDefaultSpatialAudioFormatResult()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ISetDefaultSpatialAudioFormatResult), sizeof(global::System.IntPtr) * (6 + 1));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (global::System.IntPtr*)AbiToProjectionVftablePtr;
+            slots[6 + 0] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Media.Audio.SetDefaultSpatialAudioFormatStatus*, int>)&Do_Abi_get_Status_0;
+        }
     }
 }

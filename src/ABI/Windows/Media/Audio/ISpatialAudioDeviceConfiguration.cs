@@ -94,5 +94,23 @@ namespace ABI.Windows.Media.Audio
             }
             return 0;
         }
+
+        /// <summary>Per managed configuration, the handlers native callers added, by the token each was given.</summary>
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::Windows.Media.Audio.ISpatialAudioDeviceConfiguration, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::Windows.Media.Audio.SpatialAudioDeviceConfiguration, object>>> _ConfigurationChanged_TokenTables = new();
+
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then ISpatialAudioDeviceConfiguration's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe ISpatialAudioDeviceConfiguration()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ISpatialAudioDeviceConfiguration), sizeof(global::System.IntPtr) * (6 + 8));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (global::System.IntPtr*)AbiToProjectionVftablePtr;
+            slots[6 + 1] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>)&Do_Abi_get_IsSpatialAudioSupported_1;
+            slots[6 + 2] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, byte*, int>)&Do_Abi_IsSpatialAudioFormatSupported_2;
+            slots[6 + 7] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WinRT.EventRegistrationToken, int>)&Do_Abi_remove_ConfigurationChanged_7;
+        }
     }
 }

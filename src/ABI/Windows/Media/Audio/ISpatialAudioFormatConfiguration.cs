@@ -57,5 +57,19 @@ namespace ABI.Windows.Media.Audio
             }
             return 0;
         }        
+
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then ISpatialAudioFormatConfiguration's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe ISpatialAudioFormatConfiguration()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ISpatialAudioFormatConfiguration), sizeof(global::System.IntPtr) * (6 + 4));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (global::System.IntPtr*)AbiToProjectionVftablePtr;
+            slots[6 + 2] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Media.Audio.MixedRealitySpatialAudioFormatPolicy*, int>)&Do_Abi_get_MixedRealityExclusiveModePolicy_2;
+            slots[6 + 3] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Media.Audio.MixedRealitySpatialAudioFormatPolicy, int>)&Do_Abi_put_MixedRealityExclusiveModePolicy_3;
+        }
     }
 }

@@ -1,0 +1,9 @@
+using System.Runtime.InteropServices;
+
+namespace ABI.Windows.Media.Audio
+{
+    [DynamicInterfaceCastableImplementation]
+    internal interface IEqualizerBand : global::Windows.Media.Audio.IEqualizerBand
+    {
+    }
+}

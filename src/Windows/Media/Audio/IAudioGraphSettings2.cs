@@ -1,0 +1,8 @@
+namespace Windows.Media.Audio
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    internal interface IAudioGraphSettings2
+    {
+        double MaxPlaybackSpeedFactor { get; set; }
+    }
+}
