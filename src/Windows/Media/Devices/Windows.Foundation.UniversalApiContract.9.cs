@@ -14,6 +14,24 @@ namespace Windows.Media.Devices
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     public sealed partial class IsoSpeedControl : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        public static bool operator !=(IsoSpeedControl x, IsoSpeedControl y) => !(x == y);
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native IsoSpeedControl, and the interface views are built on first use.</summary>
+        internal IsoSpeedControl(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IIsoSpeedControl))));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(Windows.Media.Devices.IIsoSpeedControl2), new global::System.Lazy<IIsoSpeedControl2>(AsIIsoSpeedControl2) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private IIsoSpeedControl AsIIsoSpeedControl() => (IIsoSpeedControl)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Media.Devices.IIsoSpeedControl), _inner);
         /// <summary>
         /// Unlike the first helper, this one falls back to NativeObject when _inner is null, so a

@@ -29,6 +29,17 @@ namespace Windows.Media.Devices
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native PanelBasedOptimizationControl, and the interface views are built on first use.</summary>
+        internal PanelBasedOptimizationControl(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IPanelBasedOptimizationControl))));
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Returns a new SingleInterfaceOptimizedObject over _inner on every call, cast to the
         /// control's interface; nothing is cached here.
@@ -114,6 +125,17 @@ namespace Windows.Media.Devices
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native PhotoConfirmationControl, and the interface views are built on first use.</summary>
+        internal PhotoConfirmationControl(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IPhotoConfirmationControl))));
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Builds a new single-interface wrapper around _inner each time it runs, the same way the
         /// other controls do.
@@ -185,6 +207,22 @@ namespace Windows.Media.Devices
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native RegionOfInterest, and the interface views are built on first use.</summary>
+        internal RegionOfInterest(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IRegionOfInterest))));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(IRegionOfInterest2), new global::System.Lazy<IRegionOfInterest2>(() => (IRegionOfInterest2)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IRegionOfInterest2), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Builds its wrapper over _inner only, unlike the helper on the next line.
         /// </summary>
@@ -236,7 +274,7 @@ namespace Windows.Media.Devices
         /// stored under IRegionOfInterest2 in _lazyInterfaces builds its value on first access and
         /// returns that same value afterwards.
         /// </summary>
-        private IRegionOfInterest2 AsInternal(global::Windows.Media.Devices.RegionOfInterest.InterfaceTag<IRegionOfInterest2> _) => ((global::System.Lazy<IRegionOfInterest2>)_lazyInterfaces[typeof(IRegionOfInterest2)]).Value;
+        private IRegionOfInterest2 AsInternal(InterfaceTag<IRegionOfInterest2> _) => ((global::System.Lazy<IRegionOfInterest2>)_lazyInterfaces[typeof(IRegionOfInterest2)]).Value;
         public bool BoundsNormalized
         {
             // Every get and set goes to the native object, and no copy is kept on the managed
@@ -292,6 +330,17 @@ namespace Windows.Media.Devices
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native RegionsOfInterestControl, and the interface views are built on first use.</summary>
+        internal RegionsOfInterestControl(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IRegionsOfInterestControl))));
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Returns a new wrapper over _inner on each call, with no caching.
         /// </summary>
@@ -357,6 +406,17 @@ namespace Windows.Media.Devices
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native SceneModeControl, and the interface views are built on first use.</summary>
+        internal SceneModeControl(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(ISceneModeControl))));
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Returns a new single-interface wrapper around _inner on each call.
         /// </summary>
@@ -420,6 +480,17 @@ namespace Windows.Media.Devices
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native TorchControl, and the interface views are built on first use.</summary>
+        internal TorchControl(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(ITorchControl))));
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Returns a new wrapper around _inner each time it is called.
         /// </summary>

@@ -20,6 +20,20 @@ namespace Windows.Media.Devices
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class AdvancedPhotoCaptureSettings : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Media.Devices.IAdvancedPhotoCaptureSettings> _defaultLazy;
+        private global::Windows.Media.Devices.IAdvancedPhotoCaptureSettings _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native AdvancedPhotoCaptureSettings, and the interface views are built on first use.</summary>
+        internal AdvancedPhotoCaptureSettings(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Devices.IAdvancedPhotoCaptureSettings))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Media.Devices.IAdvancedPhotoCaptureSettings>(CreateAdvancedPhotoCaptureSettingsInterface);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// _inner wins when set; NativeObject supplies the pointer otherwise, and every comparison
         /// in this class depends on that result.

@@ -21,6 +21,25 @@ namespace Windows.Media.Devices
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class AudioDeviceController : global::Windows.Media.Devices.IMediaDeviceController, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Media.Devices.IAudioDeviceController> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private global::Windows.Media.Devices.IAudioDeviceController _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native AudioDeviceController, and the interface views are built on first use.</summary>
+        internal AudioDeviceController(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Devices.IAudioDeviceController))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Media.Devices.IAudioDeviceController>(CreateAudioDeviceControllerInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Media.Devices.IMediaDeviceController), new global::System.Lazy<global::Windows.Media.Devices.IMediaDeviceController>(CreateMediaDeviceControllerInterface) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Uses _inner's pointer if present, otherwise NativeObject's; the operators and
         /// GetHashCode all depend on this value.

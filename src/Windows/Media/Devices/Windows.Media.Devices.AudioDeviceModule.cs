@@ -19,6 +19,20 @@ namespace Windows.Media.Devices
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.15063.0")]
     public sealed partial class AudioDeviceModule : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Media.Devices.IAudioDeviceModule> _defaultLazy;
+        private global::Windows.Media.Devices.IAudioDeviceModule _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native AudioDeviceModule, and the interface views are built on first use.</summary>
+        internal AudioDeviceModule(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Devices.IAudioDeviceModule))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Media.Devices.IAudioDeviceModule>(CreateAudioDeviceModuleInterface);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// _inner's pointer is preferred, with NativeObject as the fallback, so every wrapper keeps
         /// one identity for comparison.

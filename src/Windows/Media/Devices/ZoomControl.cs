@@ -18,6 +18,26 @@ namespace Windows.Media.Devices
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class ZoomControl : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        public static bool operator !=(ZoomControl x, ZoomControl y) => !(x == y);
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Media.Devices.IZoomControl> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native ZoomControl, and the interface views are built on first use.</summary>
+        internal ZoomControl(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Devices.IZoomControl))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Media.Devices.IZoomControl>(MakeIZoomControl);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Media.Devices.IZoomControl2), new global::System.Lazy<global::Windows.Media.Devices.IZoomControl2>(MakeIZoomControl2) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Uses _inner when it is set and otherwise falls back to the pointer held by the
         /// IWinRTObject native reference. Equality and GetHashCode both rely on this value staying

@@ -17,6 +17,21 @@ namespace Windows.Media.Devices
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class ZoomSettings : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        public static bool operator !=(ZoomSettings x, ZoomSettings y) => !(x == y);
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Media.Devices.IZoomSettings> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native ZoomSettings, and the interface views are built on first use.</summary>
+        internal ZoomSettings(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Devices.IZoomSettings))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Media.Devices.IZoomSettings>(MakeIZoomSettings);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Both == and GetHashCode read this. When _inner is null it takes the pointer from the
         /// native object reference instead.

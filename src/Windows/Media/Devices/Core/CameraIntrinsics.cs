@@ -19,6 +19,63 @@ namespace Windows.Media.Devices.Core
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class CameraIntrinsics : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>ICameraIntrinsicsFactory: Create slot 6.</summary>
+        internal sealed class _ICameraIntrinsicsFactory
+        {
+            private static _ICameraIntrinsicsFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _ICameraIntrinsicsFactory Instance => _instance ??= new _ICameraIntrinsicsFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<CameraIntrinsics>.As(global::WinRT.GuidGenerator.GetIID(typeof(_ICameraIntrinsicsFactory)));
+
+            public unsafe global::System.IntPtr Create(global::System.Numerics.Vector2 focalLength, global::System.Numerics.Vector2 principalPoint, global::System.Numerics.Vector3 radialDistortion, global::System.Numerics.Vector2 tangentialDistortion, uint imageWidth, uint imageHeight)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __focalLength = default;
+                global::System.IntPtr __principalPoint = default;
+                global::System.IntPtr __radialDistortion = default;
+                global::System.IntPtr __tangentialDistortion = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __focalLength = global::WinRT.MarshalInterface<global::System.Numerics.Vector2>.FromManaged(focalLength);
+                    __principalPoint = global::WinRT.MarshalInterface<global::System.Numerics.Vector2>.FromManaged(principalPoint);
+                    __radialDistortion = global::WinRT.MarshalInterface<global::System.Numerics.Vector3>.FromManaged(radialDistortion);
+                    __tangentialDistortion = global::WinRT.MarshalInterface<global::System.Numerics.Vector2>.FromManaged(tangentialDistortion);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, uint, uint, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __focalLength, __principalPoint, __radialDistortion, __tangentialDistortion, imageWidth, imageHeight, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInterface<global::System.Numerics.Vector2>.DisposeAbi(__focalLength);
+                    global::WinRT.MarshalInterface<global::System.Numerics.Vector2>.DisposeAbi(__principalPoint);
+                    global::WinRT.MarshalInterface<global::System.Numerics.Vector3>.DisposeAbi(__radialDistortion);
+                    global::WinRT.MarshalInterface<global::System.Numerics.Vector2>.DisposeAbi(__tangentialDistortion);
+                }
+            }
+        }
+
+        public static bool operator !=(CameraIntrinsics x, CameraIntrinsics y) => !(x == y);
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Media.Devices.Core.ICameraIntrinsics> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native CameraIntrinsics, and the interface views are built on first use.</summary>
+        internal CameraIntrinsics(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Devices.Core.ICameraIntrinsics))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Media.Devices.Core.ICameraIntrinsics>(MakeICameraIntrinsics);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Media.Devices.Core.ICameraIntrinsics2), new global::System.Lazy<global::Windows.Media.Devices.Core.ICameraIntrinsics2>(MakeICameraIntrinsics2) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Identity pointer for ==, Equals and GetHashCode. It prefers _inner and falls back to the
         /// IWinRTObject native reference when _inner is null.

@@ -17,6 +17,26 @@ namespace Windows.Media.Devices.Core
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.14393.0")]
     public sealed partial class DepthCorrelatedCoordinateMapper : global::System.IDisposable, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        public static bool operator !=(DepthCorrelatedCoordinateMapper x, DepthCorrelatedCoordinateMapper y) => !(x == y);
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Media.Devices.Core.IDepthCorrelatedCoordinateMapper> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native DepthCorrelatedCoordinateMapper, and the interface views are built on first use.</summary>
+        internal DepthCorrelatedCoordinateMapper(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Devices.Core.IDepthCorrelatedCoordinateMapper))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Media.Devices.Core.IDepthCorrelatedCoordinateMapper>(MakeIDepthCorrelatedCoordinateMapper);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::System.IDisposable), new global::System.Lazy<global::System.IDisposable>(MakeIDisposable) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Read by ==, Equals and GetHashCode. It uses _inner if present and otherwise the native
         /// object reference's pointer.

@@ -16,6 +16,26 @@ namespace Windows.Media.Devices.Core
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class FrameControlCapabilities : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        public static bool operator !=(FrameControlCapabilities x, FrameControlCapabilities y) => !(x == y);
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Media.Devices.Core.IFrameControlCapabilities> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native FrameControlCapabilities, and the interface views are built on first use.</summary>
+        internal FrameControlCapabilities(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Devices.Core.IFrameControlCapabilities))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Media.Devices.Core.IFrameControlCapabilities>(MakeIFrameControlCapabilities);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Media.Devices.Core.IFrameControlCapabilities2), new global::System.Lazy<global::Windows.Media.Devices.Core.IFrameControlCapabilities2>(MakeIFrameControlCapabilities2) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Equality and hashing both depend on this value. It falls back to the native reference's
         /// pointer when _inner is null.

@@ -17,6 +17,26 @@ namespace Windows.Media.Devices.Core
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class FrameController : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        public static bool operator !=(FrameController x, FrameController y) => !(x == y);
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Media.Devices.Core.IFrameController> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native FrameController, and the interface views are built on first use.</summary>
+        internal FrameController(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Devices.Core.IFrameController))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Media.Devices.Core.IFrameController>(MakeIFrameController);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Media.Devices.Core.IFrameController2), new global::System.Lazy<global::Windows.Media.Devices.Core.IFrameController2>(MakeIFrameController2) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Shared by ==, Equals and GetHashCode. It takes _inner's pointer when set and otherwise
         /// the native reference's pointer.

@@ -16,6 +16,21 @@ namespace Windows.Media.Devices.Core
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class FrameExposureCapabilities : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        public static bool operator !=(FrameExposureCapabilities x, FrameExposureCapabilities y) => !(x == y);
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Media.Devices.Core.IFrameExposureCapabilities> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native FrameExposureCapabilities, and the interface views are built on first use.</summary>
+        internal FrameExposureCapabilities(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Devices.Core.IFrameExposureCapabilities))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Media.Devices.Core.IFrameExposureCapabilities>(MakeIFrameExposureCapabilities);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Pointer behind ==, Equals and GetHashCode. It comes from _inner or, when _inner is null,
         /// from the native object reference.

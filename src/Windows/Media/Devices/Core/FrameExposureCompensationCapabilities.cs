@@ -16,6 +16,21 @@ namespace Windows.Media.Devices.Core
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class FrameExposureCompensationCapabilities : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        public static bool operator !=(FrameExposureCompensationCapabilities x, FrameExposureCompensationCapabilities y) => !(x == y);
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Media.Devices.Core.IFrameExposureCompensationCapabilities> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native FrameExposureCompensationCapabilities, and the interface views are built on first use.</summary>
+        internal FrameExposureCompensationCapabilities(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Devices.Core.IFrameExposureCompensationCapabilities))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Media.Devices.Core.IFrameExposureCompensationCapabilities>(MakeIFrameExposureCompensationCapabilities);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Used for == and GetHashCode. It is taken from _inner if set and otherwise from the
         /// native object reference.

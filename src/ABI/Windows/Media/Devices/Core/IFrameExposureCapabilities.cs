@@ -1,0 +1,9 @@
+using System.Runtime.InteropServices;
+
+namespace ABI.Windows.Media.Devices.Core
+{
+    [DynamicInterfaceCastableImplementation]
+    internal interface IFrameExposureCapabilities : global::Windows.Media.Devices.Core.IFrameExposureCapabilities
+    {
+    }
+}

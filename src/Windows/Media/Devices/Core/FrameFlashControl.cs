@@ -1,0 +1,24 @@
+/*
+ * A native FrameFlashControl, as a frame controller hands it on. Only its wrapping is used here:
+ * the object reference it keeps, and identity by native pointer.
+ */
+namespace Windows.Media.Devices.Core
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    [global::WinRT.ObjectReferenceWrapper("_inner")]
+    public sealed partial class FrameFlashControl : global::WinRT.IWinRTObject
+    {
+        private readonly global::WinRT.IObjectReference _inner;
+
+        /// <summary>Marshaling comes here for a native object of this class.</summary>
+        internal FrameFlashControl(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+        }
+
+        public static bool operator ==(FrameFlashControl x, FrameFlashControl y) => (x?._inner.ThisPtr ?? global::System.IntPtr.Zero) == (y?._inner.ThisPtr ?? global::System.IntPtr.Zero);
+        public static bool operator !=(FrameFlashControl x, FrameFlashControl y) => !(x == y);
+        public override bool Equals(object obj) => obj is FrameFlashControl that && this == that;
+        public override int GetHashCode() => _inner.ThisPtr.GetHashCode();
+    }
+}

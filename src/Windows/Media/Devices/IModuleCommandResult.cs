@@ -1,0 +1,8 @@
+namespace Windows.Media.Devices
+{
+    /// <summary>ModuleCommandResult's default interface; none of its own members is called here.</summary>
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    internal interface IModuleCommandResult
+    {
+    }
+}
