@@ -1,5 +1,5 @@
 /*
- * A native AudioEncodingProperties, as audio tracks and descriptors hand it on. Only its wrapping is
+ * A native AudioEncodingProperties, as audio tracks, descriptors and audio graphs hand it on. Only its wrapping is
  * used here: the object reference it keeps, and identity by native pointer.
  */
 namespace Windows.Media.MediaProperties
