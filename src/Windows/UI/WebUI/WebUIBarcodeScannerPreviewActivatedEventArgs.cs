@@ -21,6 +21,28 @@ namespace Windows.UI.WebUI
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.17134.0")]
     public sealed partial class WebUIBarcodeScannerPreviewActivatedEventArgs : global::Windows.ApplicationModel.Activation.IBarcodeScannerPreviewActivatedEventArgs, global::Windows.ApplicationModel.Activation.IActivatedEventArgs, global::Windows.ApplicationModel.Activation.IActivatedEventArgsWithUser, global::Windows.UI.WebUI.IActivatedEventArgsDeferral, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.Activation.IBarcodeScannerPreviewActivatedEventArgs> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::Windows.ApplicationModel.Activation.IBarcodeScannerPreviewActivatedEventArgs _default => _defaultLazy.Value;
+
+        /// <summary>Wraps a native WebUIBarcodeScannerPreviewActivatedEventArgs: the constructors chain here and marshaling comes here.</summary>
+        internal WebUIBarcodeScannerPreviewActivatedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Activation.IBarcodeScannerPreviewActivatedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Activation.IBarcodeScannerPreviewActivatedEventArgs>(mpa);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.ApplicationModel.Activation.IActivatedEventArgs), new global::System.Lazy<global::Windows.ApplicationModel.Activation.IActivatedEventArgs>(mpb) },
+                { typeof(global::Windows.ApplicationModel.Activation.IActivatedEventArgsWithUser), new global::System.Lazy<global::Windows.ApplicationModel.Activation.IActivatedEventArgsWithUser>(mpc) },
+                { typeof(global::Windows.UI.WebUI.IActivatedEventArgsDeferral), new global::System.Lazy<global::Windows.UI.WebUI.IActivatedEventArgsDeferral>(mpd) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Builds a view of the scanner-preview interface by wrapping _inner in a
         /// SingleInterfaceOptimizedObject tied to that one interface type and casting the result to
@@ -29,7 +51,7 @@ namespace Windows.UI.WebUI
         private global::Windows.ApplicationModel.Activation.IBarcodeScannerPreviewActivatedEventArgs mpa() => (global::Windows.ApplicationModel.Activation.IBarcodeScannerPreviewActivatedEventArgs)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Activation.IBarcodeScannerPreviewActivatedEventArgs), _inner);
         /// <summary>
         /// Builds the general activation view. When _inner is null, the NativeObject reached
-        /// through IWinRTObject is wrapped instead, so the view still points at a native reference.
+        /// through global::WinRT.IWinRTObject is wrapped instead, so the view still points at a native reference.
         /// </summary>
         private global::Windows.ApplicationModel.Activation.IActivatedEventArgs mpb() => (global::Windows.ApplicationModel.Activation.IActivatedEventArgs)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Activation.IActivatedEventArgs), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
         /// <summary>
@@ -124,7 +146,7 @@ namespace Windows.UI.WebUI
         /// Answers a COM query for an interface ID on this wrapper. Returning NotHandled hands the
         /// query back to the runtime's default handling.
         /// </summary>
-        global::System.Runtime.InteropServices.CustomQueryInterfaceResult ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
         {
             // Cleared first so that every NotHandled exit leaves a zero pointer in the out
             // parameter.
@@ -137,7 +159,7 @@ namespace Windows.UI.WebUI
             }
             // TryAs returns an HRESULT. A negative value means the native object does not support
             // the ID, and the query is declined without throwing.
-            if (((IWinRTObject)this).NativeObject.TryAs<global::WinRT.Interop.IUnknownVftbl>(iid, out var objRef) < 0)
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs<global::WinRT.Interop.IUnknownVftbl>(iid, out var objRef) < 0)
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }

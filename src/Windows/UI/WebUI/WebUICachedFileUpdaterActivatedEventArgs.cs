@@ -21,13 +21,35 @@ namespace Windows.UI.WebUI
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class WebUICachedFileUpdaterActivatedEventArgs : global::Windows.ApplicationModel.Activation.ICachedFileUpdaterActivatedEventArgs, global::Windows.ApplicationModel.Activation.IActivatedEventArgs, global::Windows.UI.WebUI.IActivatedEventArgsDeferral, global::Windows.ApplicationModel.Activation.IActivatedEventArgsWithUser, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.Activation.ICachedFileUpdaterActivatedEventArgs> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::Windows.ApplicationModel.Activation.ICachedFileUpdaterActivatedEventArgs _default => _defaultLazy.Value;
+
+        /// <summary>Wraps a native WebUICachedFileUpdaterActivatedEventArgs: the constructors chain here and marshaling comes here.</summary>
+        internal WebUICachedFileUpdaterActivatedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Activation.ICachedFileUpdaterActivatedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Activation.ICachedFileUpdaterActivatedEventArgs>(mpe);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.ApplicationModel.Activation.IActivatedEventArgs), new global::System.Lazy<global::Windows.ApplicationModel.Activation.IActivatedEventArgs>(mpf) },
+                { typeof(global::Windows.UI.WebUI.IActivatedEventArgsDeferral), new global::System.Lazy<global::Windows.UI.WebUI.IActivatedEventArgsDeferral>(mpg) },
+                { typeof(global::Windows.ApplicationModel.Activation.IActivatedEventArgsWithUser), new global::System.Lazy<global::Windows.ApplicationModel.Activation.IActivatedEventArgsWithUser>(mph) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Wraps _inner in a SingleInterfaceOptimizedObject restricted to the cached-file-updater
         /// interface and casts it to that interface.
         /// </summary>
         private global::Windows.ApplicationModel.Activation.ICachedFileUpdaterActivatedEventArgs mpe() => (global::Windows.ApplicationModel.Activation.ICachedFileUpdaterActivatedEventArgs)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Activation.ICachedFileUpdaterActivatedEventArgs), _inner);
         /// <summary>
-        /// Builds the general activation view. It falls back to IWinRTObject.NativeObject when
+        /// Builds the general activation view. It falls back to global::WinRT.IWinRTObject.NativeObject when
         /// _inner is null, so the view always targets a native reference.
         /// </summary>
         private global::Windows.ApplicationModel.Activation.IActivatedEventArgs mpf() => (global::Windows.ApplicationModel.Activation.IActivatedEventArgs)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Activation.IActivatedEventArgs), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
@@ -123,7 +145,7 @@ namespace Windows.UI.WebUI
         /// Handles a COM query by interface ID. NotHandled passes the query back to the runtime's
         /// default path.
         /// </summary>
-        global::System.Runtime.InteropServices.CustomQueryInterfaceResult ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
         {
             // Zeroed before any check, so a declined query always returns a zero pointer.
             ppv = default;
@@ -135,7 +157,7 @@ namespace Windows.UI.WebUI
             }
             // A negative HRESULT from TryAs means the ID is unsupported, and the query is declined
             // quietly instead of raising an error.
-            if (((IWinRTObject)this).NativeObject.TryAs<global::WinRT.Interop.IUnknownVftbl>(iid, out var objRef) < 0)
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs<global::WinRT.Interop.IUnknownVftbl>(iid, out var objRef) < 0)
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }

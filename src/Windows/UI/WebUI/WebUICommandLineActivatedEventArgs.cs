@@ -21,6 +21,28 @@ namespace Windows.UI.WebUI
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.16299.0")]
     public sealed partial class WebUICommandLineActivatedEventArgs : global::Windows.ApplicationModel.Activation.ICommandLineActivatedEventArgs, global::Windows.ApplicationModel.Activation.IActivatedEventArgs, global::Windows.ApplicationModel.Activation.IActivatedEventArgsWithUser, global::Windows.UI.WebUI.IActivatedEventArgsDeferral, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.Activation.ICommandLineActivatedEventArgs> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::Windows.ApplicationModel.Activation.ICommandLineActivatedEventArgs _default => _defaultLazy.Value;
+
+        /// <summary>Wraps a native WebUICommandLineActivatedEventArgs: the constructors chain here and marshaling comes here.</summary>
+        internal WebUICommandLineActivatedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Activation.ICommandLineActivatedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Activation.ICommandLineActivatedEventArgs>(mpi);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.ApplicationModel.Activation.IActivatedEventArgs), new global::System.Lazy<global::Windows.ApplicationModel.Activation.IActivatedEventArgs>(mpj) },
+                { typeof(global::Windows.ApplicationModel.Activation.IActivatedEventArgsWithUser), new global::System.Lazy<global::Windows.ApplicationModel.Activation.IActivatedEventArgsWithUser>(mpk) },
+                { typeof(global::Windows.UI.WebUI.IActivatedEventArgsDeferral), new global::System.Lazy<global::Windows.UI.WebUI.IActivatedEventArgsDeferral>(mpl) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Casts a SingleInterfaceOptimizedObject built over _inner to the command-line interface,
         /// giving a view that exposes only that interface.
@@ -28,7 +50,7 @@ namespace Windows.UI.WebUI
         private global::Windows.ApplicationModel.Activation.ICommandLineActivatedEventArgs mpi() => (global::Windows.ApplicationModel.Activation.ICommandLineActivatedEventArgs)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Activation.ICommandLineActivatedEventArgs), _inner);
         /// <summary>
         /// Builds the general activation view. If _inner is null, the NativeObject from
-        /// IWinRTObject is wrapped instead.
+        /// global::WinRT.IWinRTObject is wrapped instead.
         /// </summary>
         private global::Windows.ApplicationModel.Activation.IActivatedEventArgs mpj() => (global::Windows.ApplicationModel.Activation.IActivatedEventArgs)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Activation.IActivatedEventArgs), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
         /// <summary>
@@ -120,7 +142,7 @@ namespace Windows.UI.WebUI
         /// Resolves a COM query against the native object. NotHandled lets the runtime apply its
         /// default handling.
         /// </summary>
-        global::System.Runtime.InteropServices.CustomQueryInterfaceResult ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
         {
             // Set to zero up front, so every early return leaves a zero out pointer.
             ppv = default;
@@ -132,7 +154,7 @@ namespace Windows.UI.WebUI
             }
             // TryAs reports failure as a negative HRESULT. In that case the query is declined
             // rather than thrown.
-            if (((IWinRTObject)this).NativeObject.TryAs<global::WinRT.Interop.IUnknownVftbl>(iid, out var objRef) < 0)
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs<global::WinRT.Interop.IUnknownVftbl>(iid, out var objRef) < 0)
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }

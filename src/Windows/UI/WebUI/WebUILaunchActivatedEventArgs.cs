@@ -25,6 +25,37 @@ namespace Windows.UI.WebUI
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.Activation.ILaunchActivatedEventArgs> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps a native WebUILaunchActivatedEventArgs: the constructors chain here and marshaling comes here.</summary>
+        internal WebUILaunchActivatedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Activation.ILaunchActivatedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Activation.ILaunchActivatedEventArgs>(MakeDefault);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.ApplicationModel.Activation.IActivatedEventArgs), new global::System.Lazy<global::Windows.ApplicationModel.Activation.IActivatedEventArgs>(MakeActivatedEventArgs) },
+                { typeof(global::Windows.ApplicationModel.Activation.IPrelaunchActivatedEventArgs), new global::System.Lazy<global::Windows.ApplicationModel.Activation.IPrelaunchActivatedEventArgs>(MakePrelaunchActivatedEventArgs) },
+                { typeof(global::Windows.ApplicationModel.Activation.IApplicationViewActivatedEventArgs), new global::System.Lazy<global::Windows.ApplicationModel.Activation.IApplicationViewActivatedEventArgs>(MakeApplicationViewActivatedEventArgs) },
+                { typeof(global::Windows.UI.WebUI.IActivatedEventArgsDeferral), new global::System.Lazy<global::Windows.UI.WebUI.IActivatedEventArgsDeferral>(MakeActivatedEventArgsDeferral) },
+                { typeof(global::Windows.ApplicationModel.Activation.IActivatedEventArgsWithUser), new global::System.Lazy<global::Windows.ApplicationModel.Activation.IActivatedEventArgsWithUser>(MakeActivatedEventArgsWithUser) },
+                { typeof(global::Windows.ApplicationModel.Activation.ILaunchActivatedEventArgs2), new global::System.Lazy<global::Windows.ApplicationModel.Activation.ILaunchActivatedEventArgs2>(MakeLaunchActivatedEventArgs2) },
+            };
+        }
+
+        public static bool operator !=(WebUILaunchActivatedEventArgs x, WebUILaunchActivatedEventArgs y) => !(x == y);
+
+        private global::Windows.ApplicationModel.Activation.ILaunchActivatedEventArgs _default => _defaultLazy.Value;
+
+        /// <summary>The launch's arguments and tile, read from the default interface.</summary>
+        public string Arguments => _default.Arguments;
+        public string TileId => _default.TileId;
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Native pointer used for identity. It is _inner's pointer when _inner is set, otherwise
         /// the object reference held through IWinRTObject, so equality and hashing work for both

@@ -17,6 +17,33 @@ namespace Windows.UI.WebUI
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.Activation.IActivatedEventArgs> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps a native WebUILockScreenComponentActivatedEventArgs: the constructors chain here and marshaling comes here.</summary>
+        internal WebUILockScreenComponentActivatedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Activation.IActivatedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Activation.IActivatedEventArgs>(MakeDefault);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.UI.WebUI.IActivatedEventArgsDeferral), new global::System.Lazy<global::Windows.UI.WebUI.IActivatedEventArgsDeferral>(MakeActivatedEventArgsDeferral) },
+            };
+        }
+
+        public static bool operator !=(WebUILockScreenComponentActivatedEventArgs x, WebUILockScreenComponentActivatedEventArgs y) => !(x == y);
+
+        private global::Windows.ApplicationModel.Activation.IActivatedEventArgs _default => _defaultLazy.Value;
+
+        /// <summary>The activation's kind, previous state and splash screen, read from the default interface.</summary>
+        public global::Windows.ApplicationModel.Activation.ActivationKind Kind => _default.Kind;
+        public global::Windows.ApplicationModel.Activation.ApplicationExecutionState PreviousExecutionState => _default.PreviousExecutionState;
+        public global::Windows.ApplicationModel.Activation.SplashScreen SplashScreen => _default.SplashScreen;
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Identity pointer: _inner when set, else the native object reference.
         /// </summary>

@@ -13,6 +13,9 @@ namespace ABI.Windows.UI.WebUI
     [EditorBrowsable(EditorBrowsableState.Never)]
     public partial struct WebUIAppointmentsProviderRemoveAppointmentActivatedEventArgs
     {
+        public static global::WinRT.IObjectReference CreateMarshaler(global::Windows.UI.WebUI.WebUIAppointmentsProviderRemoveAppointmentActivatedEventArgs obj) => obj is null ? null : global::WinRT.MarshalInspectable<object>.CreateMarshaler(obj);
+        public static IntPtr FromManaged(global::Windows.UI.WebUI.WebUIAppointmentsProviderRemoveAppointmentActivatedEventArgs obj) => obj is null ? IntPtr.Zero : global::WinRT.MarshalInspectable<object>.FromManaged(obj);
+        public static global::Windows.UI.WebUI.WebUIAppointmentsProviderRemoveAppointmentActivatedEventArgs FromAbi(IntPtr thisPtr) => global::Windows.UI.WebUI.WebUIAppointmentsProviderRemoveAppointmentActivatedEventArgs.FromAbi(thisPtr);
         /// <summary>
         /// If the value is null, the result is IntPtr.Zero and the generic helper is never called.
         /// </summary>

@@ -13,6 +13,9 @@ namespace ABI.Windows.UI.WebUI
     [EditorBrowsable(EditorBrowsableState.Never)]
     public partial struct WebUIAppointmentsProviderReplaceAppointmentActivatedEventArgs
     {
+        public static global::WinRT.IObjectReference CreateMarshaler(global::Windows.UI.WebUI.WebUIAppointmentsProviderReplaceAppointmentActivatedEventArgs obj) => obj is null ? null : global::WinRT.MarshalInspectable<object>.CreateMarshaler(obj);
+        public static IntPtr FromManaged(global::Windows.UI.WebUI.WebUIAppointmentsProviderReplaceAppointmentActivatedEventArgs obj) => obj is null ? IntPtr.Zero : global::WinRT.MarshalInspectable<object>.FromManaged(obj);
+        public static global::Windows.UI.WebUI.WebUIAppointmentsProviderReplaceAppointmentActivatedEventArgs FromAbi(IntPtr thisPtr) => global::Windows.UI.WebUI.WebUIAppointmentsProviderReplaceAppointmentActivatedEventArgs.FromAbi(thisPtr);
         /// <summary>
         /// Null comes back as IntPtr.Zero, and the pointer is never read from an absent reference.
         /// </summary>

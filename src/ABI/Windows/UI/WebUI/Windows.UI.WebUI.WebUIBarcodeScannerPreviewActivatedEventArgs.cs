@@ -13,6 +13,9 @@ namespace ABI.Windows.UI.WebUI
     [EditorBrowsable(EditorBrowsableState.Never)]
     public partial struct WebUIBarcodeScannerPreviewActivatedEventArgs
     {
+        public static global::WinRT.IObjectReference CreateMarshaler(global::Windows.UI.WebUI.WebUIBarcodeScannerPreviewActivatedEventArgs obj) => obj is null ? null : global::WinRT.MarshalInspectable<object>.CreateMarshaler(obj);
+        public static IntPtr FromManaged(global::Windows.UI.WebUI.WebUIBarcodeScannerPreviewActivatedEventArgs obj) => obj is null ? IntPtr.Zero : global::WinRT.MarshalInspectable<object>.FromManaged(obj);
+        public static global::Windows.UI.WebUI.WebUIBarcodeScannerPreviewActivatedEventArgs FromAbi(IntPtr thisPtr) => global::Windows.UI.WebUI.WebUIBarcodeScannerPreviewActivatedEventArgs.FromAbi(thisPtr);
         /// <summary>
         /// If the reference is null, IntPtr.Zero is returned without calling the helper.
         /// </summary>

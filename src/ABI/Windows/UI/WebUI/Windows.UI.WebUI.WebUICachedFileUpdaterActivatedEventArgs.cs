@@ -13,6 +13,9 @@ namespace ABI.Windows.UI.WebUI
     [EditorBrowsable(EditorBrowsableState.Never)]
     public partial struct WebUICachedFileUpdaterActivatedEventArgs
     {
+        public static global::WinRT.IObjectReference CreateMarshaler(global::Windows.UI.WebUI.WebUICachedFileUpdaterActivatedEventArgs obj) => obj is null ? null : global::WinRT.MarshalInspectable<object>.CreateMarshaler(obj);
+        public static IntPtr FromManaged(global::Windows.UI.WebUI.WebUICachedFileUpdaterActivatedEventArgs obj) => obj is null ? IntPtr.Zero : global::WinRT.MarshalInspectable<object>.FromManaged(obj);
+        public static global::Windows.UI.WebUI.WebUICachedFileUpdaterActivatedEventArgs FromAbi(IntPtr thisPtr) => global::Windows.UI.WebUI.WebUICachedFileUpdaterActivatedEventArgs.FromAbi(thisPtr);
         /// <summary>
         /// A null reference yields IntPtr.Zero.
         /// </summary>

@@ -1,0 +1,11 @@
+using System;
+using System.Runtime.InteropServices;
+using WinRT;
+
+namespace ABI.Windows.ApplicationModel.Activation
+{
+    [DynamicInterfaceCastableImplementation]
+    internal unsafe interface ICachedFileUpdaterActivatedEventArgs : global::Windows.ApplicationModel.Activation.ICachedFileUpdaterActivatedEventArgs
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace Windows.ApplicationModel.Activation
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    public interface ICommandLineActivatedEventArgs
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace Windows.UI.WebUI
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    public interface IWebUIBackgroundTaskInstance
+    {
+    }
+}
