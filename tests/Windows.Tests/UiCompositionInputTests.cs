@@ -1,6 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 using Windows.ApplicationModel;
+using Windows.ApplicationModel.Activation;
 using Windows.Graphics;
 using Windows.UI.Composition;
 using Windows.UI.Input.Inking;
@@ -216,6 +217,36 @@ namespace Windows.Tests
             Assert.Equal(CompositionGetValueStatus.Succeeded, MarshalInspectable<CompositionPropertySet>.FromAbi(properties.Identity).TryGetBoolean("Pressed", out var pressed));
             Assert.True(pressed);
             Assert.Equal(new[] { "TryGetBoolean(Pressed)" }, properties.Calls);
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetArguments(IntPtr thisPtr, IntPtr* value)
+        {
+            *value = MarshalString.FromManaged((string)NativeObject.Record(thisPtr, "Arguments"));
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetActivatedOperation(IntPtr thisPtr, IntPtr* value)
+        {
+            *value = ((NativeObject)NativeObject.Record(thisPtr, "ActivatedOperation")).GetRef(NativeObject.IID<IActivatedOperation>());
+            return 0;
+        }
+
+        [Fact]
+        public void WebUILaunchArgsReadTheirArgumentsAndTheDeferralsActivatedOperation()
+        {
+            var operation = new NativeObject("Windows.UI.WebUI.ActivatedOperation").Implement<IActivatedOperation>();
+            var launch = new NativeObject("Windows.UI.WebUI.WebUILaunchActivatedEventArgs")
+                .Implement<ILaunchActivatedEventArgs>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetArguments)
+                .Implement<IActivatedEventArgsDeferral>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetActivatedOperation);
+            launch.Results["Arguments"] = "page=inbox";
+            launch.Results["ActivatedOperation"] = operation;
+
+            var args = Assert.IsType<WebUILaunchActivatedEventArgs>(MarshalInspectable<object>.FromAbi(launch.Identity));
+            Assert.Equal("page=inbox", args.Arguments);
+            Assert.Same(MarshalInspectable<object>.FromAbi(operation.Identity), args.ActivatedOperation);
+            Assert.Equal(new[] { "Arguments()", "ActivatedOperation()" }, launch.Calls);
         }
     }
 }
