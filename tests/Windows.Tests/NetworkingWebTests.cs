@@ -14,6 +14,10 @@ using Windows.Networking.BackgroundTransfer;
 using Windows.Security.Credentials;
 using Windows.Web.Http;
 using Windows.Web.Http.Headers;
+using Windows.Web.Syndication;
+using Windows.Web.UI;
+using Windows.Web.UI.Interop;
+using Windows.ApplicationModel.DataTransfer;
 using Windows.ApplicationModel.Background;
 using Windows.Storage.Streams;
 using WinRT;
@@ -867,6 +871,161 @@ namespace Windows.Tests
 
             Assert.Equal(new[] { "BindServiceNameAsync(80, PlainSocket)" }, listener.Calls);
             Assert.Equal(new InvalidOperationException().HResult, hr);
+        }
+
+        private static string ReadUri(IntPtr uri)
+        {
+            IntPtr text;
+            Marshal.ThrowExceptionForHR(((delegate* unmanaged<IntPtr, IntPtr*, int>)(*(IntPtr**)uri)[6])(uri, &text));
+            var value = MarshalString.FromAbi(text);
+            MarshalString.DisposeAbi(text);
+            return value;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int CreateSyndicationContent(IntPtr thisPtr, IntPtr text, SyndicationTextType type, IntPtr* result)
+        {
+            *result = ((NativeObject)NativeObject.Record(thisPtr, "CreateSyndicationContent", MarshalString.FromAbi(text), type)).GetRef(typeof(IInspectable).GUID);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int CreateSyndicationItem(IntPtr thisPtr, IntPtr title, IntPtr content, IntPtr uri, IntPtr* result)
+        {
+            *result = ((NativeObject)NativeObject.Record(thisPtr, "CreateSyndicationItem", MarshalString.FromAbi(title), content, ReadUri(uri))).GetRef(typeof(IInspectable).GUID);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int CreateSyndicationClient(IntPtr thisPtr, IntPtr credential, IntPtr* result)
+        {
+            *result = ((NativeObject)NativeObject.Record(thisPtr, "CreateSyndicationClient", credential)).GetRef(typeof(IInspectable).GUID);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int RetrieveFeedAsync(IntPtr thisPtr, IntPtr uri, IntPtr* result)
+        {
+            *result = ((NativeObject)NativeObject.Record(thisPtr, "RetrieveFeedAsync", ReadUri(uri))).GetRef(NativeObject.IID<IAsyncOperationWithProgress<SyndicationFeed, RetrievalProgress>>());
+            return 0;
+        }
+
+        [Fact]
+        public void SyndicationContentItemAndClientAreCreatedByTheirFactoriesAndReachTheirNativeNodes()
+        {
+            var content = new NativeObject().Implement<ISyndicationNode>().Implement<ISyndicationText>(IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&PutString);
+            var contentFactory = NativeObject.Factory("Windows.Web.Syndication.SyndicationContent").Implement(GuidGenerator.GetIID(typeof(SyndicationContent._ISyndicationContentFactory)),
+                (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, SyndicationTextType, IntPtr*, int>)&CreateSyndicationContent);
+            contentFactory.Results["CreateSyndicationContent"] = content;
+            var item = new NativeObject().Implement<ISyndicationNode>(Fn(&GetString), IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&PutString);
+            item.Results["GetString"] = "entry";
+            var itemFactory = NativeObject.Factory("Windows.Web.Syndication.SyndicationItem").Implement(GuidGenerator.GetIID(typeof(SyndicationItem._ISyndicationItemFactory)),
+                (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr, IntPtr*, int>)&CreateSyndicationItem);
+            itemFactory.Results["CreateSyndicationItem"] = item;
+            var credential = new NativeObject();
+            var client = new NativeObject().Implement<ISyndicationClient>(IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero,
+                (IntPtr)(delegate* unmanaged<IntPtr, byte, int>)&PutBool, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr, int>)&SetRequestHeader, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr*, int>)&RetrieveFeedAsync);
+            var operation = new NativeObject().Implement<IAsyncOperationWithProgress<SyndicationFeed, RetrievalProgress>>();
+            client.Results["RetrieveFeedAsync"] = operation;
+            var clientFactory = NativeObject.Factory("Windows.Web.Syndication.SyndicationClient").Implement(GuidGenerator.GetIID(typeof(SyndicationClient._ISyndicationClientFactory)),
+                (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr*, int>)&CreateSyndicationClient);
+            clientFactory.Results["CreateSyndicationClient"] = client;
+
+            NativeObject.InstallUriClass();
+            var body = new SyndicationContent("<b>hi</b>", SyndicationTextType.Html);
+            body.Text = "<b>hello</b>";
+            var entry = new SyndicationItem("First post", body, new Uri("https://blog.test/1"));
+            var name = entry.NodeName;
+            entry.Language = "en";
+            var reader = new SyndicationClient(MarshalInspectable<PasswordCredential>.FromAbi(credential.Identity));
+            reader.BypassCacheOnRetrieve = true;
+            reader.SetRequestHeader("User-Agent", "reader");
+            var retrieval = reader.RetrieveFeedAsync(new Uri("https://blog.test/feed"));
+
+            Assert.Equal(new[] { "CreateSyndicationContent(<b>hi</b>, Html)" }, contentFactory.Calls);
+            Assert.Equal(new[] { "PutString(<b>hello</b>)" }, content.Calls);
+            Assert.Equal(new[] { NativeObject.Call("CreateSyndicationItem", "First post", content.Identity, "https://blog.test/1") }, itemFactory.Calls);
+            Assert.Equal("entry", name);
+            Assert.Equal(new[] { "GetString()", "PutString(en)" }, item.Calls);
+            Assert.Equal(new[] { NativeObject.Call("CreateSyndicationClient", credential.Identity) }, clientFactory.Calls);
+            Assert.Equal(new[] { "PutBool(1)", "SetRequestHeader(User-Agent, reader)", "RetrieveFeedAsync(https://blog.test/feed)" }, client.Calls);
+            Assert.Equal(operation[NativeObject.IID<IAsyncOperationWithProgress<SyndicationFeed, RetrievalProgress>>()], ((IWinRTObject)retrieval).NativeObject.ThisPtr);
+        }
+
+        [UnmanagedCallersOnly]
+        private static int NavigateTo(IntPtr thisPtr, IntPtr uri)
+        {
+            NativeObject.Record(thisPtr, "Navigate", ReadUri(uri));
+            return 0;
+        }
+
+        /// <summary>Keeps the app's resolver (with a reference) in Results["Resolver"].</summary>
+        [UnmanagedCallersOnly]
+        private static int NavigateToLocalStreamUri(IntPtr thisPtr, IntPtr uri, IntPtr resolver)
+        {
+            NativeObject.Record(thisPtr, "NavigateToLocalStreamUri", ReadUri(uri));
+            Marshal.AddRef(resolver);
+            NativeObject.From(thisPtr).Results["Resolver"] = resolver;
+            return 0;
+        }
+
+        private sealed class StreamResolver : Windows.Web.IUriToStreamResolver
+        {
+            public readonly List<Uri> Asked = new List<Uri>();
+            public IAsyncOperation<IInputStream> Operation;
+
+            public IAsyncOperation<IInputStream> UriToStreamAsync(Uri uri)
+            {
+                Asked.Add(uri);
+                return Operation;
+            }
+        }
+
+        [Fact]
+        public void WebViewControlNavigatesRaisesNavigationStartingAndCallsBackTheAppsStreamResolver()
+        {
+            var native = new NativeObject("Windows.Web.UI.Interop.WebViewControl")
+                .Implement<IWebViewControl>(new IntPtr[] { Fn(&GetUri), IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero,
+                    (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&NavigateTo, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr, int>)&NavigateToLocalStreamUri, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, Fn(&GetObject), IntPtr.Zero, IntPtr.Zero,
+                    (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, EventRegistrationToken*, int>)&AddHandler, (IntPtr)(delegate* unmanaged<IntPtr, EventRegistrationToken, int>)&RemoveHandler })
+                .Implement<IWebViewControl2>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&PutString);
+            native.Results["GetUri"] = "https://site.test/";
+            var capture = new NativeObject().Implement<IAsyncOperation<DataPackage>>();
+            native.Results["GetObject"] = capture;
+            var startingArgs = new NativeObject("Windows.Web.UI.WebViewControlNavigationStartingEventArgs");
+            var stream = new NativeObject().Implement<IAsyncOperation<IInputStream>>();
+            var resolver = new StreamResolver { Operation = MarshalInterface<IAsyncOperation<IInputStream>>.FromAbi(stream.Identity) };
+            var received = new List<(IWebViewControl, WebViewControlNavigationStartingEventArgs)>();
+            TypedEventHandler<IWebViewControl, WebViewControlNavigationStartingEventArgs> handler = (sender, args) => received.Add((sender, args));
+
+            NativeObject.InstallUriClass();
+            var control = MarshalInspectable<WebViewControl>.FromAbi(native.Identity);
+            var source = control.Source;
+            control.AddInitializeScript("init()");
+            control.Navigate(new Uri("https://site.test/next"));
+            control.NavigationStarting += handler;
+            var nativeHandler = (IntPtr)native.Results["Handler"];
+            Marshal.ThrowExceptionForHR(((delegate* unmanaged<IntPtr, IntPtr, IntPtr, int>)(*(IntPtr**)nativeHandler)[3])(nativeHandler, native[NativeObject.IID<IWebViewControl>()], startingArgs.Identity));
+            control.NavigationStarting -= handler;
+            var captured = control.CaptureSelectedContentToDataPackageAsync();
+            control.NavigateToLocalStreamUri(new Uri("ms-local-stream://app/index.html"), resolver);
+            var nativeResolver = (IntPtr)native.Results["Resolver"];
+            var asked = global::ABI.System.Uri.FromManaged(new Uri("ms-local-stream://app/style.css"));
+            IntPtr opened;
+            Marshal.ThrowExceptionForHR(((delegate* unmanaged<IntPtr, IntPtr, IntPtr*, int>)(*(IntPtr**)nativeResolver)[6])(nativeResolver, asked, &opened));
+
+            Assert.Equal(new Uri("https://site.test/"), source);
+            Assert.Equal(new[] { "GetUri()", "PutString(init())", "Navigate(https://site.test/next)", "AddHandler()", "RemoveHandler(42)", "GetObject()", "NavigateToLocalStreamUri(ms-local-stream://app/index.html)" }, native.Calls);
+            var (sender, starting) = Assert.Single(received);
+            Assert.Same(control, sender);
+            Assert.Equal(startingArgs.Identity, ((IWinRTObject)starting).NativeObject.ThisPtr);
+            Assert.Equal(capture.Identity, ((IWinRTObject)captured).NativeObject.ThisPtr);
+            Assert.Equal(new[] { new Uri("ms-local-stream://app/style.css") }, resolver.Asked);
+            Assert.Equal(stream[NativeObject.IID<IAsyncOperation<IInputStream>>()], opened);
+            Marshal.Release(opened);
+            Marshal.Release(asked);
+            Marshal.Release(nativeResolver);
+            Marshal.Release(nativeHandler);
         }
     }
 }

@@ -10,8 +10,6 @@
 using System;
 using System.Runtime.InteropServices;
 using WinRT;
-using Windows.Foundation;
-using Windows.Foundation.Collections;
 #pragma warning disable CS0108
 namespace Windows.Web.Syndication
 {
@@ -22,6 +20,81 @@ namespace Windows.Web.Syndication
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class SyndicationItem : global::Windows.Web.Syndication.ISyndicationNode, ICustomQueryInterface, IWinRTObject, IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::System.IntPtr ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for
+        /// a native object of this class.
+        /// </summary>
+        internal SyndicationItem(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>
+        /// The native object seen as interface T, made once for each T, so that a handler is
+        /// unsubscribed through the same view that subscribed it.
+        /// </summary>
+        private T NativeView<T>()
+        {
+            lock (_lazyInterfaces)
+            {
+                if (!_lazyInterfaces.TryGetValue(typeof(T), out var view))
+                {
+                    _lazyInterfaces[typeof(T)] = view = new global::WinRT.SingleInterfaceOptimizedObject(typeof(T), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+                }
+                return (T)view;
+            }
+        }
+
+        public string NodeName { get => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().NodeName; set => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().NodeName = value; }
+        public string NodeNamespace { get => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().NodeNamespace; set => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().NodeNamespace = value; }
+        public string NodeValue { get => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().NodeValue; set => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().NodeValue = value; }
+        public string Language { get => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().Language; set => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().Language = value; }
+        public global::System.Uri BaseUri { get => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().BaseUri; set => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().BaseUri = value; }
+        public global::System.Collections.Generic.IList<global::Windows.Web.Syndication.SyndicationAttribute> AttributeExtensions => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().AttributeExtensions;
+        public global::System.Collections.Generic.IList<global::Windows.Web.Syndication.ISyndicationNode> ElementExtensions => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().ElementExtensions;
+        public global::Windows.Data.Xml.Dom.XmlDocument GetXmlDocument(global::Windows.Web.Syndication.SyndicationFormat format) => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().GetXmlDocument(format);
+
+        /// <summary>ISyndicationItemFactory: CreateSyndicationItem is slot 6.</summary>
+        internal sealed class _ISyndicationItemFactory
+        {
+            private static _ISyndicationItemFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _ISyndicationItemFactory Instance => _instance ??= new _ISyndicationItemFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<global::Windows.Web.Syndication.SyndicationItem>.As(global::WinRT.GuidGenerator.GetIID(typeof(_ISyndicationItemFactory)));
+
+            public unsafe IntPtr CreateSyndicationItem(string title, global::Windows.Web.Syndication.SyndicationContent content, global::System.Uri uri)
+            {
+                var thisPtr = _obj.ThisPtr;
+                IntPtr __title = default;
+                IntPtr __content = default;
+                IntPtr __uri = default;
+                IntPtr __retval = default;
+                try
+                {
+                    __title = MarshalString.FromManaged(title);
+                    __content = MarshalInspectable<global::Windows.Web.Syndication.SyndicationContent>.FromManaged(content);
+                    __uri = global::ABI.System.Uri.FromManaged(uri);
+                    ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, IntPtr, IntPtr*, int>)(*(IntPtr**)thisPtr)[6])(thisPtr, __title, __content, __uri, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    MarshalString.DisposeAbi(__title);
+                    MarshalInspectable<object>.DisposeAbi(__content);
+                    MarshalInspectable<object>.DisposeAbi(__uri);
+                }
+            }
+        }
+
         /// <summary>
         /// The lambda runs at once, and its result goes to the constructor that takes an object
         /// reference, so _inner and ThisPtr are set before this body runs. title, content and uri
@@ -93,6 +166,101 @@ namespace Windows.Web.Syndication
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class SyndicationLink : global::Windows.Web.Syndication.ISyndicationNode, ICustomQueryInterface, IWinRTObject, IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::System.IntPtr ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for
+        /// a native object of this class.
+        /// </summary>
+        internal SyndicationLink(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>
+        /// The native object seen as interface T, made once for each T, so that a handler is
+        /// unsubscribed through the same view that subscribed it.
+        /// </summary>
+        private T NativeView<T>()
+        {
+            lock (_lazyInterfaces)
+            {
+                if (!_lazyInterfaces.TryGetValue(typeof(T), out var view))
+                {
+                    _lazyInterfaces[typeof(T)] = view = new global::WinRT.SingleInterfaceOptimizedObject(typeof(T), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+                }
+                return (T)view;
+            }
+        }
+
+        public string NodeName { get => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().NodeName; set => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().NodeName = value; }
+        public string NodeNamespace { get => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().NodeNamespace; set => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().NodeNamespace = value; }
+        public string NodeValue { get => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().NodeValue; set => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().NodeValue = value; }
+        public string Language { get => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().Language; set => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().Language = value; }
+        public global::System.Uri BaseUri { get => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().BaseUri; set => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().BaseUri = value; }
+        public global::System.Collections.Generic.IList<global::Windows.Web.Syndication.SyndicationAttribute> AttributeExtensions => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().AttributeExtensions;
+        public global::System.Collections.Generic.IList<global::Windows.Web.Syndication.ISyndicationNode> ElementExtensions => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().ElementExtensions;
+        public global::Windows.Data.Xml.Dom.XmlDocument GetXmlDocument(global::Windows.Web.Syndication.SyndicationFormat format) => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().GetXmlDocument(format);
+
+        /// <summary>ISyndicationLinkFactory: CreateSyndicationLink is slot 6, CreateSyndicationLinkEx is slot 7.</summary>
+        internal sealed class _ISyndicationLinkFactory
+        {
+            private static _ISyndicationLinkFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _ISyndicationLinkFactory Instance => _instance ??= new _ISyndicationLinkFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<global::Windows.Web.Syndication.SyndicationLink>.As(global::WinRT.GuidGenerator.GetIID(typeof(_ISyndicationLinkFactory)));
+
+            public unsafe IntPtr CreateSyndicationLink(global::System.Uri uri)
+            {
+                var thisPtr = _obj.ThisPtr;
+                IntPtr __uri = default;
+                IntPtr __retval = default;
+                try
+                {
+                    __uri = global::ABI.System.Uri.FromManaged(uri);
+                    ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr*, int>)(*(IntPtr**)thisPtr)[6])(thisPtr, __uri, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    MarshalInspectable<object>.DisposeAbi(__uri);
+                }
+            }
+
+            public unsafe IntPtr CreateSyndicationLinkEx(global::System.Uri uri, string relationship, string title, string mediaType, uint length)
+            {
+                var thisPtr = _obj.ThisPtr;
+                IntPtr __uri = default;
+                IntPtr __relationship = default;
+                IntPtr __title = default;
+                IntPtr __mediaType = default;
+                IntPtr __retval = default;
+                try
+                {
+                    __uri = global::ABI.System.Uri.FromManaged(uri);
+                    __relationship = MarshalString.FromManaged(relationship);
+                    __title = MarshalString.FromManaged(title);
+                    __mediaType = MarshalString.FromManaged(mediaType);
+                    ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, IntPtr, IntPtr, uint, IntPtr*, int>)(*(IntPtr**)thisPtr)[7])(thisPtr, __uri, __relationship, __title, __mediaType, length, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    MarshalInspectable<object>.DisposeAbi(__uri);
+                    MarshalString.DisposeAbi(__relationship);
+                    MarshalString.DisposeAbi(__title);
+                    MarshalString.DisposeAbi(__mediaType);
+                }
+            }
+        }
+
         /// <summary>
         /// Creates a link from the address alone. The native factory fills in every other link
         /// field.
@@ -169,6 +337,81 @@ namespace Windows.Web.Syndication
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class SyndicationNode : global::Windows.Web.Syndication.ISyndicationNode, ICustomQueryInterface, IWinRTObject, IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::System.IntPtr ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for
+        /// a native object of this class.
+        /// </summary>
+        internal SyndicationNode(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>
+        /// The native object seen as interface T, made once for each T, so that a handler is
+        /// unsubscribed through the same view that subscribed it.
+        /// </summary>
+        private T NativeView<T>()
+        {
+            lock (_lazyInterfaces)
+            {
+                if (!_lazyInterfaces.TryGetValue(typeof(T), out var view))
+                {
+                    _lazyInterfaces[typeof(T)] = view = new global::WinRT.SingleInterfaceOptimizedObject(typeof(T), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+                }
+                return (T)view;
+            }
+        }
+
+        public string NodeName { get => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().NodeName; set => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().NodeName = value; }
+        public string NodeNamespace { get => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().NodeNamespace; set => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().NodeNamespace = value; }
+        public string NodeValue { get => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().NodeValue; set => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().NodeValue = value; }
+        public string Language { get => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().Language; set => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().Language = value; }
+        public global::System.Uri BaseUri { get => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().BaseUri; set => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().BaseUri = value; }
+        public global::System.Collections.Generic.IList<global::Windows.Web.Syndication.SyndicationAttribute> AttributeExtensions => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().AttributeExtensions;
+        public global::System.Collections.Generic.IList<global::Windows.Web.Syndication.ISyndicationNode> ElementExtensions => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().ElementExtensions;
+        public global::Windows.Data.Xml.Dom.XmlDocument GetXmlDocument(global::Windows.Web.Syndication.SyndicationFormat format) => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().GetXmlDocument(format);
+
+        /// <summary>ISyndicationNodeFactory: CreateSyndicationNode is slot 6.</summary>
+        internal sealed class _ISyndicationNodeFactory
+        {
+            private static _ISyndicationNodeFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _ISyndicationNodeFactory Instance => _instance ??= new _ISyndicationNodeFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<global::Windows.Web.Syndication.SyndicationNode>.As(global::WinRT.GuidGenerator.GetIID(typeof(_ISyndicationNodeFactory)));
+
+            public unsafe IntPtr CreateSyndicationNode(string nodeName, string nodeNamespace, string nodeValue)
+            {
+                var thisPtr = _obj.ThisPtr;
+                IntPtr __nodeName = default;
+                IntPtr __nodeNamespace = default;
+                IntPtr __nodeValue = default;
+                IntPtr __retval = default;
+                try
+                {
+                    __nodeName = MarshalString.FromManaged(nodeName);
+                    __nodeNamespace = MarshalString.FromManaged(nodeNamespace);
+                    __nodeValue = MarshalString.FromManaged(nodeValue);
+                    ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, IntPtr, IntPtr*, int>)(*(IntPtr**)thisPtr)[6])(thisPtr, __nodeName, __nodeNamespace, __nodeValue, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    MarshalString.DisposeAbi(__nodeName);
+                    MarshalString.DisposeAbi(__nodeNamespace);
+                    MarshalString.DisposeAbi(__nodeValue);
+                }
+            }
+        }
+
         /// <summary>
         /// nodeName, nodeNamespace and nodeValue go to the native factory in that order. All three
         /// are strings, so swapping them still compiles but builds a different node.
@@ -223,6 +466,98 @@ namespace Windows.Web.Syndication
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class SyndicationPerson : global::Windows.Web.Syndication.ISyndicationNode, ICustomQueryInterface, IWinRTObject, IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::System.IntPtr ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for
+        /// a native object of this class.
+        /// </summary>
+        internal SyndicationPerson(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>
+        /// The native object seen as interface T, made once for each T, so that a handler is
+        /// unsubscribed through the same view that subscribed it.
+        /// </summary>
+        private T NativeView<T>()
+        {
+            lock (_lazyInterfaces)
+            {
+                if (!_lazyInterfaces.TryGetValue(typeof(T), out var view))
+                {
+                    _lazyInterfaces[typeof(T)] = view = new global::WinRT.SingleInterfaceOptimizedObject(typeof(T), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+                }
+                return (T)view;
+            }
+        }
+
+        public string NodeName { get => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().NodeName; set => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().NodeName = value; }
+        public string NodeNamespace { get => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().NodeNamespace; set => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().NodeNamespace = value; }
+        public string NodeValue { get => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().NodeValue; set => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().NodeValue = value; }
+        public string Language { get => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().Language; set => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().Language = value; }
+        public global::System.Uri BaseUri { get => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().BaseUri; set => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().BaseUri = value; }
+        public global::System.Collections.Generic.IList<global::Windows.Web.Syndication.SyndicationAttribute> AttributeExtensions => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().AttributeExtensions;
+        public global::System.Collections.Generic.IList<global::Windows.Web.Syndication.ISyndicationNode> ElementExtensions => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().ElementExtensions;
+        public global::Windows.Data.Xml.Dom.XmlDocument GetXmlDocument(global::Windows.Web.Syndication.SyndicationFormat format) => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().GetXmlDocument(format);
+
+        /// <summary>ISyndicationPersonFactory: CreateSyndicationPerson is slot 6, CreateSyndicationPersonEx is slot 7.</summary>
+        internal sealed class _ISyndicationPersonFactory
+        {
+            private static _ISyndicationPersonFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _ISyndicationPersonFactory Instance => _instance ??= new _ISyndicationPersonFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<global::Windows.Web.Syndication.SyndicationPerson>.As(global::WinRT.GuidGenerator.GetIID(typeof(_ISyndicationPersonFactory)));
+
+            public unsafe IntPtr CreateSyndicationPerson(string name)
+            {
+                var thisPtr = _obj.ThisPtr;
+                IntPtr __name = default;
+                IntPtr __retval = default;
+                try
+                {
+                    __name = MarshalString.FromManaged(name);
+                    ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr*, int>)(*(IntPtr**)thisPtr)[6])(thisPtr, __name, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    MarshalString.DisposeAbi(__name);
+                }
+            }
+
+            public unsafe IntPtr CreateSyndicationPersonEx(string name, string email, global::System.Uri uri)
+            {
+                var thisPtr = _obj.ThisPtr;
+                IntPtr __name = default;
+                IntPtr __email = default;
+                IntPtr __uri = default;
+                IntPtr __retval = default;
+                try
+                {
+                    __name = MarshalString.FromManaged(name);
+                    __email = MarshalString.FromManaged(email);
+                    __uri = global::ABI.System.Uri.FromManaged(uri);
+                    ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, IntPtr, IntPtr*, int>)(*(IntPtr**)thisPtr)[7])(thisPtr, __name, __email, __uri, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    MarshalString.DisposeAbi(__name);
+                    MarshalString.DisposeAbi(__email);
+                    MarshalInspectable<object>.DisposeAbi(__uri);
+                }
+            }
+        }
+
         /// <summary>
         /// Creates a person from a name alone, through the one-argument factory method.
         /// </summary>
@@ -293,6 +628,96 @@ namespace Windows.Web.Syndication
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class SyndicationText : global::Windows.Web.Syndication.ISyndicationText, global::Windows.Web.Syndication.ISyndicationNode, ICustomQueryInterface, IWinRTObject, IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::System.IntPtr ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for
+        /// a native object of this class.
+        /// </summary>
+        internal SyndicationText(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>
+        /// The native object seen as interface T, made once for each T, so that a handler is
+        /// unsubscribed through the same view that subscribed it.
+        /// </summary>
+        private T NativeView<T>()
+        {
+            lock (_lazyInterfaces)
+            {
+                if (!_lazyInterfaces.TryGetValue(typeof(T), out var view))
+                {
+                    _lazyInterfaces[typeof(T)] = view = new global::WinRT.SingleInterfaceOptimizedObject(typeof(T), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+                }
+                return (T)view;
+            }
+        }
+
+        public string Text { get => NativeView<global::Windows.Web.Syndication.ISyndicationText>().Text; set => NativeView<global::Windows.Web.Syndication.ISyndicationText>().Text = value; }
+        public string Type { get => NativeView<global::Windows.Web.Syndication.ISyndicationText>().Type; set => NativeView<global::Windows.Web.Syndication.ISyndicationText>().Type = value; }
+        public global::Windows.Data.Xml.Dom.XmlDocument Xml { get => NativeView<global::Windows.Web.Syndication.ISyndicationText>().Xml; set => NativeView<global::Windows.Web.Syndication.ISyndicationText>().Xml = value; }
+
+        public string NodeName { get => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().NodeName; set => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().NodeName = value; }
+        public string NodeNamespace { get => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().NodeNamespace; set => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().NodeNamespace = value; }
+        public string NodeValue { get => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().NodeValue; set => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().NodeValue = value; }
+        public string Language { get => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().Language; set => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().Language = value; }
+        public global::System.Uri BaseUri { get => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().BaseUri; set => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().BaseUri = value; }
+        public global::System.Collections.Generic.IList<global::Windows.Web.Syndication.SyndicationAttribute> AttributeExtensions => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().AttributeExtensions;
+        public global::System.Collections.Generic.IList<global::Windows.Web.Syndication.ISyndicationNode> ElementExtensions => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().ElementExtensions;
+        public global::Windows.Data.Xml.Dom.XmlDocument GetXmlDocument(global::Windows.Web.Syndication.SyndicationFormat format) => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().GetXmlDocument(format);
+
+        /// <summary>ISyndicationTextFactory: CreateSyndicationText is slot 6, CreateSyndicationTextEx is slot 7.</summary>
+        internal sealed class _ISyndicationTextFactory
+        {
+            private static _ISyndicationTextFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _ISyndicationTextFactory Instance => _instance ??= new _ISyndicationTextFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<global::Windows.Web.Syndication.SyndicationText>.As(global::WinRT.GuidGenerator.GetIID(typeof(_ISyndicationTextFactory)));
+
+            public unsafe IntPtr CreateSyndicationText(string text)
+            {
+                var thisPtr = _obj.ThisPtr;
+                IntPtr __text = default;
+                IntPtr __retval = default;
+                try
+                {
+                    __text = MarshalString.FromManaged(text);
+                    ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr*, int>)(*(IntPtr**)thisPtr)[6])(thisPtr, __text, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    MarshalString.DisposeAbi(__text);
+                }
+            }
+
+            public unsafe IntPtr CreateSyndicationTextEx(string text, global::Windows.Web.Syndication.SyndicationTextType type)
+            {
+                var thisPtr = _obj.ThisPtr;
+                IntPtr __text = default;
+                IntPtr __retval = default;
+                try
+                {
+                    __text = MarshalString.FromManaged(text);
+                    ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, global::Windows.Web.Syndication.SyndicationTextType, IntPtr*, int>)(*(IntPtr**)thisPtr)[7])(thisPtr, __text, type, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    MarshalString.DisposeAbi(__text);
+                }
+            }
+        }
+
         /// <summary>
         /// Creates text with only its content. The text type is left to the native factory.
         /// </summary>
@@ -363,6 +788,75 @@ namespace Windows.Web.Syndication
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class SyndicationGenerator : global::Windows.Web.Syndication.ISyndicationNode, ICustomQueryInterface, IWinRTObject, IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::System.IntPtr ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for
+        /// a native object of this class.
+        /// </summary>
+        internal SyndicationGenerator(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>
+        /// The native object seen as interface T, made once for each T, so that a handler is
+        /// unsubscribed through the same view that subscribed it.
+        /// </summary>
+        private T NativeView<T>()
+        {
+            lock (_lazyInterfaces)
+            {
+                if (!_lazyInterfaces.TryGetValue(typeof(T), out var view))
+                {
+                    _lazyInterfaces[typeof(T)] = view = new global::WinRT.SingleInterfaceOptimizedObject(typeof(T), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+                }
+                return (T)view;
+            }
+        }
+
+        public string NodeName { get => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().NodeName; set => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().NodeName = value; }
+        public string NodeNamespace { get => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().NodeNamespace; set => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().NodeNamespace = value; }
+        public string NodeValue { get => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().NodeValue; set => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().NodeValue = value; }
+        public string Language { get => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().Language; set => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().Language = value; }
+        public global::System.Uri BaseUri { get => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().BaseUri; set => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().BaseUri = value; }
+        public global::System.Collections.Generic.IList<global::Windows.Web.Syndication.SyndicationAttribute> AttributeExtensions => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().AttributeExtensions;
+        public global::System.Collections.Generic.IList<global::Windows.Web.Syndication.ISyndicationNode> ElementExtensions => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().ElementExtensions;
+        public global::Windows.Data.Xml.Dom.XmlDocument GetXmlDocument(global::Windows.Web.Syndication.SyndicationFormat format) => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().GetXmlDocument(format);
+
+        /// <summary>ISyndicationGeneratorFactory: CreateSyndicationGenerator is slot 6.</summary>
+        internal sealed class _ISyndicationGeneratorFactory
+        {
+            private static _ISyndicationGeneratorFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _ISyndicationGeneratorFactory Instance => _instance ??= new _ISyndicationGeneratorFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<global::Windows.Web.Syndication.SyndicationGenerator>.As(global::WinRT.GuidGenerator.GetIID(typeof(_ISyndicationGeneratorFactory)));
+
+            public unsafe IntPtr CreateSyndicationGenerator(string text)
+            {
+                var thisPtr = _obj.ThisPtr;
+                IntPtr __text = default;
+                IntPtr __retval = default;
+                try
+                {
+                    __text = MarshalString.FromManaged(text);
+                    ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr*, int>)(*(IntPtr**)thisPtr)[6])(thisPtr, __text, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    MarshalString.DisposeAbi(__text);
+                }
+            }
+        }
+
         /// <summary>
         /// The generator wraps a single string, passed to the native factory unchanged.
         /// </summary>

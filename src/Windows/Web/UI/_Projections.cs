@@ -9,14 +9,9 @@
  * the native object, not the managed class, decides which interfaces succeed.
  */
 using System;
-using System.Runtime.CompilerServices;
-using System.Collections.Concurrent;
 using System.Runtime.InteropServices;
-using Windows.Foundation;
 using Windows.Foundation.Metadata;
-using System.Runtime.Versioning;
 using WinRT;
-using WinRT.Interop;
 namespace Windows.Web.UI
 {
     [ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 393216u)]
@@ -26,6 +21,20 @@ namespace Windows.Web.UI
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.17134.0")]
     public sealed partial class WebViewControlUnviewableContentIdentifiedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
 {
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for
+        /// a native object of this class.
+        /// </summary>
+        internal WebViewControlUnviewableContentIdentifiedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Lets the runtime ask this wrapper for a native interface pointer by id. The answer comes
         /// from the wrapped native object, so a caller querying an interface that object supports
@@ -68,6 +77,20 @@ namespace Windows.Web.UI
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.17134.0")]
     public sealed partial class WebViewControlWebResourceRequestedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
 {
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for
+        /// a native object of this class.
+        /// </summary>
+        internal WebViewControlWebResourceRequestedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Same lookup as the other event argument wrappers: declined ids go to the runtime, all
         /// others to the wrapped native object. The result is Handled only when that object
@@ -104,8 +127,148 @@ namespace Windows.Web.UI.Interop
     [global::WinRT.ProjectedRuntimeClass("_default")]
     [global::WinRT.ObjectReferenceWrapper("_inner")]
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.17134.0")]
-    public sealed partial class WebViewControl : global::Windows.Web.UI.Interop.IWebViewControl, global::Windows.Web.UI.Interop.IWebViewControl2, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
+    public sealed partial class WebViewControl : global::Windows.Web.UI.IWebViewControl, global::Windows.Web.UI.IWebViewControl2, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
 {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for
+        /// a native object of this class.
+        /// </summary>
+        internal WebViewControl(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>
+        /// The native object seen as interface T, made once for each T, so that a handler is
+        /// unsubscribed through the same view that subscribed it.
+        /// </summary>
+        private T NativeView<T>()
+        {
+            lock (_lazyInterfaces)
+            {
+                if (!_lazyInterfaces.TryGetValue(typeof(T), out var view))
+                {
+                    _lazyInterfaces[typeof(T)] = view = new global::WinRT.SingleInterfaceOptimizedObject(typeof(T), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+                }
+                return (T)view;
+            }
+        }
+
+        public global::System.Uri Source { get => NativeView<global::Windows.Web.UI.IWebViewControl>().Source; set => NativeView<global::Windows.Web.UI.IWebViewControl>().Source = value; }
+        public string DocumentTitle => NativeView<global::Windows.Web.UI.IWebViewControl>().DocumentTitle;
+        public bool CanGoBack => NativeView<global::Windows.Web.UI.IWebViewControl>().CanGoBack;
+        public bool CanGoForward => NativeView<global::Windows.Web.UI.IWebViewControl>().CanGoForward;
+        public global::Windows.UI.Color DefaultBackgroundColor { get => NativeView<global::Windows.Web.UI.IWebViewControl>().DefaultBackgroundColor; set => NativeView<global::Windows.Web.UI.IWebViewControl>().DefaultBackgroundColor = value; }
+        public bool ContainsFullScreenElement => NativeView<global::Windows.Web.UI.IWebViewControl>().ContainsFullScreenElement;
+        public global::Windows.Web.UI.WebViewControlSettings Settings => NativeView<global::Windows.Web.UI.IWebViewControl>().Settings;
+        public global::System.Collections.Generic.IReadOnlyList<global::Windows.Web.UI.WebViewControlDeferredPermissionRequest> DeferredPermissionRequests => NativeView<global::Windows.Web.UI.IWebViewControl>().DeferredPermissionRequests;
+        public void GoForward() => NativeView<global::Windows.Web.UI.IWebViewControl>().GoForward();
+        public void GoBack() => NativeView<global::Windows.Web.UI.IWebViewControl>().GoBack();
+        public void Refresh() => NativeView<global::Windows.Web.UI.IWebViewControl>().Refresh();
+        public void Stop() => NativeView<global::Windows.Web.UI.IWebViewControl>().Stop();
+        public void Navigate(global::System.Uri source) => NativeView<global::Windows.Web.UI.IWebViewControl>().Navigate(source);
+        public void NavigateToString(string text) => NativeView<global::Windows.Web.UI.IWebViewControl>().NavigateToString(text);
+        public void NavigateToLocalStreamUri(global::System.Uri source, global::Windows.Web.IUriToStreamResolver streamResolver) => NativeView<global::Windows.Web.UI.IWebViewControl>().NavigateToLocalStreamUri(source, streamResolver);
+        public void NavigateWithHttpRequestMessage(global::Windows.Web.Http.HttpRequestMessage requestMessage) => NativeView<global::Windows.Web.UI.IWebViewControl>().NavigateWithHttpRequestMessage(requestMessage);
+        public global::Windows.Foundation.IAsyncOperation<string> InvokeScriptAsync(string scriptName, global::System.Collections.Generic.IEnumerable<string> arguments) => NativeView<global::Windows.Web.UI.IWebViewControl>().InvokeScriptAsync(scriptName, arguments);
+        public global::Windows.Foundation.IAsyncAction CapturePreviewToStreamAsync(global::Windows.Storage.Streams.IRandomAccessStream stream) => NativeView<global::Windows.Web.UI.IWebViewControl>().CapturePreviewToStreamAsync(stream);
+        public global::Windows.Foundation.IAsyncOperation<global::Windows.ApplicationModel.DataTransfer.DataPackage> CaptureSelectedContentToDataPackageAsync() => NativeView<global::Windows.Web.UI.IWebViewControl>().CaptureSelectedContentToDataPackageAsync();
+        public global::System.Uri BuildLocalStreamUri(string contentIdentifier, string relativePath) => NativeView<global::Windows.Web.UI.IWebViewControl>().BuildLocalStreamUri(contentIdentifier, relativePath);
+        public void GetDeferredPermissionRequestById(uint id, out global::Windows.Web.UI.WebViewControlDeferredPermissionRequest result) => NativeView<global::Windows.Web.UI.IWebViewControl>().GetDeferredPermissionRequestById(id, out result);
+        public event global::Windows.Foundation.TypedEventHandler<global::Windows.Web.UI.IWebViewControl, global::Windows.Web.UI.WebViewControlNavigationStartingEventArgs> NavigationStarting
+        {
+            add => NativeView<global::Windows.Web.UI.IWebViewControl>().NavigationStarting += value;
+            remove => NativeView<global::Windows.Web.UI.IWebViewControl>().NavigationStarting -= value;
+        }
+        public event global::Windows.Foundation.TypedEventHandler<global::Windows.Web.UI.IWebViewControl, global::Windows.Web.UI.WebViewControlContentLoadingEventArgs> ContentLoading
+        {
+            add => NativeView<global::Windows.Web.UI.IWebViewControl>().ContentLoading += value;
+            remove => NativeView<global::Windows.Web.UI.IWebViewControl>().ContentLoading -= value;
+        }
+        public event global::Windows.Foundation.TypedEventHandler<global::Windows.Web.UI.IWebViewControl, global::Windows.Web.UI.WebViewControlDOMContentLoadedEventArgs> DOMContentLoaded
+        {
+            add => NativeView<global::Windows.Web.UI.IWebViewControl>().DOMContentLoaded += value;
+            remove => NativeView<global::Windows.Web.UI.IWebViewControl>().DOMContentLoaded -= value;
+        }
+        public event global::Windows.Foundation.TypedEventHandler<global::Windows.Web.UI.IWebViewControl, global::Windows.Web.UI.WebViewControlNavigationCompletedEventArgs> NavigationCompleted
+        {
+            add => NativeView<global::Windows.Web.UI.IWebViewControl>().NavigationCompleted += value;
+            remove => NativeView<global::Windows.Web.UI.IWebViewControl>().NavigationCompleted -= value;
+        }
+        public event global::Windows.Foundation.TypedEventHandler<global::Windows.Web.UI.IWebViewControl, global::Windows.Web.UI.WebViewControlNavigationStartingEventArgs> FrameNavigationStarting
+        {
+            add => NativeView<global::Windows.Web.UI.IWebViewControl>().FrameNavigationStarting += value;
+            remove => NativeView<global::Windows.Web.UI.IWebViewControl>().FrameNavigationStarting -= value;
+        }
+        public event global::Windows.Foundation.TypedEventHandler<global::Windows.Web.UI.IWebViewControl, global::Windows.Web.UI.WebViewControlContentLoadingEventArgs> FrameContentLoading
+        {
+            add => NativeView<global::Windows.Web.UI.IWebViewControl>().FrameContentLoading += value;
+            remove => NativeView<global::Windows.Web.UI.IWebViewControl>().FrameContentLoading -= value;
+        }
+        public event global::Windows.Foundation.TypedEventHandler<global::Windows.Web.UI.IWebViewControl, global::Windows.Web.UI.WebViewControlDOMContentLoadedEventArgs> FrameDOMContentLoaded
+        {
+            add => NativeView<global::Windows.Web.UI.IWebViewControl>().FrameDOMContentLoaded += value;
+            remove => NativeView<global::Windows.Web.UI.IWebViewControl>().FrameDOMContentLoaded -= value;
+        }
+        public event global::Windows.Foundation.TypedEventHandler<global::Windows.Web.UI.IWebViewControl, global::Windows.Web.UI.WebViewControlNavigationCompletedEventArgs> FrameNavigationCompleted
+        {
+            add => NativeView<global::Windows.Web.UI.IWebViewControl>().FrameNavigationCompleted += value;
+            remove => NativeView<global::Windows.Web.UI.IWebViewControl>().FrameNavigationCompleted -= value;
+        }
+        public event global::Windows.Foundation.TypedEventHandler<global::Windows.Web.UI.IWebViewControl, global::Windows.Web.UI.WebViewControlScriptNotifyEventArgs> ScriptNotify
+        {
+            add => NativeView<global::Windows.Web.UI.IWebViewControl>().ScriptNotify += value;
+            remove => NativeView<global::Windows.Web.UI.IWebViewControl>().ScriptNotify -= value;
+        }
+        public event global::Windows.Foundation.TypedEventHandler<global::Windows.Web.UI.IWebViewControl, global::Windows.Web.UI.WebViewControlLongRunningScriptDetectedEventArgs> LongRunningScriptDetected
+        {
+            add => NativeView<global::Windows.Web.UI.IWebViewControl>().LongRunningScriptDetected += value;
+            remove => NativeView<global::Windows.Web.UI.IWebViewControl>().LongRunningScriptDetected -= value;
+        }
+        public event global::Windows.Foundation.TypedEventHandler<global::Windows.Web.UI.IWebViewControl, object> UnsafeContentWarningDisplaying
+        {
+            add => NativeView<global::Windows.Web.UI.IWebViewControl>().UnsafeContentWarningDisplaying += value;
+            remove => NativeView<global::Windows.Web.UI.IWebViewControl>().UnsafeContentWarningDisplaying -= value;
+        }
+        public event global::Windows.Foundation.TypedEventHandler<global::Windows.Web.UI.IWebViewControl, global::Windows.Web.UI.WebViewControlUnviewableContentIdentifiedEventArgs> UnviewableContentIdentified
+        {
+            add => NativeView<global::Windows.Web.UI.IWebViewControl>().UnviewableContentIdentified += value;
+            remove => NativeView<global::Windows.Web.UI.IWebViewControl>().UnviewableContentIdentified -= value;
+        }
+        public event global::Windows.Foundation.TypedEventHandler<global::Windows.Web.UI.IWebViewControl, global::Windows.Web.UI.WebViewControlPermissionRequestedEventArgs> PermissionRequested
+        {
+            add => NativeView<global::Windows.Web.UI.IWebViewControl>().PermissionRequested += value;
+            remove => NativeView<global::Windows.Web.UI.IWebViewControl>().PermissionRequested -= value;
+        }
+        public event global::Windows.Foundation.TypedEventHandler<global::Windows.Web.UI.IWebViewControl, global::Windows.Web.UI.WebViewControlUnsupportedUriSchemeIdentifiedEventArgs> UnsupportedUriSchemeIdentified
+        {
+            add => NativeView<global::Windows.Web.UI.IWebViewControl>().UnsupportedUriSchemeIdentified += value;
+            remove => NativeView<global::Windows.Web.UI.IWebViewControl>().UnsupportedUriSchemeIdentified -= value;
+        }
+        public event global::Windows.Foundation.TypedEventHandler<global::Windows.Web.UI.IWebViewControl, global::Windows.Web.UI.WebViewControlNewWindowRequestedEventArgs> NewWindowRequested
+        {
+            add => NativeView<global::Windows.Web.UI.IWebViewControl>().NewWindowRequested += value;
+            remove => NativeView<global::Windows.Web.UI.IWebViewControl>().NewWindowRequested -= value;
+        }
+        public event global::Windows.Foundation.TypedEventHandler<global::Windows.Web.UI.IWebViewControl, object> ContainsFullScreenElementChanged
+        {
+            add => NativeView<global::Windows.Web.UI.IWebViewControl>().ContainsFullScreenElementChanged += value;
+            remove => NativeView<global::Windows.Web.UI.IWebViewControl>().ContainsFullScreenElementChanged -= value;
+        }
+        public event global::Windows.Foundation.TypedEventHandler<global::Windows.Web.UI.IWebViewControl, global::Windows.Web.UI.WebViewControlWebResourceRequestedEventArgs> WebResourceRequested
+        {
+            add => NativeView<global::Windows.Web.UI.IWebViewControl>().WebResourceRequested += value;
+            remove => NativeView<global::Windows.Web.UI.IWebViewControl>().WebResourceRequested -= value;
+        }
+
+        public void AddInitializeScript(string script) => NativeView<global::Windows.Web.UI.IWebViewControl2>().AddInitializeScript(script);
+
         /// <summary>
         /// The control implements IWebViewControl and IWebViewControl2 in managed code, yet for
         /// every id not declined on the next lines the answer comes from the native control.
@@ -137,6 +300,20 @@ namespace Windows.Web.UI.Interop
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.17134.0")]
     public sealed partial class WebViewControlAcceleratorKeyPressedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
 {
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for
+        /// a native object of this class.
+        /// </summary>
+        internal WebViewControlAcceleratorKeyPressedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Uses the same three exits as every wrapper here: two NotHandled returns with ppv zero,
         /// and one Handled return with a referenced pointer.
@@ -168,6 +345,20 @@ namespace Windows.Web.UI.Interop
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.17134.0")]
     public sealed partial class WebViewControlMoveFocusRequestedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
 {
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for
+        /// a native object of this class.
+        /// </summary>
+        internal WebViewControlMoveFocusRequestedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Query handling for the move-focus event arguments works exactly like the other wrappers,
         /// so a change to one copy of this method must be repeated in all of them to keep behaviour
@@ -200,6 +391,49 @@ namespace Windows.Web.UI.Interop
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.17134.0")]
     public sealed partial class WebViewControlProcess : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
 {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::System.IntPtr ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for
+        /// a native object of this class.
+        /// </summary>
+        internal WebViewControlProcess(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>IWebViewControlProcessFactory: CreateWithOptions is slot 6.</summary>
+        internal sealed class _IWebViewControlProcessFactory
+        {
+            private static _IWebViewControlProcessFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IWebViewControlProcessFactory Instance => _instance ??= new _IWebViewControlProcessFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<global::Windows.Web.UI.Interop.WebViewControlProcess>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IWebViewControlProcessFactory)));
+
+            public unsafe IntPtr CreateWithOptions(global::Windows.Web.UI.Interop.WebViewControlProcessOptions processOptions)
+            {
+                var thisPtr = _obj.ThisPtr;
+                IntPtr __processOptions = default;
+                IntPtr __retval = default;
+                try
+                {
+                    __processOptions = MarshalInspectable<global::Windows.Web.UI.Interop.WebViewControlProcessOptions>.FromManaged(processOptions);
+                    ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr*, int>)(*(IntPtr**)thisPtr)[6])(thisPtr, __processOptions, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    MarshalInspectable<object>.DisposeAbi(__processOptions);
+                }
+            }
+        }
+
         /// <summary>
         /// Builds the native process from processOptions. A lambda is needed because a chained
         /// constructor argument must be a single expression, and the try/finally around the factory
@@ -260,6 +494,20 @@ namespace Windows.Web.UI.Interop
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.17134.0")]
     public sealed partial class WebViewControlProcessOptions : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
 {
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for
+        /// a native object of this class.
+        /// </summary>
+        internal WebViewControlProcessOptions(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// The options object uses the same query rules; its native object alone decides which
         /// extra interfaces succeed.
@@ -292,6 +540,55 @@ namespace Windows.Web.Syndication
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class SyndicationAttribute : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
 {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::System.IntPtr ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for
+        /// a native object of this class.
+        /// </summary>
+        internal SyndicationAttribute(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>ISyndicationAttributeFactory: CreateSyndicationAttribute is slot 6.</summary>
+        internal sealed class _ISyndicationAttributeFactory
+        {
+            private static _ISyndicationAttributeFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _ISyndicationAttributeFactory Instance => _instance ??= new _ISyndicationAttributeFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<global::Windows.Web.Syndication.SyndicationAttribute>.As(global::WinRT.GuidGenerator.GetIID(typeof(_ISyndicationAttributeFactory)));
+
+            public unsafe IntPtr CreateSyndicationAttribute(string attributeName, string attributeNamespace, string attributeValue)
+            {
+                var thisPtr = _obj.ThisPtr;
+                IntPtr __attributeName = default;
+                IntPtr __attributeNamespace = default;
+                IntPtr __attributeValue = default;
+                IntPtr __retval = default;
+                try
+                {
+                    __attributeName = MarshalString.FromManaged(attributeName);
+                    __attributeNamespace = MarshalString.FromManaged(attributeNamespace);
+                    __attributeValue = MarshalString.FromManaged(attributeValue);
+                    ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, IntPtr, IntPtr*, int>)(*(IntPtr**)thisPtr)[6])(thisPtr, __attributeName, __attributeNamespace, __attributeValue, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    MarshalString.DisposeAbi(__attributeName);
+                    MarshalString.DisposeAbi(__attributeNamespace);
+                    MarshalString.DisposeAbi(__attributeValue);
+                }
+            }
+        }
+
         /// <summary>
         /// The three strings go to the native factory unchanged. This constructor makes no null or
         /// empty checks, so how such values are handled is up to the native factory.
@@ -345,6 +642,98 @@ namespace Windows.Web.Syndication
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class SyndicationCategory : global::Windows.Web.Syndication.ISyndicationNode, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
 {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::System.IntPtr ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for
+        /// a native object of this class.
+        /// </summary>
+        internal SyndicationCategory(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>
+        /// The native object seen as interface T, made once for each T, so that a handler is
+        /// unsubscribed through the same view that subscribed it.
+        /// </summary>
+        private T NativeView<T>()
+        {
+            lock (_lazyInterfaces)
+            {
+                if (!_lazyInterfaces.TryGetValue(typeof(T), out var view))
+                {
+                    _lazyInterfaces[typeof(T)] = view = new global::WinRT.SingleInterfaceOptimizedObject(typeof(T), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+                }
+                return (T)view;
+            }
+        }
+
+        public string NodeName { get => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().NodeName; set => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().NodeName = value; }
+        public string NodeNamespace { get => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().NodeNamespace; set => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().NodeNamespace = value; }
+        public string NodeValue { get => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().NodeValue; set => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().NodeValue = value; }
+        public string Language { get => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().Language; set => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().Language = value; }
+        public global::System.Uri BaseUri { get => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().BaseUri; set => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().BaseUri = value; }
+        public global::System.Collections.Generic.IList<global::Windows.Web.Syndication.SyndicationAttribute> AttributeExtensions => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().AttributeExtensions;
+        public global::System.Collections.Generic.IList<global::Windows.Web.Syndication.ISyndicationNode> ElementExtensions => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().ElementExtensions;
+        public global::Windows.Data.Xml.Dom.XmlDocument GetXmlDocument(global::Windows.Web.Syndication.SyndicationFormat format) => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().GetXmlDocument(format);
+
+        /// <summary>ISyndicationCategoryFactory: CreateSyndicationCategory is slot 6, CreateSyndicationCategoryEx is slot 7.</summary>
+        internal sealed class _ISyndicationCategoryFactory
+        {
+            private static _ISyndicationCategoryFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _ISyndicationCategoryFactory Instance => _instance ??= new _ISyndicationCategoryFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<global::Windows.Web.Syndication.SyndicationCategory>.As(global::WinRT.GuidGenerator.GetIID(typeof(_ISyndicationCategoryFactory)));
+
+            public unsafe IntPtr CreateSyndicationCategory(string term)
+            {
+                var thisPtr = _obj.ThisPtr;
+                IntPtr __term = default;
+                IntPtr __retval = default;
+                try
+                {
+                    __term = MarshalString.FromManaged(term);
+                    ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr*, int>)(*(IntPtr**)thisPtr)[6])(thisPtr, __term, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    MarshalString.DisposeAbi(__term);
+                }
+            }
+
+            public unsafe IntPtr CreateSyndicationCategoryEx(string term, string scheme, string label)
+            {
+                var thisPtr = _obj.ThisPtr;
+                IntPtr __term = default;
+                IntPtr __scheme = default;
+                IntPtr __label = default;
+                IntPtr __retval = default;
+                try
+                {
+                    __term = MarshalString.FromManaged(term);
+                    __scheme = MarshalString.FromManaged(scheme);
+                    __label = MarshalString.FromManaged(label);
+                    ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, IntPtr, IntPtr*, int>)(*(IntPtr**)thisPtr)[7])(thisPtr, __term, __scheme, __label, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    MarshalString.DisposeAbi(__term);
+                    MarshalString.DisposeAbi(__scheme);
+                    MarshalString.DisposeAbi(__label);
+                }
+            }
+        }
+
         /// <summary>
         /// Single-term form. The three-argument overload below calls a different factory method,
         /// CreateSyndicationCategoryEx, so the two overloads create their native objects through
@@ -418,6 +807,74 @@ namespace Windows.Web.Syndication
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class SyndicationClient : global::Windows.Web.Syndication.ISyndicationClient, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
 {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::System.IntPtr ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for
+        /// a native object of this class.
+        /// </summary>
+        internal SyndicationClient(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>
+        /// The native object seen as interface T, made once for each T, so that a handler is
+        /// unsubscribed through the same view that subscribed it.
+        /// </summary>
+        private T NativeView<T>()
+        {
+            lock (_lazyInterfaces)
+            {
+                if (!_lazyInterfaces.TryGetValue(typeof(T), out var view))
+                {
+                    _lazyInterfaces[typeof(T)] = view = new global::WinRT.SingleInterfaceOptimizedObject(typeof(T), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+                }
+                return (T)view;
+            }
+        }
+
+        public global::Windows.Security.Credentials.PasswordCredential ServerCredential { get => NativeView<global::Windows.Web.Syndication.ISyndicationClient>().ServerCredential; set => NativeView<global::Windows.Web.Syndication.ISyndicationClient>().ServerCredential = value; }
+        public global::Windows.Security.Credentials.PasswordCredential ProxyCredential { get => NativeView<global::Windows.Web.Syndication.ISyndicationClient>().ProxyCredential; set => NativeView<global::Windows.Web.Syndication.ISyndicationClient>().ProxyCredential = value; }
+        public uint MaxResponseBufferSize { get => NativeView<global::Windows.Web.Syndication.ISyndicationClient>().MaxResponseBufferSize; set => NativeView<global::Windows.Web.Syndication.ISyndicationClient>().MaxResponseBufferSize = value; }
+        public uint Timeout { get => NativeView<global::Windows.Web.Syndication.ISyndicationClient>().Timeout; set => NativeView<global::Windows.Web.Syndication.ISyndicationClient>().Timeout = value; }
+        public bool BypassCacheOnRetrieve { get => NativeView<global::Windows.Web.Syndication.ISyndicationClient>().BypassCacheOnRetrieve; set => NativeView<global::Windows.Web.Syndication.ISyndicationClient>().BypassCacheOnRetrieve = value; }
+        public void SetRequestHeader(string name, string value) => NativeView<global::Windows.Web.Syndication.ISyndicationClient>().SetRequestHeader(name, value);
+        public global::Windows.Foundation.IAsyncOperationWithProgress<global::Windows.Web.Syndication.SyndicationFeed, global::Windows.Web.Syndication.RetrievalProgress> RetrieveFeedAsync(global::System.Uri uri) => NativeView<global::Windows.Web.Syndication.ISyndicationClient>().RetrieveFeedAsync(uri);
+
+        /// <summary>ISyndicationClientFactory: CreateSyndicationClient is slot 6.</summary>
+        internal sealed class _ISyndicationClientFactory
+        {
+            private static _ISyndicationClientFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _ISyndicationClientFactory Instance => _instance ??= new _ISyndicationClientFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<global::Windows.Web.Syndication.SyndicationClient>.As(global::WinRT.GuidGenerator.GetIID(typeof(_ISyndicationClientFactory)));
+
+            public unsafe IntPtr CreateSyndicationClient(global::Windows.Security.Credentials.PasswordCredential serverCredential)
+            {
+                var thisPtr = _obj.ThisPtr;
+                IntPtr __serverCredential = default;
+                IntPtr __retval = default;
+                try
+                {
+                    __serverCredential = MarshalInspectable<global::Windows.Security.Credentials.PasswordCredential>.FromManaged(serverCredential);
+                    ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr*, int>)(*(IntPtr**)thisPtr)[6])(thisPtr, __serverCredential, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    MarshalInspectable<object>.DisposeAbi(__serverCredential);
+                }
+            }
+        }
+
         /// <summary>
         /// serverCredential is handed directly to the native factory, which receives it as the
         /// credential for the new client.
@@ -469,6 +926,96 @@ namespace Windows.Web.Syndication
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class SyndicationContent : global::Windows.Web.Syndication.ISyndicationText, global::Windows.Web.Syndication.ISyndicationNode, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
 {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::System.IntPtr ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for
+        /// a native object of this class.
+        /// </summary>
+        internal SyndicationContent(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>
+        /// The native object seen as interface T, made once for each T, so that a handler is
+        /// unsubscribed through the same view that subscribed it.
+        /// </summary>
+        private T NativeView<T>()
+        {
+            lock (_lazyInterfaces)
+            {
+                if (!_lazyInterfaces.TryGetValue(typeof(T), out var view))
+                {
+                    _lazyInterfaces[typeof(T)] = view = new global::WinRT.SingleInterfaceOptimizedObject(typeof(T), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+                }
+                return (T)view;
+            }
+        }
+
+        public string Text { get => NativeView<global::Windows.Web.Syndication.ISyndicationText>().Text; set => NativeView<global::Windows.Web.Syndication.ISyndicationText>().Text = value; }
+        public string Type { get => NativeView<global::Windows.Web.Syndication.ISyndicationText>().Type; set => NativeView<global::Windows.Web.Syndication.ISyndicationText>().Type = value; }
+        public global::Windows.Data.Xml.Dom.XmlDocument Xml { get => NativeView<global::Windows.Web.Syndication.ISyndicationText>().Xml; set => NativeView<global::Windows.Web.Syndication.ISyndicationText>().Xml = value; }
+
+        public string NodeName { get => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().NodeName; set => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().NodeName = value; }
+        public string NodeNamespace { get => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().NodeNamespace; set => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().NodeNamespace = value; }
+        public string NodeValue { get => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().NodeValue; set => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().NodeValue = value; }
+        public string Language { get => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().Language; set => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().Language = value; }
+        public global::System.Uri BaseUri { get => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().BaseUri; set => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().BaseUri = value; }
+        public global::System.Collections.Generic.IList<global::Windows.Web.Syndication.SyndicationAttribute> AttributeExtensions => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().AttributeExtensions;
+        public global::System.Collections.Generic.IList<global::Windows.Web.Syndication.ISyndicationNode> ElementExtensions => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().ElementExtensions;
+        public global::Windows.Data.Xml.Dom.XmlDocument GetXmlDocument(global::Windows.Web.Syndication.SyndicationFormat format) => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().GetXmlDocument(format);
+
+        /// <summary>ISyndicationContentFactory: CreateSyndicationContent is slot 6, CreateSyndicationContentWithSourceUri is slot 7.</summary>
+        internal sealed class _ISyndicationContentFactory
+        {
+            private static _ISyndicationContentFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _ISyndicationContentFactory Instance => _instance ??= new _ISyndicationContentFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<global::Windows.Web.Syndication.SyndicationContent>.As(global::WinRT.GuidGenerator.GetIID(typeof(_ISyndicationContentFactory)));
+
+            public unsafe IntPtr CreateSyndicationContent(string text, global::Windows.Web.Syndication.SyndicationTextType type)
+            {
+                var thisPtr = _obj.ThisPtr;
+                IntPtr __text = default;
+                IntPtr __retval = default;
+                try
+                {
+                    __text = MarshalString.FromManaged(text);
+                    ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, global::Windows.Web.Syndication.SyndicationTextType, IntPtr*, int>)(*(IntPtr**)thisPtr)[6])(thisPtr, __text, type, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    MarshalString.DisposeAbi(__text);
+                }
+            }
+
+            public unsafe IntPtr CreateSyndicationContentWithSourceUri(global::System.Uri sourceUri)
+            {
+                var thisPtr = _obj.ThisPtr;
+                IntPtr __sourceUri = default;
+                IntPtr __retval = default;
+                try
+                {
+                    __sourceUri = global::ABI.System.Uri.FromManaged(sourceUri);
+                    ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr*, int>)(*(IntPtr**)thisPtr)[7])(thisPtr, __sourceUri, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    MarshalInspectable<object>.DisposeAbi(__sourceUri);
+                }
+            }
+        }
+
         /// <summary>
         /// Creates content from text plus a SyndicationTextType that tells the native side how to
         /// treat that text; both values go to the factory unchanged.
@@ -542,6 +1089,81 @@ namespace Windows.Web.Syndication
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class SyndicationFeed : global::Windows.Web.Syndication.ISyndicationNode, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
 {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::System.IntPtr ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
+
+        /// <summary>
+        /// Wraps an object reference: the constructors chain here, and marshaling comes here for
+        /// a native object of this class.
+        /// </summary>
+        internal SyndicationFeed(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>
+        /// The native object seen as interface T, made once for each T, so that a handler is
+        /// unsubscribed through the same view that subscribed it.
+        /// </summary>
+        private T NativeView<T>()
+        {
+            lock (_lazyInterfaces)
+            {
+                if (!_lazyInterfaces.TryGetValue(typeof(T), out var view))
+                {
+                    _lazyInterfaces[typeof(T)] = view = new global::WinRT.SingleInterfaceOptimizedObject(typeof(T), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+                }
+                return (T)view;
+            }
+        }
+
+        public string NodeName { get => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().NodeName; set => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().NodeName = value; }
+        public string NodeNamespace { get => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().NodeNamespace; set => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().NodeNamespace = value; }
+        public string NodeValue { get => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().NodeValue; set => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().NodeValue = value; }
+        public string Language { get => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().Language; set => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().Language = value; }
+        public global::System.Uri BaseUri { get => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().BaseUri; set => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().BaseUri = value; }
+        public global::System.Collections.Generic.IList<global::Windows.Web.Syndication.SyndicationAttribute> AttributeExtensions => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().AttributeExtensions;
+        public global::System.Collections.Generic.IList<global::Windows.Web.Syndication.ISyndicationNode> ElementExtensions => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().ElementExtensions;
+        public global::Windows.Data.Xml.Dom.XmlDocument GetXmlDocument(global::Windows.Web.Syndication.SyndicationFormat format) => NativeView<global::Windows.Web.Syndication.ISyndicationNode>().GetXmlDocument(format);
+
+        /// <summary>ISyndicationFeedFactory: CreateSyndicationFeed is slot 6.</summary>
+        internal sealed class _ISyndicationFeedFactory
+        {
+            private static _ISyndicationFeedFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _ISyndicationFeedFactory Instance => _instance ??= new _ISyndicationFeedFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<global::Windows.Web.Syndication.SyndicationFeed>.As(global::WinRT.GuidGenerator.GetIID(typeof(_ISyndicationFeedFactory)));
+
+            public unsafe IntPtr CreateSyndicationFeed(string title, string subtitle, global::System.Uri uri)
+            {
+                var thisPtr = _obj.ThisPtr;
+                IntPtr __title = default;
+                IntPtr __subtitle = default;
+                IntPtr __uri = default;
+                IntPtr __retval = default;
+                try
+                {
+                    __title = MarshalString.FromManaged(title);
+                    __subtitle = MarshalString.FromManaged(subtitle);
+                    __uri = global::ABI.System.Uri.FromManaged(uri);
+                    ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, IntPtr, IntPtr*, int>)(*(IntPtr**)thisPtr)[6])(thisPtr, __title, __subtitle, __uri, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    MarshalString.DisposeAbi(__title);
+                    MarshalString.DisposeAbi(__subtitle);
+                    MarshalInspectable<object>.DisposeAbi(__uri);
+                }
+            }
+        }
+
         /// <summary>
         /// Creates a feed from title, subtitle and uri in that order. Like the other factory
         /// constructors, it does no argument checks of its own before the native call.
