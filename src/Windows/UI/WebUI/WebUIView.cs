@@ -16,6 +16,27 @@ namespace Windows.UI.WebUI
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.17763.0")]
     public sealed partial class WebUIView : global::Windows.Web.UI.IWebViewControl, global::Windows.Web.UI.IWebViewControl2, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.WebUI.IWebUIView> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps a native WebUIView: the constructors chain here and marshaling comes here.</summary>
+        internal WebUIView(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.WebUI.IWebUIView))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.WebUI.IWebUIView>(mtk);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Web.UI.IWebViewControl), new global::System.Lazy<global::Windows.Web.UI.IWebViewControl>(mtl) },
+                { typeof(global::Windows.Web.UI.IWebViewControl2), new global::System.Lazy<global::Windows.Web.UI.IWebViewControl2>(mtm) },
+            };
+        }
+
+        public static bool operator !=(WebUIView x, WebUIView y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Uses _inner when it is set and otherwise the IWinRTObject native object, so identity
         /// always means the same raw COM pointer.
