@@ -4,6 +4,7 @@ using Windows.ApplicationModel;
 using Windows.ApplicationModel.Activation;
 using Windows.Graphics;
 using Windows.UI.Composition;
+using Windows.UI.Input;
 using Windows.UI.Input.Inking;
 using Windows.UI.Input.Inking.Analysis;
 using Windows.UI.Input.Preview.Injection;
@@ -247,6 +248,55 @@ namespace Windows.Tests
             Assert.Equal("page=inbox", args.Arguments);
             Assert.Same(MarshalInspectable<object>.FromAbi(operation.Identity), args.ActivatedOperation);
             Assert.Equal(new[] { "Arguments()", "ActivatedOperation()" }, launch.Calls);
+        }
+
+        private static int RaiseOnAdd(IntPtr thisPtr, IntPtr handler, EventRegistrationToken* token, string name)
+        {
+            var self = NativeObject.From(thisPtr);
+            NativeObject.Record(thisPtr, "add_" + name);
+            *token = new EventRegistrationToken { Value = 21 };
+            var sender = ((NativeObject)self.Results["sender"]).Identity;
+            var args = ((NativeObject)self.Results[name + "Args"]).Identity;
+            // The native controller raises the event at once: Invoke(sender, args) is the handler's slot 3.
+            return ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, int>)(*(IntPtr**)handler)[3])(handler, sender, args);
+        }
+
+        [UnmanagedCallersOnly]
+        private static int AddButtonPressed(IntPtr thisPtr, IntPtr handler, EventRegistrationToken* token) => RaiseOnAdd(thisPtr, handler, token, "ButtonPressed");
+
+        [UnmanagedCallersOnly]
+        private static int AddButtonHolding(IntPtr thisPtr, IntPtr handler, EventRegistrationToken* token) => RaiseOnAdd(thisPtr, handler, token, "ButtonHolding");
+
+        [UnmanagedCallersOnly]
+        private static int RemoveButtonEvent(IntPtr thisPtr, EventRegistrationToken token)
+        {
+            NativeObject.Record(thisPtr, "remove", token.Value);
+            return 0;
+        }
+
+        [Fact]
+        public void RadialControllerButtonEventsAreSubscribedAtTheirOwnSlotsAndDeliverTheirArgs()
+        {
+            var controller = new NativeObject("Windows.UI.Input.RadialController").Implement<IRadialController>()
+                .Implement<IRadialController2>(
+                    (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, EventRegistrationToken*, int>)&AddButtonPressed, (IntPtr)(delegate* unmanaged<IntPtr, EventRegistrationToken, int>)&RemoveButtonEvent,
+                    (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, EventRegistrationToken*, int>)&AddButtonHolding, (IntPtr)(delegate* unmanaged<IntPtr, EventRegistrationToken, int>)&RemoveButtonEvent);
+            controller.Results["sender"] = controller;
+            controller.Results["ButtonPressedArgs"] = new NativeObject("Windows.UI.Input.RadialControllerButtonPressedEventArgs").Implement<IRadialControllerButtonPressedEventArgs>();
+            controller.Results["ButtonHoldingArgs"] = new NativeObject("Windows.UI.Input.RadialControllerButtonHoldingEventArgs").Implement<IRadialControllerButtonHoldingEventArgs>();
+            var radial = RadialController.FromAbi(controller.Identity);
+            var received = new global::System.Collections.Generic.List<(RadialController, object)>();
+            global::Windows.Foundation.TypedEventHandler<RadialController, RadialControllerButtonPressedEventArgs> pressed = (s, e) => received.Add((s, e));
+            global::Windows.Foundation.TypedEventHandler<RadialController, RadialControllerButtonHoldingEventArgs> holding = (s, e) => received.Add((s, e));
+
+            radial.ButtonHolding += holding;
+            radial.ButtonPressed += pressed;
+            radial.ButtonHolding -= holding;
+
+            Assert.Equal(new[] { "add_ButtonHolding()", "add_ButtonPressed()", "remove(21)" }, controller.Calls);
+            Assert.Collection(received,
+                r => { Assert.Same(radial, r.Item1); Assert.IsType<RadialControllerButtonHoldingEventArgs>(r.Item2); },
+                r => { Assert.Same(radial, r.Item1); Assert.IsType<RadialControllerButtonPressedEventArgs>(r.Item2); });
         }
     }
 }
