@@ -5,6 +5,7 @@ using Windows.ApplicationModel.Activation;
 using Windows.Graphics;
 using Windows.UI.Composition;
 using Windows.UI.Input;
+using Windows.UI.Input.Spatial;
 using Windows.UI.Input.Inking;
 using Windows.UI.Input.Inking.Analysis;
 using Windows.UI.Input.Preview.Injection;
@@ -297,6 +298,59 @@ namespace Windows.Tests
             Assert.Collection(received,
                 r => { Assert.Same(radial, r.Item1); Assert.IsType<RadialControllerButtonHoldingEventArgs>(r.Item2); },
                 r => { Assert.Same(radial, r.Item1); Assert.IsType<RadialControllerButtonPressedEventArgs>(r.Item2); });
+        }
+
+        [UnmanagedCallersOnly]
+        private static int CreateDataWithSequence(IntPtr thisPtr, IntPtr values, uint sequenceNumber, IntPtr* result)
+        {
+            *result = ((NativeObject)NativeObject.Record(thisPtr, "WithValuesAndSequenceNumber", values != IntPtr.Zero, sequenceNumber)).GetRef(NativeObject.IID<INotificationData>());
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int CreateDataWithValues(IntPtr thisPtr, IntPtr values, IntPtr* result)
+        {
+            *result = ((NativeObject)NativeObject.Record(thisPtr, "WithValues", values != IntPtr.Zero)).GetRef(NativeObject.IID<INotificationData>());
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int CreateGestureRecognizer(IntPtr thisPtr, SpatialGestureSettings settings, IntPtr* result)
+        {
+            *result = ((NativeObject)NativeObject.Record(thisPtr, "Create", settings)).GetRef(NativeObject.IID<ISpatialGestureRecognizer>());
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int CreateSourceParameter(IntPtr thisPtr, IntPtr name, IntPtr* result)
+        {
+            *result = ((NativeObject)NativeObject.Record(thisPtr, "Create", MarshalString.FromAbi(name))).GetRef(NativeObject.IID<ICompositionEffectSourceParameter>());
+            return 0;
+        }
+
+        [Fact]
+        public void FactoriesHandTheirArgumentsToTheirOwnSlots()
+        {
+            var values = new[] { new global::System.Collections.Generic.KeyValuePair<string, string>("progress", "0.5") };
+            var data = NativeObject.Factory("Windows.UI.Notifications.NotificationData").Implement(GuidGenerator.GetIID(typeof(NotificationData._INotificationDataFactory)),
+                (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, uint, IntPtr*, int>)&CreateDataWithSequence, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr*, int>)&CreateDataWithValues);
+            data.Results["WithValuesAndSequenceNumber"] = new NativeObject("Windows.UI.Notifications.NotificationData").Implement<INotificationData>();
+            data.Results["WithValues"] = new NativeObject("Windows.UI.Notifications.NotificationData").Implement<INotificationData>();
+            new NotificationData(values, 7u);
+            new NotificationData(values);
+            Assert.Equal(new[] { "WithValuesAndSequenceNumber(True, 7)", "WithValues(True)" }, data.Calls);
+
+            var recognizers = NativeObject.Factory("Windows.UI.Input.Spatial.SpatialGestureRecognizer").Implement(GuidGenerator.GetIID(typeof(SpatialGestureRecognizer._ISpatialGestureRecognizerFactory)),
+                (IntPtr)(delegate* unmanaged<IntPtr, SpatialGestureSettings, IntPtr*, int>)&CreateGestureRecognizer);
+            recognizers.Results["Create"] = new NativeObject("Windows.UI.Input.Spatial.SpatialGestureRecognizer").Implement<ISpatialGestureRecognizer>();
+            new SpatialGestureRecognizer(SpatialGestureSettings.Tap | SpatialGestureSettings.Hold);
+            Assert.Equal(new[] { NativeObject.Call("Create", SpatialGestureSettings.Tap | SpatialGestureSettings.Hold) }, recognizers.Calls);
+
+            var parameters = NativeObject.Factory("Windows.UI.Composition.CompositionEffectSourceParameter").Implement(GuidGenerator.GetIID(typeof(CompositionEffectSourceParameter._ICompositionEffectSourceParameterFactory)),
+                (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr*, int>)&CreateSourceParameter);
+            parameters.Results["Create"] = new NativeObject("Windows.UI.Composition.CompositionEffectSourceParameter").Implement<ICompositionEffectSourceParameter>();
+            new CompositionEffectSourceParameter("Backdrop");
+            Assert.Equal(new[] { "Create(Backdrop)" }, parameters.Calls);
         }
     }
 }
