@@ -1,3 +1,6 @@
+/*
+ * Calls a native IEnteredBackgroundEventArgs: GetDeferral 6.
+ */
 using System;
 using System.Runtime.InteropServices;
 using WinRT;
@@ -7,5 +10,19 @@ namespace ABI.Windows.ApplicationModel
     [DynamicInterfaceCastableImplementation]
     internal unsafe interface IEnteredBackgroundEventArgs : global::Windows.ApplicationModel.IEnteredBackgroundEventArgs
     {
+        global::Windows.Foundation.Deferral global::Windows.ApplicationModel.IEnteredBackgroundEventArgs.GetDeferral()
+        {
+            var thisPtr = ((IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.ApplicationModel.IEnteredBackgroundEventArgs).TypeHandle).ThisPtr;
+            IntPtr __retval = default;
+            try
+            {
+                ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>)(*(IntPtr**)thisPtr)[6])(thisPtr, &__retval));
+                return MarshalInspectable<global::Windows.Foundation.Deferral>.FromAbi(__retval);
+            }
+            finally
+            {
+                MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
     }
 }

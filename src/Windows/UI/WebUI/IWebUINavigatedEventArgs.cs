@@ -3,5 +3,6 @@ namespace Windows.UI.WebUI
     [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
     public interface IWebUINavigatedEventArgs
     {
+        global::Windows.UI.WebUI.WebUINavigatedOperation NavigatedOperation { get; }
     }
 }

@@ -44,6 +44,12 @@ namespace Windows.UI.WebUI
         /// </summary>
         public static bool operator == (SuspendingOperation x, SuspendingOperation y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
         public static bool operator != (SuspendingOperation x, SuspendingOperation y) => !(x == y);
+
+        private global::Windows.ApplicationModel.ISuspendingOperation _default => _defaultLazy.Value;
+
+        /// <summary>The members of the class's default interface, which it declares.</summary>
+        public global::Windows.ApplicationModel.SuspendingDeferral GetDeferral() => _default.GetDeferral();
+        public global::System.DateTimeOffset Deadline => _default.Deadline;
         public override bool Equals(object obj) => obj is SuspendingOperation that && this == that;
         /// <summary>
         /// Hashes the pointer that == compares, keeping hashing consistent with equality.

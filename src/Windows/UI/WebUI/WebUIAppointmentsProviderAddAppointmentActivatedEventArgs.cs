@@ -54,6 +54,11 @@ namespace Windows.UI.WebUI
         /// </summary>
         public static bool operator == (WebUIAppointmentsProviderAddAppointmentActivatedEventArgs x, WebUIAppointmentsProviderAddAppointmentActivatedEventArgs y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
         public static bool operator != (WebUIAppointmentsProviderAddAppointmentActivatedEventArgs x, WebUIAppointmentsProviderAddAppointmentActivatedEventArgs y) => !(x == y);
+
+        private global::Windows.ApplicationModel.Activation.IAppointmentsProviderAddAppointmentActivatedEventArgs _default => _defaultLazy.Value;
+
+        /// <summary>The members of the class's default interface, which it declares.</summary>
+        public global::Windows.ApplicationModel.Appointments.AppointmentsProvider.AddAppointmentOperation AddAppointmentOperation => _default.AddAppointmentOperation;
         public override bool Equals(object obj) => obj is WebUIAppointmentsProviderAddAppointmentActivatedEventArgs that && this == that;
         public override int GetHashCode() => ThisPtr.GetHashCode();
 

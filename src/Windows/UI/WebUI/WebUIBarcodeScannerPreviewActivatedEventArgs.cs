@@ -106,6 +106,9 @@ namespace Windows.UI.WebUI
         /// </summary>
         public static bool operator !=(WebUIBarcodeScannerPreviewActivatedEventArgs x, WebUIBarcodeScannerPreviewActivatedEventArgs y) => !(x == y);
 
+        /// <summary>The members of the class's default interface, which it declares.</summary>
+        public string ConnectionId => _default.ConnectionId;
+
         /// <summary>
         /// Determines whether the specified <see cref="object"/>, is equal to this instance.
         /// </summary>

@@ -102,6 +102,9 @@ namespace Windows.UI.WebUI
         /// </summary>
         public static bool operator !=(WebUICachedFileUpdaterActivatedEventArgs x, WebUICachedFileUpdaterActivatedEventArgs y) => !(x == y);
 
+        /// <summary>The members of the class's default interface, which it declares.</summary>
+        public global::Windows.Storage.Provider.CachedFileUpdaterUI CachedFileUpdaterUI => _default.CachedFileUpdaterUI;
+
         /// <summary>
         /// Determines whether the specified <see cref="object"/>, is equal to this instance.
         /// </summary>

@@ -99,6 +99,10 @@ namespace Windows.UI.WebUI
         /// </summary>
         public static bool operator !=(WebUIContactPanelActivatedEventArgs x, WebUIContactPanelActivatedEventArgs y) => !(x == y);
 
+        /// <summary>The members of the class's default interface, which it declares.</summary>
+        public global::Windows.ApplicationModel.Contacts.ContactPanel ContactPanel => _default.ContactPanel;
+        public global::Windows.ApplicationModel.Contacts.Contact Contact => _default.Contact;
+
         /// <summary>
         /// Determines whether the specified <see cref="object"/>, is equal to this instance.
         /// </summary>

@@ -27,6 +27,11 @@ namespace Windows.UI.WebUI
 
         public static bool operator !=(WebUINavigatedEventArgs x, WebUINavigatedEventArgs y) => !(x == y);
 
+        private global::Windows.UI.WebUI.IWebUINavigatedEventArgs _default => _defaultLazy.Value;
+
+        /// <summary>The members of the class's default interface, which it declares.</summary>
+        public global::Windows.UI.WebUI.WebUINavigatedOperation NavigatedOperation => _default.NavigatedOperation;
+
         /// <summary>A sealed class has no overridable interfaces.</summary>
         private bool IsOverridableInterface(global::System.Guid iid) => false;
 

@@ -28,6 +28,11 @@ namespace Windows.UI.WebUI
 
         public static bool operator !=(EnteredBackgroundEventArgs x, EnteredBackgroundEventArgs y) => !(x == y);
 
+        private global::Windows.ApplicationModel.IEnteredBackgroundEventArgs _default => _defaultLazy.Value;
+
+        /// <summary>The members of the class's default interface, which it declares.</summary>
+        public global::Windows.Foundation.Deferral GetDeferral() => _default.GetDeferral();
+
         /// <summary>A sealed class has no overridable interfaces.</summary>
         private bool IsOverridableInterface(global::System.Guid iid) => false;
 

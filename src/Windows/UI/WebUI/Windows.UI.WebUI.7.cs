@@ -28,6 +28,11 @@ namespace Windows.UI.WebUI
 
         public static bool operator !=(SuspendingDeferral x, SuspendingDeferral y) => !(x == y);
 
+        private global::Windows.ApplicationModel.ISuspendingDeferral _default => _defaultLazy.Value;
+
+        /// <summary>The members of the class's default interface, which it declares.</summary>
+        public void Complete() => _default.Complete();
+
         /// <summary>A sealed class has no overridable interfaces.</summary>
         private bool IsOverridableInterface(global::System.Guid iid) => false;
 

@@ -28,6 +28,11 @@ namespace Windows.UI.WebUI
 
         public static bool operator !=(SuspendingEventArgs x, SuspendingEventArgs y) => !(x == y);
 
+        private global::Windows.ApplicationModel.ISuspendingEventArgs _default => _defaultLazy.Value;
+
+        /// <summary>The members of the class's default interface, which it declares.</summary>
+        public global::Windows.ApplicationModel.SuspendingOperation SuspendingOperation => _default.SuspendingOperation;
+
         /// <summary>A sealed class has no overridable interfaces.</summary>
         private bool IsOverridableInterface(global::System.Guid iid) => false;
 

@@ -1,0 +1,16 @@
+namespace Windows.ApplicationModel.Contacts
+{
+    /// <summary>The native contact panel a contact panel activation hands out; none of its own members is called here.</summary>
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
+    [global::WinRT.ObjectReferenceWrapper(nameof(_inner))]
+    public sealed class ContactPanel : global::WinRT.IWinRTObject
+    {
+        private readonly global::WinRT.IObjectReference _inner;
+
+        internal ContactPanel(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+        }
+    }
+}
