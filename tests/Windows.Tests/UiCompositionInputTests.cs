@@ -352,5 +352,45 @@ namespace Windows.Tests
             new CompositionEffectSourceParameter("Backdrop");
             Assert.Equal(new[] { "Create(Backdrop)" }, parameters.Calls);
         }
+
+        [UnmanagedCallersOnly]
+        private static int GetSuspendingDeferral(IntPtr thisPtr, IntPtr* deferral)
+        {
+            *deferral = ((NativeObject)NativeObject.Record(thisPtr, "GetDeferral")).GetRef(typeof(IInspectable).GUID);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetDeadline(IntPtr thisPtr, long* universalTime)
+        {
+            *universalTime = (long)NativeObject.Record(thisPtr, "Deadline");
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int CompleteDeferral(IntPtr thisPtr)
+        {
+            NativeObject.Record(thisPtr, "Complete");
+            return 0;
+        }
+
+        [Fact]
+        public void WebUISuspendingOperationHandsOutItsDeferralAndDeadlineAndTheDeferralCompletes()
+        {
+            var deadline = new global::System.DateTimeOffset(2026, 12, 18, 5, 0, 30, global::System.TimeSpan.Zero);
+            var nativeDeferral = new NativeObject("Windows.ApplicationModel.SuspendingDeferral");
+            var operation = new NativeObject("Windows.UI.WebUI.SuspendingOperation")
+                .Implement<ISuspendingOperation>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetSuspendingDeferral, (IntPtr)(delegate* unmanaged<IntPtr, long*, int>)&GetDeadline);
+            operation.Results["GetDeferral"] = nativeDeferral;
+            operation.Results["Deadline"] = deadline.UtcTicks - new global::System.DateTimeOffset(1601, 1, 1, 0, 0, 0, global::System.TimeSpan.Zero).UtcTicks;
+            var webDeferral = new NativeObject("Windows.UI.WebUI.SuspendingDeferral").Implement<ISuspendingDeferral>((IntPtr)(delegate* unmanaged<IntPtr, int>)&CompleteDeferral);
+
+            var suspending = Assert.IsType<global::Windows.UI.WebUI.SuspendingOperation>(MarshalInspectable<object>.FromAbi(operation.Identity));
+            Assert.IsType<global::Windows.ApplicationModel.SuspendingDeferral>(suspending.GetDeferral());
+            Assert.Equal(deadline, suspending.Deadline);
+            Assert.IsType<global::Windows.UI.WebUI.SuspendingDeferral>(MarshalInspectable<object>.FromAbi(webDeferral.Identity)).Complete();
+            Assert.Equal(new[] { "GetDeferral()", "Deadline()" }, operation.Calls);
+            Assert.Equal(new[] { "Complete()" }, webDeferral.Calls);
+        }
     }
 }
