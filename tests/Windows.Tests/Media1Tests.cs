@@ -13,6 +13,7 @@ using Windows.Media.Playback;
 using Windows.Media.PlayTo;
 using Windows.Media.Streaming.Adaptive;
 using Windows.Media.Protection;
+using Windows.Media.Protection.PlayReady;
 using Windows.Storage.Streams;
 using WinRT;
 using Xunit;
@@ -877,6 +878,89 @@ namespace Windows.Tests
             Assert.Equal(1, ended);
             Assert.Equal(7u, track);
             Assert.Equal(new[] { "put(Blue Train)", "get()" }, music.Calls);
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetGuid(IntPtr thisPtr, Guid* value)
+        {
+            *value = (Guid)NativeObject.Record(thisPtr, "get_ProtectionSystem");
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int ProcessResponse(IntPtr thisPtr, int length, byte* bytes, int* result)
+        {
+            NativeObject.Record(thisPtr, "ProcessManualEnablingResponse", length, bytes[0]);
+            *result = unchecked((int)0x80070005);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int CreateSecureStop(IntPtr thisPtr, Guid sessionID, int length, byte* bytes, IntPtr* result)
+        {
+            *result = ((NativeObject)NativeObject.Record(thisPtr, "CreateInstanceFromSessionID", sessionID, length)).GetRef(NativeObject.IID<IPlayReadySecureStopServiceRequest>());
+            return 0;
+        }
+
+        [Fact]
+        public void PlayReadyServiceRequestsReachTheirNativeInterfacesAndSecureStopsAreMadeByTheirFactory()
+        {
+            var system = new Guid("F4637010-03C3-42CD-B932-B48ADF3A6A54");
+            var join = new NativeObject("Windows.Media.Protection.PlayReady.PlayReadyDomainJoinServiceRequest").Implement<IPlayReadyDomainJoinServiceRequest>()
+                .Implement<IPlayReadyServiceRequest>(IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&SetString,
+                    IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, int, byte*, int*, int>)&ProcessResponse)
+                .Implement<IMediaProtectionServiceRequest>((IntPtr)(delegate* unmanaged<IntPtr, Guid*, int>)&GetGuid);
+            join.Results["get_ProtectionSystem"] = system;
+            NativeObject.Factory("Windows.Media.Protection.PlayReady.PlayReadyDomainJoinServiceRequest").Results["ActivateInstance"] = join;
+            var stops = NativeObject.Factory("Windows.Media.Protection.PlayReady.PlayReadySecureStopServiceRequest").Implement(GuidGenerator.GetIID(typeof(PlayReadySecureStopServiceRequest._IPlayReadySecureStopServiceRequestFactory)),
+                IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, Guid, int, byte*, IntPtr*, int>)&CreateSecureStop);
+            stops.Results["CreateInstanceFromSessionID"] = new NativeObject("Windows.Media.Protection.PlayReady.PlayReadySecureStopServiceRequest").Implement<IPlayReadySecureStopServiceRequest>();
+
+            var request = new PlayReadyDomainJoinServiceRequest();
+            request.ChallengeCustomData = "account=42";
+            var protectionSystem = request.ProtectionSystem;
+            var error = request.ProcessManualEnablingResponse(new byte[] { 9, 8, 7 });
+            new PlayReadySecureStopServiceRequest(system, new byte[] { 1, 2 });
+
+            Assert.Equal(system, protectionSystem);
+            Assert.IsType<UnauthorizedAccessException>(error);
+            Assert.Equal(new[] { "put(account=42)", "get_ProtectionSystem()", "ProcessManualEnablingResponse(3, 9)" }, join.Calls);
+            Assert.Equal($"CreateInstanceFromSessionID({system}, 2)", stops.Calls[^1]);
+        }
+
+        private sealed class ManagedPlayReady : IPlayReadyStatics, IPlayReadyStatics2, IPlayReadyStatics3, IPlayReadyStatics5
+        {
+            public int Resets;
+            public uint PlayReadySecurityVersion => 4;
+            public uint PlayReadyCertificateSecurityLevel => 3000;
+            public bool CheckSupportedHardware(PlayReadyHardwareDRMFeatures hwdrmFeature) => hwdrmFeature == PlayReadyHardwareDRMFeatures.HEVC;
+            public void ResetHardwareDRMDisabled() => Resets++;
+        }
+
+        [Fact]
+        public void NativeCallersReachManagedPlayReadyStaticsThroughTheProjectVtables()
+        {
+            var managed = new ManagedPlayReady();
+            var statics = QueryCcw<IPlayReadyStatics>(managed);
+            var statics2 = QueryCcw<IPlayReadyStatics2>(managed);
+            var statics3 = QueryCcw<IPlayReadyStatics3>(managed);
+            var statics5 = QueryCcw<IPlayReadyStatics5>(managed);
+            uint version, level;
+            byte hevc, aes;
+
+            ((delegate* unmanaged[Stdcall]<IntPtr, uint*, int>)Slot(statics, 13))(statics, &version);
+            ((delegate* unmanaged[Stdcall]<IntPtr, uint*, int>)Slot(statics2, 6))(statics2, &level);
+            ((delegate* unmanaged[Stdcall]<IntPtr, PlayReadyHardwareDRMFeatures, byte*, int>)Slot(statics3, 7))(statics3, PlayReadyHardwareDRMFeatures.HEVC, &hevc);
+            ((delegate* unmanaged[Stdcall]<IntPtr, PlayReadyHardwareDRMFeatures, byte*, int>)Slot(statics3, 7))(statics3, PlayReadyHardwareDRMFeatures.Aes128Cbc, &aes);
+            ((delegate* unmanaged[Stdcall]<IntPtr, int>)Slot(statics5, 8))(statics5);
+
+            Assert.Equal((4u, 3000u), (version, level));
+            Assert.Equal((1, 0), (hevc, aes));
+            Assert.Equal(1, managed.Resets);
+            foreach (var ptr in new[] { statics, statics2, statics3, statics5 })
+            {
+                Marshal.Release(ptr);
+            }
         }
     }
 }

@@ -21,6 +21,53 @@ namespace Windows.Media.Protection.PlayReady
             global::WinRT.IWinRTObject,
             global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native PlayReadySecureStopIterable.</summary>
+        internal PlayReadySecureStopIterable(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::System.Collections.Generic.IEnumerable<global::Windows.Media.Protection.PlayReady.IPlayReadySecureStopServiceRequest>), new global::System.Lazy<global::System.Collections.Generic.IEnumerable<global::Windows.Media.Protection.PlayReady.IPlayReadySecureStopServiceRequest>>(() => (global::System.Collections.Generic.IEnumerable<global::Windows.Media.Protection.PlayReady.IPlayReadySecureStopServiceRequest>)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.Collections.Generic.IEnumerable<global::Windows.Media.Protection.PlayReady.IPlayReadySecureStopServiceRequest>), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) },
+            };
+        }
+
+        /// <summary>IPlayReadySecureStopIterableFactory: CreateInstance slot 6. Byte arrays go out as their count and a pointer to the pinned array.</summary>
+        internal sealed class _IPlayReadySecureStopIterableFactory
+        {
+            private static _IPlayReadySecureStopIterableFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IPlayReadySecureStopIterableFactory Instance => _instance ??= new _IPlayReadySecureStopIterableFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<PlayReadySecureStopIterable>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IPlayReadySecureStopIterableFactory)));
+
+            public unsafe global::System.IntPtr CreateInstance(byte[] publisherCertBytes)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __retval = default;
+                fixed (byte* __publisherCertBytes = publisherCertBytes)
+                {
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, int, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, publisherCertBytes?.Length ?? 0, (global::System.IntPtr)__publisherCertBytes, &__retval));
+                }
+                return __retval;
+            }
+        }
+
+        private global::System.Collections.Generic.IEnumerable<global::Windows.Media.Protection.PlayReady.IPlayReadySecureStopServiceRequest> AsInternal(InterfaceTag<global::System.Collections.Generic.IEnumerable<global::Windows.Media.Protection.PlayReady.IPlayReadySecureStopServiceRequest>> _) => ((global::System.Lazy<global::System.Collections.Generic.IEnumerable<global::Windows.Media.Protection.PlayReady.IPlayReadySecureStopServiceRequest>>)_lazyInterfaces[typeof(global::System.Collections.Generic.IEnumerable<global::Windows.Media.Protection.PlayReady.IPlayReadySecureStopServiceRequest>)]).Value;
+
+        /// <summary>The secure stop requests, walked through the native iterable.</summary>
+        public global::System.Collections.Generic.IEnumerator<global::Windows.Media.Protection.PlayReady.IPlayReadySecureStopServiceRequest> GetEnumerator() => AsInternal(default(InterfaceTag<global::System.Collections.Generic.IEnumerable<global::Windows.Media.Protection.PlayReady.IPlayReadySecureStopServiceRequest>>)).GetEnumerator();
+
+        global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
+
+        public static bool operator !=(PlayReadySecureStopIterable x, PlayReadySecureStopIterable y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Builds the enumerable view from _inner alone with a single-interface wrapper. The
         /// service request's secondary views instead fall back to the native object when _inner is
@@ -143,6 +190,37 @@ namespace Windows.Media.Protection.PlayReady
             global::WinRT.IWinRTObject,
             global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native PlayReadySecureStopIterator.</summary>
+        internal PlayReadySecureStopIterator(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::System.Collections.Generic.IEnumerator<global::Windows.Media.Protection.PlayReady.IPlayReadySecureStopServiceRequest>), new global::System.Lazy<global::System.Collections.Generic.IEnumerator<global::Windows.Media.Protection.PlayReady.IPlayReadySecureStopServiceRequest>>(() => (global::System.Collections.Generic.IEnumerator<global::Windows.Media.Protection.PlayReady.IPlayReadySecureStopServiceRequest>)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.Collections.Generic.IEnumerator<global::Windows.Media.Protection.PlayReady.IPlayReadySecureStopServiceRequest>), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) },
+            };
+        }
+
+        private global::System.Collections.Generic.IEnumerator<global::Windows.Media.Protection.PlayReady.IPlayReadySecureStopServiceRequest> AsInternal(InterfaceTag<global::System.Collections.Generic.IEnumerator<global::Windows.Media.Protection.PlayReady.IPlayReadySecureStopServiceRequest>> _) => ((global::System.Lazy<global::System.Collections.Generic.IEnumerator<global::Windows.Media.Protection.PlayReady.IPlayReadySecureStopServiceRequest>>)_lazyInterfaces[typeof(global::System.Collections.Generic.IEnumerator<global::Windows.Media.Protection.PlayReady.IPlayReadySecureStopServiceRequest>)]).Value;
+
+        /// <summary>The native iterator's current request and steps.</summary>
+        public global::Windows.Media.Protection.PlayReady.IPlayReadySecureStopServiceRequest Current => AsInternal(default(InterfaceTag<global::System.Collections.Generic.IEnumerator<global::Windows.Media.Protection.PlayReady.IPlayReadySecureStopServiceRequest>>)).Current;
+
+        object global::System.Collections.IEnumerator.Current => Current;
+
+        public bool MoveNext() => AsInternal(default(InterfaceTag<global::System.Collections.Generic.IEnumerator<global::Windows.Media.Protection.PlayReady.IPlayReadySecureStopServiceRequest>>)).MoveNext();
+
+        public void Reset() => AsInternal(default(InterfaceTag<global::System.Collections.Generic.IEnumerator<global::Windows.Media.Protection.PlayReady.IPlayReadySecureStopServiceRequest>>)).Reset();
+
+        public void Dispose() => AsInternal(default(InterfaceTag<global::System.Collections.Generic.IEnumerator<global::Windows.Media.Protection.PlayReady.IPlayReadySecureStopServiceRequest>>)).Dispose();
+
+        public static bool operator !=(PlayReadySecureStopIterator x, PlayReadySecureStopIterator y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Enumerator view over _inner, built the same way as the iterable's default view.
         /// </summary>
@@ -220,6 +298,72 @@ namespace Windows.Media.Protection.PlayReady
             global::WinRT.IWinRTObject,
             global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native PlayReadySecureStopServiceRequest.</summary>
+        internal PlayReadySecureStopServiceRequest(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Protection.PlayReady.IPlayReadySecureStopServiceRequest))));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Media.Protection.PlayReady.IPlayReadySecureStopServiceRequest), new global::System.Lazy<global::Windows.Media.Protection.PlayReady.IPlayReadySecureStopServiceRequest>(() => (global::Windows.Media.Protection.PlayReady.IPlayReadySecureStopServiceRequest)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Media.Protection.PlayReady.IPlayReadySecureStopServiceRequest), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) },
+                { typeof(global::Windows.Media.Protection.PlayReady.IPlayReadyServiceRequest), new global::System.Lazy<global::Windows.Media.Protection.PlayReady.IPlayReadyServiceRequest>(() => (global::Windows.Media.Protection.PlayReady.IPlayReadyServiceRequest)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Media.Protection.PlayReady.IPlayReadyServiceRequest), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) },
+                { typeof(global::Windows.Media.Protection.IMediaProtectionServiceRequest), new global::System.Lazy<global::Windows.Media.Protection.IMediaProtectionServiceRequest>(() => (global::Windows.Media.Protection.IMediaProtectionServiceRequest)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Media.Protection.IMediaProtectionServiceRequest), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) },
+            };
+        }
+
+        /// <summary>IPlayReadySecureStopServiceRequestFactory: CreateInstance slot 6, CreateInstanceFromSessionID slot 7. Byte arrays go out as their count and a pointer to the pinned array.</summary>
+        internal sealed class _IPlayReadySecureStopServiceRequestFactory
+        {
+            private static _IPlayReadySecureStopServiceRequestFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IPlayReadySecureStopServiceRequestFactory Instance => _instance ??= new _IPlayReadySecureStopServiceRequestFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<PlayReadySecureStopServiceRequest>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IPlayReadySecureStopServiceRequestFactory)));
+
+            public unsafe global::System.IntPtr CreateInstance(byte[] publisherCertBytes)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __retval = default;
+                fixed (byte* __publisherCertBytes = publisherCertBytes)
+                {
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, int, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, publisherCertBytes?.Length ?? 0, (global::System.IntPtr)__publisherCertBytes, &__retval));
+                }
+                return __retval;
+            }
+
+            public unsafe global::System.IntPtr CreateInstanceFromSessionID(global::System.Guid sessionID, byte[] publisherCertBytes)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __retval = default;
+                fixed (byte* __publisherCertBytes = publisherCertBytes)
+                {
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.Guid, int, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[7])(thisPtr, sessionID, publisherCertBytes?.Length ?? 0, (global::System.IntPtr)__publisherCertBytes, &__retval));
+                }
+                return __retval;
+            }
+        }
+
+        private global::Windows.Media.Protection.PlayReady.IPlayReadySecureStopServiceRequest AsInternal(InterfaceTag<global::Windows.Media.Protection.PlayReady.IPlayReadySecureStopServiceRequest> _) => ((global::System.Lazy<global::Windows.Media.Protection.PlayReady.IPlayReadySecureStopServiceRequest>)_lazyInterfaces[typeof(global::Windows.Media.Protection.PlayReady.IPlayReadySecureStopServiceRequest)]).Value;
+
+        /// <summary>The secure stop members the request lacked, read from the native request.</summary>
+        public global::System.Guid SessionID => AsInternal(default(InterfaceTag<global::Windows.Media.Protection.PlayReady.IPlayReadySecureStopServiceRequest>)).SessionID;
+
+        public global::System.DateTimeOffset StartTime => AsInternal(default(InterfaceTag<global::Windows.Media.Protection.PlayReady.IPlayReadySecureStopServiceRequest>)).StartTime;
+
+        public global::System.DateTimeOffset UpdateTime => AsInternal(default(InterfaceTag<global::Windows.Media.Protection.PlayReady.IPlayReadySecureStopServiceRequest>)).UpdateTime;
+
+        public bool Stopped => AsInternal(default(InterfaceTag<global::Windows.Media.Protection.PlayReady.IPlayReadySecureStopServiceRequest>)).Stopped;
+
+        public byte[] PublisherCertificate => AsInternal(default(InterfaceTag<global::Windows.Media.Protection.PlayReady.IPlayReadySecureStopServiceRequest>)).PublisherCertificate;
+
+        public static bool operator !=(PlayReadySecureStopServiceRequest x, PlayReadySecureStopServiceRequest y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Default interface view, built over _inner only.
         /// </summary>
@@ -440,6 +584,19 @@ namespace Windows.Media.Protection.PlayReady
             global::WinRT.IWinRTObject,
             global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native PlayReadySoapMessage.</summary>
+        internal PlayReadySoapMessage(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Protection.PlayReady.IPlayReadySoapMessage))));
+        }
+
+        public static bool operator !=(PlayReadySoapMessage x, PlayReadySoapMessage y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Default and only projected view of the message, built over _inner.
         /// </summary>

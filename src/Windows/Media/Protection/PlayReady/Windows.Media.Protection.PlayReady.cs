@@ -26,6 +26,25 @@ namespace Windows.Media.Protection.PlayReady
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class PlayReadyDomainJoinServiceRequest : global::Windows.Media.Protection.PlayReady.IPlayReadyServiceRequest, global::Windows.Media.Protection.IMediaProtectionServiceRequest, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native PlayReadyDomainJoinServiceRequest.</summary>
+        internal PlayReadyDomainJoinServiceRequest(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Protection.PlayReady.IPlayReadyDomainJoinServiceRequest))));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Media.Protection.PlayReady.IPlayReadyServiceRequest), new global::System.Lazy<global::Windows.Media.Protection.PlayReady.IPlayReadyServiceRequest>(MakeServiceRequestInterface) },
+                { typeof(global::Windows.Media.Protection.IMediaProtectionServiceRequest), new global::System.Lazy<global::Windows.Media.Protection.IMediaProtectionServiceRequest>(MakeMediaProtectionServiceRequestInterface) },
+            };
+        }
+
+        public static bool operator !=(PlayReadyDomainJoinServiceRequest x, PlayReadyDomainJoinServiceRequest y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// The native pointer that identifies this wrapper. It is _inner's pointer when _inner is
         /// set, and otherwise the pointer of the IWinRTObject native object. Equality, hashing and
@@ -213,6 +232,25 @@ namespace Windows.Media.Protection.PlayReady
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class PlayReadyDomainLeaveServiceRequest : global::Windows.Media.Protection.PlayReady.IPlayReadyServiceRequest, global::Windows.Media.Protection.IMediaProtectionServiceRequest, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native PlayReadyDomainLeaveServiceRequest.</summary>
+        internal PlayReadyDomainLeaveServiceRequest(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Protection.PlayReady.IPlayReadyDomainLeaveServiceRequest))));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Media.Protection.PlayReady.IPlayReadyServiceRequest), new global::System.Lazy<global::Windows.Media.Protection.PlayReady.IPlayReadyServiceRequest>(MakeServiceRequestInterface) },
+                { typeof(global::Windows.Media.Protection.IMediaProtectionServiceRequest), new global::System.Lazy<global::Windows.Media.Protection.IMediaProtectionServiceRequest>(MakeMediaProtectionServiceRequestInterface) },
+            };
+        }
+
+        public static bool operator !=(PlayReadyDomainLeaveServiceRequest x, PlayReadyDomainLeaveServiceRequest y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Uses the same pointer choice as the join request: _inner first, then the IWinRTObject
         /// native object. Identity, hashing and registration all depend on it.
@@ -354,6 +392,19 @@ namespace Windows.Media.Protection.PlayReady
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class PlayReadyITADataGenerator : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native PlayReadyITADataGenerator.</summary>
+        internal PlayReadyITADataGenerator(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Protection.PlayReady.IPlayReadyITADataGenerator))));
+        }
+
+        public static bool operator !=(PlayReadyITADataGenerator x, PlayReadyITADataGenerator y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Native pointer for identity, taken from _inner when set and otherwise from the native
         /// object.
@@ -439,6 +490,25 @@ namespace Windows.Media.Protection.PlayReady
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class PlayReadyIndividualizationServiceRequest : global::Windows.Media.Protection.PlayReady.IPlayReadyServiceRequest, global::Windows.Media.Protection.IMediaProtectionServiceRequest, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native PlayReadyIndividualizationServiceRequest.</summary>
+        internal PlayReadyIndividualizationServiceRequest(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Protection.PlayReady.IPlayReadyIndividualizationServiceRequest))));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Media.Protection.PlayReady.IPlayReadyServiceRequest), new global::System.Lazy<global::Windows.Media.Protection.PlayReady.IPlayReadyServiceRequest>(MakeServiceRequestInterface) },
+                { typeof(global::Windows.Media.Protection.IMediaProtectionServiceRequest), new global::System.Lazy<global::Windows.Media.Protection.IMediaProtectionServiceRequest>(MakeMediaProtectionServiceRequestInterface) },
+            };
+        }
+
+        public static bool operator !=(PlayReadyIndividualizationServiceRequest x, PlayReadyIndividualizationServiceRequest y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Identity pointer: _inner when set, otherwise the native object's pointer.
         /// </summary>
@@ -579,6 +649,42 @@ namespace Windows.Media.Protection.PlayReady
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class PlayReadyLicense : global::Windows.Media.Protection.PlayReady.IPlayReadyLicense, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native PlayReadyLicense.</summary>
+        internal PlayReadyLicense(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Protection.PlayReady.IPlayReadyLicense))));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Media.Protection.PlayReady.IPlayReadyLicense), new global::System.Lazy<global::Windows.Media.Protection.PlayReady.IPlayReadyLicense>(() => (global::Windows.Media.Protection.PlayReady.IPlayReadyLicense)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Media.Protection.PlayReady.IPlayReadyLicense), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) },
+                { typeof(global::Windows.Media.Protection.PlayReady.IPlayReadyLicense2), new global::System.Lazy<global::Windows.Media.Protection.PlayReady.IPlayReadyLicense2>(MakeLicense2Interface) },
+            };
+        }
+
+        private global::Windows.Media.Protection.PlayReady.IPlayReadyLicense AsInternal(InterfaceTag<global::Windows.Media.Protection.PlayReady.IPlayReadyLicense> _) => ((global::System.Lazy<global::Windows.Media.Protection.PlayReady.IPlayReadyLicense>)_lazyInterfaces[typeof(global::Windows.Media.Protection.PlayReady.IPlayReadyLicense)]).Value;
+
+        /// <summary>The IPlayReadyLicense members the license lacked, read from the native license.</summary>
+        public bool FullyEvaluated => AsInternal(default(InterfaceTag<global::Windows.Media.Protection.PlayReady.IPlayReadyLicense>)).FullyEvaluated;
+
+        public bool UsableForPlay => AsInternal(default(InterfaceTag<global::Windows.Media.Protection.PlayReady.IPlayReadyLicense>)).UsableForPlay;
+
+        public global::System.Nullable<global::System.DateTimeOffset> ExpirationDate => AsInternal(default(InterfaceTag<global::Windows.Media.Protection.PlayReady.IPlayReadyLicense>)).ExpirationDate;
+
+        public uint ExpireAfterFirstPlay => AsInternal(default(InterfaceTag<global::Windows.Media.Protection.PlayReady.IPlayReadyLicense>)).ExpireAfterFirstPlay;
+
+        public global::System.Guid DomainAccountID => AsInternal(default(InterfaceTag<global::Windows.Media.Protection.PlayReady.IPlayReadyLicense>)).DomainAccountID;
+
+        public uint ChainDepth => AsInternal(default(InterfaceTag<global::Windows.Media.Protection.PlayReady.IPlayReadyLicense>)).ChainDepth;
+
+        public global::System.Guid GetKIDAtChainDepth(uint chainDepth) => AsInternal(default(InterfaceTag<global::Windows.Media.Protection.PlayReady.IPlayReadyLicense>)).GetKIDAtChainDepth(chainDepth);
+
+        public static bool operator !=(PlayReadyLicense x, PlayReadyLicense y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Identity pointer for a license wrapper: _inner when set, otherwise the native object's
         /// pointer.

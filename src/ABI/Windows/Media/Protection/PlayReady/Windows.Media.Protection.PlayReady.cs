@@ -53,11 +53,36 @@ namespace ABI.Windows.Media.Protection.PlayReady
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     internal unsafe interface IPlayReadyStatics : global::Windows.Media.Protection.PlayReady.IPlayReadyStatics
     {
+        /// <summary>PlayReadySecurityVersion: slot 13.</summary>
+        unsafe uint global::Windows.Media.Protection.PlayReady.IPlayReadyStatics.PlayReadySecurityVersion
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Media.Protection.PlayReady.IPlayReadyStatics).TypeHandle).ThisPtr;
+                uint __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, uint*, int>)(*(global::System.IntPtr**)thisPtr)[13])(thisPtr, &__retval));
+                return __retval;
+            }
+        }
+
         /// <summary>
         /// One pointer-sized static value per interface, shared process-wide. The entry point below
         /// neither reads nor writes it.
         /// </summary>
         public static nint AbiToProjectionVftablePtr;
+
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IPlayReadyStatics's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe IPlayReadyStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IPlayReadyStatics), sizeof(global::System.IntPtr) * (6 + 8));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (global::System.IntPtr*)AbiToProjectionVftablePtr;
+            slots[6 + 7] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint*, int>)&Do_Abi_get_PlayReadySecurityVersion_7;
+        }
         /// <summary>
         /// UnmanagedCallersOnly with stdcall means native code calls this through a function
         /// pointer and managed code cannot call it directly. That is why every exception must be
@@ -101,10 +126,32 @@ namespace ABI.Windows.Media.Protection.PlayReady
     [global::System.Runtime.InteropServices.Guid("3FA33F71-2DD3-4BED-AE49-F7148E63E710")]
     internal unsafe interface IPlayReadyStatics3 : global::Windows.Media.Protection.PlayReady.IPlayReadyStatics3
     {
+        /// <summary>CheckSupportedHardware at slot 7.</summary>
+        unsafe bool global::Windows.Media.Protection.PlayReady.IPlayReadyStatics3.CheckSupportedHardware(global::Windows.Media.Protection.PlayReady.PlayReadyHardwareDRMFeatures hwdrmFeature)
+        {
+            var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Media.Protection.PlayReady.IPlayReadyStatics3).TypeHandle).ThisPtr;
+            byte __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Media.Protection.PlayReady.PlayReadyHardwareDRMFeatures, byte*, int>)(*(global::System.IntPtr**)thisPtr)[7])(thisPtr, hwdrmFeature, &__retval));
+            return __retval != 0;
+        }
+
         /// <summary>
         /// Per-interface static pointer value. The entry point below leaves it untouched.
         /// </summary>
         public static nint AbiToProjectionVftablePtr;
+
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IPlayReadyStatics3's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe IPlayReadyStatics3()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IPlayReadyStatics3), sizeof(global::System.IntPtr) * (6 + 2));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (global::System.IntPtr*)AbiToProjectionVftablePtr;
+            slots[6 + 1] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Media.Protection.PlayReady.PlayReadyHardwareDRMFeatures, byte*, int>)&Do_Abi_CheckSupportedHardware_1;
+        }
         /// <summary>
         /// The result is a bool in managed code but a single byte at the boundary. It is therefore
         /// converted explicitly instead of being copied.
@@ -172,10 +219,91 @@ namespace ABI.Windows.Media.Protection.PlayReady
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     internal unsafe interface IPlayReadySecureStopServiceRequest : global::Windows.Media.Protection.PlayReady.IPlayReadySecureStopServiceRequest, global::Windows.Media.Protection.PlayReady.IPlayReadyServiceRequest, global::Windows.Media.Protection.IMediaProtectionServiceRequest
     {
+        /// <summary>PublisherCertificate at slot 10: a native array of bytes, copied and then freed.</summary>
+        unsafe byte[] global::Windows.Media.Protection.PlayReady.IPlayReadySecureStopServiceRequest.PublisherCertificate
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Media.Protection.PlayReady.IPlayReadySecureStopServiceRequest).TypeHandle).ThisPtr;
+                int __length = default;
+                global::System.IntPtr __data = default;
+                try
+                {
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, int*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[10])(thisPtr, &__length, &__data));
+                    return global::WinRT.MarshalBlittable<byte>.FromAbiArray((__length, __data));
+                }
+                finally
+                {
+                    global::System.Runtime.InteropServices.Marshal.FreeCoTaskMem(__data);
+                }
+            }
+        }
+
+        /// <summary>SessionID: slot 6.</summary>
+        unsafe global::System.Guid global::Windows.Media.Protection.PlayReady.IPlayReadySecureStopServiceRequest.SessionID
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Media.Protection.PlayReady.IPlayReadySecureStopServiceRequest).TypeHandle).ThisPtr;
+                global::System.Guid __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.Guid*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, &__retval));
+                return __retval;
+            }
+        }
+
+        /// <summary>StartTime: slot 7.</summary>
+        unsafe global::System.DateTimeOffset global::Windows.Media.Protection.PlayReady.IPlayReadySecureStopServiceRequest.StartTime
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Media.Protection.PlayReady.IPlayReadySecureStopServiceRequest).TypeHandle).ThisPtr;
+                global::ABI.System.DateTimeOffset __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::ABI.System.DateTimeOffset*, int>)(*(global::System.IntPtr**)thisPtr)[7])(thisPtr, &__retval));
+                return global::ABI.System.DateTimeOffset.FromAbi(__retval);
+            }
+        }
+
+        /// <summary>UpdateTime: slot 8.</summary>
+        unsafe global::System.DateTimeOffset global::Windows.Media.Protection.PlayReady.IPlayReadySecureStopServiceRequest.UpdateTime
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Media.Protection.PlayReady.IPlayReadySecureStopServiceRequest).TypeHandle).ThisPtr;
+                global::ABI.System.DateTimeOffset __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::ABI.System.DateTimeOffset*, int>)(*(global::System.IntPtr**)thisPtr)[8])(thisPtr, &__retval));
+                return global::ABI.System.DateTimeOffset.FromAbi(__retval);
+            }
+        }
+
+        /// <summary>Stopped: slot 9.</summary>
+        unsafe bool global::Windows.Media.Protection.PlayReady.IPlayReadySecureStopServiceRequest.Stopped
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Media.Protection.PlayReady.IPlayReadySecureStopServiceRequest).TypeHandle).ThisPtr;
+                byte __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>)(*(global::System.IntPtr**)thisPtr)[9])(thisPtr, &__retval));
+                return __retval != 0;
+            }
+        }
+
         /// <summary>
         /// Static pointer value for this interface. The entry point below does not use it.
         /// </summary>
         public static nint AbiToProjectionVftablePtr;
+
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IPlayReadySecureStopServiceRequest's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe IPlayReadySecureStopServiceRequest()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IPlayReadySecureStopServiceRequest), sizeof(global::System.IntPtr) * (6 + 5));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (global::System.IntPtr*)AbiToProjectionVftablePtr;
+            slots[6 + 3] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>)&Do_Abi_get_Stopped_3;
+        }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static int Do_Abi_get_Stopped_3(nint thisPtr, byte* value)
         {
@@ -243,10 +371,169 @@ namespace ABI.Windows.Media.Protection.PlayReady
     [global::System.Runtime.InteropServices.Guid("8BAD2836-A703-45A6-A180-76F3565AA725")]
     internal unsafe interface IPlayReadyServiceRequest : global::Windows.Media.Protection.PlayReady.IPlayReadyServiceRequest, global::Windows.Media.Protection.IMediaProtectionServiceRequest
     {
+        /// <summary>Uri: slot 6, set at slot 7.</summary>
+        unsafe global::System.Uri global::Windows.Media.Protection.PlayReady.IPlayReadyServiceRequest.Uri
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Media.Protection.PlayReady.IPlayReadyServiceRequest).TypeHandle).ThisPtr;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, &__retval));
+                    return global::ABI.System.Uri.FromAbi(__retval);
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+                }
+            }
+            set
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Media.Protection.PlayReady.IPlayReadyServiceRequest).TypeHandle).ThisPtr;
+                global::System.IntPtr __value = default;
+                try
+                {
+                    __value = global::ABI.System.Uri.FromManaged(value);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>)(*(global::System.IntPtr**)thisPtr)[7])(thisPtr, __value));
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__value);
+                }
+            }
+        }
+
+        /// <summary>ResponseCustomData: slot 8.</summary>
+        unsafe string global::Windows.Media.Protection.PlayReady.IPlayReadyServiceRequest.ResponseCustomData
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Media.Protection.PlayReady.IPlayReadyServiceRequest).TypeHandle).ThisPtr;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[8])(thisPtr, &__retval));
+                    return global::WinRT.MarshalString.FromAbi(__retval);
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__retval);
+                }
+            }
+        }
+
+        /// <summary>ChallengeCustomData: slot 9, set at slot 10.</summary>
+        unsafe string global::Windows.Media.Protection.PlayReady.IPlayReadyServiceRequest.ChallengeCustomData
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Media.Protection.PlayReady.IPlayReadyServiceRequest).TypeHandle).ThisPtr;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[9])(thisPtr, &__retval));
+                    return global::WinRT.MarshalString.FromAbi(__retval);
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__retval);
+                }
+            }
+            set
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Media.Protection.PlayReady.IPlayReadyServiceRequest).TypeHandle).ThisPtr;
+                global::System.IntPtr __value = default;
+                try
+                {
+                    __value = global::WinRT.MarshalString.FromManaged(value);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>)(*(global::System.IntPtr**)thisPtr)[10])(thisPtr, __value));
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__value);
+                }
+            }
+        }
+
+        /// <summary>BeginServiceRequest at slot 11.</summary>
+        unsafe global::Windows.Foundation.IAsyncAction global::Windows.Media.Protection.PlayReady.IPlayReadyServiceRequest.BeginServiceRequest()
+        {
+            var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Media.Protection.PlayReady.IPlayReadyServiceRequest).TypeHandle).ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[11])(thisPtr, &__retval));
+                return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncAction>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncAction>.DisposeAbi(__retval);
+            }
+        }
+
+        /// <summary>NextServiceRequest at slot 12.</summary>
+        unsafe global::Windows.Media.Protection.PlayReady.IPlayReadyServiceRequest global::Windows.Media.Protection.PlayReady.IPlayReadyServiceRequest.NextServiceRequest()
+        {
+            var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Media.Protection.PlayReady.IPlayReadyServiceRequest).TypeHandle).ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[12])(thisPtr, &__retval));
+                return global::WinRT.MarshalInterface<global::Windows.Media.Protection.PlayReady.IPlayReadyServiceRequest>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::Windows.Media.Protection.PlayReady.IPlayReadyServiceRequest>.DisposeAbi(__retval);
+            }
+        }
+
+        /// <summary>ProcessManualEnablingResponse at slot 14: the bytes go out as their count and a pointer to the pinned array, and the HRESULT that comes back becomes its exception.</summary>
+        unsafe global::System.Exception global::Windows.Media.Protection.PlayReady.IPlayReadyServiceRequest.ProcessManualEnablingResponse(byte[] responseBytes)
+        {
+            var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Media.Protection.PlayReady.IPlayReadyServiceRequest).TypeHandle).ThisPtr;
+            int __retval = default;
+            fixed (byte* __responseBytes = responseBytes)
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, int, global::System.IntPtr, int*, int>)(*(global::System.IntPtr**)thisPtr)[14])(thisPtr, responseBytes?.Length ?? 0, (global::System.IntPtr)__responseBytes, &__retval));
+            }
+            return global::WinRT.ExceptionHelpers.GetExceptionForHR(__retval);
+        }
+
+        /// <summary>GenerateManualEnablingChallenge at slot 13.</summary>
+        unsafe global::Windows.Media.Protection.PlayReady.PlayReadySoapMessage global::Windows.Media.Protection.PlayReady.IPlayReadyServiceRequest.GenerateManualEnablingChallenge()
+        {
+            var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Media.Protection.PlayReady.IPlayReadyServiceRequest).TypeHandle).ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[13])(thisPtr, &__retval));
+                return global::WinRT.MarshalInspectable<global::Windows.Media.Protection.PlayReady.PlayReadySoapMessage>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<global::Windows.Media.Protection.PlayReady.PlayReadySoapMessage>.DisposeAbi(__retval);
+            }
+        }
+
         /// <summary>
         /// Per-interface static pointer value, not read by these setters.
         /// </summary>
         public static nint AbiToProjectionVftablePtr;
+
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IPlayReadyServiceRequest's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe IPlayReadyServiceRequest()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IPlayReadyServiceRequest), sizeof(global::System.IntPtr) * (6 + 9));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (global::System.IntPtr*)AbiToProjectionVftablePtr;
+            slots[6 + 1] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>)&Do_Abi_put_Uri_1;
+            slots[6 + 4] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>)&Do_Abi_put_ChallengeCustomData_4;
+        }
         /// <summary>
         /// A setter takes no output pointer, so nothing needs to be cleared before the call. The
         /// method returns 0 on success or the HRESULT derived from the exception.
@@ -373,10 +660,35 @@ namespace ABI.Windows.Media.Protection.PlayReady
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     internal unsafe interface IPlayReadyStatics2 : global::Windows.Media.Protection.PlayReady.IPlayReadyStatics2
     {
+        /// <summary>PlayReadyCertificateSecurityLevel: slot 6.</summary>
+        unsafe uint global::Windows.Media.Protection.PlayReady.IPlayReadyStatics2.PlayReadyCertificateSecurityLevel
+        {
+            get
+            {
+                var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Media.Protection.PlayReady.IPlayReadyStatics2).TypeHandle).ThisPtr;
+                uint __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, uint*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, &__retval));
+                return __retval;
+            }
+        }
+
         /// <summary>
         /// Static pointer value for this interface, left alone by the getter.
         /// </summary>
         public static nint AbiToProjectionVftablePtr;
+
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IPlayReadyStatics2's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe IPlayReadyStatics2()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IPlayReadyStatics2), sizeof(global::System.IntPtr) * (6 + 1));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (global::System.IntPtr*)AbiToProjectionVftablePtr;
+            slots[6 + 0] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint*, int>)&Do_Abi_get_PlayReadyCertificateSecurityLevel_0;
+        }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static int Do_Abi_get_PlayReadyCertificateSecurityLevel_0(nint thisPtr, uint* value)
         {
@@ -644,10 +956,30 @@ namespace ABI.Windows.Media.Protection.PlayReady
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     internal unsafe interface IPlayReadyStatics5 : global::Windows.Media.Protection.PlayReady.IPlayReadyStatics5
     {
+        /// <summary>ResetHardwareDRMDisabled at slot 8.</summary>
+        unsafe void global::Windows.Media.Protection.PlayReady.IPlayReadyStatics5.ResetHardwareDRMDisabled()
+        {
+            var thisPtr = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.Media.Protection.PlayReady.IPlayReadyStatics5).TypeHandle).ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, int>)(*(global::System.IntPtr**)thisPtr)[8])(thisPtr));
+        }
+
         /// <summary>
         /// Per-interface static pointer value, not used by the reset entry point.
         /// </summary>
         public static nint AbiToProjectionVftablePtr;
+
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IPlayReadyStatics5's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe IPlayReadyStatics5()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IPlayReadyStatics5), sizeof(global::System.IntPtr) * (6 + 3));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (global::System.IntPtr*)AbiToProjectionVftablePtr;
+            slots[6 + 2] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, int>)&Do_Abi_ResetHardwareDRMDisabled_2;
+        }
         /// <summary>
         /// Because the method has no output pointer, success is signalled only by the returned 0.
         /// </summary>
