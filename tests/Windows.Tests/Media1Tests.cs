@@ -962,5 +962,50 @@ namespace Windows.Tests
                 Marshal.Release(ptr);
             }
         }
+
+        [UnmanagedCallersOnly]
+        private static int CreateCustomData(IntPtr thisPtr, int typeLength, byte* type, int dataLength, byte* data, IntPtr* result)
+        {
+            *result = ((NativeObject)NativeObject.Record(thisPtr, "CreateInstance", typeLength, type[0], dataLength, data[0])).GetRef(NativeObject.IID<INDCustomData>());
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetBytes(IntPtr thisPtr, int* length, IntPtr* data)
+        {
+            var bytes = (byte[])NativeObject.Record(thisPtr, "get_CustomData");
+            *length = bytes.Length;
+            *data = Marshal.AllocCoTaskMem(bytes.Length);
+            Marshal.Copy(bytes, 0, *data, bytes.Length);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int OnDataReceived(IntPtr thisPtr, int length, byte* data, uint received)
+        {
+            NativeObject.Record(thisPtr, "OnDataReceived", length, data[length - 1], received);
+            return 0;
+        }
+
+        [Fact]
+        public void NDCustomDataIsMadeFromItsBytesAndNotifiersPassDataToTheNativeEngine()
+        {
+            var native = new NativeObject("Windows.Media.Protection.PlayReady.NDCustomData").Implement<INDCustomData>(IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, int*, IntPtr*, int>)&GetBytes);
+            native.Results["get_CustomData"] = new byte[] { 4, 5, 6 };
+            var factory = NativeObject.Factory("Windows.Media.Protection.PlayReady.NDCustomData").Implement(GuidGenerator.GetIID(typeof(NDCustomData._INDCustomDataFactory)),
+                (IntPtr)(delegate* unmanaged<IntPtr, int, byte*, int, byte*, IntPtr*, int>)&CreateCustomData);
+            factory.Results["CreateInstance"] = native;
+            var notifier = new NativeObject("Windows.Media.Protection.PlayReady.NDDownloadEngineNotifier")
+                .Implement<INDDownloadEngineNotifier>(IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, int, byte*, uint, int>)&OnDataReceived);
+            NativeObject.Factory("Windows.Media.Protection.PlayReady.NDDownloadEngineNotifier").Results["ActivateInstance"] = notifier;
+
+            var custom = new NDCustomData(new byte[] { 7, 7 }, new byte[] { 1, 2, 3 });
+            var data = custom.CustomData;
+            new NDDownloadEngineNotifier().OnDataReceived(new byte[] { 10, 20, 30, 40 }, 4);
+
+            Assert.Equal("CreateInstance(2, 7, 3, 1)", factory.Calls[^1]);
+            Assert.Equal(new byte[] { 4, 5, 6 }, data);
+            Assert.Equal(new[] { "OnDataReceived(4, 40, 4)" }, notifier.Calls);
+        }
     }
 }

@@ -18,6 +18,51 @@ namespace Windows.Media.Protection.PlayReady
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class NDClient : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>INDClientFactory: CreateInstance slot 6.</summary>
+        internal sealed class _INDClientFactory
+        {
+            private static _INDClientFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _INDClientFactory Instance => _instance ??= new _INDClientFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<NDClient>.As(global::WinRT.GuidGenerator.GetIID(typeof(_INDClientFactory)));
+
+            public unsafe global::System.IntPtr CreateInstance(global::Windows.Media.Protection.PlayReady.INDDownloadEngine downloadEngine, global::Windows.Media.Protection.PlayReady.INDStreamParser streamParser, global::Windows.Media.Protection.PlayReady.INDMessenger pMessenger)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __downloadEngine = default;
+                global::System.IntPtr __streamParser = default;
+                global::System.IntPtr __pMessenger = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __downloadEngine = global::WinRT.MarshalInterface<global::Windows.Media.Protection.PlayReady.INDDownloadEngine>.FromManaged(downloadEngine);
+                    __streamParser = global::WinRT.MarshalInterface<global::Windows.Media.Protection.PlayReady.INDStreamParser>.FromManaged(streamParser);
+                    __pMessenger = global::WinRT.MarshalInterface<global::Windows.Media.Protection.PlayReady.INDMessenger>.FromManaged(pMessenger);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __downloadEngine, __streamParser, __pMessenger, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInterface<global::Windows.Media.Protection.PlayReady.INDDownloadEngine>.DisposeAbi(__downloadEngine);
+                    global::WinRT.MarshalInterface<global::Windows.Media.Protection.PlayReady.INDStreamParser>.DisposeAbi(__streamParser);
+                    global::WinRT.MarshalInterface<global::Windows.Media.Protection.PlayReady.INDMessenger>.DisposeAbi(__pMessenger);
+                }
+            }
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native NDClient.</summary>
+        internal NDClient(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Protection.PlayReady.INDClient))));
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private global::System.IntPtr ThisPtr => _inner == null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
 
         /// <summary>

@@ -17,6 +17,51 @@ namespace Windows.Media.Protection.PlayReady
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class NDCustomData : global::Windows.Media.Protection.PlayReady.INDCustomData, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native NDCustomData.</summary>
+        internal NDCustomData(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Protection.PlayReady.INDCustomData))));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Media.Protection.PlayReady.INDCustomData), new global::System.Lazy<global::Windows.Media.Protection.PlayReady.INDCustomData>(() => (global::Windows.Media.Protection.PlayReady.INDCustomData)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Media.Protection.PlayReady.INDCustomData), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) },
+            };
+        }
+
+        /// <summary>INDCustomDataFactory: CreateInstance slot 6. Byte arrays go out as their count and a pointer to the pinned array.</summary>
+        internal sealed class _INDCustomDataFactory
+        {
+            private static _INDCustomDataFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _INDCustomDataFactory Instance => _instance ??= new _INDCustomDataFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<NDCustomData>.As(global::WinRT.GuidGenerator.GetIID(typeof(_INDCustomDataFactory)));
+
+            public unsafe global::System.IntPtr CreateInstance(byte[] customDataTypeIDBytes, byte[] customDataBytes)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __retval = default;
+                fixed (byte* __customDataTypeIDBytes = customDataTypeIDBytes, __customDataBytes = customDataBytes)
+                {
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, int, global::System.IntPtr, int, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, customDataTypeIDBytes?.Length ?? 0, (global::System.IntPtr)__customDataTypeIDBytes, customDataBytes?.Length ?? 0, (global::System.IntPtr)__customDataBytes, &__retval));
+                }
+                return __retval;
+            }
+        }
+
+        private global::Windows.Media.Protection.PlayReady.INDCustomData AsInternal(InterfaceTag<global::Windows.Media.Protection.PlayReady.INDCustomData> _) => ((global::System.Lazy<global::Windows.Media.Protection.PlayReady.INDCustomData>)_lazyInterfaces[typeof(global::Windows.Media.Protection.PlayReady.INDCustomData)]).Value;
+
+        /// <summary>The custom data's type id and bytes, read from the native custom data.</summary>
+        public byte[] CustomDataTypeID => AsInternal(default(InterfaceTag<global::Windows.Media.Protection.PlayReady.INDCustomData>)).CustomDataTypeID;
+
+        public byte[] CustomData => AsInternal(default(InterfaceTag<global::Windows.Media.Protection.PlayReady.INDCustomData>)).CustomData;
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private global::System.IntPtr ThisPtr => _inner == null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
 
         /// <summary>

@@ -17,6 +17,37 @@ namespace Windows.Media.Protection.PlayReady
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class NDDownloadEngineNotifier : global::Windows.Media.Protection.PlayReady.INDDownloadEngineNotifier, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native NDDownloadEngineNotifier.</summary>
+        internal NDDownloadEngineNotifier(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Protection.PlayReady.INDDownloadEngineNotifier))));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Media.Protection.PlayReady.INDDownloadEngineNotifier), new global::System.Lazy<global::Windows.Media.Protection.PlayReady.INDDownloadEngineNotifier>(() => (global::Windows.Media.Protection.PlayReady.INDDownloadEngineNotifier)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Media.Protection.PlayReady.INDDownloadEngineNotifier), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) },
+            };
+        }
+
+        private global::Windows.Media.Protection.PlayReady.INDDownloadEngineNotifier AsInternal(InterfaceTag<global::Windows.Media.Protection.PlayReady.INDDownloadEngineNotifier> _) => ((global::System.Lazy<global::Windows.Media.Protection.PlayReady.INDDownloadEngineNotifier>)_lazyInterfaces[typeof(global::Windows.Media.Protection.PlayReady.INDDownloadEngineNotifier)]).Value;
+
+        /// <summary>What the download engine reports, passed on to the native notifier.</summary>
+        public void OnStreamOpened() => AsInternal(default(InterfaceTag<global::Windows.Media.Protection.PlayReady.INDDownloadEngineNotifier>)).OnStreamOpened();
+
+        public void OnPlayReadyObjectReceived(byte[] dataBytes) => AsInternal(default(InterfaceTag<global::Windows.Media.Protection.PlayReady.INDDownloadEngineNotifier>)).OnPlayReadyObjectReceived(dataBytes);
+
+        public void OnContentIDReceived(global::Windows.Media.Protection.PlayReady.INDLicenseFetchDescriptor licenseFetchDescriptor) => AsInternal(default(InterfaceTag<global::Windows.Media.Protection.PlayReady.INDDownloadEngineNotifier>)).OnContentIDReceived(licenseFetchDescriptor);
+
+        public void OnDataReceived(byte[] dataBytes, uint bytesReceived) => AsInternal(default(InterfaceTag<global::Windows.Media.Protection.PlayReady.INDDownloadEngineNotifier>)).OnDataReceived(dataBytes, bytesReceived);
+
+        public void OnEndOfStream() => AsInternal(default(InterfaceTag<global::Windows.Media.Protection.PlayReady.INDDownloadEngineNotifier>)).OnEndOfStream();
+
+        public void OnNetworkError() => AsInternal(default(InterfaceTag<global::Windows.Media.Protection.PlayReady.INDDownloadEngineNotifier>)).OnNetworkError();
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private global::System.IntPtr ThisPtr => _inner == null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
 
         /// <summary>

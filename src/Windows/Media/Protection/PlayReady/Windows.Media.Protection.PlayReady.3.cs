@@ -18,6 +18,65 @@ namespace Windows.Media.Protection.PlayReady
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class NDLicenseFetchDescriptor : global::Windows.Media.Protection.PlayReady.INDLicenseFetchDescriptor, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native NDLicenseFetchDescriptor.</summary>
+        internal NDLicenseFetchDescriptor(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Protection.PlayReady.INDLicenseFetchDescriptor))));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Media.Protection.PlayReady.INDLicenseFetchDescriptor), new global::System.Lazy<global::Windows.Media.Protection.PlayReady.INDLicenseFetchDescriptor>(() => (global::Windows.Media.Protection.PlayReady.INDLicenseFetchDescriptor)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Media.Protection.PlayReady.INDLicenseFetchDescriptor), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) },
+            };
+        }
+
+        /// <summary>INDLicenseFetchDescriptorFactory: CreateInstance slot 6. Byte arrays go out as their count and a pointer to the pinned array.</summary>
+        internal sealed class _INDLicenseFetchDescriptorFactory
+        {
+            private static _INDLicenseFetchDescriptorFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _INDLicenseFetchDescriptorFactory Instance => _instance ??= new _INDLicenseFetchDescriptorFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<NDLicenseFetchDescriptor>.As(global::WinRT.GuidGenerator.GetIID(typeof(_INDLicenseFetchDescriptorFactory)));
+
+            public unsafe global::System.IntPtr CreateInstance(global::Windows.Media.Protection.PlayReady.NDContentIDType contentIDType, byte[] contentIDBytes, global::Windows.Media.Protection.PlayReady.INDCustomData licenseFetchChallengeCustomData)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __retval = default;
+                var __licenseFetchChallengeCustomData = global::WinRT.MarshalInterface<global::Windows.Media.Protection.PlayReady.INDCustomData>.FromManaged(licenseFetchChallengeCustomData);
+                try
+                {
+                    fixed (byte* __contentIDBytes = contentIDBytes)
+                    {
+                        global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Media.Protection.PlayReady.NDContentIDType, int, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, contentIDType, contentIDBytes?.Length ?? 0, (global::System.IntPtr)__contentIDBytes, __licenseFetchChallengeCustomData, &__retval));
+                    }
+                }
+                finally
+                {
+                    global::WinRT.MarshalInterface<global::Windows.Media.Protection.PlayReady.INDCustomData>.DisposeAbi(__licenseFetchChallengeCustomData);
+                }
+                return __retval;
+            }
+        }
+
+        private global::Windows.Media.Protection.PlayReady.INDLicenseFetchDescriptor AsInternal(InterfaceTag<global::Windows.Media.Protection.PlayReady.INDLicenseFetchDescriptor> _) => ((global::System.Lazy<global::Windows.Media.Protection.PlayReady.INDLicenseFetchDescriptor>)_lazyInterfaces[typeof(global::Windows.Media.Protection.PlayReady.INDLicenseFetchDescriptor)]).Value;
+
+        /// <summary>The descriptor's content id, its type and the challenge's custom data, kept by the native descriptor.</summary>
+        public global::Windows.Media.Protection.PlayReady.NDContentIDType ContentIDType => AsInternal(default(InterfaceTag<global::Windows.Media.Protection.PlayReady.INDLicenseFetchDescriptor>)).ContentIDType;
+
+        public byte[] ContentID => AsInternal(default(InterfaceTag<global::Windows.Media.Protection.PlayReady.INDLicenseFetchDescriptor>)).ContentID;
+
+        public global::Windows.Media.Protection.PlayReady.INDCustomData LicenseFetchChallengeCustomData
+        {
+            get => AsInternal(default(InterfaceTag<global::Windows.Media.Protection.PlayReady.INDLicenseFetchDescriptor>)).LicenseFetchChallengeCustomData;
+            set => AsInternal(default(InterfaceTag<global::Windows.Media.Protection.PlayReady.INDLicenseFetchDescriptor>)).LicenseFetchChallengeCustomData = value;
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private global::System.IntPtr ThisPtr => _inner == null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
 
         /// <summary>

@@ -17,6 +17,27 @@ namespace Windows.Media.Protection.PlayReady
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class NDStorageFileHelper : global::Windows.Media.Protection.PlayReady.INDStorageFileHelper, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native NDStorageFileHelper.</summary>
+        internal NDStorageFileHelper(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Protection.PlayReady.INDStorageFileHelper))));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Media.Protection.PlayReady.INDStorageFileHelper), new global::System.Lazy<global::Windows.Media.Protection.PlayReady.INDStorageFileHelper>(() => (global::Windows.Media.Protection.PlayReady.INDStorageFileHelper)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Media.Protection.PlayReady.INDStorageFileHelper), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) },
+            };
+        }
+
+        private global::Windows.Media.Protection.PlayReady.INDStorageFileHelper AsInternal(InterfaceTag<global::Windows.Media.Protection.PlayReady.INDStorageFileHelper> _) => ((global::System.Lazy<global::Windows.Media.Protection.PlayReady.INDStorageFileHelper>)_lazyInterfaces[typeof(global::Windows.Media.Protection.PlayReady.INDStorageFileHelper)]).Value;
+
+        /// <summary>The URLs of the file's content, as the native helper finds them.</summary>
+        public global::System.Collections.Generic.IList<string> GetFileURLs(global::Windows.Storage.IStorageFile file) => AsInternal(default(InterfaceTag<global::Windows.Media.Protection.PlayReady.INDStorageFileHelper>)).GetFileURLs(file);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private global::System.IntPtr ThisPtr => _inner == null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
 
         /// <summary>
