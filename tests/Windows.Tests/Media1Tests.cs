@@ -1007,5 +1007,27 @@ namespace Windows.Tests
             Assert.Equal(new byte[] { 4, 5, 6 }, data);
             Assert.Equal(new[] { "OnDataReceived(4, 40, 4)" }, notifier.Calls);
         }
+
+        [UnmanagedCallersOnly]
+        private static int GetSize(IntPtr thisPtr, uint* size)
+        {
+            NativeObject.Record(thisPtr, "Size");
+            *size = 3;
+            return 0;
+        }
+
+        [Fact]
+        public void SamplePropertySetsAreDictionariesOverTheirNativeMap()
+        {
+            var native = new NativeObject("Windows.Media.Core.MediaStreamSamplePropertySet")
+                .Implement<global::System.Collections.Generic.IDictionary<Guid, object>>(IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, uint*, int>)&GetSize);
+            var properties = MarshalInspectable<MediaStreamSamplePropertySet>.FromAbi(native.Identity);
+
+            var count = properties.Count;
+
+            Assert.Equal(3, count);
+            Assert.False(properties.IsReadOnly);
+            Assert.Equal(new[] { "Size()" }, native.Calls);
+        }
     }
 }

@@ -17,6 +17,59 @@ namespace Windows.Media.Core {
         /// The default view is the generic dictionary interface itself, wrapped over _inner without
         /// a NativeObject fallback.
         /// </summary>
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::System.Collections.Generic.IDictionary<global::System.Guid, object>> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native MediaStreamSamplePropertySet, whose map is its default interface.</summary>
+        internal MediaStreamSamplePropertySet(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::System.Collections.Generic.IDictionary<global::System.Guid, object>))));
+            _defaultLazy = new global::System.Lazy<global::System.Collections.Generic.IDictionary<global::System.Guid, object>>(CreateDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::System.Collections.Generic.IEnumerable<global::System.Collections.Generic.KeyValuePair<global::System.Guid, object>>), new global::System.Lazy<global::System.Collections.Generic.IEnumerable<global::System.Collections.Generic.KeyValuePair<global::System.Guid, object>>>(CreateEnumerableInterface) },
+            };
+        }
+
+        private global::System.Collections.Generic.IDictionary<global::System.Guid, object> _default => _defaultLazy.Value;
+
+        public static bool operator !=(MediaStreamSamplePropertySet x, MediaStreamSamplePropertySet y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>The dictionary members, each read from or written to the native map.</summary>
+        public object this[global::System.Guid key] { get => _default[key]; set => _default[key] = value; }
+
+        public global::System.Collections.Generic.ICollection<global::System.Guid> Keys => _default.Keys;
+
+        public global::System.Collections.Generic.ICollection<object> Values => _default.Values;
+
+        public int Count => _default.Count;
+
+        public bool IsReadOnly => _default.IsReadOnly;
+
+        public void Add(global::System.Guid key, object value) => _default.Add(key, value);
+
+        public bool ContainsKey(global::System.Guid key) => _default.ContainsKey(key);
+
+        public bool Remove(global::System.Guid key) => _default.Remove(key);
+
+        public bool TryGetValue(global::System.Guid key, out object value) => _default.TryGetValue(key, out value);
+
+        public void Add(global::System.Collections.Generic.KeyValuePair<global::System.Guid, object> item) => _default.Add(item);
+
+        public void Clear() => _default.Clear();
+
+        public bool Contains(global::System.Collections.Generic.KeyValuePair<global::System.Guid, object> item) => _default.Contains(item);
+
+        public void CopyTo(global::System.Collections.Generic.KeyValuePair<global::System.Guid, object>[] array, int arrayIndex) => _default.CopyTo(array, arrayIndex);
+
+        public bool Remove(global::System.Collections.Generic.KeyValuePair<global::System.Guid, object> item) => _default.Remove(item);
+
+        global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
+
         private global::System.Collections.Generic.IDictionary<global::System.Guid, object> CreateDefaultInterface() {
             return (global::System.Collections.Generic.IDictionary<global::System.Guid, object>)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.Collections.Generic.IDictionary<global::System.Guid, object>), _inner);
         }
