@@ -714,6 +714,12 @@ namespace ABI.System.Collections.Generic
         /// <summary>Calls slot (key, out result) with the key by value in its ABI form.</summary>
         private int Call(int slot, K key, void* result)
         {
+            if (typeof(K) == typeof(Guid))
+            {
+                // A Guid key (16 bytes) crosses by value as the struct itself.
+                var map = Map;
+                return ((delegate* unmanaged[Stdcall]<IntPtr, Guid, void*, int>)(*(IntPtr**)map)[slot])(map, (Guid)(object)key, result);
+            }
             long abi = ToAbi(key);
             try
             {
@@ -738,6 +744,21 @@ namespace ABI.System.Collections.Generic
         /// <summary>Insert (slot 10): key and value by value, and whether an old value was replaced.</summary>
         private void Insert(K key, V value)
         {
+            if (typeof(K) == typeof(Guid))
+            {
+                long value64 = ToAbi(value);
+                try
+                {
+                    byte replacedValue;
+                    var map = Map;
+                    ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, Guid, long, byte*, int>)(*(IntPtr**)map)[10])(map, (Guid)(object)key, value64, &replacedValue));
+                }
+                finally
+                {
+                    ElementMarshaler<V>.DisposeAbi(&value64);
+                }
+                return;
+            }
             long k = ToAbi(key), v = ToAbi(value);
             try
             {
@@ -754,6 +775,12 @@ namespace ABI.System.Collections.Generic
 
         private void RemoveKey(K key)
         {
+            if (typeof(K) == typeof(Guid))
+            {
+                var map = Map;
+                ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, Guid, int>)(*(IntPtr**)map)[11])(map, (Guid)(object)key));
+                return;
+            }
             long abi = ToAbi(key);
             try
             {

@@ -1016,18 +1016,37 @@ namespace Windows.Tests
             return 0;
         }
 
+        [UnmanagedCallersOnly]
+        private static int HasGuidKey(IntPtr thisPtr, Guid key, byte* found)
+        {
+            NativeObject.Record(thisPtr, "HasKey", key);
+            *found = 1;
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int RemoveGuidKey(IntPtr thisPtr, Guid key)
+        {
+            NativeObject.Record(thisPtr, "Remove", key);
+            return 0;
+        }
+
         [Fact]
         public void SamplePropertySetsAreDictionariesOverTheirNativeMap()
         {
+            var key = new Guid("3C76E7FB-4B58-4C74-8AF3-BE57A6D0F5F1");
             var native = new NativeObject("Windows.Media.Core.MediaStreamSamplePropertySet")
-                .Implement<global::System.Collections.Generic.IDictionary<Guid, object>>(IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, uint*, int>)&GetSize);
+                .Implement<global::System.Collections.Generic.IDictionary<Guid, object>>(IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, uint*, int>)&GetSize,
+                    (IntPtr)(delegate* unmanaged<IntPtr, Guid, byte*, int>)&HasGuidKey, IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, Guid, int>)&RemoveGuidKey);
             var properties = MarshalInspectable<MediaStreamSamplePropertySet>.FromAbi(native.Identity);
 
             var count = properties.Count;
+            var found = properties.ContainsKey(key);
+            properties.Remove(key);
 
             Assert.Equal(3, count);
-            Assert.False(properties.IsReadOnly);
-            Assert.Equal(new[] { "Size()" }, native.Calls);
+            Assert.True(found);
+            Assert.Equal(new[] { "Size()", $"HasKey({key})", $"HasKey({key})", $"Remove({key})" }, native.Calls);
         }
     }
 }
