@@ -1,6 +1,9 @@
 using System;
 using System.Runtime.InteropServices;
 using Windows.Media.Audio;
+using Windows.Media.Capture;
+using Windows.Media.Capture.Frames;
+using Windows.Media.Devices;
 using Windows.Media.Effects;
 using Windows.Media.Miracast;
 using Windows.Media.SpeechRecognition;
@@ -187,6 +190,60 @@ namespace Windows.Tests
             Assert.Equal(1, formatSupported);
             Assert.Equal(MixedRealitySpatialAudioFormatPolicy.UseDeviceConfigurationDefaultSpatialAudioFormat, managed.MixedRealityExclusiveModePolicy);
             Assert.Equal(MixedRealitySpatialAudioFormatPolicy.UseDeviceConfigurationDefaultSpatialAudioFormat, policy);
+        }
+
+        [Fact]
+        public void FrameReadersAndZoomControlsReachTheirSecondInterfaces()
+        {
+            var reader = new NativeObject("Windows.Media.Capture.Frames.MediaFrameReader").Implement<IMediaFrameReader>()
+                .Implement<IMediaFrameReader2>((IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&GetInt32, (IntPtr)(delegate* unmanaged<IntPtr, int, int>)&SetInt32);
+            reader.Results["get"] = (int)MediaFrameReaderAcquisitionMode.Realtime;
+            var zoom = new NativeObject("Windows.Media.Devices.ZoomControl").Implement<IZoomControl>()
+                .Implement<IZoomControl2>(IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&GetInt32);
+            zoom.Results["get"] = (int)ZoomTransitionMode.Smooth;
+
+            var projected = MarshalInspectable<MediaFrameReader>.FromAbi(reader.Identity);
+            projected.AcquisitionMode = MediaFrameReaderAcquisitionMode.Buffered;
+
+            Assert.Equal(MediaFrameReaderAcquisitionMode.Realtime, projected.AcquisitionMode);
+            Assert.Equal(new[] { "put(1)", "get()" }, reader.Calls);
+            Assert.Equal(ZoomTransitionMode.Smooth, MarshalInspectable<ZoomControl>.FromAbi(zoom.Identity).Mode);
+        }
+
+        private sealed class ManagedVideoProfileDescription : IMediaCaptureVideoProfileMediaDescription
+        {
+            public uint Width => 1920;
+            public uint Height => 1080;
+            public double FrameRate => 29.97;
+            public bool IsVariablePhotoSequenceSupported => false;
+            public bool IsHdrVideoSupported => throw new InvalidOperationException();
+        }
+
+        [Fact]
+        public void CaptureEntryPointsAnswerNativeCallersThroughTheProjectVtables()
+        {
+            var description = QueryCcw<IMediaCaptureVideoProfileMediaDescription>(new ManagedVideoProfileDescription());
+            uint width;
+            double frameRate;
+            byte hdr = 7;
+            MediaCapture sender = null;
+            var capture = new NativeObject("Windows.Media.Capture.MediaCapture");
+            RecordLimitationExceededEventHandler handler = s => sender = s;
+            var ccw = ComWrappersSupport.CreateCCWForObject(handler);
+            Marshal.ThrowExceptionForHR(Marshal.QueryInterface(ccw, typeof(ABI.Windows.Media.Capture.RecordLimitationExceededEventHandler).GUID, out var native));
+            Marshal.Release(ccw);
+
+            Assert.Equal(0, ((delegate* unmanaged[Stdcall]<IntPtr, uint*, int>)Slot(description, 6))(description, &width));
+            Assert.Equal(0, ((delegate* unmanaged[Stdcall]<IntPtr, double*, int>)Slot(description, 8))(description, &frameRate));
+            Assert.NotEqual(0, ((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>)Slot(description, 10))(description, &hdr));
+            Assert.Equal(0, ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)Slot(native, 3))(native, capture.Identity));
+            Marshal.Release(description);
+            Marshal.Release(native);
+
+            Assert.Equal(1920u, width);
+            Assert.Equal(29.97, frameRate);
+            Assert.Equal(0, hdr);
+            Assert.Equal(capture.Identity, ((IWinRTObject)sender).NativeObject.ThisPtr);
         }
 
         [Fact]

@@ -19,6 +19,26 @@ namespace Windows.Media.Capture
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     public sealed partial class MediaCaptureVideoProfile : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        public static bool operator !=(MediaCaptureVideoProfile x, MediaCaptureVideoProfile y) => !(x == y);
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Media.Capture.IMediaCaptureVideoProfile> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native MediaCaptureVideoProfile, and the interface views are built on first use.</summary>
+        internal MediaCaptureVideoProfile(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Capture.IMediaCaptureVideoProfile))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Media.Capture.IMediaCaptureVideoProfile>(CreateDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Media.Capture.IMediaCaptureVideoProfile2), new global::System.Lazy<global::Windows.Media.Capture.IMediaCaptureVideoProfile2>(CreateInterface2) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Prefers _inner and falls back to the IWinRTObject native reference, so equality and
         /// hashing work whichever backing this instance has.

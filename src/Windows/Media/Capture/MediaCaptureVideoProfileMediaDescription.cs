@@ -18,6 +18,26 @@ namespace Windows.Media.Capture
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     public sealed partial class MediaCaptureVideoProfileMediaDescription : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        public static bool operator !=(MediaCaptureVideoProfileMediaDescription x, MediaCaptureVideoProfileMediaDescription y) => !(x == y);
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Media.Capture.IMediaCaptureVideoProfileMediaDescription> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native MediaCaptureVideoProfileMediaDescription, and the interface views are built on first use.</summary>
+        internal MediaCaptureVideoProfileMediaDescription(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Capture.IMediaCaptureVideoProfileMediaDescription))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Media.Capture.IMediaCaptureVideoProfileMediaDescription>(CreateDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Media.Capture.IMediaCaptureVideoProfileMediaDescription2), new global::System.Lazy<global::Windows.Media.Capture.IMediaCaptureVideoProfileMediaDescription2>(CreateInterface2) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Both equality and hashing go through this pointer. When _inner is absent, the pointer
         /// comes from IWinRTObject.NativeObject instead.

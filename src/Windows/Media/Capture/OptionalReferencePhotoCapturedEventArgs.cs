@@ -16,6 +16,21 @@ namespace Windows.Media.Capture
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     public sealed partial class OptionalReferencePhotoCapturedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        public static bool operator !=(OptionalReferencePhotoCapturedEventArgs x, OptionalReferencePhotoCapturedEventArgs y) => !(x == y);
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Media.Capture.IOptionalReferencePhotoCapturedEventArgs> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native OptionalReferencePhotoCapturedEventArgs, and the interface views are built on first use.</summary>
+        internal OptionalReferencePhotoCapturedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Capture.IOptionalReferencePhotoCapturedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Media.Capture.IOptionalReferencePhotoCapturedEventArgs>(CreateDefaultInterface);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Chooses _inner when it is set, otherwise the native object reference.
         /// </summary>

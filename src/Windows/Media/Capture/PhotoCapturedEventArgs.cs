@@ -16,6 +16,21 @@ namespace Windows.Media.Capture
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     public sealed partial class PhotoCapturedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        public static bool operator !=(PhotoCapturedEventArgs x, PhotoCapturedEventArgs y) => !(x == y);
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Media.Capture.IPhotoCapturedEventArgs> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native PhotoCapturedEventArgs, and the interface views are built on first use.</summary>
+        internal PhotoCapturedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Capture.IPhotoCapturedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Media.Capture.IPhotoCapturedEventArgs>(CreateDefaultInterface);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Reads _inner first and falls back to the native object, so the pointer always comes from
         /// whichever backing this instance has.

@@ -16,6 +16,21 @@ namespace Windows.Media.Capture
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     public sealed partial class VideoStreamConfiguration : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        public static bool operator !=(VideoStreamConfiguration x, VideoStreamConfiguration y) => !(x == y);
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Media.Capture.IVideoStreamConfiguration> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native VideoStreamConfiguration, and the interface views are built on first use.</summary>
+        internal VideoStreamConfiguration(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Capture.IVideoStreamConfiguration))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Media.Capture.IVideoStreamConfiguration>(CreateDefaultInterface);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Picks _inner if it is present, otherwise the native object's pointer.
         /// </summary>

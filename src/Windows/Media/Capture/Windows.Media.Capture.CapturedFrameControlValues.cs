@@ -13,6 +13,26 @@ namespace Windows.Media.Capture
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class CapturedFrameControlValues : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        public static bool operator !=(CapturedFrameControlValues x, CapturedFrameControlValues y) => !(x == y);
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Media.Capture.ICapturedFrameControlValues> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native CapturedFrameControlValues, and the interface views are built on first use.</summary>
+        internal CapturedFrameControlValues(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Capture.ICapturedFrameControlValues))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Media.Capture.ICapturedFrameControlValues>(MakeDefault);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Media.Capture.ICapturedFrameControlValues2), new global::System.Lazy<global::Windows.Media.Capture.ICapturedFrameControlValues2>(MakeControlValues2) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Uses _inner when it is set and otherwise the object's NativeObject, so every identity
         /// check reads the same native pointer.

@@ -12,6 +12,21 @@ namespace Windows.Media.Capture
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class CapturedPhoto : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        public static bool operator !=(CapturedPhoto x, CapturedPhoto y) => !(x == y);
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Media.Capture.ICapturedPhoto> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native CapturedPhoto, and the interface views are built on first use.</summary>
+        internal CapturedPhoto(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Capture.ICapturedPhoto))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Media.Capture.ICapturedPhoto>(MakeDefault);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Prefers _inner and falls back to NativeObject, so every comparison reads one pointer.
         /// </summary>

@@ -13,6 +13,21 @@ namespace Windows.Media.Capture
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class LowLagPhotoCapture : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        public static bool operator !=(LowLagPhotoCapture x, LowLagPhotoCapture y) => !(x == y);
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Media.Capture.ILowLagPhotoCapture> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native LowLagPhotoCapture, and the interface views are built on first use.</summary>
+        internal LowLagPhotoCapture(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Capture.ILowLagPhotoCapture))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Media.Capture.ILowLagPhotoCapture>(MakeDefault);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// _inner wins when set; otherwise NativeObject supplies the pointer.
         /// </summary>

@@ -13,6 +13,21 @@ namespace Windows.Media.Capture
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class LowLagPhotoSequenceCapture : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        public static bool operator !=(LowLagPhotoSequenceCapture x, LowLagPhotoSequenceCapture y) => !(x == y);
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Media.Capture.ILowLagPhotoSequenceCapture> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native LowLagPhotoSequenceCapture, and the interface views are built on first use.</summary>
+        internal LowLagPhotoSequenceCapture(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Capture.ILowLagPhotoSequenceCapture))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Media.Capture.ILowLagPhotoSequenceCapture>(MakeDefault);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Falls back to NativeObject only when _inner is null.
         /// </summary>

@@ -21,6 +21,24 @@ namespace Windows.Media.Capture
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Media.Capture.IAdvancedCapturedPhoto> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native AdvancedCapturedPhoto, and the interface views are built on first use.</summary>
+        internal AdvancedCapturedPhoto(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Capture.IAdvancedCapturedPhoto))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Media.Capture.IAdvancedCapturedPhoto>(CreateAdvancedCapturedPhotoInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Media.Capture.IAdvancedCapturedPhoto2), new global::System.Lazy<global::Windows.Media.Capture.IAdvancedCapturedPhoto2>(CreateAdvancedCapturedPhoto2Interface) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Resolves the native pointer that defines identity. It is the default-interface reference
         /// in _inner when that is set, and otherwise the reference exposed through
@@ -150,6 +168,19 @@ namespace Windows.Media.Capture
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Media.Capture.IAdvancedPhotoCapture> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native AdvancedPhotoCapture, and the interface views are built on first use.</summary>
+        internal AdvancedPhotoCapture(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Capture.IAdvancedPhotoCapture))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Media.Capture.IAdvancedPhotoCapture>(CreateAdvancedPhotoCaptureInterface);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Same pointer resolution as the photo wrapper: prefer _inner, else the IWinRTObject
         /// reference; identity and hashing depend on it.
@@ -232,6 +263,19 @@ namespace Windows.Media.Capture
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Media.Capture.IAppCapture> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native AppCapture, and the interface views are built on first use.</summary>
+        internal AppCapture(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Capture.IAppCapture))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Media.Capture.IAppCapture>(CreateAppCaptureInterface);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Identity pointer for AppCapture: _inner when present, else the IWinRTObject native
         /// reference.
@@ -314,6 +358,19 @@ namespace Windows.Media.Capture
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Media.Capture.ICameraCaptureUI> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native CameraCaptureUI, and the interface views are built on first use.</summary>
+        internal CameraCaptureUI(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Capture.ICameraCaptureUI))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Media.Capture.ICameraCaptureUI>(CreateCameraCaptureUIInterface);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Identity pointer for the dialog wrapper. After the public constructor runs, _inner is
         /// set, so this returns the activated object's pointer.
@@ -409,6 +466,19 @@ namespace Windows.Media.Capture
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Media.Capture.ICameraCaptureUIPhotoCaptureSettings> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native CameraCaptureUIPhotoCaptureSettings, and the interface views are built on first use.</summary>
+        internal CameraCaptureUIPhotoCaptureSettings(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Capture.ICameraCaptureUIPhotoCaptureSettings))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Media.Capture.ICameraCaptureUIPhotoCaptureSettings>(CreatePhotoCaptureSettingsInterface);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Identity pointer for photo settings: _inner first, native reference otherwise.
         /// </summary>
@@ -488,6 +558,19 @@ namespace Windows.Media.Capture
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Media.Capture.ICameraCaptureUIVideoCaptureSettings> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native CameraCaptureUIVideoCaptureSettings, and the interface views are built on first use.</summary>
+        internal CameraCaptureUIVideoCaptureSettings(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Capture.ICameraCaptureUIVideoCaptureSettings))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Media.Capture.ICameraCaptureUIVideoCaptureSettings>(CreateVideoCaptureSettingsInterface);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Identity pointer for video settings, resolved like the photo settings.
         /// </summary>
@@ -573,6 +656,31 @@ namespace Windows.Media.Capture
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Media.Capture.ICapturedFrame> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native CapturedFrame, and the interface views are built on first use.</summary>
+        internal CapturedFrame(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Capture.ICapturedFrame))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Media.Capture.ICapturedFrame>(CreateCapturedFrameInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Storage.Streams.IRandomAccessStreamWithContentType), new global::System.Lazy<global::Windows.Storage.Streams.IRandomAccessStreamWithContentType>(CreateStreamWithContentTypeInterface) },
+                { typeof(global::Windows.Storage.Streams.IContentTypeProvider), new global::System.Lazy<global::Windows.Storage.Streams.IContentTypeProvider>(CreateContentTypeProviderInterface) },
+                { typeof(global::Windows.Storage.Streams.IRandomAccessStream), new global::System.Lazy<global::Windows.Storage.Streams.IRandomAccessStream>(CreateRandomAccessStreamInterface) },
+                { typeof(global::Windows.Storage.Streams.IOutputStream), new global::System.Lazy<global::Windows.Storage.Streams.IOutputStream>(CreateOutputStreamInterface) },
+                { typeof(global::System.IDisposable), new global::System.Lazy<global::System.IDisposable>(CreateDisposableInterface) },
+                { typeof(global::Windows.Storage.Streams.IInputStream), new global::System.Lazy<global::Windows.Storage.Streams.IInputStream>(CreateInputStreamInterface) },
+                { typeof(global::Windows.Media.Capture.ICapturedFrameWithSoftwareBitmap), new global::System.Lazy<global::Windows.Media.Capture.ICapturedFrameWithSoftwareBitmap>(CreateSoftwareBitmapInterface) },
+                { typeof(global::Windows.Media.Capture.ICapturedFrame2), new global::System.Lazy<global::Windows.Media.Capture.ICapturedFrame2>(CreateCapturedFrame2Interface) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Identity pointer for a frame. All the stream and bitmap views below resolve against the
         /// same native object.

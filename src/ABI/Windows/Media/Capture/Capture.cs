@@ -161,6 +161,23 @@ namespace ABI.Windows.Media.Capture
             }
             return 0;
         }
+
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IMediaCaptureSettings2's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe IMediaCaptureSettings2()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IMediaCaptureSettings2), sizeof(global::System.IntPtr) * (6 + 8));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (global::System.IntPtr*)AbiToProjectionVftablePtr;
+            slots[6 + 2] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>)&Do_Abi_get_CameraSoundRequiredForRegion_2;
+            slots[6 + 1] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>)&Do_Abi_get_ConcurrentRecordAndPhotoSequenceSupported_1;
+            slots[6 + 0] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>)&Do_Abi_get_ConcurrentRecordAndPhotoSupported_0;
+            slots[6 + 6] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Media.Capture.MediaCategory*, int>)&Do_Abi_get_MediaCategory_6;
+            slots[6 + 7] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Media.AudioProcessing*, int>)&Do_Abi_get_AudioProcessing_7;
+        }
     }
     /// <summary>
     /// Implementation of the static-members interface for native callers; its single method,
@@ -199,6 +216,19 @@ namespace ABI.Windows.Media.Capture
                 return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
             }
             return 0;
+        }
+
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IMediaCaptureStatics's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe IMediaCaptureStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IMediaCaptureStatics), sizeof(global::System.IntPtr) * (6 + 1));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (global::System.IntPtr*)AbiToProjectionVftablePtr;
+            slots[6 + 0] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, byte*, int>)&Do_Abi_IsVideoProfileSupported_0;
         }
     }
     /// <summary>
@@ -315,6 +345,23 @@ namespace ABI.Windows.Media.Capture
             }
             return 0;
         }
+
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IMediaCaptureVideoProfileMediaDescription's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe IMediaCaptureVideoProfileMediaDescription()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IMediaCaptureVideoProfileMediaDescription), sizeof(global::System.IntPtr) * (6 + 5));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (global::System.IntPtr*)AbiToProjectionVftablePtr;
+            slots[6 + 0] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint*, int>)&Do_Abi_get_Width_0;
+            slots[6 + 1] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint*, int>)&Do_Abi_get_Height_1;
+            slots[6 + 2] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, double*, int>)&Do_Abi_get_FrameRate_2;
+            slots[6 + 3] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>)&Do_Abi_get_IsVariablePhotoSequenceSupported_3;
+            slots[6 + 4] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>)&Do_Abi_get_IsHdrVideoSupported_4;
+        }
     }
     /// <summary>
     /// Marshaling helpers for MediaCapture objects. The struct holds no fields and only forwards to
@@ -324,6 +371,9 @@ namespace ABI.Windows.Media.Capture
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct MediaCapture
     {
+        /// <summary>The projected MediaCapture for a native pointer, or null for zero.</summary>
+        public static global::Windows.Media.Capture.MediaCapture FromAbi(global::System.IntPtr thisPtr) => thisPtr == default ? null : global::WinRT.MarshalInspectable<global::Windows.Media.Capture.MediaCapture>.FromAbi(thisPtr);
+
         /// <summary>
         /// Returns the native pointer held by an object reference so it can be passed in a native
         /// call.
@@ -365,6 +415,18 @@ namespace ABI.Windows.Media.Capture
         /// </summary>
         readonly static global::WinRT.Interop.IDelegateVftbl AbiToProjectionVftable;
         public static readonly IntPtr AbiToProjectionVftablePtr;
+
+        /// <summary>The delegate's vtable: IUnknown's three slots, then Invoke.</summary>
+        static unsafe MediaCaptureFailedEventHandler()
+        {
+            AbiToProjectionVftable = new global::WinRT.Interop.IDelegateVftbl
+            {
+                IUnknownVftbl = global::WinRT.Interop.IUnknownVftbl.AbiToProjectionVftbl,
+                Invoke = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, int>)&Do_Abi_Invoke
+            };
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(MediaCaptureFailedEventHandler), sizeof(global::WinRT.Interop.IDelegateVftbl));
+            global::System.Runtime.CompilerServices.Unsafe.Write((void*)AbiToProjectionVftablePtr, AbiToProjectionVftable);
+        }
         /// <summary>
         /// Called by native code when it raises a capture failure to a managed handler: thisPtr
         /// identifies the managed delegate, and sender and errorEventArgs are native pointers.
@@ -440,6 +502,18 @@ namespace ABI.Windows.Media.Capture
         /// </summary>
         readonly static global::WinRT.Interop.IDelegateVftbl AbiToProjectionVftable;
         public static readonly IntPtr AbiToProjectionVftablePtr;
+
+        /// <summary>The delegate's vtable: IUnknown's three slots, then Invoke.</summary>
+        static unsafe RecordLimitationExceededEventHandler()
+        {
+            AbiToProjectionVftable = new global::WinRT.Interop.IDelegateVftbl
+            {
+                IUnknownVftbl = global::WinRT.Interop.IUnknownVftbl.AbiToProjectionVftbl,
+                Invoke = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_Invoke
+            };
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(RecordLimitationExceededEventHandler), sizeof(global::WinRT.Interop.IDelegateVftbl));
+            global::System.Runtime.CompilerServices.Unsafe.Write((void*)AbiToProjectionVftablePtr, AbiToProjectionVftable);
+        }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static int Do_Abi_Invoke(IntPtr thisPtr, IntPtr sender)
         {
@@ -561,6 +635,9 @@ namespace ABI.Windows.Media.Capture
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct MediaCaptureFailedEventArgs
     {
+        /// <summary>The projected MediaCaptureFailedEventArgs for a native pointer, or null for zero.</summary>
+        public static global::Windows.Media.Capture.MediaCaptureFailedEventArgs FromAbi(global::System.IntPtr thisPtr) => thisPtr == default ? null : global::WinRT.MarshalInspectable<global::Windows.Media.Capture.MediaCaptureFailedEventArgs>.FromAbi(thisPtr);
+
         public static global::System.IntPtr GetAbi(global::WinRT.IObjectReference value)
         {
             if (value is object)

@@ -13,6 +13,22 @@ namespace Windows.Media.Capture.Core
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class VariablePhotoCapturedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        public static bool operator !=(VariablePhotoCapturedEventArgs x, VariablePhotoCapturedEventArgs y) => !(x == y);
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IVariablePhotoCapturedEventArgs> _defaultLazy;
+        private IVariablePhotoCapturedEventArgs _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native VariablePhotoCapturedEventArgs, and the interface views are built on first use.</summary>
+        internal VariablePhotoCapturedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IVariablePhotoCapturedEventArgs))));
+            _defaultLazy = new global::System.Lazy<IVariablePhotoCapturedEventArgs>(CreateDefaultInterface);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Prefers _inner's pointer and uses NativeObject only when _inner is null.
         /// </summary>
@@ -65,6 +81,27 @@ namespace Windows.Media.Capture.Core
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class VariablePhotoSequenceCapture : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        public static bool operator !=(VariablePhotoSequenceCapture x, VariablePhotoSequenceCapture y) => !(x == y);
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IVariablePhotoSequenceCapture> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private IVariablePhotoSequenceCapture _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native VariablePhotoSequenceCapture, and the interface views are built on first use.</summary>
+        internal VariablePhotoSequenceCapture(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IVariablePhotoSequenceCapture))));
+            _defaultLazy = new global::System.Lazy<IVariablePhotoSequenceCapture>(CreateDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(IVariablePhotoSequenceCapture2), new global::System.Lazy<IVariablePhotoSequenceCapture2>(CreateCapture2Interface) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Both == and GetHashCode read this pointer.
         /// </summary>

@@ -16,6 +16,21 @@ namespace Windows.Media.Capture.Frames
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 393216u)]
     public sealed partial class AudioMediaFrame : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        public static bool operator !=(AudioMediaFrame x, AudioMediaFrame y) => !(x == y);
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Media.Capture.Frames.IAudioMediaFrame> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native AudioMediaFrame, and the interface views are built on first use.</summary>
+        internal AudioMediaFrame(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Capture.Frames.IAudioMediaFrame))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Media.Capture.Frames.IAudioMediaFrame>(CreateDefaultInterface);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Falls back from _inner to NativeObject, so a wrapper with either backing still yields a
         /// pointer.

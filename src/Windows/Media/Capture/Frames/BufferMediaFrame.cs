@@ -16,6 +16,21 @@ namespace Windows.Media.Capture.Frames
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 196608u)]
     public sealed partial class BufferMediaFrame : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        public static bool operator !=(BufferMediaFrame x, BufferMediaFrame y) => !(x == y);
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Media.Capture.Frames.IBufferMediaFrame> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native BufferMediaFrame, and the interface views are built on first use.</summary>
+        internal BufferMediaFrame(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Capture.Frames.IBufferMediaFrame))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Media.Capture.Frames.IBufferMediaFrame>(CreateDefaultInterface);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Both == and GetHashCode read this pointer. It comes from _inner when present, otherwise
         /// from the native object.

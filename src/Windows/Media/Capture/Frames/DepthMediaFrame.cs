@@ -17,6 +17,26 @@ namespace Windows.Media.Capture.Frames
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 196608u)]
     public sealed partial class DepthMediaFrame : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        public static bool operator !=(DepthMediaFrame x, DepthMediaFrame y) => !(x == y);
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.Media.Capture.Frames.IDepthMediaFrame> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native DepthMediaFrame, and the interface views are built on first use.</summary>
+        internal DepthMediaFrame(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Capture.Frames.IDepthMediaFrame))));
+            _defaultLazy = new global::System.Lazy<global::Windows.Media.Capture.Frames.IDepthMediaFrame>(CreateDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Media.Capture.Frames.IDepthMediaFrame2), new global::System.Lazy<global::Windows.Media.Capture.Frames.IDepthMediaFrame2>(CreateInterface2) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Takes the pointer from _inner when it is present, otherwise from NativeObject, so
         /// identity works for both kinds of backing.

@@ -13,6 +13,21 @@ namespace Windows.Media.Capture.Frames
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.14393.0")]
     public sealed partial class DepthMediaFrameFormat : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        public static bool operator !=(DepthMediaFrameFormat x, DepthMediaFrameFormat y) => !(x == y);
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IDepthMediaFrameFormat> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native DepthMediaFrameFormat, and the interface views are built on first use.</summary>
+        internal DepthMediaFrameFormat(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IDepthMediaFrameFormat))));
+            _defaultLazy = new global::System.Lazy<IDepthMediaFrameFormat>(CreateIDepthMediaFrameFormat);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Wraps _inner so it answers as IDepthMediaFrameFormat alone; _inner is passed as it is,
         /// with no fallback to NativeObject.

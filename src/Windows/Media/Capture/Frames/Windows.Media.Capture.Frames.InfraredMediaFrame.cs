@@ -13,6 +13,21 @@ namespace Windows.Media.Capture.Frames
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.14393.0")]
     public sealed partial class InfraredMediaFrame : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        public static bool operator !=(InfraredMediaFrame x, InfraredMediaFrame y) => !(x == y);
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IInfraredMediaFrame> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native InfraredMediaFrame, and the interface views are built on first use.</summary>
+        internal InfraredMediaFrame(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IInfraredMediaFrame))));
+            _defaultLazy = new global::System.Lazy<IInfraredMediaFrame>(CreateIInfraredMediaFrame);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private IInfraredMediaFrame CreateIInfraredMediaFrame() { return (IInfraredMediaFrame)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IInfraredMediaFrame), _inner); }
         /// <summary>
         /// Both equality and hashing read this, so they always agree on which native object a

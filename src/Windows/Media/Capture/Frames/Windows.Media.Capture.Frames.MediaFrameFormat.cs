@@ -14,6 +14,26 @@ namespace Windows.Media.Capture.Frames
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.14393.0")]
     public sealed partial class MediaFrameFormat : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        public static bool operator !=(MediaFrameFormat x, MediaFrameFormat y) => !(x == y);
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IMediaFrameFormat> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native MediaFrameFormat, and the interface views are built on first use.</summary>
+        internal MediaFrameFormat(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IMediaFrameFormat))));
+            _defaultLazy = new global::System.Lazy<IMediaFrameFormat>(CreateIMediaFrameFormat);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(IMediaFrameFormat2), new global::System.Lazy<IMediaFrameFormat2>(CreateIMediaFrameFormat2) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private IMediaFrameFormat CreateIMediaFrameFormat() { return (IMediaFrameFormat)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IMediaFrameFormat), _inner); }
         /// <summary>
         /// Falls back to NativeObject when _inner is null, so the audio view can still be built in

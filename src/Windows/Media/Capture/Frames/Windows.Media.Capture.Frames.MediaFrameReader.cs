@@ -14,6 +14,27 @@ namespace Windows.Media.Capture.Frames
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.14393.0")]
     public sealed partial class MediaFrameReader : global::System.IDisposable, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        public static bool operator !=(MediaFrameReader x, MediaFrameReader y) => !(x == y);
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IMediaFrameReader> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native MediaFrameReader, and the interface views are built on first use.</summary>
+        internal MediaFrameReader(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IMediaFrameReader))));
+            _defaultLazy = new global::System.Lazy<IMediaFrameReader>(CreateIMediaFrameReader);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::System.IDisposable), new global::System.Lazy<global::System.IDisposable>(CreateIDisposable) },
+                { typeof(IMediaFrameReader2), new global::System.Lazy<IMediaFrameReader2>(CreateIMediaFrameReader2) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private IMediaFrameReader CreateIMediaFrameReader() { return (IMediaFrameReader)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IMediaFrameReader), _inner); }
         /// <summary>
         /// Builds an IDisposable view over _inner, or over NativeObject when _inner is null, so

@@ -13,6 +13,21 @@ namespace Windows.Media.Capture.Frames
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.14393.0")]
     public sealed partial class MediaFrameSource : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        public static bool operator !=(MediaFrameSource x, MediaFrameSource y) => !(x == y);
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IMediaFrameSource> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native MediaFrameSource, and the interface views are built on first use.</summary>
+        internal MediaFrameSource(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IMediaFrameSource))));
+            _defaultLazy = new global::System.Lazy<IMediaFrameSource>(CreateIMediaFrameSource);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Wraps _inner so it presents only IMediaFrameSource.
         /// </summary>

@@ -15,6 +15,27 @@ namespace Windows.Media.Capture.Frames
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.14393.0")]
     public sealed partial class MediaFrameSourceController : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        public static bool operator !=(MediaFrameSourceController x, MediaFrameSourceController y) => !(x == y);
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IMediaFrameSourceController> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native MediaFrameSourceController, and the interface views are built on first use.</summary>
+        internal MediaFrameSourceController(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IMediaFrameSourceController))));
+            _defaultLazy = new global::System.Lazy<IMediaFrameSourceController>(CreateIMediaFrameSourceController);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(IMediaFrameSourceController2), new global::System.Lazy<IMediaFrameSourceController2>(CreateIMediaFrameSourceController2) },
+                { typeof(IMediaFrameSourceController3), new global::System.Lazy<IMediaFrameSourceController3>(CreateIMediaFrameSourceController3) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private IMediaFrameSourceController CreateIMediaFrameSourceController() { return (IMediaFrameSourceController)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IMediaFrameSourceController), _inner); }
         /// <summary>
         /// Falls back to NativeObject when _inner is null, so the extended-property calls can still

@@ -13,6 +13,21 @@ namespace Windows.Media.Capture.Frames
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.14393.0")]
     public sealed partial class MediaFrameSourceGetPropertyResult : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        public static bool operator !=(MediaFrameSourceGetPropertyResult x, MediaFrameSourceGetPropertyResult y) => !(x == y);
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IMediaFrameSourceGetPropertyResult> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native MediaFrameSourceGetPropertyResult, and the interface views are built on first use.</summary>
+        internal MediaFrameSourceGetPropertyResult(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IMediaFrameSourceGetPropertyResult))));
+            _defaultLazy = new global::System.Lazy<IMediaFrameSourceGetPropertyResult>(CreateIMediaFrameSourceGetPropertyResult);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Wraps _inner in an object that answers only as IMediaFrameSourceGetPropertyResult.
         /// </summary>

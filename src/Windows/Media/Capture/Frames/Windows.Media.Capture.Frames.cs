@@ -17,6 +17,22 @@ namespace Windows.Media.Capture.Frames
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.14393.0")]
     public sealed partial class MediaFrameSourceGroup : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        public static bool operator !=(MediaFrameSourceGroup x, MediaFrameSourceGroup y) => !(x == y);
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IMediaFrameSourceGroup> _defaultLazy;
+        private IMediaFrameSourceGroup _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native MediaFrameSourceGroup, and the interface views are built on first use.</summary>
+        internal MediaFrameSourceGroup(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IMediaFrameSourceGroup))));
+            _defaultLazy = new global::System.Lazy<IMediaFrameSourceGroup>(CreateDefaultInterface);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Prefers the _inner reference's pointer and falls back to the IWinRTObject native object
         /// only when _inner is null, so equality and hashing see one pointer whichever reference
@@ -86,6 +102,28 @@ namespace Windows.Media.Capture.Frames
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.14393.0")]
     public sealed partial class MediaFrameSourceInfo : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        public static bool operator !=(MediaFrameSourceInfo x, MediaFrameSourceInfo y) => !(x == y);
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IMediaFrameSourceInfo> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private IMediaFrameSourceInfo _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native MediaFrameSourceInfo, and the interface views are built on first use.</summary>
+        internal MediaFrameSourceInfo(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IMediaFrameSourceInfo))));
+            _defaultLazy = new global::System.Lazy<IMediaFrameSourceInfo>(CreateDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(IMediaFrameSourceInfo2), new global::System.Lazy<IMediaFrameSourceInfo2>(CreateSourceInfo2Interface) },
+                { typeof(IMediaFrameSourceInfo3), new global::System.Lazy<IMediaFrameSourceInfo3>(CreateSourceInfo3Interface) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Uses the same pointer choice as the group wrapper, _inner first and then NativeObject,
         /// so identity stays stable for every member of this class.
@@ -189,6 +227,22 @@ namespace Windows.Media.Capture.Frames
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.15063.0")]
     public sealed partial class MultiSourceMediaFrameArrivedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        public static bool operator !=(MultiSourceMediaFrameArrivedEventArgs x, MultiSourceMediaFrameArrivedEventArgs y) => !(x == y);
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IMultiSourceMediaFrameArrivedEventArgs> _defaultLazy;
+        private IMultiSourceMediaFrameArrivedEventArgs _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native MultiSourceMediaFrameArrivedEventArgs, and the interface views are built on first use.</summary>
+        internal MultiSourceMediaFrameArrivedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IMultiSourceMediaFrameArrivedEventArgs))));
+            _defaultLazy = new global::System.Lazy<IMultiSourceMediaFrameArrivedEventArgs>(CreateDefaultInterface);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// The pointer this returns is all that equality and hashing use, so two args objects with
         /// similar contents but different native objects stay distinct.
@@ -240,6 +294,28 @@ namespace Windows.Media.Capture.Frames
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.15063.0")]
     public sealed partial class MultiSourceMediaFrameReader : global::System.IDisposable, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        public static bool operator !=(MultiSourceMediaFrameReader x, MultiSourceMediaFrameReader y) => !(x == y);
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IMultiSourceMediaFrameReader> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private IMultiSourceMediaFrameReader _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native MultiSourceMediaFrameReader, and the interface views are built on first use.</summary>
+        internal MultiSourceMediaFrameReader(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IMultiSourceMediaFrameReader))));
+            _defaultLazy = new global::System.Lazy<IMultiSourceMediaFrameReader>(CreateDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::System.IDisposable), new global::System.Lazy<global::System.IDisposable>(CreateDisposableInterface) },
+                { typeof(IMultiSourceMediaFrameReader2), new global::System.Lazy<IMultiSourceMediaFrameReader2>(CreateReader2Interface) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Every wrapper over the same native reader yields this same pointer, whether it holds
         /// _inner or only NativeObject.
@@ -330,6 +406,27 @@ namespace Windows.Media.Capture.Frames
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.15063.0")]
     public sealed partial class MultiSourceMediaFrameReference : global::System.IDisposable, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        public static bool operator !=(MultiSourceMediaFrameReference x, MultiSourceMediaFrameReference y) => !(x == y);
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IMultiSourceMediaFrameReference> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private IMultiSourceMediaFrameReference _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native MultiSourceMediaFrameReference, and the interface views are built on first use.</summary>
+        internal MultiSourceMediaFrameReference(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IMultiSourceMediaFrameReference))));
+            _defaultLazy = new global::System.Lazy<IMultiSourceMediaFrameReference>(CreateDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::System.IDisposable), new global::System.Lazy<global::System.IDisposable>(CreateDisposableInterface) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Identity comes from this pointer alone.
         /// </summary>
@@ -397,6 +494,22 @@ namespace Windows.Media.Capture.Frames
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.14393.0")]
     public sealed partial class VideoMediaFrame : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        public static bool operator !=(VideoMediaFrame x, VideoMediaFrame y) => !(x == y);
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IVideoMediaFrame> _defaultLazy;
+        private IVideoMediaFrame _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native VideoMediaFrame, and the interface views are built on first use.</summary>
+        internal VideoMediaFrame(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IVideoMediaFrame))));
+            _defaultLazy = new global::System.Lazy<IVideoMediaFrame>(CreateDefaultInterface);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Identity comes from this pointer, _inner first and then NativeObject.
         /// </summary>
@@ -447,6 +560,22 @@ namespace Windows.Media.Capture.Frames
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.14393.0")]
     public sealed partial class VideoMediaFrameFormat : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        public static bool operator !=(VideoMediaFrameFormat x, VideoMediaFrameFormat y) => !(x == y);
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IVideoMediaFrameFormat> _defaultLazy;
+        private IVideoMediaFrameFormat _default => _defaultLazy.Value;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native VideoMediaFrameFormat, and the interface views are built on first use.</summary>
+        internal VideoMediaFrameFormat(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IVideoMediaFrameFormat))));
+            _defaultLazy = new global::System.Lazy<IVideoMediaFrameFormat>(CreateDefaultInterface);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Identity for the format wrapper comes from this pointer.
         /// </summary>

@@ -1,0 +1,8 @@
+namespace Windows.Media.Capture.Frames
+{
+    /// <summary>MediaFrameReader's default interface; none of its own members is called here.</summary>
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    internal interface IMediaFrameReader
+    {
+    }
+}

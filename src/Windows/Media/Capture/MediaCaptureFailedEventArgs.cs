@@ -1,0 +1,24 @@
+/*
+ * A native MediaCaptureFailedEventArgs, as the capture failure handler hands it on. Only its wrapping is used here:
+ * the object reference it keeps, and identity by native pointer.
+ */
+namespace Windows.Media.Capture
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    [global::WinRT.ObjectReferenceWrapper("_inner")]
+    public sealed partial class MediaCaptureFailedEventArgs : global::WinRT.IWinRTObject
+    {
+        private readonly global::WinRT.IObjectReference _inner;
+
+        /// <summary>Marshaling comes here for a native object of this class.</summary>
+        internal MediaCaptureFailedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+        }
+
+        public static bool operator ==(MediaCaptureFailedEventArgs x, MediaCaptureFailedEventArgs y) => (x?._inner.ThisPtr ?? global::System.IntPtr.Zero) == (y?._inner.ThisPtr ?? global::System.IntPtr.Zero);
+        public static bool operator !=(MediaCaptureFailedEventArgs x, MediaCaptureFailedEventArgs y) => !(x == y);
+        public override bool Equals(object obj) => obj is MediaCaptureFailedEventArgs that && this == that;
+        public override int GetHashCode() => _inner.ThisPtr.GetHashCode();
+    }
+}
