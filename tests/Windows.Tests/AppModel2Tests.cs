@@ -4,6 +4,9 @@ using System.Collections.Generic;
 using Windows.ApplicationModel.Appointments;
 using Windows.ApplicationModel.Calls;
 using Windows.ApplicationModel.Chat;
+using Windows.ApplicationModel.Contacts;
+using Windows.ApplicationModel.DataTransfer;
+using Windows.ApplicationModel.DataTransfer.DragDrop.Core;
 using Windows.ApplicationModel.Email;
 using Windows.ApplicationModel.Payments;
 using Windows.ApplicationModel.Payments.Provider;
@@ -538,6 +541,133 @@ namespace Windows.Tests
             Assert.Equal(ChatMessageStatus.SendRetryNeeded, status);
             Assert.Equal(1, forwardingDisabled);
             MarshalString.DisposeAbi(body);
+            Unknown.Release(ptr);
+        }
+
+        [UnmanagedCallersOnly]
+        private static int CreateInstantMessage(IntPtr thisPtr, IntPtr userName, ContactFieldCategory category, IntPtr* result)
+        {
+            *result = ((NativeObject)NativeObject.Record(thisPtr, "CreateInstantMessage", MarshalString.FromAbi(userName), category)).GetRef(NativeObject.IID<IContactInstantMessageField>());
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetFieldCategory(IntPtr thisPtr, ContactFieldCategory* value)
+        {
+            *value = (ContactFieldCategory)NativeObject.Record(thisPtr, "get_Category");
+            return 0;
+        }
+
+        [Fact]
+        public void ContactInstantMessageFieldIsMadeByItsFactoryAndReadsItsNativeField()
+        {
+            var factory = NativeObject.Factory("Windows.ApplicationModel.Contacts.ContactInstantMessageField").Implement(GuidGenerator.GetIID(typeof(ContactInstantMessageField._IContactInstantMessageFieldFactory)),
+                IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, ContactFieldCategory, IntPtr*, int>)&CreateInstantMessage);
+            var native = new NativeObject("Windows.ApplicationModel.Contacts.ContactInstantMessageField").Implement<IContactInstantMessageField>()
+                .Implement<IContactField>((IntPtr)(delegate* unmanaged<IntPtr, ContactFieldCategory*, int>)&GetFieldCategory, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetStringResult);
+            native.Results["get_Category"] = ContactFieldCategory.Work;
+            native.Results["get"] = "ada";
+            factory.Results["CreateInstantMessage"] = native;
+
+            var field = new ContactInstantMessageField("ada", ContactFieldCategory.Work);
+
+            Assert.Equal(NativeObject.Call("CreateInstantMessage", "ada", ContactFieldCategory.Work), factory.Calls[^1]);
+            Assert.Equal(ContactFieldCategory.Work, field.Category);
+            Assert.Equal("ada", field.Name);
+        }
+
+        /// <summary>A contact address as an app fills it in, for native callers to set and read.</summary>
+        private sealed class ManagedAddress : IContactAddress
+        {
+            public string StreetAddress { get; set; }
+            public string Locality { get; set; }
+            public string Region { get; set; }
+            public string Country { get; set; }
+            public string PostalCode { get; set; }
+            public ContactAddressKind Kind { get; set; }
+            public string Description { get; set; }
+        }
+
+        [Fact]
+        public void NativeCallersFillInAManagedContactAddressThroughItsVtable()
+        {
+            var address = new ManagedAddress();
+            var ptr = MarshalInterface<IContactAddress>.FromManaged(address);
+            var vtable = *(IntPtr**)ptr;
+            var street = MarshalString.FromManaged("1 Analytical Row");
+            ContactAddressKind kind;
+
+            Assert.Equal(0, ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)vtable[6 + 1])(ptr, street));
+            Assert.Equal(0, ((delegate* unmanaged[Stdcall]<IntPtr, ContactAddressKind, int>)vtable[6 + 11])(ptr, ContactAddressKind.Work));
+            Assert.Equal(0, ((delegate* unmanaged[Stdcall]<IntPtr, ContactAddressKind*, int>)vtable[6 + 10])(ptr, &kind));
+
+            Assert.Equal("1 Analytical Row", address.StreetAddress);
+            Assert.Equal(ContactAddressKind.Work, kind);
+            MarshalString.DisposeAbi(street);
+            Unknown.Release(ptr);
+        }
+
+        [UnmanagedCallersOnly]
+        private static int CreateShareProvider(IntPtr thisPtr, IntPtr title, IntPtr icon, Windows.UI.Color background, IntPtr handler, IntPtr* result)
+        {
+            var self = NativeObject.From(thisPtr);
+            self.Calls.Add(NativeObject.Call("Create", MarshalString.FromAbi(title), NativeObject.From(icon).RuntimeClassName, background.R));
+            // The native side calls the handler at once with an operation: Invoke is the delegate's slot 3.
+            var operation = (NativeObject)self.Results["Operation"];
+            var hr = ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)(*(IntPtr**)handler)[3])(handler, operation.Identity);
+            *result = ((NativeObject)self.Results["Create"]).GetRef(NativeObject.IID<IShareProvider>());
+            return hr;
+        }
+
+        [Fact]
+        public void DataPackageSendsItsLinkAndAShareProviderHandsItsHandlerToNativeCode()
+        {
+            NativeObject.InstallUriClass();
+            var native = new NativeObject("Windows.ApplicationModel.DataTransfer.DataPackage").Implement<IDataPackage>()
+                .Implement<IDataPackage2>(IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&PutPointer);
+            NativeObject.Factory("Windows.ApplicationModel.DataTransfer.DataPackage").Results["ActivateInstance"] = native;
+            var factory = NativeObject.Factory("Windows.ApplicationModel.DataTransfer.ShareProvider").Implement(GuidGenerator.GetIID(typeof(ShareProvider._IShareProviderFactory)),
+                (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr, Windows.UI.Color, IntPtr, IntPtr*, int>)&CreateShareProvider);
+            factory.Results["Create"] = new NativeObject("Windows.ApplicationModel.DataTransfer.ShareProvider").Implement<IShareProvider>();
+            var nativeOperation = new NativeObject("Windows.ApplicationModel.DataTransfer.ShareProviderOperation").Implement<IShareProviderOperation>();
+            factory.Results["Operation"] = nativeOperation;
+            var icon = new NativeObject("Windows.Storage.Streams.RandomAccessStreamReference").Implement<Windows.Storage.Streams.IRandomAccessStreamReference>();
+            ShareProviderOperation received = null;
+
+            var package = new DataPackage();
+            package.SetWebLink(new global::System.Uri("https://example.test/article"));
+            var provider = new ShareProvider("Notes", MarshalInspectable<Windows.Storage.Streams.RandomAccessStreamReference>.FromAbi(icon.Identity), new Windows.UI.Color { A = 255, R = 40 }, operation => received = operation);
+
+            Assert.Equal(new[] { NativeObject.Call("put_pointer", "Windows.Foundation.Uri") }, native.Calls);
+            Assert.Equal(NativeObject.Call("Create", "Notes", "Windows.Storage.Streams.RandomAccessStreamReference", 40), factory.Calls[^1]);
+            Assert.Same(MarshalInspectable<ShareProviderOperation>.FromAbi(nativeOperation.Identity), received);
+            Assert.NotNull(provider);
+        }
+
+        /// <summary>A drag operation as an app implements it, for native callers to drive.</summary>
+        private sealed class ManagedDragOperation : ICoreDragOperation
+        {
+            public uint PointerId;
+            public void SetPointerId(uint pointerId) => PointerId = pointerId;
+            public void SetDragUIContentFromSoftwareBitmap(Windows.Graphics.Imaging.SoftwareBitmap softwareBitmap) { }
+            public void SetDragUIContentFromSoftwareBitmap(Windows.Graphics.Imaging.SoftwareBitmap softwareBitmap, Point anchorPoint) { }
+            public CoreDragUIContentMode DragUIContentMode { get; set; }
+        }
+
+        [Fact]
+        public void NativeCallersDriveAManagedDragOperationThroughItsVtable()
+        {
+            var operation = new ManagedDragOperation();
+            var ptr = MarshalInterface<ICoreDragOperation>.FromManaged(operation);
+            var vtable = *(IntPtr**)ptr;
+            CoreDragUIContentMode mode;
+
+            Assert.Equal(0, ((delegate* unmanaged[Stdcall]<IntPtr, uint, int>)vtable[6 + 1])(ptr, 7u));
+            Assert.Equal(0, ((delegate* unmanaged[Stdcall]<IntPtr, CoreDragUIContentMode, int>)vtable[6 + 5])(ptr, CoreDragUIContentMode.Deferred));
+            Assert.Equal(0, ((delegate* unmanaged[Stdcall]<IntPtr, CoreDragUIContentMode*, int>)vtable[6 + 4])(ptr, &mode));
+
+            Assert.Equal(7u, operation.PointerId);
+            Assert.Equal(CoreDragUIContentMode.Deferred, mode);
             Unknown.Release(ptr);
         }
 

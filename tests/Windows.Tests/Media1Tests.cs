@@ -3,6 +3,7 @@ using System.Runtime.InteropServices;
 using Windows.Foundation;
 using Windows.Media.Casting;
 using Windows.Media.ContentRestrictions;
+using Windows.Media.Core;
 using Windows.Media.Core.Preview;
 using Windows.Media.Control;
 using Windows.Media.DialProtocol;
@@ -10,6 +11,7 @@ using Windows.Media.Import;
 using Windows.Media.MediaProperties;
 using Windows.Media.Playback;
 using Windows.Media.PlayTo;
+using Windows.Media.Streaming.Adaptive;
 using Windows.Media.Protection;
 using Windows.Storage.Streams;
 using WinRT;
@@ -579,6 +581,302 @@ namespace Windows.Tests
             {
                 Marshal.Release(ptr);
             }
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetNull(IntPtr thisPtr, IntPtr* value)
+        {
+            NativeObject.Record(thisPtr, "getNull");
+            *value = IntPtr.Zero;
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetHResult(IntPtr thisPtr, int* value)
+        {
+            *value = (int)NativeObject.Record(thisPtr, "get_ExtendedError");
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int SetTimeSpanReference(IntPtr thisPtr, IntPtr value)
+        {
+            TimeSpan received = default;
+            ((delegate* unmanaged[Stdcall]<IntPtr, TimeSpan*, int>)(*(IntPtr**)value)[6])(value, &received);
+            NativeObject.Record(thisPtr, "put", received);
+            return 0;
+        }
+
+        [Fact]
+        public void AdaptiveMediaSourcesReadTheirWindowsAndCorrelatedTimesAndDownloadsReportTheirErrors()
+        {
+            var times = new NativeObject("Windows.Media.Streaming.Adaptive.AdaptiveMediaSourceCorrelatedTimes").Implement<IAdaptiveMediaSourceCorrelatedTimes>();
+            var native = new NativeObject("Windows.Media.Streaming.Adaptive.AdaptiveMediaSource").Implement<IAdaptiveMediaSource>()
+                .Implement<IAdaptiveMediaSource3>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetNull, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetDurationLimit,
+                    (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&SetTimeSpanReference, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetObject)
+                .Implement<IDisposable>((IntPtr)(delegate* unmanaged<IntPtr, int>)&Close);
+            native.Results["get_DurationLimit"] = TimeSpan.FromSeconds(30);
+            native.Results["GetObject"] = (times, NativeObject.IID<IAdaptiveMediaSourceCorrelatedTimes>());
+            var failed = new NativeObject("Windows.Media.Streaming.Adaptive.AdaptiveMediaSourceDownloadFailedEventArgs").Implement<IAdaptiveMediaSourceDownloadFailedEventArgs>()
+                .Implement<IAdaptiveMediaSourceDownloadFailedEventArgs2>((IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&GetInt32, (IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&GetHResult);
+            failed.Results["get"] = 12;
+            failed.Results["get_ExtendedError"] = unchecked((int)0x80070005);
+
+            var source = MarshalInspectable<AdaptiveMediaSource>.FromAbi(native.Identity);
+            var minLiveOffset = source.MinLiveOffset;
+            var window = source.DesiredSeekableWindowSize;
+            source.DesiredSeekableWindowSize = TimeSpan.FromMinutes(2);
+            var correlated = source.GetCorrelatedTimes();
+            source.Dispose();
+            var download = MarshalInspectable<AdaptiveMediaSourceDownloadFailedEventArgs>.FromAbi(failed.Identity);
+
+            Assert.Null(minLiveOffset);
+            Assert.Equal(TimeSpan.FromSeconds(30), window);
+            Assert.Equal(times[NativeObject.IID<IAdaptiveMediaSourceCorrelatedTimes>()], ((IWinRTObject)correlated).NativeObject.ThisPtr);
+            Assert.Equal(new[] { "getNull()", "get_DurationLimit()", "put(00:02:00)", "GetObject()", "Close()" }, native.Calls);
+            Assert.Equal(12, download.RequestId);
+            Assert.IsType<UnauthorizedAccessException>(download.ExtendedError);
+        }
+
+        [UnmanagedCallersOnly]
+        private static int SetProperties(IntPtr thisPtr, IntPtr configuration)
+        {
+            NativeObject.Record(thisPtr, "SetProperties", configuration);
+            return 0;
+        }
+
+        [Fact]
+        public void EffectsHandTheirConfigurationToTheNativeExtensionAndSamplesReadTheirSurface()
+        {
+            var face = new NativeObject("Windows.Media.Core.FaceDetectionEffect").Implement<IFaceDetectionEffect>()
+                .Implement<Windows.Media.IMediaExtension>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&SetProperties);
+            var stabilization = new NativeObject("Windows.Media.Core.VideoStabilizationEffect").Implement<IVideoStabilizationEffect>()
+                .Implement<Windows.Media.IMediaExtension>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&SetProperties);
+            var surface = new NativeObject().Implement<Windows.Graphics.DirectX.Direct3D11.IDirect3DSurface>();
+            var sample = new NativeObject("Windows.Media.Core.MediaStreamSample").Implement<IMediaStreamSample>()
+                .Implement<IMediaStreamSample2>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetObject);
+            sample.Results["GetObject"] = (surface, NativeObject.IID<Windows.Graphics.DirectX.Direct3D11.IDirect3DSurface>());
+
+            MarshalInspectable<FaceDetectionEffect>.FromAbi(face.Identity).SetProperties(null);
+            MarshalInspectable<VideoStabilizationEffect>.FromAbi(stabilization.Identity).SetProperties(null);
+            var d3d = MarshalInspectable<MediaStreamSample>.FromAbi(sample.Identity).Direct3D11Surface;
+
+            Assert.Equal(new[] { "SetProperties(0x0)" }, face.Calls);
+            Assert.Equal(new[] { "SetProperties(0x0)" }, stabilization.Calls);
+            Assert.Equal(surface[NativeObject.IID<Windows.Graphics.DirectX.Direct3D11.IDirect3DSurface>()], ((IWinRTObject)d3d).NativeObject.ThisPtr);
+        }
+
+        [UnmanagedCallersOnly]
+        private static int SetTimeSpan(IntPtr thisPtr, TimeSpan value)
+        {
+            NativeObject.Record(thisPtr, "put", value);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int SetString(IntPtr thisPtr, IntPtr value)
+        {
+            NativeObject.Record(thisPtr, "put", MarshalString.FromAbi(value));
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int CreateDescriptor(IntPtr thisPtr, IntPtr properties, IntPtr* result)
+        {
+            var self = NativeObject.From(thisPtr);
+            self.Calls.Add(NativeObject.Call("Create", properties == ((NativeObject)self.Results["Properties"]).Identity));
+            *result = ((NativeObject)self.Results["Create"]).GetRef(NativeObject.IID<IAudioStreamDescriptor>());
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetTrackKind(IntPtr thisPtr, MediaTrackKind* value)
+        {
+            NativeObject.Record(thisPtr, "get_TrackKind");
+            *value = MediaTrackKind.Audio;
+            return 0;
+        }
+
+        [Fact]
+        public void AudioTracksTrackListsCuesAndDescriptorsReachTheirNativeInterfaces()
+        {
+            var track = new NativeObject("Windows.Media.Core.AudioTrack").Implement<IAudioTrack>(IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetString)
+                .Implement<IMediaTrack>(IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, MediaTrackKind*, int>)&GetTrackKind, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&SetString);
+            track.Results["get"] = "English commentary";
+            var list = new NativeObject("Windows.Media.Playback.MediaPlaybackAudioTrackList")
+                .Implement<ISingleSelectMediaTrackList>(IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, int, int>)&SetInt32, (IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&GetInt32);
+            list.Results["get"] = 2;
+            var cue = new NativeObject("Windows.Media.Core.ChapterCue").Implement<IChapterCue>()
+                .Implement<IMediaCue>((IntPtr)(delegate* unmanaged<IntPtr, TimeSpan, int>)&SetTimeSpan);
+            NativeObject.Factory("Windows.Media.Core.ChapterCue").Results["ActivateInstance"] = cue;
+            var properties = new NativeObject("Windows.Media.MediaProperties.AudioEncodingProperties");
+            var descriptors = NativeObject.Factory("Windows.Media.Core.AudioStreamDescriptor").Implement(GuidGenerator.GetIID(typeof(AudioStreamDescriptor._IAudioStreamDescriptorFactory)),
+                (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr*, int>)&CreateDescriptor);
+            descriptors.Results["Properties"] = properties;
+            descriptors.Results["Create"] = new NativeObject("Windows.Media.Core.AudioStreamDescriptor").Implement<IAudioStreamDescriptor>();
+
+            var audio = MarshalInspectable<AudioTrack>.FromAbi(track.Identity);
+            var name = audio.Name;
+            audio.Label = "Director";
+            var trackKind = audio.TrackKind;
+            var tracks = MarshalInspectable<MediaPlaybackAudioTrackList>.FromAbi(list.Identity);
+            tracks.SelectedIndex = 1;
+            var selected = tracks.SelectedIndex;
+            var chapter = new ChapterCue();
+            chapter.StartTime = TimeSpan.FromSeconds(42);
+            new AudioStreamDescriptor(MarshalInspectable<Windows.Media.MediaProperties.AudioEncodingProperties>.FromAbi(properties.Identity));
+
+            Assert.Equal("English commentary", name);
+            Assert.Equal(new[] { "get()", "put(Director)", "get_TrackKind()" }, track.Calls);
+            Assert.Equal(MediaTrackKind.Audio, trackKind);
+            Assert.Equal(2, selected);
+            Assert.Equal(new[] { "put(1)", "get()" }, list.Calls);
+            Assert.Equal(new[] { "put(00:00:42)" }, cue.Calls);
+            Assert.Equal("Create(True)", descriptors.Calls[^1]);
+        }
+
+        [UnmanagedCallersOnly]
+        private static int CreateMetadataTrack(IntPtr thisPtr, IntPtr id, IntPtr language, TimedMetadataKind kind, IntPtr* result)
+        {
+            *result = ((NativeObject)NativeObject.Record(thisPtr, "Create", MarshalString.FromAbi(id), MarshalString.FromAbi(language), kind)).GetRef(NativeObject.IID<ITimedMetadataTrack>());
+            return 0;
+        }
+
+        [Fact]
+        public void EffectDefinitionsFramesCuesAndMetadataTracksReachTheirNativeInterfaces()
+        {
+            var definition = new NativeObject("Windows.Media.Core.FaceDetectionEffectDefinition").Implement<IFaceDetectionEffectDefinition>((IntPtr)(delegate* unmanaged<IntPtr, int, int>)&SetInt32)
+                .Implement<Windows.Media.Effects.IVideoEffectDefinition>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetString);
+            definition.Results["get"] = "Windows.Media.Core.FaceDetectionEffect";
+            NativeObject.Factory("Windows.Media.Core.FaceDetectionEffectDefinition").Results["ActivateInstance"] = definition;
+            var frame = new NativeObject("Windows.Media.Core.FaceDetectionEffectFrame").Implement<IFaceDetectionEffectFrame>()
+                .Implement<Windows.Media.IMediaFrame>(IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetDurationLimit)
+                .Implement<IDisposable>((IntPtr)(delegate* unmanaged<IntPtr, int>)&Close);
+            frame.Results["get_DurationLimit"] = TimeSpan.FromMilliseconds(40);
+            var tracks = NativeObject.Factory("Windows.Media.Core.TimedMetadataTrack").Implement(GuidGenerator.GetIID(typeof(TimedMetadataTrack._ITimedMetadataTrackFactory)),
+                (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr, TimedMetadataKind, IntPtr*, int>)&CreateMetadataTrack);
+            tracks.Results["Create"] = new NativeObject("Windows.Media.Core.TimedMetadataTrack").Implement<ITimedMetadataTrack>();
+            var style = new NativeObject("Windows.Media.Core.TimedTextStyle").Implement<ITimedTextStyle>()
+                .Implement<ITimedTextStyle2>(IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, byte, int>)&SetByte);
+
+            var faces = new FaceDetectionEffectDefinition();
+            faces.DetectionMode = FaceDetectionMode.HighQuality;
+            var effectClass = faces.ActivatableClassId;
+            var mediaFrame = MarshalInspectable<FaceDetectionEffectFrame>.FromAbi(frame.Identity);
+            var duration = mediaFrame.Duration;
+            mediaFrame.Dispose();
+            new TimedMetadataTrack("chapters", "en-US", TimedMetadataKind.Chapter);
+            MarshalInspectable<TimedTextStyle>.FromAbi(style.Identity).IsUnderlineEnabled = true;
+
+            Assert.Equal(new[] { "put(2)", "get()" }, definition.Calls);
+            Assert.Equal("Windows.Media.Core.FaceDetectionEffect", effectClass);
+            Assert.Equal(TimeSpan.FromMilliseconds(40), duration);
+            Assert.Equal(new[] { "get_DurationLimit()", "Close()" }, frame.Calls);
+            Assert.Equal("Create(chapters, en-US, Chapter)", tracks.Calls[^1]);
+            Assert.Equal(new[] { "put(1)" }, style.Calls);
+        }
+
+        [UnmanagedCallersOnly]
+        private static int CreateFromDescriptors(IntPtr thisPtr, IntPtr descriptor, IntPtr descriptor2, IntPtr* result)
+        {
+            var self = NativeObject.From(thisPtr);
+            var video = (NativeObject)self.Results["Video"];
+            self.Calls.Add(NativeObject.Call("CreateFromDescriptors", descriptor == video[NativeObject.IID<IMediaStreamDescriptor>()], descriptor2 == IntPtr.Zero));
+            *result = ((NativeObject)self.Results["Source"]).GetRef(NativeObject.IID<IMediaStreamSource>());
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int AddSampleRendered(IntPtr thisPtr, IntPtr handler, EventRegistrationToken* token)
+        {
+            NativeObject.Record(thisPtr, "add_SampleRendered");
+            *token = new EventRegistrationToken { Value = 8 };
+            return 0;
+        }
+
+        [Fact]
+        public void MediaStreamSourcesAreMadeFromTheirDescriptorsAndKeepTheirSettingsNatively()
+        {
+            var video = new NativeObject("Windows.Media.Core.VideoStreamDescriptor").Implement<IVideoStreamDescriptor>().Implement<IMediaStreamDescriptor>();
+            var source = new NativeObject("Windows.Media.Core.MediaStreamSource").Implement<IMediaStreamSource>()
+                .Implement<IMediaStreamSource2>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr, EventRegistrationToken*, int>)&AddSampleRendered, (IntPtr)(delegate* unmanaged<IntPtr, EventRegistrationToken, int>)&RemoveHandler)
+                .Implement<IMediaStreamSource4>(IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, byte, int>)&SetByte);
+            var sources = NativeObject.Factory("Windows.Media.Core.MediaStreamSource").Implement(GuidGenerator.GetIID(typeof(MediaStreamSource._IMediaStreamSourceFactory)),
+                IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr*, int>)&CreateFromDescriptors);
+            sources.Results["Video"] = video;
+            sources.Results["Source"] = source;
+            TypedEventHandler<MediaStreamSource, MediaStreamSourceSampleRenderedEventArgs> handler = (sender, e) => { };
+
+            var streams = new MediaStreamSource(MarshalInspectable<VideoStreamDescriptor>.FromAbi(video.Identity), null);
+            streams.IsLive = true;
+            streams.SampleRendered += handler;
+            streams.SampleRendered -= handler;
+
+            Assert.Equal("CreateFromDescriptors(True, True)", sources.Calls[^1]);
+            Assert.Equal(new[] { "put(1)", "add_SampleRendered()", "remove(8)" }, source.Calls);
+        }
+
+        [UnmanagedCallersOnly]
+        private static int CreateVideoFrame(IntPtr thisPtr, Windows.Graphics.Imaging.BitmapPixelFormat format, int width, int height, IntPtr* result)
+        {
+            *result = ((NativeObject)NativeObject.Record(thisPtr, "Create", format, width, height)).GetRef(NativeObject.IID<Windows.Media.IVideoFrame>());
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int CopyToAsync(IntPtr thisPtr, IntPtr frame, IntPtr sourceBounds, IntPtr destinationBounds, IntPtr* operation)
+        {
+            var self = NativeObject.From(thisPtr);
+            self.Calls.Add(NativeObject.Call("CopyToAsync", frame == self.Identity, sourceBounds, destinationBounds));
+            *operation = ((NativeObject)self.Results["CopyToAsync"]).GetRef(NativeObject.IID<IAsyncAction>());
+            return 0;
+        }
+
+        [Fact]
+        public void VideoFramesAreMadeByTheirFactoryAndCopyThroughTheirSecondInterface()
+        {
+            var native = new NativeObject("Windows.Media.VideoFrame").Implement<Windows.Media.IVideoFrame>()
+                .Implement<Windows.Media.IVideoFrame2>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr, IntPtr*, int>)&CopyToAsync)
+                .Implement<IDisposable>((IntPtr)(delegate* unmanaged<IntPtr, int>)&Close);
+            native.Results["CopyToAsync"] = new NativeObject().Implement<IAsyncAction>();
+            var frames = NativeObject.Factory("Windows.Media.VideoFrame").Implement(GuidGenerator.GetIID(typeof(Windows.Media.VideoFrame._IVideoFrameFactory)),
+                (IntPtr)(delegate* unmanaged<IntPtr, Windows.Graphics.Imaging.BitmapPixelFormat, int, int, IntPtr*, int>)&CreateVideoFrame);
+            frames.Results["Create"] = native;
+
+            var frame = new Windows.Media.VideoFrame(Windows.Graphics.Imaging.BitmapPixelFormat.Bgra8, 640, 480);
+            var copy = frame.CopyToAsync(frame, null, null);
+            frame.Dispose();
+
+            Assert.Equal("Create(Bgra8, 640, 480)", frames.Calls[^1]);
+            Assert.NotNull(copy);
+            Assert.Equal(new[] { "CopyToAsync(True, 0x0, 0x0)", "Close()" }, native.Calls);
+        }
+
+        [Fact]
+        public void TimelineControllersAndMusicDisplayPropertiesReachTheirLaterInterfaces()
+        {
+            var controller = new NativeObject("Windows.Media.MediaTimelineController").Implement<Windows.Media.IMediaTimelineController>()
+                .Implement<Windows.Media.IMediaTimelineController2>(IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, byte, int>)&SetByte, IntPtr.Zero, IntPtr.Zero,
+                    (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, EventRegistrationToken*, int>)&AddHandler, (IntPtr)(delegate* unmanaged<IntPtr, EventRegistrationToken, int>)&RemoveHandler);
+            NativeObject.Factory("Windows.Media.MediaTimelineController").Results["ActivateInstance"] = controller;
+            var music = new NativeObject("Windows.Media.MusicDisplayProperties").Implement<Windows.Media.IMusicDisplayProperties>()
+                .Implement<Windows.Media.IMusicDisplayProperties2>(IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&SetString, (IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&GetInt32);
+            music.Results["get"] = 7;
+            int ended = 0;
+            TypedEventHandler<Windows.Media.MediaTimelineController, object> handler = (sender, e) => ended++;
+
+            var timeline = new Windows.Media.MediaTimelineController();
+            timeline.IsLoopingEnabled = true;
+            timeline.Ended += handler;
+            timeline.Ended -= handler;
+            var properties = MarshalInspectable<Windows.Media.MusicDisplayProperties>.FromAbi(music.Identity);
+            properties.AlbumTitle = "Blue Train";
+            var track = properties.TrackNumber;
+
+            Assert.Equal(new[] { "put(1)", "add()", "remove(21)" }, controller.Calls);
+            Assert.Equal(1, ended);
+            Assert.Equal(7u, track);
+            Assert.Equal(new[] { "put(Blue Train)", "get()" }, music.Calls);
         }
     }
 }

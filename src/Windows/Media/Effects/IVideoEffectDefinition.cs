@@ -1,8 +1,10 @@
 namespace Windows.Media.Effects
 {
-    /// <summary>VideoEffectDefinition's default interface; none of its own members is called here.</summary>
+    /// <summary>A video effect's definition: the effect's class and its configuration.</summary>
     [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
     public interface IVideoEffectDefinition
     {
+        string ActivatableClassId { get; }
+        global::Windows.Foundation.Collections.IPropertySet Properties { get; }
     }
 }

@@ -1,6 +1,6 @@
 /*
- * A native AudioEncodingProperties, as audio graphs and their nodes hand it on. Only its wrapping is used here:
- * the object reference it keeps, and identity by native pointer.
+ * A native AudioEncodingProperties, as audio tracks, descriptors and audio graphs hand it on. Only its wrapping is
+ * used here: the object reference it keeps, and identity by native pointer.
  */
 namespace Windows.Media.MediaProperties
 {
