@@ -7,6 +7,7 @@ using Windows.Media.Devices;
 using Windows.Media.Effects;
 using Windows.Media.Miracast;
 using Windows.Media.SpeechRecognition;
+using Windows.Media.SpeechSynthesis;
 using Windows.Media.Transcoding;
 using WinRT;
 using Xunit;
@@ -244,6 +245,30 @@ namespace Windows.Tests
             Assert.Equal(29.97, frameRate);
             Assert.Equal(0, hdr);
             Assert.Equal(capture.Identity, ((IWinRTObject)sender).NativeObject.ThisPtr);
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetOptions(IntPtr thisPtr, IntPtr* value)
+        {
+            var options = (NativeObject)NativeObject.Record(thisPtr, "get_Options");
+            *value = options.GetRef(NativeObject.IID<ISpeechSynthesizerOptions>());
+            return 0;
+        }
+
+        [Fact]
+        public void ActivatedSynthesizerSetsItsSpeakingRateThroughItsOptions()
+        {
+            var options = new NativeObject("Windows.Media.SpeechSynthesis.SpeechSynthesizerOptions").Implement<ISpeechSynthesizerOptions>()
+                .Implement<ISpeechSynthesizerOptions2>(IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, double, int>)&SetDouble);
+            var synthesizer = new NativeObject("Windows.Media.SpeechSynthesis.SpeechSynthesizer").Implement<ISpeechSynthesizer>()
+                .Implement<ISpeechSynthesizer2>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetOptions);
+            synthesizer.Results["get_Options"] = options;
+            NativeObject.Factory("Windows.Media.SpeechSynthesis.SpeechSynthesizer").Results["ActivateInstance"] = synthesizer;
+
+            new SpeechSynthesizer().Options.SpeakingRate = 1.5;
+
+            Assert.Equal(new[] { "get_Options()" }, synthesizer.Calls);
+            Assert.Equal(new[] { "put(1.5)" }, options.Calls);
         }
 
         [Fact]

@@ -1,8 +1,8 @@
 namespace Windows.Media.Core
 {
-    /// <summary>TimedMetadataTrackProvider's default interface; none of its own members is called here.</summary>
     [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
     internal interface ITimedMetadataTrackProvider
     {
+        global::System.Collections.Generic.IReadOnlyList<global::Windows.Media.Core.TimedMetadataTrack> TimedMetadataTracks { get; }
     }
 }

@@ -1,8 +1,8 @@
 namespace Windows.Media.SpeechSynthesis
 {
-    /// <summary>SpeechSynthesizer's interface; none of its own members is called here.</summary>
     [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
     internal interface ISpeechSynthesizer2
     {
+        global::Windows.Media.SpeechSynthesis.SpeechSynthesizerOptions Options { get; }
     }
 }

@@ -1,8 +1,10 @@
 namespace Windows.Media.SpeechSynthesis
 {
-    /// <summary>SpeechSynthesizerOptions's interface; none of its own members is called here.</summary>
     [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
     internal interface ISpeechSynthesizerOptions2
     {
+        double AudioPitch { get; set; }
+        double AudioVolume { get; set; }
+        double SpeakingRate { get; set; }
     }
 }

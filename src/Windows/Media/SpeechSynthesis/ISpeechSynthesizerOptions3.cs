@@ -1,8 +1,9 @@
 namespace Windows.Media.SpeechSynthesis
 {
-    /// <summary>SpeechSynthesizerOptions's interface; none of its own members is called here.</summary>
     [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
     internal interface ISpeechSynthesizerOptions3
     {
+        global::Windows.Media.SpeechSynthesis.SpeechAppendedSilence AppendedSilence { get; set; }
+        global::Windows.Media.SpeechSynthesis.SpeechPunctuationSilence PunctuationSilence { get; set; }
     }
 }

@@ -32,6 +32,30 @@ namespace Windows.Media.SpeechSynthesis
     [SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class SpeechSynthesisStream : global::Windows.Storage.Streams.IRandomAccessStreamWithContentType, global::Windows.Storage.Streams.IRandomAccessStream, global::System.IDisposable, global::Windows.Storage.Streams.IInputStream, global::Windows.Storage.Streams.IOutputStream, global::Windows.Storage.Streams.IContentTypeProvider, global::Windows.Media.Core.ITimedMetadataTrackProvider, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<ISpeechSynthesisStream> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native SpeechSynthesisStream, and the interface views are built on first use.</summary>
+        internal SpeechSynthesisStream(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(ISpeechSynthesisStream))));
+            _defaultLazy = new global::System.Lazy<ISpeechSynthesisStream>(MakeDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Storage.Streams.IRandomAccessStreamWithContentType), new global::System.Lazy<global::Windows.Storage.Streams.IRandomAccessStreamWithContentType>(MakeRandomAccessStreamWithContentTypeInterface) },
+                { typeof(global::Windows.Storage.Streams.IContentTypeProvider), new global::System.Lazy<global::Windows.Storage.Streams.IContentTypeProvider>(MakeContentTypeProviderInterface) },
+                { typeof(global::Windows.Storage.Streams.IRandomAccessStream), new global::System.Lazy<global::Windows.Storage.Streams.IRandomAccessStream>(MakeRandomAccessStreamInterface) },
+                { typeof(global::Windows.Storage.Streams.IOutputStream), new global::System.Lazy<global::Windows.Storage.Streams.IOutputStream>(MakeOutputStreamInterface) },
+                { typeof(global::System.IDisposable), new global::System.Lazy<global::System.IDisposable>(MakeDisposableInterface) },
+                { typeof(global::Windows.Storage.Streams.IInputStream), new global::System.Lazy<global::Windows.Storage.Streams.IInputStream>(MakeInputStreamInterface) },
+                { typeof(global::Windows.Media.Core.ITimedMetadataTrackProvider), new global::System.Lazy<global::Windows.Media.Core.ITimedMetadataTrackProvider>(MakeTimedMetadataTrackProviderInterface) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Builds the default-interface view over _inner only, with no fallback to NativeObject,
         /// unlike the factories that follow.
@@ -54,7 +78,7 @@ namespace Windows.Media.SpeechSynthesis
         /// NativeObject's. ==, Equals and GetHashCode all read it, so they agree on which reference
         /// counts.
         /// </summary>
-        private System.IntPtr ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private global::System.IntPtr ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
         /// <summary>
         /// A zero pointer maps to null instead of a wrapper. Any other pointer is handed to
         /// MarshalInspectable to produce the managed SpeechSynthesisStream.
@@ -183,6 +207,25 @@ namespace Windows.Media.SpeechSynthesis
     [SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class SpeechSynthesizer : IDisposable, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<ISpeechSynthesizer> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native SpeechSynthesizer, and the interface views are built on first use.</summary>
+        internal SpeechSynthesizer(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(ISpeechSynthesizer))));
+            _defaultLazy = new global::System.Lazy<ISpeechSynthesizer>(MakeDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::System.IDisposable), new global::System.Lazy<global::System.IDisposable>(MakeDisposableInterface) },
+                { typeof(ISpeechSynthesizer2), new global::System.Lazy<ISpeechSynthesizer2>(MakeSpeechSynthesizer2Interface) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// The default view uses _inner alone; the IDisposable and ISpeechSynthesizer2 views fall
         /// back to NativeObject, as the stream's factories do.
@@ -194,7 +237,7 @@ namespace Windows.Media.SpeechSynthesis
         /// This is the pointer that equality and hashing use, and the constructor registers it, so
         /// it must resolve once the chained constructor has run.
         /// </summary>
-        private System.IntPtr ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private global::System.IntPtr ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
         /// <summary>
         /// Activates a new native synthesizer through its activation factory and passes the
         /// resulting reference to the constructor that takes an IObjectReference. The body runs
@@ -276,6 +319,25 @@ namespace Windows.Media.SpeechSynthesis
     [SupportedOSPlatform("Windows10.0.15063.0")]
     public sealed partial class SpeechSynthesizerOptions : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<ISpeechSynthesizerOptions> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native SpeechSynthesizerOptions, and the interface views are built on first use.</summary>
+        internal SpeechSynthesizerOptions(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(ISpeechSynthesizerOptions))));
+            _defaultLazy = new global::System.Lazy<ISpeechSynthesizerOptions>(MakeDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(ISpeechSynthesizerOptions2), new global::System.Lazy<ISpeechSynthesizerOptions2>(MakeSpeechSynthesizerOptions2Interface) },
+                { typeof(ISpeechSynthesizerOptions3), new global::System.Lazy<ISpeechSynthesizerOptions3>(MakeSpeechSynthesizerOptions3Interface) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// The default view uses _inner only; the Options2 and Options3 views fall back to
         /// NativeObject when _inner is null.
@@ -283,7 +345,7 @@ namespace Windows.Media.SpeechSynthesis
         ISpeechSynthesizerOptions MakeDefaultInterface() => (ISpeechSynthesizerOptions)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(ISpeechSynthesizerOptions), _inner);
         ISpeechSynthesizerOptions2 MakeSpeechSynthesizerOptions2Interface() => (ISpeechSynthesizerOptions2)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(ISpeechSynthesizerOptions2), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
         ISpeechSynthesizerOptions3 MakeSpeechSynthesizerOptions3Interface() => (ISpeechSynthesizerOptions3)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(ISpeechSynthesizerOptions3), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
-        private System.IntPtr ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private global::System.IntPtr ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
         /// <summary>
         /// A zero pointer gives null, which matters when a native synthesizer has no options object
         /// to return.
@@ -364,6 +426,19 @@ namespace Windows.Media.SpeechSynthesis
     [SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class VoiceInformation : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IVoiceInformation> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native VoiceInformation, and the interface views are built on first use.</summary>
+        internal VoiceInformation(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IVoiceInformation))));
+            _defaultLazy = new global::System.Lazy<IVoiceInformation>(MakeDefaultInterface);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Builds the IVoiceInformation view over _inner, with no NativeObject fallback.
         /// </summary>
@@ -372,7 +447,7 @@ namespace Windows.Media.SpeechSynthesis
         /// The pointer used for voice identity comes from _inner when it is set, otherwise from
         /// NativeObject.
         /// </summary>
-        private System.IntPtr ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private global::System.IntPtr ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
         /// <summary>
         /// A zero pointer gives null; otherwise MarshalInspectable produces the VoiceInformation
         /// wrapper.
@@ -425,6 +500,19 @@ namespace Windows.Media.SpeechSynthesis
     [SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class SpeechContinuousRecognitionCompletedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<ISpeechContinuousRecognitionCompletedEventArgs> _defaultLazy;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native SpeechContinuousRecognitionCompletedEventArgs, and the interface views are built on first use.</summary>
+        internal SpeechContinuousRecognitionCompletedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(ISpeechContinuousRecognitionCompletedEventArgs))));
+            _defaultLazy = new global::System.Lazy<ISpeechContinuousRecognitionCompletedEventArgs>(MakeDefaultInterface);
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Builds the default event-arguments view over _inner, with no NativeObject fallback.
         /// </summary>
@@ -432,7 +520,7 @@ namespace Windows.Media.SpeechSynthesis
         /// <summary>
         /// Identity pointer for the event arguments, from _inner or else NativeObject.
         /// </summary>
-        private System.IntPtr ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private global::System.IntPtr ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
         /// <summary>
         /// A zero pointer gives null rather than an empty wrapper; any other pointer is marshalled
         /// to the event-arguments wrapper.

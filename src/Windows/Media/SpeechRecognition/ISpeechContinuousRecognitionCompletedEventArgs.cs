@@ -1,4 +1,4 @@
-namespace Windows.Media.SpeechSynthesis
+namespace Windows.Media.SpeechRecognition
 {
     /// <summary>SpeechContinuousRecognitionCompletedEventArgs's default interface; none of its own members is called here.</summary>
     [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
