@@ -32,18 +32,9 @@ namespace Windows.Media.Audio
             public unsafe global::System.IntPtr Create(global::Windows.Media.Render.AudioRenderCategory audioRenderCategory)
             {
                 var thisPtr = _obj.ThisPtr;
-                global::System.IntPtr __audioRenderCategory = default;
                 global::System.IntPtr __retval = default;
-                try
-                {
-                    __audioRenderCategory = global::WinRT.MarshalInterface<global::Windows.Media.Render.AudioRenderCategory>.FromManaged(audioRenderCategory);
-                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __audioRenderCategory, &__retval));
-                    return __retval;
-                }
-                finally
-                {
-                    global::WinRT.MarshalInterface<global::Windows.Media.Render.AudioRenderCategory>.DisposeAbi(__audioRenderCategory);
-                }
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Media.Render.AudioRenderCategory, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, audioRenderCategory, &__retval));
+                return __retval;
             }
         }
 
@@ -290,21 +281,18 @@ namespace Windows.Media.Audio
                 var thisPtr = _obj.ThisPtr;
                 global::System.IntPtr __shape = default;
                 global::System.IntPtr __decayModel = default;
-                global::System.IntPtr __settings = default;
                 global::System.IntPtr __retval = default;
                 try
                 {
                     __shape = global::WinRT.MarshalInspectable<global::Windows.Media.Audio.AudioNodeEmitterShape>.FromManaged(shape);
                     __decayModel = global::WinRT.MarshalInspectable<global::Windows.Media.Audio.AudioNodeEmitterDecayModel>.FromManaged(decayModel);
-                    __settings = global::WinRT.MarshalInterface<global::Windows.Media.Audio.AudioNodeEmitterSettings>.FromManaged(settings);
-                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __shape, __decayModel, __settings, &__retval));
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::Windows.Media.Audio.AudioNodeEmitterSettings, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __shape, __decayModel, settings, &__retval));
                     return __retval;
                 }
                 finally
                 {
                     global::WinRT.MarshalInspectable<object>.DisposeAbi(__shape);
                     global::WinRT.MarshalInspectable<object>.DisposeAbi(__decayModel);
-                    global::WinRT.MarshalInterface<global::Windows.Media.Audio.AudioNodeEmitterSettings>.DisposeAbi(__settings);
                 }
             }
         }

@@ -32,27 +32,9 @@ namespace Windows.Media.Devices.Core
             public unsafe global::System.IntPtr Create(global::System.Numerics.Vector2 focalLength, global::System.Numerics.Vector2 principalPoint, global::System.Numerics.Vector3 radialDistortion, global::System.Numerics.Vector2 tangentialDistortion, uint imageWidth, uint imageHeight)
             {
                 var thisPtr = _obj.ThisPtr;
-                global::System.IntPtr __focalLength = default;
-                global::System.IntPtr __principalPoint = default;
-                global::System.IntPtr __radialDistortion = default;
-                global::System.IntPtr __tangentialDistortion = default;
                 global::System.IntPtr __retval = default;
-                try
-                {
-                    __focalLength = global::WinRT.MarshalInterface<global::System.Numerics.Vector2>.FromManaged(focalLength);
-                    __principalPoint = global::WinRT.MarshalInterface<global::System.Numerics.Vector2>.FromManaged(principalPoint);
-                    __radialDistortion = global::WinRT.MarshalInterface<global::System.Numerics.Vector3>.FromManaged(radialDistortion);
-                    __tangentialDistortion = global::WinRT.MarshalInterface<global::System.Numerics.Vector2>.FromManaged(tangentialDistortion);
-                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, uint, uint, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __focalLength, __principalPoint, __radialDistortion, __tangentialDistortion, imageWidth, imageHeight, &__retval));
-                    return __retval;
-                }
-                finally
-                {
-                    global::WinRT.MarshalInterface<global::System.Numerics.Vector2>.DisposeAbi(__focalLength);
-                    global::WinRT.MarshalInterface<global::System.Numerics.Vector2>.DisposeAbi(__principalPoint);
-                    global::WinRT.MarshalInterface<global::System.Numerics.Vector3>.DisposeAbi(__radialDistortion);
-                    global::WinRT.MarshalInterface<global::System.Numerics.Vector2>.DisposeAbi(__tangentialDistortion);
-                }
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.Numerics.Vector2, global::System.Numerics.Vector2, global::System.Numerics.Vector3, global::System.Numerics.Vector2, uint, uint, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, focalLength, principalPoint, radialDistortion, tangentialDistortion, imageWidth, imageHeight, &__retval));
+                return __retval;
             }
         }
 
