@@ -292,7 +292,7 @@ namespace Windows.Media.Devices
         /// <summary>Wraps an object reference: marshaling comes here for a native DefaultAudioCaptureDeviceChangedEventArgs, and the interface views are built on first use.</summary>
         internal DefaultAudioCaptureDeviceChangedEventArgs(global::WinRT.IObjectReference objRef)
         {
-            _inner = objRef;
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Devices.IDefaultAudioDeviceChangedEventArgs))));
         }
 
         /// <summary>A sealed class has no overridable interfaces.</summary>
@@ -393,7 +393,7 @@ namespace Windows.Media.Devices
         /// <summary>Wraps an object reference: marshaling comes here for a native DefaultAudioRenderDeviceChangedEventArgs, and the interface views are built on first use.</summary>
         internal DefaultAudioRenderDeviceChangedEventArgs(global::WinRT.IObjectReference objRef)
         {
-            _inner = objRef;
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Media.Devices.IDefaultAudioDeviceChangedEventArgs))));
         }
 
         /// <summary>A sealed class has no overridable interfaces.</summary>
