@@ -13,6 +13,7 @@ using Windows.Media.Playback;
 using Windows.Media.PlayTo;
 using Windows.Media.Streaming.Adaptive;
 using Windows.Media.Protection;
+using Windows.Media.Protection.PlayReady;
 using Windows.Storage.Streams;
 using WinRT;
 using Xunit;
@@ -877,6 +878,175 @@ namespace Windows.Tests
             Assert.Equal(1, ended);
             Assert.Equal(7u, track);
             Assert.Equal(new[] { "put(Blue Train)", "get()" }, music.Calls);
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetGuid(IntPtr thisPtr, Guid* value)
+        {
+            *value = (Guid)NativeObject.Record(thisPtr, "get_ProtectionSystem");
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int ProcessResponse(IntPtr thisPtr, int length, byte* bytes, int* result)
+        {
+            NativeObject.Record(thisPtr, "ProcessManualEnablingResponse", length, bytes[0]);
+            *result = unchecked((int)0x80070005);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int CreateSecureStop(IntPtr thisPtr, Guid sessionID, int length, byte* bytes, IntPtr* result)
+        {
+            *result = ((NativeObject)NativeObject.Record(thisPtr, "CreateInstanceFromSessionID", sessionID, length)).GetRef(NativeObject.IID<IPlayReadySecureStopServiceRequest>());
+            return 0;
+        }
+
+        [Fact]
+        public void PlayReadyServiceRequestsReachTheirNativeInterfacesAndSecureStopsAreMadeByTheirFactory()
+        {
+            var system = new Guid("F4637010-03C3-42CD-B932-B48ADF3A6A54");
+            var join = new NativeObject("Windows.Media.Protection.PlayReady.PlayReadyDomainJoinServiceRequest").Implement<IPlayReadyDomainJoinServiceRequest>()
+                .Implement<IPlayReadyServiceRequest>(IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&SetString,
+                    IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, int, byte*, int*, int>)&ProcessResponse)
+                .Implement<IMediaProtectionServiceRequest>((IntPtr)(delegate* unmanaged<IntPtr, Guid*, int>)&GetGuid);
+            join.Results["get_ProtectionSystem"] = system;
+            NativeObject.Factory("Windows.Media.Protection.PlayReady.PlayReadyDomainJoinServiceRequest").Results["ActivateInstance"] = join;
+            var stops = NativeObject.Factory("Windows.Media.Protection.PlayReady.PlayReadySecureStopServiceRequest").Implement(GuidGenerator.GetIID(typeof(PlayReadySecureStopServiceRequest._IPlayReadySecureStopServiceRequestFactory)),
+                IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, Guid, int, byte*, IntPtr*, int>)&CreateSecureStop);
+            stops.Results["CreateInstanceFromSessionID"] = new NativeObject("Windows.Media.Protection.PlayReady.PlayReadySecureStopServiceRequest").Implement<IPlayReadySecureStopServiceRequest>();
+
+            var request = new PlayReadyDomainJoinServiceRequest();
+            request.ChallengeCustomData = "account=42";
+            var protectionSystem = request.ProtectionSystem;
+            var error = request.ProcessManualEnablingResponse(new byte[] { 9, 8, 7 });
+            new PlayReadySecureStopServiceRequest(system, new byte[] { 1, 2 });
+
+            Assert.Equal(system, protectionSystem);
+            Assert.IsType<UnauthorizedAccessException>(error);
+            Assert.Equal(new[] { "put(account=42)", "get_ProtectionSystem()", "ProcessManualEnablingResponse(3, 9)" }, join.Calls);
+            Assert.Equal($"CreateInstanceFromSessionID({system}, 2)", stops.Calls[^1]);
+        }
+
+        private sealed class ManagedPlayReady : IPlayReadyStatics, IPlayReadyStatics2, IPlayReadyStatics3, IPlayReadyStatics5
+        {
+            public int Resets;
+            public uint PlayReadySecurityVersion => 4;
+            public uint PlayReadyCertificateSecurityLevel => 3000;
+            public bool CheckSupportedHardware(PlayReadyHardwareDRMFeatures hwdrmFeature) => hwdrmFeature == PlayReadyHardwareDRMFeatures.HEVC;
+            public void ResetHardwareDRMDisabled() => Resets++;
+        }
+
+        [Fact]
+        public void NativeCallersReachManagedPlayReadyStaticsThroughTheProjectVtables()
+        {
+            var managed = new ManagedPlayReady();
+            var statics = QueryCcw<IPlayReadyStatics>(managed);
+            var statics2 = QueryCcw<IPlayReadyStatics2>(managed);
+            var statics3 = QueryCcw<IPlayReadyStatics3>(managed);
+            var statics5 = QueryCcw<IPlayReadyStatics5>(managed);
+            uint version, level;
+            byte hevc, aes;
+
+            ((delegate* unmanaged[Stdcall]<IntPtr, uint*, int>)Slot(statics, 13))(statics, &version);
+            ((delegate* unmanaged[Stdcall]<IntPtr, uint*, int>)Slot(statics2, 6))(statics2, &level);
+            ((delegate* unmanaged[Stdcall]<IntPtr, PlayReadyHardwareDRMFeatures, byte*, int>)Slot(statics3, 7))(statics3, PlayReadyHardwareDRMFeatures.HEVC, &hevc);
+            ((delegate* unmanaged[Stdcall]<IntPtr, PlayReadyHardwareDRMFeatures, byte*, int>)Slot(statics3, 7))(statics3, PlayReadyHardwareDRMFeatures.Aes128Cbc, &aes);
+            ((delegate* unmanaged[Stdcall]<IntPtr, int>)Slot(statics5, 8))(statics5);
+
+            Assert.Equal((4u, 3000u), (version, level));
+            Assert.Equal((1, 0), (hevc, aes));
+            Assert.Equal(1, managed.Resets);
+            foreach (var ptr in new[] { statics, statics2, statics3, statics5 })
+            {
+                Marshal.Release(ptr);
+            }
+        }
+
+        [UnmanagedCallersOnly]
+        private static int CreateCustomData(IntPtr thisPtr, int typeLength, byte* type, int dataLength, byte* data, IntPtr* result)
+        {
+            *result = ((NativeObject)NativeObject.Record(thisPtr, "CreateInstance", typeLength, type[0], dataLength, data[0])).GetRef(NativeObject.IID<INDCustomData>());
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetBytes(IntPtr thisPtr, int* length, IntPtr* data)
+        {
+            var bytes = (byte[])NativeObject.Record(thisPtr, "get_CustomData");
+            *length = bytes.Length;
+            *data = Marshal.AllocCoTaskMem(bytes.Length);
+            Marshal.Copy(bytes, 0, *data, bytes.Length);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int OnDataReceived(IntPtr thisPtr, int length, byte* data, uint received)
+        {
+            NativeObject.Record(thisPtr, "OnDataReceived", length, data[length - 1], received);
+            return 0;
+        }
+
+        [Fact]
+        public void NDCustomDataIsMadeFromItsBytesAndNotifiersPassDataToTheNativeEngine()
+        {
+            var native = new NativeObject("Windows.Media.Protection.PlayReady.NDCustomData").Implement<INDCustomData>(IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, int*, IntPtr*, int>)&GetBytes);
+            native.Results["get_CustomData"] = new byte[] { 4, 5, 6 };
+            var factory = NativeObject.Factory("Windows.Media.Protection.PlayReady.NDCustomData").Implement(GuidGenerator.GetIID(typeof(NDCustomData._INDCustomDataFactory)),
+                (IntPtr)(delegate* unmanaged<IntPtr, int, byte*, int, byte*, IntPtr*, int>)&CreateCustomData);
+            factory.Results["CreateInstance"] = native;
+            var notifier = new NativeObject("Windows.Media.Protection.PlayReady.NDDownloadEngineNotifier")
+                .Implement<INDDownloadEngineNotifier>(IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, int, byte*, uint, int>)&OnDataReceived);
+            NativeObject.Factory("Windows.Media.Protection.PlayReady.NDDownloadEngineNotifier").Results["ActivateInstance"] = notifier;
+
+            var custom = new NDCustomData(new byte[] { 7, 7 }, new byte[] { 1, 2, 3 });
+            var data = custom.CustomData;
+            new NDDownloadEngineNotifier().OnDataReceived(new byte[] { 10, 20, 30, 40 }, 4);
+
+            Assert.Equal("CreateInstance(2, 7, 3, 1)", factory.Calls[^1]);
+            Assert.Equal(new byte[] { 4, 5, 6 }, data);
+            Assert.Equal(new[] { "OnDataReceived(4, 40, 4)" }, notifier.Calls);
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetSize(IntPtr thisPtr, uint* size)
+        {
+            NativeObject.Record(thisPtr, "Size");
+            *size = 3;
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int HasGuidKey(IntPtr thisPtr, Guid key, byte* found)
+        {
+            NativeObject.Record(thisPtr, "HasKey", key);
+            *found = 1;
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int RemoveGuidKey(IntPtr thisPtr, Guid key)
+        {
+            NativeObject.Record(thisPtr, "Remove", key);
+            return 0;
+        }
+
+        [Fact]
+        public void SamplePropertySetsAreDictionariesOverTheirNativeMap()
+        {
+            var key = new Guid("3C76E7FB-4B58-4C74-8AF3-BE57A6D0F5F1");
+            var native = new NativeObject("Windows.Media.Core.MediaStreamSamplePropertySet")
+                .Implement<global::System.Collections.Generic.IDictionary<Guid, object>>(IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, uint*, int>)&GetSize,
+                    (IntPtr)(delegate* unmanaged<IntPtr, Guid, byte*, int>)&HasGuidKey, IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, Guid, int>)&RemoveGuidKey);
+            var properties = MarshalInspectable<MediaStreamSamplePropertySet>.FromAbi(native.Identity);
+
+            var count = properties.Count;
+            var found = properties.ContainsKey(key);
+            properties.Remove(key);
+
+            Assert.Equal(3, count);
+            Assert.True(found);
+            Assert.Equal(new[] { "Size()", $"HasKey({key})", $"HasKey({key})", $"Remove({key})" }, native.Calls);
         }
     }
 }
