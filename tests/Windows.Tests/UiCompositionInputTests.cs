@@ -392,5 +392,37 @@ namespace Windows.Tests
             Assert.Equal(new[] { "GetDeferral()", "Deadline()" }, operation.Calls);
             Assert.Equal(new[] { "Complete()" }, webDeferral.Calls);
         }
+
+        [UnmanagedCallersOnly]
+        private static int MoveSelected(IntPtr thisPtr, global::Windows.Foundation.Point translation, global::Windows.Foundation.Rect* moved)
+        {
+            NativeObject.Record(thisPtr, "MoveSelected", translation.X, translation.Y);
+            *moved = new global::Windows.Foundation.Rect { X = 10 + translation.X, Y = 20 + translation.Y, Width = 5, Height = 6 };
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int CanPasteFromClipboard(IntPtr thisPtr, byte* canPaste)
+        {
+            *canPaste = (byte)NativeObject.Record(thisPtr, "CanPasteFromClipboard");
+            return 0;
+        }
+
+        [Fact]
+        public void InkStrokeContainerMovesItsSelectionAndAsksAboutTheClipboardAtItsSlots()
+        {
+            var slots = new IntPtr[14];
+            slots[3] = (IntPtr)(delegate* unmanaged<IntPtr, global::Windows.Foundation.Point, global::Windows.Foundation.Rect*, int>)&MoveSelected;
+            slots[8] = (IntPtr)(delegate* unmanaged<IntPtr, byte*, int>)&CanPasteFromClipboard;
+            var native = new NativeObject("Windows.UI.Input.Inking.InkStrokeContainer").Implement<IInkStrokeContainer>(slots);
+            native.Results["CanPasteFromClipboard"] = (byte)0;
+            NativeObject.Factory("Windows.UI.Input.Inking.InkStrokeContainer").Results["ActivateInstance"] = native;
+
+            var container = new InkStrokeContainer();
+            var moved = container.MoveSelected(new global::Windows.Foundation.Point { X = 3, Y = 4 });
+            Assert.False(container.CanPasteFromClipboard());
+            Assert.Equal((13.0, 24.0, 5.0, 6.0), (moved.X, moved.Y, moved.Width, moved.Height));
+            Assert.Equal(new[] { "MoveSelected(3, 4)", "CanPasteFromClipboard()" }, native.Calls);
+        }
     }
 }

@@ -32,6 +32,24 @@ namespace Windows.UI.Input.Inking
 
         public static bool operator !=(InkStrokeContainer x, InkStrokeContainer y) => !(x == y);
 
+        private global::Windows.UI.Input.Inking.IInkStrokeContainer _default => _defaultLazy.Value;
+
+        /// <summary>The members of the container's default interface, which it declares.</summary>
+        public global::Windows.Foundation.Rect BoundingRect => _default.BoundingRect;
+        public void AddStroke(global::Windows.UI.Input.Inking.InkStroke stroke) => _default.AddStroke(stroke);
+        public global::Windows.Foundation.Rect DeleteSelected() => _default.DeleteSelected();
+        public global::Windows.Foundation.Rect MoveSelected(global::Windows.Foundation.Point translation) => _default.MoveSelected(translation);
+        public global::Windows.Foundation.Rect SelectWithPolyLine(global::System.Collections.Generic.IEnumerable<global::Windows.Foundation.Point> polyline) => _default.SelectWithPolyLine(polyline);
+        public global::Windows.Foundation.Rect SelectWithLine(global::Windows.Foundation.Point from, global::Windows.Foundation.Point to) => _default.SelectWithLine(from, to);
+        public void CopySelectedToClipboard() => _default.CopySelectedToClipboard();
+        public global::Windows.Foundation.Rect PasteFromClipboard(global::Windows.Foundation.Point position) => _default.PasteFromClipboard(position);
+        public bool CanPasteFromClipboard() => _default.CanPasteFromClipboard();
+        public global::Windows.Foundation.IAsyncActionWithProgress<ulong> LoadAsync(global::Windows.Storage.Streams.IInputStream inputStream) => _default.LoadAsync(inputStream);
+        public global::Windows.Foundation.IAsyncOperationWithProgress<uint, uint> SaveAsync(global::Windows.Storage.Streams.IOutputStream outputStream) => _default.SaveAsync(outputStream);
+        public void UpdateRecognitionResults(global::System.Collections.Generic.IReadOnlyList<global::Windows.UI.Input.Inking.InkRecognitionResult> recognitionResults) => _default.UpdateRecognitionResults(recognitionResults);
+        public global::System.Collections.Generic.IReadOnlyList<global::Windows.UI.Input.Inking.InkStroke> GetStrokes() => _default.GetStrokes();
+        public global::System.Collections.Generic.IReadOnlyList<global::Windows.UI.Input.Inking.InkRecognitionResult> GetRecognitionResults() => _default.GetRecognitionResults();
+
         /// <summary>A sealed class has no overridable interfaces.</summary>
         private bool IsOverridableInterface(global::System.Guid iid) => false;
 
