@@ -1,6 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 using Windows.ApplicationModel.Activation;
+using Windows.ApplicationModel.Background;
 using Windows.ApplicationModel.ExtendedExecution;
 using Windows.Graphics.Printing.Workflow;
 using Windows.ApplicationModel.LockScreen;
@@ -263,6 +264,120 @@ namespace Windows.Tests
             Assert.Equal((0, 1), (active, trial));
             Assert.Equal((0, 1), (hr, calls));
             Assert.Equal(unchecked((int)0x80070005), failedHr);
+        }
+        [UnmanagedCallersOnly]
+        private static int GetCancelOnConditionLoss(IntPtr thisPtr, byte* value)
+        {
+            *value = (bool)NativeObject.Record(thisPtr, "get_CancelOnConditionLoss") ? (byte)1 : (byte)0;
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int PutCancelOnConditionLoss(IntPtr thisPtr, byte value)
+        {
+            NativeObject.Record(thisPtr, "put_CancelOnConditionLoss", value);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int PutIsNetworkRequested(IntPtr thisPtr, byte value)
+        {
+            NativeObject.Record(thisPtr, "put_IsNetworkRequested", value);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int SetTaskEntryPointClsid(IntPtr thisPtr, Guid clsid)
+        {
+            NativeObject.Record(thisPtr, "SetTaskEntryPointClsid", clsid);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetTaskGroup(IntPtr thisPtr, IntPtr* value)
+        {
+            *value = ((NativeObject)NativeObject.Record(thisPtr, "get_TaskGroup")).GetRef(NativeObject.IID<IBackgroundTaskRegistrationGroup>());
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetTrigger(IntPtr thisPtr, IntPtr* value)
+        {
+            *value = ((NativeObject)NativeObject.Record(thisPtr, "get_Trigger")).GetRef(NativeObject.IID<IBackgroundTrigger>());
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int CreateMaintenanceTrigger(IntPtr thisPtr, uint freshnessTime, byte oneShot, IntPtr* result)
+        {
+            var self = NativeObject.From(thisPtr);
+            self.Calls.Add(NativeObject.Call("Create", freshnessTime, oneShot));
+            *result = ((NativeObject)self.Results["Create"]).GetRef(NativeObject.IID<IMaintenanceTrigger>());
+            return 0;
+        }
+
+        [Fact]
+        public void BackgroundTaskBuildersRegistrationsAndTriggersReachTheirNativeObjects()
+        {
+            var group = new NativeObject("Windows.ApplicationModel.Background.BackgroundTaskRegistrationGroup").Implement<IBackgroundTaskRegistrationGroup>();
+            var builder = new NativeObject("Windows.ApplicationModel.Background.BackgroundTaskBuilder").Implement<IBackgroundTaskBuilder>()
+                .Implement<IBackgroundTaskBuilder2>((IntPtr)(delegate* unmanaged<IntPtr, byte*, int>)&GetCancelOnConditionLoss, (IntPtr)(delegate* unmanaged<IntPtr, byte, int>)&PutCancelOnConditionLoss)
+                .Implement<IBackgroundTaskBuilder3>(IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, byte, int>)&PutIsNetworkRequested)
+                .Implement<IBackgroundTaskBuilder4>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetTaskGroup)
+                .Implement<IBackgroundTaskBuilder5>((IntPtr)(delegate* unmanaged<IntPtr, Guid, int>)&SetTaskEntryPointClsid);
+            builder.Results["get_CancelOnConditionLoss"] = true;
+            builder.Results["get_TaskGroup"] = group;
+            NativeObject.Factory("Windows.ApplicationModel.Background.BackgroundTaskBuilder").Results["ActivateInstance"] = builder;
+            var clsid = new Guid("5D2B6F3A-1C0E-4E8F-9A7B-3C4D5E6F7A8B");
+
+            var taskBuilder = new BackgroundTaskBuilder();
+            taskBuilder.CancelOnConditionLoss = false;
+            taskBuilder.IsNetworkRequested = true;
+            taskBuilder.SetTaskEntryPointClsid(clsid);
+
+            Assert.True(taskBuilder.CancelOnConditionLoss);
+            Assert.Equal(group[NativeObject.IID<IBackgroundTaskRegistrationGroup>()], ((IWinRTObject)taskBuilder.TaskGroup).NativeObject.ThisPtr);
+            Assert.Equal(new[] { NativeObject.Call("put_CancelOnConditionLoss", (byte)0), NativeObject.Call("put_IsNetworkRequested", (byte)1), NativeObject.Call("SetTaskEntryPointClsid", clsid), "get_CancelOnConditionLoss()", "get_TaskGroup()" }, builder.Calls);
+
+            var trigger = new NativeObject("Windows.ApplicationModel.Background.MaintenanceTrigger").Implement<IMaintenanceTrigger>().Implement<IBackgroundTrigger>();
+            var registration = new NativeObject("Windows.ApplicationModel.Background.BackgroundTaskRegistration").Implement<IBackgroundTaskRegistration>()
+                .Implement<IBackgroundTaskRegistration2>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetTrigger)
+                .Implement<IBackgroundTaskRegistration3>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetTaskGroup);
+            registration.Results["get_Trigger"] = trigger;
+            registration.Results["get_TaskGroup"] = group;
+            var factory = NativeObject.Factory("Windows.ApplicationModel.Background.MaintenanceTrigger").Implement(GuidGenerator.GetIID(typeof(MaintenanceTrigger._IMaintenanceTriggerFactory)),
+                (IntPtr)(delegate* unmanaged<IntPtr, uint, byte, IntPtr*, int>)&CreateMaintenanceTrigger);
+            factory.Results["Create"] = trigger;
+
+            var maintenance = new MaintenanceTrigger(15u, true);
+            var task = MarshalInspectable<BackgroundTaskRegistration>.FromAbi(registration.Identity);
+
+            Assert.Equal(NativeObject.Call("Create", 15u, (byte)1), factory.Calls[^1]);
+            Assert.Same(maintenance, task.Trigger);
+            Assert.Equal(group[NativeObject.IID<IBackgroundTaskRegistrationGroup>()], ((IWinRTObject)task.TaskGroup).NativeObject.ThisPtr);
+        }
+
+        [Fact]
+        public void NativeCallersInvokeBackgroundTaskHandlersThroughTheProjectionsVtables()
+        {
+            var registration = new NativeObject("Windows.ApplicationModel.Background.BackgroundTaskRegistration").Implement<IBackgroundTaskRegistration>();
+            var completed = new NativeObject("Windows.ApplicationModel.Background.BackgroundTaskCompletedEventArgs").Implement<IBackgroundTaskCompletedEventArgs>();
+            var instance = new NativeObject().Implement<IBackgroundTaskInstance>();
+            (BackgroundTaskRegistration sender, BackgroundTaskCompletedEventArgs args) received = default;
+            (IBackgroundTaskInstance sender, BackgroundTaskCancellationReason reason) canceled = default;
+            BackgroundTaskCompletedEventHandler onCompleted = (sender, args) => received = (sender, args);
+            BackgroundTaskCanceledEventHandler onCanceled = (sender, reason) => canceled = (sender, reason);
+            using var completedRef = MarshalDelegate.CreateMarshaler(onCompleted, GuidGenerator.GetIID(typeof(ABI.Windows.ApplicationModel.Background.BackgroundTaskCompletedEventHandler)), false);
+            using var canceledRef = MarshalDelegate.CreateMarshaler(onCanceled, GuidGenerator.GetIID(typeof(ABI.Windows.ApplicationModel.Background.BackgroundTaskCanceledEventHandler)), false);
+
+            var hr = ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, int>)Slot(completedRef.ThisPtr, 3))(completedRef.ThisPtr, registration.Identity, completed.Identity);
+            var canceledHr = ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, BackgroundTaskCancellationReason, int>)Slot(canceledRef.ThisPtr, 3))(canceledRef.ThisPtr, instance.Identity, BackgroundTaskCancellationReason.ConditionLoss);
+
+            Assert.Equal((0, 0), (hr, canceledHr));
+            Assert.Equal(registration[NativeObject.IID<IBackgroundTaskRegistration>()], ((IWinRTObject)received.sender).NativeObject.ThisPtr);
+            Assert.Equal(completed[NativeObject.IID<IBackgroundTaskCompletedEventArgs>()], ((IWinRTObject)received.args).NativeObject.ThisPtr);
+            Assert.Equal(BackgroundTaskCancellationReason.ConditionLoss, canceled.reason);
+            Assert.NotNull(canceled.sender);
         }
     }
 }

@@ -20,6 +20,28 @@ namespace Windows.ApplicationModel.Background
     [global::WinRT.ObjectReferenceWrapper(nameof(_inner))]
     public sealed partial class ApplicationTrigger : global::Windows.ApplicationModel.Background.IBackgroundTrigger, ICustomQueryInterface, IWinRTObject, IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::Windows.ApplicationModel.Background.IApplicationTrigger _default => (global::Windows.ApplicationModel.Background.IApplicationTrigger)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Background.IApplicationTrigger), _inner);
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class (and
+        /// the constructors chain here). The interface views are built on first use.
+        /// </summary>
+        internal ApplicationTrigger(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Background.IApplicationTrigger))));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.ApplicationModel.Background.IBackgroundTrigger), new global::System.Lazy<global::Windows.ApplicationModel.Background.IBackgroundTrigger>(CreateBackgroundTriggerInterface) },
+            };
+        }
+
+        public static bool operator !=(ApplicationTrigger x, ApplicationTrigger y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Prefers _inner's pointer and otherwise uses the object reference behind IWinRTObject, so
         /// the comparison and hashing below always see the same address.
@@ -37,7 +59,7 @@ namespace Windows.ApplicationModel.Background
         /// A null operand becomes IntPtr.Zero, so two nulls compare equal and null never equals a
         /// live wrapper, while two wrappers over one native object compare equal.
         /// </summary>
-        public static bool operator ==(ApplicationTrigger x, ApplicationTrigger y) => (x?.ThisPtr ?? System.IntPtr.Zero) == (y?.ThisPtr ?? System.IntPtr.Zero);
+        public static bool operator ==(ApplicationTrigger x, ApplicationTrigger y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
         public override bool Equals(object obj) => obj is ApplicationTrigger && this == (ApplicationTrigger)obj;
         public override int GetHashCode() => ThisPtr.GetHashCode();
         private global::Windows.ApplicationModel.Background.IBackgroundTrigger AsInternal(InterfaceTag<global::Windows.ApplicationModel.Background.IBackgroundTrigger> _)

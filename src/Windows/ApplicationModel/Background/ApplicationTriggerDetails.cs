@@ -18,12 +18,29 @@ namespace Windows.ApplicationModel.Background
     [global::WinRT.ObjectReferenceWrapper(nameof(_inner))]
     public sealed partial class ApplicationTriggerDetails : ICustomQueryInterface, IWinRTObject, IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::Windows.ApplicationModel.Background.IApplicationTriggerDetails _default => (global::Windows.ApplicationModel.Background.IApplicationTriggerDetails)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Background.IApplicationTriggerDetails), _inner);
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class (and
+        /// the constructors chain here). The interface views are built on first use.
+        /// </summary>
+        internal ApplicationTriggerDetails(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Background.IApplicationTriggerDetails))));
+        }
+
+        public static bool operator !=(ApplicationTriggerDetails x, ApplicationTriggerDetails y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private nint ThisPtr => ((_inner is null) ? ((IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr);
         /// <summary>
         /// This compares pointers rather than managed references, so separate wrappers for one
         /// native object are equal, and a null operand counts as IntPtr.Zero.
         /// </summary>
-        public static bool operator ==(ApplicationTriggerDetails x, ApplicationTriggerDetails y) => (x?.ThisPtr ?? System.IntPtr.Zero) == (y?.ThisPtr ?? System.IntPtr.Zero);
+        public static bool operator ==(ApplicationTriggerDetails x, ApplicationTriggerDetails y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
         /// <summary>
         /// Null or any other type fails the type test before == runs, so Equals(null) is false even
         /// though == with two nulls is true.

@@ -20,6 +20,28 @@ namespace Windows.ApplicationModel.Background
     [global::WinRT.ObjectReferenceWrapper(nameof(_inner))]
     public sealed partial class AppointmentStoreNotificationTrigger : global::Windows.ApplicationModel.Background.IBackgroundTrigger, ICustomQueryInterface, IWinRTObject, IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::Windows.ApplicationModel.Background.IAppointmentStoreNotificationTrigger _default => (global::Windows.ApplicationModel.Background.IAppointmentStoreNotificationTrigger)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Background.IAppointmentStoreNotificationTrigger), _inner);
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class (and
+        /// the constructors chain here). The interface views are built on first use.
+        /// </summary>
+        internal AppointmentStoreNotificationTrigger(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Background.IAppointmentStoreNotificationTrigger))));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.ApplicationModel.Background.IBackgroundTrigger), new global::System.Lazy<global::Windows.ApplicationModel.Background.IBackgroundTrigger>(CreateBackgroundTriggerInterface) },
+            };
+        }
+
+        public static bool operator !=(AppointmentStoreNotificationTrigger x, AppointmentStoreNotificationTrigger y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private nint ThisPtr => ((_inner is null) ? ((IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr);
         /// <summary>
         /// ActivateInstance asks the activation factory for a new native object. The chained
@@ -32,7 +54,7 @@ namespace Windows.ApplicationModel.Background
             ComWrappersHelper.Init(_inner, false);
         }
 
-        public static bool operator ==(AppointmentStoreNotificationTrigger x, AppointmentStoreNotificationTrigger y) => (x?.ThisPtr ?? System.IntPtr.Zero) == (y?.ThisPtr ?? System.IntPtr.Zero);
+        public static bool operator ==(AppointmentStoreNotificationTrigger x, AppointmentStoreNotificationTrigger y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
         public override bool Equals(object obj) => obj is AppointmentStoreNotificationTrigger && this == (AppointmentStoreNotificationTrigger)obj;
         /// <summary>
         /// The hash comes from the same pointer that == compares, so equal wrappers always share a

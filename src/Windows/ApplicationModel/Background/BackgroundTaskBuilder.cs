@@ -22,6 +22,31 @@ namespace Windows.ApplicationModel.Background
     [global::WinRT.ObjectReferenceWrapper(nameof(_inner))]
     public sealed partial class BackgroundTaskBuilder : ICustomQueryInterface, IWinRTObject, IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::Windows.ApplicationModel.Background.IBackgroundTaskBuilder _default => (global::Windows.ApplicationModel.Background.IBackgroundTaskBuilder)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Background.IBackgroundTaskBuilder), _inner);
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class (and
+        /// the constructors chain here). The interface views are built on first use.
+        /// </summary>
+        internal BackgroundTaskBuilder(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Background.IBackgroundTaskBuilder))));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.ApplicationModel.Background.IBackgroundTaskBuilder2), new global::System.Lazy<global::Windows.ApplicationModel.Background.IBackgroundTaskBuilder2>(CreateBackgroundTaskBuilder2Interface) },
+                { typeof(global::Windows.ApplicationModel.Background.IBackgroundTaskBuilder3), new global::System.Lazy<global::Windows.ApplicationModel.Background.IBackgroundTaskBuilder3>(CreateBackgroundTaskBuilder3Interface) },
+                { typeof(global::Windows.ApplicationModel.Background.IBackgroundTaskBuilder4), new global::System.Lazy<global::Windows.ApplicationModel.Background.IBackgroundTaskBuilder4>(CreateBackgroundTaskBuilder4Interface) },
+                { typeof(global::Windows.ApplicationModel.Background.IBackgroundTaskBuilder5), new global::System.Lazy<global::Windows.ApplicationModel.Background.IBackgroundTaskBuilder5>(CreateBackgroundTaskBuilder5Interface) },
+            };
+        }
+
+        public static bool operator !=(BackgroundTaskBuilder x, BackgroundTaskBuilder y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private nint ThisPtr => ((_inner is null) ? ((IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr);
         /// <summary>
         /// Activates a new native builder. Every property and method below writes to or reads from
@@ -39,7 +64,7 @@ namespace Windows.ApplicationModel.Background
         /// Two wrappers over the same native builder compare equal. Null becomes IntPtr.Zero, so
         /// two nulls are equal.
         /// </summary>
-        public static bool operator ==(BackgroundTaskBuilder x, BackgroundTaskBuilder y) => (x?.ThisPtr ?? System.IntPtr.Zero) == (y?.ThisPtr ?? System.IntPtr.Zero);
+        public static bool operator ==(BackgroundTaskBuilder x, BackgroundTaskBuilder y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
         public override bool Equals(object obj) => obj is BackgroundTaskBuilder && this == (BackgroundTaskBuilder)obj;
         public override int GetHashCode() => ThisPtr.GetHashCode();
         /// <summary>

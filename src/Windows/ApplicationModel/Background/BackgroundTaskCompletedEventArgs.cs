@@ -18,6 +18,23 @@ namespace Windows.ApplicationModel.Background
     [global::WinRT.ObjectReferenceWrapper(nameof(_inner))]
     public sealed partial class BackgroundTaskCompletedEventArgs : ICustomQueryInterface, IWinRTObject, IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::Windows.ApplicationModel.Background.IBackgroundTaskCompletedEventArgs _default => (global::Windows.ApplicationModel.Background.IBackgroundTaskCompletedEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Background.IBackgroundTaskCompletedEventArgs), _inner);
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class (and
+        /// the constructors chain here). The interface views are built on first use.
+        /// </summary>
+        internal BackgroundTaskCompletedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Background.IBackgroundTaskCompletedEventArgs))));
+        }
+
+        public static bool operator !=(BackgroundTaskCompletedEventArgs x, BackgroundTaskCompletedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Uses _inner's pointer when it is present and otherwise the pointer held by the
         /// IWinRTObject object reference.
@@ -27,7 +44,7 @@ namespace Windows.ApplicationModel.Background
         /// Two argument wrappers are equal when they point at the same native object, even if they
         /// are distinct managed instances.
         /// </summary>
-        public static bool operator ==(BackgroundTaskCompletedEventArgs x, BackgroundTaskCompletedEventArgs y) => (x?.ThisPtr ?? System.IntPtr.Zero) == (y?.ThisPtr ?? System.IntPtr.Zero);
+        public static bool operator ==(BackgroundTaskCompletedEventArgs x, BackgroundTaskCompletedEventArgs y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
         public override bool Equals(object obj) => obj is BackgroundTaskCompletedEventArgs && this == (BackgroundTaskCompletedEventArgs)obj;
         public override int GetHashCode() => ThisPtr.GetHashCode();
         CustomQueryInterfaceResult ICustomQueryInterface.GetInterface(ref Guid iid, out nint ppv)

@@ -19,12 +19,29 @@ namespace Windows.ApplicationModel.Background
     [global::WinRT.ObjectReferenceWrapper(nameof(_inner))]
     public sealed partial class BackgroundTaskDeferral : ICustomQueryInterface, IWinRTObject, IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::Windows.ApplicationModel.Background.IBackgroundTaskDeferral _default => (global::Windows.ApplicationModel.Background.IBackgroundTaskDeferral)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Background.IBackgroundTaskDeferral), _inner);
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class (and
+        /// the constructors chain here). The interface views are built on first use.
+        /// </summary>
+        internal BackgroundTaskDeferral(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Background.IBackgroundTaskDeferral))));
+        }
+
+        public static bool operator !=(BackgroundTaskDeferral x, BackgroundTaskDeferral y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private nint ThisPtr => ((_inner is null) ? ((IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr);
         /// <summary>
         /// A null side is treated as IntPtr.Zero, so null equals only null, and wrappers for one
         /// native deferral are equal.
         /// </summary>
-        public static bool operator ==(BackgroundTaskDeferral x, BackgroundTaskDeferral y) => (x?.ThisPtr ?? System.IntPtr.Zero) == (y?.ThisPtr ?? System.IntPtr.Zero);
+        public static bool operator ==(BackgroundTaskDeferral x, BackgroundTaskDeferral y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
         public override bool Equals(object obj) => obj is BackgroundTaskDeferral && this == (BackgroundTaskDeferral)obj;
         /// <summary>
         /// Matches ==, because both use ThisPtr, so equal wrappers land in the same hash bucket.

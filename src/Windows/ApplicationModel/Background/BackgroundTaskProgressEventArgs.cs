@@ -19,6 +19,23 @@ namespace Windows.ApplicationModel.Background
     [global::WinRT.ObjectReferenceWrapper(nameof(_inner))]
     public sealed partial class BackgroundTaskProgressEventArgs : ICustomQueryInterface, IWinRTObject, IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::Windows.ApplicationModel.Background.IBackgroundTaskProgressEventArgs _default => (global::Windows.ApplicationModel.Background.IBackgroundTaskProgressEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Background.IBackgroundTaskProgressEventArgs), _inner);
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class (and
+        /// the constructors chain here). The interface views are built on first use.
+        /// </summary>
+        internal BackgroundTaskProgressEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Background.IBackgroundTaskProgressEventArgs))));
+        }
+
+        public static bool operator !=(BackgroundTaskProgressEventArgs x, BackgroundTaskProgressEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Falls back to the IWinRTObject object reference when _inner is null, so a pointer is
         /// available either way.
@@ -28,7 +45,7 @@ namespace Windows.ApplicationModel.Background
         /// Equality is native identity, so two wrappers for one native event are equal, and null
         /// behaves like IntPtr.Zero.
         /// </summary>
-        public static bool operator ==(BackgroundTaskProgressEventArgs x, BackgroundTaskProgressEventArgs y) => (x?.ThisPtr ?? System.IntPtr.Zero) == (y?.ThisPtr ?? System.IntPtr.Zero);
+        public static bool operator ==(BackgroundTaskProgressEventArgs x, BackgroundTaskProgressEventArgs y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
         /// <summary>
         /// Any object that is not this type, null included, fails the type test and returns false.
         /// </summary>

@@ -27,6 +27,29 @@ namespace Windows.ApplicationModel.Background
         IWinRTObject,
         IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::Windows.ApplicationModel.Background.IBackgroundTaskRegistration _default => (global::Windows.ApplicationModel.Background.IBackgroundTaskRegistration)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Background.IBackgroundTaskRegistration), _inner);
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class (and
+        /// the constructors chain here). The interface views are built on first use.
+        /// </summary>
+        internal BackgroundTaskRegistration(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Background.IBackgroundTaskRegistration))));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.ApplicationModel.Background.IBackgroundTaskRegistration2), new global::System.Lazy<global::Windows.ApplicationModel.Background.IBackgroundTaskRegistration2>(CreateBackgroundTaskRegistration2Interface) },
+                { typeof(global::Windows.ApplicationModel.Background.IBackgroundTaskRegistration3), new global::System.Lazy<global::Windows.ApplicationModel.Background.IBackgroundTaskRegistration3>(CreateBackgroundTaskRegistration3Interface) },
+            };
+        }
+
+        public static bool operator !=(BackgroundTaskRegistration x, BackgroundTaskRegistration y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Prefers _inner's pointer and otherwise uses the IWinRTObject object reference, so
         /// comparison and hashing always use one address.
@@ -36,7 +59,7 @@ namespace Windows.ApplicationModel.Background
         /// Compares native pointers, so wrappers obtained separately for the same registration are
         /// equal, and a null side counts as IntPtr.Zero.
         /// </summary>
-        public static bool operator ==(BackgroundTaskRegistration x, BackgroundTaskRegistration y) => (x?.ThisPtr ?? System.IntPtr.Zero) == (y?.ThisPtr ?? System.IntPtr.Zero);
+        public static bool operator ==(BackgroundTaskRegistration x, BackgroundTaskRegistration y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
         public override bool Equals(object obj) => obj is BackgroundTaskRegistration && this == (BackgroundTaskRegistration)obj;
         public override int GetHashCode() => ThisPtr.GetHashCode();
         /// <summary>

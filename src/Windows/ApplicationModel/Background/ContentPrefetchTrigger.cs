@@ -24,6 +24,47 @@ namespace Windows.ApplicationModel.Background
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     public sealed partial class ContentPrefetchTrigger : global::Windows.ApplicationModel.Background.IBackgroundTrigger, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>IContentPrefetchTriggerFactory: Create is slot 6.</summary>
+        internal sealed class _IContentPrefetchTriggerFactory
+        {
+            private static _IContentPrefetchTriggerFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IContentPrefetchTriggerFactory Instance => _instance ??= new _IContentPrefetchTriggerFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<ContentPrefetchTrigger>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IContentPrefetchTriggerFactory)));
+
+            public unsafe global::System.IntPtr Create(global::System.TimeSpan waitInterval)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::ABI.System.TimeSpan, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, global::ABI.System.TimeSpan.FromManaged(waitInterval), &__retval));
+                return __retval;
+            }
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private global::Windows.ApplicationModel.Background.IContentPrefetchTrigger _default => (global::Windows.ApplicationModel.Background.IContentPrefetchTrigger)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Background.IContentPrefetchTrigger), _inner);
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class (and
+        /// the constructors chain here). The interface views are built on first use.
+        /// </summary>
+        internal ContentPrefetchTrigger(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Background.IContentPrefetchTrigger))));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.ApplicationModel.Background.IBackgroundTrigger), new global::System.Lazy<global::Windows.ApplicationModel.Background.IBackgroundTrigger>(() => (global::Windows.ApplicationModel.Background.IBackgroundTrigger)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Background.IBackgroundTrigger), _inner)) },
+            };
+        }
+
+        public static bool operator !=(ContentPrefetchTrigger x, ContentPrefetchTrigger y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Picks _inner when present, else the NativeObject pointer. This is the single source of
         /// identity for equality, hashing and registration.

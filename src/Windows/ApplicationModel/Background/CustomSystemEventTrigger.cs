@@ -23,6 +23,56 @@ namespace Windows.ApplicationModel.Background
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 393216u)]
     public sealed partial class CustomSystemEventTrigger : global::Windows.ApplicationModel.Background.IBackgroundTrigger, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>ICustomSystemEventTriggerFactory: Create is slot 6.</summary>
+        internal sealed class _ICustomSystemEventTriggerFactory
+        {
+            private static _ICustomSystemEventTriggerFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _ICustomSystemEventTriggerFactory Instance => _instance ??= new _ICustomSystemEventTriggerFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<CustomSystemEventTrigger>.As(global::WinRT.GuidGenerator.GetIID(typeof(_ICustomSystemEventTriggerFactory)));
+
+            public unsafe global::System.IntPtr Create(string triggerId, global::Windows.ApplicationModel.Background.CustomSystemEventTriggerRecurrence recurrence)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __triggerId = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __triggerId = global::WinRT.MarshalString.FromManaged(triggerId);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::Windows.ApplicationModel.Background.CustomSystemEventTriggerRecurrence, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __triggerId, recurrence, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__triggerId);
+                }
+            }
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private global::Windows.ApplicationModel.Background.ICustomSystemEventTrigger _default => (global::Windows.ApplicationModel.Background.ICustomSystemEventTrigger)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Background.ICustomSystemEventTrigger), _inner);
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class (and
+        /// the constructors chain here). The interface views are built on first use.
+        /// </summary>
+        internal CustomSystemEventTrigger(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Background.ICustomSystemEventTrigger))));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.ApplicationModel.Background.IBackgroundTrigger), new global::System.Lazy<global::Windows.ApplicationModel.Background.IBackgroundTrigger>(() => (global::Windows.ApplicationModel.Background.IBackgroundTrigger)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Background.IBackgroundTrigger), _inner)) },
+            };
+        }
+
+        public static bool operator !=(CustomSystemEventTrigger x, CustomSystemEventTrigger y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Uses _inner when present, else NativeObject's pointer. Equality, hashing and
         /// registration all rely on this one value.

@@ -24,6 +24,56 @@ namespace Windows.ApplicationModel.Background
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     public sealed partial class DeviceManufacturerNotificationTrigger : global::Windows.ApplicationModel.Background.IBackgroundTrigger, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>IDeviceManufacturerNotificationTriggerFactory: Create is slot 6.</summary>
+        internal sealed class _IDeviceManufacturerNotificationTriggerFactory
+        {
+            private static _IDeviceManufacturerNotificationTriggerFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IDeviceManufacturerNotificationTriggerFactory Instance => _instance ??= new _IDeviceManufacturerNotificationTriggerFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<DeviceManufacturerNotificationTrigger>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IDeviceManufacturerNotificationTriggerFactory)));
+
+            public unsafe global::System.IntPtr Create(string triggerQualifier, bool oneShot)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __triggerQualifier = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __triggerQualifier = global::WinRT.MarshalString.FromManaged(triggerQualifier);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, byte, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __triggerQualifier, oneShot ? (byte)1 : (byte)0, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__triggerQualifier);
+                }
+            }
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private global::Windows.ApplicationModel.Background.IDeviceManufacturerNotificationTrigger _default => (global::Windows.ApplicationModel.Background.IDeviceManufacturerNotificationTrigger)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Background.IDeviceManufacturerNotificationTrigger), _inner);
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class (and
+        /// the constructors chain here). The interface views are built on first use.
+        /// </summary>
+        internal DeviceManufacturerNotificationTrigger(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Background.IDeviceManufacturerNotificationTrigger))));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.ApplicationModel.Background.IBackgroundTrigger), new global::System.Lazy<global::Windows.ApplicationModel.Background.IBackgroundTrigger>(() => (global::Windows.ApplicationModel.Background.IBackgroundTrigger)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Background.IBackgroundTrigger), _inner)) },
+            };
+        }
+
+        public static bool operator !=(DeviceManufacturerNotificationTrigger x, DeviceManufacturerNotificationTrigger y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Returns _inner's pointer when _inner is set, else NativeObject's. Registration, equality
         /// and hashing all share this one value.

@@ -15,6 +15,85 @@ namespace Windows.ApplicationModel.Background
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class GattCharacteristicNotificationTrigger : global::Windows.ApplicationModel.Background.IBackgroundTrigger, global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>IGattCharacteristicNotificationTriggerFactory2: Create is slot 6.</summary>
+        internal sealed class _IGattCharacteristicNotificationTriggerFactory2
+        {
+            private static _IGattCharacteristicNotificationTriggerFactory2 _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IGattCharacteristicNotificationTriggerFactory2 Instance => _instance ??= new _IGattCharacteristicNotificationTriggerFactory2();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<GattCharacteristicNotificationTrigger>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IGattCharacteristicNotificationTriggerFactory2)));
+
+            public unsafe global::System.IntPtr Create(global::Windows.Devices.Bluetooth.GenericAttributeProfile.GattCharacteristic characteristic, global::Windows.Devices.Bluetooth.BluetoothEventTriggeringMode eventTriggeringMode)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __characteristic = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __characteristic = global::WinRT.MarshalInspectable<global::Windows.Devices.Bluetooth.GenericAttributeProfile.GattCharacteristic>.FromManaged(characteristic);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::Windows.Devices.Bluetooth.BluetoothEventTriggeringMode, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __characteristic, eventTriggeringMode, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__characteristic);
+                }
+            }
+        }
+
+        /// <summary>IGattCharacteristicNotificationTriggerFactory: Create is slot 6.</summary>
+        internal sealed class _IGattCharacteristicNotificationTriggerFactory
+        {
+            private static _IGattCharacteristicNotificationTriggerFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IGattCharacteristicNotificationTriggerFactory Instance => _instance ??= new _IGattCharacteristicNotificationTriggerFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<GattCharacteristicNotificationTrigger>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IGattCharacteristicNotificationTriggerFactory)));
+
+            public unsafe global::System.IntPtr Create(global::Windows.Devices.Bluetooth.GenericAttributeProfile.GattCharacteristic characteristic)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __characteristic = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __characteristic = global::WinRT.MarshalInspectable<global::Windows.Devices.Bluetooth.GenericAttributeProfile.GattCharacteristic>.FromManaged(characteristic);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __characteristic, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__characteristic);
+                }
+            }
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private global::Windows.ApplicationModel.Background.IGattCharacteristicNotificationTrigger _default => MakeDefaultInterface();
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class (and
+        /// the constructors chain here). The interface views are built on first use.
+        /// </summary>
+        internal GattCharacteristicNotificationTrigger(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Background.IGattCharacteristicNotificationTrigger))));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(Windows.ApplicationModel.Background.IBackgroundTrigger), new global::System.Lazy<Windows.ApplicationModel.Background.IBackgroundTrigger>(MakeBackgroundTriggerInterface) },
+                { typeof(Windows.ApplicationModel.Background.IGattCharacteristicNotificationTrigger2), new global::System.Lazy<Windows.ApplicationModel.Background.IGattCharacteristicNotificationTrigger2>(MakeGattCharacteristicNotificationTrigger2Interface) },
+            };
+        }
+
+        public static bool operator !=(GattCharacteristicNotificationTrigger x, GattCharacteristicNotificationTrigger y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Creates a new instance of <see cref="GattCharacteristicNotificationTrigger"/>.
         /// </summary>
@@ -69,7 +148,7 @@ namespace Windows.ApplicationModel.Background
 
         /// <inheritdoc cref="Windows.ApplicationModel.Background.IGattCharacteristicNotificationTrigger2.EventTriggeringMode"/>
         [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.15063.0")]
-        public global::Windows.Devices.Bluetooth.Background.BluetoothEventTriggeringMode EventTriggeringMode => AsInternal(new InterfaceTag<Windows.ApplicationModel.Background.IGattCharacteristicNotificationTrigger2>()).EventTriggeringMode;
+        public global::Windows.Devices.Bluetooth.BluetoothEventTriggeringMode EventTriggeringMode => AsInternal(new InterfaceTag<Windows.ApplicationModel.Background.IGattCharacteristicNotificationTrigger2>()).EventTriggeringMode;
 
         global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
         {
@@ -106,7 +185,7 @@ namespace Windows.ApplicationModel.Background
         ///  Specifies whether the trigger should be triggered every time the underlying characteristic fires or only when the underlying characteristic changes its value.
         /// </param>
         [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.15063.0")]
-        public GattCharacteristicNotificationTrigger(global::Windows.Devices.Bluetooth.GenericAttributeProfile.GattCharacteristic characteristic, global::Windows.Devices.Bluetooth.Background.BluetoothEventTriggeringMode eventTriggeringMode) : this(((global::System.Func<WinRT.IObjectReference>)(() =>
+        public GattCharacteristicNotificationTrigger(global::Windows.Devices.Bluetooth.GenericAttributeProfile.GattCharacteristic characteristic, global::Windows.Devices.Bluetooth.BluetoothEventTriggeringMode eventTriggeringMode) : this(((global::System.Func<WinRT.IObjectReference>)(() =>
         {
             // Follows the same pattern as the single-argument constructor, but uses the second
             // factory, which also takes the triggering mode. The pointer's reference again belongs

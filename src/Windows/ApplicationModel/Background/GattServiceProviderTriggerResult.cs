@@ -12,6 +12,23 @@ namespace Windows.ApplicationModel.Background
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.15063.0")]
     public sealed partial class GattServiceProviderTriggerResult : global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::Windows.ApplicationModel.Background.IGattServiceProviderTriggerResult _default => MakeDefaultInterface();
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class (and
+        /// the constructors chain here). The interface views are built on first use.
+        /// </summary>
+        internal GattServiceProviderTriggerResult(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Background.IGattServiceProviderTriggerResult))));
+        }
+
+        public static bool operator !=(GattServiceProviderTriggerResult x, GattServiceProviderTriggerResult y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
 #pragma warning disable 0677
         /// <summary>
         /// Returns _inner's pointer when it is set, else NativeObject's; == treats a null wrapper

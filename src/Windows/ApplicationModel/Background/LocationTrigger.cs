@@ -14,6 +14,47 @@ namespace Windows.ApplicationModel.Background
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class LocationTrigger : global::Windows.ApplicationModel.Background.IBackgroundTrigger, global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>ILocationTriggerFactory: Create is slot 6.</summary>
+        internal sealed class _ILocationTriggerFactory
+        {
+            private static _ILocationTriggerFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _ILocationTriggerFactory Instance => _instance ??= new _ILocationTriggerFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<LocationTrigger>.As(global::WinRT.GuidGenerator.GetIID(typeof(_ILocationTriggerFactory)));
+
+            public unsafe global::System.IntPtr Create(global::Windows.ApplicationModel.Background.LocationTriggerType triggerType)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.ApplicationModel.Background.LocationTriggerType, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, triggerType, &__retval));
+                return __retval;
+            }
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private global::Windows.ApplicationModel.Background.ILocationTrigger _default => MakeDefaultInterface();
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class (and
+        /// the constructors chain here). The interface views are built on first use.
+        /// </summary>
+        internal LocationTrigger(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Background.ILocationTrigger))));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(Windows.ApplicationModel.Background.IBackgroundTrigger), new global::System.Lazy<Windows.ApplicationModel.Background.IBackgroundTrigger>(MakeBackgroundTriggerInterface) },
+            };
+        }
+
+        public static bool operator !=(LocationTrigger x, LocationTrigger y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Creates a new instance of <see cref="LocationTrigger"/>.
         /// </summary>

@@ -14,6 +14,47 @@ namespace Windows.ApplicationModel.Background
     [global::System.Runtime.Versioning.SupportedOSPlatformAttribute("Windows10.0.10240.0")]
     public sealed partial class MaintenanceTrigger : global::Windows.ApplicationModel.Background.IBackgroundTrigger, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>IMaintenanceTriggerFactory: Create is slot 6.</summary>
+        internal sealed class _IMaintenanceTriggerFactory
+        {
+            private static _IMaintenanceTriggerFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IMaintenanceTriggerFactory Instance => _instance ??= new _IMaintenanceTriggerFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<MaintenanceTrigger>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IMaintenanceTriggerFactory)));
+
+            public unsafe global::System.IntPtr Create(uint freshnessTime, bool oneShot)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, uint, byte, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, freshnessTime, oneShot ? (byte)1 : (byte)0, &__retval));
+                return __retval;
+            }
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private global::Windows.ApplicationModel.Background.IMaintenanceTrigger _default => (global::Windows.ApplicationModel.Background.IMaintenanceTrigger)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Background.IMaintenanceTrigger), _inner);
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class (and
+        /// the constructors chain here). The interface views are built on first use.
+        /// </summary>
+        internal MaintenanceTrigger(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Background.IMaintenanceTrigger))));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.ApplicationModel.Background.IBackgroundTrigger), new global::System.Lazy<global::Windows.ApplicationModel.Background.IBackgroundTrigger>(CreateBackgroundTriggerWrapper) },
+            };
+        }
+
+        public static bool operator !=(MaintenanceTrigger x, MaintenanceTrigger y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Both equality and hashing read this one pointer, so _inner is preferred, and
         /// NativeObject covers a wrapper whose _inner is null.

@@ -14,6 +14,23 @@ namespace Windows.ApplicationModel.Background
     [global::System.Runtime.Versioning.SupportedOSPlatformAttribute("Windows10.0.10240.0")]
     public sealed partial class MobileBroadbandRadioStateChangeTrigger : global::Windows.ApplicationModel.Background.IBackgroundTrigger, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::Windows.ApplicationModel.Background.IMobileBroadbandRadioStateChangeTrigger _default => (global::Windows.ApplicationModel.Background.IMobileBroadbandRadioStateChangeTrigger)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Background.IMobileBroadbandRadioStateChangeTrigger), _inner);
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class (and
+        /// the constructors chain here). The interface views are built on first use.
+        /// </summary>
+        internal MobileBroadbandRadioStateChangeTrigger(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Background.IMobileBroadbandRadioStateChangeTrigger))));
+        }
+
+        public static bool operator !=(MobileBroadbandRadioStateChangeTrigger x, MobileBroadbandRadioStateChangeTrigger y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Resolves the native pointer, taking it from _inner when that is set and from
         /// NativeObject otherwise.

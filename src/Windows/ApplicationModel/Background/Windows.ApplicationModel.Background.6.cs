@@ -19,6 +19,51 @@ namespace Windows.ApplicationModel.Background
     [global::System.Runtime.Versioning.SupportedOSPlatformAttribute("Windows10.0.10240.0")]
     public sealed partial class ToastNotificationActionTrigger : global::Windows.ApplicationModel.Background.IBackgroundTrigger, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>IToastNotificationActionTriggerFactory: Create is slot 6.</summary>
+        internal sealed class _IToastNotificationActionTriggerFactory
+        {
+            private static _IToastNotificationActionTriggerFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IToastNotificationActionTriggerFactory Instance => _instance ??= new _IToastNotificationActionTriggerFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<ToastNotificationActionTrigger>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IToastNotificationActionTriggerFactory)));
+
+            public unsafe global::System.IntPtr Create(string applicationId)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __applicationId = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __applicationId = global::WinRT.MarshalString.FromManaged(applicationId);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __applicationId, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__applicationId);
+                }
+            }
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private global::Windows.ApplicationModel.Background.IToastNotificationActionTrigger _default => (global::Windows.ApplicationModel.Background.IToastNotificationActionTrigger)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Background.IToastNotificationActionTrigger), _inner);
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class (and
+        /// the constructors chain here). The interface views are built on first use.
+        /// </summary>
+        internal ToastNotificationActionTrigger(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Background.IToastNotificationActionTrigger))));
+        }
+
+        public static bool operator !=(ToastNotificationActionTrigger x, ToastNotificationActionTrigger y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Prefers _inner's pointer and falls back to the IWinRTObject native object's pointer only
         /// when _inner is null, so every identity check below reads one consistent native address.
@@ -122,6 +167,51 @@ namespace Windows.ApplicationModel.Background
     [global::System.Runtime.Versioning.SupportedOSPlatformAttribute("Windows10.0.10240.0")]
     public sealed partial class ToastNotificationHistoryChangedTrigger : global::Windows.ApplicationModel.Background.IBackgroundTrigger, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>IToastNotificationHistoryChangedTriggerFactory: Create is slot 6.</summary>
+        internal sealed class _IToastNotificationHistoryChangedTriggerFactory
+        {
+            private static _IToastNotificationHistoryChangedTriggerFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IToastNotificationHistoryChangedTriggerFactory Instance => _instance ??= new _IToastNotificationHistoryChangedTriggerFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<ToastNotificationHistoryChangedTrigger>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IToastNotificationHistoryChangedTriggerFactory)));
+
+            public unsafe global::System.IntPtr Create(string applicationId)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __applicationId = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __applicationId = global::WinRT.MarshalString.FromManaged(applicationId);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __applicationId, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__applicationId);
+                }
+            }
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private global::Windows.ApplicationModel.Background.IToastNotificationHistoryChangedTrigger _default => (global::Windows.ApplicationModel.Background.IToastNotificationHistoryChangedTrigger)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Background.IToastNotificationHistoryChangedTrigger), _inner);
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class (and
+        /// the constructors chain here). The interface views are built on first use.
+        /// </summary>
+        internal ToastNotificationHistoryChangedTrigger(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Background.IToastNotificationHistoryChangedTrigger))));
+        }
+
+        public static bool operator !=(ToastNotificationHistoryChangedTrigger x, ToastNotificationHistoryChangedTrigger y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Same pointer choice as the action trigger: _inner first, and the native object only when
         /// _inner is null.
@@ -201,6 +291,42 @@ namespace Windows.ApplicationModel.Background
     [global::System.Runtime.Versioning.SupportedOSPlatformAttribute("Windows10.0.14393.0")]
     public sealed partial class UserNotificationChangedTrigger : global::Windows.ApplicationModel.Background.IBackgroundTrigger, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>IUserNotificationChangedTriggerFactory: Create is slot 6.</summary>
+        internal sealed class _IUserNotificationChangedTriggerFactory
+        {
+            private static _IUserNotificationChangedTriggerFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IUserNotificationChangedTriggerFactory Instance => _instance ??= new _IUserNotificationChangedTriggerFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<UserNotificationChangedTrigger>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IUserNotificationChangedTriggerFactory)));
+
+            public unsafe global::System.IntPtr Create(global::Windows.UI.Notifications.NotificationKinds notificationKinds)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.UI.Notifications.NotificationKinds, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, notificationKinds, &__retval));
+                return __retval;
+            }
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private global::Windows.ApplicationModel.Background.IUserNotificationChangedTrigger _default => (global::Windows.ApplicationModel.Background.IUserNotificationChangedTrigger)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Background.IUserNotificationChangedTrigger), _inner);
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class (and
+        /// the constructors chain here). The interface views are built on first use.
+        /// </summary>
+        internal UserNotificationChangedTrigger(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Background.IUserNotificationChangedTrigger))));
+        }
+
+        public static bool operator !=(UserNotificationChangedTrigger x, UserNotificationChangedTrigger y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private global::System.IntPtr ThisPtr => _inner == null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
 
         /// <summary>

@@ -24,6 +24,53 @@ namespace Windows.ApplicationModel.Background
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     public sealed partial class NetworkOperatorNotificationTrigger : global::Windows.ApplicationModel.Background.IBackgroundTrigger, ICustomQueryInterface, IWinRTObject, IDynamicInterfaceCastable
     {
+        /// <summary>INetworkOperatorNotificationTriggerFactory: Create is slot 6.</summary>
+        internal sealed class _INetworkOperatorNotificationTriggerFactory
+        {
+            private static _INetworkOperatorNotificationTriggerFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _INetworkOperatorNotificationTriggerFactory Instance => _instance ??= new _INetworkOperatorNotificationTriggerFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<NetworkOperatorNotificationTrigger>.As(global::WinRT.GuidGenerator.GetIID(typeof(_INetworkOperatorNotificationTriggerFactory)));
+
+            public unsafe global::System.IntPtr Create(string networkAccountId)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __networkAccountId = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __networkAccountId = global::WinRT.MarshalString.FromManaged(networkAccountId);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __networkAccountId, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__networkAccountId);
+                }
+            }
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class (and
+        /// the constructors chain here). The interface views are built on first use.
+        /// </summary>
+        internal NetworkOperatorNotificationTrigger(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Background.INetworkOperatorNotificationTrigger))));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(IBackgroundTrigger), new global::System.Lazy<IBackgroundTrigger>(() => (IBackgroundTrigger)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IBackgroundTrigger), _inner)) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Resolves the native interface pointer that equality and hashing compare. It prefers
         /// _inner and falls back to the IWinRTObject NativeObject only when _inner is null, so both
@@ -146,6 +193,20 @@ namespace Windows.ApplicationModel.Background
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 327680u)]
     public sealed partial class PaymentAppCanMakePaymentTrigger : global::Windows.ApplicationModel.Background.IBackgroundTrigger, ICustomQueryInterface, IWinRTObject, IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class (and
+        /// the constructors chain here). The interface views are built on first use.
+        /// </summary>
+        internal PaymentAppCanMakePaymentTrigger(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Background.IBackgroundTrigger))));
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Same pointer choice as the other wrappers: _inner first, otherwise NativeObject.
         /// Equality, hashing and registration all depend on it.
@@ -223,6 +284,48 @@ namespace Windows.ApplicationModel.Background
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     public sealed partial class PushNotificationTrigger : global::Windows.ApplicationModel.Background.IBackgroundTrigger, ICustomQueryInterface, IWinRTObject, IDynamicInterfaceCastable
     {
+        /// <summary>IPushNotificationTriggerFactory: Create is slot 6.</summary>
+        internal sealed class _IPushNotificationTriggerFactory
+        {
+            private static _IPushNotificationTriggerFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IPushNotificationTriggerFactory Instance => _instance ??= new _IPushNotificationTriggerFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<PushNotificationTrigger>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IPushNotificationTriggerFactory)));
+
+            public unsafe global::System.IntPtr Create(string applicationId)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __applicationId = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __applicationId = global::WinRT.MarshalString.FromManaged(applicationId);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __applicationId, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__applicationId);
+                }
+            }
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class (and
+        /// the constructors chain here). The interface views are built on first use.
+        /// </summary>
+        internal PushNotificationTrigger(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Background.IBackgroundTrigger))));
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Two wrappers compare equal exactly when this pointer matches. For example, two
         /// PushNotificationTrigger objects over the same native pointer are equal and hash alike,
@@ -326,6 +429,25 @@ namespace Windows.ApplicationModel.Background
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     public sealed partial class RcsEndUserMessageAvailableTrigger : global::Windows.ApplicationModel.Background.IBackgroundTrigger, ICustomQueryInterface, IWinRTObject, IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class (and
+        /// the constructors chain here). The interface views are built on first use.
+        /// </summary>
+        internal RcsEndUserMessageAvailableTrigger(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Background.IRcsEndUserMessageAvailableTrigger))));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(IBackgroundTrigger), new global::System.Lazy<IBackgroundTrigger>(() => (IBackgroundTrigger)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IBackgroundTrigger), _inner)) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Null handling follows from this pointer. A null operand maps to IntPtr.Zero in ==. Two
         /// nulls therefore compare equal, and a null against a live wrapper compares unequal, since
@@ -412,6 +534,25 @@ namespace Windows.ApplicationModel.Background
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     public sealed partial class RfcommConnectionTrigger : global::Windows.ApplicationModel.Background.IBackgroundTrigger, ICustomQueryInterface, IWinRTObject, IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class (and
+        /// the constructors chain here). The interface views are built on first use.
+        /// </summary>
+        internal RfcommConnectionTrigger(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Background.IRfcommConnectionTrigger))));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(IBackgroundTrigger), new global::System.Lazy<IBackgroundTrigger>(() => (IBackgroundTrigger)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IBackgroundTrigger), _inner)) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// GetHashCode hashes this same pointer, so objects that compare equal also hash alike, as
         /// hash-based collections require.
@@ -495,6 +636,25 @@ namespace Windows.ApplicationModel.Background
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 196608u)]
     public sealed partial class SecondaryAuthenticationFactorAuthenticationTrigger : global::Windows.ApplicationModel.Background.IBackgroundTrigger, ICustomQueryInterface, IWinRTObject, IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class (and
+        /// the constructors chain here). The interface views are built on first use.
+        /// </summary>
+        internal SecondaryAuthenticationFactorAuthenticationTrigger(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Background.ISecondaryAuthenticationFactorAuthenticationTrigger))));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(IBackgroundTrigger), new global::System.Lazy<IBackgroundTrigger>(() => (IBackgroundTrigger)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IBackgroundTrigger), _inner)) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Both operands of == go through this property. A non-null wrapper therefore never
         /// compares equal to null, because its resolved pointer is not IntPtr.Zero.
@@ -580,6 +740,53 @@ namespace Windows.ApplicationModel.Background
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 131072u)]
     public sealed partial class SensorDataThresholdTrigger : global::Windows.ApplicationModel.Background.IBackgroundTrigger, ICustomQueryInterface, IWinRTObject, IDynamicInterfaceCastable
     {
+        /// <summary>ISensorDataThresholdTriggerFactory: Create is slot 6.</summary>
+        internal sealed class _ISensorDataThresholdTriggerFactory
+        {
+            private static _ISensorDataThresholdTriggerFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _ISensorDataThresholdTriggerFactory Instance => _instance ??= new _ISensorDataThresholdTriggerFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<SensorDataThresholdTrigger>.As(global::WinRT.GuidGenerator.GetIID(typeof(_ISensorDataThresholdTriggerFactory)));
+
+            public unsafe global::System.IntPtr Create(global::Windows.Devices.Sensors.ISensorDataThreshold threshold)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __threshold = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __threshold = global::WinRT.MarshalInterface<global::Windows.Devices.Sensors.ISensorDataThreshold>.FromManaged(threshold);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __threshold, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__threshold);
+                }
+            }
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class (and
+        /// the constructors chain here). The interface views are built on first use.
+        /// </summary>
+        internal SensorDataThresholdTrigger(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Background.ISensorDataThresholdTrigger))));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(IBackgroundTrigger), new global::System.Lazy<IBackgroundTrigger>(() => (IBackgroundTrigger)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IBackgroundTrigger), _inner)) },
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Chooses _inner, or NativeObject when _inner is null. Equality between two threshold
         /// triggers therefore reduces to comparing these pointers.

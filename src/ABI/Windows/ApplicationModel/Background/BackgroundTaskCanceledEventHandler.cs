@@ -20,6 +20,50 @@ namespace ABI.Windows.ApplicationModel.Background
         public static readonly global::System.IntPtr AbiToProjectionVftablePtr;
 
         /// <summary>
+        /// The delegate's vtable: IUnknown's three slots, then Invoke. Managed handlers handed to
+        /// native code are served from it.
+        /// </summary>
+        unsafe static BackgroundTaskCanceledEventHandler()
+        {
+            AbiToProjectionVftable = new global::WinRT.Interop.IDelegateVftbl
+            {
+                IUnknownVftbl = global::WinRT.Interop.IUnknownVftbl.AbiToProjectionVftbl,
+                Invoke = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::Windows.ApplicationModel.Background.BackgroundTaskCancellationReason, int>)&Do_Abi_Invoke
+            };
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(BackgroundTaskCanceledEventHandler), sizeof(global::WinRT.Interop.IDelegateVftbl));
+            global::System.Runtime.CompilerServices.Unsafe.Write((void*)AbiToProjectionVftablePtr, AbiToProjectionVftable);
+        }
+
+        /// <summary>
+        /// A native handler as a managed delegate's target: Invoke marshals the arguments and
+        /// calls the native delegate's Invoke, slot 3.
+        /// </summary>
+        private sealed class NativeDelegateWrapper
+        {
+            private readonly global::WinRT.ObjectReference<global::WinRT.Interop.IDelegateVftbl> _nativeDelegate;
+
+            public NativeDelegateWrapper(global::WinRT.ObjectReference<global::WinRT.Interop.IDelegateVftbl> nativeDelegate)
+            {
+                _nativeDelegate = nativeDelegate;
+            }
+
+            public unsafe void Invoke(global::Windows.ApplicationModel.Background.IBackgroundTaskInstance sender, global::Windows.ApplicationModel.Background.BackgroundTaskCancellationReason reason)
+            {
+                var thisPtr = _nativeDelegate.ThisPtr;
+                global::System.IntPtr __sender = default;
+                try
+                {
+                    __sender = global::WinRT.MarshalInterface<global::Windows.ApplicationModel.Background.IBackgroundTaskInstance>.FromManaged(sender);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::Windows.ApplicationModel.Background.BackgroundTaskCancellationReason, int>)(*(global::System.IntPtr**)thisPtr)[3])(thisPtr, __sender, reason));
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__sender);
+                }
+            }
+        }
+
+        /// <summary>
         /// A null handler gives a null reference rather than a marshaler; otherwise the delegate is
         /// wrapped under the interface ID taken from this class's Guid attribute.
         /// </summary>

@@ -18,6 +18,53 @@ namespace ABI.Windows.ApplicationModel.Background
         private static readonly global::WinRT.Interop.IDelegateVftbl AbiToProjectionVftable;
         public static readonly global::System.IntPtr AbiToProjectionVftablePtr;
 
+        /// <summary>
+        /// The delegate's vtable: IUnknown's three slots, then Invoke. Managed handlers handed to
+        /// native code are served from it.
+        /// </summary>
+        unsafe static BackgroundTaskCompletedEventHandler()
+        {
+            AbiToProjectionVftable = new global::WinRT.Interop.IDelegateVftbl
+            {
+                IUnknownVftbl = global::WinRT.Interop.IUnknownVftbl.AbiToProjectionVftbl,
+                Invoke = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, int>)&Do_Abi_Invoke
+            };
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(BackgroundTaskCompletedEventHandler), sizeof(global::WinRT.Interop.IDelegateVftbl));
+            global::System.Runtime.CompilerServices.Unsafe.Write((void*)AbiToProjectionVftablePtr, AbiToProjectionVftable);
+        }
+
+        /// <summary>
+        /// A native handler as a managed delegate's target: Invoke marshals the arguments and
+        /// calls the native delegate's Invoke, slot 3.
+        /// </summary>
+        private sealed class NativeDelegateWrapper
+        {
+            private readonly global::WinRT.ObjectReference<global::WinRT.Interop.IDelegateVftbl> _nativeDelegate;
+
+            public NativeDelegateWrapper(global::WinRT.ObjectReference<global::WinRT.Interop.IDelegateVftbl> nativeDelegate)
+            {
+                _nativeDelegate = nativeDelegate;
+            }
+
+            public unsafe void Invoke(global::Windows.ApplicationModel.Background.BackgroundTaskRegistration sender, global::Windows.ApplicationModel.Background.BackgroundTaskCompletedEventArgs args)
+            {
+                var thisPtr = _nativeDelegate.ThisPtr;
+                global::System.IntPtr __sender = default;
+                global::System.IntPtr __args = default;
+                try
+                {
+                    __sender = global::WinRT.MarshalInspectable<global::Windows.ApplicationModel.Background.BackgroundTaskRegistration>.FromManaged(sender);
+                    __args = global::WinRT.MarshalInspectable<global::Windows.ApplicationModel.Background.BackgroundTaskCompletedEventArgs>.FromManaged(args);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, int>)(*(global::System.IntPtr**)thisPtr)[3])(thisPtr, __sender, __args));
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__sender);
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__args);
+                }
+            }
+        }
+
         public static global::Windows.ApplicationModel.Background.BackgroundTaskCompletedEventHandler FromAbi(global::System.IntPtr nativeDelegate)
         {
             var abiDelegate = global::WinRT.ObjectReference<global::WinRT.Interop.IDelegateVftbl>.FromAbi(nativeDelegate);

@@ -12,6 +12,9 @@ namespace ABI.Windows.ApplicationModel.Background
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct BackgroundTaskProgressEventArgs
     {
+        /// <summary>A zero pointer gives null; any other pointer is the projected BackgroundTaskProgressEventArgs for it.</summary>
+        public static global::Windows.ApplicationModel.Background.BackgroundTaskProgressEventArgs FromAbi(global::System.IntPtr thisPtr) => thisPtr == default ? null : global::WinRT.MarshalInspectable<global::Windows.ApplicationModel.Background.BackgroundTaskProgressEventArgs>.FromAbi(thisPtr);
+
         /// <summary>
         /// Null maps to a zero pointer here; any other reference is handed to
         /// MarshalInterfaceHelper, while the three release calls go to MarshalInspectable.

@@ -13,6 +13,9 @@ namespace ABI.Windows.ApplicationModel.Background
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct BackgroundTaskRegistration
     {
+        /// <summary>A zero pointer gives null; any other pointer is the projected BackgroundTaskRegistration for it.</summary>
+        public static global::Windows.ApplicationModel.Background.BackgroundTaskRegistration FromAbi(global::System.IntPtr thisPtr) => thisPtr == default ? null : global::WinRT.MarshalInspectable<global::Windows.ApplicationModel.Background.BackgroundTaskRegistration>.FromAbi(thisPtr);
+
         /// <summary>
         /// Null becomes a zero pointer rather than a call into the helper, so an absent value needs
         /// no special handling by the caller.
