@@ -1,6 +1,9 @@
 using System;
 using System.Runtime.InteropServices;
+using Windows.ApplicationModel;
 using Windows.ApplicationModel.Activation;
+using Windows.ApplicationModel.AppService;
+using Windows.ApplicationModel.Core;
 using Windows.ApplicationModel.Background;
 using Windows.ApplicationModel.ExtendedExecution;
 using Windows.Graphics.Printing.Workflow;
@@ -378,6 +381,86 @@ namespace Windows.Tests
             Assert.Equal(completed[NativeObject.IID<IBackgroundTaskCompletedEventArgs>()], ((IWinRTObject)received.args).NativeObject.ThisPtr);
             Assert.Equal(BackgroundTaskCancellationReason.ConditionLoss, canceled.reason);
             Assert.NotNull(canceled.sender);
+        }
+        [UnmanagedCallersOnly]
+        private static int GetUser(IntPtr thisPtr, IntPtr* value)
+        {
+            *value = ((NativeObject)NativeObject.Record(thisPtr, "get_User")).GetRef(NativeObject.IID<Windows.System.IUser>());
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int PutUser(IntPtr thisPtr, IntPtr value)
+        {
+            NativeObject.Record(thisPtr, "put_User", NativeObject.From(value).RuntimeClassName);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetAppUserModelId(IntPtr thisPtr, IntPtr* value)
+        {
+            *value = MarshalString.FromManaged((string)NativeObject.Record(thisPtr, "get_AppUserModelId"));
+            return 0;
+        }
+
+        [Fact]
+        public void AppServiceConnectionsAndAppListEntriesReachTheirNativeObjects()
+        {
+            var user = new NativeObject("Windows.System.User").Implement<Windows.System.IUser>();
+            var connection = new NativeObject("Windows.ApplicationModel.AppService.AppServiceConnection").Implement<IAppServiceConnection>()
+                .Implement<IAppServiceConnection2>(IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetUser, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&PutUser)
+                .Implement<global::System.IDisposable>((IntPtr)(delegate* unmanaged<IntPtr, int>)&Close);
+            connection.Results["get_User"] = user;
+            NativeObject.Factory("Windows.ApplicationModel.AppService.AppServiceConnection").Results["ActivateInstance"] = connection;
+            var entry = new NativeObject("Windows.ApplicationModel.Core.AppListEntry").Implement<IAppListEntry>()
+                .Implement<IAppListEntry2>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetAppUserModelId);
+            entry.Results["get_AppUserModelId"] = "Contoso.Notes_8wekyb3d8bbwe!App";
+
+            var service = new AppServiceConnection();
+            var current = service.User;
+            service.User = current;
+            service.Dispose();
+            var listEntry = MarshalInspectable<AppListEntry>.FromAbi(entry.Identity);
+
+            Assert.Equal(user[NativeObject.IID<Windows.System.IUser>()], ((IWinRTObject)current).NativeObject.ThisPtr);
+            Assert.Equal(new[] { "get_User()", NativeObject.Call("put_User", "Windows.System.User"), "Close()" }, connection.Calls);
+            Assert.Equal("Contoso.Notes_8wekyb3d8bbwe!App", listEntry.AppUserModelId);
+        }
+
+        private sealed class ManagedPackage : IPackage2, IDesignModeStatics
+        {
+            public bool IsResourcePackage => false;
+
+            public bool IsBundle => true;
+
+            public bool IsDevelopmentMode => true;
+
+            public bool DesignModeEnabled => throw new UnauthorizedAccessException();
+        }
+
+        [Fact]
+        public void NativeCallersReadPackagesThroughTheProjectionsVtablesAndGetFailuresAsHResults()
+        {
+            var managed = new ManagedPackage();
+            var unknown = ComWrappersSupport.CreateCCWForObject(managed);
+            Marshal.ThrowExceptionForHR(Marshal.QueryInterface(unknown, NativeObject.IID<IPackage2>(), out var package));
+            Marshal.ThrowExceptionForHR(Marshal.QueryInterface(unknown, NativeObject.IID<IDesignModeStatics>(), out var designMode));
+            Marshal.Release(unknown);
+            byte resource = 1, bundle = 0, development = 0, enabled = 1;
+            var hrs = new[]
+            {
+                ((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>)Slot(package, 10))(package, &resource),
+                ((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>)Slot(package, 11))(package, &bundle),
+                ((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>)Slot(package, 12))(package, &development),
+            };
+            var failedHr = ((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>)Slot(designMode, 6))(designMode, &enabled);
+            Marshal.Release(package);
+            Marshal.Release(designMode);
+
+            Assert.Equal(new[] { 0, 0, 0 }, hrs);
+            Assert.Equal((0, 1, 1), (resource, bundle, development));
+            Assert.Equal(unchecked((int)0x80070005), failedHr);
+            Assert.Equal(0, enabled);
         }
     }
 }

@@ -17,6 +17,20 @@ namespace ABI.Windows.ApplicationModel
     internal interface IAppInstance : global::Windows.ApplicationModel.IAppInstance
     {
         public static IntPtr AbiToProjectionVftablePtr;
+
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IAppInstance's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe IAppInstance()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IAppInstance), sizeof(nint) * (6 + 3));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (nint*)AbiToProjectionVftablePtr;
+            slots[6 + 1] = (nint)(delegate* unmanaged[Stdcall]<IntPtr, byte*, int>)&Do_Abi_get_IsCurrentInstance_1;
+            slots[6 + 2] = (nint)(delegate* unmanaged[Stdcall]<IntPtr, int>)&Do_Abi_RedirectActivationTo_2;
+        }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_get_IsCurrentInstance_1(IntPtr thisPtr, byte* value)
         {

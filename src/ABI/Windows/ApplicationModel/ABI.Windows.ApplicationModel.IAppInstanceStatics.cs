@@ -12,6 +12,19 @@ namespace ABI.Windows.ApplicationModel
     internal interface IAppInstanceStatics : global::Windows.ApplicationModel.IAppInstanceStatics
     {
         public static IntPtr AbiToProjectionVftablePtr;
+
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IAppInstanceStatics's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe IAppInstanceStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IAppInstanceStatics), sizeof(nint) * (6 + 4));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (nint*)AbiToProjectionVftablePtr;
+            slots[6 + 3] = (nint)(delegate* unmanaged[Stdcall]<IntPtr, int>)&Do_Abi_Unregister_3;
+        }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static int Do_Abi_Unregister_3(IntPtr thisPtr)
         {

@@ -12,6 +12,19 @@ namespace ABI.Windows.ApplicationModel
     internal interface IDesignModeStatics2 : global::Windows.ApplicationModel.IDesignModeStatics2
     {
         public static IntPtr AbiToProjectionVftablePtr;
+
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IDesignModeStatics2's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe IDesignModeStatics2()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IDesignModeStatics2), sizeof(nint) * (6 + 1));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (nint*)AbiToProjectionVftablePtr;
+            slots[6 + 0] = (nint)(delegate* unmanaged[Stdcall]<IntPtr, byte*, int>)&Do_Abi_get_DesignMode2Enabled_0;
+        }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_get_DesignMode2Enabled_0(IntPtr thisPtr, byte* value)
         {

@@ -12,6 +12,19 @@ namespace ABI.Windows.ApplicationModel
     internal interface ILimitedAccessFeatureRequestResult : global::Windows.ApplicationModel.ILimitedAccessFeatureRequestResult
     {
         public static IntPtr AbiToProjectionVftablePtr;
+
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then ILimitedAccessFeatureRequestResult's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe ILimitedAccessFeatureRequestResult()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ILimitedAccessFeatureRequestResult), sizeof(nint) * (6 + 2));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (nint*)AbiToProjectionVftablePtr;
+            slots[6 + 1] = (nint)(delegate* unmanaged[Stdcall]<IntPtr, global::Windows.ApplicationModel.LimitedAccessFeatureStatus*, int>)&Do_Abi_get_Status_1;
+        }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_get_Status_1(IntPtr thisPtr, global::Windows.ApplicationModel.LimitedAccessFeatureStatus* value)
         {

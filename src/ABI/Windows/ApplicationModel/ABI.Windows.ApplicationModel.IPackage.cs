@@ -12,6 +12,19 @@ namespace ABI.Windows.ApplicationModel
     internal interface IPackage : global::Windows.ApplicationModel.IPackage
     {
         public static IntPtr AbiToProjectionVftablePtr;
+
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IPackage's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe IPackage()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IPackage), sizeof(nint) * (6 + 3));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (nint*)AbiToProjectionVftablePtr;
+            slots[6 + 2] = (nint)(delegate* unmanaged[Stdcall]<IntPtr, byte*, int>)&Do_Abi_get_IsFramework_2;
+        }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_get_IsFramework_2(IntPtr thisPtr, byte* value)
         {

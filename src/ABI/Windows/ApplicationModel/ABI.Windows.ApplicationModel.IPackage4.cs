@@ -12,6 +12,20 @@ namespace ABI.Windows.ApplicationModel
     internal interface IPackage4 : global::Windows.ApplicationModel.IPackage4
     {
         public static IntPtr AbiToProjectionVftablePtr;
+
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IPackage4's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe IPackage4()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IPackage4), sizeof(nint) * (6 + 2));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (nint*)AbiToProjectionVftablePtr;
+            slots[6 + 0] = (nint)(delegate* unmanaged[Stdcall]<IntPtr, global::Windows.ApplicationModel.PackageSignatureKind*, int>)&Do_Abi_get_SignatureKind_0;
+            slots[6 + 1] = (nint)(delegate* unmanaged[Stdcall]<IntPtr, byte*, int>)&Do_Abi_get_IsOptional_1;
+        }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_get_IsOptional_1(IntPtr thisPtr, byte* value)
         {

@@ -16,6 +16,30 @@ namespace ABI.Windows.ApplicationModel
     internal partial interface IPackageCatalog : global::Windows.ApplicationModel.IPackageCatalog
     {
         public static IntPtr AbiToProjectionVftablePtr;
+
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IPackageCatalog's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe IPackageCatalog()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IPackageCatalog), sizeof(nint) * (6 + 10));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (nint*)AbiToProjectionVftablePtr;
+            slots[6 + 1] = (nint)(delegate* unmanaged[Stdcall]<IntPtr, global::WinRT.EventRegistrationToken, int>)&Do_Abi_remove_PackageStaging_1;
+            slots[6 + 3] = (nint)(delegate* unmanaged[Stdcall]<IntPtr, global::WinRT.EventRegistrationToken, int>)&Do_Abi_remove_PackageInstalling_3;
+            slots[6 + 5] = (nint)(delegate* unmanaged[Stdcall]<IntPtr, global::WinRT.EventRegistrationToken, int>)&Do_Abi_remove_PackageUpdating_5;
+            slots[6 + 7] = (nint)(delegate* unmanaged[Stdcall]<IntPtr, global::WinRT.EventRegistrationToken, int>)&Do_Abi_remove_PackageUninstalling_7;
+            slots[6 + 9] = (nint)(delegate* unmanaged[Stdcall]<IntPtr, global::WinRT.EventRegistrationToken, int>)&Do_Abi_remove_PackageStatusChanged_9;
+        }
+
+        // The handlers native callers added to a managed object, by token, one table an event.
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::Windows.ApplicationModel.IPackageCatalog, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::Windows.ApplicationModel.PackageCatalog, global::Windows.ApplicationModel.PackageStagingEventArgs>>> _PackageStaging_TokenTables = new();
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::Windows.ApplicationModel.IPackageCatalog, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::Windows.ApplicationModel.PackageCatalog, global::Windows.ApplicationModel.PackageInstallingEventArgs>>> _PackageInstalling_TokenTables = new();
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::Windows.ApplicationModel.IPackageCatalog, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::Windows.ApplicationModel.PackageCatalog, global::Windows.ApplicationModel.PackageUpdatingEventArgs>>> _PackageUpdating_TokenTables = new();
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::Windows.ApplicationModel.IPackageCatalog, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::Windows.ApplicationModel.PackageCatalog, global::Windows.ApplicationModel.PackageUninstallingEventArgs>>> _PackageUninstalling_TokenTables = new();
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::Windows.ApplicationModel.IPackageCatalog, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::Windows.ApplicationModel.PackageCatalog, global::Windows.ApplicationModel.PackageStatusChangedEventArgs>>> _PackageStatusChanged_TokenTables = new();
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static int Do_Abi_remove_PackageInstalling_3(IntPtr thisPtr, global::WinRT.EventRegistrationToken token)
         {

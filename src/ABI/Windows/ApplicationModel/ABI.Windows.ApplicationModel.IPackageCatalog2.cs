@@ -13,6 +13,22 @@ namespace ABI.Windows.ApplicationModel
     internal partial interface IPackageCatalog2 : global::Windows.ApplicationModel.IPackageCatalog2
     {
         public static IntPtr AbiToProjectionVftablePtr;
+
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IPackageCatalog2's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe IPackageCatalog2()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IPackageCatalog2), sizeof(nint) * (6 + 2));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (nint*)AbiToProjectionVftablePtr;
+            slots[6 + 1] = (nint)(delegate* unmanaged[Stdcall]<IntPtr, global::WinRT.EventRegistrationToken, int>)&Do_Abi_remove_PackageContentGroupStaging_1;
+        }
+
+        // The handlers native callers added to a managed object, by token, one table an event.
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::Windows.ApplicationModel.IPackageCatalog2, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::Windows.ApplicationModel.PackageCatalog, global::Windows.ApplicationModel.PackageContentGroupStagingEventArgs>>> _PackageContentGroupStaging_TokenTables = new();
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static int Do_Abi_remove_PackageContentGroupStaging_1(IntPtr thisPtr, global::WinRT.EventRegistrationToken token)
         {

@@ -13,6 +13,20 @@ namespace ABI.Windows.ApplicationModel
     internal interface IPackageContentGroup : global::Windows.ApplicationModel.IPackageContentGroup
     {
         public static IntPtr AbiToProjectionVftablePtr;
+
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IPackageContentGroup's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe IPackageContentGroup()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IPackageContentGroup), sizeof(nint) * (6 + 4));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (nint*)AbiToProjectionVftablePtr;
+            slots[6 + 2] = (nint)(delegate* unmanaged[Stdcall]<IntPtr, global::Windows.ApplicationModel.PackageContentGroupState*, int>)&Do_Abi_get_State_2;
+            slots[6 + 3] = (nint)(delegate* unmanaged[Stdcall]<IntPtr, byte*, int>)&Do_Abi_get_IsRequired_3;
+        }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_get_IsRequired_3(IntPtr thisPtr, byte* value)
         {

@@ -20,6 +20,23 @@ namespace Windows.ApplicationModel.AppService
     [global::System.Runtime.Versioning.SupportedOSPlatformAttribute("Windows10.0.10240.0")]
     public sealed partial class AppServiceClosedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::Windows.ApplicationModel.AppService.IAppServiceClosedEventArgs _default => (global::Windows.ApplicationModel.AppService.IAppServiceClosedEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.AppService.IAppServiceClosedEventArgs), _inner);
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class (and
+        /// the constructors chain here). The interface views are built on first use.
+        /// </summary>
+        internal AppServiceClosedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.AppService.IAppServiceClosedEventArgs))));
+        }
+
+        public static bool operator !=(AppServiceClosedEventArgs x, AppServiceClosedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Pointer source for identity: _inner when set, otherwise the native object behind
         /// IWinRTObject.
@@ -79,6 +96,29 @@ namespace Windows.ApplicationModel.AppService
     [global::System.Runtime.Versioning.SupportedOSPlatformAttribute("Windows10.0.10240.0")]
     public sealed partial class AppServiceConnection : global::System.IDisposable, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::Windows.ApplicationModel.AppService.IAppServiceConnection _default => (global::Windows.ApplicationModel.AppService.IAppServiceConnection)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.AppService.IAppServiceConnection), _inner);
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class (and
+        /// the constructors chain here). The interface views are built on first use.
+        /// </summary>
+        internal AppServiceConnection(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.AppService.IAppServiceConnection))));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.ApplicationModel.AppService.IAppServiceConnection2), new global::System.Lazy<global::Windows.ApplicationModel.AppService.IAppServiceConnection2>(() => (global::Windows.ApplicationModel.AppService.IAppServiceConnection2)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.AppService.IAppServiceConnection2), _inner)) },
+                { typeof(global::System.IDisposable), new global::System.Lazy<global::System.IDisposable>(() => (global::System.IDisposable)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner)) },
+            };
+        }
+
+        public static bool operator !=(AppServiceConnection x, AppServiceConnection y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// As in the other wrappers, the pointer comes from _inner when set and from the native
         /// object otherwise.
@@ -194,6 +234,23 @@ namespace Windows.ApplicationModel.AppService
     [global::System.Runtime.Versioning.SupportedOSPlatformAttribute("Windows10.0.10240.0")]
     public sealed partial class AppServiceDeferral : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::Windows.ApplicationModel.AppService.IAppServiceDeferral _default => (global::Windows.ApplicationModel.AppService.IAppServiceDeferral)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.AppService.IAppServiceDeferral), _inner);
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class (and
+        /// the constructors chain here). The interface views are built on first use.
+        /// </summary>
+        internal AppServiceDeferral(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.AppService.IAppServiceDeferral))));
+        }
+
+        public static bool operator !=(AppServiceDeferral x, AppServiceDeferral y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Deferral identity rests on this pointer: _inner first, then the native object.
         /// </summary>
@@ -245,6 +302,23 @@ namespace Windows.ApplicationModel.AppService
     [global::System.Runtime.Versioning.SupportedOSPlatformAttribute("Windows10.0.10240.0")]
     public sealed partial class AppServiceRequest : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::Windows.ApplicationModel.AppService.IAppServiceRequest _default => (global::Windows.ApplicationModel.AppService.IAppServiceRequest)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.AppService.IAppServiceRequest), _inner);
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class (and
+        /// the constructors chain here). The interface views are built on first use.
+        /// </summary>
+        internal AppServiceRequest(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.AppService.IAppServiceRequest))));
+        }
+
+        public static bool operator !=(AppServiceRequest x, AppServiceRequest y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Request identity pointer, chosen in the same order as the other wrappers.
         /// </summary>
@@ -292,6 +366,23 @@ namespace Windows.ApplicationModel.AppService
     [global::System.Runtime.Versioning.SupportedOSPlatformAttribute("Windows10.0.10240.0")]
     public sealed partial class AppServiceRequestReceivedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::Windows.ApplicationModel.AppService.IAppServiceRequestReceivedEventArgs _default => (global::Windows.ApplicationModel.AppService.IAppServiceRequestReceivedEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.AppService.IAppServiceRequestReceivedEventArgs), _inner);
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class (and
+        /// the constructors chain here). The interface views are built on first use.
+        /// </summary>
+        internal AppServiceRequestReceivedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.AppService.IAppServiceRequestReceivedEventArgs))));
+        }
+
+        public static bool operator !=(AppServiceRequestReceivedEventArgs x, AppServiceRequestReceivedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Pointer for the request-received event data, taken from _inner when it is set.
         /// </summary>
@@ -340,6 +431,23 @@ namespace Windows.ApplicationModel.AppService
     [global::System.Runtime.Versioning.SupportedOSPlatformAttribute("Windows10.0.10240.0")]
     public sealed partial class AppServiceResponse : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::Windows.ApplicationModel.AppService.IAppServiceResponse _default => (global::Windows.ApplicationModel.AppService.IAppServiceResponse)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.AppService.IAppServiceResponse), _inner);
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class (and
+        /// the constructors chain here). The interface views are built on first use.
+        /// </summary>
+        internal AppServiceResponse(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.AppService.IAppServiceResponse))));
+        }
+
+        public static bool operator !=(AppServiceResponse x, AppServiceResponse y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Response identity comes from _inner, or from the native object when _inner is null.
         /// </summary>

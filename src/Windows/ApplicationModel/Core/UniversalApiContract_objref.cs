@@ -14,7 +14,6 @@ using System;
 using System.Numerics;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using System.Runtime.InteropServices.WindowsRuntime;
 using System.Runtime.Versioning;
 using Windows.Foundation;
 using WinRT;
@@ -29,6 +28,23 @@ namespace Windows.ApplicationModel.Core
     [SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class CoreApplicationViewTitleBar : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::Windows.ApplicationModel.Core.ICoreApplicationViewTitleBar _default => (global::Windows.ApplicationModel.Core.ICoreApplicationViewTitleBar)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Core.ICoreApplicationViewTitleBar), _inner);
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class (and
+        /// the constructors chain here). The interface views are built on first use.
+        /// </summary>
+        internal CoreApplicationViewTitleBar(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Core.ICoreApplicationViewTitleBar))));
+        }
+
+        public static bool operator !=(CoreApplicationViewTitleBar x, CoreApplicationViewTitleBar y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Native pointer that defines this wrapper's identity; the equality operator, Equals and
         /// GetHashCode all read it, so changing which pointer it returns changes what counts as the
@@ -55,7 +71,7 @@ namespace Windows.ApplicationModel.Core
         /// Zero and are equal, while null against a wrapper with a nonzero pointer is unequal. Two
         /// separate wrappers over one native title bar compare equal.
         /// </summary>
-        public static bool operator ==(CoreApplicationViewTitleBar x, CoreApplicationViewTitleBar y) => (x?.ThisPtr ?? System.IntPtr.Zero) == (y?.ThisPtr ?? System.IntPtr.Zero);
+        public static bool operator ==(CoreApplicationViewTitleBar x, CoreApplicationViewTitleBar y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
 
         /// <summary>
         /// The type pattern fails for null or for any other wrapper type, so Equals returns false
@@ -115,6 +131,23 @@ namespace Windows.ApplicationModel.Core
     [SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class HostedViewClosingEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::Windows.ApplicationModel.Core.IHostedViewClosingEventArgs _default => (global::Windows.ApplicationModel.Core.IHostedViewClosingEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Core.IHostedViewClosingEventArgs), _inner);
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class (and
+        /// the constructors chain here). The interface views are built on first use.
+        /// </summary>
+        internal HostedViewClosingEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Core.IHostedViewClosingEventArgs))));
+        }
+
+        public static bool operator !=(HostedViewClosingEventArgs x, HostedViewClosingEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Identity pointer for these event args, read by ==, Equals and GetHashCode alike; _inner
         /// is preferred over the native object.
@@ -137,7 +170,7 @@ namespace Windows.ApplicationModel.Core
         /// Equal when both sides resolve to the same native pointer; for example, two null operands
         /// both become IntPtr.Zero and compare equal.
         /// </summary>
-        public static bool operator ==(HostedViewClosingEventArgs x, HostedViewClosingEventArgs y) => (x?.ThisPtr ?? System.IntPtr.Zero) == (y?.ThisPtr ?? System.IntPtr.Zero);
+        public static bool operator ==(HostedViewClosingEventArgs x, HostedViewClosingEventArgs y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
 
         public override bool Equals(object obj) => obj is HostedViewClosingEventArgs that && this == that;
 
@@ -180,6 +213,23 @@ namespace Windows.ApplicationModel.Core
     [SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class UnhandledError : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::Windows.ApplicationModel.Core.IUnhandledError _default => (global::Windows.ApplicationModel.Core.IUnhandledError)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Core.IUnhandledError), _inner);
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class (and
+        /// the constructors chain here). The interface views are built on first use.
+        /// </summary>
+        internal UnhandledError(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Core.IUnhandledError))));
+        }
+
+        public static bool operator !=(UnhandledError x, UnhandledError y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// When _inner is null the pointer falls back to the IWinRTObject native object, so
         /// identity still works for wrappers built without it.
@@ -202,7 +252,7 @@ namespace Windows.ApplicationModel.Core
         /// The ?. and ?? map a null wrapper to zero before the pointers are compared, so a null
         /// operand is never dereferenced.
         /// </summary>
-        public static bool operator ==(UnhandledError x, UnhandledError y) => (x?.ThisPtr ?? System.IntPtr.Zero) == (y?.ThisPtr ?? System.IntPtr.Zero);
+        public static bool operator ==(UnhandledError x, UnhandledError y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
 
         public override bool Equals(object obj) => obj is UnhandledError that && this == that;
 
@@ -245,6 +295,23 @@ namespace Windows.ApplicationModel.Core
     [SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class UnhandledErrorDetectedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::Windows.ApplicationModel.Core.IUnhandledErrorDetectedEventArgs _default => (global::Windows.ApplicationModel.Core.IUnhandledErrorDetectedEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Core.IUnhandledErrorDetectedEventArgs), _inner);
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class (and
+        /// the constructors chain here). The interface views are built on first use.
+        /// </summary>
+        internal UnhandledErrorDetectedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Core.IUnhandledErrorDetectedEventArgs))));
+        }
+
+        public static bool operator !=(UnhandledErrorDetectedEventArgs x, UnhandledErrorDetectedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Uses the same pointer source as the other wrappers here, so the identity rules stay the
         /// same across these types.
@@ -263,7 +330,7 @@ namespace Windows.ApplicationModel.Core
                 }
             }
         }
-        public static bool operator ==(UnhandledErrorDetectedEventArgs x, UnhandledErrorDetectedEventArgs y) => (x?.ThisPtr ?? System.IntPtr.Zero) == (y?.ThisPtr ?? System.IntPtr.Zero);
+        public static bool operator ==(UnhandledErrorDetectedEventArgs x, UnhandledErrorDetectedEventArgs y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
 
         /// <summary>
         /// Returns false for null and for objects of another type; otherwise it defers to the
@@ -310,6 +377,23 @@ namespace Windows.ApplicationModel.ConversationalAgent
     [SupportedOSPlatform("Windows10.0.19041.0")]
     public sealed partial class ActivationSignalDetectionConfiguration : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::Windows.ApplicationModel.ConversationalAgent.IActivationSignalDetectionConfiguration _default => (global::Windows.ApplicationModel.ConversationalAgent.IActivationSignalDetectionConfiguration)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.ConversationalAgent.IActivationSignalDetectionConfiguration), _inner);
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class (and
+        /// the constructors chain here). The interface views are built on first use.
+        /// </summary>
+        internal ActivationSignalDetectionConfiguration(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.ConversationalAgent.IActivationSignalDetectionConfiguration))));
+        }
+
+        public static bool operator !=(ActivationSignalDetectionConfiguration x, ActivationSignalDetectionConfiguration y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Pointer that is compared and hashed for identity; _inner takes priority when it is
         /// present.
@@ -332,7 +416,7 @@ namespace Windows.ApplicationModel.ConversationalAgent
         /// Two configuration wrappers are equal exactly when they point at the same native object,
         /// regardless of which managed instance holds them.
         /// </summary>
-        public static bool operator ==(ActivationSignalDetectionConfiguration x, ActivationSignalDetectionConfiguration y) => (x?.ThisPtr ?? System.IntPtr.Zero) == (y?.ThisPtr ?? System.IntPtr.Zero);
+        public static bool operator ==(ActivationSignalDetectionConfiguration x, ActivationSignalDetectionConfiguration y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
 
         public override bool Equals(object obj) => obj is ActivationSignalDetectionConfiguration that && this == that;
 
@@ -374,6 +458,23 @@ namespace Windows.ApplicationModel.ConversationalAgent
     [SupportedOSPlatform("Windows10.0.19041.0")]
     public sealed partial class ActivationSignalDetector : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::Windows.ApplicationModel.ConversationalAgent.IActivationSignalDetector _default => (global::Windows.ApplicationModel.ConversationalAgent.IActivationSignalDetector)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.ConversationalAgent.IActivationSignalDetector), _inner);
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class (and
+        /// the constructors chain here). The interface views are built on first use.
+        /// </summary>
+        internal ActivationSignalDetector(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.ConversationalAgent.IActivationSignalDetector))));
+        }
+
+        public static bool operator !=(ActivationSignalDetector x, ActivationSignalDetector y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Gives the native detector pointer used for identity, falling back to the native object
         /// when _inner is null.
@@ -396,7 +497,7 @@ namespace Windows.ApplicationModel.ConversationalAgent
         /// For example, a null detector against a detector with a nonzero pointer compares Zero
         /// with that pointer and yields false.
         /// </summary>
-        public static bool operator ==(ActivationSignalDetector x, ActivationSignalDetector y) => (x?.ThisPtr ?? System.IntPtr.Zero) == (y?.ThisPtr ?? System.IntPtr.Zero);
+        public static bool operator ==(ActivationSignalDetector x, ActivationSignalDetector y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
 
         public override bool Equals(object obj) => obj is ActivationSignalDetector that && this == that;
 
@@ -437,6 +538,23 @@ namespace Windows.ApplicationModel.ConversationalAgent
     [SupportedOSPlatform("Windows10.0.19041.0")]
     public sealed partial class ConversationalAgentDetectorManager : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::Windows.ApplicationModel.ConversationalAgent.IConversationalAgentDetectorManager _default => (global::Windows.ApplicationModel.ConversationalAgent.IConversationalAgentDetectorManager)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.ConversationalAgent.IConversationalAgentDetectorManager), _inner);
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class (and
+        /// the constructors chain here). The interface views are built on first use.
+        /// </summary>
+        internal ConversationalAgentDetectorManager(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.ConversationalAgent.IConversationalAgentDetectorManager))));
+        }
+
+        public static bool operator !=(ConversationalAgentDetectorManager x, ConversationalAgentDetectorManager y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Identity pointer of the native detector manager, shared by equality and hashing.
         /// </summary>
@@ -454,7 +572,7 @@ namespace Windows.ApplicationModel.ConversationalAgent
                 }
             }
         }
-        public static bool operator ==(ConversationalAgentDetectorManager x, ConversationalAgentDetectorManager y) => (x?.ThisPtr ?? System.IntPtr.Zero) == (y?.ThisPtr ?? System.IntPtr.Zero);
+        public static bool operator ==(ConversationalAgentDetectorManager x, ConversationalAgentDetectorManager y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
 
         /// <summary>
         /// The type test comes first, so comparing a manager with an unrelated wrapper type is
@@ -497,6 +615,28 @@ namespace Windows.ApplicationModel.ConversationalAgent
     [SupportedOSPlatform("Windows10.0.18362.0")]
     public sealed partial class ConversationalAgentSession : global::System.IDisposable, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::Windows.ApplicationModel.ConversationalAgent.IConversationalAgentSession _default => (global::Windows.ApplicationModel.ConversationalAgent.IConversationalAgentSession)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.ConversationalAgent.IConversationalAgentSession), _inner);
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class (and
+        /// the constructors chain here). The interface views are built on first use.
+        /// </summary>
+        internal ConversationalAgentSession(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.ConversationalAgent.IConversationalAgentSession))));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::System.IDisposable), new global::System.Lazy<global::System.IDisposable>(() => (global::System.IDisposable)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner)) },
+            };
+        }
+
+        public static bool operator !=(ConversationalAgentSession x, ConversationalAgentSession y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Session identity pointer, shared by equality and hashing; _inner is preferred over the
         /// native object.
@@ -519,7 +659,7 @@ namespace Windows.ApplicationModel.ConversationalAgent
         /// Separate wrappers around one native session compare equal, because only their pointers
         /// are compared.
         /// </summary>
-        public static bool operator ==(ConversationalAgentSession x, ConversationalAgentSession y) => (x?.ThisPtr ?? System.IntPtr.Zero) == (y?.ThisPtr ?? System.IntPtr.Zero);
+        public static bool operator ==(ConversationalAgentSession x, ConversationalAgentSession y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
 
         public override bool Equals(object obj) => obj is ConversationalAgentSession that && this == that;
 
@@ -584,6 +724,23 @@ namespace Windows.ApplicationModel.ConversationalAgent
     [SupportedOSPlatform("Windows10.0.18362.0")]
     public sealed partial class ConversationalAgentSessionInterruptedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::Windows.ApplicationModel.ConversationalAgent.IConversationalAgentSessionInterruptedEventArgs _default => (global::Windows.ApplicationModel.ConversationalAgent.IConversationalAgentSessionInterruptedEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.ConversationalAgent.IConversationalAgentSessionInterruptedEventArgs), _inner);
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class (and
+        /// the constructors chain here). The interface views are built on first use.
+        /// </summary>
+        internal ConversationalAgentSessionInterruptedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.ConversationalAgent.IConversationalAgentSessionInterruptedEventArgs))));
+        }
+
+        public static bool operator !=(ConversationalAgentSessionInterruptedEventArgs x, ConversationalAgentSessionInterruptedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Uses the same pointer selection as the session: _inner first, then the native object.
         /// </summary>
@@ -605,7 +762,7 @@ namespace Windows.ApplicationModel.ConversationalAgent
         /// Equal when both pointers match; two null event args compare equal because both map to
         /// IntPtr.Zero.
         /// </summary>
-        public static bool operator ==(ConversationalAgentSessionInterruptedEventArgs x, ConversationalAgentSessionInterruptedEventArgs y) => (x?.ThisPtr ?? System.IntPtr.Zero) == (y?.ThisPtr ?? System.IntPtr.Zero);
+        public static bool operator ==(ConversationalAgentSessionInterruptedEventArgs x, ConversationalAgentSessionInterruptedEventArgs y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
 
         public override bool Equals(object obj) => obj is ConversationalAgentSessionInterruptedEventArgs that && this == that;
 
@@ -645,6 +802,23 @@ namespace Windows.ApplicationModel.ConversationalAgent
     [SupportedOSPlatform("Windows10.0.18362.0")]
     public sealed partial class ConversationalAgentSignal : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::Windows.ApplicationModel.ConversationalAgent.IConversationalAgentSignal _default => (global::Windows.ApplicationModel.ConversationalAgent.IConversationalAgentSignal)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.ConversationalAgent.IConversationalAgentSignal), _inner);
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class (and
+        /// the constructors chain here). The interface views are built on first use.
+        /// </summary>
+        internal ConversationalAgentSignal(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.ConversationalAgent.IConversationalAgentSignal))));
+        }
+
+        public static bool operator !=(ConversationalAgentSignal x, ConversationalAgentSignal y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Native signal pointer used as this wrapper's identity.
         /// </summary>
@@ -662,7 +836,7 @@ namespace Windows.ApplicationModel.ConversationalAgent
                 }
             }
         }
-        public static bool operator ==(ConversationalAgentSignal x, ConversationalAgentSignal y) => (x?.ThisPtr ?? System.IntPtr.Zero) == (y?.ThisPtr ?? System.IntPtr.Zero);
+        public static bool operator ==(ConversationalAgentSignal x, ConversationalAgentSignal y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
 
         /// <summary>
         /// Delegates to == after the type test, so null or a different wrapper type yields false.
@@ -706,6 +880,23 @@ namespace Windows.ApplicationModel.ConversationalAgent
     [SupportedOSPlatform("Windows10.0.18362.0")]
     public sealed partial class ConversationalAgentSignalDetectedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::Windows.ApplicationModel.ConversationalAgent.IConversationalAgentSignalDetectedEventArgs _default => (global::Windows.ApplicationModel.ConversationalAgent.IConversationalAgentSignalDetectedEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.ConversationalAgent.IConversationalAgentSignalDetectedEventArgs), _inner);
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class (and
+        /// the constructors chain here). The interface views are built on first use.
+        /// </summary>
+        internal ConversationalAgentSignalDetectedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.ConversationalAgent.IConversationalAgentSignalDetectedEventArgs))));
+        }
+
+        public static bool operator !=(ConversationalAgentSignalDetectedEventArgs x, ConversationalAgentSignalDetectedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Identity pointer for detected-signal event args; _inner is preferred over the native
         /// object.
@@ -727,7 +918,7 @@ namespace Windows.ApplicationModel.ConversationalAgent
         /// <summary>
         /// Pointer equality with null mapped to zero, matching every other wrapper in this file.
         /// </summary>
-        public static bool operator ==(ConversationalAgentSignalDetectedEventArgs x, ConversationalAgentSignalDetectedEventArgs y) => (x?.ThisPtr ?? System.IntPtr.Zero) == (y?.ThisPtr ?? System.IntPtr.Zero);
+        public static bool operator ==(ConversationalAgentSignalDetectedEventArgs x, ConversationalAgentSignalDetectedEventArgs y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
 
         public override bool Equals(object obj) => obj is ConversationalAgentSignalDetectedEventArgs that && this == that;
 

@@ -14,6 +14,29 @@ namespace Windows.ApplicationModel.Core
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class AppListEntry : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::Windows.ApplicationModel.Core.IAppListEntry _default => CreateDefault();
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class (and
+        /// the constructors chain here). The interface views are built on first use.
+        /// </summary>
+        internal AppListEntry(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Core.IAppListEntry))));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.ApplicationModel.Core.IAppListEntry2), new global::System.Lazy<global::Windows.ApplicationModel.Core.IAppListEntry2>(CreateAppListEntry2) },
+                { typeof(global::Windows.ApplicationModel.Core.IAppListEntry3), new global::System.Lazy<global::Windows.ApplicationModel.Core.IAppListEntry3>(CreateAppListEntry3) },
+            };
+        }
+
+        public static bool operator !=(AppListEntry x, AppListEntry y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Identity pointer, read from _inner or else from the runtime's native object.
         /// </summary>

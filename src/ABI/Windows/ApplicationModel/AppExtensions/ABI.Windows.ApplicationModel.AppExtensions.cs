@@ -95,6 +95,31 @@ namespace ABI.Windows.ApplicationModel.AppExtensions
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     internal unsafe partial interface IAppExtensionCatalog : global::Windows.ApplicationModel.AppExtensions.IAppExtensionCatalog
     {
+
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IAppExtensionCatalog's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe IAppExtensionCatalog()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IAppExtensionCatalog), sizeof(nint) * (6 + 12));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (nint*)AbiToProjectionVftablePtr;
+            slots[6 + 3] = (nint)(delegate* unmanaged[Stdcall]<global::System.IntPtr, WinRT.EventRegistrationToken, int>)&Do_Abi_remove_PackageInstalled_3;
+            slots[6 + 5] = (nint)(delegate* unmanaged[Stdcall]<global::System.IntPtr, WinRT.EventRegistrationToken, int>)&Do_Abi_remove_PackageUpdating_5;
+            slots[6 + 7] = (nint)(delegate* unmanaged[Stdcall]<global::System.IntPtr, WinRT.EventRegistrationToken, int>)&Do_Abi_remove_PackageUpdated_7;
+            slots[6 + 9] = (nint)(delegate* unmanaged[Stdcall]<global::System.IntPtr, WinRT.EventRegistrationToken, int>)&Do_Abi_remove_PackageUninstalling_9;
+            slots[6 + 11] = (nint)(delegate* unmanaged[Stdcall]<global::System.IntPtr, WinRT.EventRegistrationToken, int>)&Do_Abi_remove_PackageStatusChanged_11;
+        }
+
+        // The handlers native callers added to a managed object, by token, one table an event.
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::Windows.ApplicationModel.AppExtensions.IAppExtensionCatalog, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::Windows.ApplicationModel.AppExtensions.AppExtensionCatalog, global::Windows.ApplicationModel.AppExtensions.AppExtensionPackageInstalledEventArgs>>> _PackageInstalled_TokenTables = new();
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::Windows.ApplicationModel.AppExtensions.IAppExtensionCatalog, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::Windows.ApplicationModel.AppExtensions.AppExtensionCatalog, global::Windows.ApplicationModel.AppExtensions.AppExtensionPackageUpdatingEventArgs>>> _PackageUpdating_TokenTables = new();
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::Windows.ApplicationModel.AppExtensions.IAppExtensionCatalog, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::Windows.ApplicationModel.AppExtensions.AppExtensionCatalog, global::Windows.ApplicationModel.AppExtensions.AppExtensionPackageUpdatedEventArgs>>> _PackageUpdated_TokenTables = new();
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::Windows.ApplicationModel.AppExtensions.IAppExtensionCatalog, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::Windows.ApplicationModel.AppExtensions.AppExtensionCatalog, global::Windows.ApplicationModel.AppExtensions.AppExtensionPackageUninstallingEventArgs>>> _PackageUninstalling_TokenTables = new();
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::Windows.ApplicationModel.AppExtensions.IAppExtensionCatalog, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::Windows.ApplicationModel.AppExtensions.AppExtensionCatalog, global::Windows.ApplicationModel.AppExtensions.AppExtensionPackageStatusChangedEventArgs>>> _PackageStatusChanged_TokenTables = new();
+
         public static new global::System.IntPtr AbiToProjectionVftablePtr;
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_remove_PackageInstalled_3(global::System.IntPtr thisPtr, WinRT.EventRegistrationToken token)

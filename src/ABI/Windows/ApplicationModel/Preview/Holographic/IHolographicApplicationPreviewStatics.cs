@@ -17,6 +17,21 @@ namespace ABI.Windows.ApplicationModel.Preview.Holographic
     [global::System.Runtime.InteropServices.Guid("FE038691-2A3A-45A9-A208-7BED691919F3")]
     internal interface IHolographicApplicationPreviewStatics : global::Windows.ApplicationModel.Preview.Holographic.IHolographicApplicationPreviewStatics
     {
+
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IHolographicApplicationPreviewStatics's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe IHolographicApplicationPreviewStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IHolographicApplicationPreviewStatics), sizeof(nint) * (6 + 2));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (nint*)AbiToProjectionVftablePtr;
+            slots[6 + 0] = (nint)(delegate* unmanaged[Stdcall]<IntPtr, byte*, int>)&Do_Abi_IsCurrentViewPresentedOnHolographicDisplay_0;
+            slots[6 + 1] = (nint)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, byte*, int>)&Do_Abi_IsHolographicActivation_1;
+        }
+
         public static unsafe IntPtr AbiToProjectionVftablePtr;
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
