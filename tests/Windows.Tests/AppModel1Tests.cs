@@ -9,6 +9,7 @@ using Windows.ApplicationModel.ExtendedExecution;
 using Windows.Graphics.Printing.Workflow;
 using Windows.ApplicationModel.LockScreen;
 using Windows.ApplicationModel.Store;
+using Windows.ApplicationModel.UserActivities;
 using Windows.Foundation;
 using WinRT;
 using Xunit;
@@ -461,6 +462,56 @@ namespace Windows.Tests
             Assert.Equal((0, 1, 1), (resource, bundle, development));
             Assert.Equal(unchecked((int)0x80070005), failedHr);
             Assert.Equal(0, enabled);
+        }
+        [UnmanagedCallersOnly]
+        private static int CreateWithActivityId(IntPtr thisPtr, IntPtr activityId, IntPtr* result)
+        {
+            var self = NativeObject.From(thisPtr);
+            self.Calls.Add(NativeObject.Call("CreateWithActivityId", MarshalString.FromAbi(activityId)));
+            *result = ((NativeObject)self.Results["CreateWithActivityId"]).GetRef(NativeObject.IID<IUserActivity>());
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int ToJson(IntPtr thisPtr, IntPtr* value)
+        {
+            *value = MarshalString.FromManaged((string)NativeObject.Record(thisPtr, "ToJson"));
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetIsRoamable(IntPtr thisPtr, byte* value)
+        {
+            *value = (bool)NativeObject.Record(thisPtr, "get_IsRoamable") ? (byte)1 : (byte)0;
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int PutIsRoamable(IntPtr thisPtr, byte value)
+        {
+            NativeObject.Record(thisPtr, "put_IsRoamable", value);
+            return 0;
+        }
+
+        [Fact]
+        public void UserActivitiesAreMadeByTheirFactoryAndReadAndSetThroughTheirInterfaces()
+        {
+            var native = new NativeObject("Windows.ApplicationModel.UserActivities.UserActivity").Implement<IUserActivity>()
+                .Implement<IUserActivity2>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&ToJson)
+                .Implement<IUserActivity3>((IntPtr)(delegate* unmanaged<IntPtr, byte*, int>)&GetIsRoamable, (IntPtr)(delegate* unmanaged<IntPtr, byte, int>)&PutIsRoamable);
+            native.Results["ToJson"] = "{\"activityId\":\"doc-42\"}";
+            native.Results["get_IsRoamable"] = false;
+            var factory = NativeObject.Factory("Windows.ApplicationModel.UserActivities.UserActivity").Implement(GuidGenerator.GetIID(typeof(UserActivity._IUserActivityFactory)),
+                (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr*, int>)&CreateWithActivityId);
+            factory.Results["CreateWithActivityId"] = native;
+
+            var activity = new UserActivity("doc-42");
+            activity.IsRoamable = true;
+
+            Assert.Equal(NativeObject.Call("CreateWithActivityId", "doc-42"), factory.Calls[^1]);
+            Assert.Equal("{\"activityId\":\"doc-42\"}", activity.ToJson());
+            Assert.False(activity.IsRoamable);
+            Assert.Equal(new[] { NativeObject.Call("put_IsRoamable", (byte)1), "ToJson()", "get_IsRoamable()" }, native.Calls);
         }
     }
 }

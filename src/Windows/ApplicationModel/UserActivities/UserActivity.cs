@@ -15,6 +15,57 @@ namespace Windows.ApplicationModel.UserActivities
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.16299.0")]
     public sealed partial class UserActivity : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>IUserActivityFactory: CreateWithActivityId is slot 6.</summary>
+        internal sealed class _IUserActivityFactory
+        {
+            private static _IUserActivityFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IUserActivityFactory Instance => _instance ??= new _IUserActivityFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<UserActivity>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IUserActivityFactory)));
+
+            public unsafe global::System.IntPtr CreateWithActivityId(string activityId)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __activityId = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __activityId = global::WinRT.MarshalString.FromManaged(activityId);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __activityId, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__activityId);
+                }
+            }
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private global::Windows.ApplicationModel.UserActivities.IUserActivity _default => CreateDefaultInterface();
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class (and
+        /// the constructors chain here). The interface views are built on first use.
+        /// </summary>
+        internal UserActivity(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.UserActivities.IUserActivity))));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.ApplicationModel.UserActivities.IUserActivity2), new global::System.Lazy<global::Windows.ApplicationModel.UserActivities.IUserActivity2>(CreateUserActivity2Interface) },
+                { typeof(global::Windows.ApplicationModel.UserActivities.IUserActivity3), new global::System.Lazy<global::Windows.ApplicationModel.UserActivities.IUserActivity3>(CreateUserActivity3Interface) },
+            };
+        }
+
+        public static bool operator !=(UserActivity x, UserActivity y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// _inner takes precedence; NativeObject supplies the pointer only when _inner is null, and
         /// equality and hashing both use this value.

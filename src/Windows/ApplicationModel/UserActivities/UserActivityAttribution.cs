@@ -13,6 +13,51 @@ namespace Windows.ApplicationModel.UserActivities
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.16299.0")]
     public sealed partial class UserActivityAttribution : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>IUserActivityAttributionFactory: CreateWithUri is slot 6.</summary>
+        internal sealed class _IUserActivityAttributionFactory
+        {
+            private static _IUserActivityAttributionFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IUserActivityAttributionFactory Instance => _instance ??= new _IUserActivityAttributionFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<UserActivityAttribution>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IUserActivityAttributionFactory)));
+
+            public unsafe global::System.IntPtr CreateWithUri(global::System.Uri iconUri)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __iconUri = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __iconUri = global::ABI.System.Uri.FromManaged(iconUri);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __iconUri, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__iconUri);
+                }
+            }
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private global::Windows.ApplicationModel.UserActivities.IUserActivityAttribution _default => CreateDefaultInterface();
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class (and
+        /// the constructors chain here). The interface views are built on first use.
+        /// </summary>
+        internal UserActivityAttribution(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.UserActivities.IUserActivityAttribution))));
+        }
+
+        public static bool operator !=(UserActivityAttribution x, UserActivityAttribution y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Pointer used for identity: taken from _inner when set, otherwise from NativeObject.
         /// </summary>

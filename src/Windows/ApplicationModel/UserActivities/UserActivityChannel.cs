@@ -13,6 +13,28 @@ namespace Windows.ApplicationModel.UserActivities
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.16299.0")]
     public sealed partial class UserActivityChannel : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::Windows.ApplicationModel.UserActivities.IUserActivityChannel _default => CreateDefaultInterface();
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class (and
+        /// the constructors chain here). The interface views are built on first use.
+        /// </summary>
+        internal UserActivityChannel(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.UserActivities.IUserActivityChannel))));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.ApplicationModel.UserActivities.IUserActivityChannel2), new global::System.Lazy<global::Windows.ApplicationModel.UserActivities.IUserActivityChannel2>(CreateChannel2Interface) },
+            };
+        }
+
+        public static bool operator !=(UserActivityChannel x, UserActivityChannel y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// _inner is preferred; NativeObject supplies the pointer only when _inner is null.
         /// </summary>

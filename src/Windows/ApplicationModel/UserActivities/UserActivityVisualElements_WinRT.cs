@@ -21,6 +21,28 @@ namespace Windows.ApplicationModel.UserActivities
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::Windows.ApplicationModel.UserActivities.IUserActivityVisualElements _default => (global::Windows.ApplicationModel.UserActivities.IUserActivityVisualElements)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.UserActivities.IUserActivityVisualElements), _inner);
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class (and
+        /// the constructors chain here). The interface views are built on first use.
+        /// </summary>
+        internal UserActivityVisualElements(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.UserActivities.IUserActivityVisualElements))));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(IUserActivityVisualElements2), new global::System.Lazy<IUserActivityVisualElements2>(() => (IUserActivityVisualElements2)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IUserActivityVisualElements2), _inner)) },
+            };
+        }
+
+        public static bool operator !=(UserActivityVisualElements x, UserActivityVisualElements y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private global::System.IntPtr ThisPtr => _inner != null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
 
         /// <summary>
@@ -32,7 +54,7 @@ namespace Windows.ApplicationModel.UserActivities
         /// This property needs a newer platform than the class as a whole, so the platform analyzer
         /// warns callers that target older versions.
         /// </summary>
-        [System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.17134.0")]
+        [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.17134.0")]
         public string AttributionDisplayText
         {
             // The getter and setter share the same lazily created view. This class keeps no copy

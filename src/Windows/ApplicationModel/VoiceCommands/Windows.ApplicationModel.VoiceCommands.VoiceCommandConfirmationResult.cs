@@ -12,6 +12,23 @@ namespace Windows.ApplicationModel.VoiceCommands
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     public sealed partial class VoiceCommandConfirmationResult : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::Windows.ApplicationModel.VoiceCommands.IVoiceCommandConfirmationResult _default => (global::Windows.ApplicationModel.VoiceCommands.IVoiceCommandConfirmationResult)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.VoiceCommands.IVoiceCommandConfirmationResult), _inner);
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class (and
+        /// the constructors chain here). The interface views are built on first use.
+        /// </summary>
+        internal VoiceCommandConfirmationResult(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.VoiceCommands.IVoiceCommandConfirmationResult))));
+        }
+
+        public static bool operator !=(VoiceCommandConfirmationResult x, VoiceCommandConfirmationResult y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Passes IInspectable and overridable interfaces back to the runtime; other interfaces are
         /// looked up on the native object.
