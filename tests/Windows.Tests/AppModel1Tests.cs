@@ -8,6 +8,8 @@ using Windows.ApplicationModel.Background;
 using Windows.ApplicationModel.ExtendedExecution;
 using Windows.Graphics.Printing.Workflow;
 using Windows.ApplicationModel.LockScreen;
+using Windows.ApplicationModel.Resources;
+using Windows.ApplicationModel.Resources.Core;
 using Windows.ApplicationModel.Store;
 using Windows.ApplicationModel.UserActivities;
 using Windows.Foundation;
@@ -512,6 +514,118 @@ namespace Windows.Tests
             Assert.Equal("{\"activityId\":\"doc-42\"}", activity.ToJson());
             Assert.False(activity.IsRoamable);
             Assert.Equal(new[] { NativeObject.Call("put_IsRoamable", (byte)1), "ToJson()", "get_IsRoamable()" }, native.Calls);
+        }
+        [UnmanagedCallersOnly]
+        private static int QualifierLookup(IntPtr thisPtr, IntPtr key, IntPtr* value)
+        {
+            var map = (global::System.Collections.Generic.Dictionary<string, string>)NativeObject.Record(thisPtr, "Lookup", MarshalString.FromAbi(key));
+            *value = MarshalString.FromManaged(map[MarshalString.FromAbi(key)]);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int QualifierSize(IntPtr thisPtr, uint* size)
+        {
+            *size = (uint)((global::System.Collections.Generic.Dictionary<string, string>)NativeObject.Record(thisPtr, "Size")).Count;
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int QualifierHasKey(IntPtr thisPtr, IntPtr key, byte* found)
+        {
+            var map = (global::System.Collections.Generic.Dictionary<string, string>)NativeObject.Record(thisPtr, "HasKey", MarshalString.FromAbi(key));
+            *found = (byte)(map.ContainsKey(MarshalString.FromAbi(key)) ? 1 : 0);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int CreateResourceLoaderByName(IntPtr thisPtr, IntPtr name, IntPtr* result)
+        {
+            var self = NativeObject.From(thisPtr);
+            self.Calls.Add(NativeObject.Call("CreateResourceLoaderByName", MarshalString.FromAbi(name)));
+            *result = ((NativeObject)self.Results["CreateResourceLoaderByName"]).GetRef(NativeObject.IID<IResourceLoader>());
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetStringForUri(IntPtr thisPtr, IntPtr uri, IntPtr* value)
+        {
+            // The native Uri the projection made answers its AbsoluteUri at slot 6.
+            IntPtr text;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>)(*(IntPtr**)uri)[6])(uri, &text);
+            *value = MarshalString.FromManaged((string)NativeObject.Record(thisPtr, "GetStringForUri", MarshalString.FromAbi(text)));
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetCandidateKind(IntPtr thisPtr, ResourceCandidateKind* value)
+        {
+            *value = (ResourceCandidateKind)NativeObject.Record(thisPtr, "get_Kind");
+            return 0;
+        }
+
+        [Fact]
+        public void ResourceLoadersCandidatesAndQualifierViewsReachTheirNativeObjects()
+        {
+            NativeObject.InstallUriClass();
+            var native = new NativeObject("Windows.ApplicationModel.Resources.ResourceLoader").Implement<IResourceLoader>()
+                .Implement<IResourceLoader2>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr*, int>)&GetStringForUri);
+            native.Results["GetStringForUri"] = "File not found";
+            var factory = NativeObject.Factory("Windows.ApplicationModel.Resources.ResourceLoader").Implement(GuidGenerator.GetIID(typeof(ResourceLoader._IResourceLoaderFactory)),
+                (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr*, int>)&CreateResourceLoaderByName);
+            factory.Results["CreateResourceLoaderByName"] = native;
+            var candidate = new NativeObject("Windows.ApplicationModel.Resources.Core.ResourceCandidate").Implement<IResourceCandidate>()
+                .Implement<IResourceCandidate3>((IntPtr)(delegate* unmanaged<IntPtr, ResourceCandidateKind*, int>)&GetCandidateKind);
+            candidate.Results["get_Kind"] = ResourceCandidateKind.EmbeddedData;
+            var qualifiers = new NativeObject("Windows.ApplicationModel.Resources.Core.ResourceQualifierMapView").Implement<global::System.Collections.Generic.IReadOnlyDictionary<string, string>>(
+                (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr*, int>)&QualifierLookup, (IntPtr)(delegate* unmanaged<IntPtr, uint*, int>)&QualifierSize, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, byte*, int>)&QualifierHasKey);
+            var values = new global::System.Collections.Generic.Dictionary<string, string> { ["Language"] = "fr-FR", ["Contrast"] = "standard" };
+            foreach (var name in new[] { "Lookup", "Size", "HasKey" })
+            {
+                qualifiers.Results[name] = values;
+            }
+
+            var loader = new ResourceLoader("Errors");
+            var text = loader.GetStringForUri(new global::System.Uri("ms-resource:///Errors/NotFound"));
+            var view = MarshalInspectable<ResourceQualifierMapView>.FromAbi(qualifiers.Identity);
+
+            Assert.Equal(NativeObject.Call("CreateResourceLoaderByName", "Errors"), factory.Calls[^1]);
+            Assert.Equal("File not found", text);
+            Assert.Equal(new[] { NativeObject.Call("GetStringForUri", "ms-resource:///Errors/NotFound") }, native.Calls);
+            Assert.Equal(ResourceCandidateKind.EmbeddedData, MarshalInspectable<ResourceCandidate>.FromAbi(candidate.Identity).Kind);
+            Assert.Equal(2, view.Count);
+            Assert.Equal("fr-FR", view["Language"]);
+            Assert.True(view.ContainsKey("Contrast"));
+            Assert.False(view.TryGetValue("Scale", out _));
+        }
+
+        private sealed class ManagedQualifier : IResourceQualifier
+        {
+            public bool IsDefault => false;
+
+            public bool IsMatch => true;
+
+            public double Score => 0.75;
+        }
+
+        [Fact]
+        public void NativeCallersReadResourceQualifiersThroughTheProjectionsVtable()
+        {
+            var unknown = ComWrappersSupport.CreateCCWForObject(new ManagedQualifier());
+            Marshal.ThrowExceptionForHR(Marshal.QueryInterface(unknown, NativeObject.IID<IResourceQualifier>(), out var ccw));
+            Marshal.Release(unknown);
+            byte isDefault = 1, isMatch = 0;
+            double score = 0;
+            var hrs = new[]
+            {
+                ((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>)Slot(ccw, 8))(ccw, &isDefault),
+                ((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>)Slot(ccw, 9))(ccw, &isMatch),
+                ((delegate* unmanaged[Stdcall]<IntPtr, double*, int>)Slot(ccw, 10))(ccw, &score),
+            };
+            Marshal.Release(ccw);
+
+            Assert.Equal(new[] { 0, 0, 0 }, hrs);
+            Assert.Equal((0, 1, 0.75), (isDefault, isMatch, score));
         }
     }
 }

@@ -7,7 +7,6 @@
  * `_lazyInterfaces` keyed by interface type. The constructors that create new native instances
  * first obtain an object reference, then register the wrapper against its pointer.
  */
-using ABI.System.Numerics;
 using System;
 using System.Collections;
 using System.Collections.Concurrent;
@@ -27,6 +26,23 @@ namespace Windows.ApplicationModel.Search
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     public sealed partial class SearchSuggestionsRequest : global::System.Runtime.InteropServices.ICustomQueryInterface, IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::Windows.ApplicationModel.Search.ISearchSuggestionsRequest _default => MakeDefault();
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class (and
+        /// the constructors chain here). The interface views are built on first use.
+        /// </summary>
+        internal SearchSuggestionsRequest(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Search.ISearchSuggestionsRequest))));
+        }
+
+        public static bool operator !=(SearchSuggestionsRequest x, SearchSuggestionsRequest y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Builds the default-interface view over `_inner` alone, with no fallback to
         /// `NativeObject` as the secondary views have, so it relies on `_inner` being set.
@@ -96,6 +112,23 @@ namespace Windows.ApplicationModel.Search
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     public sealed partial class SearchSuggestionsRequestDeferral : global::System.Runtime.InteropServices.ICustomQueryInterface, IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::Windows.ApplicationModel.Search.ISearchSuggestionsRequestDeferral _default => MakeDefault();
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class (and
+        /// the constructors chain here). The interface views are built on first use.
+        /// </summary>
+        internal SearchSuggestionsRequestDeferral(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Search.ISearchSuggestionsRequestDeferral))));
+        }
+
+        public static bool operator !=(SearchSuggestionsRequestDeferral x, SearchSuggestionsRequestDeferral y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Same default-view construction as the other wrappers, tied to `_inner` only.
         /// </summary>
@@ -150,6 +183,56 @@ namespace Windows.ApplicationModel.Resources
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     public sealed partial class ResourceLoader : global::System.Runtime.InteropServices.ICustomQueryInterface, IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>IResourceLoaderFactory: CreateResourceLoaderByName is slot 6.</summary>
+        internal sealed class _IResourceLoaderFactory
+        {
+            private static _IResourceLoaderFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IResourceLoaderFactory Instance => _instance ??= new _IResourceLoaderFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<ResourceLoader>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IResourceLoaderFactory)));
+
+            public unsafe global::System.IntPtr CreateResourceLoaderByName(string name)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __name = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __name = global::WinRT.MarshalString.FromManaged(name);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __name, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__name);
+                }
+            }
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private global::Windows.ApplicationModel.Resources.IResourceLoader _default => MakeDefault();
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class (and
+        /// the constructors chain here). The interface views are built on first use.
+        /// </summary>
+        internal ResourceLoader(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Resources.IResourceLoader))));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(IResourceLoader2), new global::System.Lazy<IResourceLoader2>(MakeResourceLoader2) },
+            };
+        }
+
+        public static bool operator !=(ResourceLoader x, ResourceLoader y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Default view bound to `_inner`. `MakeResourceLoader2` below adds a fallback that this
         /// method does not have.
@@ -259,6 +342,23 @@ namespace Windows.ApplicationModel.Resources.Core
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     public sealed partial class NamedResource : global::System.Runtime.InteropServices.ICustomQueryInterface, IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::Windows.ApplicationModel.Resources.Core.INamedResource _default => MakeDefault();
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class (and
+        /// the constructors chain here). The interface views are built on first use.
+        /// </summary>
+        internal NamedResource(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Resources.Core.INamedResource))));
+        }
+
+        public static bool operator !=(NamedResource x, NamedResource y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Default view over `_inner`, with no fallback to `NativeObject`.
         /// </summary>
@@ -310,6 +410,29 @@ namespace Windows.ApplicationModel.Resources.Core
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     public sealed partial class ResourceCandidate : global::System.Runtime.InteropServices.ICustomQueryInterface, IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::Windows.ApplicationModel.Resources.Core.IResourceCandidate _default => MakeDefault();
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class (and
+        /// the constructors chain here). The interface views are built on first use.
+        /// </summary>
+        internal ResourceCandidate(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Resources.Core.IResourceCandidate))));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(IResourceCandidate2), new global::System.Lazy<IResourceCandidate2>(MakeResourceCandidate2) },
+                { typeof(IResourceCandidate3), new global::System.Lazy<IResourceCandidate3>(MakeResourceCandidate3) },
+            };
+        }
+
+        public static bool operator !=(ResourceCandidate x, ResourceCandidate y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Default view over `_inner`. The two secondary views below fall back to `NativeObject`
         /// and this one does not.
@@ -405,6 +528,31 @@ namespace Windows.ApplicationModel.Resources.Core
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     public sealed partial class ResourceCandidateVectorView : global::System.Collections.IEnumerable, global::System.Runtime.InteropServices.ICustomQueryInterface, IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>The non-generic enumerator is the generic one.</summary>
+        global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
+
+        private global::WinRT.IObjectReference _inner = null;
+        private global::System.Collections.Generic.IReadOnlyList<global::Windows.ApplicationModel.Resources.Core.ResourceCandidate> _default => MakeDefault();
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class (and
+        /// the constructors chain here). The interface views are built on first use.
+        /// </summary>
+        internal ResourceCandidateVectorView(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::System.Collections.Generic.IReadOnlyList<global::Windows.ApplicationModel.Resources.Core.ResourceCandidate>))));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::System.Collections.Generic.IEnumerable<global::Windows.ApplicationModel.Resources.Core.ResourceCandidate>), new global::System.Lazy<global::System.Collections.Generic.IEnumerable<global::Windows.ApplicationModel.Resources.Core.ResourceCandidate>>(MakeEnumerable) },
+            };
+        }
+
+        public static bool operator !=(ResourceCandidateVectorView x, ResourceCandidateVectorView y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// List view of the candidates over `_inner`. The enumeration below goes through a separate
         /// `IEnumerable` view, not this one.
@@ -475,6 +623,23 @@ namespace Windows.ApplicationModel.Resources.Core
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     public sealed partial class ResourceContext : global::System.Runtime.InteropServices.ICustomQueryInterface, IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::Windows.ApplicationModel.Resources.Core.IResourceContext _default => MakeDefault();
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class (and
+        /// the constructors chain here). The interface views are built on first use.
+        /// </summary>
+        internal ResourceContext(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Resources.Core.IResourceContext))));
+        }
+
+        public static bool operator !=(ResourceContext x, ResourceContext y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Default view over `_inner`, with no fallback to `NativeObject`.
         /// </summary>
@@ -535,6 +700,36 @@ namespace Windows.ApplicationModel.Resources.Core
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     public sealed partial class ResourceContextLanguagesVectorView : global::System.Collections.Generic.IReadOnlyList<string>, global::System.Runtime.InteropServices.ICustomQueryInterface, IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>The native vector view's size and items, read through the default view.</summary>
+        public int Count => _default.Count;
+
+        public string this[int index] => _default[index];
+
+        /// <summary>The non-generic enumerator is the generic one.</summary>
+        global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
+
+        private global::WinRT.IObjectReference _inner = null;
+        private global::System.Collections.Generic.IReadOnlyList<string> _default => MakeDefault();
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class (and
+        /// the constructors chain here). The interface views are built on first use.
+        /// </summary>
+        internal ResourceContextLanguagesVectorView(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::System.Collections.Generic.IReadOnlyList<string>))));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::System.Collections.Generic.IEnumerable<string>), new global::System.Lazy<global::System.Collections.Generic.IEnumerable<string>>(MakeEnumerable) },
+            };
+        }
+
+        public static bool operator !=(ResourceContextLanguagesVectorView x, ResourceContextLanguagesVectorView y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Read-only list view of the language strings, built over `_inner`.
         /// </summary>

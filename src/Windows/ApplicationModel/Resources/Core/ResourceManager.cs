@@ -19,6 +19,28 @@ namespace Windows.ApplicationModel.Resources.Core
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::Windows.ApplicationModel.Resources.Core.IResourceManager _default => (global::Windows.ApplicationModel.Resources.Core.IResourceManager)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Resources.Core.IResourceManager), _inner);
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class (and
+        /// the constructors chain here). The interface views are built on first use.
+        /// </summary>
+        internal ResourceManager(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Resources.Core.IResourceManager))));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.ApplicationModel.Resources.Core.IResourceManager2), new global::System.Lazy<global::Windows.ApplicationModel.Resources.Core.IResourceManager2>(MakeResourceManager2) },
+            };
+        }
+
+        public static bool operator !=(ResourceManager x, ResourceManager y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Pointer used for identity. It comes from _inner when that is set and from the
         /// IWinRTObject native object otherwise, so every instance yields a pointer either way.
@@ -44,7 +66,7 @@ namespace Windows.ApplicationModel.Resources.Core
         /// </summary>
         public static bool operator ==(ResourceManager x, ResourceManager y)
         {
-            return (x is object ? x.ThisPtr : System.IntPtr.Zero) == (y is object ? y.ThisPtr : System.IntPtr.Zero);
+            return (x is object ? x.ThisPtr : global::System.IntPtr.Zero) == (y is object ? y.ThisPtr : global::System.IntPtr.Zero);
         }
 
         /// <summary>
@@ -74,9 +96,9 @@ namespace Windows.ApplicationModel.Resources.Core
         /// </summary>
         public global::System.Collections.Generic.IReadOnlyList<global::Windows.ApplicationModel.Resources.Core.NamedResource> GetAllNamedResourcesForPackage(string packageName, global::Windows.ApplicationModel.Resources.Core.ResourceLayoutInfo resourceLayoutInfo) => AsInternal(new InterfaceTag<global::Windows.ApplicationModel.Resources.Core.IResourceManager2>()).GetAllNamedResourcesForPackage(packageName, resourceLayoutInfo);
 public global::System.Collections.Generic.IReadOnlyList<global::Windows.ApplicationModel.Resources.Core.ResourceMap> GetAllSubtreesForPackage(string packageName, global::Windows.ApplicationModel.Resources.Core.ResourceLayoutInfo resourceLayoutInfo) => AsInternal(new InterfaceTag<global::Windows.ApplicationModel.Resources.Core.IResourceManager2>()).GetAllSubtreesForPackage(packageName, resourceLayoutInfo);
-        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref System.Guid iid, out nint ppv)
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
         {
-            ppv = System.IntPtr.Zero;
+            ppv = global::System.IntPtr.Zero;
             // Don't handle our own IInspectable / IUnknown / IWeakReferenceSource / IMarshal interfaces.
             if (IsOverridableInterface(iid) || (typeof(global::WinRT.IInspectable).GUID == iid))
             {
@@ -91,12 +113,12 @@ public global::System.Collections.Generic.IReadOnlyList<global::Windows.Applicat
                     // The using block disposes objRef on exit, so the pointer in ppv comes from
                     // GetRef, which carries its own reference for the caller.
                     ppv = objRef.GetRef();
-                    return System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+                    return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
                 }
             }
             else
             {
-                return System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }
         }
         private global::Windows.ApplicationModel.Resources.Core.IResourceManager MakeResourceManager()

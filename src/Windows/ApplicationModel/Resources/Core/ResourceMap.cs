@@ -20,6 +20,32 @@ namespace Windows.ApplicationModel.Resources.Core
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>The non-generic enumerator is the generic one.</summary>
+        global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
+
+        private global::WinRT.IObjectReference _inner = null;
+        private global::Windows.ApplicationModel.Resources.Core.IResourceMap _default => (global::Windows.ApplicationModel.Resources.Core.IResourceMap)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Resources.Core.IResourceMap), _inner);
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class (and
+        /// the constructors chain here). The interface views are built on first use.
+        /// </summary>
+        internal ResourceMap(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Resources.Core.IResourceMap))));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::System.Collections.Generic.IReadOnlyDictionary<string, global::Windows.ApplicationModel.Resources.Core.NamedResource>), new global::System.Lazy<global::System.Collections.Generic.IReadOnlyDictionary<string, global::Windows.ApplicationModel.Resources.Core.NamedResource>>(MakeReadOnlyDictionary) },
+                { typeof(global::System.Collections.Generic.IEnumerable<global::System.Collections.Generic.KeyValuePair<string, global::Windows.ApplicationModel.Resources.Core.NamedResource>>), new global::System.Lazy<global::System.Collections.Generic.IEnumerable<global::System.Collections.Generic.KeyValuePair<string, global::Windows.ApplicationModel.Resources.Core.NamedResource>>>(MakeEnumerable) },
+            };
+        }
+
+        public static bool operator !=(ResourceMap x, ResourceMap y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Returns the pointer from _inner when present and from the native object otherwise.
         /// Equality and hashing both read it here.
@@ -44,7 +70,7 @@ namespace Windows.ApplicationModel.Resources.Core
         /// </summary>
         public static bool operator ==(ResourceMap x, ResourceMap y)
         {
-            return (x is object ? x.ThisPtr : System.IntPtr.Zero) == (y is object ? y.ThisPtr : System.IntPtr.Zero);
+            return (x is object ? x.ThisPtr : global::System.IntPtr.Zero) == (y is object ? y.ThisPtr : global::System.IntPtr.Zero);
         }
 
         /// <summary>
@@ -91,9 +117,9 @@ public bool TryGetValue(string key, out global::Windows.ApplicationModel.Resourc
         /// lookups were never used therefore builds only this one view.
         /// </summary>
         public global::System.Collections.Generic.IEnumerator<global::System.Collections.Generic.KeyValuePair<string, global::Windows.ApplicationModel.Resources.Core.NamedResource>> GetEnumerator() => AsInternal(new InterfaceTag<global::System.Collections.Generic.IEnumerable<global::System.Collections.Generic.KeyValuePair<string, global::Windows.ApplicationModel.Resources.Core.NamedResource>>>()).GetEnumerator();
-        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref System.Guid iid, out nint ppv)
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
         {
-            ppv = System.IntPtr.Zero;
+            ppv = global::System.IntPtr.Zero;
             // Don't handle our own IInspectable / IUnknown / IWeakReferenceSource / IMarshal interfaces.
             if (IsOverridableInterface(iid) || (typeof(global::WinRT.IInspectable).GUID == iid))
             {
@@ -108,12 +134,12 @@ public bool TryGetValue(string key, out global::Windows.ApplicationModel.Resourc
                     // GetRef hands out a pointer with its own reference, which survives the
                     // disposal of objRef at the end of the using block.
                     ppv = objRef.GetRef();
-                    return System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+                    return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
                 }
             }
             else
             {
-                return System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }
         }
         private global::Windows.ApplicationModel.Resources.Core.IResourceMap MakeResourceMap()

@@ -19,6 +19,31 @@ namespace Windows.ApplicationModel.Resources.Core
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>The non-generic enumerator is the generic one.</summary>
+        global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
+
+        private global::WinRT.IObjectReference _inner = null;
+        private global::System.Collections.Generic.IReadOnlyDictionary<string, global::Windows.ApplicationModel.Resources.Core.ResourceMap> _default => (global::System.Collections.Generic.IReadOnlyDictionary<string, global::Windows.ApplicationModel.Resources.Core.ResourceMap>)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.Collections.Generic.IReadOnlyDictionary<string, global::Windows.ApplicationModel.Resources.Core.ResourceMap>), _inner);
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class (and
+        /// the constructors chain here). The interface views are built on first use.
+        /// </summary>
+        internal ResourceMapMapView(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::System.Collections.Generic.IReadOnlyDictionary<string, global::Windows.ApplicationModel.Resources.Core.ResourceMap>))));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::System.Collections.Generic.IEnumerable<global::System.Collections.Generic.KeyValuePair<string, global::Windows.ApplicationModel.Resources.Core.ResourceMap>>), new global::System.Lazy<global::System.Collections.Generic.IEnumerable<global::System.Collections.Generic.KeyValuePair<string, global::Windows.ApplicationModel.Resources.Core.ResourceMap>>>(MakeEnumerable) },
+            };
+        }
+
+        public static bool operator !=(ResourceMapMapView x, ResourceMapMapView y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Chooses the pointer from _inner when _inner is set and the native object's pointer
         /// otherwise. Both == and GetHashCode depend on it.
@@ -43,7 +68,7 @@ namespace Windows.ApplicationModel.Resources.Core
         /// </summary>
         public static bool operator ==(ResourceMapMapView x, ResourceMapMapView y)
         {
-            return (x is object ? x.ThisPtr : System.IntPtr.Zero) == (y is object ? y.ThisPtr : System.IntPtr.Zero);
+            return (x is object ? x.ThisPtr : global::System.IntPtr.Zero) == (y is object ? y.ThisPtr : global::System.IntPtr.Zero);
         }
 
         public override bool Equals(object obj)
@@ -69,10 +94,10 @@ namespace Windows.ApplicationModel.Resources.Core
         /// key and a ResourceMap.
         /// </summary>
         public global::System.Collections.Generic.IEnumerator<global::System.Collections.Generic.KeyValuePair<string, global::Windows.ApplicationModel.Resources.Core.ResourceMap>> GetEnumerator() => AsInternal(new InterfaceTag<global::System.Collections.Generic.IEnumerable<global::System.Collections.Generic.KeyValuePair<string, global::Windows.ApplicationModel.Resources.Core.ResourceMap>>>()).GetEnumerator();
-        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref System.Guid iid, out nint ppv)
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
         {
             // Zeroing ppv up front means every NotHandled path returns a null pointer.
-            ppv = System.IntPtr.Zero;
+            ppv = global::System.IntPtr.Zero;
             // Don't handle our own IInspectable / IUnknown / IWeakReferenceSource / IMarshal interfaces.
             if (IsOverridableInterface(iid) || (typeof(global::WinRT.IInspectable).GUID == iid))
             {
@@ -87,12 +112,12 @@ namespace Windows.ApplicationModel.Resources.Core
                     // GetRef supplies a pointer that carries its own reference for the caller,
                     // since objRef is disposed when the using block ends.
                     ppv = objRef.GetRef();
-                    return System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+                    return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
                 }
             }
             else
             {
-                return System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }
         }
         private global::System.Collections.Generic.IReadOnlyDictionary<string, global::Windows.ApplicationModel.Resources.Core.ResourceMap> MakeReadOnlyDictionary()

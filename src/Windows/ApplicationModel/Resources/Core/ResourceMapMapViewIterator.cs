@@ -19,6 +19,32 @@ namespace Windows.ApplicationModel.Resources.Core
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>The native iterator's position, read and moved through the default view.</summary>
+        public object Current => _default.Current;
+
+        public bool MoveNext() => _default.MoveNext();
+
+        public void Reset() => _default.Reset();
+
+        public void Dispose() => _default.Dispose();
+
+        private global::WinRT.IObjectReference _inner = null;
+        private global::System.Collections.Generic.IEnumerator<global::System.Collections.Generic.KeyValuePair<string, global::Windows.ApplicationModel.Resources.Core.ResourceMap>> _default => (global::System.Collections.Generic.IEnumerator<global::System.Collections.Generic.KeyValuePair<string, global::Windows.ApplicationModel.Resources.Core.ResourceMap>>)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.Collections.Generic.IEnumerator<global::System.Collections.Generic.KeyValuePair<string, global::Windows.ApplicationModel.Resources.Core.ResourceMap>>), _inner);
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class (and
+        /// the constructors chain here). The interface views are built on first use.
+        /// </summary>
+        internal ResourceMapMapViewIterator(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::System.Collections.Generic.IEnumerator<global::System.Collections.Generic.KeyValuePair<string, global::Windows.ApplicationModel.Resources.Core.ResourceMap>>))));
+        }
+
+        public static bool operator !=(ResourceMapMapViewIterator x, ResourceMapMapViewIterator y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Reads the pointer from _inner if set, otherwise from the native object.
         /// </summary>
@@ -42,7 +68,7 @@ namespace Windows.ApplicationModel.Resources.Core
         /// </summary>
         public static bool operator ==(ResourceMapMapViewIterator x, ResourceMapMapViewIterator y)
         {
-            return (x is object ? x.ThisPtr : System.IntPtr.Zero) == (y is object ? y.ThisPtr : System.IntPtr.Zero);
+            return (x is object ? x.ThisPtr : global::System.IntPtr.Zero) == (y is object ? y.ThisPtr : global::System.IntPtr.Zero);
         }
 
         public override bool Equals(object obj)
@@ -57,10 +83,10 @@ namespace Windows.ApplicationModel.Resources.Core
         /// </summary>
         public override int GetHashCode() => this.ThisPtr.GetHashCode();
 
-        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref System.Guid iid, out nint ppv)
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
         {
             // ppv starts at zero, so every NotHandled result hands back a zero pointer.
-            ppv = System.IntPtr.Zero;
+            ppv = global::System.IntPtr.Zero;
             // Don't handle our own IInspectable / IUnknown / IWeakReferenceSource / IMarshal interfaces.
             if (IsOverridableInterface(iid) || (typeof(global::WinRT.IInspectable).GUID == iid))
             {
@@ -74,12 +100,12 @@ namespace Windows.ApplicationModel.Resources.Core
                     // The pointer from GetRef keeps its own reference after the using block
                     // disposes objRef.
                     ppv = objRef.GetRef();
-                    return System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+                    return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
                 }
             }
             else
             {
-                return System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }
         }
         private global::System.Collections.Generic.IEnumerator<global::System.Collections.Generic.KeyValuePair<string, global::Windows.ApplicationModel.Resources.Core.ResourceMap>> MakeEnumerator()

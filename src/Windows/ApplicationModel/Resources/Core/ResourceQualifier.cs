@@ -16,6 +16,23 @@ namespace Windows.ApplicationModel.Resources.Core
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::Windows.ApplicationModel.Resources.Core.IResourceQualifier _default => (global::Windows.ApplicationModel.Resources.Core.IResourceQualifier)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Resources.Core.IResourceQualifier), _inner);
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class (and
+        /// the constructors chain here). The interface views are built on first use.
+        /// </summary>
+        internal ResourceQualifier(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Resources.Core.IResourceQualifier))));
+        }
+
+        public static bool operator !=(ResourceQualifier x, ResourceQualifier y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Identity pointer, taken from _inner when set and from the native object otherwise.
         /// </summary>
@@ -39,7 +56,7 @@ namespace Windows.ApplicationModel.Resources.Core
         /// </summary>
         public static bool operator ==(ResourceQualifier x, ResourceQualifier y)
         {
-            return (x is object ? x.ThisPtr : System.IntPtr.Zero) == (y is object ? y.ThisPtr : System.IntPtr.Zero);
+            return (x is object ? x.ThisPtr : global::System.IntPtr.Zero) == (y is object ? y.ThisPtr : global::System.IntPtr.Zero);
         }
 
         public override bool Equals(object obj)
@@ -54,9 +71,9 @@ namespace Windows.ApplicationModel.Resources.Core
         /// </summary>
         public override int GetHashCode() => this.ThisPtr.GetHashCode();
 
-        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref System.Guid iid, out nint ppv)
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
         {
-            ppv = System.IntPtr.Zero;
+            ppv = global::System.IntPtr.Zero;
             // Don't handle our own IInspectable / IUnknown / IWeakReferenceSource / IMarshal interfaces.
             if (IsOverridableInterface(iid) || (typeof(global::WinRT.IInspectable).GUID == iid))
             {
@@ -71,12 +88,12 @@ namespace Windows.ApplicationModel.Resources.Core
                     // The pointer from GetRef holds a reference of its own, so it stays valid for
                     // the caller after the using block disposes objRef.
                     ppv = objRef.GetRef();
-                    return System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+                    return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
                 }
             }
             else
             {
-                return System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }
         }
         private global::Windows.ApplicationModel.Resources.Core.IResourceQualifier MakeResourceQualifier()

@@ -22,6 +22,44 @@ namespace Windows.ApplicationModel.Resources.Core
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>The native map view's lookups, read through the default view.</summary>
+        public int Count => _default.Count;
+
+        public string this[string key] => _default[key];
+
+        public global::System.Collections.Generic.IEnumerable<string> Keys => _default.Keys;
+
+        public global::System.Collections.Generic.IEnumerable<string> Values => _default.Values;
+
+        public bool ContainsKey(string key) => _default.ContainsKey(key);
+
+        public bool TryGetValue(string key, out string value) => _default.TryGetValue(key, out value);
+
+        /// <summary>The non-generic enumerator is the generic one.</summary>
+        global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
+
+        private global::WinRT.IObjectReference _inner = null;
+        private global::System.Collections.Generic.IReadOnlyDictionary<string, string> _default => (global::System.Collections.Generic.IReadOnlyDictionary<string, string>)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.Collections.Generic.IReadOnlyDictionary<string, string>), _inner);
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class (and
+        /// the constructors chain here). The interface views are built on first use.
+        /// </summary>
+        internal ResourceQualifierMapView(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::System.Collections.Generic.IReadOnlyDictionary<string, string>))));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::System.Collections.Generic.IEnumerable<global::System.Collections.Generic.KeyValuePair<string, string>>), new global::System.Lazy<global::System.Collections.Generic.IEnumerable<global::System.Collections.Generic.KeyValuePair<string, string>>>(MakeEnumerable) },
+            };
+        }
+
+        public static bool operator !=(ResourceQualifierMapView x, ResourceQualifierMapView y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Returns the pointer from _inner if present, else the native object's pointer. All
         /// identity members read from here.
@@ -46,7 +84,7 @@ namespace Windows.ApplicationModel.Resources.Core
         /// </summary>
         public static bool operator ==(ResourceQualifierMapView x, ResourceQualifierMapView y)
         {
-            return (x is object ? x.ThisPtr : System.IntPtr.Zero) == (y is object ? y.ThisPtr : System.IntPtr.Zero);
+            return (x is object ? x.ThisPtr : global::System.IntPtr.Zero) == (y is object ? y.ThisPtr : global::System.IntPtr.Zero);
         }
 
         public override bool Equals(object obj)
@@ -72,10 +110,10 @@ namespace Windows.ApplicationModel.Resources.Core
         /// Enumeration yields pairs of a string key and a string value from the shared view.
         /// </summary>
         public global::System.Collections.Generic.IEnumerator<global::System.Collections.Generic.KeyValuePair<string, string>> GetEnumerator() => AsInternal(new InterfaceTag<global::System.Collections.Generic.IEnumerable<global::System.Collections.Generic.KeyValuePair<string, string>>>()).GetEnumerator();
-        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref System.Guid iid, out nint ppv)
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
         {
             // Cleared so that each NotHandled return leaves ppv at zero.
-            ppv = System.IntPtr.Zero;
+            ppv = global::System.IntPtr.Zero;
             // Don't handle our own IInspectable / IUnknown / IWeakReferenceSource / IMarshal interfaces.
             if (IsOverridableInterface(iid) || (typeof(global::WinRT.IInspectable).GUID == iid))
             {
@@ -90,12 +128,12 @@ namespace Windows.ApplicationModel.Resources.Core
                     // GetRef gives the caller its own reference, which remains after objRef is
                     // disposed at the end of the using block.
                     ppv = objRef.GetRef();
-                    return System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+                    return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
                 }
             }
             else
             {
-                return System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }
         }
         private global::System.Collections.Generic.IReadOnlyDictionary<string, string> MakeReadOnlyDictionary()

@@ -17,6 +17,22 @@ namespace ABI.Windows.ApplicationModel.Resources.Core
     [global::System.Runtime.InteropServices.Guid("AF5207D9-C433-4764-B3FD-8FA6BFBCBADC")]
     internal interface IResourceCandidate : global::Windows.ApplicationModel.Resources.Core.IResourceCandidate
     {
+
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IResourceCandidate's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe IResourceCandidate()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IResourceCandidate), sizeof(nint) * (6 + 4));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (nint*)AbiToProjectionVftablePtr;
+            slots[6 + 1] = (nint)(delegate* unmanaged[Stdcall]<IntPtr, byte*, int>)&Do_Abi_get_IsMatch_1;
+            slots[6 + 2] = (nint)(delegate* unmanaged[Stdcall]<IntPtr, byte*, int>)&Do_Abi_get_IsMatchAsDefault_2;
+            slots[6 + 3] = (nint)(delegate* unmanaged[Stdcall]<IntPtr, byte*, int>)&Do_Abi_get_IsDefault_3;
+        }
+
         /// <summary>
         /// Static pointer to this interface's native vtable. It is shared by the whole type and
         /// defaults to zero until something assigns it.

@@ -18,6 +18,23 @@ namespace ABI.Windows.ApplicationModel.Resources.Core
     [global::System.Runtime.InteropServices.Guid("2FA22F4B-707E-4B27-AD0D-D0D8CD468FD2")]
     internal interface IResourceContext : global::Windows.ApplicationModel.Resources.Core.IResourceContext
     {
+
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IResourceContext's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe IResourceContext()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IResourceContext), sizeof(nint) * (6 + 7));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (nint*)AbiToProjectionVftablePtr;
+            slots[6 + 1] = (nint)(delegate* unmanaged[Stdcall]<IntPtr, int>)&Do_Abi_Reset_1;
+            slots[6 + 2] = (nint)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_Reset_2;
+            slots[6 + 3] = (nint)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_OverrideToMatch_3;
+            slots[6 + 6] = (nint)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_put_Languages_6;
+        }
+
         public static unsafe IntPtr AbiToProjectionVftablePtr;
 
         /// <summary>

@@ -16,6 +16,22 @@ namespace ABI.Windows.ApplicationModel.Resources.Core
     [global::System.Runtime.InteropServices.Guid("41F752EF-12AF-41B9-AB36-B1EB4B512460")]
     internal interface IResourceContextStatics2 : global::Windows.ApplicationModel.Resources.Core.IResourceContextStatics2
     {
+
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IResourceContextStatics2's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe IResourceContextStatics2()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IResourceContextStatics2), sizeof(nint) * (6 + 4));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (nint*)AbiToProjectionVftablePtr;
+            slots[6 + 1] = (nint)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, int>)&Do_Abi_SetGlobalQualifierValue_1;
+            slots[6 + 2] = (nint)(delegate* unmanaged[Stdcall]<IntPtr, int>)&Do_Abi_ResetGlobalQualifierValues_2;
+            slots[6 + 3] = (nint)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_ResetGlobalQualifierValues_3;
+        }
+
         public static unsafe IntPtr AbiToProjectionVftablePtr;
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]

@@ -15,6 +15,20 @@ namespace ABI.Windows.ApplicationModel.Resources.Core
     [global::System.Runtime.InteropServices.Guid("20CF492C-AF0F-450B-9DA6-106DD0C29A39")]
     internal interface IResourceContextStatics3 : global::Windows.ApplicationModel.Resources.Core.IResourceContextStatics3
     {
+
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IResourceContextStatics3's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe IResourceContextStatics3()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IResourceContextStatics3), sizeof(nint) * (6 + 1));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (nint*)AbiToProjectionVftablePtr;
+            slots[6 + 0] = (nint)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, global::Windows.ApplicationModel.Resources.Core.ResourceQualifierPersistence, int>)&Do_Abi_SetGlobalQualifierValue_0;
+        }
+
         public static unsafe IntPtr AbiToProjectionVftablePtr;
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]

@@ -17,6 +17,21 @@ namespace ABI.Windows.ApplicationModel.Resources.Core
     [global::System.Runtime.InteropServices.Guid("F744D97B-9988-44FB-ABD6-5378844CFA8B")]
     internal interface IResourceManager : global::Windows.ApplicationModel.Resources.Core.IResourceManager
     {
+
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IResourceManager's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe IResourceManager()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IResourceManager), sizeof(nint) * (6 + 5));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (nint*)AbiToProjectionVftablePtr;
+            slots[6 + 3] = (nint)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_LoadPriFiles_3;
+            slots[6 + 4] = (nint)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_UnloadPriFiles_4;
+        }
+
         public static unsafe IntPtr AbiToProjectionVftablePtr;
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]

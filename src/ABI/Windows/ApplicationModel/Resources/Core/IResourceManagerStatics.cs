@@ -14,6 +14,20 @@ namespace ABI.Windows.ApplicationModel.Resources.Core
     [global::System.Runtime.InteropServices.Guid("1CC0FDFC-69EE-4E43-9901-47F12687BAF7")]
     internal interface IResourceManagerStatics : global::Windows.ApplicationModel.Resources.Core.IResourceManagerStatics
     {
+
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IResourceManagerStatics's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe IResourceManagerStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IResourceManagerStatics), sizeof(nint) * (6 + 2));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (nint*)AbiToProjectionVftablePtr;
+            slots[6 + 1] = (nint)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, byte*, int>)&Do_Abi_IsResourceReference_1;
+        }
+
         public static unsafe IntPtr AbiToProjectionVftablePtr;
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]

@@ -17,6 +17,22 @@ namespace ABI.Windows.ApplicationModel.Resources.Core
     [global::System.Runtime.InteropServices.Guid("785DA5B2-4AFD-4376-A888-C5F9A6B7A05C")]
     internal interface IResourceQualifier : global::Windows.ApplicationModel.Resources.Core.IResourceQualifier
     {
+
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IResourceQualifier's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe IResourceQualifier()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IResourceQualifier), sizeof(nint) * (6 + 5));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (nint*)AbiToProjectionVftablePtr;
+            slots[6 + 2] = (nint)(delegate* unmanaged[Stdcall]<IntPtr, byte*, int>)&Do_Abi_get_IsDefault_2;
+            slots[6 + 3] = (nint)(delegate* unmanaged[Stdcall]<IntPtr, byte*, int>)&Do_Abi_get_IsMatch_3;
+            slots[6 + 4] = (nint)(delegate* unmanaged[Stdcall]<IntPtr, double*, int>)&Do_Abi_get_Score_4;
+        }
+
         public static unsafe IntPtr AbiToProjectionVftablePtr;
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
