@@ -11,6 +11,8 @@ using Windows.ApplicationModel.LockScreen;
 using Windows.ApplicationModel.Resources;
 using Windows.ApplicationModel.Resources.Core;
 using Windows.ApplicationModel.Store;
+using Windows.ApplicationModel.Store.Preview;
+using Windows.ApplicationModel.Store.Preview.InstallControl;
 using Windows.ApplicationModel.UserActivities;
 using Windows.Foundation;
 using WinRT;
@@ -626,6 +628,88 @@ namespace Windows.Tests
 
             Assert.Equal(new[] { 0, 0, 0 }, hrs);
             Assert.Equal((0, 1, 0.75), (isDefault, isMatch, score));
+        }
+        [UnmanagedCallersOnly]
+        private static int Pause(IntPtr thisPtr, IntPtr productId, IntPtr correlationVector)
+        {
+            NativeObject.Record(thisPtr, "Pause", MarshalString.FromAbi(productId), MarshalString.FromAbi(correlationVector));
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetCanInstallForAllUsers(IntPtr thisPtr, byte* value)
+        {
+            *value = (bool)NativeObject.Record(thisPtr, "get_CanInstallForAllUsers") ? (byte)1 : (byte)0;
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int PutPinToDesktopAfterInstall(IntPtr thisPtr, byte value)
+        {
+            NativeObject.Record(thisPtr, "put_PinToDesktopAfterInstall", value);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int PutCampaignId(IntPtr thisPtr, IntPtr value)
+        {
+            NativeObject.Record(thisPtr, "put_CampaignId", MarshalString.FromAbi(value));
+            return 0;
+        }
+
+        [Fact]
+        public void AppInstallManagersAndOptionsReachTheirNativeObjects()
+        {
+            var none = IntPtr.Zero;
+            var manager = new NativeObject("Windows.ApplicationModel.Store.Preview.InstallControl.AppInstallManager").Implement<IAppInstallManager>()
+                .Implement<IAppInstallManager2>(none, none, none, none, none, none, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr, int>)&Pause)
+                .Implement<IAppInstallManager7>((IntPtr)(delegate* unmanaged<IntPtr, byte*, int>)&GetCanInstallForAllUsers);
+            manager.Results["get_CanInstallForAllUsers"] = true;
+            NativeObject.Factory("Windows.ApplicationModel.Store.Preview.InstallControl.AppInstallManager").Results["ActivateInstance"] = manager;
+            var options = new NativeObject("Windows.ApplicationModel.Store.Preview.InstallControl.AppInstallOptions").Implement<IAppInstallOptions>()
+                .Implement<IAppInstallOptions2>(none, (IntPtr)(delegate* unmanaged<IntPtr, byte, int>)&PutPinToDesktopAfterInstall,
+                    none, none, none, none, none, none, none, none, none, none, none, none, none, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&PutCampaignId);
+            NativeObject.Factory("Windows.ApplicationModel.Store.Preview.InstallControl.AppInstallOptions").Results["ActivateInstance"] = options;
+
+            var installer = new AppInstallManager();
+            installer.Pause("9WZDNCRFHVJL", "cv-1");
+            var installOptions = new AppInstallOptions { PinToDesktopAfterInstall = true, CampaignId = "spring" };
+
+            Assert.True(installer.CanInstallForAllUsers);
+            Assert.Equal(new[] { NativeObject.Call("Pause", "9WZDNCRFHVJL", "cv-1"), "get_CanInstallForAllUsers()" }, manager.Calls);
+            Assert.Equal(new[] { NativeObject.Call("put_PinToDesktopAfterInstall", (byte)1), NativeObject.Call("put_CampaignId", "spring") }, options.Calls);
+        }
+
+        private sealed class ManagedPurchaseResults : IStorePreviewPurchaseResults, IDeliveryOptimizationSettings
+        {
+            public StorePreviewProductPurchaseStatus ProductPurchaseStatus => StorePreviewProductPurchaseStatus.NotPurchased;
+
+            public DeliveryOptimizationDownloadMode DownloadMode => DeliveryOptimizationDownloadMode.Lan;
+
+            public DeliveryOptimizationDownloadModeSource DownloadModeSource => DeliveryOptimizationDownloadModeSource.Policy;
+        }
+
+        [Fact]
+        public void NativeCallersReadStorePreviewResultsThroughTheProjectionsVtables()
+        {
+            var unknown = ComWrappersSupport.CreateCCWForObject(new ManagedPurchaseResults());
+            Marshal.ThrowExceptionForHR(Marshal.QueryInterface(unknown, NativeObject.IID<IStorePreviewPurchaseResults>(), out var results));
+            Marshal.ThrowExceptionForHR(Marshal.QueryInterface(unknown, NativeObject.IID<IDeliveryOptimizationSettings>(), out var settings));
+            Marshal.Release(unknown);
+            var status = StorePreviewProductPurchaseStatus.Succeeded;
+            var mode = DeliveryOptimizationDownloadMode.Simple;
+            var source = DeliveryOptimizationDownloadModeSource.Default;
+            var hrs = new[]
+            {
+                ((delegate* unmanaged[Stdcall]<IntPtr, StorePreviewProductPurchaseStatus*, int>)Slot(results, 6))(results, &status),
+                ((delegate* unmanaged[Stdcall]<IntPtr, DeliveryOptimizationDownloadMode*, int>)Slot(settings, 6))(settings, &mode),
+                ((delegate* unmanaged[Stdcall]<IntPtr, DeliveryOptimizationDownloadModeSource*, int>)Slot(settings, 7))(settings, &source),
+            };
+            Marshal.Release(results);
+            Marshal.Release(settings);
+
+            Assert.Equal(new[] { 0, 0, 0 }, hrs);
+            Assert.Equal((StorePreviewProductPurchaseStatus.NotPurchased, DeliveryOptimizationDownloadMode.Lan, DeliveryOptimizationDownloadModeSource.Policy), (status, mode, source));
         }
     }
 }

@@ -31,6 +31,20 @@ namespace ABI.Windows.ApplicationModel.Store.Preview
         /// </summary>
         public static IntPtr AbiToProjectionVftablePtr;
 
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IDeliveryOptimizationSettings's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe IDeliveryOptimizationSettings()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IDeliveryOptimizationSettings), sizeof(nint) * (6 + 2));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (nint*)AbiToProjectionVftablePtr;
+            slots[6 + 0] = (nint)(delegate* unmanaged[Stdcall]<IntPtr, global::Windows.ApplicationModel.Store.Preview.DeliveryOptimizationDownloadMode*, int>)&Do_Abi_get_DownloadMode_0;
+            slots[6 + 1] = (nint)(delegate* unmanaged[Stdcall]<IntPtr, global::Windows.ApplicationModel.Store.Preview.DeliveryOptimizationDownloadModeSource*, int>)&Do_Abi_get_DownloadModeSource_1;
+        }
+
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_get_DownloadMode_0(IntPtr thisPtr, global::Windows.ApplicationModel.Store.Preview.DeliveryOptimizationDownloadMode* value)
         {

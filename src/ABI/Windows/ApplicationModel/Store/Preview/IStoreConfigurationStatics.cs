@@ -21,6 +21,22 @@ namespace ABI.Windows.ApplicationModel.Store.Preview
         /// </summary>
         public static IntPtr AbiToProjectionVftablePtr;
 
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IStoreConfigurationStatics's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe IStoreConfigurationStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IStoreConfigurationStatics), sizeof(nint) * (6 + 4));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (nint*)AbiToProjectionVftablePtr;
+            slots[6 + 0] = (nint)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, global::ABI.System.DateTimeOffset, IntPtr, int>)&Do_Abi_SetSystemConfiguration_0;
+            slots[6 + 1] = (nint)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, uint, uint, int>)&Do_Abi_SetMobileOperatorConfiguration_1;
+            slots[6 + 2] = (nint)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_SetStoreWebAccountId_2;
+            slots[6 + 3] = (nint)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, bool*, int>)&Do_Abi_IsStoreWebAccountId_3;
+        }
+
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_SetSystemConfiguration_0(IntPtr thisPtr, IntPtr catalogHardwareManufacturerId, IntPtr catalogStoreContentModifierId, global::ABI.System.DateTimeOffset systemConfigurationExpiration, IntPtr catalogHardwareDescriptor)
         {

@@ -15,6 +15,19 @@ namespace ABI.Windows.ApplicationModel.Store.Preview
     {
         public static IntPtr AbiToProjectionVftablePtr;
 
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IStoreConfigurationStatics2's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe IStoreConfigurationStatics2()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IStoreConfigurationStatics2), sizeof(nint) * (6 + 2));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (nint*)AbiToProjectionVftablePtr;
+            slots[6 + 1] = (nint)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_put_PurchasePromptingPolicy_1;
+        }
+
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_put_PurchasePromptingPolicy_1(IntPtr thisPtr, IntPtr value)
         {

@@ -22,6 +22,23 @@ namespace ABI.Windows.ApplicationModel.Store.Preview
         /// </summary>
         public static IntPtr AbiToProjectionVftablePtr;
 
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IStoreConfigurationStatics3's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe IStoreConfigurationStatics3()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IStoreConfigurationStatics3), sizeof(nint) * (6 + 7));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (nint*)AbiToProjectionVftablePtr;
+            slots[6 + 0] = (nint)(delegate* unmanaged[Stdcall]<IntPtr, bool*, int>)&Do_Abi_HasStoreWebAccount_0;
+            slots[6 + 1] = (nint)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, bool*, int>)&Do_Abi_HasStoreWebAccountForUser_1;
+            slots[6 + 3] = (nint)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, int>)&Do_Abi_SetStoreWebAccountIdForUser_3;
+            slots[6 + 4] = (nint)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, bool*, int>)&Do_Abi_IsStoreWebAccountIdForUser_4;
+            slots[6 + 6] = (nint)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, int>)&Do_Abi_SetPurchasePromptingPolicyForUser_6;
+        }
+
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_HasStoreWebAccount_0(IntPtr thisPtr, bool* value)
         {

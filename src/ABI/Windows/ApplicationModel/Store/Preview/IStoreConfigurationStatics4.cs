@@ -20,6 +20,22 @@ namespace ABI.Windows.ApplicationModel.Store.Preview
         /// </summary>
         public static IntPtr AbiToProjectionVftablePtr;
 
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IStoreConfigurationStatics4's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe IStoreConfigurationStatics4()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IStoreConfigurationStatics4), sizeof(nint) * (6 + 8));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (nint*)AbiToProjectionVftablePtr;
+            slots[6 + 2] = (nint)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_SetEnterpriseStoreWebAccountId_2;
+            slots[6 + 3] = (nint)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, int>)&Do_Abi_SetEnterpriseStoreWebAccountIdForUser_3;
+            slots[6 + 6] = (nint)(delegate* unmanaged[Stdcall]<IntPtr, bool*, int>)&Do_Abi_ShouldRestrictToEnterpriseStoreOnly_6;
+            slots[6 + 7] = (nint)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, bool*, int>)&Do_Abi_ShouldRestrictToEnterpriseStoreOnlyForUser_7;
+        }
+
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_SetEnterpriseStoreWebAccountId_2(IntPtr thisPtr, IntPtr webAccountId)
         {

@@ -15,6 +15,19 @@ namespace ABI.Windows.ApplicationModel.Store.Preview
     {
         public static IntPtr AbiToProjectionVftablePtr;
 
+        /// <summary>
+        /// The vtable native callers reach: IInspectable's six slots, then IStorePreviewPurchaseResults's members in
+        /// order, each entry point at slot 6 + the index its name gives. Slots of members with no
+        /// entry point here stay empty.
+        /// </summary>
+        static unsafe IStorePreviewPurchaseResults()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IStorePreviewPurchaseResults), sizeof(nint) * (6 + 1));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (nint*)AbiToProjectionVftablePtr;
+            slots[6 + 0] = (nint)(delegate* unmanaged[Stdcall]<IntPtr, global::Windows.ApplicationModel.Store.Preview.StorePreviewProductPurchaseStatus*, int>)&Do_Abi_get_ProductPurchaseStatus_0;
+        }
+
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_get_ProductPurchaseStatus_0(IntPtr thisPtr, global::Windows.ApplicationModel.Store.Preview.StorePreviewProductPurchaseStatus* value)
         {

@@ -12,6 +12,28 @@ namespace Windows.ApplicationModel.Store.Preview.InstallControl
 #endif
     sealed unsafe partial class AppUpdateOptions : global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::Windows.ApplicationModel.Store.Preview.InstallControl.IAppUpdateOptions _default => CreateDefaultInterface();
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class (and
+        /// the constructors chain here). The interface views are built on first use.
+        /// </summary>
+        internal AppUpdateOptions(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Store.Preview.InstallControl.IAppUpdateOptions))));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(Windows.ApplicationModel.Store.Preview.InstallControl.IAppUpdateOptions2), new global::System.Lazy<Windows.ApplicationModel.Store.Preview.InstallControl.IAppUpdateOptions2>(CreateInterface2) },
+            };
+        }
+
+        public static bool operator !=(AppUpdateOptions x, AppUpdateOptions y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private nint ThisPtr => _inner is not null ? _inner.ThisPtr : ((WinRT.IWinRTObject)this).NativeObject.ThisPtr;
 
         /// <remarks>

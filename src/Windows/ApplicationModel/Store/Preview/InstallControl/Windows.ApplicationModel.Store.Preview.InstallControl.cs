@@ -17,6 +17,33 @@ namespace Windows.ApplicationModel.Store.Preview.InstallControl
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class AppInstallManager : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::Windows.ApplicationModel.Store.Preview.InstallControl.IAppInstallManager _default => (global::Windows.ApplicationModel.Store.Preview.InstallControl.IAppInstallManager)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Store.Preview.InstallControl.IAppInstallManager), _inner);
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class (and
+        /// the constructors chain here). The interface views are built on first use.
+        /// </summary>
+        internal AppInstallManager(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Store.Preview.InstallControl.IAppInstallManager))));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.ApplicationModel.Store.Preview.InstallControl.IAppInstallManager2), new global::System.Lazy<global::Windows.ApplicationModel.Store.Preview.InstallControl.IAppInstallManager2>(Make_Windows_ApplicationModel_Store_Preview_InstallControl_IAppInstallManager2) },
+                { typeof(global::Windows.ApplicationModel.Store.Preview.InstallControl.IAppInstallManager3), new global::System.Lazy<global::Windows.ApplicationModel.Store.Preview.InstallControl.IAppInstallManager3>(Make_Windows_ApplicationModel_Store_Preview_InstallControl_IAppInstallManager3) },
+                { typeof(global::Windows.ApplicationModel.Store.Preview.InstallControl.IAppInstallManager4), new global::System.Lazy<global::Windows.ApplicationModel.Store.Preview.InstallControl.IAppInstallManager4>(Make_Windows_ApplicationModel_Store_Preview_InstallControl_IAppInstallManager4) },
+                { typeof(global::Windows.ApplicationModel.Store.Preview.InstallControl.IAppInstallManager5), new global::System.Lazy<global::Windows.ApplicationModel.Store.Preview.InstallControl.IAppInstallManager5>(Make_Windows_ApplicationModel_Store_Preview_InstallControl_IAppInstallManager5) },
+                { typeof(global::Windows.ApplicationModel.Store.Preview.InstallControl.IAppInstallManager6), new global::System.Lazy<global::Windows.ApplicationModel.Store.Preview.InstallControl.IAppInstallManager6>(Make_Windows_ApplicationModel_Store_Preview_InstallControl_IAppInstallManager6) },
+                { typeof(global::Windows.ApplicationModel.Store.Preview.InstallControl.IAppInstallManager7), new global::System.Lazy<global::Windows.ApplicationModel.Store.Preview.InstallControl.IAppInstallManager7>(Make_Windows_ApplicationModel_Store_Preview_InstallControl_IAppInstallManager7) },
+            };
+        }
+
+        public static bool operator !=(AppInstallManager x, AppInstallManager y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Resolves the native pointer that every comparison and hash rests on: the pointer from
         /// _inner when it is set, otherwise the pointer from the IWinRTObject NativeObject. It is
@@ -371,6 +398,23 @@ namespace Windows.ApplicationModel.Store.Preview.InstallControl
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class AppInstallManagerItemEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::Windows.ApplicationModel.Store.Preview.InstallControl.IAppInstallManagerItemEventArgs _default => (global::Windows.ApplicationModel.Store.Preview.InstallControl.IAppInstallManagerItemEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Store.Preview.InstallControl.IAppInstallManagerItemEventArgs), _inner);
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class (and
+        /// the constructors chain here). The interface views are built on first use.
+        /// </summary>
+        internal AppInstallManagerItemEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Store.Preview.InstallControl.IAppInstallManagerItemEventArgs))));
+        }
+
+        public static bool operator !=(AppInstallManagerItemEventArgs x, AppInstallManagerItemEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Same pointer rule as the manager: _inner when it is present, otherwise NativeObject.
         /// </summary>
@@ -428,6 +472,28 @@ namespace Windows.ApplicationModel.Store.Preview.InstallControl
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.17134.0")]
     public sealed partial class AppInstallOptions : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::Windows.ApplicationModel.Store.Preview.InstallControl.IAppInstallOptions _default => (global::Windows.ApplicationModel.Store.Preview.InstallControl.IAppInstallOptions)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Store.Preview.InstallControl.IAppInstallOptions), _inner);
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native object of this class (and
+        /// the constructors chain here). The interface views are built on first use.
+        /// </summary>
+        internal AppInstallOptions(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Store.Preview.InstallControl.IAppInstallOptions))));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.ApplicationModel.Store.Preview.InstallControl.IAppInstallOptions2), new global::System.Lazy<global::Windows.ApplicationModel.Store.Preview.InstallControl.IAppInstallOptions2>(Make_Windows_ApplicationModel_Store_Preview_InstallControl_IAppInstallOptions2) },
+            };
+        }
+
+        public static bool operator !=(AppInstallOptions x, AppInstallOptions y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private nint ThisPtr => (_inner is null) ? (this as global::WinRT.IWinRTObject).NativeObject.ThisPtr : _inner.ThisPtr;
         /// <summary>
         /// Activates a fresh native options object. Its properties are stored in that native object

@@ -1,0 +1,49 @@
+/*
+ * Wraps a native PackageVolume, which only the system hands out (no constructor of its own). Identity is
+ * the native pointer; interface queries the runtime makes are forwarded to the native object.
+ */
+namespace Windows.Management.Deployment
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    [global::WinRT.ProjectedRuntimeClass("_default")]
+    [global::WinRT.ObjectReferenceWrapper("_inner")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
+    public sealed partial class PackageVolume : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
+    {
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native PackageVolume.</summary>
+        internal PackageVolume(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Management.Deployment.IPackageVolume))));
+        }
+
+        private global::System.IntPtr ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+
+        public static bool operator ==(PackageVolume x, PackageVolume y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
+
+        public static bool operator !=(PackageVolume x, PackageVolume y) => !(x == y);
+
+        public override bool Equals(object obj) => obj is PackageVolume that && this == that;
+
+        public override int GetHashCode() => ThisPtr.GetHashCode();
+
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out global::System.IntPtr ppv)
+        {
+            ppv = global::System.IntPtr.Zero;
+            if (typeof(global::WinRT.IInspectable).GUID == iid)
+            {
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+            }
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs<global::WinRT.Interop.IUnknownVftbl>(iid, out var objRef) >= 0)
+            {
+                using (objRef)
+                {
+                    ppv = objRef.GetRef();
+                    return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+                }
+            }
+            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+    }
+}
