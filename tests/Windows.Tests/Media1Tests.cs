@@ -13,6 +13,7 @@ using Windows.Media.Playback;
 using Windows.Media.PlayTo;
 using Windows.Media.Streaming.Adaptive;
 using Windows.Media.Protection;
+using Windows.Media.Protection.PlayReady;
 using Windows.Storage.Streams;
 using WinRT;
 using Xunit;
@@ -733,6 +734,319 @@ namespace Windows.Tests
             Assert.Equal(new[] { "put(1)", "get()" }, list.Calls);
             Assert.Equal(new[] { "put(00:00:42)" }, cue.Calls);
             Assert.Equal("Create(True)", descriptors.Calls[^1]);
+        }
+
+        [UnmanagedCallersOnly]
+        private static int CreateMetadataTrack(IntPtr thisPtr, IntPtr id, IntPtr language, TimedMetadataKind kind, IntPtr* result)
+        {
+            *result = ((NativeObject)NativeObject.Record(thisPtr, "Create", MarshalString.FromAbi(id), MarshalString.FromAbi(language), kind)).GetRef(NativeObject.IID<ITimedMetadataTrack>());
+            return 0;
+        }
+
+        [Fact]
+        public void EffectDefinitionsFramesCuesAndMetadataTracksReachTheirNativeInterfaces()
+        {
+            var definition = new NativeObject("Windows.Media.Core.FaceDetectionEffectDefinition").Implement<IFaceDetectionEffectDefinition>((IntPtr)(delegate* unmanaged<IntPtr, int, int>)&SetInt32)
+                .Implement<Windows.Media.Effects.IVideoEffectDefinition>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetString);
+            definition.Results["get"] = "Windows.Media.Core.FaceDetectionEffect";
+            NativeObject.Factory("Windows.Media.Core.FaceDetectionEffectDefinition").Results["ActivateInstance"] = definition;
+            var frame = new NativeObject("Windows.Media.Core.FaceDetectionEffectFrame").Implement<IFaceDetectionEffectFrame>()
+                .Implement<Windows.Media.IMediaFrame>(IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetDurationLimit)
+                .Implement<IDisposable>((IntPtr)(delegate* unmanaged<IntPtr, int>)&Close);
+            frame.Results["get_DurationLimit"] = TimeSpan.FromMilliseconds(40);
+            var tracks = NativeObject.Factory("Windows.Media.Core.TimedMetadataTrack").Implement(GuidGenerator.GetIID(typeof(TimedMetadataTrack._ITimedMetadataTrackFactory)),
+                (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr, TimedMetadataKind, IntPtr*, int>)&CreateMetadataTrack);
+            tracks.Results["Create"] = new NativeObject("Windows.Media.Core.TimedMetadataTrack").Implement<ITimedMetadataTrack>();
+            var style = new NativeObject("Windows.Media.Core.TimedTextStyle").Implement<ITimedTextStyle>()
+                .Implement<ITimedTextStyle2>(IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, byte, int>)&SetByte);
+
+            var faces = new FaceDetectionEffectDefinition();
+            faces.DetectionMode = FaceDetectionMode.HighQuality;
+            var effectClass = faces.ActivatableClassId;
+            var mediaFrame = MarshalInspectable<FaceDetectionEffectFrame>.FromAbi(frame.Identity);
+            var duration = mediaFrame.Duration;
+            mediaFrame.Dispose();
+            new TimedMetadataTrack("chapters", "en-US", TimedMetadataKind.Chapter);
+            MarshalInspectable<TimedTextStyle>.FromAbi(style.Identity).IsUnderlineEnabled = true;
+
+            Assert.Equal(new[] { "put(2)", "get()" }, definition.Calls);
+            Assert.Equal("Windows.Media.Core.FaceDetectionEffect", effectClass);
+            Assert.Equal(TimeSpan.FromMilliseconds(40), duration);
+            Assert.Equal(new[] { "get_DurationLimit()", "Close()" }, frame.Calls);
+            Assert.Equal("Create(chapters, en-US, Chapter)", tracks.Calls[^1]);
+            Assert.Equal(new[] { "put(1)" }, style.Calls);
+        }
+
+        [UnmanagedCallersOnly]
+        private static int CreateFromDescriptors(IntPtr thisPtr, IntPtr descriptor, IntPtr descriptor2, IntPtr* result)
+        {
+            var self = NativeObject.From(thisPtr);
+            var video = (NativeObject)self.Results["Video"];
+            self.Calls.Add(NativeObject.Call("CreateFromDescriptors", descriptor == video[NativeObject.IID<IMediaStreamDescriptor>()], descriptor2 == IntPtr.Zero));
+            *result = ((NativeObject)self.Results["Source"]).GetRef(NativeObject.IID<IMediaStreamSource>());
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int AddSampleRendered(IntPtr thisPtr, IntPtr handler, EventRegistrationToken* token)
+        {
+            NativeObject.Record(thisPtr, "add_SampleRendered");
+            *token = new EventRegistrationToken { Value = 8 };
+            return 0;
+        }
+
+        [Fact]
+        public void MediaStreamSourcesAreMadeFromTheirDescriptorsAndKeepTheirSettingsNatively()
+        {
+            var video = new NativeObject("Windows.Media.Core.VideoStreamDescriptor").Implement<IVideoStreamDescriptor>().Implement<IMediaStreamDescriptor>();
+            var source = new NativeObject("Windows.Media.Core.MediaStreamSource").Implement<IMediaStreamSource>()
+                .Implement<IMediaStreamSource2>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr, EventRegistrationToken*, int>)&AddSampleRendered, (IntPtr)(delegate* unmanaged<IntPtr, EventRegistrationToken, int>)&RemoveHandler)
+                .Implement<IMediaStreamSource4>(IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, byte, int>)&SetByte);
+            var sources = NativeObject.Factory("Windows.Media.Core.MediaStreamSource").Implement(GuidGenerator.GetIID(typeof(MediaStreamSource._IMediaStreamSourceFactory)),
+                IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr*, int>)&CreateFromDescriptors);
+            sources.Results["Video"] = video;
+            sources.Results["Source"] = source;
+            TypedEventHandler<MediaStreamSource, MediaStreamSourceSampleRenderedEventArgs> handler = (sender, e) => { };
+
+            var streams = new MediaStreamSource(MarshalInspectable<VideoStreamDescriptor>.FromAbi(video.Identity), null);
+            streams.IsLive = true;
+            streams.SampleRendered += handler;
+            streams.SampleRendered -= handler;
+
+            Assert.Equal("CreateFromDescriptors(True, True)", sources.Calls[^1]);
+            Assert.Equal(new[] { "put(1)", "add_SampleRendered()", "remove(8)" }, source.Calls);
+        }
+
+        [UnmanagedCallersOnly]
+        private static int CreateVideoFrame(IntPtr thisPtr, Windows.Graphics.Imaging.BitmapPixelFormat format, int width, int height, IntPtr* result)
+        {
+            *result = ((NativeObject)NativeObject.Record(thisPtr, "Create", format, width, height)).GetRef(NativeObject.IID<Windows.Media.IVideoFrame>());
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int CopyToAsync(IntPtr thisPtr, IntPtr frame, IntPtr sourceBounds, IntPtr destinationBounds, IntPtr* operation)
+        {
+            var self = NativeObject.From(thisPtr);
+            self.Calls.Add(NativeObject.Call("CopyToAsync", frame == self.Identity, sourceBounds, destinationBounds));
+            *operation = ((NativeObject)self.Results["CopyToAsync"]).GetRef(NativeObject.IID<IAsyncAction>());
+            return 0;
+        }
+
+        [Fact]
+        public void VideoFramesAreMadeByTheirFactoryAndCopyThroughTheirSecondInterface()
+        {
+            var native = new NativeObject("Windows.Media.VideoFrame").Implement<Windows.Media.IVideoFrame>()
+                .Implement<Windows.Media.IVideoFrame2>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr, IntPtr*, int>)&CopyToAsync)
+                .Implement<IDisposable>((IntPtr)(delegate* unmanaged<IntPtr, int>)&Close);
+            native.Results["CopyToAsync"] = new NativeObject().Implement<IAsyncAction>();
+            var frames = NativeObject.Factory("Windows.Media.VideoFrame").Implement(GuidGenerator.GetIID(typeof(Windows.Media.VideoFrame._IVideoFrameFactory)),
+                (IntPtr)(delegate* unmanaged<IntPtr, Windows.Graphics.Imaging.BitmapPixelFormat, int, int, IntPtr*, int>)&CreateVideoFrame);
+            frames.Results["Create"] = native;
+
+            var frame = new Windows.Media.VideoFrame(Windows.Graphics.Imaging.BitmapPixelFormat.Bgra8, 640, 480);
+            var copy = frame.CopyToAsync(frame, null, null);
+            frame.Dispose();
+
+            Assert.Equal("Create(Bgra8, 640, 480)", frames.Calls[^1]);
+            Assert.NotNull(copy);
+            Assert.Equal(new[] { "CopyToAsync(True, 0x0, 0x0)", "Close()" }, native.Calls);
+        }
+
+        [Fact]
+        public void TimelineControllersAndMusicDisplayPropertiesReachTheirLaterInterfaces()
+        {
+            var controller = new NativeObject("Windows.Media.MediaTimelineController").Implement<Windows.Media.IMediaTimelineController>()
+                .Implement<Windows.Media.IMediaTimelineController2>(IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, byte, int>)&SetByte, IntPtr.Zero, IntPtr.Zero,
+                    (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, EventRegistrationToken*, int>)&AddHandler, (IntPtr)(delegate* unmanaged<IntPtr, EventRegistrationToken, int>)&RemoveHandler);
+            NativeObject.Factory("Windows.Media.MediaTimelineController").Results["ActivateInstance"] = controller;
+            var music = new NativeObject("Windows.Media.MusicDisplayProperties").Implement<Windows.Media.IMusicDisplayProperties>()
+                .Implement<Windows.Media.IMusicDisplayProperties2>(IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&SetString, (IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&GetInt32);
+            music.Results["get"] = 7;
+            int ended = 0;
+            TypedEventHandler<Windows.Media.MediaTimelineController, object> handler = (sender, e) => ended++;
+
+            var timeline = new Windows.Media.MediaTimelineController();
+            timeline.IsLoopingEnabled = true;
+            timeline.Ended += handler;
+            timeline.Ended -= handler;
+            var properties = MarshalInspectable<Windows.Media.MusicDisplayProperties>.FromAbi(music.Identity);
+            properties.AlbumTitle = "Blue Train";
+            var track = properties.TrackNumber;
+
+            Assert.Equal(new[] { "put(1)", "add()", "remove(21)" }, controller.Calls);
+            Assert.Equal(1, ended);
+            Assert.Equal(7u, track);
+            Assert.Equal(new[] { "put(Blue Train)", "get()" }, music.Calls);
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetGuid(IntPtr thisPtr, Guid* value)
+        {
+            *value = (Guid)NativeObject.Record(thisPtr, "get_ProtectionSystem");
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int ProcessResponse(IntPtr thisPtr, int length, byte* bytes, int* result)
+        {
+            NativeObject.Record(thisPtr, "ProcessManualEnablingResponse", length, bytes[0]);
+            *result = unchecked((int)0x80070005);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int CreateSecureStop(IntPtr thisPtr, Guid sessionID, int length, byte* bytes, IntPtr* result)
+        {
+            *result = ((NativeObject)NativeObject.Record(thisPtr, "CreateInstanceFromSessionID", sessionID, length)).GetRef(NativeObject.IID<IPlayReadySecureStopServiceRequest>());
+            return 0;
+        }
+
+        [Fact]
+        public void PlayReadyServiceRequestsReachTheirNativeInterfacesAndSecureStopsAreMadeByTheirFactory()
+        {
+            var system = new Guid("F4637010-03C3-42CD-B932-B48ADF3A6A54");
+            var join = new NativeObject("Windows.Media.Protection.PlayReady.PlayReadyDomainJoinServiceRequest").Implement<IPlayReadyDomainJoinServiceRequest>()
+                .Implement<IPlayReadyServiceRequest>(IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&SetString,
+                    IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, int, byte*, int*, int>)&ProcessResponse)
+                .Implement<IMediaProtectionServiceRequest>((IntPtr)(delegate* unmanaged<IntPtr, Guid*, int>)&GetGuid);
+            join.Results["get_ProtectionSystem"] = system;
+            NativeObject.Factory("Windows.Media.Protection.PlayReady.PlayReadyDomainJoinServiceRequest").Results["ActivateInstance"] = join;
+            var stops = NativeObject.Factory("Windows.Media.Protection.PlayReady.PlayReadySecureStopServiceRequest").Implement(GuidGenerator.GetIID(typeof(PlayReadySecureStopServiceRequest._IPlayReadySecureStopServiceRequestFactory)),
+                IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, Guid, int, byte*, IntPtr*, int>)&CreateSecureStop);
+            stops.Results["CreateInstanceFromSessionID"] = new NativeObject("Windows.Media.Protection.PlayReady.PlayReadySecureStopServiceRequest").Implement<IPlayReadySecureStopServiceRequest>();
+
+            var request = new PlayReadyDomainJoinServiceRequest();
+            request.ChallengeCustomData = "account=42";
+            var protectionSystem = request.ProtectionSystem;
+            var error = request.ProcessManualEnablingResponse(new byte[] { 9, 8, 7 });
+            new PlayReadySecureStopServiceRequest(system, new byte[] { 1, 2 });
+
+            Assert.Equal(system, protectionSystem);
+            Assert.IsType<UnauthorizedAccessException>(error);
+            Assert.Equal(new[] { "put(account=42)", "get_ProtectionSystem()", "ProcessManualEnablingResponse(3, 9)" }, join.Calls);
+            Assert.Equal($"CreateInstanceFromSessionID({system}, 2)", stops.Calls[^1]);
+        }
+
+        private sealed class ManagedPlayReady : IPlayReadyStatics, IPlayReadyStatics2, IPlayReadyStatics3, IPlayReadyStatics5
+        {
+            public int Resets;
+            public uint PlayReadySecurityVersion => 4;
+            public uint PlayReadyCertificateSecurityLevel => 3000;
+            public bool CheckSupportedHardware(PlayReadyHardwareDRMFeatures hwdrmFeature) => hwdrmFeature == PlayReadyHardwareDRMFeatures.HEVC;
+            public void ResetHardwareDRMDisabled() => Resets++;
+        }
+
+        [Fact]
+        public void NativeCallersReachManagedPlayReadyStaticsThroughTheProjectVtables()
+        {
+            var managed = new ManagedPlayReady();
+            var statics = QueryCcw<IPlayReadyStatics>(managed);
+            var statics2 = QueryCcw<IPlayReadyStatics2>(managed);
+            var statics3 = QueryCcw<IPlayReadyStatics3>(managed);
+            var statics5 = QueryCcw<IPlayReadyStatics5>(managed);
+            uint version, level;
+            byte hevc, aes;
+
+            ((delegate* unmanaged[Stdcall]<IntPtr, uint*, int>)Slot(statics, 13))(statics, &version);
+            ((delegate* unmanaged[Stdcall]<IntPtr, uint*, int>)Slot(statics2, 6))(statics2, &level);
+            ((delegate* unmanaged[Stdcall]<IntPtr, PlayReadyHardwareDRMFeatures, byte*, int>)Slot(statics3, 7))(statics3, PlayReadyHardwareDRMFeatures.HEVC, &hevc);
+            ((delegate* unmanaged[Stdcall]<IntPtr, PlayReadyHardwareDRMFeatures, byte*, int>)Slot(statics3, 7))(statics3, PlayReadyHardwareDRMFeatures.Aes128Cbc, &aes);
+            ((delegate* unmanaged[Stdcall]<IntPtr, int>)Slot(statics5, 8))(statics5);
+
+            Assert.Equal((4u, 3000u), (version, level));
+            Assert.Equal((1, 0), (hevc, aes));
+            Assert.Equal(1, managed.Resets);
+            foreach (var ptr in new[] { statics, statics2, statics3, statics5 })
+            {
+                Marshal.Release(ptr);
+            }
+        }
+
+        [UnmanagedCallersOnly]
+        private static int CreateCustomData(IntPtr thisPtr, int typeLength, byte* type, int dataLength, byte* data, IntPtr* result)
+        {
+            *result = ((NativeObject)NativeObject.Record(thisPtr, "CreateInstance", typeLength, type[0], dataLength, data[0])).GetRef(NativeObject.IID<INDCustomData>());
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetBytes(IntPtr thisPtr, int* length, IntPtr* data)
+        {
+            var bytes = (byte[])NativeObject.Record(thisPtr, "get_CustomData");
+            *length = bytes.Length;
+            *data = Marshal.AllocCoTaskMem(bytes.Length);
+            Marshal.Copy(bytes, 0, *data, bytes.Length);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int OnDataReceived(IntPtr thisPtr, int length, byte* data, uint received)
+        {
+            NativeObject.Record(thisPtr, "OnDataReceived", length, data[length - 1], received);
+            return 0;
+        }
+
+        [Fact]
+        public void NDCustomDataIsMadeFromItsBytesAndNotifiersPassDataToTheNativeEngine()
+        {
+            var native = new NativeObject("Windows.Media.Protection.PlayReady.NDCustomData").Implement<INDCustomData>(IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, int*, IntPtr*, int>)&GetBytes);
+            native.Results["get_CustomData"] = new byte[] { 4, 5, 6 };
+            var factory = NativeObject.Factory("Windows.Media.Protection.PlayReady.NDCustomData").Implement(GuidGenerator.GetIID(typeof(NDCustomData._INDCustomDataFactory)),
+                (IntPtr)(delegate* unmanaged<IntPtr, int, byte*, int, byte*, IntPtr*, int>)&CreateCustomData);
+            factory.Results["CreateInstance"] = native;
+            var notifier = new NativeObject("Windows.Media.Protection.PlayReady.NDDownloadEngineNotifier")
+                .Implement<INDDownloadEngineNotifier>(IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, int, byte*, uint, int>)&OnDataReceived);
+            NativeObject.Factory("Windows.Media.Protection.PlayReady.NDDownloadEngineNotifier").Results["ActivateInstance"] = notifier;
+
+            var custom = new NDCustomData(new byte[] { 7, 7 }, new byte[] { 1, 2, 3 });
+            var data = custom.CustomData;
+            new NDDownloadEngineNotifier().OnDataReceived(new byte[] { 10, 20, 30, 40 }, 4);
+
+            Assert.Equal("CreateInstance(2, 7, 3, 1)", factory.Calls[^1]);
+            Assert.Equal(new byte[] { 4, 5, 6 }, data);
+            Assert.Equal(new[] { "OnDataReceived(4, 40, 4)" }, notifier.Calls);
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetSize(IntPtr thisPtr, uint* size)
+        {
+            NativeObject.Record(thisPtr, "Size");
+            *size = 3;
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int HasGuidKey(IntPtr thisPtr, Guid key, byte* found)
+        {
+            NativeObject.Record(thisPtr, "HasKey", key);
+            *found = 1;
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int RemoveGuidKey(IntPtr thisPtr, Guid key)
+        {
+            NativeObject.Record(thisPtr, "Remove", key);
+            return 0;
+        }
+
+        [Fact]
+        public void SamplePropertySetsAreDictionariesOverTheirNativeMap()
+        {
+            var key = new Guid("3C76E7FB-4B58-4C74-8AF3-BE57A6D0F5F1");
+            var native = new NativeObject("Windows.Media.Core.MediaStreamSamplePropertySet")
+                .Implement<global::System.Collections.Generic.IDictionary<Guid, object>>(IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, uint*, int>)&GetSize,
+                    (IntPtr)(delegate* unmanaged<IntPtr, Guid, byte*, int>)&HasGuidKey, IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, Guid, int>)&RemoveGuidKey);
+            var properties = MarshalInspectable<MediaStreamSamplePropertySet>.FromAbi(native.Identity);
+
+            var count = properties.Count;
+            var found = properties.ContainsKey(key);
+            properties.Remove(key);
+
+            Assert.Equal(3, count);
+            Assert.True(found);
+            Assert.Equal(new[] { "Size()", $"HasKey({key})", $"HasKey({key})", $"Remove({key})" }, native.Calls);
         }
     }
 }
