@@ -711,5 +711,24 @@ namespace Windows.Tests
             Assert.Equal(new[] { 0, 0, 0 }, hrs);
             Assert.Equal((StorePreviewProductPurchaseStatus.NotPurchased, DeliveryOptimizationDownloadMode.Lan, DeliveryOptimizationDownloadModeSource.Policy), (status, mode, source));
         }
+        [UnmanagedCallersOnly]
+        private static int DenyArguments(IntPtr thisPtr, IntPtr* value)
+        {
+            NativeObject.Record(thisPtr, "get_Arguments");
+            *value = IntPtr.Zero;
+            return unchecked((int)0x80070005);
+        }
+
+        [Fact]
+        public void ANativeFailureFromAnActivationGetterReachesTheAppAsItsException()
+        {
+            var native = new NativeObject("Windows.ApplicationModel.Activation.LaunchActivatedEventArgs").Implement<IActivatedEventArgs>()
+                .Implement<ILaunchActivatedEventArgs>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&DenyArguments);
+
+            var args = MarshalInspectable<LaunchActivatedEventArgs>.FromAbi(native.Identity);
+
+            Assert.Throws<UnauthorizedAccessException>(() => args.Arguments);
+            Assert.Equal(new[] { "get_Arguments()" }, native.Calls);
+        }
     }
 }
