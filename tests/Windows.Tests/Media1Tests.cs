@@ -1048,5 +1048,29 @@ namespace Windows.Tests
             Assert.True(found);
             Assert.Equal(new[] { "Size()", $"HasKey({key})", $"HasKey({key})", $"Remove({key})" }, native.Calls);
         }
+
+        [UnmanagedCallersOnly]
+        private static int CreateAppServiceSource(IntPtr thisPtr, IntPtr connection, IntPtr* result)
+        {
+            *result = ((NativeObject)NativeObject.Record(thisPtr, "Create", connection)).GetRef(NativeObject.IID<IMediaSourceAppServiceConnection>());
+            return 0;
+        }
+
+        [Fact]
+        public void AppServiceMediaSourceIsMadeByItsFactoryFromTheConnection()
+        {
+            var connection = new NativeObject("Windows.ApplicationModel.AppService.AppServiceConnection").Implement<Windows.ApplicationModel.AppService.IAppServiceConnection>();
+            NativeObject.Factory("Windows.ApplicationModel.AppService.AppServiceConnection").Results["ActivateInstance"] = connection;
+            var native = new NativeObject("Windows.Media.Core.MediaSourceAppServiceConnection").Implement<IMediaSourceAppServiceConnection>();
+            var factory = NativeObject.Factory("Windows.Media.Core.MediaSourceAppServiceConnection").Implement(GuidGenerator.GetIID(typeof(MediaSourceAppServiceConnection._IMediaSourceAppServiceConnectionFactory)),
+                (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr*, int>)&CreateAppServiceSource);
+            factory.Results["Create"] = native;
+
+            var source = new MediaSourceAppServiceConnection(new Windows.ApplicationModel.AppService.AppServiceConnection());
+
+            Assert.Equal(new[] { NativeObject.Call("Create", connection.Identity) }, factory.Calls);
+            Assert.Same(source, MarshalInspectable<object>.FromAbi(native.Identity));
+            Assert.Equal(native[NativeObject.IID<IMediaSourceAppServiceConnection>()], ((IWinRTObject)source).NativeObject.ThisPtr);
+        }
     }
 }

@@ -13,6 +13,46 @@ namespace Windows.Media.Core {
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.16299.0")]
     public sealed partial class MediaSourceAppServiceConnection : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable {
 
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IMediaSourceAppServiceConnection> _defaultLazy;
+
+        /// <summary>
+        /// Wraps an object reference: the constructor below chains here, and marshaling comes here
+        /// for a native connection. The default interface view is built on first use.
+        /// </summary>
+        internal MediaSourceAppServiceConnection(global::WinRT.IObjectReference objRef) {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IMediaSourceAppServiceConnection))));
+            _defaultLazy = new global::System.Lazy<IMediaSourceAppServiceConnection>(CreateDefaultInterface);
+        }
+
+        public static bool operator !=(MediaSourceAppServiceConnection x, MediaSourceAppServiceConnection y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>IMediaSourceAppServiceConnectionFactory: Create is slot 6.</summary>
+        internal sealed class _IMediaSourceAppServiceConnectionFactory {
+            private static _IMediaSourceAppServiceConnectionFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IMediaSourceAppServiceConnectionFactory Instance => _instance ??= new _IMediaSourceAppServiceConnectionFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<MediaSourceAppServiceConnection>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IMediaSourceAppServiceConnectionFactory)));
+
+            public unsafe nint Create(global::Windows.ApplicationModel.AppService.AppServiceConnection appServiceConnection) {
+                var thisPtr = _obj.ThisPtr;
+                nint __appServiceConnection = default;
+                nint __retval = default;
+                try {
+                    __appServiceConnection = global::WinRT.MarshalInspectable<global::Windows.ApplicationModel.AppService.AppServiceConnection>.FromManaged(appServiceConnection);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<nint, nint, nint*, int>)(*(nint**)thisPtr)[6])(thisPtr, __appServiceConnection, &__retval));
+                    return __retval;
+                } finally {
+                    global::WinRT.MarshalInspectable<global::Windows.ApplicationModel.AppService.AppServiceConnection>.DisposeAbi(__appServiceConnection);
+                }
+            }
+        }
+
         /// <summary>
         /// Passes only _inner to the single-interface wrapper, with no NativeObject fallback, and
         /// casts the result to the default interface.
