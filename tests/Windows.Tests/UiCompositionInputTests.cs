@@ -424,5 +424,153 @@ namespace Windows.Tests
             Assert.Equal((13.0, 24.0, 5.0, 6.0), (moved.X, moved.Y, moved.Width, moved.Height));
             Assert.Equal(new[] { "MoveSelected(3, 4)", "CanPasteFromClipboard()" }, native.Calls);
         }
+
+        [UnmanagedCallersOnly]
+        private static int GetVerb(IntPtr thisPtr, IntPtr* value)
+        {
+            *value = MarshalString.FromManaged((string)NativeObject.Record(thisPtr, "Verb"));
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetActivationKind(IntPtr thisPtr, ActivationKind* kind)
+        {
+            *kind = (ActivationKind)NativeObject.Record(thisPtr, "Kind");
+            return 0;
+        }
+
+        [Fact]
+        public void WebUIAppointmentShowArgsReadTheirVerbKindAndActivatedOperationThroughTheirInterfaces()
+        {
+            var operation = new NativeObject("Windows.UI.WebUI.ActivatedOperation").Implement<IActivatedOperation>();
+            var details = new NativeObject("Windows.UI.WebUI.WebUIAppointmentsProviderShowAppointmentDetailsActivatedEventArgs")
+                .Implement<IAppointmentsProviderShowAppointmentDetailsActivatedEventArgs>()
+                .Implement<IAppointmentsProviderActivatedEventArgs>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetVerb)
+                .Implement<IActivatedEventArgsDeferral>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetActivatedOperation);
+            details.Results["Verb"] = "Windows.ShowAppointmentDetails";
+            details.Results["ActivatedOperation"] = operation;
+            var timeFrame = new NativeObject("Windows.UI.WebUI.WebUIAppointmentsProviderShowTimeFrameActivatedEventArgs")
+                .Implement<IAppointmentsProviderShowTimeFrameActivatedEventArgs>()
+                .Implement<IActivatedEventArgs>((IntPtr)(delegate* unmanaged<IntPtr, ActivationKind*, int>)&GetActivationKind);
+            timeFrame.Results["Kind"] = ActivationKind.AppointmentsProvider;
+
+            var showDetails = Assert.IsType<WebUIAppointmentsProviderShowAppointmentDetailsActivatedEventArgs>(MarshalInspectable<object>.FromAbi(details.Identity));
+            var showTimeFrame = Assert.IsType<WebUIAppointmentsProviderShowTimeFrameActivatedEventArgs>(MarshalInspectable<object>.FromAbi(timeFrame.Identity));
+            Assert.Equal("Windows.ShowAppointmentDetails", showDetails.Verb);
+            Assert.Same(MarshalInspectable<object>.FromAbi(operation.Identity), showDetails.ActivatedOperation);
+            Assert.Equal(ActivationKind.AppointmentsProvider, showTimeFrame.Kind);
+            Assert.Equal(new[] { "Verb()", "ActivatedOperation()" }, details.Calls);
+            Assert.Equal(new[] { "Kind()" }, timeFrame.Calls);
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetInstanceId(IntPtr thisPtr, Guid* value)
+        {
+            *value = (Guid)NativeObject.Record(thisPtr, "InstanceId");
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetTask(IntPtr thisPtr, IntPtr* value)
+        {
+            *value = ((NativeObject)NativeObject.Record(thisPtr, "Task")).GetRef(NativeObject.IID<global::Windows.ApplicationModel.Background.IBackgroundTaskRegistration>());
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetTriggerDetails(IntPtr thisPtr, IntPtr* value)
+        {
+            *value = ((NativeObject)NativeObject.Record(thisPtr, "TriggerDetails")).GetRef(NativeObject.IID<global::Windows.ApplicationModel.Background.IApplicationTriggerDetails>());
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetTaskDeferral(IntPtr thisPtr, IntPtr* value)
+        {
+            *value = ((NativeObject)NativeObject.Record(thisPtr, "GetDeferral")).GetRef(NativeObject.IID<global::Windows.ApplicationModel.Background.IBackgroundTaskDeferral>());
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetProgress(IntPtr thisPtr, uint* value)
+        {
+            *value = (uint)NativeObject.Record(thisPtr, "Progress");
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int PutProgress(IntPtr thisPtr, uint value)
+        {
+            NativeObject.Record(thisPtr, "put_Progress", value);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int GetSuspendedCount(IntPtr thisPtr, uint* value)
+        {
+            *value = (uint)NativeObject.Record(thisPtr, "SuspendedCount");
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int AddCanceled(IntPtr thisPtr, IntPtr handler, EventRegistrationToken* token)
+        {
+            NativeObject.Record(thisPtr, "add_Canceled");
+            *token = new EventRegistrationToken { Value = 33 };
+            // The native instance is canceled at once: Invoke(sender, reason) is the handler's slot 3.
+            return ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, global::Windows.ApplicationModel.Background.BackgroundTaskCancellationReason, int>)(*(IntPtr**)handler)[3])(handler, thisPtr, global::Windows.ApplicationModel.Background.BackgroundTaskCancellationReason.Abort);
+        }
+
+        [UnmanagedCallersOnly]
+        private static int RemoveCanceled(IntPtr thisPtr, EventRegistrationToken token)
+        {
+            NativeObject.Record(thisPtr, "remove_Canceled", token.Value);
+            return 0;
+        }
+
+        [Fact]
+        public void WebUIBackgroundTaskInstanceReachesEachMemberOfItsNativeTaskInstanceAtItsSlot()
+        {
+            var id = new Guid("0b7e52c4-6d3a-4f1e-9a2b-3c4d5e6f7a8b");
+            var registration = new NativeObject("Windows.ApplicationModel.Background.BackgroundTaskRegistration").Implement<global::Windows.ApplicationModel.Background.IBackgroundTaskRegistration>();
+            var trigger = new NativeObject("Windows.ApplicationModel.Background.ApplicationTriggerDetails").Implement<global::Windows.ApplicationModel.Background.IApplicationTriggerDetails>();
+            var deferral = new NativeObject("Windows.ApplicationModel.Background.BackgroundTaskDeferral").Implement<global::Windows.ApplicationModel.Background.IBackgroundTaskDeferral>();
+            var native = new NativeObject("Windows.UI.WebUI.WebUIBackgroundTaskInstanceRuntimeClass")
+                .Implement<IWebUIBackgroundTaskInstance>()
+                .Implement<global::Windows.ApplicationModel.Background.IBackgroundTaskInstance>(
+                    (IntPtr)(delegate* unmanaged<IntPtr, Guid*, int>)&GetInstanceId,
+                    (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetTask,
+                    (IntPtr)(delegate* unmanaged<IntPtr, uint*, int>)&GetProgress,
+                    (IntPtr)(delegate* unmanaged<IntPtr, uint, int>)&PutProgress,
+                    (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetTriggerDetails,
+                    (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, EventRegistrationToken*, int>)&AddCanceled,
+                    (IntPtr)(delegate* unmanaged<IntPtr, EventRegistrationToken, int>)&RemoveCanceled,
+                    (IntPtr)(delegate* unmanaged<IntPtr, uint*, int>)&GetSuspendedCount,
+                    (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetTaskDeferral);
+            native.Results["InstanceId"] = id;
+            native.Results["Task"] = registration;
+            native.Results["Progress"] = 40u;
+            native.Results["TriggerDetails"] = trigger;
+            native.Results["SuspendedCount"] = 2u;
+            native.Results["GetDeferral"] = deferral;
+            var canceled = new global::System.Collections.Generic.List<(global::Windows.ApplicationModel.Background.IBackgroundTaskInstance, global::Windows.ApplicationModel.Background.BackgroundTaskCancellationReason)>();
+            global::Windows.ApplicationModel.Background.BackgroundTaskCanceledEventHandler handler = (sender, reason) => canceled.Add((sender, reason));
+
+            var instance = Assert.IsType<WebUIBackgroundTaskInstanceRuntimeClass>(MarshalInspectable<object>.FromAbi(native.Identity));
+            Assert.Equal(id, instance.InstanceId);
+            Assert.Same(MarshalInspectable<object>.FromAbi(registration.Identity), instance.Task);
+            Assert.Equal(40u, instance.Progress);
+            instance.Progress = 75u;
+            Assert.IsType<global::Windows.ApplicationModel.Background.ApplicationTriggerDetails>(instance.TriggerDetails);
+            instance.Canceled += handler;
+            instance.Canceled -= handler;
+            Assert.Equal(2u, instance.SuspendedCount);
+            Assert.IsType<global::Windows.ApplicationModel.Background.BackgroundTaskDeferral>(instance.GetDeferral());
+
+            Assert.Equal(new[] { "InstanceId()", "Task()", "Progress()", "put_Progress(75)", "TriggerDetails()", "add_Canceled()", "remove_Canceled(33)", "SuspendedCount()", "GetDeferral()" }, native.Calls);
+            var (sender, reason) = Assert.Single(canceled);
+            Assert.Equal(global::Windows.ApplicationModel.Background.BackgroundTaskCancellationReason.Abort, reason);
+            Assert.Same(instance, sender);
+        }
     }
 }

@@ -9,11 +9,13 @@ namespace ABI.Windows.UI.WebUI
 {
     using global::System;
     using global::System.ComponentModel;
-    using global::System.Runtime.InteropServices;
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     public partial struct WebUIAppointmentsProviderShowAppointmentDetailsActivatedEventArgs
     {
+        public static global::WinRT.IObjectReference CreateMarshaler(global::Windows.UI.WebUI.WebUIAppointmentsProviderShowAppointmentDetailsActivatedEventArgs obj) => obj is null ? null : global::WinRT.MarshalInspectable<object>.CreateMarshaler(obj);
+        public static IntPtr FromManaged(global::Windows.UI.WebUI.WebUIAppointmentsProviderShowAppointmentDetailsActivatedEventArgs obj) => obj is null ? IntPtr.Zero : global::WinRT.MarshalInspectable<object>.FromManaged(obj);
+        public static global::Windows.UI.WebUI.WebUIAppointmentsProviderShowAppointmentDetailsActivatedEventArgs FromAbi(IntPtr thisPtr) => global::Windows.UI.WebUI.WebUIAppointmentsProviderShowAppointmentDetailsActivatedEventArgs.FromAbi(thisPtr);
         /// <summary>
         /// For a null reference the result is IntPtr.Zero.
         /// </summary>

@@ -8,11 +8,13 @@ namespace ABI.Windows.UI.WebUI
 {
     using global::System;
     using global::System.ComponentModel;
-    using global::System.Runtime.InteropServices;
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     public partial struct WebUIAppointmentsProviderShowTimeFrameActivatedEventArgs
     {
+        public static global::WinRT.IObjectReference CreateMarshaler(global::Windows.UI.WebUI.WebUIAppointmentsProviderShowTimeFrameActivatedEventArgs obj) => obj is null ? null : global::WinRT.MarshalInspectable<object>.CreateMarshaler(obj);
+        public static IntPtr FromManaged(global::Windows.UI.WebUI.WebUIAppointmentsProviderShowTimeFrameActivatedEventArgs obj) => obj is null ? IntPtr.Zero : global::WinRT.MarshalInspectable<object>.FromManaged(obj);
+        public static global::Windows.UI.WebUI.WebUIAppointmentsProviderShowTimeFrameActivatedEventArgs FromAbi(IntPtr thisPtr) => global::Windows.UI.WebUI.WebUIAppointmentsProviderShowTimeFrameActivatedEventArgs.FromAbi(thisPtr);
         /// <summary>
         /// Null maps to IntPtr.Zero so that native callers receive a null pointer.
         /// </summary>

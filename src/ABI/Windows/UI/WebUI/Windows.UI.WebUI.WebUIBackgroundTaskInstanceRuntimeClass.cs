@@ -7,11 +7,13 @@ namespace ABI.Windows.UI.WebUI
 {
     using global::System;
     using global::System.ComponentModel;
-    using global::System.Runtime.InteropServices;
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     public partial struct WebUIBackgroundTaskInstanceRuntimeClass
     {
+        public static global::WinRT.IObjectReference CreateMarshaler(global::Windows.UI.WebUI.WebUIBackgroundTaskInstanceRuntimeClass obj) => obj is null ? null : global::WinRT.MarshalInspectable<object>.CreateMarshaler(obj);
+        public static IntPtr FromManaged(global::Windows.UI.WebUI.WebUIBackgroundTaskInstanceRuntimeClass obj) => obj is null ? IntPtr.Zero : global::WinRT.MarshalInspectable<object>.FromManaged(obj);
+        public static global::Windows.UI.WebUI.WebUIBackgroundTaskInstanceRuntimeClass FromAbi(IntPtr thisPtr) => global::Windows.UI.WebUI.WebUIBackgroundTaskInstanceRuntimeClass.FromAbi(thisPtr);
         /// <summary>
         /// Gives IntPtr.Zero for a null reference instead of calling the helper.
         /// </summary>
