@@ -25,6 +25,16 @@ namespace Windows
                     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 65536)]
                     public sealed partial class ExponentialEase : global::Windows.UI.Xaml.Media.Animation.EasingFunctionBase, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
                     {
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Media.Animation.IExponentialEase> _defaultLazy;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::WinRT.IObjectReference _default => _inner;
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
                         /// <summary>
                         /// Takes an existing native object rather than creating one. The base is
                         /// given the DerivedComposed marker, the same marker that the protected
@@ -90,6 +100,16 @@ namespace Windows
                     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 65536)]
                     public sealed partial class FadeInThemeAnimation : global::Windows.UI.Xaml.Media.Animation.Timeline, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
                     {
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Media.Animation.IFadeInThemeAnimation> _defaultLazy;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::WinRT.IObjectReference _default => _inner;
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
                         /// <summary>
                         /// Follows the ExponentialEase constructor step for step, but narrows the
                         /// native object to IFadeInThemeAnimation. Because the constructor is
@@ -133,6 +153,16 @@ namespace Windows
                     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 65536)]
                     public sealed partial class FadeOutThemeAnimation : global::Windows.UI.Xaml.Media.Animation.Timeline, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
                     {
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Media.Animation.IFadeOutThemeAnimation> _defaultLazy;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::WinRT.IObjectReference _default => _inner;
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
                         /// <summary>
                         /// Mirrors the FadeInThemeAnimation constructor with IFadeOutThemeAnimation
                         /// as the default interface. A change to how either one narrows or caches
@@ -172,6 +202,48 @@ namespace Windows
                     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 458752)]
                     public partial class GravityConnectedAnimationConfiguration : global::Windows.UI.Xaml.Media.Animation.ConnectedAnimationConfiguration, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
                     {
+        /// <summary>Only an instance of exactly this class is the native object itself; a managed subclass is not.</summary>
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => GetType() == typeof(GravityConnectedAnimationConfiguration);
+
+        /// <summary>IGravityConnectedAnimationConfigurationFactory: CreateInstance is slot 6.</summary>
+        internal sealed class _IGravityConnectedAnimationConfigurationFactory
+        {
+            private static _IGravityConnectedAnimationConfigurationFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IGravityConnectedAnimationConfigurationFactory Instance => _instance ??= new _IGravityConnectedAnimationConfigurationFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<GravityConnectedAnimationConfiguration>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IGravityConnectedAnimationConfigurationFactory)));
+
+            public unsafe global::System.IntPtr CreateInstance(object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
+            }
+        }
+
+        protected virtual bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Media.Animation.IGravityConnectedAnimationConfiguration> _defaultLazy;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::WinRT.IObjectReference _default => _inner;
+
                         /// <summary>
                         /// Creates a brand-new native object through the class factory, either for
                         /// a plain instance or on behalf of a managed subclass. The other two
@@ -286,6 +358,16 @@ namespace Windows
                     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 65536)]
                     public sealed partial class KeySpline : global::Windows.UI.Xaml.DependencyObject, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
                     {
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Media.Animation.IKeySpline> _defaultLazy;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::WinRT.IObjectReference _default => _inner;
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
                         /// <summary>
                         /// Wraps an existing native key spline. The base here is DependencyObject
                         /// rather than an animation type, but the constructor narrows, caches and
@@ -329,6 +411,23 @@ namespace Windows
                     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 65536)]
                     public sealed partial class KeyTimeHelper : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
                     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::WinRT.IObjectReference _default => _inner;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native KeyTimeHelper.</summary>
+        internal KeyTimeHelper(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
                         /// <summary>
                         /// Forwards queries to NativeObject like the other classes. KeyTimeHelper
                         /// has no projected base class, so IWinRTObject.NativeObject is its only
@@ -359,6 +458,16 @@ namespace Windows
                     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 65536)]
                     public sealed partial class LinearColorKeyFrame : global::Windows.UI.Xaml.Media.Animation.ColorKeyFrame, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
                     {
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Media.Animation.ILinearColorKeyFrame> _defaultLazy;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::WinRT.IObjectReference _default => _inner;
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
                         /// <summary>
                         /// Wraps an existing native linear color key frame under the ColorKeyFrame
                         /// base, narrowed to ILinearColorKeyFrame. The extra-interface table stays
@@ -397,6 +506,16 @@ namespace Windows
                     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 65536)]
                     public sealed partial class LinearDoubleKeyFrame : global::Windows.UI.Xaml.Media.Animation.DoubleKeyFrame, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
                     {
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Media.Animation.ILinearDoubleKeyFrame> _defaultLazy;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::WinRT.IObjectReference _default => _inner;
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
                         /// <summary>
                         /// Same wrapping steps for the double-valued key frame: narrowed to
                         /// ILinearDoubleKeyFrame under the DoubleKeyFrame base.
@@ -435,6 +554,16 @@ namespace Windows
                     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 65536)]
                     public sealed partial class LinearPointKeyFrame : global::Windows.UI.Xaml.Media.Animation.PointKeyFrame, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
                     {
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Media.Animation.ILinearPointKeyFrame> _defaultLazy;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::WinRT.IObjectReference _default => _inner;
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
                         /// <summary>
                         /// Same wrapping steps for the point-valued key frame: narrowed to
                         /// ILinearPointKeyFrame under the PointKeyFrame base.
@@ -474,6 +603,16 @@ namespace Windows
                     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 65536)]
                     public sealed partial class NavigationThemeTransition : global::Windows.UI.Xaml.Media.Animation.Transition, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
                     {
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Media.Animation.INavigationThemeTransition> _defaultLazy;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::WinRT.IObjectReference _default => _inner;
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
                         /// <summary>
                         /// Wraps an existing native navigation transition under the Transition
                         /// base, narrowed to INavigationThemeTransition. As with the other sealed

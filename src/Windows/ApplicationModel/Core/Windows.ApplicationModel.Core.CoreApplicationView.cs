@@ -22,6 +22,32 @@ namespace Windows.ApplicationModel.Core
         private nint ThisPtr{ 
             get => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr; 
         }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.ApplicationModel.Core.ICoreApplicationView> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>
+        /// Wraps an object reference: marshaling comes here for a native view. The interface views
+        /// are built on first use.
+        /// </summary>
+        internal CoreApplicationView(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Core.ICoreApplicationView))));
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Core.ICoreApplicationView>(CreateDefault);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.ApplicationModel.Core.ICoreApplicationView2), new global::System.Lazy<global::Windows.ApplicationModel.Core.ICoreApplicationView2>(CreateCoreApplicationView2) },
+                { typeof(global::Windows.ApplicationModel.Core.ICoreApplicationView3), new global::System.Lazy<global::Windows.ApplicationModel.Core.ICoreApplicationView3>(CreateCoreApplicationView3) },
+                { typeof(global::Windows.ApplicationModel.Core.ICoreApplicationView5), new global::System.Lazy<global::Windows.ApplicationModel.Core.ICoreApplicationView5>(CreateCoreApplicationView5) },
+                { typeof(global::Windows.ApplicationModel.Core.ICoreApplicationView6), new global::System.Lazy<global::Windows.ApplicationModel.Core.ICoreApplicationView6>(CreateCoreApplicationView6) },
+            };
+        }
+
+        public static bool operator !=(CoreApplicationView x, CoreApplicationView y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
         /// <summary>
         /// Wrappers for the same native view are equal even as distinct managed objects, and null
         /// maps to pointer zero.

@@ -2,7 +2,7 @@ namespace Windows.Media.Playback
 {
     /// <summary>What a media player plays: a playback item or list; it has no members of its own.</summary>
     [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
-    internal interface IMediaPlaybackSource
+    public interface IMediaPlaybackSource
     {
     }
 }

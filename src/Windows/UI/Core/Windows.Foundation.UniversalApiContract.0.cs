@@ -12,6 +12,28 @@ namespace Windows.UI.Core
 #endif
     sealed partial class CoreDispatcher : global::Windows.UI.Core.ICoreAcceleratorKeys, global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Core.ICoreDispatcher> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native CoreDispatcher.</summary>
+        internal CoreDispatcher(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Core.ICoreDispatcher))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Core.ICoreDispatcher>(CreateICoreDispatcher);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.UI.Core.ICoreAcceleratorKeys), new global::System.Lazy<global::Windows.UI.Core.ICoreAcceleratorKeys>(CreateICoreAcceleratorKeys) },
+                { typeof(global::Windows.UI.Core.ICoreDispatcherWithTaskPriority), new global::System.Lazy<global::Windows.UI.Core.ICoreDispatcherWithTaskPriority>(CreateICoreDispatcherWithTaskPriority) },
+                { typeof(global::Windows.UI.Core.ICoreDispatcher2), new global::System.Lazy<global::Windows.UI.Core.ICoreDispatcher2>(CreateICoreDispatcher2) },
+            };
+        }
+
+        public static bool operator !=(CoreDispatcher x, CoreDispatcher y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private nint ThisPtr => _inner is null ? ((WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
         public static global::Windows.UI.Core.CoreDispatcher FromAbi(global::System.IntPtr thisPtr)
         {
@@ -77,6 +99,27 @@ namespace Windows.UI.Core
 #endif
     sealed partial class CoreIndependentInputSource : global::Windows.UI.Core.ICoreInputSourceBase, global::Windows.UI.Core.ICorePointerInputSource, global::Windows.UI.Core.ICorePointerInputSource2, global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Core.ICoreInputSourceBase> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native CoreIndependentInputSource.</summary>
+        internal CoreIndependentInputSource(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Core.ICoreInputSourceBase))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Core.ICoreInputSourceBase>(CreateICoreInputSourceBase);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.UI.Core.ICorePointerInputSource), new global::System.Lazy<global::Windows.UI.Core.ICorePointerInputSource>(CreateICorePointerInputSource) },
+                { typeof(global::Windows.UI.Core.ICorePointerInputSource2), new global::System.Lazy<global::Windows.UI.Core.ICorePointerInputSource2>(CreateICorePointerInputSource2) },
+            };
+        }
+
+        public static bool operator !=(CoreIndependentInputSource x, CoreIndependentInputSource y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private nint ThisPtr => _inner is null ? ((WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
         public static global::Windows.UI.Core.CoreIndependentInputSource FromAbi(global::System.IntPtr thisPtr)
         {
@@ -147,6 +190,31 @@ namespace Windows.UI.Core
 #endif
     sealed partial class CoreWindow : global::Windows.UI.Core.ICoreWindow, global::Windows.UI.Core.ICorePointerRedirector, global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Core.ICoreWindow> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native CoreWindow.</summary>
+        internal CoreWindow(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Core.ICoreWindow))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Core.ICoreWindow>(CreateICoreWindow);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.UI.Core.ICoreWindow2), new global::System.Lazy<global::Windows.UI.Core.ICoreWindow2>(CreateICoreWindow2) },
+                { typeof(global::Windows.UI.Core.ICorePointerRedirector), new global::System.Lazy<global::Windows.UI.Core.ICorePointerRedirector>(CreateICorePointerRedirector) },
+                { typeof(global::Windows.UI.Core.ICoreWindow3), new global::System.Lazy<global::Windows.UI.Core.ICoreWindow3>(CreateICoreWindow3) },
+                { typeof(global::Windows.UI.Core.ICoreWindow4), new global::System.Lazy<global::Windows.UI.Core.ICoreWindow4>(CreateICoreWindow4) },
+                { typeof(global::Windows.UI.Core.ICoreWindow5), new global::System.Lazy<global::Windows.UI.Core.ICoreWindow5>(CreateICoreWindow5) },
+                { typeof(global::Windows.UI.Core.ICoreWindowWithContext), new global::System.Lazy<global::Windows.UI.Core.ICoreWindowWithContext>(CreateICoreWindowWithContext) },
+            };
+        }
+
+        public static bool operator !=(CoreWindow x, CoreWindow y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private nint ThisPtr => _inner is null ? ((WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
         public static global::Windows.UI.Core.CoreWindow FromAbi(global::System.IntPtr thisPtr)
         {
@@ -232,6 +300,27 @@ namespace Windows.UI.Core
 #endif
     sealed partial class CoreWindowEventArgs : global::Windows.UI.Core.ICoreWindowEventArgs, global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Core.ICoreWindowEventArgs> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native CoreWindowEventArgs.</summary>
+        internal CoreWindowEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Core.ICoreWindowEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Core.ICoreWindowEventArgs>(CreateICoreWindowEventArgs);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+            };
+        }
+
+        public static bool operator !=(CoreWindowEventArgs x, CoreWindowEventArgs y) => !(x == y);
+
+        public bool Handled { get => _defaultLazy.Value.Handled; set => _defaultLazy.Value.Handled = value; }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private nint ThisPtr => _inner is null ? ((WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
         public static global::Windows.UI.Core.CoreWindowEventArgs FromAbi(global::System.IntPtr thisPtr)
         {

@@ -26,6 +26,25 @@ namespace Windows.UI.Core
         /// still work in that case.
         /// </summary>
         private global::System.IntPtr ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Core.IClosestInteractiveBoundsRequestedEventArgs> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native ClosestInteractiveBoundsRequestedEventArgs.</summary>
+        internal ClosestInteractiveBoundsRequestedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Core.IClosestInteractiveBoundsRequestedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Core.IClosestInteractiveBoundsRequestedEventArgs>(CreateDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+            };
+        }
+
+        public static bool operator !=(ClosestInteractiveBoundsRequestedEventArgs x, ClosestInteractiveBoundsRequestedEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// A zero ABI pointer maps to null instead of a wrapper. Any other pointer goes to
         /// MarshalInspectable, which supplies the managed wrapper for it.
@@ -100,6 +119,29 @@ namespace Windows.UI.Core
         /// second.
         /// </summary>
         private global::System.IntPtr ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Core.ICoreAcceleratorKeys> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native CoreAcceleratorKeys.</summary>
+        internal CoreAcceleratorKeys(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Core.ICoreAcceleratorKeys))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Core.ICoreAcceleratorKeys>(CreateDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+            };
+        }
+
+        public static bool operator !=(CoreAcceleratorKeys x, CoreAcceleratorKeys y) => !(x == y);
+
+        private global::Windows.UI.Core.ICoreAcceleratorKeys _default => _defaultLazy.Value;
+
+        public event global::Windows.Foundation.TypedEventHandler<global::Windows.UI.Core.CoreDispatcher, global::Windows.UI.Core.AcceleratorKeyEventArgs> AcceleratorKeyActivated { add => _default.AcceleratorKeyActivated += value; remove => _default.AcceleratorKeyActivated -= value; }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         public static global::Windows.UI.Core.CoreAcceleratorKeys FromAbi(global::System.IntPtr thisPtr) => thisPtr == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<global::Windows.UI.Core.CoreAcceleratorKeys>.FromAbi(thisPtr);
         /// <summary>
         /// Equality again rests on native pointer identity, with null treated as a zero pointer.
@@ -147,6 +189,32 @@ namespace Windows.UI.Core
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Core.ICoreInputSourceBase> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native CoreComponentInputSource.</summary>
+        internal CoreComponentInputSource(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Core.ICoreInputSourceBase))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Core.ICoreInputSourceBase>(CreateDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.UI.Core.ICorePointerInputSource), new global::System.Lazy<global::Windows.UI.Core.ICorePointerInputSource>(CreatePointerInputSource) },
+                { typeof(global::Windows.UI.Core.ICoreKeyboardInputSource), new global::System.Lazy<global::Windows.UI.Core.ICoreKeyboardInputSource>(CreateKeyboardInputSource) },
+                { typeof(global::Windows.UI.Core.ICoreComponentFocusable), new global::System.Lazy<global::Windows.UI.Core.ICoreComponentFocusable>(CreateComponentFocusable) },
+                { typeof(global::Windows.UI.Core.ICoreTouchHitTesting), new global::System.Lazy<global::Windows.UI.Core.ICoreTouchHitTesting>(CreateTouchHitTesting) },
+                { typeof(global::Windows.UI.Core.ICoreClosestInteractiveBoundsRequested), new global::System.Lazy<global::Windows.UI.Core.ICoreClosestInteractiveBoundsRequested>(CreateClosestInteractiveBoundsRequested) },
+                { typeof(global::Windows.UI.Core.ICoreKeyboardInputSource2), new global::System.Lazy<global::Windows.UI.Core.ICoreKeyboardInputSource2>(CreateKeyboardInputSource2) },
+                { typeof(global::Windows.UI.Core.ICorePointerInputSource2), new global::System.Lazy<global::Windows.UI.Core.ICorePointerInputSource2>(CreatePointerInputSource2) },
+            };
+        }
+
+        public static bool operator !=(CoreComponentInputSource x, CoreComponentInputSource y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private global::System.IntPtr ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
         public static global::Windows.UI.Core.CoreComponentInputSource FromAbi(global::System.IntPtr thisPtr) => thisPtr == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<global::Windows.UI.Core.CoreComponentInputSource>.FromAbi(thisPtr);
         /// <summary>
@@ -294,6 +362,25 @@ namespace Windows.UI.Core
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>ICoreCursorFactory: CreateCursor is slot 6.</summary>
+        internal sealed class _ICoreCursorFactory
+        {
+            private static _ICoreCursorFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _ICoreCursorFactory Instance => _instance ??= new _ICoreCursorFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<CoreCursor>.As(global::WinRT.GuidGenerator.GetIID(typeof(_ICoreCursorFactory)));
+
+            public unsafe global::System.IntPtr CreateCursor(global::Windows.UI.Core.CoreCursorType type, uint id)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.UI.Core.CoreCursorType, uint, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, type, id, &__retval));
+                return __retval;
+            }
+        }
+
         /// <summary>
         /// Creates a native cursor of the given type and id through the ICoreCursorFactory
         /// instance. The lambda is invoked inline, so the native object exists before construction
@@ -327,6 +414,25 @@ namespace Windows.UI.Core
             global::WinRT.ComWrappersHelper.Init(_inner, false);
         }
         private global::System.IntPtr ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Core.ICoreCursor> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native CoreCursor.</summary>
+        internal CoreCursor(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Core.ICoreCursor))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Core.ICoreCursor>(CreateDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+            };
+        }
+
+        public static bool operator !=(CoreCursor x, CoreCursor y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// A zero pointer again yields null, so code receiving a cursor this way must allow for
         /// null.

@@ -26,6 +26,20 @@ namespace Windows.UI.Xaml
 [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
 public partial class Application : global::Windows.UI.Xaml.IApplicationOverrides, global::Windows.UI.Xaml.IApplicationOverrides2, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject
 {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::WinRT.IObjectReference _default => _inner;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native Application.</summary>
+        internal Application(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+            };
+        }
+
     /// <summary>
     /// Returns true when iid names one of the two application override interfaces, and GetInterface
     /// then leaves that query to the managed implementation instead of the native object. This
@@ -89,6 +103,23 @@ public partial class Application : global::Windows.UI.Xaml.IApplicationOverrides
     public sealed partial class ApplicationInitializationCallbackParams : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject
 
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::WinRT.IObjectReference _default => _inner;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native ApplicationInitializationCallbackParams.</summary>
+        internal ApplicationInitializationCallbackParams(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
 /// <summary>
 /// Uses the same lookup as Application: ids this class's IsOverridableInterface accepts and
 /// IInspectable stay with the runtime, and all other ids go to the wrapped native object.
@@ -126,6 +157,23 @@ unsafe CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustom
     public sealed partial class BindingFailedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject
 
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::WinRT.IObjectReference _default => _inner;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native BindingFailedEventArgs.</summary>
+        internal BindingFailedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
 /// <summary>
 /// Follows the same forwarding rule. The event arguments expose the native object's interfaces
 /// unless the id is IInspectable or one this class overrides.
@@ -162,6 +210,23 @@ unsafe CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustom
     public sealed partial class BringIntoViewOptions : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject
 
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::WinRT.IObjectReference _default => _inner;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native BringIntoViewOptions.</summary>
+        internal BringIntoViewOptions(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
 /// <summary>
 /// Follows the same forwarding rule for the options object: the overridable-interface and
 /// IInspectable queries are answered by the runtime, and everything else is taken from the native
@@ -199,6 +264,16 @@ unsafe CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustom
     public sealed partial class BringIntoViewRequestedEventArgs : global::Windows.UI.Xaml.RoutedEventArgs, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject
 
     {
+        private readonly global::System.Lazy<IBringIntoViewRequestedEventArgs> _defaultLazy;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::WinRT.IObjectReference _default => _inner;
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Wraps an event-args object that already exists natively. The base class receives
         /// DerivedComposed.Instance, the same marker the protected constructors below accept,
@@ -208,12 +283,12 @@ unsafe CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustom
         {
             // Queries objRef for the event-args interface, using the id of its ABI helper type,
             // and stores the resulting reference in _inner.
-            _inner = objRef.As<global::ABI.Windows.UI.Xaml.IBringIntoViewRequestedEventArgs.Vftbl>(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IBringIntoViewRequestedEventArgs))));
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IBringIntoViewRequestedEventArgs))));
             // The typed default interface is built over _inner on first access, not during
             // construction.
             _defaultLazy = new global::System.Lazy<IBringIntoViewRequestedEventArgs>(() => ((IBringIntoViewRequestedEventArgs)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.IBringIntoViewRequestedEventArgs), _inner)));
             // No secondary interfaces are registered up front, so the dictionary starts empty.
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<Type, object>();
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<Type, object>();
         }
 /// <summary>
 /// Forwards to the native object except for IInspectable and the ids this class treats as
@@ -251,6 +326,22 @@ unsafe CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustom
     public partial class BrushTransition : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject
 
     {
+        protected virtual bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::WinRT.IObjectReference _default => _inner;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native BrushTransition.</summary>
+        internal BrushTransition(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+            };
+        }
+
 /// <summary>
 /// Uses the same lookup. Because the class is not sealed, a subclass's overridable ids are excluded
 /// from forwarding as well.
@@ -286,6 +377,46 @@ unsafe CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustom
     public partial class ColorPaletteResources : global::Windows.UI.Xaml.ResourceDictionary, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject
 
     {
+        /// <summary>Only an instance of exactly this class is the native object itself; a managed subclass is not.</summary>
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => GetType() == typeof(ColorPaletteResources);
+
+        private readonly global::System.Lazy<IColorPaletteResources> _defaultLazy;
+
+        /// <summary>IColorPaletteResourcesFactory: CreateInstance is slot 6.</summary>
+        internal sealed class _IColorPaletteResourcesFactory
+        {
+            private static _IColorPaletteResourcesFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IColorPaletteResourcesFactory Instance => _instance ??= new _IColorPaletteResourcesFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<ColorPaletteResources>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IColorPaletteResourcesFactory)));
+
+            public unsafe global::System.IntPtr CreateInstance(object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
+            }
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::WinRT.IObjectReference _default => _inner;
+
         /// <summary>
         /// Creates a new native instance. When a .NET subclass is being constructed, that subclass
         /// is passed in as the outer object, so the native object is composed with it.
@@ -299,7 +430,7 @@ unsafe CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustom
             var wrappedObject = hasWrapperType ? this : null;
             // The factory returns the native object and, through defaultInterface, a separate
             // pointer to its default interface.
-            IntPtr wrapperNativeObj = global::ABI.Windows.UI.Xaml.ColorPaletteResources._IColorPaletteResourcesFactory.Instance.CreateInstance(wrappedObject, out var defaultInterface);
+            IntPtr wrapperNativeObj = global::Windows.UI.Xaml.ColorPaletteResources._IColorPaletteResourcesFactory.Instance.CreateInstance(wrappedObject, out var defaultInterface);
             // The try block ensures defaultInterface is released even if wiring up the wrapper
             // fails.
             try
@@ -309,7 +440,7 @@ unsafe CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustom
                 _inner = global::WinRT.ComWrappersHelper.Init(hasWrapperType, this, wrapperNativeObj, defaultInterface);
                 // The typed default interface is created on first use over _inner.
                 _defaultLazy = new Lazy<IColorPaletteResources>(() => (IColorPaletteResources)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.IColorPaletteResources), _inner));
-                _lazyInterfaces = new System.Collections.Generic.Dictionary<Type, object>();
+                _lazyInterfaces = new global::System.Collections.Generic.Dictionary<Type, object>();
             }
             finally
             {
@@ -327,9 +458,9 @@ unsafe CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustom
         {
             // Queries objRef for the palette interface by the id of its ABI helper type and stores
             // the result in _inner.
-            _inner = objRef.As<global::ABI.Windows.UI.Xaml.IColorPaletteResources.Vftbl>(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IColorPaletteResources))));
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IColorPaletteResources))));
             _defaultLazy = new Lazy<IColorPaletteResources>(() => (IColorPaletteResources)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.IColorPaletteResources), _inner));
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<Type, object>();
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<Type, object>();
         }
         
         /// <summary>
@@ -342,7 +473,7 @@ unsafe CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustom
             // the derived constructor installed.
             _defaultLazy = new Lazy<IColorPaletteResources>(() => (IColorPaletteResources)new global::WinRT.IInspectable(((IWinRTObject)this).NativeObject));
             // No extra interfaces are pre-registered for this class.
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<Type, object>();
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<Type, object>();
         }
 
 /// <summary>
@@ -381,6 +512,23 @@ unsafe CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustom
     public sealed partial class CornerRadiusHelper : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject
 
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::WinRT.IObjectReference _default => _inner;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native CornerRadiusHelper.</summary>
+        internal CornerRadiusHelper(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
 /// <summary>
 /// Uses the same forwarding as the other classes; only IInspectable and the ids this class treats
 /// as overridable bypass the native object.
@@ -417,6 +565,23 @@ unsafe CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustom
     public sealed partial class DataContextChangedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject
 
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::WinRT.IObjectReference _default => _inner;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native DataContextChangedEventArgs.</summary>
+        internal DataContextChangedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
 /// <summary>
 /// Uses the same lookup for data-context change arguments. Every id except the excluded ones is
 /// answered by the native object when it supports it.
@@ -453,6 +618,46 @@ unsafe CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustom
     public partial class DataTemplate : global::Windows.UI.Xaml.FrameworkTemplate, global::Windows.UI.Xaml.IElementFactory, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject
 
     {
+        /// <summary>Only an instance of exactly this class is the native object itself; a managed subclass is not.</summary>
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => GetType() == typeof(DataTemplate);
+
+        private readonly global::System.Lazy<IDataTemplate> _defaultLazy;
+
+        /// <summary>IDataTemplateFactory: CreateInstance is slot 6.</summary>
+        internal sealed class _IDataTemplateFactory
+        {
+            private static _IDataTemplateFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IDataTemplateFactory Instance => _instance ??= new _IDataTemplateFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<DataTemplate>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IDataTemplateFactory)));
+
+            public unsafe global::System.IntPtr CreateInstance(object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
+            }
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::WinRT.IObjectReference _default => _inner;
+
         /// <summary>
         /// Creates a new native template and, like ColorPaletteResources, passes a .NET subclass in
         /// as the outer object.
@@ -464,7 +669,7 @@ unsafe CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustom
             var wrappedObject = hasWrapperType ? this : null;
             // Returns the native object and an owned default-interface pointer through
             // defaultInterface.
-            IntPtr wrapperNativeObj = global::ABI.Windows.UI.Xaml.DataTemplate._IDataTemplateFactory.Instance.CreateInstance(wrappedObject, out var defaultInterface);
+            IntPtr wrapperNativeObj = global::Windows.UI.Xaml.DataTemplate._IDataTemplateFactory.Instance.CreateInstance(wrappedObject, out var defaultInterface);
             try
             {
                 // Stores in _inner the reference returned by Init for this instance.
@@ -472,7 +677,7 @@ unsafe CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustom
                 _defaultLazy = new Lazy<IDataTemplate>(() => (IDataTemplate)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.IDataTemplate), _inner));
                 // Pre-registers a lazy IElementFactory wrapper. The `_inner ?? NativeObject`
                 // fallback lets the same lambda work when _inner was never set.
-                _lazyInterfaces = new System.Collections.Generic.Dictionary<Type, object>{{ typeof(IElementFactory), new Lazy<IElementFactory>(() => (IElementFactory)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.IElementFactory), _inner ?? ((IWinRTObject)this).NativeObject)) }};
+                _lazyInterfaces = new global::System.Collections.Generic.Dictionary<Type, object>{{ typeof(IElementFactory), new Lazy<IElementFactory>(() => (IElementFactory)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.IElementFactory), _inner ?? ((IWinRTObject)this).NativeObject)) }};
             }
             finally
             {
@@ -487,11 +692,11 @@ unsafe CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustom
         /// </summary>
         protected internal DataTemplate(global::WinRT.IObjectReference objRef) : base(global::WinRT.DerivedComposed.Instance)
         {
-            _inner = objRef.As<global::ABI.Windows.UI.Xaml.IDataTemplate.Vftbl>(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IDataTemplate))));
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IDataTemplate))));
             _defaultLazy = new Lazy<IDataTemplate>(() => (IDataTemplate)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.IDataTemplate), _inner));
             // The IElementFactory wrapper uses _inner, which is already set here, and is built
             // only when first requested.
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<Type, object>{{ typeof(IElementFactory), new Lazy<IElementFactory>(() => (IElementFactory)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.IElementFactory), _inner ?? ((IWinRTObject)this).NativeObject)) }};
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<Type, object>{{ typeof(IElementFactory), new Lazy<IElementFactory>(() => (IElementFactory)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.IElementFactory), _inner ?? ((IWinRTObject)this).NativeObject)) }};
         }
         
         /// <summary>
@@ -504,7 +709,7 @@ unsafe CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustom
             _defaultLazy = new Lazy<IDataTemplate>(() => (IDataTemplate)new global::WinRT.IInspectable(((IWinRTObject)this).NativeObject));
             // The `_inner ?? NativeObject` fallback is what makes IElementFactory usable here,
             // because _inner is null on this path.
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<Type, object>{{ typeof(IElementFactory), new Lazy<IElementFactory>(() => (IElementFactory)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.IElementFactory), _inner ?? ((IWinRTObject)this).NativeObject)) }};
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<Type, object>{{ typeof(IElementFactory), new Lazy<IElementFactory>(() => (IElementFactory)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.IElementFactory), _inner ?? ((IWinRTObject)this).NativeObject)) }};
         }
 
 /// <summary>
@@ -542,6 +747,22 @@ unsafe CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustom
     public partial class DataTemplateKey : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject
 
     {
+        protected virtual bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::WinRT.IObjectReference _default => _inner;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native DataTemplateKey.</summary>
+        internal DataTemplateKey(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+            };
+        }
+
 /// <summary>
 /// Uses the same lookup. The class is not sealed, so a subclass can change which ids are kept off
 /// the native object.
@@ -577,6 +798,23 @@ unsafe CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustom
     public sealed partial class DebugSettings : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject
 
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::WinRT.IObjectReference _default => _inner;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native DebugSettings.</summary>
+        internal DebugSettings(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
 /// <summary>
 /// Uses the same forwarding rule for the debug settings object.
 /// </summary>
@@ -611,6 +849,22 @@ unsafe CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustom
     public partial class DependencyObject : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject
 
     {
+        private global::WinRT.IObjectReference _inner = null;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native DependencyObject.</summary>
+        internal DependencyObject(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+        }
+
+        /// <summary>A derived wrapper passes DerivedComposed and keeps the object reference itself.</summary>
+        protected DependencyObject(global::WinRT.DerivedComposed _)
+        {
+        }
+
+        /// <summary>No interface of this class is overridable; a derived class may say otherwise.</summary>
+        protected virtual bool IsOverridableInterface(global::System.Guid iid) => false;
+
 /// <summary>
 /// Uses the same lookup for the dependency object. Derived classes inherit it through the explicit
 /// interface implementation, and their own overridable ids are excluded from forwarding.

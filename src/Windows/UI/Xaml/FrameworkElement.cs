@@ -23,6 +23,46 @@ namespace Windows.UI.Xaml
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public partial class FrameworkElement : global::Windows.UI.Xaml.UIElement, global::Windows.UI.Xaml.IFrameworkElementOverrides, global::Windows.UI.Xaml.IFrameworkElementOverrides2, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>Only an instance of exactly this class is the native object itself; a managed subclass is not.</summary>
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => GetType() == typeof(FrameworkElement);
+
+        private readonly global::System.Lazy<global::ABI.Windows.UI.Xaml.IFrameworkElement> _defaultLazy;
+
+        /// <summary>IFrameworkElementFactory: CreateInstance is slot 6.</summary>
+        internal sealed class _IFrameworkElementFactory
+        {
+            private static _IFrameworkElementFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IFrameworkElementFactory Instance => _instance ??= new _IFrameworkElementFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<FrameworkElement>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IFrameworkElementFactory)));
+
+            public unsafe global::System.IntPtr CreateInstance(object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
+            }
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::WinRT.IObjectReference _default => _inner;
+
         /// <summary>
         /// Passing DerivedComposed.Instance tells UIElement that a derived constructor composes the
         /// native object, which this constructor then does through the factory.

@@ -17,6 +17,46 @@ namespace Windows.UI.Xaml
     [global::System.Runtime.Versioning.SupportedOSPlatformAttribute("Windows10.0.10240.0")]
     public unsafe partial class VisualStateManager : global::Windows.UI.Xaml.DependencyObject, global::Windows.UI.Xaml.IVisualStateManagerOverrides, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>Only an instance of exactly this class is the native object itself; a managed subclass is not.</summary>
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => GetType() == typeof(VisualStateManager);
+
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.IVisualStateManager> _defaultLazy;
+
+        /// <summary>IVisualStateManagerFactory: CreateInstance is slot 6.</summary>
+        internal sealed class _IVisualStateManagerFactory
+        {
+            private static _IVisualStateManagerFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IVisualStateManagerFactory Instance => _instance ??= new _IVisualStateManagerFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<VisualStateManager>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IVisualStateManagerFactory)));
+
+            public unsafe global::System.IntPtr CreateInstance(object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
+            }
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::WinRT.IObjectReference _default => _inner;
+
         /// <summary>
         /// Activates a new native object through the factory and binds it to this managed instance.
         /// The same constructor serves a direct `new VisualStateManager()` and a managed subclass,
@@ -53,7 +93,7 @@ namespace Windows.UI.Xaml
                 // Maps each extra interface type to a Lazy that builds its wrapper on demand. Each
                 // entry falls back to NativeObject when _inner is null, so the entries still work
                 // on a construction path that leaves _inner unset.
-                _lazyInterfaces = new System.Collections.Generic.Dictionary<System.Type, object>
+                _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
                 {
                     { typeof(global::Windows.UI.Xaml.IVisualStateManagerProtected), new global::System.Lazy<global::Windows.UI.Xaml.IVisualStateManagerProtected>(() => (global::Windows.UI.Xaml.IVisualStateManagerProtected)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.IVisualStateManagerProtected), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) },
                     { typeof(global::Windows.UI.Xaml.IVisualStateManagerOverrides), new global::System.Lazy<global::Windows.UI.Xaml.IVisualStateManagerOverrides>(() => (global::Windows.UI.Xaml.IVisualStateManagerOverrides)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.IVisualStateManagerOverrides), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) },
@@ -92,7 +132,7 @@ namespace Windows.UI.Xaml
             // The two extra interface entries match those of the activating constructor exactly,
             // so lookups for the protected and overrides interfaces behave the same whichever
             // constructor ran.
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<System.Type, object>
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
             {
                 { typeof(global::Windows.UI.Xaml.IVisualStateManagerProtected), new global::System.Lazy<global::Windows.UI.Xaml.IVisualStateManagerProtected>(() => (global::Windows.UI.Xaml.IVisualStateManagerProtected)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.IVisualStateManagerProtected), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) },
                 { typeof(global::Windows.UI.Xaml.IVisualStateManagerOverrides), new global::System.Lazy<global::Windows.UI.Xaml.IVisualStateManagerOverrides>(() => (global::Windows.UI.Xaml.IVisualStateManagerOverrides)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.IVisualStateManagerOverrides), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) },
@@ -113,7 +153,7 @@ namespace Windows.UI.Xaml
             // On this path the `_inner ?? NativeObject` fallback decides the target. While _inner
             // is null, both the protected and the overrides interfaces resolve against
             // NativeObject.
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<System.Type, object>
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
             {
                 { typeof(global::Windows.UI.Xaml.IVisualStateManagerProtected), new global::System.Lazy<global::Windows.UI.Xaml.IVisualStateManagerProtected>(() => (global::Windows.UI.Xaml.IVisualStateManagerProtected)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.IVisualStateManagerProtected), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) },
                 { typeof(global::Windows.UI.Xaml.IVisualStateManagerOverrides), new global::System.Lazy<global::Windows.UI.Xaml.IVisualStateManagerOverrides>(() => (global::Windows.UI.Xaml.IVisualStateManagerOverrides)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.IVisualStateManagerOverrides), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) },
@@ -144,6 +184,8 @@ namespace Windows.UI.Xaml
         /// True to use a VisualTransition. False to skip the VisualTransition for going to the state.
         /// </param>
         protected virtual unsafe bool GoToStateCore(global::Windows.UI.Xaml.Controls.Control control, global::Windows.UI.Xaml.FrameworkElement templateRoot, string stateName, global::Windows.UI.Xaml.VisualStateGroup group, global::Windows.UI.Xaml.VisualState state, bool useTransitions) => AsInternal(new InterfaceTag<global::Windows.UI.Xaml.IVisualStateManagerOverrides>()).GoToStateCore(control, templateRoot, stateName, group, state, useTransitions);
+        private global::Windows.UI.Xaml.IVisualStateManagerOverrides AsInternal(InterfaceTag<global::Windows.UI.Xaml.IVisualStateManagerOverrides> _) => ((global::System.Lazy<global::Windows.UI.Xaml.IVisualStateManagerOverrides>)_lazyInterfaces[typeof(global::Windows.UI.Xaml.IVisualStateManagerOverrides)]).Value;
+        bool global::Windows.UI.Xaml.IVisualStateManagerOverrides.GoToStateCore(global::Windows.UI.Xaml.Controls.Control control, global::Windows.UI.Xaml.FrameworkElement templateRoot, string stateName, global::Windows.UI.Xaml.VisualStateGroup group, global::Windows.UI.Xaml.VisualState state, bool useTransitions) => GoToStateCore(control, templateRoot, stateName, group, state, useTransitions);
 
         /// <summary>
         /// Answers native QueryInterface calls that reach this managed object. It hands out a
@@ -200,6 +242,46 @@ namespace Windows.UI.Xaml
     [global::System.Runtime.Versioning.SupportedOSPlatformAttribute("Windows10.0.10240.0")]
     public unsafe partial class VisualTransition : global::Windows.UI.Xaml.DependencyObject, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>Only an instance of exactly this class is the native object itself; a managed subclass is not.</summary>
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => GetType() == typeof(VisualTransition);
+
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.IVisualTransition> _defaultLazy;
+
+        /// <summary>IVisualTransitionFactory: CreateInstance is slot 6.</summary>
+        internal sealed class _IVisualTransitionFactory
+        {
+            private static _IVisualTransitionFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IVisualTransitionFactory Instance => _instance ??= new _IVisualTransitionFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<VisualTransition>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IVisualTransitionFactory)));
+
+            public unsafe global::System.IntPtr CreateInstance(object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
+            }
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::WinRT.IObjectReference _default => _inner;
+
         /// <summary>
         /// Creates a new native transition through its factory and binds it to this instance. A
         /// managed subclass is detected from the runtime type and composed with the native object,
@@ -226,7 +308,7 @@ namespace Windows.UI.Xaml
                 _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.IVisualTransition>(() => (global::Windows.UI.Xaml.IVisualTransition)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.IVisualTransition), _inner));
                 // Left empty because this type registers no extra interfaces, so only the default
                 // interface has a lazily cached wrapper.
-                _lazyInterfaces = new System.Collections.Generic.Dictionary<System.Type, object>
+                _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
                 {
                 };
             }
@@ -260,7 +342,7 @@ namespace Windows.UI.Xaml
             _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.IVisualTransition>(() => (global::Windows.UI.Xaml.IVisualTransition)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.IVisualTransition), _inner));
             // Empty here as in the other constructors, so all three paths register the same set of
             // extra interfaces.
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<System.Type, object>
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
             {
             };
         }
@@ -275,7 +357,7 @@ namespace Windows.UI.Xaml
             // constructor. The read waits until the default interface is first requested.
             _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.IVisualTransition>(() => (global::Windows.UI.Xaml.IVisualTransition)new global::WinRT.IInspectable(((global::WinRT.IWinRTObject)this).NativeObject));
             // No extra interfaces to register, matching the other two constructors.
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<System.Type, object>
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
             {
             };
         }
@@ -329,6 +411,23 @@ namespace Windows.UI.Xaml
     [global::System.Runtime.Versioning.SupportedOSPlatformAttribute("Windows10.0.10240.0")]
     public sealed partial class Window : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::WinRT.IObjectReference _default => _inner;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native Window.</summary>
+        internal Window(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Applies the same query routing to the window wrapper. Supported iids get the native
         /// object's pointer, and all others fall through to the runtime with ppv left at zero.
@@ -377,6 +476,23 @@ namespace Windows.UI.Xaml
     [global::System.Runtime.Versioning.SupportedOSPlatformAttribute("Windows10.0.10240.0")]
     public sealed partial class WindowCreatedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::WinRT.IObjectReference _default => _inner;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native WindowCreatedEventArgs.</summary>
+        internal WindowCreatedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Routes native interface queries for window-created event arguments through NativeObject,
         /// using the same rules as the other wrappers.
@@ -424,6 +540,23 @@ namespace Windows.UI.Xaml
     [global::System.Runtime.Versioning.SupportedOSPlatformAttribute("Windows10.0.18362.0")]
     public sealed partial class XamlRoot : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::WinRT.IObjectReference _default => _inner;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native XamlRoot.</summary>
+        internal XamlRoot(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Routes native interface queries for the XAML root wrapper. A successful TryAs on
         /// NativeObject is the only way a pointer is returned.
@@ -472,6 +605,23 @@ namespace Windows.UI.Xaml
     [global::System.Runtime.Versioning.SupportedOSPlatformAttribute("Windows10.0.18362.0")]
     public sealed partial class XamlRootChangedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::WinRT.IObjectReference _default => _inner;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native XamlRootChangedEventArgs.</summary>
+        internal XamlRootChangedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Routes native interface queries for XAML-root-changed event arguments, forwarding only
         /// those the native object supports.
@@ -519,6 +669,16 @@ namespace Windows.UI.Xaml.Shapes
     [global::System.Runtime.Versioning.SupportedOSPlatformAttribute("Windows10.0.10240.0")]
     public sealed partial class Ellipse : global::Windows.UI.Xaml.Shapes.Shape, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Shapes.IEllipse> _defaultLazy;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::WinRT.IObjectReference _default => _inner;
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
 
         /// <summary>
         /// Wraps an existing native ellipse. It is internal, so only code in this assembly can
@@ -532,7 +692,7 @@ namespace Windows.UI.Xaml.Shapes
             // The default interface wrapper is built from _inner on first use.
             _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Shapes.IEllipse>(() => (global::Windows.UI.Xaml.Shapes.IEllipse)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Shapes.IEllipse), _inner));
             // Empty because an ellipse registers no extra interfaces here.
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<System.Type, object>
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
             {
             };
         }
@@ -583,6 +743,16 @@ namespace Windows.UI.Xaml.Shapes
     [global::System.Runtime.Versioning.SupportedOSPlatformAttribute("Windows10.0.10240.0")]
     public sealed partial class Line : global::Windows.UI.Xaml.Shapes.Shape, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Shapes.ILine> _defaultLazy;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::WinRT.IObjectReference _default => _inner;
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
 
         /// <summary>
         /// Wraps an existing native line from a reference. It is internal, and no native object is
@@ -595,7 +765,7 @@ namespace Windows.UI.Xaml.Shapes
             // The wrapper over _inner is built only when the default interface is first used.
             _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Shapes.ILine>(() => (global::Windows.UI.Xaml.Shapes.ILine)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Shapes.ILine), _inner));
             // A line registers no extra interfaces.
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<System.Type, object>
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
             {
             };
         }
@@ -646,6 +816,46 @@ namespace Windows.UI.Xaml.Shapes
     [global::System.Runtime.Versioning.SupportedOSPlatformAttribute("Windows10.0.10240.0")]
     public unsafe partial class Path : global::Windows.UI.Xaml.Shapes.Shape, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>Only an instance of exactly this class is the native object itself; a managed subclass is not.</summary>
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => GetType() == typeof(Path);
+
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Shapes.IPath> _defaultLazy;
+
+        /// <summary>IPathFactory: CreateInstance is slot 6.</summary>
+        internal sealed class _IPathFactory
+        {
+            private static _IPathFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IPathFactory Instance => _instance ??= new _IPathFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<Path>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IPathFactory)));
+
+            public unsafe global::System.IntPtr CreateInstance(object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
+            }
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::WinRT.IObjectReference _default => _inner;
+
         /// <summary>
         /// Unlike the sealed shapes, a path can be created directly or subclassed. This constructor
         /// activates a native path and composes it with a managed subclass when GetType() is not
@@ -670,7 +880,7 @@ namespace Windows.UI.Xaml.Shapes
                 // Reads _inner lazily, on the first request for the default interface.
                 _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Shapes.IPath>(() => (global::Windows.UI.Xaml.Shapes.IPath)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Shapes.IPath), _inner));
                 // A path registers no extra interfaces.
-                _lazyInterfaces = new System.Collections.Generic.Dictionary<System.Type, object>
+                _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
                 {
                 };
             }
@@ -701,7 +911,7 @@ namespace Windows.UI.Xaml.Shapes
             // The wrapper is built from _inner on first use.
             _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Shapes.IPath>(() => (global::Windows.UI.Xaml.Shapes.IPath)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Shapes.IPath), _inner));
             // Matches the other constructors in registering no extra interfaces.
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<System.Type, object>
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
             {
             };
         }
@@ -716,7 +926,7 @@ namespace Windows.UI.Xaml.Shapes
             // and only when it is first requested.
             _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Shapes.IPath>(() => (global::Windows.UI.Xaml.Shapes.IPath)new global::WinRT.IInspectable(((global::WinRT.IWinRTObject)this).NativeObject));
             // No extra interfaces, as on the other two construction paths.
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<System.Type, object>
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
             {
             };
         }
@@ -768,6 +978,16 @@ namespace Windows.UI.Xaml.Shapes
     [global::System.Runtime.Versioning.SupportedOSPlatformAttribute("Windows10.0.10240.0")]
     public sealed partial class Polygon : global::Windows.UI.Xaml.Shapes.Shape, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Shapes.IPolygon> _defaultLazy;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::WinRT.IObjectReference _default => _inner;
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
 
         /// <summary>
         /// Wraps an existing native polygon. It is internal and creates no native object.
@@ -779,7 +999,7 @@ namespace Windows.UI.Xaml.Shapes
             // Built from _inner only when the default interface is first used.
             _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Shapes.IPolygon>(() => (global::Windows.UI.Xaml.Shapes.IPolygon)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Shapes.IPolygon), _inner));
             // A polygon registers no extra interfaces.
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<System.Type, object>
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
             {
             };
         }
@@ -830,6 +1050,16 @@ namespace Windows.UI.Xaml.Shapes
     [global::System.Runtime.Versioning.SupportedOSPlatformAttribute("Windows10.0.10240.0")]
     public sealed partial class Polyline : global::Windows.UI.Xaml.Shapes.Shape, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Shapes.IPolyline> _defaultLazy;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::WinRT.IObjectReference _default => _inner;
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
 
         /// <summary>
         /// Wraps an existing native polyline from a reference. It is internal and creates no native
@@ -842,7 +1072,7 @@ namespace Windows.UI.Xaml.Shapes
             // The wrapper over _inner appears only on first use of the default interface.
             _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Shapes.IPolyline>(() => (global::Windows.UI.Xaml.Shapes.IPolyline)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Shapes.IPolyline), _inner));
             // A polyline registers no extra interfaces.
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<System.Type, object>
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
             {
             };
         }

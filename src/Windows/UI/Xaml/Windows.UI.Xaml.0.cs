@@ -19,6 +19,57 @@ namespace Windows.UI.Xaml
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public partial class DependencyObjectCollection : global::Windows.UI.Xaml.DependencyObject, global::System.Collections.IEnumerable, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>Only an instance of exactly this class is the native object itself; a managed subclass is not.</summary>
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => GetType() == typeof(DependencyObjectCollection);
+
+        private readonly global::System.Lazy<global::Windows.Foundation.Collections.IObservableVector<global::Windows.UI.Xaml.DependencyObject>> _defaultLazy;
+
+        /// <summary>IDependencyObjectCollectionFactory: CreateInstance is slot 6.</summary>
+        internal sealed class _IDependencyObjectCollectionFactory
+        {
+            private static _IDependencyObjectCollectionFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IDependencyObjectCollectionFactory Instance => _instance ??= new _IDependencyObjectCollectionFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<DependencyObjectCollection>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IDependencyObjectCollectionFactory)));
+
+            public unsafe global::System.IntPtr CreateInstance(object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
+            }
+        }
+
+        /// <summary>Walks the native collection through its IBindableIterable view, item by item.</summary>
+        global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator()
+        {
+            var iterator = ((global::Windows.UI.Xaml.Interop.IBindableIterable)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Interop.IBindableIterable), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)).First();
+            while (iterator.HasCurrent)
+            {
+                yield return iterator.Current;
+                iterator.MoveNext();
+            }
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::WinRT.IObjectReference _default => _inner;
+
         /// <summary>
         /// Creates a brand-new native collection. The base receives DerivedComposed.Instance rather
         /// than an object reference, and the native object is then made here through the factory,
@@ -44,7 +95,7 @@ namespace Windows.UI.Xaml
             global::WinRT.ComWrappersHelper.Init(GetType() != typeof(global::Windows.UI.Xaml.DependencyObjectCollection), this, __composed, __innerInterface, out _inner);
             // The IObservableVector<DependencyObject> view is created on first access by wrapping
             // _inner in a SingleInterfaceOptimizedObject typed for that single interface.
-            _defaultLazy = new System.Lazy<global::Windows.Foundation.Collections.IObservableVector<global::Windows.UI.Xaml.DependencyObject>>(() =>
+            _defaultLazy = new global::System.Lazy<global::Windows.Foundation.Collections.IObservableVector<global::Windows.UI.Xaml.DependencyObject>>(() =>
             {
             return(global::Windows.Foundation.Collections.IObservableVector<global::Windows.UI.Xaml.DependencyObject>)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Foundation.Collections.IObservableVector<global::Windows.UI.Xaml.DependencyObject>), _inner);
             });
@@ -52,7 +103,7 @@ namespace Windows.UI.Xaml
             // demand. Each entry uses _inner when it is set and falls back to
             // IWinRTObject.NativeObject otherwise; the derived-composition constructor depends on
             // that fallback.
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<global::System.Type, object>
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
             {
                 {
             // IList<DependencyObject> view over the same native object, created only when the list
@@ -90,13 +141,13 @@ namespace Windows.UI.Xaml
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Foundation.Collections.IObservableVector<global::Windows.UI.Xaml.DependencyObject>))));
             // Same lazy default view as the activating constructor, built from the _inner that was
             // just queried.
-            _defaultLazy = new System.Lazy<global::Windows.Foundation.Collections.IObservableVector<global::Windows.UI.Xaml.DependencyObject>>(() =>
+            _defaultLazy = new global::System.Lazy<global::Windows.Foundation.Collections.IObservableVector<global::Windows.UI.Xaml.DependencyObject>>(() =>
             {
             return(global::Windows.Foundation.Collections.IObservableVector<global::Windows.UI.Xaml.DependencyObject>)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Foundation.Collections.IObservableVector<global::Windows.UI.Xaml.DependencyObject>), _inner);
             });
             // Same interface table as in the activating constructor; because _inner is assigned
             // just above, the entries find it set when they are first read.
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<global::System.Type, object>
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
             {
                 {
             typeof(global::System.Collections.Generic.IList<global::Windows.UI.Xaml.DependencyObject>), new global::System.Lazy<global::System.Collections.Generic.IList<global::Windows.UI.Xaml.DependencyObject>>(() =>
@@ -120,7 +171,7 @@ namespace Windows.UI.Xaml
         /// </summary>
         protected DependencyObjectCollection(global::WinRT.DerivedComposed composed) : base(composed)
         {
-            _defaultLazy = new System.Lazy<global::Windows.Foundation.Collections.IObservableVector<global::Windows.UI.Xaml.DependencyObject>>(() =>
+            _defaultLazy = new global::System.Lazy<global::Windows.Foundation.Collections.IObservableVector<global::Windows.UI.Xaml.DependencyObject>>(() =>
             {
             // Unlike the other constructors, the default view wraps NativeObject in a plain
             // IInspectable rather than a SingleInterfaceOptimizedObject, and then casts it to the
@@ -129,7 +180,7 @@ namespace Windows.UI.Xaml
             });
             // Nothing in this constructor assigns _inner, so unless _inner has been set by the
             // time an entry is first read, each entry takes the ?? fallback to NativeObject.
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<global::System.Type, object>
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
             {
                 {
             typeof(global::System.Collections.Generic.IList<global::Windows.UI.Xaml.DependencyObject>), new global::System.Lazy<global::System.Collections.Generic.IList<global::Windows.UI.Xaml.DependencyObject>>(() =>
@@ -192,6 +243,23 @@ namespace Windows.UI.Xaml
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class DependencyProperty : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::WinRT.IObjectReference _default => _inner;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native DependencyProperty.</summary>
+        internal DependencyProperty(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Example trace: a query for IInspectable returns NotHandled with ppv zero before the
         /// native object is touched, while a query for an IID the native DependencyProperty
@@ -229,6 +297,23 @@ namespace Windows.UI.Xaml
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class DependencyPropertyChangedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::WinRT.IObjectReference _default => _inner;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native DependencyPropertyChangedEventArgs.</summary>
+        internal DependencyPropertyChangedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Gives COM callers the native event data object's own interface pointers for every IID it
         /// supports outside the two early exits.
@@ -266,6 +351,23 @@ namespace Windows.UI.Xaml
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class DragOperationDeferral : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::WinRT.IObjectReference _default => _inner;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native DragOperationDeferral.</summary>
+        internal DragOperationDeferral(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Passes interface queries for the deferral object to its native counterpart, after the
         /// same two early exits.
@@ -300,6 +402,23 @@ namespace Windows.UI.Xaml
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class DragUI : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::WinRT.IObjectReference _default => _inner;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native DragUI.</summary>
+        internal DragUI(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Because of the order of the checks, an overridable interface is never sent to native
         /// code here, even if the native DragUI object supports it.
@@ -333,6 +452,23 @@ namespace Windows.UI.Xaml
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class DragUIOverride : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::WinRT.IObjectReference _default => _inner;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native DragUIOverride.</summary>
+        internal DragUIOverride(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Worked case: if TryAs returns 0x80004002, that value is negative as a 32-bit integer, so
         /// the else branch runs and the method returns NotHandled with ppv still zero.
@@ -370,6 +506,22 @@ namespace Windows.UI.Xaml
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public partial class DispatcherTimer : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        protected virtual bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::WinRT.IObjectReference _default => _inner;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native DispatcherTimer.</summary>
+        internal DispatcherTimer(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+            };
+        }
+
         /// <summary>
         /// Routes COM interface queries for the timer. Overridable interfaces and IInspectable stay
         /// with the runtime, and all other IIDs are answered by the native timer whenever it
@@ -408,6 +560,16 @@ namespace Windows.UI.Xaml
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class DragEventArgs : global::Windows.UI.Xaml.RoutedEventArgs, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.IDragEventArgs> _defaultLazy;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::WinRT.IObjectReference _default => _inner;
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Adopts a native drag event object that code in this assembly already holds. objRef is
         /// queried for the IID that GuidGenerator computes from the helper type of IDragEventArgs,
@@ -417,14 +579,14 @@ namespace Windows.UI.Xaml
         {
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Xaml.IDragEventArgs))));
             // The default IDragEventArgs view is built from _inner the first time it is read.
-            _defaultLazy = new System.Lazy<global::Windows.UI.Xaml.IDragEventArgs>(() =>
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.IDragEventArgs>(() =>
             {
             return(global::Windows.UI.Xaml.IDragEventArgs)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.IDragEventArgs), _inner);
             });
             // IDragEventArgs2 and IDragEventArgs3 get separate lazy wrappers over the same native
             // object. Each is created only when requested and at most once per instance, because
             // Lazy built from a delegate defaults to thread-safe single creation.
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<global::System.Type, object>
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
             {
                 {
             typeof(global::Windows.UI.Xaml.IDragEventArgs2), new global::System.Lazy<global::Windows.UI.Xaml.IDragEventArgs2>(() =>
@@ -473,6 +635,16 @@ namespace Windows.UI.Xaml
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class DragStartingEventArgs : global::Windows.UI.Xaml.RoutedEventArgs, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.IDragStartingEventArgs> _defaultLazy;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::WinRT.IObjectReference _default => _inner;
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Adopts a native drag-starting event object through the IID derived from the helper type
         /// of IDragStartingEventArgs, the same way the drag event arguments are adopted.
@@ -480,13 +652,13 @@ namespace Windows.UI.Xaml
         internal DragStartingEventArgs(global::WinRT.IObjectReference objRef) : base(global::WinRT.DerivedComposed.Instance)
         {
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Xaml.IDragStartingEventArgs))));
-            _defaultLazy = new System.Lazy<global::Windows.UI.Xaml.IDragStartingEventArgs>(() =>
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.IDragStartingEventArgs>(() =>
             {
             return(global::Windows.UI.Xaml.IDragStartingEventArgs)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.IDragStartingEventArgs), _inner);
             });
             // Only IDragStartingEventArgs2 is registered here; the default interface lives in
             // _defaultLazy, not in this table.
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<global::System.Type, object>
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
             {
                 {
             typeof(global::Windows.UI.Xaml.IDragStartingEventArgs2), new global::System.Lazy<global::Windows.UI.Xaml.IDragStartingEventArgs2>(() =>
@@ -528,6 +700,16 @@ namespace Windows.UI.Xaml
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class DropCompletedEventArgs : global::Windows.UI.Xaml.RoutedEventArgs, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.IDropCompletedEventArgs> _defaultLazy;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::WinRT.IObjectReference _default => _inner;
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Adopts a native drop-completed event object through the IID derived from the helper type
         /// of IDropCompletedEventArgs.
@@ -535,13 +717,13 @@ namespace Windows.UI.Xaml
         internal DropCompletedEventArgs(global::WinRT.IObjectReference objRef) : base(global::WinRT.DerivedComposed.Instance)
         {
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Xaml.IDropCompletedEventArgs))));
-            _defaultLazy = new System.Lazy<global::Windows.UI.Xaml.IDropCompletedEventArgs>(() =>
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.IDropCompletedEventArgs>(() =>
             {
             return(global::Windows.UI.Xaml.IDropCompletedEventArgs)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.IDropCompletedEventArgs), _inner);
             });
             // Created empty rather than left null: this type registers no interface view beyond
             // its default one.
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<global::System.Type, object>();
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
         }
         /// <summary>
         /// With no extra views registered, every query that gets past the early exits depends
@@ -578,6 +760,23 @@ namespace Windows.UI.Xaml
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class DurationHelper : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::WinRT.IObjectReference _default => _inner;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native DurationHelper.</summary>
+        internal DurationHelper(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Forwards interface queries for DurationHelper in the same order: first the interfaces
         /// the runtime keeps for itself, then the native object.
@@ -610,6 +809,23 @@ namespace Windows.UI.Xaml
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.17763.0")]
     public sealed partial class EffectiveViewportChangedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::WinRT.IObjectReference _default => _inner;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native EffectiveViewportChangedEventArgs.</summary>
+        internal EffectiveViewportChangedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// The enclosing class is marked SupportedOSPlatform Windows10.0.17763.0, a later build
         /// than most classes here, so platform analyzers flag uses from projects that target
@@ -645,6 +861,22 @@ namespace Windows.UI.Xaml
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.17763.0")]
     public partial class ElementFactoryGetArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        protected virtual bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::WinRT.IObjectReference _default => _inner;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native ElementFactoryGetArgs.</summary>
+        internal ElementFactoryGetArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+            };
+        }
+
         /// <summary>
         /// Unlike most classes here, ElementFactoryGetArgs is not sealed. Its GetInterface still
         /// sends every query outside the two early exits to the native object.

@@ -12,6 +12,16 @@ namespace Windows.UI.Xaml
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class StateTrigger : global::Windows.UI.Xaml.StateTriggerBase, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.IStateTrigger> _defaultLazy;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::WinRT.IObjectReference _default => _inner;
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Takes the base's subclass constructor, which assigns no _inner, so this constructor must
         /// assign _inner before the default-interface wrapper is first used.
@@ -24,7 +34,7 @@ namespace Windows.UI.Xaml
             // Deferred, so the wrapper is built only when the default interface is first needed.
             _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.IStateTrigger>(() => (global::Windows.UI.Xaml.IStateTrigger)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.IStateTrigger), _inner));
             // Empty: StateTrigger adds no protected or extra interfaces of its own here.
-            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<System.Type, object>();
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
         }
         global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out global::System.IntPtr ppv)
         {

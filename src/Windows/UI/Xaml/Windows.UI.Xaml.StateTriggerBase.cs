@@ -15,6 +15,46 @@ namespace Windows.UI.Xaml
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public partial class StateTriggerBase : global::Windows.UI.Xaml.DependencyObject, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>Only an instance of exactly this class is the native object itself; a managed subclass is not.</summary>
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => GetType() == typeof(StateTriggerBase);
+
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.IStateTriggerBase> _defaultLazy;
+
+        /// <summary>IStateTriggerBaseFactory: CreateInstance is slot 6.</summary>
+        internal sealed class _IStateTriggerBaseFactory
+        {
+            private static _IStateTriggerBaseFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IStateTriggerBaseFactory Instance => _instance ??= new _IStateTriggerBaseFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<StateTriggerBase>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IStateTriggerBaseFactory)));
+
+            public unsafe global::System.IntPtr CreateInstance(object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
+            }
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::WinRT.IObjectReference _default => _inner;
+
         /// <summary>
         /// Creates a new instance of the type.
         /// </summary>
@@ -37,7 +77,7 @@ namespace Windows.UI.Xaml
                 // wrappers below can read _inner.
                 global::WinRT.ComWrappersHelper.Init(isDerivedComponent, this, ptr, inner, out _inner);
                 _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.IStateTriggerBase>(() => (global::Windows.UI.Xaml.IStateTriggerBase)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.IStateTriggerBase), _inner));
-                _lazyInterfaces = new global::System.Collections.Generic.Dictionary<System.Type, object>
+                _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
                 {
                     // The lazy protected-interface wrapper falls back to NativeObject when _inner
                     // is null at first use.
@@ -61,7 +101,7 @@ namespace Windows.UI.Xaml
             // wrapper.
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Xaml.IStateTriggerBase))));
             _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.IStateTriggerBase>(() => (global::Windows.UI.Xaml.IStateTriggerBase)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.IStateTriggerBase), _inner));
-            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<System.Type, object>
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
             {
                 // Reads _inner on first use, not now, so the NativeObject fallback applies only if
                 // _inner is still null at that time.
@@ -76,7 +116,7 @@ namespace Windows.UI.Xaml
             // This constructor never sets _inner, so the default interface is taken from
             // NativeObject as an IInspectable instead of from _inner.
             _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.IStateTriggerBase>(() => (global::Windows.UI.Xaml.IStateTriggerBase)new global::WinRT.IInspectable(((global::WinRT.IWinRTObject)this).NativeObject));
-            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<System.Type, object>
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
             {
                 // Same protected-interface entry as in the other constructors, which relies on the
                 // _inner ?? NativeObject fallback because _inner is not assigned here.

@@ -15,6 +15,46 @@ namespace Windows.UI.Xaml
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class Style : global::Windows.UI.Xaml.DependencyObject, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::System.IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.IStyle> _defaultLazy;
+
+        /// <summary>IStyleFactory: CreateInstance is slot 6.</summary>
+        internal sealed class _IStyleFactory
+        {
+            private static _IStyleFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IStyleFactory Instance => _instance ??= new _IStyleFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<Style>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IStyleFactory)));
+
+            public unsafe global::System.IntPtr CreateInstance(global::System.Type targetType)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::ABI.Windows.UI.Xaml.Interop.TypeName __targetType = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __targetType = global::ABI.Windows.UI.Xaml.Interop.TypeName.FromManaged(targetType);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::ABI.Windows.UI.Xaml.Interop.TypeName, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __targetType, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::ABI.Windows.UI.Xaml.Interop.TypeName.DisposeAbi(__targetType);
+                }
+            }
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::WinRT.IObjectReference _default => _inner;
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Creates a new instance of the type.
         /// </summary>
@@ -58,7 +98,7 @@ namespace Windows.UI.Xaml
             // The default-interface wrapper is created on first use from _inner.
             _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.IStyle>(() => (global::Windows.UI.Xaml.IStyle)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.IStyle), _inner));
             // Style registers no additional lazy interfaces.
-            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<System.Type, object>();
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
         }
         global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out global::System.IntPtr ppv)
         {

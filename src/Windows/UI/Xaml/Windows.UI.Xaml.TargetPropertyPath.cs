@@ -13,6 +13,51 @@ namespace Windows.UI.Xaml
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class TargetPropertyPath : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::System.IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+
+        /// <summary>ITargetPropertyPathFactory: CreateInstance is slot 6.</summary>
+        internal sealed class _ITargetPropertyPathFactory
+        {
+            private static _ITargetPropertyPathFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _ITargetPropertyPathFactory Instance => _instance ??= new _ITargetPropertyPathFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<TargetPropertyPath>.As(global::WinRT.GuidGenerator.GetIID(typeof(_ITargetPropertyPathFactory)));
+
+            public unsafe global::System.IntPtr CreateInstance(global::Windows.UI.Xaml.DependencyProperty targetProperty)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __targetProperty = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __targetProperty = global::WinRT.MarshalInspectable<global::Windows.UI.Xaml.DependencyProperty>.FromManaged(targetProperty);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __targetProperty, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__targetProperty);
+                }
+            }
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native TargetPropertyPath.</summary>
+        internal TargetPropertyPath(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Creates a new instance of the type.
         /// </summary>

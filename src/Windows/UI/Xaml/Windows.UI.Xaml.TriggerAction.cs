@@ -13,6 +13,13 @@ namespace Windows.UI.Xaml
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public partial class TriggerAction : global::Windows.UI.Xaml.DependencyObject, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.ITriggerAction> _defaultLazy;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::WinRT.IObjectReference _default => _inner;
+
         /// <summary>
         /// Creates a projection over an existing unmanaged object.
         /// </summary>
@@ -23,7 +30,7 @@ namespace Windows.UI.Xaml
             // Built lazily from _inner on first use of the default interface.
             _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.ITriggerAction>(() => (global::Windows.UI.Xaml.ITriggerAction)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.ITriggerAction), _inner));
             // No extra interfaces are registered, so the dictionary starts empty.
-            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<System.Type, object>();
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
         }
         /// <summary>
         /// Constructs an instance of subclasses.
@@ -33,7 +40,7 @@ namespace Windows.UI.Xaml
             // Because _inner is not set here, the default interface is wrapped from NativeObject
             // as an IInspectable at first use.
             _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.ITriggerAction>(() => (global::Windows.UI.Xaml.ITriggerAction)new global::WinRT.IInspectable(((global::WinRT.IWinRTObject)this).NativeObject));
-            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<System.Type, object>();
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
         }
         global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out global::System.IntPtr ppv)
         {

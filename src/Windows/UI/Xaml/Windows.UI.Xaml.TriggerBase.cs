@@ -13,6 +13,13 @@ namespace Windows.UI.Xaml
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public partial class TriggerBase : global::Windows.UI.Xaml.DependencyObject, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.ITriggerBase> _defaultLazy;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::WinRT.IObjectReference _default => _inner;
+
         /// <summary>
         /// Creates a projection over an existing unmanaged object.
         /// </summary>
@@ -23,7 +30,7 @@ namespace Windows.UI.Xaml
             // The wrapper is created only on first access, reading _inner.
             _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.ITriggerBase>(() => (global::Windows.UI.Xaml.ITriggerBase)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.ITriggerBase), _inner));
             // Empty, because TriggerBase adds no lazily created interfaces.
-            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<System.Type, object>();
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
         }
         /// <summary>
         /// Constructs an instance of subclasses.
@@ -33,7 +40,7 @@ namespace Windows.UI.Xaml
             // With _inner unset, the default interface is built from NativeObject when first
             // needed.
             _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.ITriggerBase>(() => (global::Windows.UI.Xaml.ITriggerBase)new global::WinRT.IInspectable(((global::WinRT.IWinRTObject)this).NativeObject));
-            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<System.Type, object>();
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
         }
         global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out global::System.IntPtr ppv)
         {

@@ -21,6 +21,12 @@ namespace Windows.UI.Xaml.Automation
     [ContractVersion(typeof(WF.UniversalApiContract), 65536u)]
     public sealed partial class AutomationAnnotation : Windows.UI.Xaml.DependencyObject, global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::System.Lazy<global::Windows.UI.Xaml.Automation.IAutomationAnnotation> _defaultLazy;
+        private global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private global::Windows.UI.Xaml.Automation.IAutomationAnnotation _default => _defaultLazy.Value;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+
         private global::System.IntPtr ThisPtr => _inner == null ? ((WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
 
         /// <summary>
@@ -127,6 +133,40 @@ namespace Windows.UI.Xaml.Automation
         private IAutomationAnnotation CreateDefaultInterface()
         {
             return (IAutomationAnnotation)(object)new WinRT.SingleInterfaceOptimizedObject(typeof(Windows.UI.Xaml.Automation.IAutomationAnnotation), _inner);
+        }
+
+        internal sealed class _IAutomationAnnotationFactory
+        {
+            private static _IAutomationAnnotationFactory _instance;
+
+            public static _IAutomationAnnotationFactory Instance => _instance ??= new _IAutomationAnnotationFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<global::Windows.UI.Xaml.Automation.AutomationAnnotation>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IAutomationAnnotationFactory)));
+
+            public unsafe global::System.IntPtr CreateInstance(global::Windows.UI.Xaml.Automation.AnnotationType type)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.UI.Xaml.Automation.AnnotationType, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, type, &__retval));
+                return __retval;
+            }
+
+            public unsafe global::System.IntPtr CreateWithElementParameter(global::Windows.UI.Xaml.Automation.AnnotationType type, global::Windows.UI.Xaml.UIElement element)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __element = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __element = global::WinRT.MarshalInspectable<global::Windows.UI.Xaml.UIElement>.FromManaged(element);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.UI.Xaml.Automation.AnnotationType, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[7])(thisPtr, type, __element, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__element);
+                }
+            }
         }
     }
 }

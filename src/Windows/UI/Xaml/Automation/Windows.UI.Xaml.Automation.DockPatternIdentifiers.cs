@@ -19,6 +19,17 @@ namespace Windows.UI.Xaml.Automation
     [ContractVersion(typeof(WF.UniversalApiContract), 65536u)]
     public sealed partial class DockPatternIdentifiers : global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        internal DockPatternIdentifiers(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Xaml.Automation.IDockPatternIdentifiers))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Automation.IDockPatternIdentifiers>(() => (global::Windows.UI.Xaml.Automation.IDockPatternIdentifiers)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Automation.IDockPatternIdentifiers), _inner));
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private global::System.Lazy<global::Windows.UI.Xaml.Automation.IDockPatternIdentifiers> _defaultLazy;
+        private global::Windows.UI.Xaml.Automation.IDockPatternIdentifiers _default => _defaultLazy.Value;
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private global::System.IntPtr ThisPtr => _inner == null ? ((WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
 
         public static Windows.UI.Xaml.Automation.DockPatternIdentifiers FromAbi(global::System.IntPtr thisPtr)

@@ -19,6 +19,15 @@ namespace Windows.UI.Xaml.Automation
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class SpreadsheetItemPatternIdentifiers : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        internal SpreadsheetItemPatternIdentifiers(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Xaml.Automation.ISpreadsheetItemPatternIdentifiers))));
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+        public static bool operator !=(SpreadsheetItemPatternIdentifiers x, SpreadsheetItemPatternIdentifiers y) => !(x == y);
+
         /// <summary>
         /// Uses _inner when it is set and otherwise falls back to the pointer held by NativeObject.
         /// </summary>

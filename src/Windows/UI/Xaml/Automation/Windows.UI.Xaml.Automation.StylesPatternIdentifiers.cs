@@ -18,6 +18,15 @@ namespace Windows.UI.Xaml.Automation
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class StylesPatternIdentifiers : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        internal StylesPatternIdentifiers(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Xaml.Automation.IStylesPatternIdentifiers))));
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+        public static bool operator !=(StylesPatternIdentifiers x, StylesPatternIdentifiers y) => !(x == y);
+
         /// <summary>
         /// Prefers the pointer from _inner and, when _inner is null, reads it from NativeObject.
         /// </summary>

@@ -19,6 +19,15 @@ namespace Windows.UI.Xaml.Automation
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class TableItemPatternIdentifiers : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        internal TableItemPatternIdentifiers(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Xaml.Automation.ITableItemPatternIdentifiers))));
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+        public static bool operator !=(TableItemPatternIdentifiers x, TableItemPatternIdentifiers y) => !(x == y);
+
         /// <summary>
         /// Falls back to NativeObject's pointer only when _inner is null.
         /// </summary>

@@ -19,6 +19,15 @@ namespace Windows.UI.Xaml.Automation
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class TogglePatternIdentifiers : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        internal TogglePatternIdentifiers(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Xaml.Automation.ITogglePatternIdentifiers))));
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+        public static bool operator !=(TogglePatternIdentifiers x, TogglePatternIdentifiers y) => !(x == y);
+
         /// <summary>
         /// Takes the pointer from _inner, or from NativeObject if _inner is null.
         /// </summary>

@@ -18,6 +18,15 @@ namespace Windows.UI.Xaml.Automation
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class TransformPattern2Identifiers : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        internal TransformPattern2Identifiers(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Xaml.Automation.ITransformPattern2Identifiers))));
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+        public static bool operator !=(TransformPattern2Identifiers x, TransformPattern2Identifiers y) => !(x == y);
+
         /// <summary>
         /// Uses _inner's pointer when present, NativeObject's pointer otherwise.
         /// </summary>

@@ -14,6 +14,19 @@ namespace Windows.UI.Xaml.Controls
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.17763.0")]
     public sealed partial class AnchorRequestedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Controls.IAnchorRequestedEventArgs> _defaultLazy;
+        private global::Windows.UI.Xaml.Controls.IAnchorRequestedEventArgs _default => _defaultLazy.Value;
+        /// <summary>Wraps an object reference: the constructors chain here, and marshaling comes here for a native object.</summary>
+        internal AnchorRequestedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Xaml.Controls.IAnchorRequestedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Controls.IAnchorRequestedEventArgs>(AsDefaultInterface);
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+        public static bool operator !=(AnchorRequestedEventArgs x, AnchorRequestedEventArgs y) => !(x == y);
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Takes _inner's pointer when _inner is set and otherwise the NativeObject's; ==, Equals
         /// and GetHashCode all read this value, so they stay consistent.

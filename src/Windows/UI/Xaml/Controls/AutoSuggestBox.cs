@@ -9,6 +9,7 @@
  * managed instance.
  */
 using System;
+using WinRT;
 #pragma warning disable CS0108
 #nullable enable
 namespace Windows.UI.Xaml.Controls
@@ -24,6 +25,12 @@ namespace Windows.UI.Xaml.Controls
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Controls.IAutoSuggestBox> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        public static bool operator !=(AutoSuggestBox x, AutoSuggestBox y) => !(x == y);
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Uses the pointer in _inner when it is set and otherwise falls back to the runtime's
         /// native object, so equality and hashing always have a pointer to compare.

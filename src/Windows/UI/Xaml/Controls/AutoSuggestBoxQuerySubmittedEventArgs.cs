@@ -5,6 +5,7 @@
  * the only typed view.
  */
 using System;
+using WinRT;
 #pragma warning disable CS0108
 #nullable enable
 namespace Windows.UI.Xaml.Controls
@@ -20,6 +21,12 @@ namespace Windows.UI.Xaml.Controls
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Controls.IAutoSuggestBoxQuerySubmittedEventArgs> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        public static bool operator !=(AutoSuggestBoxQuerySubmittedEventArgs x, AutoSuggestBoxQuerySubmittedEventArgs y) => !(x == y);
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Falls back to NativeObject's pointer whenever _inner has not been set.
         /// </summary>

@@ -5,6 +5,7 @@
  * versions are listed, the only typed access is the default interface in _defaultLazy.
  */
 using System;
+using WinRT;
 #pragma warning disable CS0108
 #nullable enable
 namespace Windows.UI.Xaml.Controls
@@ -20,6 +21,12 @@ namespace Windows.UI.Xaml.Controls
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Controls.IAutoSuggestBoxSuggestionChosenEventArgs> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        public static bool operator !=(AutoSuggestBoxSuggestionChosenEventArgs x, AutoSuggestBoxSuggestionChosenEventArgs y) => !(x == y);
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Prefers _inner and otherwise uses the pointer of the runtime's native object.
         /// </summary>

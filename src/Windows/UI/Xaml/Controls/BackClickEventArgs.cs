@@ -19,6 +19,19 @@ namespace Windows.UI.Xaml.Controls
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Controls.IBackClickEventArgs> _defaultLazy;
+        private global::Windows.UI.Xaml.Controls.IBackClickEventArgs _default => _defaultLazy.Value;
+        /// <summary>Wraps an object reference: the constructors chain here, and marshaling comes here for a native object.</summary>
+        internal BackClickEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Xaml.Controls.IBackClickEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Controls.IBackClickEventArgs>(() => (global::Windows.UI.Xaml.Controls.IBackClickEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.IBackClickEventArgs), _inner));
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+        public static bool operator !=(BackClickEventArgs x, BackClickEventArgs y) => !(x == y);
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Falls back to the native object's pointer when _inner is null.
         /// </summary>

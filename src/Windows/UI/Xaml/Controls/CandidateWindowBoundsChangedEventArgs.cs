@@ -14,6 +14,19 @@ namespace Windows.UI.Xaml.Controls
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class CandidateWindowBoundsChangedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable{
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Controls.ICandidateWindowBoundsChangedEventArgs> _defaultLazy;
+        private global::Windows.UI.Xaml.Controls.ICandidateWindowBoundsChangedEventArgs _default => _defaultLazy.Value;
+        /// <summary>Wraps an object reference: the constructors chain here, and marshaling comes here for a native object.</summary>
+        internal CandidateWindowBoundsChangedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Xaml.Controls.ICandidateWindowBoundsChangedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Controls.ICandidateWindowBoundsChangedEventArgs>(() => (global::Windows.UI.Xaml.Controls.ICandidateWindowBoundsChangedEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.ICandidateWindowBoundsChangedEventArgs), _inner));
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+        public static bool operator !=(CandidateWindowBoundsChangedEventArgs x, CandidateWindowBoundsChangedEventArgs y) => !(x == y);
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Uses the pointer held by _inner, or the native object's pointer when _inner is null, so
         /// every identity check below rests on one value.

@@ -14,6 +14,19 @@ namespace Windows.UI.Xaml.Controls
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class ChoosingItemContainerEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable{
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Controls.IChoosingItemContainerEventArgs> _defaultLazy;
+        private global::Windows.UI.Xaml.Controls.IChoosingItemContainerEventArgs _default => _defaultLazy.Value;
+        /// <summary>Wraps an object reference: the constructors chain here, and marshaling comes here for a native object.</summary>
+        internal ChoosingItemContainerEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Xaml.Controls.IChoosingItemContainerEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Controls.IChoosingItemContainerEventArgs>(() => (global::Windows.UI.Xaml.Controls.IChoosingItemContainerEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.IChoosingItemContainerEventArgs), _inner));
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+        public static bool operator !=(ChoosingItemContainerEventArgs x, ChoosingItemContainerEventArgs y) => !(x == y);
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private nint ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
 
         /// <summary>

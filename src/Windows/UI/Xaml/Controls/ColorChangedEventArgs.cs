@@ -14,6 +14,19 @@ namespace Windows.UI.Xaml.Controls
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 327680u)]
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.16299.0")]
     public sealed partial class ColorChangedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable{
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Controls.IColorChangedEventArgs> _defaultLazy;
+        private global::Windows.UI.Xaml.Controls.IColorChangedEventArgs _default => _defaultLazy.Value;
+        /// <summary>Wraps an object reference: the constructors chain here, and marshaling comes here for a native object.</summary>
+        internal ColorChangedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Xaml.Controls.IColorChangedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Controls.IColorChangedEventArgs>(() => (global::Windows.UI.Xaml.Controls.IColorChangedEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.IColorChangedEventArgs), _inner));
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+        public static bool operator !=(ColorChangedEventArgs x, ColorChangedEventArgs y) => !(x == y);
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Reads _inner's pointer, or the native object's pointer when _inner is null.
         /// </summary>

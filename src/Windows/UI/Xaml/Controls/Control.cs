@@ -25,6 +25,68 @@ namespace Windows.UI.Xaml.Controls
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public partial class Control : global::Windows.UI.Xaml.FrameworkElement, IControlOverrides, IControlOverrides6, ICustomQueryInterface, IWinRTObject, IDynamicInterfaceCastable
     {
+        /// <summary>The class's activation factory (IControlFactory): CreateInstance at slot 6.</summary>
+        internal sealed class _IControlFactory
+        {
+            private static _IControlFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IControlFactory Instance => _instance ??= new _IControlFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<Control>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IControlFactory)));
+
+            public unsafe global::System.IntPtr CreateInstance(object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
+            }
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IControl> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        void IControlOverrides.OnPointerEntered(global::Windows.UI.Xaml.Input.PointerRoutedEventArgs e) => OnPointerEntered(e);
+        void IControlOverrides.OnPointerPressed(global::Windows.UI.Xaml.Input.PointerRoutedEventArgs e) => OnPointerPressed(e);
+        void IControlOverrides.OnPointerMoved(global::Windows.UI.Xaml.Input.PointerRoutedEventArgs e) => OnPointerMoved(e);
+        void IControlOverrides.OnPointerReleased(global::Windows.UI.Xaml.Input.PointerRoutedEventArgs e) => OnPointerReleased(e);
+        void IControlOverrides.OnPointerExited(global::Windows.UI.Xaml.Input.PointerRoutedEventArgs e) => OnPointerExited(e);
+        void IControlOverrides.OnPointerCaptureLost(global::Windows.UI.Xaml.Input.PointerRoutedEventArgs e) => OnPointerCaptureLost(e);
+        void IControlOverrides.OnPointerCanceled(global::Windows.UI.Xaml.Input.PointerRoutedEventArgs e) => OnPointerCanceled(e);
+        void IControlOverrides.OnPointerWheelChanged(global::Windows.UI.Xaml.Input.PointerRoutedEventArgs e) => OnPointerWheelChanged(e);
+        void IControlOverrides.OnTapped(global::Windows.UI.Xaml.Input.TappedRoutedEventArgs e) => OnTapped(e);
+        void IControlOverrides.OnDoubleTapped(global::Windows.UI.Xaml.Input.DoubleTappedRoutedEventArgs e) => OnDoubleTapped(e);
+        void IControlOverrides.OnHolding(global::Windows.UI.Xaml.Input.HoldingRoutedEventArgs e) => OnHolding(e);
+        void IControlOverrides.OnRightTapped(global::Windows.UI.Xaml.Input.RightTappedRoutedEventArgs e) => OnRightTapped(e);
+        void IControlOverrides.OnManipulationStarting(global::Windows.UI.Xaml.Input.ManipulationStartingRoutedEventArgs e) => OnManipulationStarting(e);
+        void IControlOverrides.OnManipulationInertiaStarting(global::Windows.UI.Xaml.Input.ManipulationInertiaStartingRoutedEventArgs e) => OnManipulationInertiaStarting(e);
+        void IControlOverrides.OnManipulationStarted(global::Windows.UI.Xaml.Input.ManipulationStartedRoutedEventArgs e) => OnManipulationStarted(e);
+        void IControlOverrides.OnManipulationDelta(global::Windows.UI.Xaml.Input.ManipulationDeltaRoutedEventArgs e) => OnManipulationDelta(e);
+        void IControlOverrides.OnManipulationCompleted(global::Windows.UI.Xaml.Input.ManipulationCompletedRoutedEventArgs e) => OnManipulationCompleted(e);
+        void IControlOverrides.OnKeyUp(global::Windows.UI.Xaml.Input.KeyRoutedEventArgs e) => OnKeyUp(e);
+        void IControlOverrides.OnKeyDown(global::Windows.UI.Xaml.Input.KeyRoutedEventArgs e) => OnKeyDown(e);
+        void IControlOverrides.OnGotFocus(global::Windows.UI.Xaml.RoutedEventArgs e) => OnGotFocus(e);
+        void IControlOverrides.OnLostFocus(global::Windows.UI.Xaml.RoutedEventArgs e) => OnLostFocus(e);
+        void IControlOverrides.OnDragEnter(global::Windows.UI.Xaml.DragEventArgs e) => OnDragEnter(e);
+        void IControlOverrides.OnDragLeave(global::Windows.UI.Xaml.DragEventArgs e) => OnDragLeave(e);
+        void IControlOverrides.OnDragOver(global::Windows.UI.Xaml.DragEventArgs e) => OnDragOver(e);
+        void IControlOverrides.OnDrop(global::Windows.UI.Xaml.DragEventArgs e) => OnDrop(e);
+        void IControlOverrides6.OnPreviewKeyDown(global::Windows.UI.Xaml.Input.KeyRoutedEventArgs e) => OnPreviewKeyDown(e);
+        void IControlOverrides6.OnPreviewKeyUp(global::Windows.UI.Xaml.Input.KeyRoutedEventArgs e) => OnPreviewKeyUp(e);
+        void IControlOverrides6.OnCharacterReceived(global::Windows.UI.Xaml.Input.CharacterReceivedRoutedEventArgs e) => OnCharacterReceived(e);
+
         /// <summary>
         /// Uses _inner when a factory or object-reference constructor has set it. Otherwise it
         /// falls back to the IWinRTObject native object, which is the only source on the
@@ -254,7 +316,7 @@ namespace Windows.UI.Xaml.Controls
             set => AsInternal(new InterfaceTag<IControlProtected>()).DefaultStyleKey = value;
         }
         /// <summary>
-        /// Forwards the System.Uri value through IControl5, the only member in this class that uses
+        /// Forwards the global::System.Uri value through IControl5, the only member in this class that uses
         /// that interface.
         /// </summary>
         [SupportedOSPlatform("Windows10.0.15063.0")]

@@ -15,6 +15,12 @@ namespace Windows.UI.Xaml.Controls
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class DatePickerFlyoutItem : global::Windows.UI.Xaml.DependencyObject, global::Windows.UI.Xaml.Data.ICustomPropertyProvider, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Controls.IDatePickerFlyoutItem> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        public static bool operator !=(DatePickerFlyoutItem x, DatePickerFlyoutItem y) => !(x == y);
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Identity pointer: _inner's when set, otherwise the pointer of NativeObject.
         /// </summary>

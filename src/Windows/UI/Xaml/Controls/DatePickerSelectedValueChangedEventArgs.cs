@@ -12,6 +12,19 @@ namespace Windows.UI.Xaml.Controls
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.17763.0")]
     public sealed partial class DatePickerSelectedValueChangedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Controls.IDatePickerSelectedValueChangedEventArgs> _defaultLazy;
+        private global::Windows.UI.Xaml.Controls.IDatePickerSelectedValueChangedEventArgs _default => _defaultLazy.Value;
+        /// <summary>Wraps an object reference: the constructors chain here, and marshaling comes here for a native object.</summary>
+        internal DatePickerSelectedValueChangedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Xaml.Controls.IDatePickerSelectedValueChangedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Controls.IDatePickerSelectedValueChangedEventArgs>(() => (global::Windows.UI.Xaml.Controls.IDatePickerSelectedValueChangedEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.IDatePickerSelectedValueChangedEventArgs), _inner));
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+        public static bool operator !=(DatePickerSelectedValueChangedEventArgs x, DatePickerSelectedValueChangedEventArgs y) => !(x == y);
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Pointer taken from _inner if set, otherwise from NativeObject.
         /// </summary>

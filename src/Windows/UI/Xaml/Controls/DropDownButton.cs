@@ -19,6 +19,43 @@ namespace Windows.UI.Xaml.Controls
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.17763.0")]
     public partial class DropDownButton : Button, global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>The class's activation factory (IDropDownButtonFactory): CreateInstance at slot 6.</summary>
+        internal sealed class _IDropDownButtonFactory
+        {
+            private static _IDropDownButtonFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IDropDownButtonFactory Instance => _instance ??= new _IDropDownButtonFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<DropDownButton>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IDropDownButtonFactory)));
+
+            public unsafe global::System.IntPtr CreateInstance(object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
+            }
+        }
+
+        private global::WinRT.IObjectReference _default => _inner;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IDropDownButton> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Uses _inner whenever a constructor set it. Otherwise it falls back to the pointer of
         /// NativeObject, which is the case on the DerivedComposed path because that constructor
@@ -46,7 +83,7 @@ namespace Windows.UI.Xaml.Controls
                 _defaultLazy = new Lazy<IDropDownButton>(() => (IDropDownButton)(object)new WinRT.SingleInterfaceOptimizedObject(typeof(IDropDownButton), _inner));
                 // The dictionary is empty because this class exposes no extra interface that needs
                 // a lazy wrapper.
-                _lazyInterfaces = new System.Collections.Generic.Dictionary<Type, object>();
+                _lazyInterfaces = new global::System.Collections.Generic.Dictionary<Type, object>();
             }
             finally
             {
@@ -70,7 +107,7 @@ namespace Windows.UI.Xaml.Controls
             // at the default interface whatever interface objRef held.
             _inner = objRef.As(WinRT.GuidGenerator.GetIID(typeof(IDropDownButton).GetHelperType()));
             _defaultLazy = new Lazy<IDropDownButton>(() => (IDropDownButton)(object)new WinRT.SingleInterfaceOptimizedObject(typeof(IDropDownButton), _inner));
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<Type, object>();
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<Type, object>();
         }
 
         /// <summary>
@@ -100,7 +137,7 @@ namespace Windows.UI.Xaml.Controls
             // Wraps NativeObject as a plain IInspectable instead of a single-interface object,
             // because _inner is not set on this path.
             _defaultLazy = new Lazy<IDropDownButton>(() => (IDropDownButton)(object)new WinRT.IInspectable(((WinRT.IWinRTObject)this).NativeObject));
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<Type, object>();
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<Type, object>();
         }
 
         /// <summary>
@@ -146,6 +183,46 @@ namespace Windows.UI.Xaml.Controls
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.17763.0")]
     public partial class DropDownButtonAutomationPeer : global::Windows.UI.Xaml.Automation.Peers.ButtonAutomationPeer, global::Windows.UI.Xaml.Automation.Provider.IExpandCollapseProvider, global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>The class's activation factory (IDropDownButtonAutomationPeerFactory): CreateInstance at slot 6.</summary>
+        internal sealed class _IDropDownButtonAutomationPeerFactory
+        {
+            private static _IDropDownButtonAutomationPeerFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IDropDownButtonAutomationPeerFactory Instance => _instance ??= new _IDropDownButtonAutomationPeerFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<DropDownButtonAutomationPeer>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IDropDownButtonAutomationPeerFactory)));
+
+            public unsafe global::System.IntPtr CreateInstance(global::Windows.UI.Xaml.Controls.DropDownButton owner, object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __owner = default;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __owner = global::WinRT.MarshalInspectable<global::Windows.UI.Xaml.Controls.DropDownButton>.FromManaged(owner);
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __owner, __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<global::Windows.UI.Xaml.Controls.DropDownButton>.DisposeAbi(__owner);
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
+            }
+        }
+
+        private global::WinRT.IObjectReference _default => _inner;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IDropDownButtonAutomationPeer> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+
         /// <summary>
         /// Uses the same fallback as the button: _inner when it is set, otherwise NativeObject.
         /// </summary>
@@ -168,7 +245,7 @@ namespace Windows.UI.Xaml.Controls
                 // Registers one lazy entry for IExpandCollapseProvider. Its wrapper is built on
                 // the first Expand, Collapse or ExpandCollapseState call, over _inner or over
                 // NativeObject when _inner is null.
-                _lazyInterfaces = new System.Collections.Generic.Dictionary<Type, object>{{ typeof(global::Windows.UI.Xaml.Automation.Provider.IExpandCollapseProvider), new Lazy<global::Windows.UI.Xaml.Automation.Provider.IExpandCollapseProvider>(() => (global::Windows.UI.Xaml.Automation.Provider.IExpandCollapseProvider)(object)new WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Automation.Provider.IExpandCollapseProvider), _inner ?? ((WinRT.IWinRTObject)this).NativeObject))}};
+                _lazyInterfaces = new global::System.Collections.Generic.Dictionary<Type, object>{{ typeof(global::Windows.UI.Xaml.Automation.Provider.IExpandCollapseProvider), new Lazy<global::Windows.UI.Xaml.Automation.Provider.IExpandCollapseProvider>(() => (global::Windows.UI.Xaml.Automation.Provider.IExpandCollapseProvider)(object)new WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Automation.Provider.IExpandCollapseProvider), _inner ?? ((WinRT.IWinRTObject)this).NativeObject))}};
             }
             finally
             {
@@ -192,7 +269,7 @@ namespace Windows.UI.Xaml.Controls
             _defaultLazy = new Lazy<IDropDownButtonAutomationPeer>(() => (IDropDownButtonAutomationPeer)(object)new WinRT.SingleInterfaceOptimizedObject(typeof(IDropDownButtonAutomationPeer), _inner));
             // Registers the same IExpandCollapseProvider entry as the public constructor, so
             // AsInternal finds it on every construction path.
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<Type, object>{{ typeof(global::Windows.UI.Xaml.Automation.Provider.IExpandCollapseProvider), new Lazy<global::Windows.UI.Xaml.Automation.Provider.IExpandCollapseProvider>(() => (global::Windows.UI.Xaml.Automation.Provider.IExpandCollapseProvider)(object)new WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Automation.Provider.IExpandCollapseProvider), _inner ?? ((WinRT.IWinRTObject)this).NativeObject))}};
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<Type, object>{{ typeof(global::Windows.UI.Xaml.Automation.Provider.IExpandCollapseProvider), new Lazy<global::Windows.UI.Xaml.Automation.Provider.IExpandCollapseProvider>(() => (global::Windows.UI.Xaml.Automation.Provider.IExpandCollapseProvider)(object)new WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Automation.Provider.IExpandCollapseProvider), _inner ?? ((WinRT.IWinRTObject)this).NativeObject))}};
         }
 
         /// <summary>
@@ -213,7 +290,7 @@ namespace Windows.UI.Xaml.Controls
         protected DropDownButtonAutomationPeer(WinRT.DerivedComposed derived) : base(derived)
         {
             _defaultLazy = new Lazy<IDropDownButtonAutomationPeer>(() => (IDropDownButtonAutomationPeer)(object)new WinRT.IInspectable(((WinRT.IWinRTObject)this).NativeObject));
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<Type, object>{{ typeof(global::Windows.UI.Xaml.Automation.Provider.IExpandCollapseProvider), new Lazy<global::Windows.UI.Xaml.Automation.Provider.IExpandCollapseProvider>(() => (global::Windows.UI.Xaml.Automation.Provider.IExpandCollapseProvider)(object)new WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Automation.Provider.IExpandCollapseProvider), _inner ?? ((WinRT.IWinRTObject)this).NativeObject))}};
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<Type, object>{{ typeof(global::Windows.UI.Xaml.Automation.Provider.IExpandCollapseProvider), new Lazy<global::Windows.UI.Xaml.Automation.Provider.IExpandCollapseProvider>(() => (global::Windows.UI.Xaml.Automation.Provider.IExpandCollapseProvider)(object)new WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Automation.Provider.IExpandCollapseProvider), _inner ?? ((WinRT.IWinRTObject)this).NativeObject))}};
         }
 
         /// <summary>

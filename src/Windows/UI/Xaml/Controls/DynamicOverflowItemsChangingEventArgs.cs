@@ -14,6 +14,18 @@ namespace Windows.UI.Xaml.Controls
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.14393.0")]
     public sealed partial class DynamicOverflowItemsChangingEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Controls.IDynamicOverflowItemsChangingEventArgs> _defaultLazy;
+        private global::Windows.UI.Xaml.Controls.IDynamicOverflowItemsChangingEventArgs _default => _defaultLazy.Value;
+        /// <summary>Wraps an object reference: the constructors chain here, and marshaling comes here for a native object.</summary>
+        internal DynamicOverflowItemsChangingEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Xaml.Controls.IDynamicOverflowItemsChangingEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Controls.IDynamicOverflowItemsChangingEventArgs>(() => (global::Windows.UI.Xaml.Controls.IDynamicOverflowItemsChangingEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.IDynamicOverflowItemsChangingEventArgs), _inner));
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Uses _inner when it is set and falls back to the pointer of NativeObject otherwise.
         /// </summary>

@@ -21,6 +21,43 @@ namespace Windows.UI.Xaml.Controls
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public partial class FlipView : Selector, global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>The class's activation factory (IFlipViewFactory): CreateInstance at slot 6.</summary>
+        internal sealed class _IFlipViewFactory
+        {
+            private static _IFlipViewFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IFlipViewFactory Instance => _instance ??= new _IFlipViewFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<FlipView>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IFlipViewFactory)));
+
+            public unsafe global::System.IntPtr CreateInstance(object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
+            }
+        }
+
+        private global::WinRT.IObjectReference _default => _inner;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IFlipView> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Uses _inner when it is set. Otherwise it uses NativeObject, which is the case for
         /// instances built through the DerivedComposed constructor.
@@ -45,7 +82,7 @@ namespace Windows.UI.Xaml.Controls
                 // Registers one lazy IFlipView2 entry. It is built over _inner, or over
                 // NativeObject when _inner is null, the first time the touch-animation property is
                 // used.
-                _lazyInterfaces = new System.Collections.Generic.Dictionary<Type, object>{{ typeof(IFlipView2), new Lazy<IFlipView2>(() => (IFlipView2)(object)new WinRT.SingleInterfaceOptimizedObject(typeof(IFlipView2), _inner ?? ((WinRT.IWinRTObject)this).NativeObject))}};
+                _lazyInterfaces = new global::System.Collections.Generic.Dictionary<Type, object>{{ typeof(IFlipView2), new Lazy<IFlipView2>(() => (IFlipView2)(object)new WinRT.SingleInterfaceOptimizedObject(typeof(IFlipView2), _inner ?? ((WinRT.IWinRTObject)this).NativeObject))}};
             }
             finally
             {
@@ -70,7 +107,7 @@ namespace Windows.UI.Xaml.Controls
             _defaultLazy = new Lazy<IFlipView>(() => (IFlipView)(object)new WinRT.SingleInterfaceOptimizedObject(typeof(IFlipView), _inner));
             // Registers the same IFlipView2 entry as the public constructor, so the property works
             // on every construction path.
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<Type, object>{{ typeof(IFlipView2), new Lazy<IFlipView2>(() => (IFlipView2)(object)new WinRT.SingleInterfaceOptimizedObject(typeof(IFlipView2), _inner ?? ((WinRT.IWinRTObject)this).NativeObject))}};
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<Type, object>{{ typeof(IFlipView2), new Lazy<IFlipView2>(() => (IFlipView2)(object)new WinRT.SingleInterfaceOptimizedObject(typeof(IFlipView2), _inner ?? ((WinRT.IWinRTObject)this).NativeObject))}};
         }
 
         /// <summary>
@@ -95,7 +132,7 @@ namespace Windows.UI.Xaml.Controls
         protected FlipView(WinRT.DerivedComposed derived) : base(derived)
         {
             _defaultLazy = new Lazy<IFlipView>(() => (IFlipView)(object)new WinRT.IInspectable(((WinRT.IWinRTObject)this).NativeObject));
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<Type, object>{{ typeof(IFlipView2), new Lazy<IFlipView2>(() => (IFlipView2)(object)new WinRT.SingleInterfaceOptimizedObject(typeof(IFlipView2), _inner ?? ((WinRT.IWinRTObject)this).NativeObject))}};
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<Type, object>{{ typeof(IFlipView2), new Lazy<IFlipView2>(() => (IFlipView2)(object)new WinRT.SingleInterfaceOptimizedObject(typeof(IFlipView2), _inner ?? ((WinRT.IWinRTObject)this).NativeObject))}};
         }
 
         /// <summary>

@@ -20,6 +20,43 @@ namespace Windows.UI.Xaml.Controls
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public partial class FlipViewItem : SelectorItem, global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>The class's activation factory (IFlipViewItemFactory): CreateInstance at slot 6.</summary>
+        internal sealed class _IFlipViewItemFactory
+        {
+            private static _IFlipViewItemFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IFlipViewItemFactory Instance => _instance ??= new _IFlipViewItemFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<FlipViewItem>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IFlipViewItemFactory)));
+
+            public unsafe global::System.IntPtr CreateInstance(object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
+            }
+        }
+
+        private global::WinRT.IObjectReference _default => _inner;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IFlipViewItem> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Uses _inner when a constructor assigned it, and otherwise falls back to the pointer of
         /// NativeObject.
@@ -42,7 +79,7 @@ namespace Windows.UI.Xaml.Controls
                 _defaultLazy = new Lazy<IFlipViewItem>(() => (IFlipViewItem)(object)new WinRT.SingleInterfaceOptimizedObject(typeof(IFlipViewItem), _inner));
                 // The dictionary is empty because the item adds no interface that needs a lazy
                 // wrapper.
-                _lazyInterfaces = new System.Collections.Generic.Dictionary<Type, object>();
+                _lazyInterfaces = new global::System.Collections.Generic.Dictionary<Type, object>();
             }
             finally
             {
@@ -65,7 +102,7 @@ namespace Windows.UI.Xaml.Controls
             // default interface.
             _inner = objRef.As(WinRT.GuidGenerator.GetIID(typeof(IFlipViewItem).GetHelperType()));
             _defaultLazy = new Lazy<IFlipViewItem>(() => (IFlipViewItem)(object)new WinRT.SingleInterfaceOptimizedObject(typeof(IFlipViewItem), _inner));
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<Type, object>();
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<Type, object>();
         }
 
         /// <summary>
@@ -87,7 +124,7 @@ namespace Windows.UI.Xaml.Controls
         protected FlipViewItem(WinRT.DerivedComposed derived) : base(derived)
         {
             _defaultLazy = new Lazy<IFlipViewItem>(() => (IFlipViewItem)(object)new WinRT.IInspectable(((WinRT.IWinRTObject)this).NativeObject));
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<Type, object>();
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<Type, object>();
         }
 
         /// <summary>

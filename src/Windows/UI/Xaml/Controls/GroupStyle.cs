@@ -19,6 +19,84 @@ namespace Windows.UI.Xaml.Controls
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]    [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public partial class GroupStyle : global::Windows.UI.Xaml.Data.INotifyPropertyChanged, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+        private readonly global::System.Lazy<IGroupStyle> _defaultLazy;
+        private IGroupStyle _default => _defaultLazy.Value;
+
+        /// <summary>The class's activation factory (IGroupStyleFactory): CreateInstance at slot 6.</summary>
+        internal sealed class _IGroupStyleFactory
+        {
+            private static _IGroupStyleFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IGroupStyleFactory Instance => _instance ??= new _IGroupStyleFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<GroupStyle>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IGroupStyleFactory)));
+
+            public unsafe global::System.IntPtr CreateInstance(object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Composes the native group style through its factory; a derived class passes itself as
+        /// the outer object and gets the derived interface views.
+        /// </summary>
+        public GroupStyle()
+        {
+            bool isDerived = GetType() != typeof(GroupStyle);
+            var __retval = _IGroupStyleFactory.Instance.CreateInstance(isDerived ? this : null, out var __inner);
+            try
+            {
+                global::WinRT.ComWrappersHelper.Init(isDerived, this, __retval, __inner, out _inner);
+                _defaultLazy = new global::System.Lazy<IGroupStyle>(CreateComposedDefaultInterface);
+                _lazyInterfaces = isDerived
+                    ? new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+                    {
+                        { typeof(IGroupStyle2), new global::System.Lazy<IGroupStyle2>(CreateDerivedGroupStyle2Interface) },
+                        { typeof(global::Windows.UI.Xaml.Data.INotifyPropertyChanged), new global::System.Lazy<global::Windows.UI.Xaml.Data.INotifyPropertyChanged>(CreateDerivedPropertyChangedInterface) },
+                    }
+                    : new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+                    {
+                        { typeof(IGroupStyle2), new global::System.Lazy<IGroupStyle2>(CreateComposedGroupStyle2Interface) },
+                        { typeof(global::Windows.UI.Xaml.Data.INotifyPropertyChanged), new global::System.Lazy<global::Windows.UI.Xaml.Data.INotifyPropertyChanged>(CreateComposedPropertyChangedInterface) },
+                    };
+            }
+            finally
+            {
+                global::System.Runtime.InteropServices.Marshal.Release(__inner);
+            }
+        }
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native group style.</summary>
+        internal GroupStyle(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IGroupStyle))));
+            _defaultLazy = new global::System.Lazy<IGroupStyle>(CreateDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(IGroupStyle2), new global::System.Lazy<IGroupStyle2>(CreateGroupStyle2Interface) },
+                { typeof(global::Windows.UI.Xaml.Data.INotifyPropertyChanged), new global::System.Lazy<global::Windows.UI.Xaml.Data.INotifyPropertyChanged>(CreatePropertyChangedInterface) },
+            };
+        }
+
         /// <summary>
         /// Falls back to NativeObject's pointer when _inner is null.
         /// </summary>

@@ -26,6 +26,51 @@ namespace Windows.UI.Xaml.Controls
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public partial class ItemsControl : global::Windows.UI.Xaml.Controls.Control, global::Windows.UI.Xaml.Controls.IItemsControlOverrides, global::Windows.UI.Xaml.Controls.IItemContainerMapping, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>The class's activation factory (IItemsControlFactory): CreateInstance at slot 6.</summary>
+        internal sealed class _IItemsControlFactory
+        {
+            private static _IItemsControlFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IItemsControlFactory Instance => _instance ??= new _IItemsControlFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<ItemsControl>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IItemsControlFactory)));
+
+            public unsafe global::System.IntPtr CreateInstance(object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
+            }
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Controls.IItemsControl> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        public static bool operator !=(ItemsControl x, ItemsControl y) => !(x == y);
+        bool global::Windows.UI.Xaml.Controls.IItemsControlOverrides.IsItemItsOwnContainerOverride(object item) => IsItemItsOwnContainerOverride(item);
+        global::Windows.UI.Xaml.DependencyObject global::Windows.UI.Xaml.Controls.IItemsControlOverrides.GetContainerForItemOverride() => GetContainerForItemOverride();
+        void global::Windows.UI.Xaml.Controls.IItemsControlOverrides.ClearContainerForItemOverride(global::Windows.UI.Xaml.DependencyObject element, object item) => ClearContainerForItemOverride(element, item);
+        void global::Windows.UI.Xaml.Controls.IItemsControlOverrides.PrepareContainerForItemOverride(global::Windows.UI.Xaml.DependencyObject element, object item) => PrepareContainerForItemOverride(element, item);
+        void global::Windows.UI.Xaml.Controls.IItemsControlOverrides.OnItemsChanged(object e) => OnItemsChanged(e);
+        void global::Windows.UI.Xaml.Controls.IItemsControlOverrides.OnItemContainerStyleChanged(global::Windows.UI.Xaml.Style oldItemContainerStyle, global::Windows.UI.Xaml.Style newItemContainerStyle) => OnItemContainerStyleChanged(oldItemContainerStyle, newItemContainerStyle);
+        void global::Windows.UI.Xaml.Controls.IItemsControlOverrides.OnItemContainerStyleSelectorChanged(global::Windows.UI.Xaml.Controls.StyleSelector oldItemContainerStyleSelector, global::Windows.UI.Xaml.Controls.StyleSelector newItemContainerStyleSelector) => OnItemContainerStyleSelectorChanged(oldItemContainerStyleSelector, newItemContainerStyleSelector);
+        void global::Windows.UI.Xaml.Controls.IItemsControlOverrides.OnItemTemplateChanged(global::Windows.UI.Xaml.DataTemplate oldItemTemplate, global::Windows.UI.Xaml.DataTemplate newItemTemplate) => OnItemTemplateChanged(oldItemTemplate, newItemTemplate);
+        void global::Windows.UI.Xaml.Controls.IItemsControlOverrides.OnItemTemplateSelectorChanged(global::Windows.UI.Xaml.Controls.DataTemplateSelector oldItemTemplateSelector, global::Windows.UI.Xaml.Controls.DataTemplateSelector newItemTemplateSelector) => OnItemTemplateSelectorChanged(oldItemTemplateSelector, newItemTemplateSelector);
+        void global::Windows.UI.Xaml.Controls.IItemsControlOverrides.OnGroupStyleSelectorChanged(global::Windows.UI.Xaml.Controls.GroupStyleSelector oldGroupStyleSelector, global::Windows.UI.Xaml.Controls.GroupStyleSelector newGroupStyleSelector) => OnGroupStyleSelectorChanged(oldGroupStyleSelector, newGroupStyleSelector);
+
         /// <summary>
         /// Native identity used by ==, Equals and GetHashCode. It is the pointer held by _inner
         /// when a constructor set it, and otherwise the pointer of the object's NativeObject, as
@@ -60,7 +105,7 @@ namespace Windows.UI.Xaml.Controls
                 // One Lazy per secondary interface, keyed by interface type, for the AsInternal
                 // overloads to look up. Each falls back to NativeObject when _inner is null, so a
                 // lookup still works on a path that left _inner unset.
-                this._lazyInterfaces = new Dictionary<System.Type, object>() {
+                this._lazyInterfaces = new Dictionary<global::System.Type, object>() {
                 { typeof(global::Windows.UI.Xaml.Controls.IItemsControl2), new Lazy<global::Windows.UI.Xaml.Controls.IItemsControl2>(() =>
                 {
                     return (global::Windows.UI.Xaml.Controls.IItemsControl2)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.IItemsControl2), _inner ?? ((IWinRTObject)this).NativeObject);
@@ -117,7 +162,7 @@ namespace Windows.UI.Xaml.Controls
             {
                 return (global::Windows.UI.Xaml.Controls.IItemsControl)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.IItemsControl), _inner);
             });
-            this._lazyInterfaces = new Dictionary<System.Type, object>() {
+            this._lazyInterfaces = new Dictionary<global::System.Type, object>() {
                 { typeof(global::Windows.UI.Xaml.Controls.IItemsControl2), new Lazy<global::Windows.UI.Xaml.Controls.IItemsControl2>(() =>
                 {
                     return (global::Windows.UI.Xaml.Controls.IItemsControl2)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.IItemsControl2), _inner ?? ((IWinRTObject)this).NativeObject);
@@ -143,7 +188,7 @@ namespace Windows.UI.Xaml.Controls
         /// different managed objects. A null operand counts as IntPtr.Zero, so null == null is true
         /// and null never equals a live wrapper.
         /// </summary>
-        public static bool operator ==(ItemsControl x, ItemsControl y) => (x?.ThisPtr ?? System.IntPtr.Zero) == (y?.ThisPtr ?? System.IntPtr.Zero);
+        public static bool operator ==(ItemsControl x, ItemsControl y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
 
         /// <summary>
         /// Delegates to == so that Equals and the operator always agree, and any non-ItemsControl
@@ -169,7 +214,7 @@ namespace Windows.UI.Xaml.Controls
             {
                 return (global::Windows.UI.Xaml.Controls.IItemsControl)(object)new global::WinRT.IInspectable(((IWinRTObject)this).NativeObject);
             });
-            this._lazyInterfaces = new Dictionary<System.Type, object>() {
+            this._lazyInterfaces = new Dictionary<global::System.Type, object>() {
                 { typeof(global::Windows.UI.Xaml.Controls.IItemsControl2), new Lazy<global::Windows.UI.Xaml.Controls.IItemsControl2>(() =>
                 {
                     return (global::Windows.UI.Xaml.Controls.IItemsControl2)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.IItemsControl2), _inner ?? ((IWinRTObject)this).NativeObject);

@@ -21,6 +21,12 @@ namespace Windows.UI.Xaml.Controls
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class ItemsPanelTemplate : global::Windows.UI.Xaml.FrameworkTemplate, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Controls.IItemsPanelTemplate> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        public static bool operator !=(ItemsPanelTemplate x, ItemsPanelTemplate y) => !(x == y);
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Pointer compared by == and hashed by GetHashCode. It prefers _inner and falls back to
         /// the object's NativeObject.
@@ -55,13 +61,13 @@ namespace Windows.UI.Xaml.Controls
         {
             // Queries objRef for the IItemsPanelTemplate interface ID and stores the result as
             // _inner, which both ThisPtr and the default wrapper read.
-            this._inner = objRef.As(GuidGenerator.GetIID((System.Type)global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Xaml.Controls.IItemsPanelTemplate))));
+            this._inner = objRef.As(GuidGenerator.GetIID((global::System.Type)global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Xaml.Controls.IItemsPanelTemplate))));
             this._defaultLazy = new Lazy<global::Windows.UI.Xaml.Controls.IItemsPanelTemplate>(() =>
             {
                 return (global::Windows.UI.Xaml.Controls.IItemsPanelTemplate)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.IItemsPanelTemplate), _inner);
             });
             // Empty because this class has no secondary interfaces to look up lazily.
-            this._lazyInterfaces = new Dictionary<System.Type, object>() {
+            this._lazyInterfaces = new Dictionary<global::System.Type, object>() {
                 };
         }
 
@@ -69,7 +75,7 @@ namespace Windows.UI.Xaml.Controls
         /// Two wrappers are equal when they wrap the same native pointer, and null counts as
         /// IntPtr.Zero, so two nulls compare equal.
         /// </summary>
-        public static bool operator ==(ItemsPanelTemplate x, ItemsPanelTemplate y) => (x?.ThisPtr ?? System.IntPtr.Zero) == (y?.ThisPtr ?? System.IntPtr.Zero);
+        public static bool operator ==(ItemsPanelTemplate x, ItemsPanelTemplate y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
 
         public override bool Equals(object obj) => obj is ItemsPanelTemplate that && this == that;
 

@@ -21,6 +21,12 @@ namespace Windows.UI.Xaml.Controls
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class ItemsPickedEventArgs : global::Windows.UI.Xaml.DependencyObject, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Controls.IItemsPickedEventArgs> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        public static bool operator !=(ItemsPickedEventArgs x, ItemsPickedEventArgs y) => !(x == y);
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Identity pointer for ==, Equals and GetHashCode. It uses _inner when set and the
         /// object's NativeObject otherwise.
@@ -56,14 +62,14 @@ namespace Windows.UI.Xaml.Controls
         {
             // Narrows objRef to the IItemsPickedEventArgs interface ID taken from its helper type.
             // The default wrapper then reads _inner on first use.
-            this._inner = objRef.As(GuidGenerator.GetIID((System.Type)global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Xaml.Controls.IItemsPickedEventArgs))));
+            this._inner = objRef.As(GuidGenerator.GetIID((global::System.Type)global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Xaml.Controls.IItemsPickedEventArgs))));
             this._defaultLazy = new Lazy<global::Windows.UI.Xaml.Controls.IItemsPickedEventArgs>(() =>
             {
                 return (global::Windows.UI.Xaml.Controls.IItemsPickedEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.IItemsPickedEventArgs), _inner);
             });
             // No secondary interfaces are registered, so this instance never does an
             // AsInternal-style lookup.
-            this._lazyInterfaces = new Dictionary<System.Type, object>() {
+            this._lazyInterfaces = new Dictionary<global::System.Type, object>() {
                 };
         }
 
@@ -71,7 +77,7 @@ namespace Windows.UI.Xaml.Controls
         /// Same-pointer equality, with null treated as IntPtr.Zero: two wrappers over one native
         /// object compare equal, and null never equals a live instance.
         /// </summary>
-        public static bool operator ==(ItemsPickedEventArgs x, ItemsPickedEventArgs y) => (x?.ThisPtr ?? System.IntPtr.Zero) == (y?.ThisPtr ?? System.IntPtr.Zero);
+        public static bool operator ==(ItemsPickedEventArgs x, ItemsPickedEventArgs y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
 
         public override bool Equals(object obj) => obj is ItemsPickedEventArgs that && this == that;
 

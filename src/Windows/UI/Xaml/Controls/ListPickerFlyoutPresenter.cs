@@ -14,6 +14,11 @@ namespace Windows.UI.Xaml.Controls
 #endif
     sealed partial class ListPickerFlyoutPresenter : Control, global::System.Runtime.InteropServices.ICustomQueryInterface, IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IListPickerFlyoutPresenter> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private nint ThisPtr => _inner != null ? _inner.ThisPtr : ((IWinRTObject)this).NativeObject.ThisPtr;
 
         public static ListPickerFlyoutPresenter FromAbi(nint thisPtr)

@@ -13,9 +13,43 @@ namespace Windows.UI.Xaml.Controls
     [WinRT.ProjectedRuntimeClass("_default")]
     [WinRT.ObjectReferenceWrapper("_inner")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
-    [System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
+    [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public partial class ListViewBase : global::Windows.UI.Xaml.Controls.Primitives.Selector, global::Windows.UI.Xaml.Controls.ISemanticZoomInformation, global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>The class's activation factory (IListViewBaseFactory): CreateInstance at slot 6.</summary>
+        internal sealed class _IListViewBaseFactory
+        {
+            private static _IListViewBaseFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IListViewBaseFactory Instance => _instance ??= new _IListViewBaseFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<ListViewBase>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IListViewBaseFactory)));
+
+            public unsafe global::System.IntPtr CreateInstance(object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
+            }
+        }
+
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Controls.IListViewBase> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+
         /// <summary>
         /// Set by the creating constructor and by the object-reference constructor. It stays null
         /// after the DerivedComposed-only constructor, and then every lookup falls back to
@@ -55,7 +89,7 @@ namespace Windows.UI.Xaml.Controls
                 // the first time the matching AsInternal reads Value; later reads reuse that view.
                 // The _inner ?? NativeObject fallback lets the same lambdas serve every
                 // constructor, including the one that leaves _inner null.
-                _lazyInterfaces = new System.Collections.Generic.Dictionary<System.Type, object>
+                _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
                 {
                     [typeof(global::Windows.UI.Xaml.Controls.IListViewBase2)] = new global::System.Lazy<global::Windows.UI.Xaml.Controls.IListViewBase2>(() => (global::Windows.UI.Xaml.Controls.IListViewBase2)(object)new WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.IListViewBase2), _inner ?? ((WinRT.IWinRTObject)this).NativeObject)),
                     [typeof(global::Windows.UI.Xaml.Controls.IListViewBase3)] = new global::System.Lazy<global::Windows.UI.Xaml.Controls.IListViewBase3>(() => (global::Windows.UI.Xaml.Controls.IListViewBase3)(object)new WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.IListViewBase3), _inner ?? ((WinRT.IWinRTObject)this).NativeObject)),
@@ -87,7 +121,7 @@ namespace Windows.UI.Xaml.Controls
         {
             _inner = objRef.As(WinRT.GuidGenerator.GetIID(WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Xaml.Controls.IListViewBase))));
             _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Controls.IListViewBase>(() => (global::Windows.UI.Xaml.Controls.IListViewBase)(object)new WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.IListViewBase), _inner));
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<System.Type, object>
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
             {
                 [typeof(global::Windows.UI.Xaml.Controls.IListViewBase2)] = new global::System.Lazy<global::Windows.UI.Xaml.Controls.IListViewBase2>(() => (global::Windows.UI.Xaml.Controls.IListViewBase2)(object)new WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.IListViewBase2), _inner ?? ((WinRT.IWinRTObject)this).NativeObject)),
                 [typeof(global::Windows.UI.Xaml.Controls.IListViewBase3)] = new global::System.Lazy<global::Windows.UI.Xaml.Controls.IListViewBase3>(() => (global::Windows.UI.Xaml.Controls.IListViewBase3)(object)new WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.IListViewBase3), _inner ?? ((WinRT.IWinRTObject)this).NativeObject)),
@@ -119,7 +153,7 @@ namespace Windows.UI.Xaml.Controls
             // The default view is a plain IInspectable over NativeObject, because _inner, which
             // the other constructors wrap, is null on this path.
             _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Controls.IListViewBase>(() => (global::Windows.UI.Xaml.Controls.IListViewBase)(object)new WinRT.IInspectable(((WinRT.IWinRTObject)this).NativeObject));
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<System.Type, object>
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
             {
                 [typeof(global::Windows.UI.Xaml.Controls.IListViewBase2)] = new global::System.Lazy<global::Windows.UI.Xaml.Controls.IListViewBase2>(() => (global::Windows.UI.Xaml.Controls.IListViewBase2)(object)new WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.IListViewBase2), _inner ?? ((WinRT.IWinRTObject)this).NativeObject)),
                 [typeof(global::Windows.UI.Xaml.Controls.IListViewBase3)] = new global::System.Lazy<global::Windows.UI.Xaml.Controls.IListViewBase3>(() => (global::Windows.UI.Xaml.Controls.IListViewBase3)(object)new WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.IListViewBase3), _inner ?? ((WinRT.IWinRTObject)this).NativeObject)),

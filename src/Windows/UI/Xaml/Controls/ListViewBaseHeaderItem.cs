@@ -10,9 +10,13 @@ namespace Windows.UI.Xaml.Controls
     [WinRT.ProjectedRuntimeClass("_default")]
     [WinRT.ObjectReferenceWrapper("_inner")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
-    [System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
+    [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public partial class ListViewBaseHeaderItem : global::Windows.UI.Xaml.Controls.ContentControl, global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Controls.IListViewBaseHeaderItem> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+
         /// <summary>
         /// Set only by the object-reference constructor; otherwise it stays null and ThisPtr uses
         /// NativeObject.
@@ -32,7 +36,7 @@ namespace Windows.UI.Xaml.Controls
         {
             _inner = objRef.As(WinRT.GuidGenerator.GetIID(WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Xaml.Controls.IListViewBaseHeaderItem))));
             _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Controls.IListViewBaseHeaderItem>(() => (global::Windows.UI.Xaml.Controls.IListViewBaseHeaderItem)(object)new WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.IListViewBaseHeaderItem), _inner));
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<System.Type, object>();
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
         }
         /// <summary>
         /// Pointer equality: wrappers of one native object compare equal, and null counts as
@@ -49,7 +53,7 @@ namespace Windows.UI.Xaml.Controls
         protected ListViewBaseHeaderItem(WinRT.DerivedComposed _) : base(_)
         {
             _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Controls.IListViewBaseHeaderItem>(() => (global::Windows.UI.Xaml.Controls.IListViewBaseHeaderItem)(object)new WinRT.IInspectable(((WinRT.IWinRTObject)this).NativeObject));
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<System.Type, object>();
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
         }
         bool WinRT.IWinRTObject.HasUnwrappableNativeObject => GetType() == typeof(global::Windows.UI.Xaml.Controls.ListViewBaseHeaderItem);
         /// <summary>

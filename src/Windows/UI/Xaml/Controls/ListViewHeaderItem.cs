@@ -8,6 +8,7 @@
  * object.
  */
 using System;
+using WinRT;
 using System.Runtime.InteropServices;
 using System.Runtime.Versioning;
 
@@ -22,6 +23,41 @@ namespace Windows.UI.Xaml.Controls
     [SupportedOSPlatform("Windows10.0.10240.0")]
     public partial class ListViewHeaderItem : global::Windows.UI.Xaml.Controls.ListViewBaseHeaderItem, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>The class's activation factory (IListViewHeaderItemFactory): CreateInstance at slot 6.</summary>
+        internal sealed class _IListViewHeaderItemFactory
+        {
+            private static _IListViewHeaderItemFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IListViewHeaderItemFactory Instance => _instance ??= new _IListViewHeaderItemFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<ListViewHeaderItem>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IListViewHeaderItemFactory)));
+
+            public unsafe global::System.IntPtr CreateInstance(object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
+            }
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IListViewHeaderItem> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+
         /// <summary>
         /// Prefers _inner; the derived-composition constructor never sets it, so those instances
         /// fall back to the NativeObject pointer.
@@ -44,7 +80,7 @@ namespace Windows.UI.Xaml.Controls
                 {
                     return (IListViewHeaderItem)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IListViewHeaderItem), _inner);
                 });
-                _lazyInterfaces = new System.Collections.Generic.Dictionary<Type, object>();
+                _lazyInterfaces = new global::System.Collections.Generic.Dictionary<Type, object>();
             }
             finally
             {
@@ -73,7 +109,7 @@ namespace Windows.UI.Xaml.Controls
             {
                 return (IListViewHeaderItem)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IListViewHeaderItem), _inner);
             });
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<Type, object>();
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<Type, object>();
         }
         /// <summary>
         /// Determines whether the specified object is equal to the current object.
@@ -108,7 +144,7 @@ namespace Windows.UI.Xaml.Controls
             {
                 return (IListViewHeaderItem)new global::WinRT.IInspectable(((global::WinRT.IWinRTObject)this).NativeObject);
             });
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<Type, object>();
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<Type, object>();
         }
         /// <summary>
         /// True only for the exact type; any subclass reports false.

@@ -8,6 +8,7 @@
  * native item.
  */
 using System;
+using WinRT;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using System.Runtime.Versioning;
@@ -27,6 +28,41 @@ namespace Windows.UI.Xaml.Controls
     [SupportedOSPlatform("Windows10.0.10240.0")]
     public partial class ListViewItem : global::Windows.UI.Xaml.Controls.Primitives.SelectorItem, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>The class's activation factory (IListViewItemFactory): CreateInstance at slot 6.</summary>
+        internal sealed class _IListViewItemFactory
+        {
+            private static _IListViewItemFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IListViewItemFactory Instance => _instance ??= new _IListViewItemFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<ListViewItem>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IListViewItemFactory)));
+
+            public unsafe global::System.IntPtr CreateInstance(object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
+            }
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IListViewItem> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+
         /// <summary>
         /// Falls back to NativeObject whenever _inner was never assigned, which happens on the
         /// derived-composition path.
@@ -50,7 +86,7 @@ namespace Windows.UI.Xaml.Controls
                     return (IListViewItem)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IListViewItem), _inner);
                 });
                 // Starts empty; no extra interfaces are looked up by type for this class.
-                _lazyInterfaces = new System.Collections.Generic.Dictionary<Type, object>();
+                _lazyInterfaces = new global::System.Collections.Generic.Dictionary<Type, object>();
             }
             finally
             {
@@ -80,7 +116,7 @@ namespace Windows.UI.Xaml.Controls
             {
                 return (IListViewItem)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IListViewItem), _inner);
             });
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<Type, object>();
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<Type, object>();
         }
         /// <summary>
         /// Determines whether the specified object is equal to the current object.
@@ -114,7 +150,7 @@ namespace Windows.UI.Xaml.Controls
             {
                 return (IListViewItem)new global::WinRT.IInspectable(((global::WinRT.IWinRTObject)this).NativeObject);
             });
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<Type, object>();
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<Type, object>();
         }
         /// <summary>
         /// Reports true only when the runtime type is exactly ListViewItem.

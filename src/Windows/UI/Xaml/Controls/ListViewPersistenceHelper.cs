@@ -21,6 +21,18 @@ namespace Windows.UI.Xaml.Controls
     [SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class ListViewPersistenceHelper : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Controls.IListViewPersistenceHelper> _defaultLazy;
+        private global::Windows.UI.Xaml.Controls.IListViewPersistenceHelper _default => _defaultLazy.Value;
+        /// <summary>Wraps an object reference: the constructors chain here, and marshaling comes here for a native object.</summary>
+        internal ListViewPersistenceHelper(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Xaml.Controls.IListViewPersistenceHelper))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Controls.IListViewPersistenceHelper>(() => (global::Windows.UI.Xaml.Controls.IListViewPersistenceHelper)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.IListViewPersistenceHelper), _inner));
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Whichever source is used, both equality and the hash code below read this one value.
         /// </summary>

@@ -9,6 +9,7 @@
  * object.
  */
 using System;
+using WinRT;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using System.Runtime.Versioning;
@@ -33,6 +34,11 @@ namespace Windows.UI.Xaml.Controls
     [SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class MediaElement : global::Windows.UI.Xaml.FrameworkElement, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IMediaElement> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// _inner is set by the object-reference constructor, which every instance passes through,
         /// so the NativeObject fallback is only reached if _inner is null.
@@ -71,7 +77,7 @@ namespace Windows.UI.Xaml.Controls
             });
             // Both keys are always added here, so the dictionary lookups in AsInternal never miss
             // for a constructed instance.
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<Type, object>()
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<Type, object>()
             {
                 [typeof(IMediaElement2)] = new global::System.Lazy<IMediaElement2>(() =>
                 {

@@ -8,6 +8,7 @@
  * pointer.
  */
 using System;
+using WinRT;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using System.Runtime.Versioning;
@@ -24,6 +25,41 @@ namespace Windows.UI.Xaml.Controls
     [SupportedOSPlatform("Windows10.0.14393.0")]
     public partial class MediaPlayerElement : global::Windows.UI.Xaml.Controls.Control, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>The class's activation factory (IMediaPlayerElementFactory): CreateInstance at slot 6.</summary>
+        internal sealed class _IMediaPlayerElementFactory
+        {
+            private static _IMediaPlayerElementFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IMediaPlayerElementFactory Instance => _instance ??= new _IMediaPlayerElementFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<MediaPlayerElement>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IMediaPlayerElementFactory)));
+
+            public unsafe global::System.IntPtr CreateInstance(object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
+            }
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IMediaPlayerElement> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+
         /// <summary>
         /// The derived-composition path never assigns _inner, so those instances read the pointer
         /// from NativeObject.
@@ -43,7 +79,7 @@ namespace Windows.UI.Xaml.Controls
                 {
                     return (IMediaPlayerElement)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IMediaPlayerElement), _inner);
                 });
-                _lazyInterfaces = new System.Collections.Generic.Dictionary<Type, object>();
+                _lazyInterfaces = new global::System.Collections.Generic.Dictionary<Type, object>();
             }
             finally
             {
@@ -71,7 +107,7 @@ namespace Windows.UI.Xaml.Controls
             {
                 return (IMediaPlayerElement)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IMediaPlayerElement), _inner);
             });
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<Type, object>();
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<Type, object>();
         }
         /// <summary>
         /// Determines whether the specified object is equal to the current object.
@@ -104,7 +140,7 @@ namespace Windows.UI.Xaml.Controls
             {
                 return (IMediaPlayerElement)new global::WinRT.IInspectable(((global::WinRT.IWinRTObject)this).NativeObject);
             });
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<Type, object>();
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<Type, object>();
         }
         /// <summary>
         /// False for any subclass; true only for an exact MediaPlayerElement.

@@ -24,12 +24,46 @@ namespace Windows.UI.Xaml.Controls
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public partial class InkCanvas : global::Windows.UI.Xaml.FrameworkElement, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>The class's activation factory (IInkCanvasFactory): CreateInstance at slot 6.</summary>
+        internal sealed class _IInkCanvasFactory
+        {
+            private static _IInkCanvasFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IInkCanvasFactory Instance => _instance ??= new _IInkCanvasFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<InkCanvas>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IInkCanvasFactory)));
+
+            public unsafe global::System.IntPtr CreateInstance(object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
+            }
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+
         /// <summary>
         /// Falls back to NativeObject when _inner is null, which is the case after the
         /// DerivedComposed constructor because it never assigns _inner.
         /// </summary>
         private IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
-        private readonly System.Lazy<IInkCanvas> _defaultLazy;
+        private readonly global::System.Lazy<IInkCanvas> _defaultLazy;
         public InkCanvas() :
             base(DerivedComposed.Instance)
         {
@@ -40,8 +74,8 @@ namespace Windows.UI.Xaml.Controls
             try
             {
                 global::WinRT.ComWrappersHelper.Init(this.GetType() != typeof(InkCanvas), this, __baseInterface, inner, out _inner);
-                _defaultLazy = new System.Lazy<IInkCanvas>(() => (IInkCanvas)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IInkCanvas), _inner));
-                _lazyInterfaces = new System.Collections.Generic.Dictionary<System.Type,object>();
+                _defaultLazy = new global::System.Lazy<IInkCanvas>(() => (IInkCanvas)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IInkCanvas), _inner));
+                _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type,object>();
             }
             finally
             {
@@ -62,14 +96,14 @@ namespace Windows.UI.Xaml.Controls
         protected internal InkCanvas(WinRT.IObjectReference objRef) : base(DerivedComposed.Instance)
         {
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(typeof(IInkCanvas).GetHelperType()));
-            _defaultLazy = new System.Lazy<IInkCanvas>(() => (IInkCanvas)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IInkCanvas), _inner));
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<System.Type,object>();
+            _defaultLazy = new global::System.Lazy<IInkCanvas>(() => (IInkCanvas)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IInkCanvas), _inner));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type,object>();
         }
         /// <summary>
         /// A null side counts as IntPtr.Zero, so two nulls are equal. Two wrappers are equal when
         /// they hold the same native pointer, even if they are different managed objects.
         /// </summary>
-        public static bool operator ==(InkCanvas x, InkCanvas y) => (x?.ThisPtr ?? System.IntPtr.Zero) == (y?.ThisPtr ?? System.IntPtr.Zero);
+        public static bool operator ==(InkCanvas x, InkCanvas y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
         public static bool operator !=(InkCanvas x, InkCanvas y) => !(x == y);
         public override bool Equals(object obj) => (obj as InkCanvas) is InkCanvas other && this == other;
         public override int GetHashCode() => ThisPtr.GetHashCode();
@@ -80,8 +114,8 @@ namespace Windows.UI.Xaml.Controls
         {
             // This path leaves _inner unset, so the default view is built over NativeObject
             // instead.
-            _defaultLazy = new System.Lazy<IInkCanvas>(() => (IInkCanvas)new global::WinRT.IInspectable(((global::WinRT.IWinRTObject)this).NativeObject));
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<System.Type,object>();
+            _defaultLazy = new global::System.Lazy<IInkCanvas>(() => (IInkCanvas)new global::WinRT.IInspectable(((global::WinRT.IWinRTObject)this).NativeObject));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type,object>();
         }
     
         /// <summary>

@@ -26,6 +26,40 @@ namespace Windows.UI.Xaml.Controls
     [global::Windows.UI.Xaml.Markup.ContentProperty(Name = "Children")]
     public partial class InkToolbar : global::Windows.UI.Xaml.Controls.Control, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>The class's activation factory (IInkToolbarFactory): CreateInstance at slot 6.</summary>
+        internal sealed class _IInkToolbarFactory
+        {
+            private static _IInkToolbarFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IInkToolbarFactory Instance => _instance ??= new _IInkToolbarFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<InkToolbar>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IInkToolbarFactory)));
+
+            public unsafe global::System.IntPtr CreateInstance(object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
+            }
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+
         /// <summary>
         /// Builds a new view on every call instead of reading the cached one, and uses _inner with
         /// no NativeObject fallback.
@@ -42,7 +76,7 @@ namespace Windows.UI.Xaml.Controls
         /// constructor, so equality and hashing still have a pointer.
         /// </summary>
         private IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
-        private readonly System.Lazy<IInkToolbar> _defaultLazy;
+        private readonly global::System.Lazy<IInkToolbar> _defaultLazy;
         public InkToolbar() :
             base(DerivedComposed.Instance)
         {
@@ -56,14 +90,14 @@ namespace Windows.UI.Xaml.Controls
             {
                 // The flag is true only for a subclass, which matches the choice of __this above.
                 global::WinRT.ComWrappersHelper.Init(this.GetType() != typeof(InkToolbar), this, __baseInterface, inner, out _inner);
-                _defaultLazy = new System.Lazy<IInkToolbar>(() => (IInkToolbar)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IInkToolbar), _inner));
+                _defaultLazy = new global::System.Lazy<IInkToolbar>(() => (IInkToolbar)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IInkToolbar), _inner));
                 // Both keys must be present because AsInternal indexes the dictionary directly,
                 // and a missing key would throw KeyNotFoundException. The lambdas capture this, so
                 // _inner is read when a view is first requested, not now.
-                _lazyInterfaces = new System.Collections.Generic.Dictionary<System.Type,object>
+                _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type,object>
                 {
-                    {typeof(IInkToolbar2), new System.Lazy<IInkToolbar2>(() => (IInkToolbar2)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IInkToolbar2), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject))},
-                    {typeof(IInkToolbar3), new System.Lazy<IInkToolbar3>(() => (IInkToolbar3)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IInkToolbar3), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject))}
+                    {typeof(IInkToolbar2), new global::System.Lazy<IInkToolbar2>(() => (IInkToolbar2)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IInkToolbar2), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject))},
+                    {typeof(IInkToolbar3), new global::System.Lazy<IInkToolbar3>(() => (IInkToolbar3)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IInkToolbar3), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject))}
                 };
             }
             finally
@@ -87,20 +121,20 @@ namespace Windows.UI.Xaml.Controls
             // Queries the given reference for the IInkToolbar interface and keeps the result as
             // _inner.
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(typeof(IInkToolbar).GetHelperType()));
-            _defaultLazy = new System.Lazy<IInkToolbar>(() => (IInkToolbar)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IInkToolbar), _inner));
+            _defaultLazy = new global::System.Lazy<IInkToolbar>(() => (IInkToolbar)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IInkToolbar), _inner));
             // Holds the same two entries as the public constructor, so AsInternal works whichever
             // way the wrapper was made.
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<System.Type,object>
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type,object>
             {
-                {typeof(IInkToolbar2), new System.Lazy<IInkToolbar2>(() => (IInkToolbar2)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IInkToolbar2), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject))},
-                {typeof(IInkToolbar3), new System.Lazy<IInkToolbar3>(() => (IInkToolbar3)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IInkToolbar3), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject))}
+                {typeof(IInkToolbar2), new global::System.Lazy<IInkToolbar2>(() => (IInkToolbar2)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IInkToolbar2), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject))},
+                {typeof(IInkToolbar3), new global::System.Lazy<IInkToolbar3>(() => (IInkToolbar3)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IInkToolbar3), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject))}
             };
         }
         /// <summary>
         /// A null side counts as IntPtr.Zero, so null == null is true, and two wrappers over the
         /// same native pointer are equal even when they are separate managed objects.
         /// </summary>
-        public static bool operator ==(InkToolbar x, InkToolbar y) => (x?.ThisPtr ?? System.IntPtr.Zero) == (y?.ThisPtr ?? System.IntPtr.Zero);
+        public static bool operator ==(InkToolbar x, InkToolbar y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
         public static bool operator !=(InkToolbar x, InkToolbar y) => !(x == y);
         /// <summary>
         /// Any object that is not an InkToolbar, null included, gives false.
@@ -115,11 +149,11 @@ namespace Windows.UI.Xaml.Controls
         {
             // _inner stays unset here, so the default view wraps NativeObject, and the two
             // extended views depend on their ?? fallback.
-            _defaultLazy = new System.Lazy<IInkToolbar>(() => (IInkToolbar)new global::WinRT.IInspectable(((global::WinRT.IWinRTObject)this).NativeObject));
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<System.Type,object>
+            _defaultLazy = new global::System.Lazy<IInkToolbar>(() => (IInkToolbar)new global::WinRT.IInspectable(((global::WinRT.IWinRTObject)this).NativeObject));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type,object>
             {
-                {typeof(IInkToolbar2), new System.Lazy<IInkToolbar2>(() => (IInkToolbar2)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IInkToolbar2), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject))},
-                {typeof(IInkToolbar3), new System.Lazy<IInkToolbar3>(() => (IInkToolbar3)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IInkToolbar3), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject))}
+                {typeof(IInkToolbar2), new global::System.Lazy<IInkToolbar2>(() => (IInkToolbar2)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IInkToolbar2), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject))},
+                {typeof(IInkToolbar3), new global::System.Lazy<IInkToolbar3>(() => (IInkToolbar3)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IInkToolbar3), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject))}
             };
         }
     
@@ -132,7 +166,7 @@ namespace Windows.UI.Xaml.Controls
         /// and remove accessors of IsStencilButtonCheckedChanged, and each get and set, reach the
         /// same IInkToolbar2 object.
         /// </summary>
-        private IInkToolbar2 AsInternal(InterfaceTag<IInkToolbar2> _) => (IInkToolbar2)((System.Lazy<IInkToolbar2>)_lazyInterfaces[typeof(IInkToolbar2)]).Value;
+        private IInkToolbar2 AsInternal(InterfaceTag<IInkToolbar2> _) => (IInkToolbar2)((global::System.Lazy<IInkToolbar2>)_lazyInterfaces[typeof(IInkToolbar2)]).Value;
 
         /// <summary>Gets the <see cref="InkToolbarMenuButton"/> object that represents the specified <see cref="InkToolbarMenuKind"/> within an <see cref="InkToolbar"/> object. </summary>
         /// <param name="menu">The menu identifier.</param>
@@ -147,7 +181,7 @@ namespace Windows.UI.Xaml.Controls
         /// The only route to IInkToolbar3, used by TargetInkPresenter, which is marked for a later
         /// OS build than the IInkToolbar2 members.
         /// </summary>
-        private IInkToolbar3 AsInternal(InterfaceTag<IInkToolbar3> _) => (IInkToolbar3)((System.Lazy<IInkToolbar3>)_lazyInterfaces[typeof(IInkToolbar3)]).Value;
+        private IInkToolbar3 AsInternal(InterfaceTag<IInkToolbar3> _) => (IInkToolbar3)((global::System.Lazy<IInkToolbar3>)_lazyInterfaces[typeof(IInkToolbar3)]).Value;
 
         /// <summary>Gets or sets the direction that flyouts open when opened from the <see cref="InkToolbar"/>.</summary>
         [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.15063.0")]

@@ -24,6 +24,40 @@ namespace Windows.UI.Xaml.Controls
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.14393.0")]
     public partial class InkToolbarBallpointPenButton : global::Windows.UI.Xaml.Controls.InkToolbarPenButton, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>The class's activation factory (IInkToolbarBallpointPenButtonFactory): CreateInstance at slot 6.</summary>
+        internal sealed class _IInkToolbarBallpointPenButtonFactory
+        {
+            private static _IInkToolbarBallpointPenButtonFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IInkToolbarBallpointPenButtonFactory Instance => _instance ??= new _IInkToolbarBallpointPenButtonFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<InkToolbarBallpointPenButton>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IInkToolbarBallpointPenButtonFactory)));
+
+            public unsafe global::System.IntPtr CreateInstance(object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
+            }
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+
         /// <summary>
         /// Builds a new view on every call, from _inner only, with no NativeObject fallback.
         /// </summary>
@@ -32,7 +66,7 @@ namespace Windows.UI.Xaml.Controls
         /// Uses NativeObject when _inner is null, as after the DerivedComposed constructor.
         /// </summary>
         private IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
-        private readonly System.Lazy<IInkToolbarBallpointPenButton> _defaultLazy;
+        private readonly global::System.Lazy<IInkToolbarBallpointPenButton> _defaultLazy;
         public InkToolbarBallpointPenButton() :
             base(DerivedComposed.Instance)
         {
@@ -44,8 +78,8 @@ namespace Windows.UI.Xaml.Controls
             {
                 // The flag is true only for a subclass, which matches __this.
                 global::WinRT.ComWrappersHelper.Init(this.GetType() != typeof(InkToolbarBallpointPenButton), this, __baseInterface, inner, out _inner);
-                _defaultLazy = new System.Lazy<IInkToolbarBallpointPenButton>(() => (IInkToolbarBallpointPenButton)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IInkToolbarBallpointPenButton), _inner));
-                _lazyInterfaces = new System.Collections.Generic.Dictionary<System.Type,object>();
+                _defaultLazy = new global::System.Lazy<IInkToolbarBallpointPenButton>(() => (IInkToolbarBallpointPenButton)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IInkToolbarBallpointPenButton), _inner));
+                _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type,object>();
             }
             finally
             {
@@ -68,14 +102,14 @@ namespace Windows.UI.Xaml.Controls
             // Queries the reference for IInkToolbarBallpointPenButton and keeps that result as
             // _inner.
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(typeof(IInkToolbarBallpointPenButton).GetHelperType()));
-            _defaultLazy = new System.Lazy<IInkToolbarBallpointPenButton>(() => (IInkToolbarBallpointPenButton)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IInkToolbarBallpointPenButton), _inner));
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<System.Type,object>();
+            _defaultLazy = new global::System.Lazy<IInkToolbarBallpointPenButton>(() => (IInkToolbarBallpointPenButton)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IInkToolbarBallpointPenButton), _inner));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type,object>();
         }
         /// <summary>
         /// A null side counts as IntPtr.Zero, so two nulls are equal, and wrappers that share a
         /// native pointer are equal.
         /// </summary>
-        public static bool operator ==(InkToolbarBallpointPenButton x, InkToolbarBallpointPenButton y) => (x?.ThisPtr ?? System.IntPtr.Zero) == (y?.ThisPtr ?? System.IntPtr.Zero);
+        public static bool operator ==(InkToolbarBallpointPenButton x, InkToolbarBallpointPenButton y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
         public static bool operator !=(InkToolbarBallpointPenButton x, InkToolbarBallpointPenButton y) => !(x == y);
         /// <summary>
         /// Any object that is not this button type, null included, gives false.
@@ -87,8 +121,8 @@ namespace Windows.UI.Xaml.Controls
         protected InkToolbarBallpointPenButton(global::WinRT.DerivedComposed _) : base(_)
         {
             // _inner is never set on this path, so the default view wraps NativeObject.
-            _defaultLazy = new System.Lazy<IInkToolbarBallpointPenButton>(() => (IInkToolbarBallpointPenButton)new global::WinRT.IInspectable(((global::WinRT.IWinRTObject)this).NativeObject));
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<System.Type,object>();
+            _defaultLazy = new global::System.Lazy<IInkToolbarBallpointPenButton>(() => (IInkToolbarBallpointPenButton)new global::WinRT.IInspectable(((global::WinRT.IWinRTObject)this).NativeObject));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type,object>();
         }
     
         /// <summary>

@@ -25,6 +25,42 @@ namespace Windows.UI.Xaml.Controls
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.16299.0")]
     public partial class NavigationView : global::Windows.UI.Xaml.Controls.ContentControl, global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>INavigationViewFactory: CreateInstance is slot 6.</summary>
+        internal sealed class _INavigationViewFactory
+        {
+            private static _INavigationViewFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _INavigationViewFactory Instance => _instance ??= new _INavigationViewFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<NavigationView>.As(global::WinRT.GuidGenerator.GetIID(typeof(_INavigationViewFactory)));
+
+            public unsafe global::System.IntPtr CreateInstance(object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
+            }
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Controls.INavigationView> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private struct InterfaceTag<I> { };
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+
         /// <summary>
         /// Uses _inner when a constructor has set it and NativeObject otherwise. The composed
         /// constructor leaves _inner unset, so the fallback covers instances built through that
@@ -87,6 +123,7 @@ namespace Windows.UI.Xaml.Controls
         /// <param name="y">The second instance.</param>
 #pragma warning disable CA1416
         public static bool operator ==(NavigationView x, NavigationView y) => (x is null ? IntPtr.Zero : x.ThisPtr) == (y is null ? IntPtr.Zero : y.ThisPtr);
+        public static bool operator !=(NavigationView x, NavigationView y) => !(x == y);
 #pragma warning restore CA1416
         /// <summary>Returns a value that indicates whether the specified instance is equal to the current instance.</summary>
         /// <param name="obj">The object to compare with the current instance.</param>

@@ -20,6 +20,10 @@ namespace Windows.UI.Xaml.Controls
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.17134.0")]
     public sealed partial class NavigationViewBackRequestedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+
         /// <summary>
         /// Prefers _inner and falls back to NativeObject when it is null. Equality and GetHashCode
         /// both use this pointer, so two wrappers over one native pointer hash alike.
@@ -37,6 +41,7 @@ namespace Windows.UI.Xaml.Controls
         /// <param name="y">The second instance.</param>
 #pragma warning disable CA1416
         public static bool operator ==(NavigationViewBackRequestedEventArgs x, NavigationViewBackRequestedEventArgs y) => (x is null ? IntPtr.Zero : x.ThisPtr) == (y is null ? IntPtr.Zero : y.ThisPtr);
+        public static bool operator !=(NavigationViewBackRequestedEventArgs x, NavigationViewBackRequestedEventArgs y) => !(x == y);
 #pragma warning restore CA1416
         /// <summary>Returns a value that indicates whether the specified instance is equal to the current instance.</summary>
         /// <param name="obj">The object to compare with the current instance.</param>

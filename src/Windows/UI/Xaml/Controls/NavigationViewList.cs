@@ -21,6 +21,39 @@ namespace Windows.UI.Xaml.Controls
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.16299.0")]
     public partial class /* Windows.UI.Xaml.Controls. */NavigationViewList : global::Windows.UI.Xaml.Controls.ListView, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>INavigationViewListFactory: CreateInstance is slot 6.</summary>
+        internal sealed class _INavigationViewListFactory
+        {
+            private static _INavigationViewListFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _INavigationViewListFactory Instance => _instance ??= new _INavigationViewListFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<NavigationViewList>.As(global::WinRT.GuidGenerator.GetIID(typeof(_INavigationViewListFactory)));
+
+            public unsafe global::System.IntPtr CreateInstance(object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
+            }
+        }
+
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Controls.INavigationViewList> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
         /// <summary>
         /// Native object narrowed to the default interface; the composition constructor never
         /// assigns it, so readers such as ThisPtr fall back to the native object when it is null.
@@ -90,6 +123,7 @@ namespace Windows.UI.Xaml.Controls
         /// <param name="y">An instance of the projected interface.</param>
         /// <returns>True if both point to the same underlying native COM object, false otherwise.</returns>
         public static bool operator ==(NavigationViewList x, NavigationViewList y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
+        public static bool operator !=(NavigationViewList x, NavigationViewList y) => !(x == y);
         /// <summary>
         /// Determines whether the specified <see cref="object"/>, is equal to this instance.
         /// </summary>
@@ -114,7 +148,7 @@ namespace Windows.UI.Xaml.Controls
     /// True only when the runtime type is exactly NavigationViewList; any subclass reports false.
     /// </summary>
     bool WinRT.IWinRTObject.HasUnwrappableNativeObject => GetType() == typeof(NavigationViewList);
-    System.Runtime.InteropServices.CustomQueryInterfaceResult System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref System.Guid iid, out System.IntPtr ppv)
+    global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out global::System.IntPtr ppv)
     {
         ppv = default;
         // If this is an overridable interface for this type, return so the runtime can discover overrides.
@@ -124,7 +158,7 @@ namespace Windows.UI.Xaml.Controls
         // of a deeper derived type (without having to type annotate the exact type name) go across the ABI and still have derived APIs accessible.
         if (IsOverridableInterface(iid) || typeof(WinRT.IInspectable).GUID == iid)
         {
-            return System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
         }
         else if (((WinRT.IWinRTObject) this).NativeObject.TryAs<WinRT.Interop.IUnknownVftbl>(iid, out var objRef) >= 0)
         {
@@ -133,12 +167,12 @@ namespace Windows.UI.Xaml.Controls
             using (objRef)
             {
                 ppv = objRef.GetRef();
-                return System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
             }
         }
         // Reached when TryAs returns a failing HRESULT; ppv stays zero and the runtime's default
         // handling takes over.
-        return System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
     }
 
         /// <summary>

@@ -19,6 +19,9 @@ namespace Windows.UI.Xaml.Controls
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.17134.0")]
     public sealed partial class /* Windows.UI.Xaml.Controls. */NavigationViewPaneClosingEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+
         /// <summary>
         /// Default-interface reference; when it is null, ThisPtr reads the native object instead.
         /// </summary>
@@ -48,6 +51,7 @@ namespace Windows.UI.Xaml.Controls
         /// <param name="y">An instance of the projected interface.</param>
         /// <returns>True if both point to the same underlying native COM object, false otherwise.</returns>
         public static bool operator ==(NavigationViewPaneClosingEventArgs x, NavigationViewPaneClosingEventArgs y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
+        public static bool operator !=(NavigationViewPaneClosingEventArgs x, NavigationViewPaneClosingEventArgs y) => !(x == y);
         /// <summary>
         /// Determines whether the specified <see cref="object"/>, is equal to this instance.
         /// </summary>
@@ -60,7 +64,7 @@ namespace Windows.UI.Xaml.Controls
         /// <returns>A hash code for this instance, suitable for use in hashing algorithms and data structures like a hash table.</returns>
         public override int GetHashCode() => ThisPtr.GetHashCode();
 
-    System.Runtime.InteropServices.CustomQueryInterfaceResult System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref System.Guid iid, out System.IntPtr ppv)
+    global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out global::System.IntPtr ppv)
     {
         // Starts at zero so both NotHandled paths hand back a null pointer.
         ppv = default;
@@ -73,7 +77,7 @@ namespace Windows.UI.Xaml.Controls
         {
             // Returning NotHandled for these IIDs leaves them to the runtime's own lookup instead
             // of the native object.
-            return System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
         }
         else if (((WinRT.IWinRTObject) this).NativeObject.TryAs<WinRT.Interop.IUnknownVftbl>(iid, out var objRef) >= 0)
         {
@@ -82,11 +86,11 @@ namespace Windows.UI.Xaml.Controls
             using (objRef)
             {
                 ppv = objRef.GetRef();
-                return System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
             }
         }
         // Reached when the native object rejects the IID, shown by a negative HRESULT from TryAs.
-        return System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
     }
 
         /// <summary>

@@ -21,6 +21,11 @@ namespace Windows.UI.Xaml.Controls
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.16299.0")]
     public sealed partial class /* Windows.UI.Xaml.Controls. */NavigationViewSelectionChangedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private struct InterfaceTag<I> { };
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+
         /// <summary>
         /// Null when the object was not narrowed to the default interface; ThisPtr and
         /// CreateSecondInterface then use the native object.
@@ -59,6 +64,7 @@ namespace Windows.UI.Xaml.Controls
         /// <param name="y">An instance of the projected interface.</param>
         /// <returns>True if both point to the same underlying native COM object, false otherwise.</returns>
         public static bool operator ==(NavigationViewSelectionChangedEventArgs x, NavigationViewSelectionChangedEventArgs y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
+        public static bool operator !=(NavigationViewSelectionChangedEventArgs x, NavigationViewSelectionChangedEventArgs y) => !(x == y);
         /// <summary>
         /// Determines whether the specified <see cref="object"/>, is equal to this instance.
         /// </summary>
@@ -83,7 +89,7 @@ namespace Windows.UI.Xaml.Controls
         [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.17763.0")]
         public global::Windows.UI.Xaml.Controls.NavigationViewItemBase SelectedItemContainer => AsInternal(new InterfaceTag<INavigationViewSelectionChangedEventArgs2>()).SelectedItemContainer;
 
-    System.Runtime.InteropServices.CustomQueryInterfaceResult System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref System.Guid iid, out System.IntPtr ppv)
+    global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out global::System.IntPtr ppv)
     {
         ppv = default;
         // If this is an overridable interface for this type, return so the runtime can discover overrides.
@@ -93,7 +99,7 @@ namespace Windows.UI.Xaml.Controls
         // of a deeper derived type (without having to type annotate the exact type name) go across the ABI and still have derived APIs accessible.
         if (IsOverridableInterface(iid) || typeof(WinRT.IInspectable).GUID == iid)
         {
-            return System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
         }
         else if (((WinRT.IWinRTObject) this).NativeObject.TryAs<WinRT.Interop.IUnknownVftbl>(iid, out var objRef) >= 0)
         {
@@ -101,11 +107,11 @@ namespace Windows.UI.Xaml.Controls
             {
                 // Gives ppv a reference owned by the caller before objRef is disposed.
                 ppv = objRef.GetRef();
-                return System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
             }
         }
         // The native object rejected the IID; ppv stays zero.
-        return System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
     }
 
         INavigationViewSelectionChangedEventArgs CreateDefaultInterface()

@@ -21,6 +21,40 @@ namespace Windows.UI.Xaml.Controls
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.17763.0")]
     public partial class /* Windows.UI.Xaml.Controls. */NavigationViewTemplateSettings : global::Windows.UI.Xaml.DependencyObject, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>INavigationViewTemplateSettingsFactory: CreateInstance is slot 6.</summary>
+        internal sealed class _INavigationViewTemplateSettingsFactory
+        {
+            private static _INavigationViewTemplateSettingsFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _INavigationViewTemplateSettingsFactory Instance => _instance ??= new _INavigationViewTemplateSettingsFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<NavigationViewTemplateSettings>.As(global::WinRT.GuidGenerator.GetIID(typeof(_INavigationViewTemplateSettingsFactory)));
+
+            public unsafe global::System.IntPtr CreateInstance(object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
+            }
+        }
+
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Controls.INavigationViewTemplateSettings> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+
         /// <summary>
         /// Set by the public and object-reference constructors; left null on the composition path.
         /// </summary>
@@ -92,6 +126,7 @@ namespace Windows.UI.Xaml.Controls
         /// <param name="y">An instance of the projected interface.</param>
         /// <returns>True if both point to the same underlying native COM object, false otherwise.</returns>
         public static bool operator ==(NavigationViewTemplateSettings x, NavigationViewTemplateSettings y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
+        public static bool operator !=(NavigationViewTemplateSettings x, NavigationViewTemplateSettings y) => !(x == y);
         /// <summary>
         /// Determines whether the specified <see cref="object"/>, is equal to this instance.
         /// </summary>
@@ -116,7 +151,7 @@ namespace Windows.UI.Xaml.Controls
     /// True only for the exact class; subclasses report false.
     /// </summary>
     bool WinRT.IWinRTObject.HasUnwrappableNativeObject => GetType() == typeof(NavigationViewTemplateSettings);
-    System.Runtime.InteropServices.CustomQueryInterfaceResult System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref System.Guid iid, out System.IntPtr ppv)
+    global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out global::System.IntPtr ppv)
     {
         // ppv is zero unless the native query below succeeds.
         ppv = default;
@@ -127,7 +162,7 @@ namespace Windows.UI.Xaml.Controls
         // of a deeper derived type (without having to type annotate the exact type name) go across the ABI and still have derived APIs accessible.
         if (IsOverridableInterface(iid) || typeof(WinRT.IInspectable).GUID == iid)
         {
-            return System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
         }
         else if (((WinRT.IWinRTObject) this).NativeObject.TryAs<WinRT.Interop.IUnknownVftbl>(iid, out var objRef) >= 0)
         {
@@ -136,11 +171,11 @@ namespace Windows.UI.Xaml.Controls
             using (objRef)
             {
                 ppv = objRef.GetRef();
-                return System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
             }
         }
         // A failing HRESULT from TryAs lands here with ppv still zero.
-        return System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
     }
 
         /// <summary>

@@ -20,6 +20,11 @@ namespace Windows.UI.Xaml.Controls
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class /* Windows.UI.Xaml.Controls. */NotifyEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private struct InterfaceTag<I> { };
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+
         /// <summary>
         /// May be null; ThisPtr and CreateSecondInterface then fall back to the native object.
         /// </summary>
@@ -56,6 +61,7 @@ namespace Windows.UI.Xaml.Controls
         /// <param name="y">An instance of the projected interface.</param>
         /// <returns>True if both point to the same underlying native COM object, false otherwise.</returns>
         public static bool operator ==(NotifyEventArgs x, NotifyEventArgs y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
+        public static bool operator !=(NotifyEventArgs x, NotifyEventArgs y) => !(x == y);
         /// <summary>
         /// Determines whether the specified <see cref="object"/>, is equal to this instance.
         /// </summary>
@@ -73,7 +79,7 @@ namespace Windows.UI.Xaml.Controls
         /// </summary>
         public global::System.Uri CallingUri => AsInternal(new InterfaceTag<INotifyEventArgs2>()).CallingUri;
 
-    System.Runtime.InteropServices.CustomQueryInterfaceResult System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref System.Guid iid, out System.IntPtr ppv)
+    global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out global::System.IntPtr ppv)
     {
         // ppv stays zero unless the native query below succeeds.
         ppv = default;
@@ -84,7 +90,7 @@ namespace Windows.UI.Xaml.Controls
         // of a deeper derived type (without having to type annotate the exact type name) go across the ABI and still have derived APIs accessible.
         if (IsOverridableInterface(iid) || typeof(WinRT.IInspectable).GUID == iid)
         {
-            return System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
         }
         else if (((WinRT.IWinRTObject) this).NativeObject.TryAs<WinRT.Interop.IUnknownVftbl>(iid, out var objRef) >= 0)
         {
@@ -93,11 +99,11 @@ namespace Windows.UI.Xaml.Controls
                 // GetRef hands the caller its own reference in ppv, so disposing objRef next
                 // leaves that pointer valid.
                 ppv = objRef.GetRef();
-                return System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
             }
         }
         // The native object rejected the IID, so the runtime's default handling applies.
-        return System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
     }
 
         INotifyEventArgs CreateDefaultInterface()

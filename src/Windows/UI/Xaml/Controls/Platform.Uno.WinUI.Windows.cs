@@ -17,6 +17,12 @@ namespace Windows.UI.Xaml.Controls
 	[global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
 	public partial class GroupStyleSelector : global::Windows.UI.Xaml.Controls.IGroupStyleSelectorOverrides, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
 	{
+		global::Windows.UI.Xaml.Controls.GroupStyle global::Windows.UI.Xaml.Controls.IGroupStyleSelectorOverrides.SelectGroupStyleCore(object group, uint level) => SelectGroupStyleCore(group, level);
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private struct InterfaceTag<I> { };
+
 		/// <summary>
 		/// Identity pointer used by equality and hashing. It prefers the pointer held by _inner. It
 		/// falls back to the runtime-tracked NativeObject when _inner is null, which happens for
@@ -94,7 +100,7 @@ namespace Windows.UI.Xaml.Controls
 		/// back to its default handling.
 		/// </summary>
 		global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
-		{ // https://github.com/dotnet/runtime/blob/cdd5684c314159cc4b00e91c3a08c8d25c131343/src/libraries/System.Private.CoreLib/src/System/Runtime/InteropServices/ICustomQueryInterface.cs#L45-L88
+		{ // https://github.com/dotnet/runtime/blob/cdd5684c314159cc4b00e91c3a08c8d25c131343/src/libraries/global::System.Private.CoreLib/src/System/Runtime/InteropServices/ICustomQueryInterface.cs#L45-L88
 			// Cleared first so every NotHandled path returns a null pointer and never stale
 			// memory.
 			ppv = global::System.IntPtr.Zero;
@@ -130,6 +136,10 @@ namespace Windows.UI.Xaml.Controls
 	[global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 393216u)]
 	public sealed partial class HandwritingPanelClosedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
 	{
+        private global::WinRT.IObjectReference _inner = null;
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+
 		/// <summary>
 		/// Same fallback as the other wrappers: use _inner when set, otherwise the runtime's
 		/// NativeObject.
@@ -165,7 +175,7 @@ namespace Windows.UI.Xaml.Controls
 		/// declined. Otherwise it is forwarded to the native object.
 		/// </summary>
 		global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
-		{ // https://github.com/dotnet/runtime/blob/cdd5684c314159cc4b00e91c3a08c8d25c131343/src/libraries/System.Private.CoreLib/src/System/Runtime/InteropServices/ICustomQueryInterface.cs#L45-L88
+		{ // https://github.com/dotnet/runtime/blob/cdd5684c314159cc4b00e91c3a08c8d25c131343/src/libraries/global::System.Private.CoreLib/src/System/Runtime/InteropServices/ICustomQueryInterface.cs#L45-L88
 			ppv = global::System.IntPtr.Zero;
 			if(IsOverridableInterface(iid) || typeof(global::WinRT.IInspectable).GUID == iid)
 			{
@@ -195,6 +205,10 @@ namespace Windows.UI.Xaml.Controls
 	[global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 393216u)]
 	public sealed partial class HandwritingPanelOpenedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
 	{
+        private global::WinRT.IObjectReference _inner = null;
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+
 		/// <summary>
 		/// Identity pointer for the opened-panel event arguments, with the same
 		/// _inner-then-NativeObject order.
@@ -225,7 +239,7 @@ namespace Windows.UI.Xaml.Controls
 		/// </summary>
 		public override int GetHashCode() => ThisPtr.GetHashCode();
 		global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
-		{ // https://github.com/dotnet/runtime/blob/cdd5684c314159cc4b00e91c3a08c8d25c131343/src/libraries/System.Private.CoreLib/src/System/Runtime/InteropServices/ICustomQueryInterface.cs#L45-L88
+		{ // https://github.com/dotnet/runtime/blob/cdd5684c314159cc4b00e91c3a08c8d25c131343/src/libraries/global::System.Private.CoreLib/src/System/Runtime/InteropServices/ICustomQueryInterface.cs#L45-L88
 			ppv = global::System.IntPtr.Zero;
 			// Declined cases here leave ppv at zero and let the runtime answer.
 			if(IsOverridableInterface(iid) || typeof(global::WinRT.IInspectable).GUID == iid)
@@ -255,6 +269,40 @@ namespace Windows.UI.Xaml.Controls
 	[global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 393216u)]
 	public partial class HandwritingView : global::Windows.UI.Xaml.Controls.Control, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
 	{
+		/// <summary>IHandwritingViewFactory: CreateInstance is slot 6.</summary>
+		internal sealed class _IHandwritingViewFactory
+		{
+		    private static _IHandwritingViewFactory _instance;
+
+		    /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+		    public static _IHandwritingViewFactory Instance => _instance ??= new _IHandwritingViewFactory();
+
+		    private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<HandwritingView>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IHandwritingViewFactory)));
+
+		    public unsafe global::System.IntPtr CreateInstance(object baseInterface, out global::System.IntPtr innerInterface)
+		    {
+		        var thisPtr = _obj.ThisPtr;
+		        global::System.IntPtr __baseInterface = default;
+		        global::System.IntPtr __innerInterface = default;
+		        global::System.IntPtr __retval = default;
+		        try
+		        {
+		            __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+		            global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __baseInterface, &__innerInterface, &__retval));
+		            innerInterface = __innerInterface;
+		            return __retval;
+		        }
+		        finally
+		        {
+		            global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+		        }
+		    }
+		}
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Controls.IHandwritingView> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
 		/// <summary>
 		/// Identity pointer for the handwriting view. For wrappers made by the DerivedComposed
 		/// constructor, _inner stays null and NativeObject is read instead.
@@ -345,7 +393,7 @@ namespace Windows.UI.Xaml.Controls
 		/// declined, and other supported iids are served from the native object.
 		/// </summary>
 		global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
-		{ // https://github.com/dotnet/runtime/blob/cdd5684c314159cc4b00e91c3a08c8d25c131343/src/libraries/System.Private.CoreLib/src/System/Runtime/InteropServices/ICustomQueryInterface.cs#L45-L88
+		{ // https://github.com/dotnet/runtime/blob/cdd5684c314159cc4b00e91c3a08c8d25c131343/src/libraries/global::System.Private.CoreLib/src/System/Runtime/InteropServices/ICustomQueryInterface.cs#L45-L88
 			ppv = global::System.IntPtr.Zero;
 			if(IsOverridableInterface(iid) || typeof(global::WinRT.IInspectable).GUID == iid)
 			{
@@ -377,6 +425,41 @@ namespace Windows.UI.Xaml.Controls
 	[global::Windows.UI.Xaml.Markup.ContentProperty(Name="Sections")]
 	public partial class Hub : global::Windows.UI.Xaml.Controls.Control, global::Windows.UI.Xaml.Controls.ISemanticZoomInformation, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
 	{
+		/// <summary>IHubFactory: CreateInstance is slot 6.</summary>
+		internal sealed class _IHubFactory
+		{
+		    private static _IHubFactory _instance;
+
+		    /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+		    public static _IHubFactory Instance => _instance ??= new _IHubFactory();
+
+		    private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<Hub>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IHubFactory)));
+
+		    public unsafe global::System.IntPtr CreateInstance(object baseInterface, out global::System.IntPtr innerInterface)
+		    {
+		        var thisPtr = _obj.ThisPtr;
+		        global::System.IntPtr __baseInterface = default;
+		        global::System.IntPtr __innerInterface = default;
+		        global::System.IntPtr __retval = default;
+		        try
+		        {
+		            __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+		            global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __baseInterface, &__innerInterface, &__retval));
+		            innerInterface = __innerInterface;
+		            return __retval;
+		        }
+		        finally
+		        {
+		            global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+		        }
+		    }
+		}
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Controls.IHub> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private struct InterfaceTag<I> { };
+
 		/// <summary>
 		/// Identity pointer for the hub. The XAML content of a Hub is assigned to its Sections
 		/// property, as declared by the ContentProperty attribute.
@@ -516,7 +599,7 @@ namespace Windows.UI.Xaml.Controls
 		/// interface when the native hub supports it.
 		/// </summary>
 		global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
-		{ // https://github.com/dotnet/runtime/blob/cdd5684c314159cc4b00e91c3a08c8d25c131343/src/libraries/System.Private.CoreLib/src/System/Runtime/InteropServices/ICustomQueryInterface.cs#L45-L88
+		{ // https://github.com/dotnet/runtime/blob/cdd5684c314159cc4b00e91c3a08c8d25c131343/src/libraries/global::System.Private.CoreLib/src/System/Runtime/InteropServices/ICustomQueryInterface.cs#L45-L88
 			ppv = global::System.IntPtr.Zero;
 			if(IsOverridableInterface(iid) || typeof(global::WinRT.IInspectable).GUID == iid)
 			{
@@ -548,6 +631,40 @@ namespace Windows.UI.Xaml.Controls
 	[global::Windows.UI.Xaml.Markup.ContentProperty(Name="ContentTemplate")]
 	public partial class HubSection : global::Windows.UI.Xaml.Controls.Control, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
 	{
+		/// <summary>IHubSectionFactory: CreateInstance is slot 6.</summary>
+		internal sealed class _IHubSectionFactory
+		{
+		    private static _IHubSectionFactory _instance;
+
+		    /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+		    public static _IHubSectionFactory Instance => _instance ??= new _IHubSectionFactory();
+
+		    private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<HubSection>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IHubSectionFactory)));
+
+		    public unsafe global::System.IntPtr CreateInstance(object baseInterface, out global::System.IntPtr innerInterface)
+		    {
+		        var thisPtr = _obj.ThisPtr;
+		        global::System.IntPtr __baseInterface = default;
+		        global::System.IntPtr __innerInterface = default;
+		        global::System.IntPtr __retval = default;
+		        try
+		        {
+		            __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+		            global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __baseInterface, &__innerInterface, &__retval));
+		            innerInterface = __innerInterface;
+		            return __retval;
+		        }
+		        finally
+		        {
+		            global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+		        }
+		    }
+		}
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Controls.IHubSection> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
 		/// <summary>
 		/// Identity pointer for a hub section, whose XAML content is assigned to ContentTemplate as
 		/// declared by the ContentProperty attribute.
@@ -625,7 +742,7 @@ namespace Windows.UI.Xaml.Controls
 		/// section when it supports them.
 		/// </summary>
 		global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
-		{ // https://github.com/dotnet/runtime/blob/cdd5684c314159cc4b00e91c3a08c8d25c131343/src/libraries/System.Private.CoreLib/src/System/Runtime/InteropServices/ICustomQueryInterface.cs#L45-L88
+		{ // https://github.com/dotnet/runtime/blob/cdd5684c314159cc4b00e91c3a08c8d25c131343/src/libraries/global::System.Private.CoreLib/src/System/Runtime/InteropServices/ICustomQueryInterface.cs#L45-L88
 			ppv = global::System.IntPtr.Zero;
 			if(IsOverridableInterface(iid) || typeof(global::WinRT.IInspectable).GUID == iid)
 			{

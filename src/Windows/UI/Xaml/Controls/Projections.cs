@@ -20,6 +20,14 @@ namespace Windows.UI.Xaml.Controls
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed unsafe partial class HubSectionCollection : global::System.Collections.IEnumerable, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private struct InterfaceTag<I> { };
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => GetType() == typeof(global::Windows.UI.Xaml.Controls.HubSectionCollection);
+
         /// <summary>
         /// Gets the enumerable view from the shared _lazyInterfaces table, keyed by the interface
         /// type, and casts it back to its Lazy wrapper; reading Value builds the view on the first
@@ -106,6 +114,7 @@ namespace Windows.UI.Xaml.Controls
         /// same native object are equal even when they are different managed instances.
         /// </summary>
         public static bool operator ==(global::Windows.UI.Xaml.Controls.HubSectionCollection x, global::Windows.UI.Xaml.Controls.HubSectionCollection y) => (x?.ThisPtr ?? IntPtr.Zero) == (y?.ThisPtr ?? IntPtr.Zero);
+        public static bool operator !=(global::Windows.UI.Xaml.Controls.HubSectionCollection x, global::Windows.UI.Xaml.Controls.HubSectionCollection y) => !(x == y);
         public override bool Equals(object obj) => obj is HubSectionCollection other && this == other;
         /// <summary>
         /// Hashes the same pointer that equality compares, so equal wrappers always produce the
@@ -121,6 +130,14 @@ namespace Windows.UI.Xaml.Controls
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed unsafe partial class HubSectionHeaderClickEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => GetType() == typeof(global::Windows.UI.Xaml.Controls.HubSectionHeaderClickEventArgs);
+        protected internal HubSectionHeaderClickEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Xaml.Controls.IHubSectionHeaderClickEventArgs))));
+        }
+
         /// <summary>
         /// Same QueryInterface routing as the hub section list: overridable interfaces and
         /// IInspectable are declined, everything else is forwarded to the native object.
@@ -182,6 +199,7 @@ namespace Windows.UI.Xaml.Controls
         /// and a live object are not.
         /// </summary>
         public static bool operator ==(global::Windows.UI.Xaml.Controls.HubSectionHeaderClickEventArgs x, global::Windows.UI.Xaml.Controls.HubSectionHeaderClickEventArgs y) => (x?.ThisPtr ?? IntPtr.Zero) == (y?.ThisPtr ?? IntPtr.Zero);
+        public static bool operator !=(global::Windows.UI.Xaml.Controls.HubSectionHeaderClickEventArgs x, global::Windows.UI.Xaml.Controls.HubSectionHeaderClickEventArgs y) => !(x == y);
         public override bool Equals(object obj) => obj is HubSectionHeaderClickEventArgs other && this == other;
         public override int GetHashCode() => ThisPtr.GetHashCode();
     }
@@ -193,6 +211,41 @@ namespace Windows.UI.Xaml.Controls
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public unsafe partial class HyperlinkButton : global::Windows.UI.Xaml.Controls.Primitives.ButtonBase, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>IHyperlinkButtonFactory: CreateInstance is slot 6.</summary>
+        internal sealed class _IHyperlinkButtonFactory
+        {
+            private static _IHyperlinkButtonFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IHyperlinkButtonFactory Instance => _instance ??= new _IHyperlinkButtonFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<HyperlinkButton>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IHyperlinkButtonFactory)));
+
+            public unsafe global::System.IntPtr CreateInstance(object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
+            }
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Controls.IHyperlinkButton> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+
         /// <summary>
         /// QueryInterface requests from native code follow the same decline-then-forward path as
         /// the other wrappers, now over a composable control.
@@ -287,6 +340,7 @@ namespace Windows.UI.Xaml.Controls
             _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
         }
         public static bool operator ==(global::Windows.UI.Xaml.Controls.HyperlinkButton x, global::Windows.UI.Xaml.Controls.HyperlinkButton y) => (x?.ThisPtr ?? IntPtr.Zero) == (y?.ThisPtr ?? IntPtr.Zero);
+        public static bool operator !=(global::Windows.UI.Xaml.Controls.HyperlinkButton x, global::Windows.UI.Xaml.Controls.HyperlinkButton y) => !(x == y);
         public override bool Equals(object obj) => obj is HyperlinkButton other && this == other;
         public override int GetHashCode() => ThisPtr.GetHashCode();
         /// <summary>
@@ -314,6 +368,10 @@ namespace Windows.UI.Xaml.Controls
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public unsafe partial class IconElement : global::Windows.UI.Xaml.FrameworkElement, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Controls.IIconElement> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
         /// <summary>
         /// Native QueryInterface calls for icon elements are routed the same way as for the other
         /// wrappers.
@@ -370,6 +428,7 @@ namespace Windows.UI.Xaml.Controls
             _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
         }
         public static bool operator ==(global::Windows.UI.Xaml.Controls.IconElement x, global::Windows.UI.Xaml.Controls.IconElement y) => (x?.ThisPtr ?? IntPtr.Zero) == (y?.ThisPtr ?? IntPtr.Zero);
+        public static bool operator !=(global::Windows.UI.Xaml.Controls.IconElement x, global::Windows.UI.Xaml.Controls.IconElement y) => !(x == y);
         public override bool Equals(object obj) => obj is IconElement other && this == other;
         public override int GetHashCode() => ThisPtr.GetHashCode();
         /// <summary>
@@ -395,6 +454,11 @@ namespace Windows.UI.Xaml.Controls
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.16299.0")]
     public unsafe partial class IconSource : global::Windows.UI.Xaml.DependencyObject, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Controls.IIconSource> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+
         /// <summary>
         /// Same QueryInterface forwarding as above, applied to the icon source, which derives from
         /// DependencyObject instead of a UI element.
@@ -448,6 +512,7 @@ namespace Windows.UI.Xaml.Controls
             _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
         }
         public static bool operator ==(global::Windows.UI.Xaml.Controls.IconSource x, global::Windows.UI.Xaml.Controls.IconSource y) => (x?.ThisPtr ?? IntPtr.Zero) == (y?.ThisPtr ?? IntPtr.Zero);
+        public static bool operator !=(global::Windows.UI.Xaml.Controls.IconSource x, global::Windows.UI.Xaml.Controls.IconSource y) => !(x == y);
         public override bool Equals(object obj) => obj is IconSource other && this == other;
         public override int GetHashCode() => ThisPtr.GetHashCode();
         /// <summary>
@@ -473,6 +538,40 @@ namespace Windows.UI.Xaml.Controls
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.17763.0")]
     public unsafe partial class IconSourceElement : global::Windows.UI.Xaml.Controls.IconElement, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>IIconSourceElementFactory: CreateInstance is slot 6.</summary>
+        internal sealed class _IIconSourceElementFactory
+        {
+            private static _IIconSourceElementFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IIconSourceElementFactory Instance => _instance ??= new _IIconSourceElementFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<IconSourceElement>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IIconSourceElementFactory)));
+
+            public unsafe global::System.IntPtr CreateInstance(object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
+            }
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Controls.IIconSourceElement> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
         /// <summary>
         /// QueryInterface for the icon-source element follows the same rules as its IconElement
         /// base.
@@ -554,6 +653,7 @@ namespace Windows.UI.Xaml.Controls
             _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
         }
         public static bool operator ==(global::Windows.UI.Xaml.Controls.IconSourceElement x, global::Windows.UI.Xaml.Controls.IconSourceElement y) => (x?.ThisPtr ?? IntPtr.Zero) == (y?.ThisPtr ?? IntPtr.Zero);
+        public static bool operator !=(global::Windows.UI.Xaml.Controls.IconSourceElement x, global::Windows.UI.Xaml.Controls.IconSourceElement y) => !(x == y);
         public override bool Equals(object obj) => obj is IconSourceElement other && this == other;
         public override int GetHashCode() => ThisPtr.GetHashCode();
         /// <summary>
@@ -577,6 +677,12 @@ namespace Windows.UI.Xaml.Controls
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed unsafe partial class Image : global::Windows.UI.Xaml.FrameworkElement, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Controls.IImage> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private struct InterfaceTag<I> { };
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => GetType() == typeof(global::Windows.UI.Xaml.Controls.Image);
+
         /// <summary>
         /// The sealed image wrapper answers native QueryInterface calls the same way as the other
         /// controls.
@@ -657,6 +763,7 @@ namespace Windows.UI.Xaml.Controls
             };
         }
         public static bool operator ==(global::Windows.UI.Xaml.Controls.Image x, global::Windows.UI.Xaml.Controls.Image y) => (x?.ThisPtr ?? IntPtr.Zero) == (y?.ThisPtr ?? IntPtr.Zero);
+        public static bool operator !=(global::Windows.UI.Xaml.Controls.Image x, global::Windows.UI.Xaml.Controls.Image y) => !(x == y);
         public override bool Equals(object obj) => obj is Image other && this == other;
         public override int GetHashCode() => ThisPtr.GetHashCode();
 

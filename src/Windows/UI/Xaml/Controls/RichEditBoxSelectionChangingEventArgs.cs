@@ -26,6 +26,10 @@ namespace Windows.UI.Xaml.Controls
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+
 #pragma warning disable CA1416
         /// <summary>
         /// Uses the _inner reference when it is set, and otherwise the IWinRTObject NativeObject,

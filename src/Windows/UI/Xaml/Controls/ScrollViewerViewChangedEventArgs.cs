@@ -23,6 +23,14 @@ namespace Windows.UI.Xaml.Controls
 [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class ScrollViewerViewChangedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, IWinRTObject, IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+        internal ScrollViewerViewChangedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Xaml.Controls.IScrollViewerViewChangedEventArgs))));
+        }
+
         /// <summary>
         /// Uses the held _inner reference when there is one and otherwise the native object
         /// reference, so every comparison below reads the same raw COM pointer.
@@ -48,6 +56,7 @@ namespace Windows.UI.Xaml.Controls
         /// wrappers over the same native object are also equal.
         /// </summary>
         public static bool operator ==(ScrollViewerViewChangedEventArgs x, ScrollViewerViewChangedEventArgs y) => (x is null ? default : x.ThisPtr) == (y is null ? default : y.ThisPtr);
+        public static bool operator !=(ScrollViewerViewChangedEventArgs x, ScrollViewerViewChangedEventArgs y) => !(x == y);
         public override bool Equals(object obj) => obj is ScrollViewerViewChangedEventArgs that && this == that;
         /// <summary>
         /// Hashes the same pointer that == compares, so objects that are equal always hash alike.

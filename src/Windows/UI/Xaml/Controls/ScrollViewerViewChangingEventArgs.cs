@@ -22,6 +22,10 @@ namespace Windows.UI.Xaml.Controls
 [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class ScrollViewerViewChangingEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, IWinRTObject, IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+
         /// <summary>
         /// Reads the pointer from _inner when it is set, falling back to the native object
         /// reference.
@@ -36,6 +40,7 @@ namespace Windows.UI.Xaml.Controls
         /// are therefore equal.
         /// </summary>
         public static bool operator ==(ScrollViewerViewChangingEventArgs x, ScrollViewerViewChangingEventArgs y) => (x is null ? default : x.ThisPtr) == (y is null ? default : y.ThisPtr);
+        public static bool operator !=(ScrollViewerViewChangingEventArgs x, ScrollViewerViewChangingEventArgs y) => !(x == y);
         public override bool Equals(object obj) => obj is ScrollViewerViewChangingEventArgs that && this == that;
         /// <summary>
         /// Hashes the pointer that == compares, keeping hashing in step with Equals.

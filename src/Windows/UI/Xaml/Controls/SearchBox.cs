@@ -23,6 +23,40 @@ namespace Windows.UI.Xaml.Controls
 [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public partial class SearchBox : global::Windows.UI.Xaml.Controls.Control, global::System.Runtime.InteropServices.ICustomQueryInterface, IWinRTObject, IDynamicInterfaceCastable
     {
+        /// <summary>ISearchBoxFactory: CreateInstance is slot 6.</summary>
+        internal sealed class _ISearchBoxFactory
+        {
+            private static _ISearchBoxFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _ISearchBoxFactory Instance => _instance ??= new _ISearchBoxFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<SearchBox>.As(global::WinRT.GuidGenerator.GetIID(typeof(_ISearchBoxFactory)));
+
+            public unsafe global::System.IntPtr CreateInstance(object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
+            }
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Controls.ISearchBox> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
         /// <summary>
         /// Prefers the _inner pointer and falls back to the native object reference.
         /// </summary>
@@ -43,7 +77,7 @@ namespace Windows.UI.Xaml.Controls
                 // created, and that lambda reads _inner only on first use.
                 ComWrappersHelper.Init(isAggregation, this, comp, inner, out _inner);
                 _defaultLazy = new Lazy<ISearchBox>(() => (ISearchBox)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(ISearchBox), _inner));
-                _lazyInterfaces = new System.Collections.Generic.Dictionary<Type, object>();
+                _lazyInterfaces = new global::System.Collections.Generic.Dictionary<Type, object>();
             }
             finally
             {
@@ -61,13 +95,14 @@ namespace Windows.UI.Xaml.Controls
             // ISearchBox helper type.
             _inner = objRef.As(GuidGenerator.GetIID(typeof(ISearchBox).GetHelperType()));
             _defaultLazy = new Lazy<ISearchBox>(() => (ISearchBox)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(ISearchBox), _inner));
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<Type, object>();
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<Type, object>();
         }
         /// <summary>
         /// Compares native pointers, with null counted as zero, so separate wrappers of one native
         /// control are equal.
         /// </summary>
         public static bool operator ==(SearchBox x, SearchBox y) => (x is null ? default : x.ThisPtr) == (y is null ? default : y.ThisPtr);
+        public static bool operator !=(SearchBox x, SearchBox y) => !(x == y);
         public override bool Equals(object obj) => obj is SearchBox that && this == that;
         /// <summary>
         /// Hashes the same pointer used by ==.
@@ -80,7 +115,7 @@ namespace Windows.UI.Xaml.Controls
         protected SearchBox(DerivedComposed _) : base(_)
         {
             _defaultLazy = new Lazy<ISearchBox>(() => (ISearchBox)(object)new global::WinRT.IInspectable(((IWinRTObject)this).NativeObject));
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<Type, object>();
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<Type, object>();
         }
         /// <summary>
         /// True only for an exact SearchBox; any subclass instance reports false.

@@ -22,6 +22,10 @@ namespace Windows.UI.Xaml.Controls
 [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class SearchBoxQueryChangedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, IWinRTObject, IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+
         /// <summary>
         /// Reads the pointer from _inner when present, otherwise from the native object reference.
         /// </summary>
@@ -35,6 +39,7 @@ namespace Windows.UI.Xaml.Controls
         /// instance.
         /// </summary>
         public static bool operator ==(SearchBoxQueryChangedEventArgs x, SearchBoxQueryChangedEventArgs y) => (x is null ? default : x.ThisPtr) == (y is null ? default : y.ThisPtr);
+        public static bool operator !=(SearchBoxQueryChangedEventArgs x, SearchBoxQueryChangedEventArgs y) => !(x == y);
         public override bool Equals(object obj) => obj is SearchBoxQueryChangedEventArgs that && this == that;
         /// <summary>
         /// Hashes the compared pointer, so equal wrappers always hash alike.

@@ -22,6 +22,10 @@ namespace Windows.UI.Xaml.Controls
 [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class SearchBoxQuerySubmittedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, IWinRTObject, IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+
         /// <summary>
         /// Takes the pointer from _inner if set, falling back to the native object reference.
         /// </summary>
@@ -34,6 +38,7 @@ namespace Windows.UI.Xaml.Controls
         /// Both sides map null to zero before comparing pointers. Two nulls are therefore equal.
         /// </summary>
         public static bool operator ==(SearchBoxQuerySubmittedEventArgs x, SearchBoxQuerySubmittedEventArgs y) => (x is null ? default : x.ThisPtr) == (y is null ? default : y.ThisPtr);
+        public static bool operator !=(SearchBoxQuerySubmittedEventArgs x, SearchBoxQuerySubmittedEventArgs y) => !(x == y);
         public override bool Equals(object obj) => obj is SearchBoxQuerySubmittedEventArgs that && this == that;
         /// <summary>
         /// Uses the same pointer as == so hashing stays consistent with Equals.

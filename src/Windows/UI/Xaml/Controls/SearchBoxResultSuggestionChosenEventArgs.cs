@@ -22,6 +22,14 @@ namespace Windows.UI.Xaml.Controls
 [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class SearchBoxResultSuggestionChosenEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, IWinRTObject, IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+        internal SearchBoxResultSuggestionChosenEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Xaml.Controls.ISearchBoxResultSuggestionChosenEventArgs))));
+        }
+
         /// <summary>
         /// Uses _inner's pointer when available and otherwise the native object's pointer.
         /// </summary>
@@ -45,6 +53,7 @@ namespace Windows.UI.Xaml.Controls
         /// equal.
         /// </summary>
         public static bool operator ==(SearchBoxResultSuggestionChosenEventArgs x, SearchBoxResultSuggestionChosenEventArgs y) => (x is null ? default : x.ThisPtr) == (y is null ? default : y.ThisPtr);
+        public static bool operator !=(SearchBoxResultSuggestionChosenEventArgs x, SearchBoxResultSuggestionChosenEventArgs y) => !(x == y);
         public override bool Equals(object obj) => obj is SearchBoxResultSuggestionChosenEventArgs that && this == that;
         /// <summary>
         /// Hashes the pointer compared by ==.

@@ -21,6 +21,10 @@ namespace Windows.UI.Xaml.Controls
 [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class SearchBoxSuggestionsRequestedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, IWinRTObject, IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+
         /// <summary>
         /// Reads _inner's pointer if present, falling back to the native object reference.
         /// </summary>
@@ -34,6 +38,7 @@ namespace Windows.UI.Xaml.Controls
         /// native object are equal.
         /// </summary>
         public static bool operator ==(SearchBoxSuggestionsRequestedEventArgs x, SearchBoxSuggestionsRequestedEventArgs y) => (x is null ? default : x.ThisPtr) == (y is null ? default : y.ThisPtr);
+        public static bool operator !=(SearchBoxSuggestionsRequestedEventArgs x, SearchBoxSuggestionsRequestedEventArgs y) => !(x == y);
         public override bool Equals(object obj) => obj is SearchBoxSuggestionsRequestedEventArgs that && this == that;
         /// <summary>
         /// Hashes the same pointer used for equality.

@@ -22,6 +22,9 @@ namespace Windows.UI.Xaml.Controls
 [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public partial class SectionsInViewChangedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, IWinRTObject, IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Prefers the _inner pointer, falling back to the native object reference.
         /// </summary>
@@ -34,6 +37,7 @@ namespace Windows.UI.Xaml.Controls
         /// Null counts as pointer zero, so equality means sharing one native object.
         /// </summary>
         public static bool operator ==(SectionsInViewChangedEventArgs x, SectionsInViewChangedEventArgs y) => (x is null ? default : x.ThisPtr) == (y is null ? default : y.ThisPtr);
+        public static bool operator !=(SectionsInViewChangedEventArgs x, SectionsInViewChangedEventArgs y) => !(x == y);
         public override bool Equals(object obj) => obj is SectionsInViewChangedEventArgs that && this == that;
         /// <summary>
         /// Hashes the compared pointer, keeping it consistent with Equals.

@@ -15,6 +15,12 @@ namespace Windows.UI.Xaml.Controls
     [SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class SemanticZoom : global::Windows.UI.Xaml.Controls.Control, ICustomQueryInterface, IWinRTObject, IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Controls.ISemanticZoom> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private global::Windows.UI.Xaml.Controls.ISemanticZoom _default => _defaultLazy.Value;
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+
         private IntPtr ThisPtr => _inner != null ? _inner.ThisPtr : ((IWinRTObject)this).NativeObject.ThisPtr;
         public unsafe SemanticZoom() : this(ActivationFactory<SemanticZoom>.ActivateInstance<IUnknownVftbl>())
         {
@@ -36,6 +42,7 @@ namespace Windows.UI.Xaml.Controls
         /// <param name="y">One of the objects to compare.</param>
         /// <returns>true if <paramref name="x"/> &amp; <paramref name="y"/> are references to the same object.</returns>
         public static bool operator ==(SemanticZoom x, SemanticZoom y) => (x?.ThisPtr ?? default) == (y?.ThisPtr ?? default);
+        public static bool operator !=(SemanticZoom x, SemanticZoom y) => !(x == y);
         /// <summary>
         /// Returns a value indicating whether this instance is equal to a specified object.
         /// </summary>

@@ -13,6 +13,18 @@ namespace Windows.UI.Xaml.Controls
     [SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class SemanticZoomLocation : ICustomQueryInterface, IWinRTObject, IDynamicInterfaceCastable
     {
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Controls.ISemanticZoomLocation> _defaultLazy;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private global::Windows.UI.Xaml.Controls.ISemanticZoomLocation _default => _defaultLazy.Value;
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+        internal SemanticZoomLocation(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Xaml.Controls.ISemanticZoomLocation))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Controls.ISemanticZoomLocation>(() => (global::Windows.UI.Xaml.Controls.ISemanticZoomLocation)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.ISemanticZoomLocation), _inner));
+        }
+
         private IntPtr ThisPtr => _inner != null ? _inner.ThisPtr : ((IWinRTObject)this).NativeObject.ThisPtr;
         public unsafe SemanticZoomLocation() : this(ActivationFactory<SemanticZoomLocation>.ActivateInstance<IUnknownVftbl>())
         {
@@ -27,6 +39,7 @@ namespace Windows.UI.Xaml.Controls
         /// <param name="y">One of the objects to compare.</param>
         /// <returns>true if <paramref name="x"/> &amp; <paramref name="y"/> are references to the same object.</returns>
         public static bool operator ==(SemanticZoomLocation x, SemanticZoomLocation y) => (x?.ThisPtr ?? default) == (y?.ThisPtr ?? default);
+        public static bool operator !=(SemanticZoomLocation x, SemanticZoomLocation y) => !(x == y);
         /// <summary>
         /// Returns a value indicating whether this instance is equal to a specified object.
         /// </summary>

@@ -13,6 +13,42 @@ namespace Windows.UI.Xaml.Controls
     [SupportedOSPlatform("Windows10.0.10240.0")]
     public partial class SettingsFlyout : global::Windows.UI.Xaml.Controls.ContentControl, ICustomQueryInterface, IWinRTObject, IDynamicInterfaceCastable
     {
+        /// <summary>ISettingsFlyoutFactory: CreateInstance is slot 6.</summary>
+        internal sealed class _ISettingsFlyoutFactory
+        {
+            private static _ISettingsFlyoutFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _ISettingsFlyoutFactory Instance => _instance ??= new _ISettingsFlyoutFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<SettingsFlyout>.As(global::WinRT.GuidGenerator.GetIID(typeof(_ISettingsFlyoutFactory)));
+
+            public unsafe global::System.IntPtr CreateInstance(object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
+            }
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Controls.ISettingsFlyout> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private global::Windows.UI.Xaml.Controls.ISettingsFlyout _default => _defaultLazy.Value;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+
         private IntPtr ThisPtr => _inner != null ? _inner.ThisPtr : ((IWinRTObject)this).NativeObject.ThisPtr;
         public unsafe SettingsFlyout() : base(DerivedComposed.Instance)
         {
@@ -47,6 +83,7 @@ namespace Windows.UI.Xaml.Controls
         /// <param name="y">One of the objects to compare.</param>
         /// <returns>true if <paramref name="x"/> &amp; <paramref name="y"/> are references to the same object.</returns>
         public static bool operator ==(SettingsFlyout x, SettingsFlyout y) => (x?.ThisPtr ?? default) == (y?.ThisPtr ?? default);
+        public static bool operator !=(SettingsFlyout x, SettingsFlyout y) => !(x == y);
         /// <summary>
         /// Returns a value indicating whether this instance is equal to a specified object.
         /// </summary>

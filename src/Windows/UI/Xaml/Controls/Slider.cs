@@ -13,6 +13,42 @@ namespace Windows.UI.Xaml.Controls
     [SupportedOSPlatform("Windows10.0.10240.0")]
     public partial class Slider : global::Windows.UI.Xaml.Controls.Primitives.RangeBase, ICustomQueryInterface, IWinRTObject, IDynamicInterfaceCastable
     {
+        /// <summary>ISliderFactory: CreateInstance is slot 6.</summary>
+        internal sealed class _ISliderFactory
+        {
+            private static _ISliderFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _ISliderFactory Instance => _instance ??= new _ISliderFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<Slider>.As(global::WinRT.GuidGenerator.GetIID(typeof(_ISliderFactory)));
+
+            public unsafe global::System.IntPtr CreateInstance(object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
+            }
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Controls.ISlider> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private global::Windows.UI.Xaml.Controls.ISlider _default => _defaultLazy.Value;
+        private struct InterfaceTag<I> { };
+
         private IntPtr ThisPtr => _inner != null ? _inner.ThisPtr : ((IWinRTObject)this).NativeObject.ThisPtr;
         public unsafe Slider() : base(DerivedComposed.Instance)
         {
@@ -53,6 +89,7 @@ namespace Windows.UI.Xaml.Controls
         /// <param name="y">One of the objects to compare.</param>
         /// <returns>true if <paramref name="x"/> &amp; <paramref name="y"/> are references to the same object.</returns>
         public static bool operator ==(Slider x, Slider y) => (x?.ThisPtr ?? default) == (y?.ThisPtr ?? default);
+        public static bool operator !=(Slider x, Slider y) => !(x == y);
         /// <summary>
         /// Returns a value indicating whether this instance is equal to a specified object.
         /// </summary>

@@ -16,6 +16,42 @@ namespace Windows.UI.Xaml.Controls
     [global::System.Runtime.Versioning.SupportedOSPlatformAttribute("Windows10.0.10240.0")]
     public partial class SwapChainBackgroundPanel : global::Windows.UI.Xaml.Controls.Grid, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>ISwapChainBackgroundPanelFactory: CreateInstance is slot 6.</summary>
+        internal sealed class _ISwapChainBackgroundPanelFactory
+        {
+            private static _ISwapChainBackgroundPanelFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _ISwapChainBackgroundPanelFactory Instance => _instance ??= new _ISwapChainBackgroundPanelFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<SwapChainBackgroundPanel>.As(global::WinRT.GuidGenerator.GetIID(typeof(_ISwapChainBackgroundPanelFactory)));
+
+            public unsafe global::System.IntPtr CreateInstance(object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
+            }
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Controls.ISwapChainBackgroundPanel> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private struct InterfaceTag<I> { };
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+
         /// <summary>
         /// The native identity of this wrapper: the pointer held by _inner when one was created or
         /// adopted, otherwise the pointer behind the IWinRTObject native object.
@@ -49,9 +85,9 @@ namespace Windows.UI.Xaml.Controls
 
                 // Secondary interfaces are keyed by type, each behind a Lazy; AsInternal reads the
                 // ISwapChainBackgroundPanel2 entry by that key.
-                _lazyInterfaces = new System.Collections.Generic.Dictionary<System.Type, object>
+                _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
                 {
-                    { typeof(ISwapChainBackgroundPanel2), new System.Lazy<ISwapChainBackgroundPanel2>(() =>
+                    { typeof(ISwapChainBackgroundPanel2), new global::System.Lazy<ISwapChainBackgroundPanel2>(() =>
                     {
                         // The fallback to NativeObject lets the same lambda work in the
                         // composition constructor, where _inner is never assigned.
@@ -92,9 +128,9 @@ namespace Windows.UI.Xaml.Controls
                 return (ISwapChainBackgroundPanel)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(ISwapChainBackgroundPanel), _inner);
             });
 
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<System.Type, object>
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
             {
-                { typeof(ISwapChainBackgroundPanel2), new System.Lazy<ISwapChainBackgroundPanel2>(() =>
+                { typeof(ISwapChainBackgroundPanel2), new global::System.Lazy<ISwapChainBackgroundPanel2>(() =>
                 {
                     return (ISwapChainBackgroundPanel2)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(ISwapChainBackgroundPanel2), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
                 })},
@@ -106,6 +142,7 @@ namespace Windows.UI.Xaml.Controls
         /// equals a live wrapper.
         /// </summary>
         public static bool operator ==(SwapChainBackgroundPanel x, SwapChainBackgroundPanel y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
+        public static bool operator !=(SwapChainBackgroundPanel x, SwapChainBackgroundPanel y) => !(x == y);
         public override bool Equals(object obj) => obj is SwapChainBackgroundPanel that && this == that;
         /// <summary>
         /// Hashes the same pointer that == compares, so wrappers that are equal also hash alike.
@@ -123,9 +160,9 @@ namespace Windows.UI.Xaml.Controls
                 return (ISwapChainBackgroundPanel)(object)new global::WinRT.IInspectable(((global::WinRT.IWinRTObject)this).NativeObject);
             });
 
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<System.Type, object>
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
             {
-                { typeof(ISwapChainBackgroundPanel2), new System.Lazy<ISwapChainBackgroundPanel2>(() =>
+                { typeof(ISwapChainBackgroundPanel2), new global::System.Lazy<ISwapChainBackgroundPanel2>(() =>
                 {
                     return (ISwapChainBackgroundPanel2)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(ISwapChainBackgroundPanel2), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
                 })},

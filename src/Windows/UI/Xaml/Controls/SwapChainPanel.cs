@@ -16,6 +16,41 @@ namespace Windows.UI.Xaml.Controls
     [global::System.Runtime.Versioning.SupportedOSPlatformAttribute("Windows10.0.10240.0")]
     public partial class SwapChainPanel : global::Windows.UI.Xaml.Controls.Grid, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>ISwapChainPanelFactory: CreateInstance is slot 6.</summary>
+        internal sealed class _ISwapChainPanelFactory
+        {
+            private static _ISwapChainPanelFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _ISwapChainPanelFactory Instance => _instance ??= new _ISwapChainPanelFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<SwapChainPanel>.As(global::WinRT.GuidGenerator.GetIID(typeof(_ISwapChainPanelFactory)));
+
+            public unsafe global::System.IntPtr CreateInstance(object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
+            }
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Controls.ISwapChainPanel> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+
         /// <summary>
         /// Prefers the pointer in _inner and falls back to the IWinRTObject native object when
         /// _inner is null, as it is after the composition constructor.
@@ -46,7 +81,7 @@ namespace Windows.UI.Xaml.Controls
                 });
 
                 // Left empty: this wrapper exposes no secondary interfaces to look up.
-                _lazyInterfaces = new System.Collections.Generic.Dictionary<System.Type, object>
+                _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
                 {
                 };
             }
@@ -83,7 +118,7 @@ namespace Windows.UI.Xaml.Controls
                 return (ISwapChainPanel)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(ISwapChainPanel), _inner);
             });
 
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<System.Type, object>
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
             {
             };
         }
@@ -92,6 +127,7 @@ namespace Windows.UI.Xaml.Controls
         /// and a live wrapper are not, and two managed wrappers around one native object are equal.
         /// </summary>
         public static bool operator ==(SwapChainPanel x, SwapChainPanel y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
+        public static bool operator !=(SwapChainPanel x, SwapChainPanel y) => !(x == y);
         public override bool Equals(object obj) => obj is SwapChainPanel that && this == that;
         /// <summary>
         /// Hashing uses the same pointer as ==, so equal wrappers always hash the same.
@@ -109,7 +145,7 @@ namespace Windows.UI.Xaml.Controls
                 return (ISwapChainPanel)(object)new global::WinRT.IInspectable(((global::WinRT.IWinRTObject)this).NativeObject);
             });
 
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<System.Type, object>
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
             {
             };
 

@@ -16,6 +16,41 @@ namespace Windows.UI.Xaml.Controls
     [global::System.Runtime.Versioning.SupportedOSPlatformAttribute("Windows10.0.16299.0")]
     public partial class SwipeControl : global::Windows.UI.Xaml.Controls.ContentControl, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>ISwipeControlFactory: CreateInstance is slot 6.</summary>
+        internal sealed class _ISwipeControlFactory
+        {
+            private static _ISwipeControlFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _ISwipeControlFactory Instance => _instance ??= new _ISwipeControlFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<SwipeControl>.As(global::WinRT.GuidGenerator.GetIID(typeof(_ISwipeControlFactory)));
+
+            public unsafe global::System.IntPtr CreateInstance(object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
+            }
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Controls.ISwipeControl> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+
         /// <summary>
         /// Resolves the native pointer used for identity: _inner when set, otherwise the
         /// IWinRTObject native object.
@@ -47,7 +82,7 @@ namespace Windows.UI.Xaml.Controls
                     return (ISwipeControl)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(ISwipeControl), _inner);
                 });
 
-                _lazyInterfaces = new System.Collections.Generic.Dictionary<System.Type, object>
+                _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
                 {
                 };
             }
@@ -84,7 +119,7 @@ namespace Windows.UI.Xaml.Controls
                 return (ISwipeControl)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(ISwipeControl), _inner);
             });
 
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<System.Type, object>
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
             {
             };
         }
@@ -93,6 +128,7 @@ namespace Windows.UI.Xaml.Controls
         /// separate wrappers around one native control compare equal, and null equals only null.
         /// </summary>
         public static bool operator ==(SwipeControl x, SwipeControl y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
+        public static bool operator !=(SwipeControl x, SwipeControl y) => !(x == y);
         public override bool Equals(object obj) => obj is SwipeControl that && this == that;
         /// <summary>
         /// Uses the same pointer as ==, so wrappers that compare equal hash equally.
@@ -110,7 +146,7 @@ namespace Windows.UI.Xaml.Controls
                 return (ISwipeControl)(object)new global::WinRT.IInspectable(((global::WinRT.IWinRTObject)this).NativeObject);
             });
 
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<System.Type, object>
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
             {
             };
 

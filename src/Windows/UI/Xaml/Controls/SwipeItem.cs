@@ -16,6 +16,41 @@ namespace Windows.UI.Xaml.Controls
     [global::System.Runtime.Versioning.SupportedOSPlatformAttribute("Windows10.0.16299.0")]
     public partial class SwipeItem : global::Windows.UI.Xaml.DependencyObject, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>ISwipeItemFactory: CreateInstance is slot 6.</summary>
+        internal sealed class _ISwipeItemFactory
+        {
+            private static _ISwipeItemFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _ISwipeItemFactory Instance => _instance ??= new _ISwipeItemFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<SwipeItem>.As(global::WinRT.GuidGenerator.GetIID(typeof(_ISwipeItemFactory)));
+
+            public unsafe global::System.IntPtr CreateInstance(object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
+            }
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Controls.ISwipeItem> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+
         /// <summary>
         /// Identity pointer: taken from _inner if it is set, otherwise from the IWinRTObject native
         /// object.
@@ -47,7 +82,7 @@ namespace Windows.UI.Xaml.Controls
                     return (ISwipeItem)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(ISwipeItem), _inner);
                 });
 
-                _lazyInterfaces = new System.Collections.Generic.Dictionary<System.Type, object>
+                _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
                 {
                 };
             }
@@ -84,7 +119,7 @@ namespace Windows.UI.Xaml.Controls
                 return (ISwipeItem)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(ISwipeItem), _inner);
             });
 
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<System.Type, object>
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
             {
             };
         }
@@ -93,6 +128,7 @@ namespace Windows.UI.Xaml.Controls
         /// equals a live item, and distinct wrappers around one native item are equal.
         /// </summary>
         public static bool operator ==(SwipeItem x, SwipeItem y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
+        public static bool operator !=(SwipeItem x, SwipeItem y) => !(x == y);
         public override bool Equals(object obj) => obj is SwipeItem that && this == that;
         /// <summary>
         /// Matches ==, since both use the same pointer.
@@ -110,7 +146,7 @@ namespace Windows.UI.Xaml.Controls
                 return (ISwipeItem)(object)new global::WinRT.IInspectable(((global::WinRT.IWinRTObject)this).NativeObject);
             });
 
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<System.Type, object>
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
             {
             };
 

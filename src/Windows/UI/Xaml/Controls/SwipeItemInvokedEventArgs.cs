@@ -12,6 +12,10 @@ namespace Windows.UI.Xaml.Controls
     [global::System.Runtime.Versioning.SupportedOSPlatformAttribute("Windows10.0.16299.0")]
     public sealed partial class SwipeItemInvokedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+
         /// <summary>
         /// Falls back to the IWinRTObject native object when _inner is null.
         /// </summary>
@@ -35,6 +39,7 @@ namespace Windows.UI.Xaml.Controls
         /// null equals only null.
         /// </summary>
         public static bool operator ==(SwipeItemInvokedEventArgs x, SwipeItemInvokedEventArgs y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
+        public static bool operator !=(SwipeItemInvokedEventArgs x, SwipeItemInvokedEventArgs y) => !(x == y);
         public override bool Equals(object obj) => obj is SwipeItemInvokedEventArgs that && this == that;
         /// <summary>
         /// Uses the same pointer as ==, keeping hashing consistent with equality.

@@ -23,6 +23,19 @@ namespace Windows.UI.Xaml.Controls
 
     public sealed partial class TextBoxBeforeTextChangingEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Controls.ITextBoxBeforeTextChangingEventArgs> _defaultLazy;
+        /// <summary>Wraps a native object that already exists: marshaling comes here for it.</summary>
+        internal TextBoxBeforeTextChangingEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Xaml.Controls.ITextBoxBeforeTextChangingEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Controls.ITextBoxBeforeTextChangingEventArgs>(() => (global::Windows.UI.Xaml.Controls.ITextBoxBeforeTextChangingEventArgs)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.ITextBoxBeforeTextChangingEventArgs), _inner));
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private global::Windows.UI.Xaml.Controls.ITextBoxBeforeTextChangingEventArgs _default => _defaultLazy.Value;
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+
         /// <summary>
         /// Identity pointer for equality and hashing. It prefers the _inner reference when that is
         /// set, and otherwise falls back to the NativeObject exposed through IWinRTObject.
@@ -59,6 +72,7 @@ namespace Windows.UI.Xaml.Controls
             // pointer are equal.
             return (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
         }
+        public static bool operator !=(global::Windows.UI.Xaml.Controls.TextBoxBeforeTextChangingEventArgs x, global::Windows.UI.Xaml.Controls.TextBoxBeforeTextChangingEventArgs y) => !(x == y);
 
         /// <summary>Compares the references of two WinRT objects.</summary>
         /// <param name="obj">The other object to compare.</param>

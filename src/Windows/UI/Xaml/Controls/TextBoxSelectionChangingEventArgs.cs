@@ -22,6 +22,19 @@ namespace Windows.UI.Xaml.Controls
 
     public sealed partial class TextBoxSelectionChangingEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Controls.ITextBoxSelectionChangingEventArgs> _defaultLazy;
+        /// <summary>Wraps a native object that already exists: marshaling comes here for it.</summary>
+        internal TextBoxSelectionChangingEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Xaml.Controls.ITextBoxSelectionChangingEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Controls.ITextBoxSelectionChangingEventArgs>(() => (global::Windows.UI.Xaml.Controls.ITextBoxSelectionChangingEventArgs)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.ITextBoxSelectionChangingEventArgs), _inner));
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private global::Windows.UI.Xaml.Controls.ITextBoxSelectionChangingEventArgs _default => _defaultLazy.Value;
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+
         /// <summary>
         /// Chooses the pointer that identifies this wrapper. It uses _inner when that is not null,
         /// and otherwise uses the native object reached through the IWinRTObject interface.
@@ -57,6 +70,7 @@ namespace Windows.UI.Xaml.Controls
             // false.
             return (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
         }
+        public static bool operator !=(global::Windows.UI.Xaml.Controls.TextBoxSelectionChangingEventArgs x, global::Windows.UI.Xaml.Controls.TextBoxSelectionChangingEventArgs y) => !(x == y);
 
         /// <summary>Compares the references of two WinRT objects.</summary>
         /// <param name="obj">The other object to compare.</param>

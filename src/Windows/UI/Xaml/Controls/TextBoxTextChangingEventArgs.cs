@@ -22,6 +22,25 @@ namespace Windows.UI.Xaml.Controls
 
     public sealed partial class TextBoxTextChangingEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Controls.ITextBoxTextChangingEventArgs> _defaultLazy;
+        /// <summary>Wraps a native object that already exists: marshaling comes here for it.</summary>
+        internal TextBoxTextChangingEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Xaml.Controls.ITextBoxTextChangingEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Controls.ITextBoxTextChangingEventArgs>(() => (global::Windows.UI.Xaml.Controls.ITextBoxTextChangingEventArgs)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.ITextBoxTextChangingEventArgs), _inner));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.UI.Xaml.Controls.ITextBoxTextChangingEventArgs2), new global::System.Lazy<global::Windows.UI.Xaml.Controls.ITextBoxTextChangingEventArgs2>(() => (global::Windows.UI.Xaml.Controls.ITextBoxTextChangingEventArgs2)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.ITextBoxTextChangingEventArgs2), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) },
+            };
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private global::Windows.UI.Xaml.Controls.ITextBoxTextChangingEventArgs _default => _defaultLazy.Value;
+        private struct InterfaceTag<I> { };
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+
         /// <summary>
         /// Pointer that defines identity. It is taken from _inner when present, otherwise from the
         /// IWinRTObject NativeObject.
@@ -55,6 +74,7 @@ namespace Windows.UI.Xaml.Controls
             // equal, and separate wrappers of one native object are equal too.
             return (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
         }
+        public static bool operator !=(global::Windows.UI.Xaml.Controls.TextBoxTextChangingEventArgs x, global::Windows.UI.Xaml.Controls.TextBoxTextChangingEventArgs y) => !(x == y);
 
         /// <summary>Compares the references of two WinRT objects.</summary>
         /// <param name="obj">The other object to compare.</param>

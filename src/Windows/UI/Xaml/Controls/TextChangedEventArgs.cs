@@ -23,6 +23,13 @@ namespace Windows.UI.Xaml.Controls
 
     public sealed partial class TextChangedEventArgs : global::Windows.UI.Xaml.RoutedEventArgs, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<Windows.UI.Xaml.Controls.ITextChangedEventArgs> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private Windows.UI.Xaml.Controls.ITextChangedEventArgs _default => _defaultLazy.Value;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => false;
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+
         /// <summary>
         /// Identity pointer: _inner when it is set, otherwise the NativeObject from IWinRTObject.
         /// </summary>
@@ -74,6 +81,7 @@ namespace Windows.UI.Xaml.Controls
             // live wrapper. Two wrapper instances over the same native pointer compare equal.
             return (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
         }
+        public static bool operator !=(global::Windows.UI.Xaml.Controls.TextChangedEventArgs x, global::Windows.UI.Xaml.Controls.TextChangedEventArgs y) => !(x == y);
 
         /// <summary>Compares the references of two WinRT objects.</summary>
         /// <param name="obj">The other object to compare.</param>

@@ -24,6 +24,42 @@ namespace Windows.UI.Xaml.Controls
 
     public partial class TextCommandBarFlyout : global::Windows.UI.Xaml.Controls.CommandBarFlyout, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>ITextCommandBarFlyoutFactory: CreateInstance is slot 6.</summary>
+        internal sealed class _ITextCommandBarFlyoutFactory
+        {
+            private static _ITextCommandBarFlyoutFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _ITextCommandBarFlyoutFactory Instance => _instance ??= new _ITextCommandBarFlyoutFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<TextCommandBarFlyout>.As(global::WinRT.GuidGenerator.GetIID(typeof(_ITextCommandBarFlyoutFactory)));
+
+            public unsafe global::System.IntPtr CreateInstance(object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
+            }
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Controls.ITextCommandBarFlyout> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private global::Windows.UI.Xaml.Controls.ITextCommandBarFlyout _default => _defaultLazy.Value;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+
         /// <summary>
         /// Identity pointer. It reads _inner when set and otherwise reads the NativeObject from
         /// IWinRTObject, which covers instances that never set _inner.
@@ -107,6 +143,7 @@ namespace Windows.UI.Xaml.Controls
             // that wraps the same native object.
             return (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
         }
+        public static bool operator !=(global::Windows.UI.Xaml.Controls.TextCommandBarFlyout x, global::Windows.UI.Xaml.Controls.TextCommandBarFlyout y) => !(x == y);
 
         /// <summary>Compares the references of two WinRT objects.</summary>
         /// <param name="obj">The other object to compare.</param>

@@ -23,6 +23,19 @@ namespace Windows.UI.Xaml.Controls
 
     public sealed partial class TextCompositionEndedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Controls.ITextCompositionEndedEventArgs> _defaultLazy;
+        /// <summary>Wraps a native object that already exists: marshaling comes here for it.</summary>
+        internal TextCompositionEndedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Xaml.Controls.ITextCompositionEndedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Controls.ITextCompositionEndedEventArgs>(() => (global::Windows.UI.Xaml.Controls.ITextCompositionEndedEventArgs)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.ITextCompositionEndedEventArgs), _inner));
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private global::Windows.UI.Xaml.Controls.ITextCompositionEndedEventArgs _default => _defaultLazy.Value;
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+
         /// <summary>
         /// Returns _inner's pointer when _inner exists, else the pointer of the IWinRTObject
         /// NativeObject.
@@ -56,6 +69,7 @@ namespace Windows.UI.Xaml.Controls
             // whose pointer is non-zero gives false, and comparing two nulls gives true.
             return (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
         }
+        public static bool operator !=(global::Windows.UI.Xaml.Controls.TextCompositionEndedEventArgs x, global::Windows.UI.Xaml.Controls.TextCompositionEndedEventArgs y) => !(x == y);
 
         /// <summary>Compares the references of two WinRT objects.</summary>
         /// <param name="obj">The other object to compare.</param>

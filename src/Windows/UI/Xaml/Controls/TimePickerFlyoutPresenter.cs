@@ -31,6 +31,12 @@ namespace Windows.UI.Xaml.Controls
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Controls.ITimePickerFlyoutPresenter> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private struct InterfaceTag<I> { };
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+
         /// <summary>
         /// Uses the pointer held by _inner when it is set and falls back to the native object's
         /// pointer only when _inner is null, so identity follows the native object and not this
@@ -70,6 +76,7 @@ namespace Windows.UI.Xaml.Controls
         /// are equal because both map to IntPtr.Zero, and null against a live object is not equal.
         /// </summary>
         public static bool operator ==(TimePickerFlyoutPresenter x, TimePickerFlyoutPresenter y) => (x?.ThisPtr ?? IntPtr.Zero) == (y?.ThisPtr ?? IntPtr.Zero);
+        public static bool operator !=(TimePickerFlyoutPresenter x, TimePickerFlyoutPresenter y) => !(x == y);
         public override bool Equals(object obj) => obj is TimePickerFlyoutPresenter that && this == that;
         /// <summary>
         /// Hashes the same pointer that equality compares, so equal wrappers always hash alike.

@@ -23,6 +23,10 @@ namespace Windows.UI.Xaml.Controls
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+
         /// <summary>
         /// Takes the pointer from _inner when it is set and falls back to the native object's
         /// pointer otherwise.
@@ -45,6 +49,7 @@ namespace Windows.UI.Xaml.Controls
         /// become IntPtr.Zero.
         /// </summary>
         public static bool operator ==(TimePickerSelectedValueChangedEventArgs x, TimePickerSelectedValueChangedEventArgs y) => (x?.ThisPtr ?? IntPtr.Zero) == (y?.ThisPtr ?? IntPtr.Zero);
+        public static bool operator !=(TimePickerSelectedValueChangedEventArgs x, TimePickerSelectedValueChangedEventArgs y) => !(x == y);
         public override bool Equals(object obj) => obj is TimePickerSelectedValueChangedEventArgs that && this == that;
         /// <summary>
         /// Built from the same pointer as equality, so two equal instances always share a hash

@@ -22,6 +22,10 @@ namespace Windows.UI.Xaml.Controls
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+
         /// <summary>
         /// Uses _inner's pointer first; the native object's pointer is used only when _inner is
         /// null.
@@ -44,6 +48,7 @@ namespace Windows.UI.Xaml.Controls
         /// IntPtr.Zero, so null equals null.
         /// </summary>
         public static bool operator ==(TimePickerValueChangedEventArgs x, TimePickerValueChangedEventArgs y) => (x?.ThisPtr ?? IntPtr.Zero) == (y?.ThisPtr ?? IntPtr.Zero);
+        public static bool operator !=(TimePickerValueChangedEventArgs x, TimePickerValueChangedEventArgs y) => !(x == y);
         public override bool Equals(object obj) => obj is TimePickerValueChangedEventArgs that && this == that;
         /// <summary>
         /// Uses the pointer that == compares, so equal instances hash alike.

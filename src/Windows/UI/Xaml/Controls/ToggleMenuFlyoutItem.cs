@@ -27,6 +27,40 @@ namespace Windows.UI.Xaml.Controls
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>IToggleMenuFlyoutItemFactory: CreateInstance is slot 6.</summary>
+        internal sealed class _IToggleMenuFlyoutItemFactory
+        {
+            private static _IToggleMenuFlyoutItemFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IToggleMenuFlyoutItemFactory Instance => _instance ??= new _IToggleMenuFlyoutItemFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<ToggleMenuFlyoutItem>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IToggleMenuFlyoutItemFactory)));
+
+            public unsafe global::System.IntPtr CreateInstance(object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
+            }
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Controls.IToggleMenuFlyoutItem> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
         /// <summary>
         /// Prefers _inner's pointer and falls back to the native object's pointer, which is the
         /// only one available after the derived-composed constructor.
@@ -88,6 +122,7 @@ namespace Windows.UI.Xaml.Controls
         /// equals null through IntPtr.Zero.
         /// </summary>
         public static bool operator ==(ToggleMenuFlyoutItem x, ToggleMenuFlyoutItem y) => (x?.ThisPtr ?? IntPtr.Zero) == (y?.ThisPtr ?? IntPtr.Zero);
+        public static bool operator !=(ToggleMenuFlyoutItem x, ToggleMenuFlyoutItem y) => !(x == y);
         public override bool Equals(object obj) => obj is ToggleMenuFlyoutItem that && this == that;
         /// <summary>
         /// Uses the same pointer as ==, keeping equal instances on the same hash code.

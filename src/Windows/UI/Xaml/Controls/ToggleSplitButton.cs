@@ -26,6 +26,41 @@ namespace Windows.UI.Xaml.Controls
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>IToggleSplitButtonFactory: CreateInstance is slot 6.</summary>
+        internal sealed class _IToggleSplitButtonFactory
+        {
+            private static _IToggleSplitButtonFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IToggleSplitButtonFactory Instance => _instance ??= new _IToggleSplitButtonFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<ToggleSplitButton>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IToggleSplitButtonFactory)));
+
+            public unsafe global::System.IntPtr CreateInstance(object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
+            }
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Controls.IToggleSplitButton> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+
         /// <summary>
         /// Takes _inner's pointer when set; otherwise the native object's pointer, which is the
         /// only one present after the derived-composed constructor.
@@ -87,6 +122,7 @@ namespace Windows.UI.Xaml.Controls
         /// IntPtr.Zero.
         /// </summary>
         public static bool operator ==(ToggleSplitButton x, ToggleSplitButton y) => (x?.ThisPtr ?? IntPtr.Zero) == (y?.ThisPtr ?? IntPtr.Zero);
+        public static bool operator !=(ToggleSplitButton x, ToggleSplitButton y) => !(x == y);
         public override bool Equals(object obj) => obj is ToggleSplitButton that && this == that;
         /// <summary>
         /// Hashes the pointer that == compares, so equal instances share a hash code.

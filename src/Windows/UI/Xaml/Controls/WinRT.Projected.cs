@@ -18,6 +18,9 @@ namespace Windows.UI.Xaml.Controls
 [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
 public sealed partial class ToolTipService : global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
 {
+    private global::WinRT.IObjectReference _inner = null;
+    private bool IsOverridableInterface(global::System.Guid iid) => false;
+
 
     /// <summary>
     /// Native pointer used for identity. _inner wins when it is non-null; otherwise the pointer
@@ -36,6 +39,7 @@ public sealed partial class ToolTipService : global::System.Runtime.InteropServi
     /// managed wrappers over the same native pointer compare equal.
     /// </summary>
     public static bool operator==(ToolTipService x, ToolTipService y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
+    public static bool operator !=(ToolTipService x, ToolTipService y) => !(x == y);
     /// <summary>
     /// Only another ToolTipService can be equal. Any other type, including null, fails the pattern
     /// match and returns false before the pointer comparison runs.
@@ -94,6 +98,11 @@ public sealed partial class ToolTipService : global::System.Runtime.InteropServi
 [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.17134.0")]
 public partial class TreeView : Control, global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
 {
+    private global::WinRT.IObjectReference _inner = null;
+    private readonly global::System.Lazy<ITreeView> _defaultLazy;
+    private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+    protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+
 
     /// <summary>
     /// TreeView picks its identity pointer with the same rule: _inner first, then the native object
@@ -159,6 +168,7 @@ public partial class TreeView : Control, global::System.Runtime.InteropServices.
     /// compare equal.
     /// </summary>
     public static bool operator==(TreeView x, TreeView y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
+    public static bool operator !=(TreeView x, TreeView y) => !(x == y);
     public override bool Equals(object obj) => obj is TreeView that && this == that;
     /// <summary>
     /// Consistent with == because both use ThisPtr.
@@ -255,7 +265,7 @@ public partial class TreeView : Control, global::System.Runtime.InteropServices.
     /// Forwarded like ItemTemplate.
     /// </summary>
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.17763.0")]
-    public global::Windows.UI.Xaml.DataTemplateSelector ItemTemplateSelector { get => AsInternal(new InterfaceTag<global::Windows.UI.Xaml.Controls.ITreeView2>()).ItemTemplateSelector; set => AsInternal(new InterfaceTag<global::Windows.UI.Xaml.Controls.ITreeView2>()).ItemTemplateSelector = value; }
+    public global::Windows.UI.Xaml.Controls.DataTemplateSelector ItemTemplateSelector { get => AsInternal(new InterfaceTag<global::Windows.UI.Xaml.Controls.ITreeView2>()).ItemTemplateSelector; set => AsInternal(new InterfaceTag<global::Windows.UI.Xaml.Controls.ITreeView2>()).ItemTemplateSelector = value; }
     /// <summary>
     /// Typed as object, so any value is accepted here and passed through unchanged to the native
     /// property.
@@ -311,6 +321,34 @@ public partial class TreeView : Control, global::System.Runtime.InteropServices.
     /// Same construction again, so it also relies on the NativeObject fallback when _inner is null.
     /// </summary>
     private global::Windows.UI.Xaml.Controls.ITreeView2 CreateTreeView2InterfaceForDerived() => (ITreeView2)(object)new WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.ITreeView2), _inner ?? (((WinRT.IWinRTObject)this).NativeObject));
+    /// <summary>_ITreeViewFactory: CreateInstance is slot 6; a subclass passes itself as the outer object.</summary>
+    internal sealed class _ITreeViewFactory
+    {
+        private static _ITreeViewFactory _instance;
+
+        public static _ITreeViewFactory Instance => _instance ??= new _ITreeViewFactory();
+
+        private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<global::Windows.UI.Xaml.Controls.TreeView>.As(global::WinRT.GuidGenerator.GetIID(typeof(_ITreeViewFactory)));
+
+        public unsafe global::System.IntPtr CreateInstance(object baseInterface, out global::System.IntPtr innerInterface)
+        {
+            var thisPtr = _obj.ThisPtr;
+            global::System.IntPtr __baseInterface = default;
+            global::System.IntPtr __innerInterface = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __baseInterface, &__innerInterface, &__retval));
+                innerInterface = __innerInterface;
+                return __retval;
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+            }
+        }
+    }
 }
 
 [WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
@@ -320,11 +358,24 @@ public partial class TreeView : Control, global::System.Runtime.InteropServices.
 [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.17134.0")]
 public sealed partial class TreeViewCollapsedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
 {
+    private global::WinRT.IObjectReference _inner = null;
+    private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+    private bool IsOverridableInterface(global::System.Guid iid) => false;
+
 
     /// <summary>
     /// Identity pointer for the collapse event data, with _inner first.
     /// </summary>
     private global::System.IntPtr ThisPtr { get => _inner is not null ? _inner.ThisPtr : (((WinRT.IWinRTObject)this).NativeObject).ThisPtr; }
+    /// <summary>Wraps an existing native object; _inner is the reference as given.</summary>
+    internal TreeViewCollapsedEventArgs(global::WinRT.IObjectReference objRef)
+    {
+        _inner = objRef;
+        _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+        {
+            { typeof(global::Windows.UI.Xaml.Controls.ITreeViewCollapsedEventArgs2), new global::System.Lazy<global::Windows.UI.Xaml.Controls.ITreeViewCollapsedEventArgs2>(() => (global::Windows.UI.Xaml.Controls.ITreeViewCollapsedEventArgs2)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.ITreeViewCollapsedEventArgs2), _inner)) },
+        };
+    }
     /// <summary>
     /// A zero pointer gives null instead of an empty wrapper.
     /// </summary>
@@ -333,6 +384,7 @@ public sealed partial class TreeViewCollapsedEventArgs : global::System.Runtime.
     /// Compares native pointers; two event-data wrappers over the same native object are equal.
     /// </summary>
     public static bool operator==(TreeViewCollapsedEventArgs x, TreeViewCollapsedEventArgs y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
+    public static bool operator !=(TreeViewCollapsedEventArgs x, TreeViewCollapsedEventArgs y) => !(x == y);
     /// <summary>
     /// Returns false for any object that is not TreeViewCollapsedEventArgs.
     /// </summary>
@@ -395,11 +447,19 @@ public sealed partial class TreeViewCollapsedEventArgs : global::System.Runtime.
 [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.17763.0")]
 public sealed partial class TreeViewDragItemsCompletedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
 {
+    private global::WinRT.IObjectReference _inner = null;
+    private bool IsOverridableInterface(global::System.Guid iid) => false;
+
 
     /// <summary>
     /// Same identity rule for the drag-completed event data.
     /// </summary>
     private global::System.IntPtr ThisPtr { get => _inner is not null ? _inner.ThisPtr : (((WinRT.IWinRTObject)this).NativeObject).ThisPtr; }
+    /// <summary>Wraps an existing native object; _inner is the reference as given.</summary>
+    internal TreeViewDragItemsCompletedEventArgs(global::WinRT.IObjectReference objRef)
+    {
+        _inner = objRef;
+    }
     /// <summary>
     /// A zero pointer gives null.
     /// </summary>
@@ -408,6 +468,7 @@ public sealed partial class TreeViewDragItemsCompletedEventArgs : global::System
     /// Null operands count as IntPtr.Zero.
     /// </summary>
     public static bool operator==(TreeViewDragItemsCompletedEventArgs x, TreeViewDragItemsCompletedEventArgs y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
+    public static bool operator !=(TreeViewDragItemsCompletedEventArgs x, TreeViewDragItemsCompletedEventArgs y) => !(x == y);
     public override bool Equals(object obj) => obj is TreeViewDragItemsCompletedEventArgs that && this == that;
     /// <summary>
     /// Hash follows ThisPtr, keeping it consistent with ==.
@@ -452,11 +513,19 @@ public sealed partial class TreeViewDragItemsCompletedEventArgs : global::System
 [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.17763.0")]
 public sealed partial class TreeViewDragItemsStartingEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
 {
+    private global::WinRT.IObjectReference _inner = null;
+    private bool IsOverridableInterface(global::System.Guid iid) => false;
+
 
     /// <summary>
     /// Identity pointer for the drag-starting event data.
     /// </summary>
     private global::System.IntPtr ThisPtr { get => _inner is not null ? _inner.ThisPtr : (((WinRT.IWinRTObject)this).NativeObject).ThisPtr; }
+    /// <summary>Wraps an existing native object; _inner is the reference as given.</summary>
+    internal TreeViewDragItemsStartingEventArgs(global::WinRT.IObjectReference objRef)
+    {
+        _inner = objRef;
+    }
     /// <summary>
     /// A zero pointer gives null; otherwise MarshalInspectable builds the wrapper.
     /// </summary>
@@ -465,6 +534,7 @@ public sealed partial class TreeViewDragItemsStartingEventArgs : global::System.
     /// Two nulls compare equal, and null against a live wrapper compares unequal.
     /// </summary>
     public static bool operator==(TreeViewDragItemsStartingEventArgs x, TreeViewDragItemsStartingEventArgs y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
+    public static bool operator !=(TreeViewDragItemsStartingEventArgs x, TreeViewDragItemsStartingEventArgs y) => !(x == y);
     public override bool Equals(object obj) => obj is TreeViewDragItemsStartingEventArgs that && this == that;
     /// <summary>
     /// Same pointer as ==, so equal objects hash alike.
@@ -508,11 +578,24 @@ public sealed partial class TreeViewDragItemsStartingEventArgs : global::System.
 [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.17134.0")]
 public sealed partial class TreeViewExpandingEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
 {
+    private global::WinRT.IObjectReference _inner = null;
+    private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+    private bool IsOverridableInterface(global::System.Guid iid) => false;
+
 
     /// <summary>
     /// Identity pointer for the expanding event data.
     /// </summary>
     private global::System.IntPtr ThisPtr { get => _inner is not null ? _inner.ThisPtr : (((WinRT.IWinRTObject)this).NativeObject).ThisPtr; }
+    /// <summary>Wraps an existing native object; _inner is the reference as given.</summary>
+    internal TreeViewExpandingEventArgs(global::WinRT.IObjectReference objRef)
+    {
+        _inner = objRef;
+        _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+        {
+            { typeof(global::Windows.UI.Xaml.Controls.ITreeViewExpandingEventArgs2), new global::System.Lazy<global::Windows.UI.Xaml.Controls.ITreeViewExpandingEventArgs2>(() => (global::Windows.UI.Xaml.Controls.ITreeViewExpandingEventArgs2)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.ITreeViewExpandingEventArgs2), _inner)) },
+        };
+    }
     /// <summary>
     /// A zero pointer gives null.
     /// </summary>
@@ -521,6 +604,7 @@ public sealed partial class TreeViewExpandingEventArgs : global::System.Runtime.
     /// Pointer comparison, with null counted as zero.
     /// </summary>
     public static bool operator==(TreeViewExpandingEventArgs x, TreeViewExpandingEventArgs y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
+    public static bool operator !=(TreeViewExpandingEventArgs x, TreeViewExpandingEventArgs y) => !(x == y);
     public override bool Equals(object obj) => obj is TreeViewExpandingEventArgs that && this == that;
     /// <summary>
     /// Hashes ThisPtr, as == compares it.

@@ -17,11 +17,19 @@ namespace Windows.UI.Xaml.Controls
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class WebViewSettings : global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Prefers the pointer in _inner and falls back to the NativeObject pointer when _inner is
         /// null, so equality and hashing use one consistent pointer for a given wrapper.
         /// </summary>
         private nint ThisPtr => _inner is not null ? _inner.ThisPtr : ((WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        /// <summary>Wraps an existing native object; _inner is the reference as given.</summary>
+        internal WebViewSettings(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+        }
         /// <summary>
         /// A zero pointer maps to null rather than a wrapper. Any other pointer goes to
         /// MarshalInspectable, which returns the WebViewSettings wrapper for it.
@@ -94,10 +102,18 @@ namespace Windows.UI.Xaml.Controls
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class WebViewUnsupportedUriSchemeIdentifiedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Same pointer choice as the other wrappers: _inner first, then the NativeObject pointer.
         /// </summary>
         private nint ThisPtr => _inner is not null ? _inner.ThisPtr : ((WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        /// <summary>Wraps an existing native object; _inner is the reference as given.</summary>
+        internal WebViewUnsupportedUriSchemeIdentifiedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+        }
         /// <summary>
         /// Event data that arrives as a raw pointer becomes a wrapper here; a zero pointer yields
         /// null, not an empty wrapper.
@@ -158,10 +174,23 @@ namespace Windows.UI.Xaml.Controls
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class WebViewUnviewableContentIdentifiedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Reads _inner when set, otherwise the NativeObject pointer.
         /// </summary>
         private nint ThisPtr => _inner is not null ? _inner.ThisPtr : ((WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        /// <summary>Wraps an existing native object; _inner is the reference as given.</summary>
+        internal WebViewUnviewableContentIdentifiedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(IWebViewUnviewableContentIdentifiedEventArgs2), new global::System.Lazy<IWebViewUnviewableContentIdentifiedEventArgs2>(() => (IWebViewUnviewableContentIdentifiedEventArgs2)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IWebViewUnviewableContentIdentifiedEventArgs2), _inner)) },
+            };
+        }
         /// <summary>
         /// Zero in, null out; otherwise MarshalInspectable supplies the wrapper for the pointer.
         /// </summary>
@@ -233,11 +262,19 @@ namespace Windows.UI.Xaml.Controls
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.17763.0")]
     public sealed partial class WebViewWebResourceRequestedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Same pointer rule as the other wrappers. This class is marked for Windows 10.0.17763.0
         /// and later, a higher minimum than the web view classes above it.
         /// </summary>
         private nint ThisPtr => _inner is not null ? _inner.ThisPtr : ((WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        /// <summary>Wraps an existing native object; _inner is the reference as given.</summary>
+        internal WebViewWebResourceRequestedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+        }
         /// <summary>
         /// A zero pointer gives null; any other pointer is passed to MarshalInspectable.
         /// </summary>
@@ -295,6 +332,11 @@ namespace Windows.UI.Xaml.Controls
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class WrapGrid : global::Windows.UI.Xaml.Controls.Primitives.OrientedVirtualizingPanel, global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Controls.IWrapGrid> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+
         /// <summary>
         /// Reads _inner when set, so after either constructor runs ThisPtr is the pointer _inner
         /// holds.
@@ -331,7 +373,7 @@ namespace Windows.UI.Xaml.Controls
             // lambda reads _inner, so _inner must be set first, as the line above does.
             _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Controls.IWrapGrid>(() => (global::Windows.UI.Xaml.Controls.IWrapGrid)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.IWrapGrid), _inner));
             // No extra interfaces are registered, so the dictionary starts empty.
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<global::System.Type, object>();
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
         }
         /// <summary>
         /// Compares native pointers, so two WrapGrid wrappers over one panel are equal even if they
@@ -384,6 +426,11 @@ namespace Windows.UI.Xaml.Controls.Primitives
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.17134.0")]
     public sealed partial class AppBarButtonTemplateSettings : global::Windows.UI.Xaml.DependencyObject, global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Controls.Primitives.IAppBarButtonTemplateSettings> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+
         /// <summary>
         /// Uses _inner if present, otherwise the NativeObject pointer.
         /// </summary>
@@ -405,7 +452,7 @@ namespace Windows.UI.Xaml.Controls.Primitives
             // The default wrapper is created on first use, after _inner is already assigned.
             _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Controls.Primitives.IAppBarButtonTemplateSettings>(() => (global::Windows.UI.Xaml.Controls.Primitives.IAppBarButtonTemplateSettings)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.Primitives.IAppBarButtonTemplateSettings), _inner));
             // This class registers no additional interfaces.
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<global::System.Type, object>();
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
         }
         /// <summary>
         /// Equality is by native pointer, with null treated as zero.
@@ -455,6 +502,11 @@ namespace Windows.UI.Xaml.Controls.Primitives
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class AppBarTemplateSettings : global::Windows.UI.Xaml.DependencyObject, global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Controls.Primitives.IAppBarTemplateSettings> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+
         /// <summary>
         /// Prefers _inner, then the NativeObject pointer.
         /// </summary>
@@ -476,7 +528,7 @@ namespace Windows.UI.Xaml.Controls.Primitives
             _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Controls.Primitives.IAppBarTemplateSettings>(() => (global::Windows.UI.Xaml.Controls.Primitives.IAppBarTemplateSettings)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.Primitives.IAppBarTemplateSettings), _inner));
             // Unlike the other app bar classes, this dictionary starts with one entry, for the
             // second interface.
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<global::System.Type, object>
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
             {
                 // The lambda runs only when AsInternal first reads Value, and it falls back to
                 // NativeObject when _inner is null at that time.
@@ -559,6 +611,11 @@ namespace Windows.UI.Xaml.Controls.Primitives
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.17134.0")]
     public sealed partial class AppBarToggleButtonTemplateSettings : global::Windows.UI.Xaml.DependencyObject, global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Controls.Primitives.IAppBarToggleButtonTemplateSettings> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+
         /// <summary>
         /// Reads _inner when set, otherwise the NativeObject pointer.
         /// </summary>
@@ -578,7 +635,7 @@ namespace Windows.UI.Xaml.Controls.Primitives
             // The default wrapper is built on first use from the _inner assigned just above.
             _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Controls.Primitives.IAppBarToggleButtonTemplateSettings>(() => (global::Windows.UI.Xaml.Controls.Primitives.IAppBarToggleButtonTemplateSettings)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.Primitives.IAppBarToggleButtonTemplateSettings), _inner));
             // No extra interfaces, so the dictionary starts empty.
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<global::System.Type, object>();
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
         }
         /// <summary>
         /// Two wrappers are equal exactly when their ThisPtr values match; null is treated as zero.

@@ -23,12 +23,20 @@ namespace Windows.UI.Xaml.Controls
         global::WinRT.IWinRTObject
         ,global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Prefers the pointer in _inner; when _inner is null it takes the pointer from the
         /// IWinRTObject NativeObject, so every member below sees one pointer however the wrapper
         /// was built.
         /// </summary>
         private global::System.IntPtr ThisPtr => ((_inner is not null) ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr);
+        /// <summary>Wraps an existing native object; _inner is the reference as given.</summary>
+        internal WebViewDOMContentLoadedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+        }
         /// <summary>
         /// Entry point for a raw pointer arriving from native code; callers may pass zero and must
         /// then handle a null result.
@@ -45,6 +53,7 @@ namespace Windows.UI.Xaml.Controls
         /// 0x1000 == Zero, which is false; two distinct wrapper instances both on 0x1000 give true.
         /// </summary>
         public static bool operator == (WebViewDOMContentLoadedEventArgs x, WebViewDOMContentLoadedEventArgs y) => (x is null ? IntPtr.Zero : x.ThisPtr) == (y is null ? IntPtr.Zero : y.ThisPtr);
+        public static bool operator !=(WebViewDOMContentLoadedEventArgs x, WebViewDOMContentLoadedEventArgs y) => !(x == y);
         /// <summary>
         /// An object of any other type, or null, fails the pattern match and yields false before
         /// the pointer comparison runs.
@@ -109,11 +118,19 @@ namespace Windows.UI.Xaml.Controls
         global::WinRT.IWinRTObject
         ,global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Uses the same pointer source as the other wrappers in this namespace: _inner when set,
         /// otherwise the native object reached through IWinRTObject.
         /// </summary>
         private global::System.IntPtr ThisPtr => ((_inner is not null) ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr);
+        /// <summary>Wraps an existing native object; _inner is the reference as given.</summary>
+        internal WebViewDeferredPermissionRequest(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+        }
         /// <summary>
         /// Returns null for IntPtr.Zero and otherwise a wrapper for the deferred permission request
         /// behind the pointer.
@@ -127,6 +144,7 @@ namespace Windows.UI.Xaml.Controls
         /// so x == null never reads a pointer from a null x.
         /// </summary>
         public static bool operator == (WebViewDeferredPermissionRequest x, WebViewDeferredPermissionRequest y) => (x is null ? IntPtr.Zero : x.ThisPtr) == (y is null ? IntPtr.Zero : y.ThisPtr);
+        public static bool operator !=(WebViewDeferredPermissionRequest x, WebViewDeferredPermissionRequest y) => !(x == y);
         public override bool Equals(object obj) => obj is WebViewDeferredPermissionRequest other && this == other;
         /// <summary>
         /// The hash and == share the pointer, which keeps the Equals and GetHashCode contract for
@@ -173,11 +191,19 @@ namespace Windows.UI.Xaml.Controls
         global::WinRT.IWinRTObject
         ,global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// The property is evaluated on every access, so each comparison and hash reads the pointer
         /// afresh.
         /// </summary>
         private global::System.IntPtr ThisPtr => ((_inner is not null) ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr);
+        /// <summary>Wraps an existing native object; _inner is the reference as given.</summary>
+        internal WebViewLongRunningScriptDetectedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+        }
         public static global::Windows.UI.Xaml.Controls.WebViewLongRunningScriptDetectedEventArgs FromAbi(global::System.IntPtr thisPtr)
         {
             // A non-zero pointer goes to MarshalInspectable<T>.FromAbi for this event-argument
@@ -185,6 +211,7 @@ namespace Windows.UI.Xaml.Controls
             return thisPtr == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<global::Windows.UI.Xaml.Controls.WebViewLongRunningScriptDetectedEventArgs>.FromAbi(thisPtr);
         }
         public static bool operator == (WebViewLongRunningScriptDetectedEventArgs x, WebViewLongRunningScriptDetectedEventArgs y) => (x is null ? IntPtr.Zero : x.ThisPtr) == (y is null ? IntPtr.Zero : y.ThisPtr);
+        public static bool operator !=(WebViewLongRunningScriptDetectedEventArgs x, WebViewLongRunningScriptDetectedEventArgs y) => !(x == y);
         /// <summary>
         /// Delegates to the operator above after the type test, so Equals and == always agree.
         /// </summary>
@@ -229,11 +256,19 @@ namespace Windows.UI.Xaml.Controls
         global::WinRT.IWinRTObject
         ,global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Expression-bodied, so nothing is cached; a wrapper's pointer is whatever its source
         /// yields at the moment of the call.
         /// </summary>
         private global::System.IntPtr ThisPtr => ((_inner is not null) ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr);
+        /// <summary>Wraps an existing native object; _inner is the reference as given.</summary>
+        internal WebViewNavigationCompletedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+        }
         /// <summary>
         /// Wraps a native navigation-completed pointer; zero yields null.
         /// </summary>
@@ -246,6 +281,7 @@ namespace Windows.UI.Xaml.Controls
         /// belong to the same .NET instance.
         /// </summary>
         public static bool operator == (WebViewNavigationCompletedEventArgs x, WebViewNavigationCompletedEventArgs y) => (x is null ? IntPtr.Zero : x.ThisPtr) == (y is null ? IntPtr.Zero : y.ThisPtr);
+        public static bool operator !=(WebViewNavigationCompletedEventArgs x, WebViewNavigationCompletedEventArgs y) => !(x == y);
         public override bool Equals(object obj) => obj is WebViewNavigationCompletedEventArgs other && this == other;
         public override int GetHashCode() => ThisPtr.GetHashCode();
         /// <summary>
@@ -289,7 +325,15 @@ namespace Windows.UI.Xaml.Controls
         global::WinRT.IWinRTObject
         ,global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private global::System.IntPtr ThisPtr => ((_inner is not null) ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr);
+        /// <summary>Wraps an existing native object; _inner is the reference as given.</summary>
+        internal WebViewNavigationFailedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+        }
         /// <summary>
         /// Wraps a native navigation-failed pointer, returning null for zero.
         /// </summary>
@@ -302,6 +346,7 @@ namespace Windows.UI.Xaml.Controls
         /// different wrapper type through == does not compile.
         /// </summary>
         public static bool operator == (WebViewNavigationFailedEventArgs x, WebViewNavigationFailedEventArgs y) => (x is null ? IntPtr.Zero : x.ThisPtr) == (y is null ? IntPtr.Zero : y.ThisPtr);
+        public static bool operator !=(WebViewNavigationFailedEventArgs x, WebViewNavigationFailedEventArgs y) => !(x == y);
         public override bool Equals(object obj) => obj is WebViewNavigationFailedEventArgs other && this == other;
         /// <summary>
         /// Consistent with == because both read ThisPtr.
@@ -342,7 +387,15 @@ namespace Windows.UI.Xaml.Controls
         global::WinRT.IWinRTObject
         ,global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private global::System.IntPtr ThisPtr => ((_inner is not null) ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr);
+        /// <summary>Wraps an existing native object; _inner is the reference as given.</summary>
+        internal WebViewNavigationStartingEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+        }
         /// <summary>
         /// Wraps a native navigation-starting pointer, returning null for zero.
         /// </summary>
@@ -355,6 +408,7 @@ namespace Windows.UI.Xaml.Controls
         /// pointer is zero.
         /// </summary>
         public static bool operator == (WebViewNavigationStartingEventArgs x, WebViewNavigationStartingEventArgs y) => (x is null ? IntPtr.Zero : x.ThisPtr) == (y is null ? IntPtr.Zero : y.ThisPtr);
+        public static bool operator !=(WebViewNavigationStartingEventArgs x, WebViewNavigationStartingEventArgs y) => !(x == y);
         public override bool Equals(object obj) => obj is WebViewNavigationStartingEventArgs other && this == other;
         public override int GetHashCode() => ThisPtr.GetHashCode();
         CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out global::System.IntPtr ppv)
@@ -395,7 +449,15 @@ namespace Windows.UI.Xaml.Controls
         global::WinRT.IWinRTObject
         ,global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private global::System.IntPtr ThisPtr => ((_inner is not null) ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr);
+        /// <summary>Wraps an existing native object; _inner is the reference as given.</summary>
+        internal WebViewNewWindowRequestedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+        }
         /// <summary>
         /// Wraps a native new-window-request pointer, returning null for zero.
         /// </summary>
@@ -404,6 +466,7 @@ namespace Windows.UI.Xaml.Controls
             return thisPtr == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<global::Windows.UI.Xaml.Controls.WebViewNewWindowRequestedEventArgs>.FromAbi(thisPtr);
         }
         public static bool operator == (WebViewNewWindowRequestedEventArgs x, WebViewNewWindowRequestedEventArgs y) => (x is null ? IntPtr.Zero : x.ThisPtr) == (y is null ? IntPtr.Zero : y.ThisPtr);
+        public static bool operator !=(WebViewNewWindowRequestedEventArgs x, WebViewNewWindowRequestedEventArgs y) => !(x == y);
         /// <summary>
         /// A null argument fails the type pattern, so Equals(null) is false even though null ==
         /// null is true.
@@ -446,7 +509,15 @@ namespace Windows.UI.Xaml.Controls
         global::WinRT.IWinRTObject
         ,global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private global::System.IntPtr ThisPtr => ((_inner is not null) ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr);
+        /// <summary>Wraps an existing native object; _inner is the reference as given.</summary>
+        internal WebViewPermissionRequest(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+        }
         /// <summary>
         /// Wraps a native permission-request pointer; zero gives null.
         /// </summary>
@@ -458,6 +529,7 @@ namespace Windows.UI.Xaml.Controls
         /// Compares pointer values only, treating null as IntPtr.Zero.
         /// </summary>
         public static bool operator == (WebViewPermissionRequest x, WebViewPermissionRequest y) => (x is null ? IntPtr.Zero : x.ThisPtr) == (y is null ? IntPtr.Zero : y.ThisPtr);
+        public static bool operator !=(WebViewPermissionRequest x, WebViewPermissionRequest y) => !(x == y);
         public override bool Equals(object obj) => obj is WebViewPermissionRequest other && this == other;
         public override int GetHashCode() => ThisPtr.GetHashCode();
         CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out global::System.IntPtr ppv)
@@ -496,7 +568,15 @@ namespace Windows.UI.Xaml.Controls
         global::WinRT.IWinRTObject
         ,global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private global::System.IntPtr ThisPtr => ((_inner is not null) ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr);
+        /// <summary>Wraps an existing native object; _inner is the reference as given.</summary>
+        internal WebViewPermissionRequestedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+        }
         /// <summary>
         /// Wraps a native permission-requested pointer; zero gives null.
         /// </summary>
@@ -508,6 +588,7 @@ namespace Windows.UI.Xaml.Controls
         /// Null on either side is read as IntPtr.Zero before the pointers are compared.
         /// </summary>
         public static bool operator == (WebViewPermissionRequestedEventArgs x, WebViewPermissionRequestedEventArgs y) => (x is null ? IntPtr.Zero : x.ThisPtr) == (y is null ? IntPtr.Zero : y.ThisPtr);
+        public static bool operator !=(WebViewPermissionRequestedEventArgs x, WebViewPermissionRequestedEventArgs y) => !(x == y);
         public override bool Equals(object obj) => obj is WebViewPermissionRequestedEventArgs other && this == other;
         public override int GetHashCode() => ThisPtr.GetHashCode();
         CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out global::System.IntPtr ppv)
@@ -546,12 +627,20 @@ namespace Windows.UI.Xaml.Controls
         global::WinRT.IWinRTObject
         ,global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// This is the only class here marked for Windows10.0.17134.0 and a higher contract
         /// version, so the .NET platform analyzer flags uses of it that lack a matching OS version
         /// check.
         /// </summary>
         private global::System.IntPtr ThisPtr => ((_inner is not null) ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr);
+        /// <summary>Wraps an existing native object; _inner is the reference as given.</summary>
+        internal WebViewSeparateProcessLostEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+        }
         public static global::Windows.UI.Xaml.Controls.WebViewSeparateProcessLostEventArgs FromAbi(global::System.IntPtr thisPtr)
         {
             // A zero pointer returns null; any other pointer is wrapped by
@@ -563,6 +652,7 @@ namespace Windows.UI.Xaml.Controls
         /// is true, and null against a non-zero pointer is false.
         /// </summary>
         public static bool operator == (WebViewSeparateProcessLostEventArgs x, WebViewSeparateProcessLostEventArgs y) => (x is null ? IntPtr.Zero : x.ThisPtr) == (y is null ? IntPtr.Zero : y.ThisPtr);
+        public static bool operator !=(WebViewSeparateProcessLostEventArgs x, WebViewSeparateProcessLostEventArgs y) => !(x == y);
         public override bool Equals(object obj) => obj is WebViewSeparateProcessLostEventArgs other && this == other;
         public override int GetHashCode() => ThisPtr.GetHashCode();
         CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out global::System.IntPtr ppv)

@@ -21,6 +21,10 @@ namespace Windows.UI.Xaml.Controls
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IComboBox> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
         /// <summary>
         /// Native pointer used for identity. It is the _inner reference when a constructor set one,
         /// otherwise the pointer held by the runtime-managed NativeObject, which is the only source
@@ -128,6 +132,8 @@ namespace Windows.UI.Xaml.Controls
         /// </summary>
         protected virtual void OnDropDownClosed(object e) => AsInternal(new InterfaceTag<global::Windows.UI.Xaml.Controls.IComboBoxOverrides>()).OnDropDownClosed(e);
         protected virtual void OnDropDownOpened(object e) => AsInternal(new InterfaceTag<global::Windows.UI.Xaml.Controls.IComboBoxOverrides>()).OnDropDownOpened(e);
+        void global::Windows.UI.Xaml.Controls.IComboBoxOverrides.OnDropDownClosed(object e) => OnDropDownClosed(e);
+        void global::Windows.UI.Xaml.Controls.IComboBoxOverrides.OnDropDownOpened(object e) => OnDropDownOpened(e);
         /// <summary>
         /// Each property reads and writes straight through to the native object via the interface
         /// that carries it. Description, Text and TextBoxStyle use IComboBox6, and Header,
@@ -187,6 +193,34 @@ namespace Windows.UI.Xaml.Controls
             // The native object does not provide the interface either, so the decision is left to
             // the default query path.
             return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+        /// <summary>_IComboBoxFactory: CreateInstance is slot 6; a subclass passes itself as the outer object.</summary>
+        internal sealed class _IComboBoxFactory
+        {
+            private static _IComboBoxFactory _instance;
+
+            public static _IComboBoxFactory Instance => _instance ??= new _IComboBoxFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<global::Windows.UI.Xaml.Controls.ComboBox>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IComboBoxFactory)));
+
+            public unsafe global::System.IntPtr CreateInstance(object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
+            }
         }
     }
 #nullable disable

@@ -20,12 +20,20 @@ namespace Windows.UI.Xaml.Controls
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Uses the pointer held by _inner, and falls back to the native object exposed through
         /// IWinRTObject when _inner is null. Equality and hashing both read this value, so they
         /// always agree on which pointer a wrapper stands for.
         /// </summary>
         private nint ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        /// <summary>Wraps an existing native object; _inner is the reference as given.</summary>
+        internal ContentDialogClosedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+        }
         /// <summary>
         /// A zero pointer maps to null without calling the marshaler. Any other pointer goes to
         /// MarshalInspectable, which returns the managed wrapper for that native object.
@@ -37,6 +45,7 @@ namespace Windows.UI.Xaml.Controls
         /// null against a live wrapper is unequal.
         /// </summary>
         public static bool operator ==(ContentDialogClosedEventArgs x, ContentDialogClosedEventArgs y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
+        public static bool operator !=(ContentDialogClosedEventArgs x, ContentDialogClosedEventArgs y) => !(x == y);
         /// <summary>
         /// The type test rejects null and objects of any other type before any pointer is read, so
         /// a foreign argument returns false instead of throwing.
@@ -99,11 +108,19 @@ namespace Windows.UI.Xaml.Controls
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Same fallback as the closed-event wrapper: a deferral wrapper with a null _inner still
         /// resolves its pointer through IWinRTObject.
         /// </summary>
         private nint ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        /// <summary>Wraps an existing native object; _inner is the reference as given.</summary>
+        internal ContentDialogClosingDeferral(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+        }
         /// <summary>
         /// Callers can receive null here when the native side passes a zero pointer.
         /// </summary>
@@ -113,6 +130,7 @@ namespace Windows.UI.Xaml.Controls
         /// even though they are different managed instances.
         /// </summary>
         public static bool operator ==(ContentDialogClosingDeferral x, ContentDialogClosingDeferral y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
+        public static bool operator !=(ContentDialogClosingDeferral x, ContentDialogClosingDeferral y) => !(x == y);
         public override bool Equals(object obj) => obj is ContentDialogClosingDeferral other && this == other;
         public override int GetHashCode() => ThisPtr.GetHashCode();
         global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
@@ -158,11 +176,19 @@ namespace Windows.UI.Xaml.Controls
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// The pointer read here feeds the equality operator and GetHashCode below, so changing the
         /// source changes both.
         /// </summary>
         private nint ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        /// <summary>Wraps an existing native object; _inner is the reference as given.</summary>
+        internal ContentDialogClosingEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+        }
         /// <summary>
         /// Zero never reaches MarshalInspectable; only nonzero pointers are converted.
         /// </summary>
@@ -172,6 +198,7 @@ namespace Windows.UI.Xaml.Controls
         /// without any dereference.
         /// </summary>
         public static bool operator ==(ContentDialogClosingEventArgs x, ContentDialogClosingEventArgs y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
+        public static bool operator !=(ContentDialogClosingEventArgs x, ContentDialogClosingEventArgs y) => !(x == y);
         public override bool Equals(object obj) => obj is ContentDialogClosingEventArgs other && this == other;
         public override int GetHashCode() => ThisPtr.GetHashCode();
         global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
@@ -213,17 +240,26 @@ namespace Windows.UI.Xaml.Controls
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Identity for opened-event arguments comes from the same pointer rule as the other
         /// wrappers: _inner first, then the IWinRTObject native object.
         /// </summary>
         private nint ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        /// <summary>Wraps an existing native object; _inner is the reference as given.</summary>
+        internal ContentDialogOpenedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+        }
         /// <summary>
         /// Zero maps to null; any other value yields the managed wrapper for the native
         /// opened-event object.
         /// </summary>
         public static global::Windows.UI.Xaml.Controls.ContentDialogOpenedEventArgs FromAbi(nint thisPtr) => thisPtr == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<global::Windows.UI.Xaml.Controls.ContentDialogOpenedEventArgs>.FromAbi(thisPtr);
         public static bool operator ==(ContentDialogOpenedEventArgs x, ContentDialogOpenedEventArgs y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
+        public static bool operator !=(ContentDialogOpenedEventArgs x, ContentDialogOpenedEventArgs y) => !(x == y);
         public override bool Equals(object obj) => obj is ContentDialogOpenedEventArgs other && this == other;
         /// <summary>
         /// Shares its input with the equality operator, which keeps dictionary and set lookups
@@ -271,11 +307,19 @@ namespace Windows.UI.Xaml.Controls
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// The content-link wrapper is marked for a later Windows platform than the dialog
         /// wrappers, but it resolves its pointer in the same way.
         /// </summary>
         private nint ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        /// <summary>Wraps an existing native object; _inner is the reference as given.</summary>
+        internal ContentLinkChangedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+        }
         /// <summary>
         /// Null comes back only for a zero pointer; a nonzero one is always passed to
         /// MarshalInspectable.
@@ -286,6 +330,7 @@ namespace Windows.UI.Xaml.Controls
         /// equal.
         /// </summary>
         public static bool operator ==(ContentLinkChangedEventArgs x, ContentLinkChangedEventArgs y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
+        public static bool operator !=(ContentLinkChangedEventArgs x, ContentLinkChangedEventArgs y) => !(x == y);
         public override bool Equals(object obj) => obj is ContentLinkChangedEventArgs other && this == other;
         public override int GetHashCode() => ThisPtr.GetHashCode();
         global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)

@@ -23,6 +23,11 @@ namespace Windows.UI.Xaml.Controls
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Controls.IPanel> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+
         /// <summary>
         /// Prefers _inner and falls back to NativeObject when _inner is null, which is the case
         /// after the aggregated constructor because it never assigns _inner. Equality and hashing
@@ -84,6 +89,7 @@ namespace Windows.UI.Xaml.Controls
         /// wrapper whose pointer is nonzero is unequal.
         /// </summary>
         public static bool operator ==(Panel x, Panel y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
+        public static bool operator !=(Panel x, Panel y) => !(x == y);
         /// <summary>
         /// Fails for any object that is not a Panel, then compares native pointers.
         /// </summary>
@@ -118,7 +124,7 @@ namespace Windows.UI.Xaml.Controls
         /// Needs a newer OS build than the class itself, because the property lives on IPanel2.
         /// </summary>
         [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.17763.0")]
-        public global::Windows.UI.Xaml.Media.BrushTransition BackgroundTransition
+        public global::Windows.UI.Xaml.BrushTransition BackgroundTransition
         {
             get => AsInternal(default(InterfaceTag<global::Windows.UI.Xaml.Controls.IPanel2>)).BackgroundTransition;
             set => AsInternal(default(InterfaceTag<global::Windows.UI.Xaml.Controls.IPanel2>)).BackgroundTransition = value;
@@ -143,6 +149,34 @@ namespace Windows.UI.Xaml.Controls
                 }
             }
             return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+        /// <summary>_IPanelFactory: CreateInstance is slot 6; a subclass passes itself as the outer object.</summary>
+        internal sealed class _IPanelFactory
+        {
+            private static _IPanelFactory _instance;
+
+            public static _IPanelFactory Instance => _instance ??= new _IPanelFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<global::Windows.UI.Xaml.Controls.Panel>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IPanelFactory)));
+
+            public unsafe global::System.IntPtr CreateInstance(object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
+            }
         }
     }
 }

@@ -23,6 +23,11 @@ namespace Windows.UI.Xaml.Controls
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Controls.IPasswordBox> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+
         /// <summary>
         /// Uses _inner when it is set and falls back to NativeObject otherwise. Equality, hashing
         /// and constructor registration all read it.
@@ -71,6 +76,7 @@ namespace Windows.UI.Xaml.Controls
         /// wrappers over one native object are equal.
         /// </summary>
         public static bool operator ==(PasswordBox x, PasswordBox y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
+        public static bool operator !=(PasswordBox x, PasswordBox y) => !(x == y);
         public override bool Equals(object obj) => (obj is PasswordBox that) && this == that;
         /// <summary>
         /// Hashes the same pointer that == compares, which keeps Equals and GetHashCode consistent.

@@ -16,7 +16,15 @@ namespace Windows.UI.Xaml.Controls
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private nint ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        /// <summary>Wraps an existing native object; _inner is the reference as given.</summary>
+        internal ComboBoxTextSubmittedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+        }
         /// <summary>
         /// A zero pointer gives null; otherwise the marshaller returns a wrapper for that native
         /// object.

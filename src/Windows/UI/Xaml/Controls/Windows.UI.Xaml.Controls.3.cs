@@ -17,8 +17,6 @@ using System.Runtime.InteropServices.ComTypes;
 using System.Runtime.Versioning;
 using ABI.System;
 using ABI.System.Collections.Generic;
-using ABI.System.Collections.Specialized;
-using ABI.System.Numerics;
 using ABI.Windows.Foundation;
 using ABI.Windows.Foundation.Collections;
 using ABI.Windows.Globalization;
@@ -54,6 +52,11 @@ namespace Windows.UI.Xaml.Controls
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     public sealed partial class TextBlock : global::Windows.UI.Xaml.FrameworkElement, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Controls.ITextBlock> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+
         /// <summary>
         /// Uses the pointer held by _inner when that reference exists and falls back to the
         /// object's own NativeObject otherwise. The equality operators and GetHashCode rely on this
@@ -217,7 +220,7 @@ namespace Windows.UI.Xaml.Controls
             set => AsInternal(new InterfaceTag<global::Windows.UI.Xaml.Controls.ITextBlock2>()).MaxLines = value;
         }
 
-        public global::Windows.UI.Xaml.Controls.OpticalMarginAlignment OpticalMarginAlignment
+        public global::Windows.UI.Xaml.OpticalMarginAlignment OpticalMarginAlignment
         {
             get => AsInternal(new InterfaceTag<global::Windows.UI.Xaml.Controls.ITextBlock2>()).OpticalMarginAlignment;
             set => AsInternal(new InterfaceTag<global::Windows.UI.Xaml.Controls.ITextBlock2>()).OpticalMarginAlignment = value;
@@ -264,7 +267,7 @@ namespace Windows.UI.Xaml.Controls
         /// Forwards through the version 2 wrapper, the same one used by the other line and reading
         /// settings.
         /// </summary>
-        public global::Windows.UI.Xaml.Controls.TextLineBounds TextLineBounds
+        public global::Windows.UI.Xaml.TextLineBounds TextLineBounds
         {
             get => AsInternal(new InterfaceTag<global::Windows.UI.Xaml.Controls.ITextBlock2>()).TextLineBounds;
             set => AsInternal(new InterfaceTag<global::Windows.UI.Xaml.Controls.ITextBlock2>()).TextLineBounds = value;
@@ -273,7 +276,7 @@ namespace Windows.UI.Xaml.Controls
         /// <summary>
         /// Reads and writes go straight to the version 2 wrapper with no change to the value.
         /// </summary>
-        public global::Windows.UI.Xaml.Controls.TextReadingOrder TextReadingOrder
+        public global::Windows.UI.Xaml.TextReadingOrder TextReadingOrder
         {
             get => AsInternal(new InterfaceTag<global::Windows.UI.Xaml.Controls.ITextBlock2>()).TextReadingOrder;
             set => AsInternal(new InterfaceTag<global::Windows.UI.Xaml.Controls.ITextBlock2>()).TextReadingOrder = value;

@@ -18,11 +18,19 @@ namespace Windows.UI.Xaml.Controls
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Uses _inner when it is set and otherwise NativeObject. Equality and hashing read this
         /// pointer.
         /// </summary>
         private nint ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        /// <summary>Wraps an existing native object; _inner is the reference as given.</summary>
+        internal PasswordBoxPasswordChangingEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+        }
 
         /// <summary>
         /// Returns null for a zero pointer. Otherwise the pointer is resolved to a wrapper through
@@ -36,6 +44,7 @@ namespace Windows.UI.Xaml.Controls
         /// so are two nulls.
         /// </summary>
         public static bool operator ==(PasswordBoxPasswordChangingEventArgs x, PasswordBoxPasswordChangingEventArgs y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
+        public static bool operator !=(PasswordBoxPasswordChangingEventArgs x, PasswordBoxPasswordChangingEventArgs y) => !(x == y);
         public override bool Equals(object obj) => (obj is PasswordBoxPasswordChangingEventArgs that) && this == that;
         /// <summary>
         /// Hashes the same pointer that == compares.

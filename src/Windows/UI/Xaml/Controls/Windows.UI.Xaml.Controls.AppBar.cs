@@ -20,6 +20,10 @@ namespace Windows.UI.Xaml.Controls
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public partial class AppBar : global::Windows.UI.Xaml.Controls.ContentControl, global::Windows.UI.Xaml.Controls.IAppBarOverrides, global::Windows.UI.Xaml.Controls.IAppBarOverrides3, global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Controls.IAppBar> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
         /// <summary>
         /// Gets the native pointer of the object.
         /// </summary>
@@ -53,7 +57,7 @@ namespace Windows.UI.Xaml.Controls
                 // overloads cast the stored value back to Lazy<T> by key, so a key and its value
                 // type must always match. All three constructors register the same five keys, so
                 // every AsInternal lookup finds its entry.
-                _lazyInterfaces = new System.Collections.Generic.Dictionary<global::System.Type, object>
+                _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
                 {
                     // If _inner is null when this wrapper is first built, the lambda falls back to
                     // the native object exposed through IWinRTObject, so the same entry works for
@@ -105,7 +109,7 @@ namespace Windows.UI.Xaml.Controls
             // These are the same five lazily built entries as in the activating constructor;
             // because _inner was assigned just above, the lambdas wrap it rather than the
             // NativeObject fallback.
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<global::System.Type, object>
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
             {
                 [typeof(global::Windows.UI.Xaml.Controls.IAppBar2)] = new global::System.Lazy<global::Windows.UI.Xaml.Controls.IAppBar2>(() =>  (global::Windows.UI.Xaml.Controls.IAppBar2)(object)new WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.IAppBar2), _inner ?? ((WinRT.IWinRTObject)this).NativeObject)),
                 [typeof(global::Windows.UI.Xaml.Controls.IAppBar3)] = new global::System.Lazy<global::Windows.UI.Xaml.Controls.IAppBar3>(() =>  (global::Windows.UI.Xaml.Controls.IAppBar3)(object)new WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.IAppBar3), _inner ?? ((WinRT.IWinRTObject)this).NativeObject)),
@@ -155,7 +159,7 @@ namespace Windows.UI.Xaml.Controls
             // IInspectable over the native object supplied through IWinRTObject. That object is
             // only read when Value is first requested.
             _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Controls.IAppBar>(() =>  (global::Windows.UI.Xaml.Controls.IAppBar)(object)new WinRT.IInspectable(((WinRT.IWinRTObject)this).NativeObject));
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<global::System.Type, object>
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
             {
                 // With _inner unassigned here, each entry relies on the ?? fallback to the native
                 // object exposed by IWinRTObject.
@@ -224,6 +228,7 @@ namespace Windows.UI.Xaml.Controls
         /// <param name="e">Event data.</param>
 
         protected virtual void OnClosed(object e) => AsInternal(default(InterfaceTag<global::Windows.UI.Xaml.Controls.IAppBarOverrides>)).OnClosed(e);
+        void global::Windows.UI.Xaml.Controls.IAppBarOverrides.OnClosed(object e) => OnClosed(e);
 
         /// <summary>
         /// Called when the object is opened.
@@ -231,6 +236,7 @@ namespace Windows.UI.Xaml.Controls
         /// <param name="e">Event data.</param>
 
         protected virtual void OnOpened(object e) => AsInternal(default(InterfaceTag<global::Windows.UI.Xaml.Controls.IAppBarOverrides>)).OnOpened(e);
+        void global::Windows.UI.Xaml.Controls.IAppBarOverrides.OnOpened(object e) => OnOpened(e);
 
         /// <summary>
         /// Returns the wrapper for the second overrides interface, which backs OnClosing and
@@ -245,6 +251,7 @@ namespace Windows.UI.Xaml.Controls
         /// <param name="e">Event data.</param>
 
         protected virtual void OnClosing(object e) => AsInternal(default(InterfaceTag<global::Windows.UI.Xaml.Controls.IAppBarOverrides3>)).OnClosing(e);
+        void global::Windows.UI.Xaml.Controls.IAppBarOverrides3.OnClosing(object e) => OnClosing(e);
 
         /// <summary>
         /// Called when the object is about to open.
@@ -252,6 +259,7 @@ namespace Windows.UI.Xaml.Controls
         /// <param name="e">Event data.</param>
 
         protected virtual void OnOpening(object e) => AsInternal(default(InterfaceTag<global::Windows.UI.Xaml.Controls.IAppBarOverrides3>)).OnOpening(e);
+        void global::Windows.UI.Xaml.Controls.IAppBarOverrides3.OnOpening(object e) => OnOpening(e);
 
         /// <summary>
         /// Gets or sets the mode that determines how the app bar appears when it's closed.
@@ -326,6 +334,34 @@ namespace Windows.UI.Xaml.Controls
                 }
             }
             return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+        /// <summary>_IAppBarFactory: CreateInstance is slot 6; a subclass passes itself as the outer object.</summary>
+        internal sealed class _IAppBarFactory
+        {
+            private static _IAppBarFactory _instance;
+
+            public static _IAppBarFactory Instance => _instance ??= new _IAppBarFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<global::Windows.UI.Xaml.Controls.AppBar>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IAppBarFactory)));
+
+            public unsafe global::System.IntPtr CreateInstance(object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
+            }
         }
     }
 }

@@ -32,9 +32,16 @@ namespace Windows.UI.Xaml.Controls
     [global::WinRT.ObjectReferenceWrapper(nameof(_inner))]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
-    [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1724:TypeNamesShouldNotMatchNamespaces", Justification = "The design of WinRT requires that the root namespace contain certain types.")]
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1724:TypeNamesShouldNotMatchNamespaces", Justification = "The design of WinRT requires that the root namespace contain certain types.")]
     public partial class CalendarDatePicker : global::Windows.UI.Xaml.Controls.Control, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private ICalendarDatePicker _default => _defaultLazy.Value;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<ICalendarDatePicker> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+
         /// <summary>
         /// Identity pointer used by ==, Equals and GetHashCode; it prefers _inner and falls back to
         /// NativeObject when _inner is null.
@@ -63,7 +70,7 @@ namespace Windows.UI.Xaml.Controls
                 // Each key maps to a Lazy of that same interface type, stored as object;
                 // AsInternal casts it back, so a key paired with the wrong Lazy type would fail
                 // there.
-                _lazyInterfaces = new System.Collections.Generic.Dictionary<System.Type, Object> {
+                _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, Object> {
                     { typeof(ICalendarDatePicker2), new global::System.Lazy<ICalendarDatePicker2>(() => (ICalendarDatePicker2) new global::WinRT.SingleInterfaceOptimizedObject(typeof(ICalendarDatePicker2), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) },
                     { typeof(ICalendarDatePicker3), new global::System.Lazy<ICalendarDatePicker3>(() => (ICalendarDatePicker3) new global::WinRT.SingleInterfaceOptimizedObject(typeof(ICalendarDatePicker3), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) },
                 };
@@ -90,7 +97,7 @@ namespace Windows.UI.Xaml.Controls
             // helper type; the result becomes _inner.
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Xaml.Controls.ICalendarDatePicker))));
             _defaultLazy = new global::System.Lazy<ICalendarDatePicker>(() => (ICalendarDatePicker) new global::WinRT.SingleInterfaceOptimizedObject(typeof(ICalendarDatePicker), _inner));
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<System.Type, Object> {
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, Object> {
                     { typeof(ICalendarDatePicker2), new global::System.Lazy<ICalendarDatePicker2>(() => (ICalendarDatePicker2) new global::WinRT.SingleInterfaceOptimizedObject(typeof(ICalendarDatePicker2), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) },
                     { typeof(ICalendarDatePicker3), new global::System.Lazy<ICalendarDatePicker3>(() => (ICalendarDatePicker3) new global::WinRT.SingleInterfaceOptimizedObject(typeof(ICalendarDatePicker3), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) },
                 };
@@ -120,7 +127,7 @@ namespace Windows.UI.Xaml.Controls
             // Here the default interface wraps NativeObject as IInspectable, since this
             // constructor sets no _inner.
             _defaultLazy = new global::System.Lazy<ICalendarDatePicker>(() => (ICalendarDatePicker) new global::WinRT.IInspectable(((global::WinRT.IWinRTObject)this).NativeObject));
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<System.Type, Object> {
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, Object> {
                     { typeof(ICalendarDatePicker2), new global::System.Lazy<ICalendarDatePicker2>(() => (ICalendarDatePicker2) new global::WinRT.SingleInterfaceOptimizedObject(typeof(ICalendarDatePicker2), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) },
                     { typeof(ICalendarDatePicker3), new global::System.Lazy<ICalendarDatePicker3>(() => (ICalendarDatePicker3) new global::WinRT.SingleInterfaceOptimizedObject(typeof(ICalendarDatePicker3), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) },
                 };
@@ -135,9 +142,9 @@ namespace Windows.UI.Xaml.Controls
         /// The InterfaceTag argument only picks the overload; the lookup returns the shared lazily
         /// created wrapper, so repeated property calls reuse one object.
         /// </summary>
-        private ICalendarDatePicker2 AsInternal(InterfaceTag<ICalendarDatePicker2> _) => ((System.Lazy<ICalendarDatePicker2>) _lazyInterfaces[typeof(ICalendarDatePicker2)]).Value;
+        private ICalendarDatePicker2 AsInternal(InterfaceTag<ICalendarDatePicker2> _) => ((global::System.Lazy<ICalendarDatePicker2>) _lazyInterfaces[typeof(ICalendarDatePicker2)]).Value;
 
-        private ICalendarDatePicker3 AsInternal(InterfaceTag<ICalendarDatePicker3> _) => ((System.Lazy<ICalendarDatePicker3>) _lazyInterfaces[typeof(ICalendarDatePicker3)]).Value;
+        private ICalendarDatePicker3 AsInternal(InterfaceTag<ICalendarDatePicker3> _) => ((global::System.Lazy<ICalendarDatePicker3>) _lazyInterfaces[typeof(ICalendarDatePicker3)]).Value;
         [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.17763.0")]
         public object Description
         {
@@ -147,7 +154,7 @@ namespace Windows.UI.Xaml.Controls
             set => AsInternal(new InterfaceTag<ICalendarDatePicker3>()).Description = value;
         }
         [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.14393.0")]
-        public global::Windows.UI.Xaml.LightDismissOverlayMode LightDismissOverlayMode
+        public global::Windows.UI.Xaml.Controls.LightDismissOverlayMode LightDismissOverlayMode
         {
             // Routed through the ICalendarDatePicker2 wrapper, created on first access.
             get => AsInternal(new InterfaceTag<ICalendarDatePicker2>()).LightDismissOverlayMode;
@@ -214,5 +221,33 @@ namespace Windows.UI.Xaml.Controls
 
         private ICalendarDatePicker3 FreshInterface3()
         => (ICalendarDatePicker3) new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.ICalendarDatePicker3), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+        /// <summary>_ICalendarDatePickerFactory: CreateInstance is slot 6; a subclass passes itself as the outer object.</summary>
+        internal sealed class _ICalendarDatePickerFactory
+        {
+            private static _ICalendarDatePickerFactory _instance;
+
+            public static _ICalendarDatePickerFactory Instance => _instance ??= new _ICalendarDatePickerFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<global::Windows.UI.Xaml.Controls.CalendarDatePicker>.As(global::WinRT.GuidGenerator.GetIID(typeof(_ICalendarDatePickerFactory)));
+
+            public unsafe global::System.IntPtr CreateInstance(object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
+            }
+        }
     }
 }

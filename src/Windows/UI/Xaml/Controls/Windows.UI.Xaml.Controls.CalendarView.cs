@@ -34,9 +34,16 @@ namespace Windows.UI.Xaml.Controls
     [global::WinRT.ObjectReferenceWrapper(nameof(_inner))]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
-    [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1724:TypeNamesShouldNotMatchNamespaces", Justification = "The design of WinRT requires that the root namespace contain certain types.")]
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1724:TypeNamesShouldNotMatchNamespaces", Justification = "The design of WinRT requires that the root namespace contain certain types.")]
     public partial class CalendarView : global::Windows.UI.Xaml.Controls.Control, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private ICalendarView _default => _defaultLazy.Value;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<ICalendarView> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+
         /// <summary>
         /// Identity pointer for ==, Equals and GetHashCode; it falls back to NativeObject when
         /// _inner is null.
@@ -59,7 +66,7 @@ namespace Windows.UI.Xaml.Controls
                 global::WinRT.ComWrappersHelper.Init(GetType() != typeof(CalendarView), this, __ctor, __innerDefault, out _inner);
                 _defaultLazy = new global::System.Lazy<ICalendarView>(() => (ICalendarView) new global::WinRT.SingleInterfaceOptimizedObject(typeof(ICalendarView), _inner));
                 // Empty: this type registers no extra interfaces for lazy lookup.
-                _lazyInterfaces = new System.Collections.Generic.Dictionary<System.Type, Object> {
+                _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, Object> {
                 };
             }
             finally
@@ -80,7 +87,7 @@ namespace Windows.UI.Xaml.Controls
             // in _inner.
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Xaml.Controls.ICalendarView))));
             _defaultLazy = new global::System.Lazy<ICalendarView>(() => (ICalendarView) new global::WinRT.SingleInterfaceOptimizedObject(typeof(ICalendarView), _inner));
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<System.Type, Object> {
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, Object> {
                 };
         }
 
@@ -103,7 +110,7 @@ namespace Windows.UI.Xaml.Controls
         {
             // Without _inner, the default interface wraps NativeObject as IInspectable.
             _defaultLazy = new global::System.Lazy<ICalendarView>(() => (ICalendarView) new global::WinRT.IInspectable(((global::WinRT.IWinRTObject)this).NativeObject));
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<System.Type, Object> {
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, Object> {
                 };
         }
 
@@ -147,5 +154,33 @@ namespace Windows.UI.Xaml.Controls
 
         private ICalendarView NewDefaultInterface()
         => (ICalendarView) new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.ICalendarView), _inner);
+        /// <summary>_ICalendarViewFactory: CreateInstance is slot 6; a subclass passes itself as the outer object.</summary>
+        internal sealed class _ICalendarViewFactory
+        {
+            private static _ICalendarViewFactory _instance;
+
+            public static _ICalendarViewFactory Instance => _instance ??= new _ICalendarViewFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<global::Windows.UI.Xaml.Controls.CalendarView>.As(global::WinRT.GuidGenerator.GetIID(typeof(_ICalendarViewFactory)));
+
+            public unsafe global::System.IntPtr CreateInstance(object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
+            }
+        }
     }
 }

@@ -34,9 +34,16 @@ namespace Windows.UI.Xaml.Controls
     [global::WinRT.ObjectReferenceWrapper(nameof(_inner))]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
-    [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1724:TypeNamesShouldNotMatchNamespaces", Justification = "The design of WinRT requires that the root namespace contain certain types.")]
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1724:TypeNamesShouldNotMatchNamespaces", Justification = "The design of WinRT requires that the root namespace contain certain types.")]
     public partial class CalendarViewDayItem : global::Windows.UI.Xaml.Controls.Control, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private ICalendarViewDayItem _default => _defaultLazy.Value;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<ICalendarViewDayItem> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+
         /// <summary>
         /// Pointer for identity checks: _inner's pointer, or NativeObject's when _inner is null.
         /// </summary>
@@ -58,7 +65,7 @@ namespace Windows.UI.Xaml.Controls
                 global::WinRT.ComWrappersHelper.Init(GetType() != typeof(CalendarViewDayItem), this, __ctor, __innerDefault, out _inner);
                 _defaultLazy = new global::System.Lazy<ICalendarViewDayItem>(() => (ICalendarViewDayItem) new global::WinRT.SingleInterfaceOptimizedObject(typeof(ICalendarViewDayItem), _inner));
                 // Left empty: no additional interfaces are looked up lazily for this type.
-                _lazyInterfaces = new System.Collections.Generic.Dictionary<System.Type, Object> {
+                _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, Object> {
                 };
             }
             finally
@@ -78,7 +85,7 @@ namespace Windows.UI.Xaml.Controls
             // stops construction.
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Xaml.Controls.ICalendarViewDayItem))));
             _defaultLazy = new global::System.Lazy<ICalendarViewDayItem>(() => (ICalendarViewDayItem) new global::WinRT.SingleInterfaceOptimizedObject(typeof(ICalendarViewDayItem), _inner));
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<System.Type, Object> {
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, Object> {
                 };
         }
 
@@ -104,7 +111,7 @@ namespace Windows.UI.Xaml.Controls
         {
             // The default interface wraps NativeObject as IInspectable instead of _inner.
             _defaultLazy = new global::System.Lazy<ICalendarViewDayItem>(() => (ICalendarViewDayItem) new global::WinRT.IInspectable(((global::WinRT.IWinRTObject)this).NativeObject));
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<System.Type, Object> {
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, Object> {
                 };
         }
 
@@ -148,5 +155,33 @@ namespace Windows.UI.Xaml.Controls
 
         private ICalendarViewDayItem NewDefaultInterface()
         => (ICalendarViewDayItem) new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.ICalendarViewDayItem), _inner);
+        /// <summary>_ICalendarViewDayItemFactory: CreateInstance is slot 6; a subclass passes itself as the outer object.</summary>
+        internal sealed class _ICalendarViewDayItemFactory
+        {
+            private static _ICalendarViewDayItemFactory _instance;
+
+            public static _ICalendarViewDayItemFactory Instance => _instance ??= new _ICalendarViewDayItemFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<global::Windows.UI.Xaml.Controls.CalendarViewDayItem>.As(global::WinRT.GuidGenerator.GetIID(typeof(_ICalendarViewDayItemFactory)));
+
+            public unsafe global::System.IntPtr CreateInstance(object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
+            }
+        }
     }
 }

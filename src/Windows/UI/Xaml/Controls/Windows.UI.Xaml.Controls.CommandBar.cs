@@ -24,6 +24,11 @@ namespace Windows.UI.Xaml.Controls
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Controls.ICommandBar> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+
         /// <summary>
         /// Uses _inner when it is set. Otherwise it falls back to NativeObject's pointer, as on the
         /// DerivedComposed path, which assigns no _inner in this file.
@@ -122,31 +127,31 @@ namespace Windows.UI.Xaml.Controls
         /// overload. Lazy.Value builds the wrapper on the first call and returns the same one
         /// afterwards.
         /// </summary>
-        private Windows.UI.Xaml.Controls.ICommandBar2 AsInternal(Windows.UI.Xaml.Controls.CommandBar.InterfaceTag<Windows.UI.Xaml.Controls.ICommandBar2> _) => ((global::System.Lazy<Windows.UI.Xaml.Controls.ICommandBar2>)_lazyInterfaces[typeof(Windows.UI.Xaml.Controls.ICommandBar2)]).Value;
+        private Windows.UI.Xaml.Controls.ICommandBar2 AsInternal(InterfaceTag<Windows.UI.Xaml.Controls.ICommandBar2> _) => ((global::System.Lazy<Windows.UI.Xaml.Controls.ICommandBar2>)_lazyInterfaces[typeof(Windows.UI.Xaml.Controls.ICommandBar2)]).Value;
 
-        private Windows.UI.Xaml.Controls.ICommandBar3 AsInternal(Windows.UI.Xaml.Controls.CommandBar.InterfaceTag<Windows.UI.Xaml.Controls.ICommandBar3> _) => ((global::System.Lazy<Windows.UI.Xaml.Controls.ICommandBar3>)_lazyInterfaces[typeof(Windows.UI.Xaml.Controls.ICommandBar3)]).Value;
+        private Windows.UI.Xaml.Controls.ICommandBar3 AsInternal(InterfaceTag<Windows.UI.Xaml.Controls.ICommandBar3> _) => ((global::System.Lazy<Windows.UI.Xaml.Controls.ICommandBar3>)_lazyInterfaces[typeof(Windows.UI.Xaml.Controls.ICommandBar3)]).Value;
 
         [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.14393.0")]
         public event Windows.Foundation.TypedEventHandler<global::Windows.UI.Xaml.Controls.CommandBar, global::Windows.UI.Xaml.Controls.DynamicOverflowItemsChangingEventArgs> DynamicOverflowItemsChanging
         {
             // Adding and removing handlers go straight to the ICommandBar3 wrapper, so the
             // subscription lives on the native object.
-            add => AsInternal(default(Windows.UI.Xaml.Controls.CommandBar.InterfaceTag<Windows.UI.Xaml.Controls.ICommandBar3>)).DynamicOverflowItemsChanging += value;
-            remove => AsInternal(default(Windows.UI.Xaml.Controls.CommandBar.InterfaceTag<Windows.UI.Xaml.Controls.ICommandBar3>)).DynamicOverflowItemsChanging -= value;
+            add => AsInternal(default(InterfaceTag<Windows.UI.Xaml.Controls.ICommandBar3>)).DynamicOverflowItemsChanging += value;
+            remove => AsInternal(default(InterfaceTag<Windows.UI.Xaml.Controls.ICommandBar3>)).DynamicOverflowItemsChanging -= value;
         }
 
         public global::Windows.UI.Xaml.Style CommandBarOverflowPresenterStyle
         {
             // Every get and set goes to the native object through ICommandBar2, with no managed
             // cache of the value.
-            get => AsInternal(default(Windows.UI.Xaml.Controls.CommandBar.InterfaceTag<Windows.UI.Xaml.Controls.ICommandBar2>)).CommandBarOverflowPresenterStyle;
-            set => AsInternal(default(Windows.UI.Xaml.Controls.CommandBar.InterfaceTag<Windows.UI.Xaml.Controls.ICommandBar2>)).CommandBarOverflowPresenterStyle = value;
+            get => AsInternal(default(InterfaceTag<Windows.UI.Xaml.Controls.ICommandBar2>)).CommandBarOverflowPresenterStyle;
+            set => AsInternal(default(InterfaceTag<Windows.UI.Xaml.Controls.ICommandBar2>)).CommandBarOverflowPresenterStyle = value;
         }
 
         /// <summary>
         /// Read-only: there is no setter, and each read asks ICommandBar2 again.
         /// </summary>
-        public global::Windows.UI.Xaml.Controls.Primitives.CommandBarTemplateSettings CommandBarTemplateSettings => AsInternal(default(Windows.UI.Xaml.Controls.CommandBar.InterfaceTag<Windows.UI.Xaml.Controls.ICommandBar2>)).CommandBarTemplateSettings;
+        public global::Windows.UI.Xaml.Controls.Primitives.CommandBarTemplateSettings CommandBarTemplateSettings => AsInternal(default(InterfaceTag<Windows.UI.Xaml.Controls.ICommandBar2>)).CommandBarTemplateSettings;
 
         /// <summary>
         /// This property, IsDynamicOverflowEnabled and OverflowButtonVisibility all route through
@@ -156,22 +161,22 @@ namespace Windows.UI.Xaml.Controls
         [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.14393.0")]
         public global::Windows.UI.Xaml.Controls.CommandBarDefaultLabelPosition DefaultLabelPosition
         {
-            get => AsInternal(default(Windows.UI.Xaml.Controls.CommandBar.InterfaceTag<Windows.UI.Xaml.Controls.ICommandBar3>)).DefaultLabelPosition;
-            set => AsInternal(default(Windows.UI.Xaml.Controls.CommandBar.InterfaceTag<Windows.UI.Xaml.Controls.ICommandBar3>)).DefaultLabelPosition = value;
+            get => AsInternal(default(InterfaceTag<Windows.UI.Xaml.Controls.ICommandBar3>)).DefaultLabelPosition;
+            set => AsInternal(default(InterfaceTag<Windows.UI.Xaml.Controls.ICommandBar3>)).DefaultLabelPosition = value;
         }
 
         [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.14393.0")]
         public bool IsDynamicOverflowEnabled
         {
-            get => AsInternal(default(Windows.UI.Xaml.Controls.CommandBar.InterfaceTag<Windows.UI.Xaml.Controls.ICommandBar3>)).IsDynamicOverflowEnabled;
-            set => AsInternal(default(Windows.UI.Xaml.Controls.CommandBar.InterfaceTag<Windows.UI.Xaml.Controls.ICommandBar3>)).IsDynamicOverflowEnabled = value;
+            get => AsInternal(default(InterfaceTag<Windows.UI.Xaml.Controls.ICommandBar3>)).IsDynamicOverflowEnabled;
+            set => AsInternal(default(InterfaceTag<Windows.UI.Xaml.Controls.ICommandBar3>)).IsDynamicOverflowEnabled = value;
         }
 
         [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.14393.0")]
         public global::Windows.UI.Xaml.Controls.CommandBarOverflowButtonVisibility OverflowButtonVisibility
         {
-            get => AsInternal(default(Windows.UI.Xaml.Controls.CommandBar.InterfaceTag<Windows.UI.Xaml.Controls.ICommandBar3>)).OverflowButtonVisibility;
-            set => AsInternal(default(Windows.UI.Xaml.Controls.CommandBar.InterfaceTag<Windows.UI.Xaml.Controls.ICommandBar3>)).OverflowButtonVisibility = value;
+            get => AsInternal(default(InterfaceTag<Windows.UI.Xaml.Controls.ICommandBar3>)).OverflowButtonVisibility;
+            set => AsInternal(default(InterfaceTag<Windows.UI.Xaml.Controls.ICommandBar3>)).OverflowButtonVisibility = value;
         }
 
         global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
@@ -198,6 +203,34 @@ namespace Windows.UI.Xaml.Controls
             }
             // An interface the native object lacks is also NotHandled, with ppv left at zero.
             return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+        /// <summary>_ICommandBarFactory: CreateInstance is slot 6; a subclass passes itself as the outer object.</summary>
+        internal sealed class _ICommandBarFactory
+        {
+            private static _ICommandBarFactory _instance;
+
+            public static _ICommandBarFactory Instance => _instance ??= new _ICommandBarFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<global::Windows.UI.Xaml.Controls.CommandBar>.As(global::WinRT.GuidGenerator.GetIID(typeof(_ICommandBarFactory)));
+
+            public unsafe global::System.IntPtr CreateInstance(object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
+            }
         }
     }
 }

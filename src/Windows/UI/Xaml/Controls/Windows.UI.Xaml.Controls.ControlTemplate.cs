@@ -17,6 +17,13 @@ namespace Windows.UI.Xaml.Controls
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class ControlTemplate : global::Windows.UI.Xaml.FrameworkTemplate, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private ABI.Windows.UI.Xaml.Controls.IControlTemplate _default => _defaultLazy.Value;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<ABI.Windows.UI.Xaml.Controls.IControlTemplate> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+
         /// <summary>
         /// Uses _inner when it is set; otherwise it falls back to the native object exposed through
         /// IWinRTObject.
@@ -58,6 +65,7 @@ namespace Windows.UI.Xaml.Controls
         /// instances.
         /// </summary>
         public static bool operator==(ControlTemplate x, ControlTemplate y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
+        public static bool operator !=(ControlTemplate x, ControlTemplate y) => !(x == y);
         public override bool Equals(object obj) => obj is ControlTemplate o && this == o;
 
         public override int GetHashCode() => ThisPtr.GetHashCode();

@@ -18,10 +18,32 @@ namespace Windows.UI.Xaml.Controls
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public partial class DataTemplateSelector : global::Windows.UI.Xaml.Controls.IDataTemplateSelectorOverrides, global::Windows.UI.Xaml.Controls.IDataTemplateSelectorOverrides2, global::Windows.UI.Xaml.Controls.IElementFactory, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _default => _inner;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
         /// <summary>
         /// Prefers _inner; when _inner is null, the pointer comes from NativeObject.
         /// </summary>
         private global::System.IntPtr ThisPtr => _inner != null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        /// <summary>Kept public, as it was before the object-reference constructor below, so that apps can derive selectors.</summary>
+        public DataTemplateSelector()
+        {
+        }
+
+        /// <summary>Wraps an existing native object; _inner is the reference as given.</summary>
+        internal DataTemplateSelector(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(ABI.Windows.UI.Xaml.Controls.IDataTemplateSelector2), new global::System.Lazy<ABI.Windows.UI.Xaml.Controls.IDataTemplateSelector2>(() => (ABI.Windows.UI.Xaml.Controls.IDataTemplateSelector2)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(ABI.Windows.UI.Xaml.Controls.IDataTemplateSelector2), _inner)) },
+                { typeof(ABI.Windows.UI.Xaml.Controls.IDataTemplateSelectorOverrides), new global::System.Lazy<ABI.Windows.UI.Xaml.Controls.IDataTemplateSelectorOverrides>(() => (ABI.Windows.UI.Xaml.Controls.IDataTemplateSelectorOverrides)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(ABI.Windows.UI.Xaml.Controls.IDataTemplateSelectorOverrides), _inner)) },
+                { typeof(ABI.Windows.UI.Xaml.Controls.IDataTemplateSelectorOverrides2), new global::System.Lazy<ABI.Windows.UI.Xaml.Controls.IDataTemplateSelectorOverrides2>(() => (ABI.Windows.UI.Xaml.Controls.IDataTemplateSelectorOverrides2)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(ABI.Windows.UI.Xaml.Controls.IDataTemplateSelectorOverrides2), _inner)) },
+                { typeof(ABI.Windows.UI.Xaml.Controls.IElementFactory), new global::System.Lazy<ABI.Windows.UI.Xaml.Controls.IElementFactory>(() => (ABI.Windows.UI.Xaml.Controls.IElementFactory)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(ABI.Windows.UI.Xaml.Controls.IElementFactory), _inner)) },
+            };
+        }
 
         /// <summary>
         /// Returns null for a zero pointer; otherwise MarshalInspectable produces the wrapper for
@@ -41,6 +63,7 @@ namespace Windows.UI.Xaml.Controls
         /// equal.
         /// </summary>
         public static bool operator==(DataTemplateSelector x, DataTemplateSelector y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
+        public static bool operator !=(DataTemplateSelector x, DataTemplateSelector y) => !(x == y);
         public override bool Equals(object obj) => obj is DataTemplateSelector o && this == o;
 
         /// <summary>
@@ -66,20 +89,22 @@ namespace Windows.UI.Xaml.Controls
         /// native overrides interface.
         /// </summary>
         protected virtual Windows.UI.Xaml.DataTemplate SelectTemplateCore(object item, global::Windows.UI.Xaml.DependencyObject container) => AsInternal(new InterfaceTag<ABI.Windows.UI.Xaml.Controls.IDataTemplateSelectorOverrides>()).SelectTemplateCore(item, container);
+        global::Windows.UI.Xaml.DataTemplate global::Windows.UI.Xaml.Controls.IDataTemplateSelectorOverrides.SelectTemplateCore(object item, global::Windows.UI.Xaml.DependencyObject container) => SelectTemplateCore(item, container);
         private ABI.Windows.UI.Xaml.Controls.IDataTemplateSelectorOverrides2 AsInternal(InterfaceTag<ABI.Windows.UI.Xaml.Controls.IDataTemplateSelectorOverrides2> _) => ((global::System.Lazy<ABI.Windows.UI.Xaml.Controls.IDataTemplateSelectorOverrides2>)_lazyInterfaces[typeof(ABI.Windows.UI.Xaml.Controls.IDataTemplateSelectorOverrides2)]).Value;
         /// <summary>
         /// Overload without a container, forwarded through the second overrides interface.
         /// </summary>
         protected virtual Windows.UI.Xaml.DataTemplate SelectTemplateCore(object item) => AsInternal(new InterfaceTag<ABI.Windows.UI.Xaml.Controls.IDataTemplateSelectorOverrides2>()).SelectTemplateCore(item);
+        global::Windows.UI.Xaml.DataTemplate global::Windows.UI.Xaml.Controls.IDataTemplateSelectorOverrides2.SelectTemplateCore(object item) => SelectTemplateCore(item);
         private ABI.Windows.UI.Xaml.Controls.IElementFactory AsInternal(InterfaceTag<ABI.Windows.UI.Xaml.Controls.IElementFactory> _) => ((global::System.Lazy<ABI.Windows.UI.Xaml.Controls.IElementFactory>)_lazyInterfaces[typeof(ABI.Windows.UI.Xaml.Controls.IElementFactory)]).Value;
         /// <summary>
         /// Needs Windows 10.0.17763.0 or later, as does RecycleElement; the platform analyzer warns
         /// callers that do not check the OS version.
         /// </summary>
         [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.17763.0")]
-        public Windows.UI.Xaml.UIElement GetElement(Windows.UI.Xaml.Controls.ElementFactoryGetArgs args) => AsInternal(new InterfaceTag<ABI.Windows.UI.Xaml.Controls.IElementFactory>()).GetElement(args);
+        public Windows.UI.Xaml.UIElement GetElement(Windows.UI.Xaml.ElementFactoryGetArgs args) => AsInternal(new InterfaceTag<ABI.Windows.UI.Xaml.Controls.IElementFactory>()).GetElement(args);
         [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.17763.0")]
-        public void RecycleElement(Windows.UI.Xaml.Controls.ElementFactoryRecycleArgs args) => AsInternal(new InterfaceTag<ABI.Windows.UI.Xaml.Controls.IElementFactory>()).RecycleElement(args);
+        public void RecycleElement(Windows.UI.Xaml.ElementFactoryRecycleArgs args) => AsInternal(new InterfaceTag<ABI.Windows.UI.Xaml.Controls.IElementFactory>()).RecycleElement(args);
 
         /// <summary>
         /// True for the IIDs of the two overrides interfaces, computed by GuidGenerator on each

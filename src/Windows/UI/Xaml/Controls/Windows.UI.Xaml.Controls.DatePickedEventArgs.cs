@@ -16,6 +16,13 @@ namespace Windows.UI.Xaml.Controls
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class DatePickedEventArgs : global::Windows.UI.Xaml.DependencyObject, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private ABI.Windows.UI.Xaml.Controls.IDatePickedEventArgs _default => _defaultLazy.Value;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<ABI.Windows.UI.Xaml.Controls.IDatePickedEventArgs> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+
         private global::System.IntPtr ThisPtr => _inner != null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
 
         /// <summary>
@@ -57,6 +64,7 @@ namespace Windows.UI.Xaml.Controls
         /// native pointer against null gives false.
         /// </summary>
         public static bool operator==(DatePickedEventArgs x, DatePickedEventArgs y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
+        public static bool operator !=(DatePickedEventArgs x, DatePickedEventArgs y) => !(x == y);
         public override bool Equals(object obj) => obj is DatePickedEventArgs o && this == o;
 
         public override int GetHashCode() => ThisPtr.GetHashCode();

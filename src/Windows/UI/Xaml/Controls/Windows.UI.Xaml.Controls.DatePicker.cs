@@ -19,6 +19,13 @@ namespace Windows.UI.Xaml.Controls
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public partial class DatePicker : global::Windows.UI.Xaml.Controls.Control, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private ABI.Windows.UI.Xaml.Controls.IDatePicker _default => _defaultLazy.Value;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<ABI.Windows.UI.Xaml.Controls.IDatePicker> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+
         /// <summary>
         /// Falls back to NativeObject when _inner is null, as it is after the DerivedComposed
         /// constructor.
@@ -87,9 +94,17 @@ namespace Windows.UI.Xaml.Controls
         /// compare equal.
         /// </summary>
         public static bool operator==(DatePicker x, DatePicker y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
+        public static bool operator !=(DatePicker x, DatePicker y) => !(x == y);
         public override bool Equals(object obj) => obj is DatePicker o && this == o;
 
         public override int GetHashCode() => ThisPtr.GetHashCode();
+        
+        /// <summary>The header, read and set through the default interface.</summary>
+        public object Header
+        {
+            get => _default.Header;
+            set => _default.Header = value;
+        }
 
         /// <summary>
         /// Leaves _inner unassigned, so every wrapper built here reaches the native object through
@@ -168,6 +183,34 @@ namespace Windows.UI.Xaml.Controls
                 }
             }
             return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+        /// <summary>_IDatePickerFactory: CreateInstance is slot 6; a subclass passes itself as the outer object.</summary>
+        internal sealed class _IDatePickerFactory
+        {
+            private static _IDatePickerFactory _instance;
+
+            public static _IDatePickerFactory Instance => _instance ??= new _IDatePickerFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<global::Windows.UI.Xaml.Controls.DatePicker>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IDatePickerFactory)));
+
+            public unsafe global::System.IntPtr CreateInstance(object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
+            }
         }
     }
 }

@@ -7,6 +7,8 @@
  * that dictionary, so it has to be filled before either property is used. Identity, hashing and
  * interface queries all go by the native pointer, not by the .NET instance.
  */
+using WinRT;
+
 namespace Windows.UI.Xaml.Controls
 {
     [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
@@ -16,6 +18,11 @@ namespace Windows.UI.Xaml.Controls
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536)]
     public partial class FontIcon : global::Windows.UI.Xaml.Controls.IconElement, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Controls.IFontIcon> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+
         /// <summary>
         /// Returns the wrapped reference's pointer when _inner is set. Otherwise it falls back to
         /// the native object held through IWinRTObject, which covers the DerivedComposed
@@ -102,8 +109,8 @@ namespace Windows.UI.Xaml.Controls
         /// The InterfaceTag argument carries no data and only picks the overload by type. The cast
         /// must match the Lazy type stored under that key, and the first call builds the view.
         /// </summary>
-        private global::Windows.UI.Xaml.Controls.IFontIcon2 AsInternal(global::Windows.UI.Xaml.Controls.FontIcon.InterfaceTag<global::Windows.UI.Xaml.Controls.IFontIcon2> _) => ((global::System.Lazy<global::Windows.UI.Xaml.Controls.IFontIcon2>)_lazyInterfaces[typeof(global::Windows.UI.Xaml.Controls.IFontIcon2)]).Value;
-        private global::Windows.UI.Xaml.Controls.IFontIcon3 AsInternal(global::Windows.UI.Xaml.Controls.FontIcon.InterfaceTag<global::Windows.UI.Xaml.Controls.IFontIcon3> _) => ((global::System.Lazy<global::Windows.UI.Xaml.Controls.IFontIcon3>)_lazyInterfaces[typeof(global::Windows.UI.Xaml.Controls.IFontIcon3)]).Value;
+        private global::Windows.UI.Xaml.Controls.IFontIcon2 AsInternal(InterfaceTag<global::Windows.UI.Xaml.Controls.IFontIcon2> _) => ((global::System.Lazy<global::Windows.UI.Xaml.Controls.IFontIcon2>)_lazyInterfaces[typeof(global::Windows.UI.Xaml.Controls.IFontIcon2)]).Value;
+        private global::Windows.UI.Xaml.Controls.IFontIcon3 AsInternal(InterfaceTag<global::Windows.UI.Xaml.Controls.IFontIcon3> _) => ((global::System.Lazy<global::Windows.UI.Xaml.Controls.IFontIcon3>)_lazyInterfaces[typeof(global::Windows.UI.Xaml.Controls.IFontIcon3)]).Value;
         /// <summary>
         /// Both the getter and the setter go through the IFontIcon2 view, which is built on first
         /// access.
@@ -158,5 +165,33 @@ namespace Windows.UI.Xaml.Controls
         private global::Windows.UI.Xaml.Controls.IFontIcon3 KeepFontIcon3Alt() => (global::Windows.UI.Xaml.Controls.IFontIcon3)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.IFontIcon3), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
         private global::Windows.UI.Xaml.Controls.IFontIcon2 KeepFontIcon2Extra() => (global::Windows.UI.Xaml.Controls.IFontIcon2)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.IFontIcon2), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
         private global::Windows.UI.Xaml.Controls.IFontIcon3 KeepFontIcon3Extra() => (global::Windows.UI.Xaml.Controls.IFontIcon3)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.IFontIcon3), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+        /// <summary>_IFontIconFactory: CreateInstance is slot 6; a subclass passes itself as the outer object.</summary>
+        internal sealed class _IFontIconFactory
+        {
+            private static _IFontIconFactory _instance;
+
+            public static _IFontIconFactory Instance => _instance ??= new _IFontIconFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<global::Windows.UI.Xaml.Controls.FontIcon>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IFontIconFactory)));
+
+            public unsafe global::System.IntPtr CreateInstance(object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
+            }
+        }
     }
 }

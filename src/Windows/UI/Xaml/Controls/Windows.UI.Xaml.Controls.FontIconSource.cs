@@ -4,6 +4,8 @@
  * pointer-based rules as the icon element. This type keeps no optional interfaces, so every
  * constructor leaves _lazyInterfaces empty and only the default view is built lazily.
  */
+using WinRT;
+
 namespace Windows.UI.Xaml.Controls
 {
     [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
@@ -13,6 +15,11 @@ namespace Windows.UI.Xaml.Controls
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 327680)]
     public partial class FontIconSource : global::Windows.UI.Xaml.Controls.IconSource, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Controls.IFontIconSource> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+
         /// <summary>
         /// Uses _inner when it is set. Otherwise it uses the IWinRTObject native object, which is
         /// the case after the DerivedComposed constructor, since that constructor never assigns
@@ -107,5 +114,33 @@ namespace Windows.UI.Xaml.Controls
         }
         private global::Windows.UI.Xaml.Controls.IFontIconSource KeepFontIconSource() => (global::Windows.UI.Xaml.Controls.IFontIconSource)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.IFontIconSource), _inner);
         private global::Windows.UI.Xaml.Controls.IFontIconSource KeepFontIconSourceAlt() => (global::Windows.UI.Xaml.Controls.IFontIconSource)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.IFontIconSource), _inner);
+        /// <summary>_IFontIconSourceFactory: CreateInstance is slot 6; a subclass passes itself as the outer object.</summary>
+        internal sealed class _IFontIconSourceFactory
+        {
+            private static _IFontIconSourceFactory _instance;
+
+            public static _IFontIconSourceFactory Instance => _instance ??= new _IFontIconSourceFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<global::Windows.UI.Xaml.Controls.FontIconSource>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IFontIconSourceFactory)));
+
+            public unsafe global::System.IntPtr CreateInstance(object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
+            }
+        }
     }
 }

@@ -15,6 +15,11 @@ namespace Windows.UI.Xaml.Controls
 #endif
      sealed partial class PickerConfirmedEventArgs : global::Windows.UI.Xaml.DependencyObject, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+         private global::WinRT.IObjectReference _inner = null;
+         private readonly global::System.Lazy<IPickerConfirmedEventArgs> _defaultLazy;
+         private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+         protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+
         private IntPtr ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject) this).NativeObject.ThisPtr;
 
         /// <summary>
@@ -47,7 +52,7 @@ namespace Windows.UI.Xaml.Controls
         {
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(typeof(global::Windows.UI.Xaml.Controls.IPickerConfirmedEventArgs).GetHelperType()));
             _defaultLazy = new Lazy<IPickerConfirmedEventArgs>(() => (IPickerConfirmedEventArgs) new global::WinRT.SingleInterfaceOptimizedObject(typeof(IPickerConfirmedEventArgs), _inner));
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<Type, object>();
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<Type, object>();
         }
 
         public static bool operator ==(PickerConfirmedEventArgs x, PickerConfirmedEventArgs y) => (x is not null ? x.ThisPtr : IntPtr.Zero) == (y is not null ? y.ThisPtr : IntPtr.Zero);

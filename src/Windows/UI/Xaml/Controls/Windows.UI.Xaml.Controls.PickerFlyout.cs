@@ -16,6 +16,11 @@ namespace Windows.UI.Xaml.Controls
 #endif
      sealed partial class PickerFlyout : global::Windows.UI.Xaml.Controls.Primitives.PickerFlyoutBase, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+         private global::WinRT.IObjectReference _inner = null;
+         private readonly global::System.Lazy<IPickerFlyout> _defaultLazy;
+         private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+         protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+
         private IntPtr ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject) this).NativeObject.ThisPtr;
 
         /// <summary>
@@ -48,13 +53,20 @@ namespace Windows.UI.Xaml.Controls
         {
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(typeof(global::Windows.UI.Xaml.Controls.IPickerFlyout).GetHelperType()));
             _defaultLazy = new Lazy<IPickerFlyout>(() => (IPickerFlyout) new global::WinRT.SingleInterfaceOptimizedObject(typeof(IPickerFlyout), _inner));
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<Type, object>();
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<Type, object>();
         }
 
         public static bool operator ==(PickerFlyout x, PickerFlyout y) => (x is not null ? x.ThisPtr : IntPtr.Zero) == (y is not null ? y.ThisPtr : IntPtr.Zero);
         public static bool operator !=(PickerFlyout x, PickerFlyout y) => !(x == y);
         public override bool Equals(object obj) => obj is PickerFlyout that && (this == that);
         public override int GetHashCode() => ThisPtr.GetHashCode();
+        
+        /// <summary>The flyout's content, read and set through the default interface.</summary>
+        public object Content
+        {
+            get => _defaultLazy.Value.Content;
+            set => _defaultLazy.Value.Content = value;
+        }
 
         global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref Guid iid, out IntPtr ppv)
         {

@@ -18,12 +18,20 @@ namespace Windows.UI.Xaml.Controls
         global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Every identity check goes through this property: _inner wins when set, otherwise the
         /// object's NativeObject is used, so == and GetHashCode always agree on which pointer names
         /// the instance.
         /// </summary>
         private global::System.IntPtr ThisPtr => _inner is null ? (this as global::WinRT.IWinRTObject).NativeObject.ThisPtr : _inner.ThisPtr;
+        /// <summary>Wraps an existing native object; _inner is the reference as given.</summary>
+        internal RefreshInteractionRatioChangedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+        }
         /// <summary>
         /// A zero pointer yields null rather than a wrapper, so callers must null-check the result.
         /// </summary>
@@ -32,6 +40,7 @@ namespace Windows.UI.Xaml.Controls
         /// Compares native identity, not contents: two wrappers over one pointer are equal, null ==
         /// null is Zero == Zero and so true, and null against a live wrapper is false.
         /// </summary>
+        public static bool operator !=(RefreshInteractionRatioChangedEventArgs x, RefreshInteractionRatioChangedEventArgs y) => !(x == y);
         public static bool operator ==(RefreshInteractionRatioChangedEventArgs x, RefreshInteractionRatioChangedEventArgs y)
         {
             var xPtr = x is null ? global::System.IntPtr.Zero : x.ThisPtr;

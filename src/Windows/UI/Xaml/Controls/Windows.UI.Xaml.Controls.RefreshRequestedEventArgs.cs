@@ -18,11 +18,19 @@ namespace Windows.UI.Xaml.Controls
         global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// _inner is preferred; when it is null the pointer comes from NativeObject, and both ==
         /// and GetHashCode rely on this one choice.
         /// </summary>
         private global::System.IntPtr ThisPtr => _inner is null ? (this as global::WinRT.IWinRTObject).NativeObject.ThisPtr : _inner.ThisPtr;
+        /// <summary>Wraps an existing native object; _inner is the reference as given.</summary>
+        internal RefreshRequestedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+        }
         /// <summary>
         /// Returns null for a zero pointer instead of throwing, so a missing native object surfaces
         /// as a null wrapper.
@@ -32,6 +40,7 @@ namespace Windows.UI.Xaml.Controls
         /// Reference identity of the native object decides equality: two separate wrappers over one
         /// pointer compare equal, and two nulls compare equal because both map to Zero.
         /// </summary>
+        public static bool operator !=(RefreshRequestedEventArgs x, RefreshRequestedEventArgs y) => !(x == y);
         public static bool operator ==(RefreshRequestedEventArgs x, RefreshRequestedEventArgs y)
         {
             var xPtr = x is null ? global::System.IntPtr.Zero : x.ThisPtr;

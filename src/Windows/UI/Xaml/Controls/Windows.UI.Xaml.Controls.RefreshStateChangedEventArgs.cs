@@ -18,11 +18,19 @@ namespace Windows.UI.Xaml.Controls
         global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Chooses _inner when present and NativeObject otherwise; identity, equality and hashing
         /// all read this one pointer.
         /// </summary>
         private global::System.IntPtr ThisPtr => _inner is null ? (this as global::WinRT.IWinRTObject).NativeObject.ThisPtr : _inner.ThisPtr;
+        /// <summary>Wraps an existing native object; _inner is the reference as given.</summary>
+        internal RefreshStateChangedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+        }
         /// <summary>
         /// Zero maps to null; any other pointer goes through MarshalInspectable to obtain a
         /// wrapper.
@@ -33,6 +41,7 @@ namespace Windows.UI.Xaml.Controls
         /// pointer give true, while a wrapper against null compares its pointer with Zero and gives
         /// false.
         /// </summary>
+        public static bool operator !=(RefreshStateChangedEventArgs x, RefreshStateChangedEventArgs y) => !(x == y);
         public static bool operator ==(RefreshStateChangedEventArgs x, RefreshStateChangedEventArgs y)
         {
             var xPtr = x is null ? global::System.IntPtr.Zero : x.ThisPtr;

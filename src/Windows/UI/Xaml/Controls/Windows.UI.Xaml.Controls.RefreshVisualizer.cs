@@ -20,6 +20,11 @@ namespace Windows.UI.Xaml.Controls
         global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IRefreshVisualizer> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+
         private global::System.IntPtr ThisPtr => _inner is null ? (this as global::WinRT.IWinRTObject).NativeObject.ThisPtr : _inner.ThisPtr;
         /// <summary>
         /// Public construction creates a new native object; the base is given
@@ -62,6 +67,7 @@ namespace Windows.UI.Xaml.Controls
         /// Equality is native identity: wrappers over one pointer are equal, and two nulls are
         /// equal because both become Zero.
         /// </summary>
+        public static bool operator !=(RefreshVisualizer x, RefreshVisualizer y) => !(x == y);
         public static bool operator ==(RefreshVisualizer x, RefreshVisualizer y)
         {
             var xPtr = x is null ? global::System.IntPtr.Zero : x.ThisPtr;
@@ -109,5 +115,33 @@ namespace Windows.UI.Xaml.Controls
         /// </summary>
         private global::Windows.UI.Xaml.Controls.IRefreshVisualizer CreateDefaultInterface() => (global::Windows.UI.Xaml.Controls.IRefreshVisualizer)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.IRefreshVisualizer), _inner);
         private global::Windows.UI.Xaml.Controls.IRefreshVisualizer CreateRefreshVisualizerInterface() => (global::Windows.UI.Xaml.Controls.IRefreshVisualizer)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.IRefreshVisualizer), _inner);
+        /// <summary>_IRefreshVisualizerFactory: CreateInstance is slot 6; a subclass passes itself as the outer object.</summary>
+        internal sealed class _IRefreshVisualizerFactory
+        {
+            private static _IRefreshVisualizerFactory _instance;
+
+            public static _IRefreshVisualizerFactory Instance => _instance ??= new _IRefreshVisualizerFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<global::Windows.UI.Xaml.Controls.RefreshVisualizer>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IRefreshVisualizerFactory)));
+
+            public unsafe global::System.IntPtr CreateInstance(object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
+            }
+        }
     }
 }

@@ -20,6 +20,11 @@ namespace Windows.UI.Xaml.Controls
         global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IRelativePanel> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+
         private global::System.IntPtr ThisPtr => _inner is null ? (this as global::WinRT.IWinRTObject).NativeObject.ThisPtr : _inner.ThisPtr;
         /// <summary>
         /// The base gets DerivedComposed.Instance so Panel skips its own native creation and this
@@ -72,6 +77,7 @@ namespace Windows.UI.Xaml.Controls
         /// Two wrappers are equal when they share a native pointer; null on both sides gives Zero
         /// == Zero and so true, null on one side gives false.
         /// </summary>
+        public static bool operator !=(RelativePanel x, RelativePanel y) => !(x == y);
         public static bool operator ==(RelativePanel x, RelativePanel y)
         {
             var xPtr = x is null ? global::System.IntPtr.Zero : x.ThisPtr;
@@ -152,5 +158,33 @@ namespace Windows.UI.Xaml.Controls
         /// otherwise.
         /// </summary>
         private global::Windows.UI.Xaml.Controls.IRelativePanel2 CreateBackgroundSizingInterface() => (global::Windows.UI.Xaml.Controls.IRelativePanel2)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.IRelativePanel2), _inner ?? (this as global::WinRT.IWinRTObject).NativeObject);
+        /// <summary>_IRelativePanelFactory: CreateInstance is slot 6; a subclass passes itself as the outer object.</summary>
+        internal sealed class _IRelativePanelFactory
+        {
+            private static _IRelativePanelFactory _instance;
+
+            public static _IRelativePanelFactory Instance => _instance ??= new _IRelativePanelFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<global::Windows.UI.Xaml.Controls.RelativePanel>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IRelativePanelFactory)));
+
+            public unsafe global::System.IntPtr CreateInstance(object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
+            }
+        }
     }
 }

@@ -14,6 +14,11 @@ namespace Windows.UI.Xaml.Controls
     [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract"), global::WinRT.ProjectedRuntimeClass("_default"), global::WinRT.ObjectReferenceWrapper("_inner"), global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 327680), global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.16299.0")]
     public partial class ColorPicker : global::Windows.UI.Xaml.Controls.Control, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IColorPicker> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+
         /// <summary>
         /// Prefers the pointer held by _inner; wrappers made through the DerivedComposed
         /// constructor never set _inner and fall back to NativeObject.
@@ -86,6 +91,7 @@ namespace Windows.UI.Xaml.Controls
             _defaultLazy = new global::System.Lazy<IColorPicker>(() => (IColorPicker)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IColorPicker), _inner));
             _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
         }
+        public static bool operator !=(ColorPicker x, ColorPicker y) => !(x == y);
         public static bool operator ==(ColorPicker x, ColorPicker y)
         {
             // Compares native pointers and treats a null wrapper as pointer zero. Two nulls are
@@ -152,12 +158,45 @@ namespace Windows.UI.Xaml.Controls
         {
             return (global::Windows.UI.Xaml.Controls.IColorPicker)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.IColorPicker), _inner);
         }
+        /// <summary>_IColorPickerFactory: CreateInstance is slot 6; a subclass passes itself as the outer object.</summary>
+        internal sealed class _IColorPickerFactory
+        {
+            private static _IColorPickerFactory _instance;
+
+            public static _IColorPickerFactory Instance => _instance ??= new _IColorPickerFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<global::Windows.UI.Xaml.Controls.ColorPicker>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IColorPickerFactory)));
+
+            public unsafe global::System.IntPtr CreateInstance(object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
+            }
+        }
     }
 
 
     [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract"), global::WinRT.ProjectedRuntimeClass("_default"), global::WinRT.ObjectReferenceWrapper("_inner"), global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536), global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class ColumnDefinition : global::Windows.UI.Xaml.DependencyObject, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IColumnDefinition> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+
         private nint ThisPtr
         {
             get
@@ -198,6 +237,7 @@ namespace Windows.UI.Xaml.Controls
             _defaultLazy = new global::System.Lazy<IColumnDefinition>(() => (IColumnDefinition)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IColumnDefinition), _inner));
             _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
         }
+        public static bool operator !=(ColumnDefinition x, ColumnDefinition y) => !(x == y);
         public static bool operator ==(ColumnDefinition x, ColumnDefinition y)
         {
             // Same null-as-zero pointer comparison as ColorPicker: two nulls are equal, and null
@@ -247,6 +287,19 @@ namespace Windows.UI.Xaml.Controls
     [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract"), global::WinRT.ProjectedRuntimeClass("_default"), global::WinRT.ObjectReferenceWrapper("_inner"), global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536), global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class ColumnDefinitionCollection : global::System.Collections.IEnumerable, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>Wraps an existing native object; _inner is the reference as given.</summary>
+        internal ColumnDefinitionCollection(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::System.Collections.Generic.IEnumerable<global::Windows.UI.Xaml.Controls.ColumnDefinition>), new global::System.Lazy<global::System.Collections.Generic.IEnumerable<global::Windows.UI.Xaml.Controls.ColumnDefinition>>(() => (global::System.Collections.Generic.IEnumerable<global::Windows.UI.Xaml.Controls.ColumnDefinition>)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.Collections.Generic.IEnumerable<global::Windows.UI.Xaml.Controls.ColumnDefinition>), _inner)) },
+            };
+        }
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private nint ThisPtr
         {
             get
@@ -269,6 +322,7 @@ namespace Windows.UI.Xaml.Controls
             }
             return global::WinRT.MarshalInspectable<global::Windows.UI.Xaml.Controls.ColumnDefinitionCollection>.FromAbi(thisPtr);
         }
+        public static bool operator !=(ColumnDefinitionCollection x, ColumnDefinitionCollection y) => !(x == y);
         public static bool operator ==(ColumnDefinitionCollection x, ColumnDefinitionCollection y)
         {
             // Identity is the native pointer, so two wrappers over one native collection are equal
@@ -297,6 +351,7 @@ namespace Windows.UI.Xaml.Controls
         /// collection's columns.
         /// </summary>
         public global::System.Collections.Generic.IEnumerator<global::Windows.UI.Xaml.Controls.ColumnDefinition> GetEnumerator() => AsInternal(default(InterfaceTag<global::System.Collections.Generic.IEnumerable<global::Windows.UI.Xaml.Controls.ColumnDefinition>>)).GetEnumerator();
+        global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
 
         global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
         {

@@ -16,12 +16,20 @@ namespace Windows.UI.Xaml.Controls
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.16299.0")]
     public sealed partial class NavigationViewDisplayModeChangedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Identity pointer is the interface reference in _inner when one is set, otherwise the
         /// pointer of the attached native object, so equality and hashing still work when _inner
         /// was never assigned.
         /// </summary>
         private nint ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+        /// <summary>Wraps an existing native object; _inner is the reference as given.</summary>
+        internal NavigationViewDisplayModeChangedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+        }
         /// <summary>
         /// Turns a raw native pointer into its managed wrapper; the zero pointer maps to null, so
         /// an absent native value reaches callers as null rather than as a wrapper around nothing.
@@ -39,6 +47,7 @@ namespace Windows.UI.Xaml.Controls
         /// same native object compare equal. A null side becomes the zero pointer, so null == null
         /// is true because both sides turn into zero.
         /// </summary>
+        public static bool operator !=(NavigationViewDisplayModeChangedEventArgs x, NavigationViewDisplayModeChangedEventArgs y) => !(x == y);
         public static bool operator ==(NavigationViewDisplayModeChangedEventArgs x, NavigationViewDisplayModeChangedEventArgs y)
         {
             global::System.IntPtr x_ptr = x is null ? global::System.IntPtr.Zero : x.ThisPtr;
@@ -93,6 +102,11 @@ namespace Windows.UI.Xaml.Controls
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.16299.0")]
     public partial class NavigationViewItem : global::Windows.UI.Xaml.Controls.NavigationViewItemBase, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Controls.INavigationViewItem> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+
         /// <summary>
         /// Same identity rule as the other wrappers: _inner first, otherwise the attached native
         /// object.
@@ -158,6 +172,7 @@ namespace Windows.UI.Xaml.Controls
         /// <summary>
         /// Pointer equality with null mapped to zero, as for the other wrappers.
         /// </summary>
+        public static bool operator !=(NavigationViewItem x, NavigationViewItem y) => !(x == y);
         public static bool operator ==(NavigationViewItem x, NavigationViewItem y)
         {
             global::System.IntPtr x_ptr = x is null ? global::System.IntPtr.Zero : x.ThisPtr;
@@ -217,6 +232,34 @@ namespace Windows.UI.Xaml.Controls
             }
             return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
         }
+        /// <summary>_INavigationViewItemFactory: CreateInstance is slot 6; a subclass passes itself as the outer object.</summary>
+        internal sealed class _INavigationViewItemFactory
+        {
+            private static _INavigationViewItemFactory _instance;
+
+            public static _INavigationViewItemFactory Instance => _instance ??= new _INavigationViewItemFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<global::Windows.UI.Xaml.Controls.NavigationViewItem>.As(global::WinRT.GuidGenerator.GetIID(typeof(_INavigationViewItemFactory)));
+
+            public unsafe global::System.IntPtr CreateInstance(object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
+            }
+        }
     }
 }
 namespace Windows.UI.Xaml.Controls
@@ -228,6 +271,11 @@ namespace Windows.UI.Xaml.Controls
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.16299.0")]
     public partial class NavigationViewItemBase : global::Windows.UI.Xaml.Controls.ListViewItem, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Controls.INavigationViewItemBase> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+
         /// <summary>
         /// Identity pointer: _inner if set, else the attached native object.
         /// </summary>
@@ -259,6 +307,7 @@ namespace Windows.UI.Xaml.Controls
         /// NavigationViewItemBase uses this operator and this class's ThisPtr, even when they are
         /// items, headers or separators.
         /// </summary>
+        public static bool operator !=(NavigationViewItemBase x, NavigationViewItemBase y) => !(x == y);
         public static bool operator ==(NavigationViewItemBase x, NavigationViewItemBase y)
         {
             global::System.IntPtr x_ptr = x is null ? global::System.IntPtr.Zero : x.ThisPtr;
@@ -314,6 +363,11 @@ namespace Windows.UI.Xaml.Controls
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.16299.0")]
     public partial class NavigationViewItemHeader : global::Windows.UI.Xaml.Controls.NavigationViewItemBase, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Controls.INavigationViewItemHeader> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+
         /// <summary>
         /// Identity pointer: _inner if set, else the attached native object.
         /// </summary>
@@ -367,6 +421,7 @@ namespace Windows.UI.Xaml.Controls
         /// <summary>
         /// Pointer equality; null becomes zero, so two nulls are equal.
         /// </summary>
+        public static bool operator !=(NavigationViewItemHeader x, NavigationViewItemHeader y) => !(x == y);
         public static bool operator ==(NavigationViewItemHeader x, NavigationViewItemHeader y)
         {
             global::System.IntPtr x_ptr = x is null ? global::System.IntPtr.Zero : x.ThisPtr;
@@ -410,6 +465,34 @@ namespace Windows.UI.Xaml.Controls
             }
             return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
         }
+        /// <summary>_INavigationViewItemHeaderFactory: CreateInstance is slot 6; a subclass passes itself as the outer object.</summary>
+        internal sealed class _INavigationViewItemHeaderFactory
+        {
+            private static _INavigationViewItemHeaderFactory _instance;
+
+            public static _INavigationViewItemHeaderFactory Instance => _instance ??= new _INavigationViewItemHeaderFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<global::Windows.UI.Xaml.Controls.NavigationViewItemHeader>.As(global::WinRT.GuidGenerator.GetIID(typeof(_INavigationViewItemHeaderFactory)));
+
+            public unsafe global::System.IntPtr CreateInstance(object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
+            }
+        }
     }
 }
 namespace Windows.UI.Xaml.Controls
@@ -421,10 +504,26 @@ namespace Windows.UI.Xaml.Controls
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.16299.0")]
     public sealed partial class NavigationViewItemInvokedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Identity pointer: _inner if set, else the attached native object.
         /// </summary>
         private nint ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+        /// <summary>
+        /// Wraps an existing native object: _inner is the reference as given, and the second interface
+        /// is queried on first use.
+        /// </summary>
+        internal NavigationViewItemInvokedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.UI.Xaml.Controls.INavigationViewItemInvokedEventArgs2), new global::System.Lazy<global::Windows.UI.Xaml.Controls.INavigationViewItemInvokedEventArgs2>(() => (global::Windows.UI.Xaml.Controls.INavigationViewItemInvokedEventArgs2)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.INavigationViewItemInvokedEventArgs2), _inner)) },
+            };
+        }
         /// <summary>
         /// Activates a new native instance with no arguments and hands it to the reference-taking
         /// constructor. Only then is the wrapper registered for ThisPtr, because ThisPtr reads the
@@ -452,6 +551,7 @@ namespace Windows.UI.Xaml.Controls
         /// <summary>
         /// Pointer equality; distinct wrappers of one native object compare equal.
         /// </summary>
+        public static bool operator !=(NavigationViewItemInvokedEventArgs x, NavigationViewItemInvokedEventArgs y) => !(x == y);
         public static bool operator ==(NavigationViewItemInvokedEventArgs x, NavigationViewItemInvokedEventArgs y)
         {
             global::System.IntPtr x_ptr = x is null ? global::System.IntPtr.Zero : x.ThisPtr;
@@ -509,6 +609,11 @@ namespace Windows.UI.Xaml.Controls
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.16299.0")]
     public partial class NavigationViewItemSeparator : global::Windows.UI.Xaml.Controls.NavigationViewItemBase, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Controls.INavigationViewItemSeparator> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+
         /// <summary>
         /// Identity pointer: _inner if set, else the attached native object.
         /// </summary>
@@ -562,6 +667,7 @@ namespace Windows.UI.Xaml.Controls
         /// <summary>
         /// Pointer equality; a null side becomes zero.
         /// </summary>
+        public static bool operator !=(NavigationViewItemSeparator x, NavigationViewItemSeparator y) => !(x == y);
         public static bool operator ==(NavigationViewItemSeparator x, NavigationViewItemSeparator y)
         {
             global::System.IntPtr x_ptr = x is null ? global::System.IntPtr.Zero : x.ThisPtr;
@@ -604,6 +710,34 @@ namespace Windows.UI.Xaml.Controls
                 }
             }
             return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+        /// <summary>_INavigationViewItemSeparatorFactory: CreateInstance is slot 6; a subclass passes itself as the outer object.</summary>
+        internal sealed class _INavigationViewItemSeparatorFactory
+        {
+            private static _INavigationViewItemSeparatorFactory _instance;
+
+            public static _INavigationViewItemSeparatorFactory Instance => _instance ??= new _INavigationViewItemSeparatorFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<global::Windows.UI.Xaml.Controls.NavigationViewItemSeparator>.As(global::WinRT.GuidGenerator.GetIID(typeof(_INavigationViewItemSeparatorFactory)));
+
+            public unsafe global::System.IntPtr CreateInstance(object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
+            }
         }
     }
 }

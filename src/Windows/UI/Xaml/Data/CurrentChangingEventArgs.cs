@@ -15,11 +15,28 @@ namespace Windows.UI.Xaml.Data
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public partial class CurrentChangingEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        protected virtual bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Uses _inner's pointer and falls back to the NativeObject only when _inner is null; ==,
         /// Equals and GetHashCode all depend on this one value.
         /// </summary>
         private nint ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+        private global::WinRT.IObjectReference _default => _inner;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native CurrentChangingEventArgs.</summary>
+        internal CurrentChangingEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+            };
+        }
+
+        public static bool operator !=(CurrentChangingEventArgs x, CurrentChangingEventArgs y) => !(x == y);
+
         /// <summary>
         /// Returns a projected CurrentChangingEventArgs from the ABI.
         /// </summary>

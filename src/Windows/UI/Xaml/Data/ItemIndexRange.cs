@@ -15,12 +15,29 @@ namespace Windows.UI.Xaml.Data
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public partial class ItemIndexRange : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        protected virtual bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Reads _inner first and the NativeObject only when _inner is null. For example, two
         /// ItemIndexRange wrappers made over the same native pointer return the same value here, so
         /// they compare equal.
         /// </summary>
         private nint ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+        private global::WinRT.IObjectReference _default => _inner;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native ItemIndexRange.</summary>
+        internal ItemIndexRange(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+            };
+        }
+
+        public static bool operator !=(ItemIndexRange x, ItemIndexRange y) => !(x == y);
+
         /// <summary>
         /// Returns a projected ItemIndexRange from the ABI.
         /// </summary>

@@ -15,11 +15,28 @@ namespace Windows.UI.Xaml.Data
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public partial class PropertyChangedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        protected virtual bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// The identity pointer behind ==, Equals and GetHashCode; it comes from _inner when _inner
         /// is set and from the NativeObject otherwise.
         /// </summary>
         private nint ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+        private global::WinRT.IObjectReference _default => _inner;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native PropertyChangedEventArgs.</summary>
+        internal PropertyChangedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+            };
+        }
+
+        public static bool operator !=(PropertyChangedEventArgs x, PropertyChangedEventArgs y) => !(x == y);
+
         /// <summary>
         /// Returns a projected PropertyChangedEventArgs from the ABI.
         /// </summary>

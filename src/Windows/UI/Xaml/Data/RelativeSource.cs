@@ -20,11 +20,50 @@ namespace Windows.UI.Xaml.Data
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public partial class RelativeSource : global::Windows.UI.Xaml.DependencyObject, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private readonly global::System.Lazy<IRelativeSource> _defaultLazy;
+
+        /// <summary>IRelativeSourceFactory: CreateInstance is slot 6.</summary>
+        internal sealed class _IRelativeSourceFactory
+        {
+            private static _IRelativeSourceFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IRelativeSourceFactory Instance => _instance ??= new _IRelativeSourceFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<RelativeSource>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IRelativeSourceFactory)));
+
+            public unsafe global::System.IntPtr CreateInstance(object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
+            }
+        }
+
         /// <summary>
         /// Identity pointer for ==, Equals and GetHashCode. The DerivedComposed constructor does
         /// not assign _inner, so in that case the value falls back to the NativeObject.
         /// </summary>
         private nint ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::WinRT.IObjectReference _default => _inner;
+
+        public static bool operator !=(RelativeSource x, RelativeSource y) => !(x == y);
+
         /// <summary>
         /// Creates a <see cref="RelativeSource"/>
         /// </summary>

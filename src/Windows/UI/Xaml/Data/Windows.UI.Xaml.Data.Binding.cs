@@ -19,6 +19,45 @@ namespace Windows.UI.Xaml.Data
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public partial class Binding : Windows.UI.Xaml.Data.BindingBase,global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject,global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private readonly global::System.Lazy<IBinding> _defaultLazy;
+
+        /// <summary>IBindingFactory: CreateInstance is slot 6.</summary>
+        internal sealed class _IBindingFactory
+        {
+            private static _IBindingFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IBindingFactory Instance => _instance ??= new _IBindingFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<Binding>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IBindingFactory)));
+
+            public unsafe global::System.IntPtr CreateInstance(object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
+            }
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::WinRT.IObjectReference _default => _inner;
+
+        public static bool operator !=(Binding x, Binding y) => !(x == y);
+
         /// <summary>
         /// Identity pointer behind ==, Equals and GetHashCode. It comes from _inner when set,
         /// otherwise from the IWinRTObject native object, which covers the DerivedComposed path

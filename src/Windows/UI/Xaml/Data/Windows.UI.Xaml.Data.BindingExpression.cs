@@ -18,6 +18,17 @@ namespace Windows.UI.Xaml.Data
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public partial class BindingExpression : Windows.UI.Xaml.Data.BindingExpressionBase,global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject,global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        protected virtual bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        private readonly global::System.Lazy<IBindingExpression> _defaultLazy;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::WinRT.IObjectReference _default => _inner;
+
+        public static bool operator !=(BindingExpression x, BindingExpression y) => !(x == y);
+
         /// <summary>
         /// Falls back to the IWinRTObject native object when _inner is null, as on the
         /// DerivedComposed path.

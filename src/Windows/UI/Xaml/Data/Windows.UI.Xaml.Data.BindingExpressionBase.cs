@@ -16,6 +16,27 @@ namespace Windows.UI.Xaml.Data
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public partial class BindingExpressionBase : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject,global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        protected virtual bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>A derived wrapper passes DerivedComposed and keeps the object reference itself.</summary>
+        protected BindingExpressionBase(global::WinRT.DerivedComposed _)
+        {
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native BindingExpressionBase.</summary>
+        internal BindingExpressionBase(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+            };
+        }
+
+        public static bool operator !=(BindingExpressionBase x, BindingExpressionBase y) => !(x == y);
+
         /// <summary>
         /// Uses _inner's pointer when set, otherwise the native object's, so the equality and
         /// hashing below never depend on which field holds the reference.

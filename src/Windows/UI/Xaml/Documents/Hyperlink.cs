@@ -24,12 +24,24 @@ namespace Windows.UI.Xaml.Documents
     [ObjectReferenceWrapper("_inner")]
     public sealed partial class Hyperlink : Windows.UI.Xaml.Documents.Span, global::System.Runtime.InteropServices.ICustomQueryInterface, IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Documents.IHyperlink> _defaultLazy;
+
         /// <summary>
         /// Pointer used for identity, equality and hashing; it comes from _inner when that is set
         /// and otherwise from the runtime-held NativeObject, so a wrapper without _inner still has
         /// a pointer to compare.
         /// </summary>
         private IntPtr ThisPtr => _inner == null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::WinRT.IObjectReference _default => _inner;
+
+        public static bool operator !=(Hyperlink x, Hyperlink y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Activation returns an IUnknown-typed reference to a new native hyperlink, and the
         /// chained internal constructor narrows it to the hyperlink interface and sets up the lazy
@@ -68,7 +80,7 @@ namespace Windows.UI.Xaml.Documents
             // looks up. Each value is a Lazy that builds its interface wrapper on first use, over
             // _inner or NativeObject when _inner is null. This entry replaces any dictionary the
             // base constructors assigned.
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<System.Type, object>
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
             {
                 { typeof(Windows.UI.Xaml.Documents.IHyperlink2), new Lazy<Windows.UI.Xaml.Documents.IHyperlink2>(() => (Windows.UI.Xaml.Documents.IHyperlink2)new global::WinRT.SingleInterfaceOptimizedObject(typeof(Windows.UI.Xaml.Documents.IHyperlink2), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) },
                 { typeof(Windows.UI.Xaml.Documents.IHyperlink3), new Lazy<Windows.UI.Xaml.Documents.IHyperlink3>(() => (Windows.UI.Xaml.Documents.IHyperlink3)new global::WinRT.SingleInterfaceOptimizedObject(typeof(Windows.UI.Xaml.Documents.IHyperlink3), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) },
@@ -116,7 +128,7 @@ namespace Windows.UI.Xaml.Documents
         /// slot.
         /// </summary>
         [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.14393.0")]
-        public Windows.UI.Xaml.Media.ElementSoundMode ElementSoundMode
+        public Windows.UI.Xaml.Controls.ElementSoundMode ElementSoundMode
         {
             get => AsInternal(default(InterfaceTag<Windows.UI.Xaml.Documents.IHyperlink3>)).ElementSoundMode;
             set => AsInternal(default(InterfaceTag<Windows.UI.Xaml.Documents.IHyperlink3>)).ElementSoundMode = value;

@@ -21,10 +21,22 @@ namespace Windows.UI.Xaml.Documents
     [ObjectReferenceWrapper("_inner")]
     public sealed partial class HyperlinkClickEventArgs : Windows.UI.Xaml.RoutedEventArgs, global::System.Runtime.InteropServices.ICustomQueryInterface, IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Documents.IHyperlinkClickEventArgs> _defaultLazy;
+
         /// <summary>
         /// Identity pointer: _inner when set, otherwise the runtime-held NativeObject's pointer.
         /// </summary>
         private IntPtr ThisPtr => _inner == null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::WinRT.IObjectReference _default => _inner;
+
+        public static bool operator !=(HyperlinkClickEventArgs x, HyperlinkClickEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>Creates a <see cref="HyperlinkClickEventArgs" /> from a native object.</summary>
         /// <param name="thisPtr">Pointer to an unmanaged COM object.</param>
         /// <returns /> 
@@ -43,7 +55,7 @@ namespace Windows.UI.Xaml.Documents
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(typeof(global::Windows.UI.Xaml.Documents.IHyperlinkClickEventArgs).GetHelperType()));
             _defaultLazy = new Lazy<global::Windows.UI.Xaml.Documents.IHyperlinkClickEventArgs>(() => (global::Windows.UI.Xaml.Documents.IHyperlinkClickEventArgs)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Documents.IHyperlinkClickEventArgs), _inner));
             // No newer interface versions exist for this type, so the dictionary is empty.
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<System.Type, object>
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
             {
             }
             ;

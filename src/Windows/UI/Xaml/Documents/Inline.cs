@@ -22,10 +22,49 @@ namespace Windows.UI.Xaml.Documents
     [ObjectReferenceWrapper("_inner")]
     public partial class Inline : Windows.UI.Xaml.Documents.TextElement, global::System.Runtime.InteropServices.ICustomQueryInterface, IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Documents.IInline> _defaultLazy;
+
+        /// <summary>IInlineFactory: CreateInstance is slot 6.</summary>
+        internal sealed class _IInlineFactory
+        {
+            private static _IInlineFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IInlineFactory Instance => _instance ??= new _IInlineFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<Inline>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IInlineFactory)));
+
+            public unsafe global::System.IntPtr CreateInstance(object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
+            }
+        }
+
         /// <summary>
         /// Identity pointer, taken from _inner or, when that is null, from NativeObject.
         /// </summary>
         private IntPtr ThisPtr => _inner == null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::WinRT.IObjectReference _default => _inner;
+
+        public static bool operator !=(Inline x, Inline y) => !(x == y);
+
         /// <summary>
         /// Creates a new instance of Inline
         /// </summary>
@@ -48,7 +87,7 @@ namespace Windows.UI.Xaml.Documents
                 // them.
                 global::WinRT.ComWrappersHelper.Init(isDerived, this, thisPtr, innerInterface, out _inner);
                 _defaultLazy = new Lazy<Windows.UI.Xaml.Documents.IInline>(() => (Windows.UI.Xaml.Documents.IInline)new global::WinRT.SingleInterfaceOptimizedObject(typeof(Windows.UI.Xaml.Documents.IInline), _inner));
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<System.Type, object>
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
             {
             }
             ;
@@ -79,7 +118,7 @@ namespace Windows.UI.Xaml.Documents
         {
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(typeof(global::Windows.UI.Xaml.Documents.IInline).GetHelperType()));
             _defaultLazy = new Lazy<global::Windows.UI.Xaml.Documents.IInline>(() => (global::Windows.UI.Xaml.Documents.IInline)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Documents.IInline), _inner));
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<System.Type, object>
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
             {
             }
             ;
@@ -94,7 +133,7 @@ namespace Windows.UI.Xaml.Documents
         protected Inline(global::WinRT.DerivedComposed _) : base(_)
         {
             _defaultLazy = new Lazy<Windows.UI.Xaml.Documents.IInline>(() => (Windows.UI.Xaml.Documents.IInline)new global::WinRT.IInspectable(((global::WinRT.IWinRTObject)this).NativeObject));
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<System.Type, object>
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
             {
             }
             ;

@@ -20,10 +20,29 @@ namespace Windows.UI.Xaml.Documents
     [ObjectReferenceWrapper("_inner")]
     public sealed partial class InlineCollection : global::System.Collections.IEnumerable, global::System.Runtime.InteropServices.ICustomQueryInterface, IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
+
         /// <summary>
         /// Identity pointer from _inner or, when that is null, from NativeObject.
         /// </summary>
         private IntPtr ThisPtr => _inner == null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native InlineCollection.</summary>
+        internal InlineCollection(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+            };
+        }
+
+        public static bool operator !=(InlineCollection x, InlineCollection y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>Creates a <see cref="InlineCollection" /> from a native object.</summary>
         /// <param name="thisPtr">Pointer to an unmanaged COM object.</param>
         /// <returns /> 

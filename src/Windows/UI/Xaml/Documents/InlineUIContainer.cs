@@ -23,10 +23,22 @@ namespace Windows.UI.Xaml.Documents
     [Windows.UI.Xaml.Markup.ContentProperty(Name = "Child")]
     public sealed partial class InlineUIContainer : Windows.UI.Xaml.Documents.Inline, global::System.Runtime.InteropServices.ICustomQueryInterface, IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Documents.IInlineUIContainer> _defaultLazy;
+
         /// <summary>
         /// Identity pointer from _inner or, when that is null, from NativeObject.
         /// </summary>
         private IntPtr ThisPtr => _inner == null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::WinRT.IObjectReference _default => _inner;
+
+        public static bool operator !=(InlineUIContainer x, InlineUIContainer y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Activation yields an IUnknown reference, and the chained constructor sets _inner before
         /// this body registers the wrapper.
@@ -55,7 +67,7 @@ namespace Windows.UI.Xaml.Documents
         {
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(typeof(global::Windows.UI.Xaml.Documents.IInlineUIContainer).GetHelperType()));
             _defaultLazy = new Lazy<global::Windows.UI.Xaml.Documents.IInlineUIContainer>(() => (global::Windows.UI.Xaml.Documents.IInlineUIContainer)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Documents.IInlineUIContainer), _inner));
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<System.Type, object>
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
             {
             }
             ;

@@ -10,16 +10,26 @@ namespace Windows.UI.Xaml.Documents
 #else
     public
 #endif
-    sealed partial class LineBreak : global::Windows.UI.Xaml.Documents.Inline, System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, System.Runtime.InteropServices.IDynamicInterfaceCastable
+    sealed partial class LineBreak : global::Windows.UI.Xaml.Documents.Inline, global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
-        private System.IntPtr ThisPtr => _inner is null ? ((WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Documents.ILineBreak> _defaultLazy;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::WinRT.IObjectReference _default => _inner;
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        private global::System.IntPtr ThisPtr => _inner is null ? ((WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
         public LineBreak() : this((WinRT.IObjectReference)WinRT.ActivationFactory<LineBreak>.ActivateInstance<WinRT.Interop.IUnknownVftbl>()) 
         {
             WinRT.ComWrappersSupport.RegisterObjectForInterface(this, ThisPtr);
             WinRT.ComWrappersHelper.Init(_inner, false);
         }
 
-        public static LineBreak FromAbi(System.IntPtr thisPtr) => thisPtr == System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<LineBreak>.FromAbi(thisPtr);
+        public static LineBreak FromAbi(global::System.IntPtr thisPtr) => thisPtr == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<LineBreak>.FromAbi(thisPtr);
 
         
         /// <summary>
@@ -30,21 +40,21 @@ namespace Windows.UI.Xaml.Documents
         internal LineBreak(WinRT.IObjectReference objRef) : base(WinRT.DerivedComposed.Instance)
         {
             _inner = objRef.As(WinRT.GuidGenerator.GetIID(WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Xaml.Documents.ILineBreak))));
-            _defaultLazy = new System.Lazy<global::Windows.UI.Xaml.Documents.ILineBreak>(() => (global::Windows.UI.Xaml.Documents.ILineBreak)(object)new WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Documents.ILineBreak), _inner));
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<System.Type, object>();
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Documents.ILineBreak>(() => (global::Windows.UI.Xaml.Documents.ILineBreak)(object)new WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Documents.ILineBreak), _inner));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
         }
 
-        public static bool operator ==(LineBreak x, LineBreak y) => (x?.ThisPtr ?? System.IntPtr.Zero) == (y?.ThisPtr ?? System.IntPtr.Zero);
+        public static bool operator ==(LineBreak x, LineBreak y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
         public static bool operator !=(LineBreak x, LineBreak y) => !(x == y);
         public override bool Equals(object obj) => obj is LineBreak that && this == that;
         public override int GetHashCode() => ThisPtr.GetHashCode();
 
-        System.Runtime.InteropServices.CustomQueryInterfaceResult System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref System.Guid iid, out System.IntPtr ppv)
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out global::System.IntPtr ppv)
         {
-            ppv = System.IntPtr.Zero;
+            ppv = global::System.IntPtr.Zero;
             if (IsOverridableInterface(iid) || typeof(WinRT.IInspectable).GUID == iid) 
             {
-                return System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }
             WinRT.ObjectReference<WinRT.Interop.IUnknownVftbl> objRef;
             if (((WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out objRef) >= 0)
@@ -52,10 +62,10 @@ namespace Windows.UI.Xaml.Documents
                 using (objRef)
                 {
                     ppv = objRef.GetRef();
-                    return System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+                    return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
                 }
             }
-            return System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
         }
     }
 }

@@ -15,10 +15,20 @@ namespace Windows.UI.Xaml.Documents {
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.17134.0")]
     public sealed partial class ContentLink : global::Windows.UI.Xaml.Documents.Inline, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private readonly global::System.Lazy<IContentLink> _defaultLazy;
+
         /// <summary>
         /// Gets the abi of the composable object instance.
         /// </summary>
         private global::System.IntPtr ThisPtr => _inner != null ?_inner.ThisPtr : ((WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::WinRT.IObjectReference _default => _inner;
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Initializes a new instance of the <see cref="ContentLink"/> class.
         /// </summary>
@@ -134,6 +144,23 @@ namespace Windows.UI.Xaml.Documents {
         /// Gets the abi of the composable object instance.
         /// </summary>
         private global::System.IntPtr ThisPtr => _inner != null ?_inner.ThisPtr : ((WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::WinRT.IObjectReference _default => _inner;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native ContentLinkInvokedEventArgs.</summary>
+        internal ContentLinkInvokedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Creates a new <see cref="ContentLinkInvokedEventArgs"/> from the specified ABI.
         /// </summary>
@@ -212,10 +239,47 @@ namespace Windows.UI.Xaml.Documents {
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.17134.0")]
     public partial class ContentLinkProvider : global::Windows.UI.Xaml.DependencyObject, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private readonly global::System.Lazy<IContentLinkProvider> _defaultLazy;
+
+        /// <summary>IContentLinkProviderFactory: CreateInstance is slot 6.</summary>
+        internal sealed class _IContentLinkProviderFactory
+        {
+            private static _IContentLinkProviderFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IContentLinkProviderFactory Instance => _instance ??= new _IContentLinkProviderFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<ContentLinkProvider>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IContentLinkProviderFactory)));
+
+            public unsafe global::System.IntPtr CreateInstance(object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
+            }
+        }
+
         /// <summary>
         /// Gets the abi of the composable object instance.
         /// </summary>
         private global::System.IntPtr ThisPtr => _inner != null ?_inner.ThisPtr : ((WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::WinRT.IObjectReference _default => _inner;
+
         /// <summary>
         /// Initializes a new instance of the <see cref="ContentLinkProvider"/> class.
         /// </summary>
@@ -359,10 +423,29 @@ namespace Windows.UI.Xaml.Documents {
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.17134.0")]
     public sealed partial class ContentLinkProviderCollection : global::System.Collections.IEnumerable, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
+
         /// <summary>
         /// Gets the abi of the composable object instance.
         /// </summary>
         private global::System.IntPtr ThisPtr => _inner != null ?_inner.ThisPtr : ((WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::WinRT.IObjectReference _default => _inner;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native ContentLinkProviderCollection.</summary>
+        internal ContentLinkProviderCollection(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Initializes a new instance of the <see cref="ContentLinkProviderCollection"/> class.
         /// </summary>
@@ -520,10 +603,20 @@ namespace Windows.UI.Xaml.Documents {
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class Glyphs : global::Windows.UI.Xaml.FrameworkElement, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private readonly global::System.Lazy<IGlyphs> _defaultLazy;
+
         /// <summary>
         /// Gets the abi of the composable object instance.
         /// </summary>
         private global::System.IntPtr ThisPtr => _inner != null ?_inner.ThisPtr : ((WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::WinRT.IObjectReference _default => _inner;
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Initializes a new instance of the <see cref="Glyphs"/> class.
         /// </summary>
@@ -563,7 +656,7 @@ namespace Windows.UI.Xaml.Documents {
             _defaultLazy = new global::System.Lazy<IGlyphs>(() => (IGlyphs)new global::WinRT.SingleInterfaceOptimizedObject( typeof(global::Windows.UI.Xaml.Documents.IGlyphs), _inner));
             // Registers a lazy IGlyphs2 view under its type so AsInternal can find it; the lambda
             // uses _inner and falls back to NativeObject only if _inner is null at first use.
-            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>{ { typeof(global::Windows.UI.Xaml.Documents.IGlyphs2), new System.Lazy<IGlyphs2>(() => (IGlyphs2)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Documents.IGlyphs2), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) }, };
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>{ { typeof(global::Windows.UI.Xaml.Documents.IGlyphs2), new global::System.Lazy<IGlyphs2>(() => (IGlyphs2)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Documents.IGlyphs2), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) }, };
         }
         /// <summary>
         /// Indicates whether a specified <see cref="Glyphs"/> has the same ABI as the current instance.

@@ -19,6 +19,18 @@ namespace Windows.UI.Xaml.Documents
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class Underline : Windows.UI.Xaml.Documents.Span,global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject,global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private readonly global::System.Lazy<IUnderline> _defaultLazy;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::WinRT.IObjectReference _default => _inner;
+
+        public static bool operator !=(Underline x, Underline y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Prefers _inner and uses the IWinRTObject native object only when _inner is null, so ==,
         /// Equals and GetHashCode always compare the same kind of address.
@@ -59,7 +71,7 @@ namespace Windows.UI.Xaml.Documents
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IUnderline))));
             
             _defaultLazy = new Lazy<IUnderline>(() => (IUnderline)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IUnderline), _inner));
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<System.Type, object>();
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
         }
         public static unsafe bool operator ==(Underline x, Underline y)
         {

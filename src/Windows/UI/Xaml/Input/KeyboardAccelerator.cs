@@ -17,6 +17,46 @@ namespace Windows.UI.Xaml.Input
     public partial class KeyboardAccelerator :
         global::Windows.UI.Xaml.DependencyObject, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>Only an instance of exactly this class is the native object itself; a managed subclass is not.</summary>
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => GetType() == typeof(KeyboardAccelerator);
+
+        private readonly global::System.Lazy<IKeyboardAccelerator> _defaultLazy;
+
+        /// <summary>IKeyboardAcceleratorFactory: CreateInstance is slot 6.</summary>
+        internal sealed class _IKeyboardAcceleratorFactory
+        {
+            private static _IKeyboardAcceleratorFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IKeyboardAcceleratorFactory Instance => _instance ??= new _IKeyboardAcceleratorFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<KeyboardAccelerator>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IKeyboardAcceleratorFactory)));
+
+            public unsafe global::System.IntPtr CreateInstance(object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
+            }
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::WinRT.IObjectReference _default => _inner;
+
         public KeyboardAccelerator() : base(global::WinRT.DerivedComposed.Instance)
         {
             // Decides whether a subclass is being built. For example, new KeyboardAccelerator()

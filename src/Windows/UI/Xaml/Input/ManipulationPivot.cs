@@ -16,6 +16,43 @@ namespace Windows.UI.Xaml.Input
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class ManipulationPivot : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::System.IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+
+        /// <summary>IManipulationPivotFactory: CreateInstanceWithCenterAndRadius is slot 6.</summary>
+        internal sealed class _IManipulationPivotFactory
+        {
+            private static _IManipulationPivotFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IManipulationPivotFactory Instance => _instance ??= new _IManipulationPivotFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<ManipulationPivot>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IManipulationPivotFactory)));
+
+            public unsafe global::System.IntPtr CreateInstanceWithCenterAndRadius(global::Windows.Foundation.Point center, double radius)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Foundation.Point, double, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, center, radius, &__retval));
+                return __retval;
+            }
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private global::WinRT.IObjectReference _default => _inner;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native ManipulationPivot.</summary>
+        internal ManipulationPivot(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// A constructor initializer may only hold an expression, so creation is wrapped in a
         /// lambda that is invoked at once. Its result, an object reference, feeds the chained

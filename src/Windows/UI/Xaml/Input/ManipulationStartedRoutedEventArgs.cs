@@ -19,6 +19,46 @@ namespace Windows.UI.Xaml.Input
     public partial class ManipulationStartedRoutedEventArgs :
         global::Windows.UI.Xaml.RoutedEventArgs, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>Only an instance of exactly this class is the native object itself; a managed subclass is not.</summary>
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => GetType() == typeof(ManipulationStartedRoutedEventArgs);
+
+        private readonly global::System.Lazy<IManipulationStartedRoutedEventArgs> _defaultLazy;
+
+        /// <summary>IManipulationStartedRoutedEventArgsFactory: CreateInstance is slot 6.</summary>
+        internal sealed class _IManipulationStartedRoutedEventArgsFactory
+        {
+            private static _IManipulationStartedRoutedEventArgsFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IManipulationStartedRoutedEventArgsFactory Instance => _instance ??= new _IManipulationStartedRoutedEventArgsFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<ManipulationStartedRoutedEventArgs>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IManipulationStartedRoutedEventArgsFactory)));
+
+            public unsafe global::System.IntPtr CreateInstance(object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
+            }
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::WinRT.IObjectReference _default => _inner;
+
         public ManipulationStartedRoutedEventArgs() : base(global::WinRT.DerivedComposed.Instance)
         {
             // True only when a derived type is being constructed. For example, new

@@ -15,12 +15,51 @@ namespace Windows.UI.Xaml.Input
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.17763.0")]
     public partial class XamlUICommand : global::Windows.UI.Xaml.DependencyObject, global::Windows.UI.Xaml.Input.ICommand, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Input.IXamlUICommand> _defaultLazy;
+
+        /// <summary>IXamlUICommandFactory: CreateInstance is slot 6.</summary>
+        internal sealed class _IXamlUICommandFactory
+        {
+            private static _IXamlUICommandFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IXamlUICommandFactory Instance => _instance ??= new _IXamlUICommandFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<XamlUICommand>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IXamlUICommandFactory)));
+
+            public unsafe global::System.IntPtr CreateInstance(object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
+            }
+        }
+
         /// <summary>
         /// Prefers `_inner` when it is set. Otherwise it falls back to the native object held by
         /// the runtime. The fallback covers instances built through the `DerivedComposed`
         /// constructor, which never assigns `_inner`.
         /// </summary>
         private global::System.IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::WinRT.IObjectReference _default => _inner;
+
+        public static bool operator !=(XamlUICommand x, XamlUICommand y) => !(x == y);
+
         /// <summary>
         /// Creates a new native command, passing the derived-composition marker to the base so the
         /// base does not create a native object of its own.

@@ -23,6 +23,23 @@ namespace Windows.UI.Xaml.Input
         /// otherwise NativeObject.
         /// </summary>
         private IntPtr ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native ProcessKeyboardAcceleratorEventArgs.</summary>
+        internal ProcessKeyboardAcceleratorEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+            };
+        }
+
+        public static bool operator !=(ProcessKeyboardAcceleratorEventArgs x, ProcessKeyboardAcceleratorEventArgs y) => !(x == y);
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
 
         /// <summary>
         /// A zero pointer yields null rather than a wrapper; any other pointer is marshalled to a

@@ -14,6 +14,14 @@ namespace Windows.UI.Xaml.Media
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class Matrix3DHelper : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        internal Matrix3DHelper(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Xaml.Media.IMatrix3DHelper))));
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Arguments pass through unchanged in row order: m11 to m14, then m21 to m24, then m31 to
         /// m34, and last offsetX, offsetY, offsetZ and m44 as the fourth row. For example, 1 in the
@@ -37,6 +45,23 @@ namespace Windows.UI.Xaml.Media
                 }
             }
             return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+
+        internal sealed class _IMatrix3DHelperStatics
+        {
+            private static _IMatrix3DHelperStatics _instance;
+
+            public static _IMatrix3DHelperStatics Instance => _instance ??= new _IMatrix3DHelperStatics();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<global::Windows.UI.Xaml.Media.Matrix3DHelper>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IMatrix3DHelperStatics)));
+
+            public unsafe global::Windows.UI.Xaml.Media.Media3D.Matrix3D FromElements(double m11, double m12, double m13, double m14, double m21, double m22, double m23, double m24, double m31, double m32, double m33, double m34, double offsetX, double offsetY, double offsetZ, double m44)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::Windows.UI.Xaml.Media.Media3D.Matrix3D __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, double, double, double, double, double, double, double, double, double, double, double, double, double, double, double, double, global::Windows.UI.Xaml.Media.Media3D.Matrix3D*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, m11, m12, m13, m14, m21, m22, m23, m24, m31, m32, m33, m34, offsetX, offsetY, offsetZ, m44, &__retval));
+                return __retval;
+            }
         }
     }
 }

@@ -31,6 +31,11 @@ namespace Windows.UI.Xaml.Media
     [WinRT.ObjectReferenceWrapper("_inner")]
     public sealed partial class LineSegment : global::Windows.UI.Xaml.Media.PathSegment, global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::System.Lazy<global::Windows.UI.Xaml.Media.ILineSegment> _defaultLazy;
+        private global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+
         /// <summary>
         /// Passing DerivedComposed.Instance makes PathSegment run its composed constructor. That
         /// constructor sets up its own lazy default and dictionary but never touches _inner or
@@ -93,6 +98,13 @@ namespace Windows.UI.Xaml.Media
     [WinRT.ObjectReferenceWrapper("_inner")]
     public sealed partial class LinearGradientBrush : global::Windows.UI.Xaml.Media.GradientBrush, global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::System.IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private global::System.Lazy<global::Windows.UI.Xaml.Media.ILinearGradientBrush> _defaultLazy;
+        private global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+
         /// <summary>
         /// Creates a new native brush from the stop collection and angle. The lambda runs before
         /// any constructor body, turns the factory's raw pointer into an object reference, and
@@ -160,6 +172,32 @@ namespace Windows.UI.Xaml.Media
             }
             return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
         }
+
+        internal sealed class _ILinearGradientBrushFactory
+        {
+            private static _ILinearGradientBrushFactory _instance;
+
+            public static _ILinearGradientBrushFactory Instance => _instance ??= new _ILinearGradientBrushFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<global::Windows.UI.Xaml.Media.LinearGradientBrush>.As(global::WinRT.GuidGenerator.GetIID(typeof(_ILinearGradientBrushFactory)));
+
+            public unsafe global::System.IntPtr CreateInstanceWithGradientStopCollectionAndAngle(global::Windows.UI.Xaml.Media.GradientStopCollection gradientStopCollection, double angle)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __gradientStopCollection = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __gradientStopCollection = global::WinRT.MarshalInspectable<global::Windows.UI.Xaml.Media.GradientStopCollection>.FromManaged(gradientStopCollection);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, double, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __gradientStopCollection, angle, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__gradientStopCollection);
+                }
+            }
+        }
     }
 }
 namespace Windows.UI.Xaml.Media
@@ -171,6 +209,8 @@ namespace Windows.UI.Xaml.Media
     [WinRT.ObjectReferenceWrapper("_inner")]
     public sealed partial class LoadedImageSourceLoadCompletedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// This class has no base class, and GetInterface is its only member shown. Any IID that is
         /// neither IInspectable nor accepted by IsOverridableInterface goes straight to the native
@@ -206,6 +246,17 @@ namespace Windows.UI.Xaml.Media
     [WinRT.ObjectReferenceWrapper("_inner")]
     public sealed partial class LoadedImageSurface : global::System.IDisposable, global::Windows.UI.Composition.ICompositionSurface, global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+
+        internal LoadedImageSurface(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::System.IDisposable))));
+        }
+
+        public void Dispose() => ((global::System.IDisposable)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)).Dispose();
+
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// The class lists IDisposable and ICompositionSurface. Even so, an ICompositionSurface IID
         /// that IsOverridableInterface does not accept is still answered by the native surface
@@ -242,6 +293,11 @@ namespace Windows.UI.Xaml.Media
     [global::Windows.UI.Xaml.Markup.ContentProperty(Name = "ProjectionMatrix")]
     public sealed partial class Matrix3DProjection : global::Windows.UI.Xaml.Media.Projection, global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::System.Lazy<global::Windows.UI.Xaml.Media.IMatrix3DProjection> _defaultLazy;
+        private global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+
         /// <summary>
         /// The ContentProperty attribute names ProjectionMatrix as the property that element
         /// content in markup sets. This constructor only wraps an existing native projection. Its
@@ -289,6 +345,8 @@ namespace Windows.UI.Xaml.Media
     [WinRT.ObjectReferenceWrapper("_inner")]
     public sealed partial class MatrixHelper : global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// No base class or constructor is shown for this type. Its GetInterface has the same shape
         /// as every other copy in this document, so a change to the lookup rules has to be made in
@@ -324,6 +382,11 @@ namespace Windows.UI.Xaml.Media
     [WinRT.ObjectReferenceWrapper("_inner")]
     public sealed partial class MatrixTransform : global::Windows.UI.Xaml.Media.Transform, global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::System.Lazy<global::Windows.UI.Xaml.Media.IMatrixTransform> _defaultLazy;
+        private global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+
         /// <summary>
         /// Wraps an existing native transform. The Transform base is composed through
         /// DerivedComposed.Instance, and _inner is assigned only here.
@@ -371,6 +434,8 @@ namespace Windows.UI.Xaml.Media
     [WinRT.ObjectReferenceWrapper("_inner")]
     public sealed partial class MediaTransportControlsThumbnailRequestedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// The class has no base class. Interface requests for this event-args object are resolved
         /// only by default handling or by this forward to the native object.
@@ -405,6 +470,8 @@ namespace Windows.UI.Xaml.Media
     [WinRT.ObjectReferenceWrapper("_inner")]
     public sealed partial class PartialMediaFailureDetectedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Follows the same decline-then-forward order as the other wrappers. Swapping the two
         /// checks would send IInspectable requests to the native object.
@@ -440,6 +507,11 @@ namespace Windows.UI.Xaml.Media
     [global::Windows.UI.Xaml.Markup.ContentProperty(Name = "Segments")]
     public sealed partial class PathFigure : global::Windows.UI.Xaml.DependencyObject, global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::System.Lazy<global::Windows.UI.Xaml.Media.IPathFigure> _defaultLazy;
+        private global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+
         /// <summary>
         /// The ContentProperty attribute names Segments, so element content in markup fills the
         /// figure's segment list. The constructor wraps an existing native figure on a
@@ -484,8 +556,19 @@ namespace Windows.UI.Xaml.Media
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     [WinRT.ProjectedRuntimeClass("_default")]
     [WinRT.ObjectReferenceWrapper("_inner")]
-    public sealed partial class PathFigureCollection : System.Collections.IEnumerable, global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
+    public sealed partial class PathFigureCollection : global::System.Collections.IEnumerable, global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+
+        internal PathFigureCollection(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::System.Collections.Generic.IList<global::Windows.UI.Xaml.Media.PathFigure>))));
+        }
+
+        global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() => ((global::System.Collections.Generic.IEnumerable<global::Windows.UI.Xaml.Media.PathFigure>)(object)this).GetEnumerator();
+
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// The class declares the non-generic IEnumerable, but COM interface requests on the
         /// collection still go only through this method and default handling.
@@ -521,6 +604,11 @@ namespace Windows.UI.Xaml.Media
     [global::Windows.UI.Xaml.Markup.ContentProperty(Name = "Figures")]
     public sealed partial class PathGeometry : global::Windows.UI.Xaml.Media.Geometry, global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::System.Lazy<global::Windows.UI.Xaml.Media.IPathGeometry> _defaultLazy;
+        private global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+
         /// <summary>
         /// The ContentProperty attribute names Figures as the markup content property. This
         /// constructor wraps an existing native geometry over a Geometry base composed through
@@ -568,6 +656,13 @@ namespace Windows.UI.Xaml.Media
     [WinRT.ObjectReferenceWrapper("_inner")]
     public partial class PathSegment : global::Windows.UI.Xaml.DependencyObject, global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => GetType() == typeof(global::Windows.UI.Xaml.Media.PathSegment);
+
+        private global::WinRT.IObjectReference _inner = null;
+        private global::System.Lazy<global::Windows.UI.Xaml.Media.IPathSegment> _defaultLazy;
+        private global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+
         /// <summary>
         /// PathSegment is not sealed, and this constructor is protected internal. That lets code in
         /// the same assembly and derived segment classes wrap an existing native segment. It sets
@@ -628,8 +723,19 @@ namespace Windows.UI.Xaml.Media
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     [WinRT.ProjectedRuntimeClass("_default")]
     [WinRT.ObjectReferenceWrapper("_inner")]
-    public sealed partial class PathSegmentCollection : System.Collections.IEnumerable, global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
+    public sealed partial class PathSegmentCollection : global::System.Collections.IEnumerable, global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+
+        internal PathSegmentCollection(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::System.Collections.Generic.IList<global::Windows.UI.Xaml.Media.PathSegment>))));
+        }
+
+        global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() => ((global::System.Collections.Generic.IEnumerable<global::Windows.UI.Xaml.Media.PathSegment>)(object)this).GetEnumerator();
+
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Answers interface requests for the segment collection. Declined or unsupported IIDs
         /// return NotHandled with a zero ppv, so default handling decides.

@@ -16,6 +16,11 @@ namespace Windows.UI.Xaml.Media
 [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
 public sealed partial class BitmapCache : global::Windows.UI.Xaml.Media.CacheMode, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
 {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::System.Lazy<global::Windows.UI.Xaml.Media.IBitmapCache> _defaultLazy;
+        private global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+
     /// <summary>
     /// The class is sealed, so this reference-based constructor is the only way shown to get an
     /// instance, and its interface dictionary holds nothing.

@@ -13,7 +13,7 @@ namespace Windows.UI.Xaml.Media
     [WinRT.ProjectedRuntimeClassAttribute("_default")]
     [WinRT.ObjectReferenceWrapperAttribute("_inner")]
     [Windows.UI.Xaml.Markup.ContentPropertyAttribute(Name="Points")]
-    [System.Runtime.Versioning.SupportedOSPlatformAttribute("Windows10.0.10240.0")]
+    [global::System.Runtime.Versioning.SupportedOSPlatformAttribute("Windows10.0.10240.0")]
     [Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 65536)]
     public sealed partial class PolyLineSegment :
         global::Windows.UI.Xaml.Media.PathSegment,
@@ -21,6 +21,11 @@ namespace Windows.UI.Xaml.Media
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::System.Lazy<global::Windows.UI.Xaml.Media.IPolyLineSegment> _defaultLazy;
+        private global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+
         /// <summary>
         /// objRef itself is not stored: _inner holds the result of As for the IPolyLineSegment IID.
         /// _lazyInterfaces starts as an empty map keyed by Type.

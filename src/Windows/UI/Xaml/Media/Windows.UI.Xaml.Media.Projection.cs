@@ -13,7 +13,7 @@ namespace Windows.UI.Xaml.Media
     [WinRT.WindowsRuntimeTypeAttribute("Windows.Foundation.UniversalApiContract")]
     [WinRT.ProjectedRuntimeClassAttribute("_default")]
     [WinRT.ObjectReferenceWrapperAttribute("_inner")]
-    [System.Runtime.Versioning.SupportedOSPlatformAttribute("Windows10.0.10240.0")]
+    [global::System.Runtime.Versioning.SupportedOSPlatformAttribute("Windows10.0.10240.0")]
     [Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 65536)]
     public partial class Projection :
         global::Windows.UI.Xaml.DependencyObject,
@@ -21,6 +21,13 @@ namespace Windows.UI.Xaml.Media
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => GetType() == typeof(global::Windows.UI.Xaml.Media.Projection);
+
+        private global::WinRT.IObjectReference _inner = null;
+        private global::System.Lazy<global::Windows.UI.Xaml.Media.IProjection> _defaultLazy;
+        private global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+
         protected Projection() : base(WinRT.DerivedComposed.Instance)
         {
             // hasInner is true whenever the runtime type is a subclass. For example, constructing
@@ -68,6 +75,34 @@ namespace Windows.UI.Xaml.Media
                 }
             }
             return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+
+        internal sealed class _IProjectionFactory
+        {
+            private static _IProjectionFactory _instance;
+
+            public static _IProjectionFactory Instance => _instance ??= new _IProjectionFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<global::Windows.UI.Xaml.Media.Projection>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IProjectionFactory)));
+
+            public unsafe global::System.IntPtr CreateInstance(object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
+            }
         }
     }
 }

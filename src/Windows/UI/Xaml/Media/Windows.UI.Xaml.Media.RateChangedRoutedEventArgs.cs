@@ -12,7 +12,7 @@ namespace Windows.UI.Xaml.Media
     [WinRT.WindowsRuntimeTypeAttribute("Windows.Foundation.UniversalApiContract")]
     [WinRT.ProjectedRuntimeClassAttribute("_default")]
     [WinRT.ObjectReferenceWrapperAttribute("_inner")]
-    [System.Runtime.Versioning.SupportedOSPlatformAttribute("Windows10.0.10240.0")]
+    [global::System.Runtime.Versioning.SupportedOSPlatformAttribute("Windows10.0.10240.0")]
     [Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 65536)]
     public sealed partial class RateChangedRoutedEventArgs :
         global::Windows.UI.Xaml.RoutedEventArgs,
@@ -20,6 +20,11 @@ namespace Windows.UI.Xaml.Media
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::System.Lazy<global::Windows.UI.Xaml.Media.IRateChangedRoutedEventArgs> _defaultLazy;
+        private global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+
         /// <summary>
         /// Calling the base with DerivedComposed.Instance leaves RoutedEventArgs without a native
         /// object of its own, so _inner here is the only binding to the native arguments.

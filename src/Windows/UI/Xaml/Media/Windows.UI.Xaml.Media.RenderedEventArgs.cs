@@ -8,13 +8,15 @@ namespace Windows.UI.Xaml.Media
     [WinRT.WindowsRuntimeTypeAttribute("Windows.Foundation.UniversalApiContract")]
     [WinRT.ProjectedRuntimeClassAttribute("_default")]
     [WinRT.ObjectReferenceWrapperAttribute("_inner")]
-    [System.Runtime.Versioning.SupportedOSPlatformAttribute("Windows10.0.17134.0")]
+    [global::System.Runtime.Versioning.SupportedOSPlatformAttribute("Windows10.0.17134.0")]
     [Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 393216)]
     public sealed partial class RenderedEventArgs :
         global::System.Runtime.InteropServices.ICustomQueryInterface,
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         unsafe global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out global::System.IntPtr ppv)
         {
             ppv = global::System.IntPtr.Zero;

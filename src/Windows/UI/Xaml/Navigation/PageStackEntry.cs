@@ -9,7 +9,6 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
-using System.Runtime.InteropServices.WindowsRuntime;
 using System.Runtime.CompilerServices;
 using System.Runtime.Versioning;
 using WinRT;
@@ -31,6 +30,52 @@ namespace Windows.UI.Xaml.Navigation
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::System.IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Navigation.IPageStackEntry> _defaultLazy;
+
+        /// <summary>IPageStackEntryFactory: CreateInstance is slot 6.</summary>
+        internal sealed class _IPageStackEntryFactory
+        {
+            private static _IPageStackEntryFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IPageStackEntryFactory Instance => _instance ??= new _IPageStackEntryFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<PageStackEntry>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IPageStackEntryFactory)));
+
+            public unsafe global::System.IntPtr CreateInstance(global::System.Type sourcePageType, object parameter, global::Windows.UI.Xaml.Media.Animation.NavigationTransitionInfo navigationTransitionInfo)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::ABI.Windows.UI.Xaml.Interop.TypeName __sourcePageType = default;
+                global::System.IntPtr __parameter = default;
+                global::System.IntPtr __navigationTransitionInfo = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __sourcePageType = global::ABI.Windows.UI.Xaml.Interop.TypeName.FromManaged(sourcePageType);
+                    __parameter = global::WinRT.MarshalInspectable<object>.FromManaged(parameter);
+                    __navigationTransitionInfo = global::WinRT.MarshalInspectable<global::Windows.UI.Xaml.Media.Animation.NavigationTransitionInfo>.FromManaged(navigationTransitionInfo);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::ABI.Windows.UI.Xaml.Interop.TypeName, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __sourcePageType, __parameter, __navigationTransitionInfo, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::ABI.Windows.UI.Xaml.Interop.TypeName.DisposeAbi(__sourcePageType);
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__parameter);
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__navigationTransitionInfo);
+                }
+            }
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::WinRT.IObjectReference _default => _inner;
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// The factory call sits inside an immediately invoked Func because a constructor
         /// initializer can only take an expression. This runs creation before the chained
@@ -68,7 +113,7 @@ namespace Windows.UI.Xaml.Navigation
             _inner = objRef.As(GuidGenerator.GetIID(typeof(global::Windows.UI.Xaml.Navigation.IPageStackEntry).GetHelperType()));
             _defaultLazy = new Lazy<global::Windows.UI.Xaml.Navigation.IPageStackEntry>(() => (global::Windows.UI.Xaml.Navigation.IPageStackEntry)(object)new WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Navigation.IPageStackEntry), _inner));
             // No secondary interfaces are registered for this type, so the dictionary stays empty.
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<System.Type, object>
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
             {
             }
             ;

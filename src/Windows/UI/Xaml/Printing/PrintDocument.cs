@@ -10,7 +10,6 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
-using System.Runtime.InteropServices.WindowsRuntime;
 using System.Runtime.CompilerServices;
 using System.Runtime.Versioning;
 using WinRT;
@@ -32,6 +31,46 @@ namespace Windows.UI.Xaml.Printing
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>Only an instance of exactly this class is the native object itself; a managed subclass is not.</summary>
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => GetType() == typeof(PrintDocument);
+
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Printing.IPrintDocument> _defaultLazy;
+
+        /// <summary>IPrintDocumentFactory: CreateInstance is slot 6.</summary>
+        internal sealed class _IPrintDocumentFactory
+        {
+            private static _IPrintDocumentFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IPrintDocumentFactory Instance => _instance ??= new _IPrintDocumentFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<PrintDocument>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IPrintDocumentFactory)));
+
+            public unsafe global::System.IntPtr CreateInstance(object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
+            }
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::WinRT.IObjectReference _default => _inner;
+
         /// <summary>
         /// For a managed subclass, GetType() differs from typeof(PrintDocument), so this is passed
         /// to CreateInstance as the outer object. A plain new PrintDocument() passes null instead.
@@ -49,7 +88,7 @@ namespace Windows.UI.Xaml.Printing
                 _defaultLazy = new Lazy<global::Windows.UI.Xaml.Printing.IPrintDocument>(() => (global::Windows.UI.Xaml.Printing.IPrintDocument)(object)new WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Printing.IPrintDocument), _inner));
                 // No secondary interfaces are registered, so lookups in this dictionary find
                 // nothing.
-                _lazyInterfaces = new System.Collections.Generic.Dictionary<System.Type, object>
+                _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
                 {
                 }
                 ;
@@ -58,7 +97,7 @@ namespace Windows.UI.Xaml.Printing
             {
                 // Releases the innerPtr reference on every path, even if Init or the Lazy setup
                 // throws.
-                System.Runtime.InteropServices.Marshal.Release(innerPtr);
+                global::System.Runtime.InteropServices.Marshal.Release(innerPtr);
             }
         }
 
@@ -70,7 +109,7 @@ namespace Windows.UI.Xaml.Printing
         {
             _inner = objRef.As(GuidGenerator.GetIID(typeof(global::Windows.UI.Xaml.Printing.IPrintDocument).GetHelperType()));
             _defaultLazy = new Lazy<global::Windows.UI.Xaml.Printing.IPrintDocument>(() => (global::Windows.UI.Xaml.Printing.IPrintDocument)(object)new WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Printing.IPrintDocument), _inner));
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<System.Type, object>
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
             {
             }
             ;
@@ -83,7 +122,7 @@ namespace Windows.UI.Xaml.Printing
         protected PrintDocument(WinRT.DerivedComposed derivedComposed) : base(derivedComposed)
         {
             _defaultLazy = new Lazy<global::Windows.UI.Xaml.Printing.IPrintDocument>(() => (global::Windows.UI.Xaml.Printing.IPrintDocument)(object)new WinRT.IInspectable(((IWinRTObject)this).NativeObject));
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<System.Type, object>
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
             {
             }
             ;

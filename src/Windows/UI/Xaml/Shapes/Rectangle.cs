@@ -8,7 +8,6 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
-using System.Runtime.InteropServices.WindowsRuntime;
 using System.Runtime.CompilerServices;
 using System.Runtime.Versioning;
 using WinRT;
@@ -30,6 +29,16 @@ namespace Windows.UI.Xaml.Shapes
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Shapes.IRectangle> _defaultLazy;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::WinRT.IObjectReference _default => _inner;
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// This constructor is reachable only with an existing reference. objRef.As narrows it to
         /// IRectangle's interface ID, and the result becomes _inner, which the default-interface
@@ -41,7 +50,7 @@ namespace Windows.UI.Xaml.Shapes
             // The IRectangle view is built the first time the Lazy is read, not here.
             _defaultLazy = new Lazy<global::Windows.UI.Xaml.Shapes.IRectangle>(() => (global::Windows.UI.Xaml.Shapes.IRectangle)(object)new WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Shapes.IRectangle), _inner));
             // Rectangle registers no secondary interfaces, so the dictionary starts empty.
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<System.Type, object>();
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
         }
 
         /// <summary>

@@ -9,7 +9,6 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
-using System.Runtime.InteropServices.WindowsRuntime;
 using System.Runtime.CompilerServices;
 using System.Runtime.Versioning;
 using WinRT;
@@ -31,6 +30,46 @@ namespace Windows.UI.Xaml.Shapes
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>Only an instance of exactly this class is the native object itself; a managed subclass is not.</summary>
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => GetType() == typeof(Shape);
+
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Shapes.IShape> _defaultLazy;
+
+        /// <summary>IShapeFactory: CreateInstance is slot 6.</summary>
+        internal sealed class _IShapeFactory
+        {
+            private static _IShapeFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IShapeFactory Instance => _instance ??= new _IShapeFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<Shape>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IShapeFactory)));
+
+            public unsafe global::System.IntPtr CreateInstance(object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
+            }
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::WinRT.IObjectReference _default => _inner;
+
         /// <summary>
         /// This constructor creates a new native shape. For a managed subclass such as class
         /// MyShape : Shape, GetType() returns MyShape, so isDerived is true and this is passed as
@@ -49,7 +88,7 @@ namespace Windows.UI.Xaml.Shapes
                 _defaultLazy = new Lazy<global::Windows.UI.Xaml.Shapes.IShape>(() => (global::Windows.UI.Xaml.Shapes.IShape)(object)new WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Shapes.IShape), _inner));
                 // IShape2 is found by its Type key in this dictionary. The Lazy defers building
                 // the wrapper until the interface is first needed.
-                _lazyInterfaces = new System.Collections.Generic.Dictionary<System.Type, object>
+                _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
                 {
                     { typeof(global::Windows.UI.Xaml.Shapes.IShape2), new Lazy<global::Windows.UI.Xaml.Shapes.IShape2>(() => (global::Windows.UI.Xaml.Shapes.IShape2)(object)new WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Shapes.IShape2), _inner ?? ((IWinRTObject)this).NativeObject)) }
                 };
@@ -58,7 +97,7 @@ namespace Windows.UI.Xaml.Shapes
             {
                 // Runs on every path, including when Init or the Lazy setup throws. The reference
                 // returned through innerPtr is therefore released here exactly once.
-                System.Runtime.InteropServices.Marshal.Release(innerPtr);
+                global::System.Runtime.InteropServices.Marshal.Release(innerPtr);
             }
         }
 
@@ -70,7 +109,7 @@ namespace Windows.UI.Xaml.Shapes
         {
             _inner = objRef.As(GuidGenerator.GetIID(typeof(global::Windows.UI.Xaml.Shapes.IShape).GetHelperType()));
             _defaultLazy = new Lazy<global::Windows.UI.Xaml.Shapes.IShape>(() => (global::Windows.UI.Xaml.Shapes.IShape)(object)new WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Shapes.IShape), _inner));
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<System.Type, object>
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
             {
                 { typeof(global::Windows.UI.Xaml.Shapes.IShape2), new Lazy<global::Windows.UI.Xaml.Shapes.IShape2>(() => (global::Windows.UI.Xaml.Shapes.IShape2)(object)new WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Shapes.IShape2), _inner ?? ((IWinRTObject)this).NativeObject)) }
             };
@@ -84,7 +123,7 @@ namespace Windows.UI.Xaml.Shapes
         protected Shape(WinRT.DerivedComposed derivedComposed) : base(derivedComposed)
         {
             _defaultLazy = new Lazy<global::Windows.UI.Xaml.Shapes.IShape>(() => (global::Windows.UI.Xaml.Shapes.IShape)(object)new WinRT.IInspectable(((IWinRTObject)this).NativeObject));
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<System.Type, object>
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
             {
                 { typeof(global::Windows.UI.Xaml.Shapes.IShape2), new Lazy<global::Windows.UI.Xaml.Shapes.IShape2>(() => (global::Windows.UI.Xaml.Shapes.IShape2)(object)new WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Shapes.IShape2), _inner ?? ((IWinRTObject)this).NativeObject)) }
             };

@@ -18,6 +18,42 @@ namespace Windows.Web.Http.Headers
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     unsafe public sealed partial class HttpRequestHeaderCollection : global::System.Collections.Generic.IDictionary<string, string>, global::Windows.Foundation.IStringable, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::WinRT.IObjectReference _default => _inner;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native HttpRequestHeaderCollection.</summary>
+        internal HttpRequestHeaderCollection(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>The native header map, seen as its IMap view; every dictionary member goes through it.</summary>
+        private global::System.Collections.Generic.IDictionary<string, string> Map => (global::System.Collections.Generic.IDictionary<string, string>)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.Collections.Generic.IDictionary<string, string>), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+        public string this[string key] { get => Map[key]; set => Map[key] = value; }
+        public global::System.Collections.Generic.ICollection<string> Keys => Map.Keys;
+        public global::System.Collections.Generic.ICollection<string> Values => Map.Values;
+        public int Count => Map.Count;
+        public bool IsReadOnly => Map.IsReadOnly;
+        public void Add(string key, string value) => Map.Add(key, value);
+        public void Add(global::System.Collections.Generic.KeyValuePair<string, string> item) => Map.Add(item);
+        public void Clear() => Map.Clear();
+        public bool Contains(global::System.Collections.Generic.KeyValuePair<string, string> item) => Map.Contains(item);
+        public bool ContainsKey(string key) => Map.ContainsKey(key);
+        public void CopyTo(global::System.Collections.Generic.KeyValuePair<string, string>[] array, int arrayIndex) => Map.CopyTo(array, arrayIndex);
+        public bool Remove(string key) => Map.Remove(key);
+        public bool Remove(global::System.Collections.Generic.KeyValuePair<string, string> item) => Map.Remove(item);
+        public bool TryGetValue(string key, out string value) => Map.TryGetValue(key, out value);
+        public global::System.Collections.Generic.IEnumerator<global::System.Collections.Generic.KeyValuePair<string, string>> GetEnumerator() => Map.GetEnumerator();
+        global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
+
         /// <summary>
         /// Lets a COM caller that queries this wrapper reach interfaces the native object
         /// implements. It returns Handled with a pointer only when the native query succeeds.
@@ -38,7 +74,7 @@ namespace Windows.Web.Http.Headers
             // TryAs returns an HRESULT, so any non-negative value counts as success, whether S_OK
             // or another success code. A negative failure code skips this block and ends at the
             // NotHandled return below.
-            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs<WinRT.Interop.IUnknownVftbl>(in iid, out var obj) >= 0)
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs<WinRT.Interop.IUnknownVftbl>(iid, out var obj) >= 0)
             {
                 // The using block disposes the temporary reference from TryAs on every exit path
                 // out of the block.
@@ -62,6 +98,42 @@ namespace Windows.Web.Http.Headers
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     unsafe public sealed partial class HttpResponseHeaderCollection : global::System.Collections.Generic.IDictionary<string, string>, global::Windows.Foundation.IStringable, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::WinRT.IObjectReference _default => _inner;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native HttpResponseHeaderCollection.</summary>
+        internal HttpResponseHeaderCollection(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>The native header map, seen as its IMap view; every dictionary member goes through it.</summary>
+        private global::System.Collections.Generic.IDictionary<string, string> Map => (global::System.Collections.Generic.IDictionary<string, string>)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.Collections.Generic.IDictionary<string, string>), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+        public string this[string key] { get => Map[key]; set => Map[key] = value; }
+        public global::System.Collections.Generic.ICollection<string> Keys => Map.Keys;
+        public global::System.Collections.Generic.ICollection<string> Values => Map.Values;
+        public int Count => Map.Count;
+        public bool IsReadOnly => Map.IsReadOnly;
+        public void Add(string key, string value) => Map.Add(key, value);
+        public void Add(global::System.Collections.Generic.KeyValuePair<string, string> item) => Map.Add(item);
+        public void Clear() => Map.Clear();
+        public bool Contains(global::System.Collections.Generic.KeyValuePair<string, string> item) => Map.Contains(item);
+        public bool ContainsKey(string key) => Map.ContainsKey(key);
+        public void CopyTo(global::System.Collections.Generic.KeyValuePair<string, string>[] array, int arrayIndex) => Map.CopyTo(array, arrayIndex);
+        public bool Remove(string key) => Map.Remove(key);
+        public bool Remove(global::System.Collections.Generic.KeyValuePair<string, string> item) => Map.Remove(item);
+        public bool TryGetValue(string key, out string value) => Map.TryGetValue(key, out value);
+        public global::System.Collections.Generic.IEnumerator<global::System.Collections.Generic.KeyValuePair<string, string>> GetEnumerator() => Map.GetEnumerator();
+        global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
+
         /// <summary>
         /// Same forwarding rule as the request header collection. A query for IInspectable returns
         /// NotHandled at once with ppv zero. An IID the native response headers support returns
@@ -76,7 +148,7 @@ namespace Windows.Web.Http.Headers
             }
             // Only the native object is consulted here. The managed IDictionary<string, string>
             // and IStringable that the class declares play no part in this check.
-            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs<WinRT.Interop.IUnknownVftbl>(in iid, out var obj) >= 0)
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs<WinRT.Interop.IUnknownVftbl>(iid, out var obj) >= 0)
             {
                 using (obj)
                 {
@@ -94,6 +166,53 @@ namespace Windows.Web.Http.Headers
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     unsafe public sealed partial class HttpTransferCodingHeaderValue : global::Windows.Foundation.IStringable, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>IHttpTransferCodingHeaderValueFactory: Create is slot 6.</summary>
+        internal sealed class _IHttpTransferCodingHeaderValueFactory
+        {
+            private static _IHttpTransferCodingHeaderValueFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IHttpTransferCodingHeaderValueFactory Instance => _instance ??= new _IHttpTransferCodingHeaderValueFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<HttpTransferCodingHeaderValue>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IHttpTransferCodingHeaderValueFactory)));
+
+            public unsafe global::System.IntPtr Create(string input)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __input = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __input = global::WinRT.MarshalString.FromManaged(input);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __input, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__input);
+                }
+            }
+        }
+
+        private global::System.IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::WinRT.IObjectReference _default => _inner;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native HttpTransferCodingHeaderValue.</summary>
+        internal HttpTransferCodingHeaderValue(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Forwards queries for the transfer-coding value to its native object, with the same
         /// exclusions for IInspectable and overridable IIDs.
@@ -105,7 +224,7 @@ namespace Windows.Web.Http.Headers
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }
-            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs<WinRT.Interop.IUnknownVftbl>(in iid, out var obj) >= 0)
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs<WinRT.Interop.IUnknownVftbl>(iid, out var obj) >= 0)
             {
                 using (obj)
                 {
@@ -157,6 +276,34 @@ namespace Windows.Web.Http.Headers
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     unsafe public sealed partial class HttpTransferCodingHeaderValueCollection : global::System.Collections.IEnumerable, global::Windows.Foundation.IStringable, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::WinRT.IObjectReference _default => _inner;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native HttpTransferCodingHeaderValueCollection.</summary>
+        internal HttpTransferCodingHeaderValueCollection(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>Walks the native collection through its IBindableIterable view, item by item.</summary>
+        global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator()
+        {
+            var iterator = ((global::Windows.UI.Xaml.Interop.IBindableIterable)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Interop.IBindableIterable), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)).First();
+            while (iterator.HasCurrent)
+            {
+                yield return iterator.Current;
+                iterator.MoveNext();
+            }
+        }
+
         /// <summary>
         /// Only the non-generic IEnumerable is declared in managed code. Any other interface the
         /// native collection supports is still reachable through this forwarding.
@@ -171,7 +318,7 @@ namespace Windows.Web.Http.Headers
             }
             // One success path: for example, S_OK from TryAs leads to Handled with ppv set;
             // E_NOINTERFACE, being negative, leads to NotHandled.
-            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs<WinRT.Interop.IUnknownVftbl>(in iid, out var obj) >= 0)
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs<WinRT.Interop.IUnknownVftbl>(iid, out var obj) >= 0)
             {
                 using (obj)
                 {
@@ -192,6 +339,26 @@ namespace Windows.Web.Http.Filters
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     unsafe public sealed partial class HttpBaseProtocolFilter : global::Windows.Web.Http.Filters.IHttpFilter, global::System.IDisposable, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::WinRT.IObjectReference _default => _inner;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native HttpBaseProtocolFilter.</summary>
+        internal HttpBaseProtocolFilter(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>Closes the native filter through its IClosable view.</summary>
+        public void Dispose() => ((global::System.IDisposable)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)).Dispose();
+
         /// <summary>
         /// Interfaces of the native filter object reach COM callers through the TryAs branch below,
         /// apart from IInspectable and overridable IIDs.
@@ -205,7 +372,7 @@ namespace Windows.Web.Http.Filters
             }
             // A failed query, such as an IID the filter does not implement, leaves ppv zero and
             // ends at NotHandled.
-            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs<WinRT.Interop.IUnknownVftbl>(in iid, out var obj) >= 0)
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs<WinRT.Interop.IUnknownVftbl>(iid, out var obj) >= 0)
             {
                 using (obj)
                 {
@@ -223,6 +390,23 @@ namespace Windows.Web.Http.Filters
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     unsafe public sealed partial class HttpCacheControl : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::WinRT.IObjectReference _default => _inner;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native HttpCacheControl.</summary>
+        internal HttpCacheControl(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// No managed interfaces besides the interop ones are declared, so everything the
         /// cache-control object offers to COM callers comes through this forwarding.
@@ -236,7 +420,7 @@ namespace Windows.Web.Http.Filters
             }
             // Each successful call leaves exactly one new reference with the caller. The reference
             // from TryAs is released by the using block, and the one returned comes from GetRef.
-            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs<WinRT.Interop.IUnknownVftbl>(in iid, out var obj) >= 0)
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs<WinRT.Interop.IUnknownVftbl>(iid, out var obj) >= 0)
             {
                 using (obj)
                 {
@@ -254,6 +438,23 @@ namespace Windows.Web.Http.Filters
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.14393.0")]
     unsafe public sealed partial class HttpServerCustomValidationRequestedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::WinRT.IObjectReference _default => _inner;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native HttpServerCustomValidationRequestedEventArgs.</summary>
+        internal HttpServerCustomValidationRequestedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Forwards queries for the validation event arguments to the native object, the same way
         /// as the other wrappers.
@@ -267,7 +468,7 @@ namespace Windows.Web.Http.Filters
             }
             // Failure codes from TryAs are never thrown here; they only turn into a NotHandled
             // result.
-            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs<WinRT.Interop.IUnknownVftbl>(in iid, out var obj) >= 0)
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs<WinRT.Interop.IUnknownVftbl>(iid, out var obj) >= 0)
             {
                 using (obj)
                 {
@@ -288,6 +489,63 @@ namespace Windows.Web.AtomPub
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     unsafe public sealed partial class AtomPubClient : global::Windows.Web.Syndication.ISyndicationClient, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>The native client's ISyndicationClient view; the syndication client members go through it.</summary>
+        private global::Windows.Web.Syndication.ISyndicationClient SyndicationClient => (global::Windows.Web.Syndication.ISyndicationClient)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Web.Syndication.ISyndicationClient), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+        public global::Windows.Security.Credentials.PasswordCredential ServerCredential { get => SyndicationClient.ServerCredential; set => SyndicationClient.ServerCredential = value; }
+        public global::Windows.Security.Credentials.PasswordCredential ProxyCredential { get => SyndicationClient.ProxyCredential; set => SyndicationClient.ProxyCredential = value; }
+        public uint MaxResponseBufferSize { get => SyndicationClient.MaxResponseBufferSize; set => SyndicationClient.MaxResponseBufferSize = value; }
+        public uint Timeout { get => SyndicationClient.Timeout; set => SyndicationClient.Timeout = value; }
+        public bool BypassCacheOnRetrieve { get => SyndicationClient.BypassCacheOnRetrieve; set => SyndicationClient.BypassCacheOnRetrieve = value; }
+        public void SetRequestHeader(string name, string value) => SyndicationClient.SetRequestHeader(name, value);
+        public global::Windows.Foundation.IAsyncOperationWithProgress<global::Windows.Web.Syndication.SyndicationFeed, global::Windows.Web.Syndication.RetrievalProgress> RetrieveFeedAsync(global::System.Uri uri) => SyndicationClient.RetrieveFeedAsync(uri);
+
+        /// <summary>IAtomPubClientFactory: CreateAtomPubClientWithCredentials is slot 6.</summary>
+        internal sealed class _IAtomPubClientFactory
+        {
+            private static _IAtomPubClientFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IAtomPubClientFactory Instance => _instance ??= new _IAtomPubClientFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<AtomPubClient>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IAtomPubClientFactory)));
+
+            public unsafe global::System.IntPtr CreateAtomPubClientWithCredentials(global::Windows.Security.Credentials.PasswordCredential serverCredential)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __serverCredential = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __serverCredential = global::WinRT.MarshalInspectable<global::Windows.Security.Credentials.PasswordCredential>.FromManaged(serverCredential);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __serverCredential, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__serverCredential);
+                }
+            }
+        }
+
+        private global::System.IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::WinRT.IObjectReference _default => _inner;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native AtomPubClient.</summary>
+        internal AtomPubClient(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// The AtomPub client declares ISyndicationClient in managed code. Other native interfaces
         /// are reached through the forwarding branch.
@@ -299,7 +557,7 @@ namespace Windows.Web.AtomPub
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }
-            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs<WinRT.Interop.IUnknownVftbl>(in iid, out var obj) >= 0)
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs<WinRT.Interop.IUnknownVftbl>(iid, out var obj) >= 0)
             {
                 using (obj)
                 {
@@ -346,6 +604,34 @@ namespace Windows.Web.AtomPub
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     unsafe public sealed partial class ResourceCollection : global::Windows.Web.Syndication.ISyndicationNode, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>The native node's ISyndicationNode view; the syndication node members go through it.</summary>
+        private global::Windows.Web.Syndication.ISyndicationNode SyndicationNode => (global::Windows.Web.Syndication.ISyndicationNode)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Web.Syndication.ISyndicationNode), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+        public string NodeName { get => SyndicationNode.NodeName; set => SyndicationNode.NodeName = value; }
+        public string NodeNamespace { get => SyndicationNode.NodeNamespace; set => SyndicationNode.NodeNamespace = value; }
+        public string NodeValue { get => SyndicationNode.NodeValue; set => SyndicationNode.NodeValue = value; }
+        public string Language { get => SyndicationNode.Language; set => SyndicationNode.Language = value; }
+        public global::System.Uri BaseUri { get => SyndicationNode.BaseUri; set => SyndicationNode.BaseUri = value; }
+        public global::System.Collections.Generic.IList<global::Windows.Web.Syndication.SyndicationAttribute> AttributeExtensions => SyndicationNode.AttributeExtensions;
+        public global::System.Collections.Generic.IList<global::Windows.Web.Syndication.ISyndicationNode> ElementExtensions => SyndicationNode.ElementExtensions;
+        public global::Windows.Data.Xml.Dom.XmlDocument GetXmlDocument(global::Windows.Web.Syndication.SyndicationFormat format) => SyndicationNode.GetXmlDocument(format);
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::WinRT.IObjectReference _default => _inner;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native ResourceCollection.</summary>
+        internal ResourceCollection(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// The resource collection is a syndication node. Queries other than IInspectable and
         /// overridable IIDs go to the native node.
@@ -358,7 +644,7 @@ namespace Windows.Web.AtomPub
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }
             // A non-negative HRESULT is the only condition for returning a native pointer.
-            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs<WinRT.Interop.IUnknownVftbl>(in iid, out var obj) >= 0)
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs<WinRT.Interop.IUnknownVftbl>(iid, out var obj) >= 0)
             {
                 using (obj)
                 {
@@ -376,6 +662,34 @@ namespace Windows.Web.AtomPub
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     unsafe public sealed partial class ServiceDocument : global::Windows.Web.Syndication.ISyndicationNode, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>The native node's ISyndicationNode view; the syndication node members go through it.</summary>
+        private global::Windows.Web.Syndication.ISyndicationNode SyndicationNode => (global::Windows.Web.Syndication.ISyndicationNode)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Web.Syndication.ISyndicationNode), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+        public string NodeName { get => SyndicationNode.NodeName; set => SyndicationNode.NodeName = value; }
+        public string NodeNamespace { get => SyndicationNode.NodeNamespace; set => SyndicationNode.NodeNamespace = value; }
+        public string NodeValue { get => SyndicationNode.NodeValue; set => SyndicationNode.NodeValue = value; }
+        public string Language { get => SyndicationNode.Language; set => SyndicationNode.Language = value; }
+        public global::System.Uri BaseUri { get => SyndicationNode.BaseUri; set => SyndicationNode.BaseUri = value; }
+        public global::System.Collections.Generic.IList<global::Windows.Web.Syndication.SyndicationAttribute> AttributeExtensions => SyndicationNode.AttributeExtensions;
+        public global::System.Collections.Generic.IList<global::Windows.Web.Syndication.ISyndicationNode> ElementExtensions => SyndicationNode.ElementExtensions;
+        public global::Windows.Data.Xml.Dom.XmlDocument GetXmlDocument(global::Windows.Web.Syndication.SyndicationFormat format) => SyndicationNode.GetXmlDocument(format);
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::WinRT.IObjectReference _default => _inner;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native ServiceDocument.</summary>
+        internal ServiceDocument(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Forwards queries for the service document to its native object. NotHandled means the
         /// runtime's default lookup applies.
@@ -389,7 +703,7 @@ namespace Windows.Web.AtomPub
             }
             // ppv is written only inside the success branch, so both NotHandled returns leave it
             // zero.
-            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs<WinRT.Interop.IUnknownVftbl>(in iid, out var obj) >= 0)
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs<WinRT.Interop.IUnknownVftbl>(iid, out var obj) >= 0)
             {
                 using (obj)
                 {
@@ -407,6 +721,34 @@ namespace Windows.Web.AtomPub
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     unsafe public sealed partial class Workspace : global::Windows.Web.Syndication.ISyndicationNode, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>The native node's ISyndicationNode view; the syndication node members go through it.</summary>
+        private global::Windows.Web.Syndication.ISyndicationNode SyndicationNode => (global::Windows.Web.Syndication.ISyndicationNode)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Web.Syndication.ISyndicationNode), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+        public string NodeName { get => SyndicationNode.NodeName; set => SyndicationNode.NodeName = value; }
+        public string NodeNamespace { get => SyndicationNode.NodeNamespace; set => SyndicationNode.NodeNamespace = value; }
+        public string NodeValue { get => SyndicationNode.NodeValue; set => SyndicationNode.NodeValue = value; }
+        public string Language { get => SyndicationNode.Language; set => SyndicationNode.Language = value; }
+        public global::System.Uri BaseUri { get => SyndicationNode.BaseUri; set => SyndicationNode.BaseUri = value; }
+        public global::System.Collections.Generic.IList<global::Windows.Web.Syndication.SyndicationAttribute> AttributeExtensions => SyndicationNode.AttributeExtensions;
+        public global::System.Collections.Generic.IList<global::Windows.Web.Syndication.ISyndicationNode> ElementExtensions => SyndicationNode.ElementExtensions;
+        public global::Windows.Data.Xml.Dom.XmlDocument GetXmlDocument(global::Windows.Web.Syndication.SyndicationFormat format) => SyndicationNode.GetXmlDocument(format);
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::WinRT.IObjectReference _default => _inner;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native Workspace.</summary>
+        internal Workspace(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Forwards queries for the workspace node to the native object, with the same exclusions
         /// as the other syndication wrappers.
@@ -419,7 +761,7 @@ namespace Windows.Web.AtomPub
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }
             // The temporary reference from TryAs lives only for the using block.
-            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs<WinRT.Interop.IUnknownVftbl>(in iid, out var obj) >= 0)
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs<WinRT.Interop.IUnknownVftbl>(iid, out var obj) >= 0)
             {
                 using (obj)
                 {
@@ -440,6 +782,23 @@ namespace Windows.UI
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     unsafe public sealed partial class Colors : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::WinRT.IObjectReference _default => _inner;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native Colors.</summary>
+        internal Colors(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Colors has no managed interfaces beyond the interop ones, so every native interface it
         /// exposes comes through here.
@@ -453,7 +812,7 @@ namespace Windows.UI
             }
             // Only IIDs the native object accepts produce Handled; any other IID returns
             // NotHandled with ppv zero.
-            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs<WinRT.Interop.IUnknownVftbl>(in iid, out var obj) >= 0)
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs<WinRT.Interop.IUnknownVftbl>(iid, out var obj) >= 0)
             {
                 using (obj)
                 {
@@ -471,6 +830,23 @@ namespace Windows.UI
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.18362.0")]
     unsafe public sealed partial class UIContentRoot : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::WinRT.IObjectReference _default => _inner;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native UIContentRoot.</summary>
+        internal UIContentRoot(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Forwards queries for the content root to its native object.
         /// </summary>
@@ -482,7 +858,7 @@ namespace Windows.UI
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }
             // The reference returned through ppv belongs to the caller, not to this wrapper.
-            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs<WinRT.Interop.IUnknownVftbl>(in iid, out var obj) >= 0)
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs<WinRT.Interop.IUnknownVftbl>(iid, out var obj) >= 0)
             {
                 using (obj)
                 {
@@ -500,6 +876,23 @@ namespace Windows.UI
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.18362.0")]
     unsafe public sealed partial class UIContext : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::WinRT.IObjectReference _default => _inner;
+
+        /// <summary>Wraps an object reference: marshaling comes here for a native UIContext.</summary>
+        internal UIContext(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef;
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+            };
+        }
+
+        /// <summary>A sealed class has no overridable interfaces.</summary>
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Forwards queries for the UI context to its native object, keeping IInspectable and
         /// overridable IIDs with the runtime.
@@ -513,7 +906,7 @@ namespace Windows.UI
             }
             // TryAs failing is not an error here; it just means the runtime handles the query
             // itself.
-            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs<WinRT.Interop.IUnknownVftbl>(in iid, out var obj) >= 0)
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs<WinRT.Interop.IUnknownVftbl>(iid, out var obj) >= 0)
             {
                 using (obj)
                 {
@@ -534,6 +927,46 @@ namespace Windows.UI.Xaml
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     unsafe public partial class AdaptiveTrigger : global::Windows.UI.Xaml.StateTriggerBase, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>Only an instance of exactly this class is the native object itself; a managed subclass is not.</summary>
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => GetType() == typeof(AdaptiveTrigger);
+
+        /// <summary>IAdaptiveTriggerFactory: CreateInstance is slot 6.</summary>
+        internal sealed class _IAdaptiveTriggerFactory
+        {
+            private static _IAdaptiveTriggerFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IAdaptiveTriggerFactory Instance => _instance ??= new _IAdaptiveTriggerFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<AdaptiveTrigger>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IAdaptiveTriggerFactory)));
+
+            public unsafe global::System.IntPtr CreateInstance(object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
+            }
+        }
+
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.IAdaptiveTrigger> _defaultLazy;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::WinRT.IObjectReference _default => _inner;
+
         /// <summary>
         /// StateTriggerBase receives DerivedComposed.Instance, so it does not build a native object
         /// of its own. This leaves AdaptiveTrigger's factory to create the single native object.
@@ -557,7 +990,7 @@ namespace Windows.UI.Xaml
                 // allocated for it until IAdaptiveTrigger is first needed.
                 _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.IAdaptiveTrigger>(() => (global::Windows.UI.Xaml.IAdaptiveTrigger)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.IAdaptiveTrigger), _inner));
                 // Each instance starts with its own empty dictionary of lazily created interfaces.
-                _lazyInterfaces = new global::System.Collections.Generic.Dictionary<System.Type, object>();
+                _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
             }
             finally
             {
@@ -575,7 +1008,7 @@ namespace Windows.UI.Xaml
         {
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Xaml.IAdaptiveTrigger))));
             _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.IAdaptiveTrigger>(() => (global::Windows.UI.Xaml.IAdaptiveTrigger)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.IAdaptiveTrigger), _inner));
-            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<System.Type, object>();
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
         }
 
         /// <summary>
@@ -586,7 +1019,7 @@ namespace Windows.UI.Xaml
         protected AdaptiveTrigger(global::WinRT.DerivedComposed _) : base(_)
         {
             _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.IAdaptiveTrigger>(() => (global::Windows.UI.Xaml.IAdaptiveTrigger)(object)new global::WinRT.IInspectable(((global::WinRT.IWinRTObject)this).NativeObject));
-            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<System.Type, object>();
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
         }
 
         /// <summary>
@@ -601,7 +1034,7 @@ namespace Windows.UI.Xaml
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }
             // A negative HRESULT from the native trigger ends at NotHandled with ppv zero.
-            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs<WinRT.Interop.IUnknownVftbl>(in iid, out var obj) >= 0)
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs<WinRT.Interop.IUnknownVftbl>(iid, out var obj) >= 0)
             {
                 using (obj)
                 {

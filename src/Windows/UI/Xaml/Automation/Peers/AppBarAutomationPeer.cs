@@ -16,6 +16,12 @@ namespace Windows.UI.Xaml.Automation.Peers
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public partial class AppBarAutomationPeer : global::Windows.UI.Xaml.Automation.Peers.FrameworkElementAutomationPeer, global::Windows.UI.Xaml.Automation.Provider.IToggleProvider, global::Windows.UI.Xaml.Automation.Provider.IExpandCollapseProvider, global::Windows.UI.Xaml.Automation.Provider.IWindowProvider, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::System.Lazy<global::Windows.UI.Xaml.Automation.Peers.IAppBarAutomationPeer> _defaultLazy;
+        private global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private global::Windows.UI.Xaml.Automation.Peers.IAppBarAutomationPeer _default => _defaultLazy.Value;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+
         /// <summary>
         /// Gets a pointer to the native COM object which represents this managed object.
         /// </summary>
@@ -50,7 +56,7 @@ namespace Windows.UI.Xaml.Automation.Peers
                  // entry back to Lazy<T>, so a key and its Lazy's type argument must stay paired,
                  // or the cast throws. Each factory wraps _inner, or NativeObject when _inner is
                  // null.
-                 _lazyInterfaces = new System.Collections.Generic.Dictionary<System.Type, object>
+                 _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
                  { 
                     { typeof(global::Windows.UI.Xaml.Automation.Provider.IToggleProvider), new global::System.Lazy<global::Windows.UI.Xaml.Automation.Provider.IToggleProvider>(() => (global::Windows.UI.Xaml.Automation.Provider.IToggleProvider)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Automation.Provider.IToggleProvider), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) },
                     { typeof(global::Windows.UI.Xaml.Automation.Provider.IExpandCollapseProvider), new global::System.Lazy<global::Windows.UI.Xaml.Automation.Provider.IExpandCollapseProvider>(() => (global::Windows.UI.Xaml.Automation.Provider.IExpandCollapseProvider)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Automation.Provider.IExpandCollapseProvider), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) },
@@ -83,11 +89,11 @@ namespace Windows.UI.Xaml.Automation.Peers
         /// </summary>
         protected internal AppBarAutomationPeer(global::WinRT.IObjectReference objRef) : base(global::WinRT.DerivedComposed.Instance)
         {
-            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(typeof(global::Windows.UI.Xaml.Automation.Peers.IAppBarAutomationPeer).GetHelperType()));
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Xaml.Automation.Peers.IAppBarAutomationPeer))));
 
             _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Automation.Peers.IAppBarAutomationPeer>(() => (global::Windows.UI.Xaml.Automation.Peers.IAppBarAutomationPeer)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Automation.Peers.IAppBarAutomationPeer), _inner));
 
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<System.Type, object>
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
             { 
                 { typeof(global::Windows.UI.Xaml.Automation.Provider.IToggleProvider), new global::System.Lazy<global::Windows.UI.Xaml.Automation.Provider.IToggleProvider>(() => (global::Windows.UI.Xaml.Automation.Provider.IToggleProvider)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Automation.Provider.IToggleProvider), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) },
                 { typeof(global::Windows.UI.Xaml.Automation.Provider.IExpandCollapseProvider), new global::System.Lazy<global::Windows.UI.Xaml.Automation.Provider.IExpandCollapseProvider>(() => (global::Windows.UI.Xaml.Automation.Provider.IExpandCollapseProvider)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Automation.Provider.IExpandCollapseProvider), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) },
@@ -117,7 +123,7 @@ namespace Windows.UI.Xaml.Automation.Peers
             // over NativeObject, and each provider factory below takes its ?? branch to
             // NativeObject.
             _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Automation.Peers.IAppBarAutomationPeer>(() => (global::Windows.UI.Xaml.Automation.Peers.IAppBarAutomationPeer)new global::WinRT.IInspectable(((global::WinRT.IWinRTObject)this).NativeObject));
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<System.Type, object>
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
             { 
                 { typeof(global::Windows.UI.Xaml.Automation.Provider.IToggleProvider), new global::System.Lazy<global::Windows.UI.Xaml.Automation.Provider.IToggleProvider>(() => (global::Windows.UI.Xaml.Automation.Provider.IToggleProvider)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Automation.Provider.IToggleProvider), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) },
                 { typeof(global::Windows.UI.Xaml.Automation.Provider.IExpandCollapseProvider), new global::System.Lazy<global::Windows.UI.Xaml.Automation.Provider.IExpandCollapseProvider>(() => (global::Windows.UI.Xaml.Automation.Provider.IExpandCollapseProvider)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Automation.Provider.IExpandCollapseProvider), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) },
@@ -212,5 +218,36 @@ namespace Windows.UI.Xaml.Automation.Peers
         private global::Windows.UI.Xaml.Automation.Provider.IToggleProvider CreateToggleProviderForDerived() => (global::Windows.UI.Xaml.Automation.Provider.IToggleProvider)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Automation.Provider.IToggleProvider), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
         private global::Windows.UI.Xaml.Automation.Provider.IExpandCollapseProvider CreateExpandCollapseProviderForDerived() => (global::Windows.UI.Xaml.Automation.Provider.IExpandCollapseProvider)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Automation.Provider.IExpandCollapseProvider), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
         private global::Windows.UI.Xaml.Automation.Provider.IWindowProvider CreateWindowProviderForDerived() => (global::Windows.UI.Xaml.Automation.Provider.IWindowProvider)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Automation.Provider.IWindowProvider), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+
+        internal sealed class _IAppBarAutomationPeerFactory
+        {
+            private static _IAppBarAutomationPeerFactory _instance;
+
+            public static _IAppBarAutomationPeerFactory Instance => _instance ??= new _IAppBarAutomationPeerFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<global::Windows.UI.Xaml.Automation.Peers.AppBarAutomationPeer>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IAppBarAutomationPeerFactory)));
+
+            public unsafe global::System.IntPtr CreateInstanceWithOwner(global::Windows.UI.Xaml.Controls.AppBar owner, object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __owner = default;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __owner = global::WinRT.MarshalInspectable<global::Windows.UI.Xaml.Controls.AppBar>.FromManaged(owner);
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __owner, __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__owner);
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
+            }
+        }
     }
 }

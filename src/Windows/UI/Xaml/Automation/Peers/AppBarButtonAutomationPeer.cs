@@ -15,6 +15,12 @@ namespace Windows.UI.Xaml.Automation.Peers
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public partial class AppBarButtonAutomationPeer : global::Windows.UI.Xaml.Automation.Peers.ButtonAutomationPeer, global::Windows.UI.Xaml.Automation.Provider.IExpandCollapseProvider, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::System.Lazy<global::Windows.UI.Xaml.Automation.Peers.IAppBarButtonAutomationPeer> _defaultLazy;
+        private global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private global::Windows.UI.Xaml.Automation.Peers.IAppBarButtonAutomationPeer _default => _defaultLazy.Value;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+
         /// <summary>
         /// Gets a pointer to the native COM object which represents this managed object.
         /// </summary>
@@ -41,7 +47,7 @@ namespace Windows.UI.Xaml.Automation.Peers
 
                  // Has exactly one entry. AsInternal casts it to Lazy<IExpandCollapseProvider>, so
                  // the key and the Lazy's type argument must match.
-                 _lazyInterfaces = new System.Collections.Generic.Dictionary<System.Type, object>
+                 _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
                  { 
                     { typeof(global::Windows.UI.Xaml.Automation.Provider.IExpandCollapseProvider), new global::System.Lazy<global::Windows.UI.Xaml.Automation.Provider.IExpandCollapseProvider>(() => (global::Windows.UI.Xaml.Automation.Provider.IExpandCollapseProvider)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Automation.Provider.IExpandCollapseProvider), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) },
                 };
@@ -71,11 +77,11 @@ namespace Windows.UI.Xaml.Automation.Peers
         /// </summary>
         protected internal AppBarButtonAutomationPeer(global::WinRT.IObjectReference objRef) : base(global::WinRT.DerivedComposed.Instance)
         {
-            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(typeof(global::Windows.UI.Xaml.Automation.Peers.IAppBarButtonAutomationPeer).GetHelperType()));
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Xaml.Automation.Peers.IAppBarButtonAutomationPeer))));
 
             _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Automation.Peers.IAppBarButtonAutomationPeer>(() => (global::Windows.UI.Xaml.Automation.Peers.IAppBarButtonAutomationPeer)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Automation.Peers.IAppBarButtonAutomationPeer), _inner));
 
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<System.Type, object>
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
             { 
                 { typeof(global::Windows.UI.Xaml.Automation.Provider.IExpandCollapseProvider), new global::System.Lazy<global::Windows.UI.Xaml.Automation.Provider.IExpandCollapseProvider>(() => (global::Windows.UI.Xaml.Automation.Provider.IExpandCollapseProvider)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Automation.Provider.IExpandCollapseProvider), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) },
             };
@@ -97,7 +103,7 @@ namespace Windows.UI.Xaml.Automation.Peers
             // _inner stays unset here, so the default wrapper is an IInspectable over NativeObject
             // and the provider factory falls back to NativeObject.
             _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Automation.Peers.IAppBarButtonAutomationPeer>(() => (global::Windows.UI.Xaml.Automation.Peers.IAppBarButtonAutomationPeer)new global::WinRT.IInspectable(((global::WinRT.IWinRTObject)this).NativeObject));
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<System.Type, object>
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
             { 
                 { typeof(global::Windows.UI.Xaml.Automation.Provider.IExpandCollapseProvider), new global::System.Lazy<global::Windows.UI.Xaml.Automation.Provider.IExpandCollapseProvider>(() => (global::Windows.UI.Xaml.Automation.Provider.IExpandCollapseProvider)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Automation.Provider.IExpandCollapseProvider), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) },
             };
@@ -157,5 +163,36 @@ namespace Windows.UI.Xaml.Automation.Peers
         private global::Windows.UI.Xaml.Automation.Peers.IAppBarButtonAutomationPeer CreateDefaultForObjRef() => (global::Windows.UI.Xaml.Automation.Peers.IAppBarButtonAutomationPeer)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Automation.Peers.IAppBarButtonAutomationPeer), _inner);
         private global::Windows.UI.Xaml.Automation.Provider.IExpandCollapseProvider CreateExpandCollapseProviderForObjRef() => (global::Windows.UI.Xaml.Automation.Provider.IExpandCollapseProvider)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Automation.Provider.IExpandCollapseProvider), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
         private global::Windows.UI.Xaml.Automation.Provider.IExpandCollapseProvider CreateExpandCollapseProviderForDerived() => (global::Windows.UI.Xaml.Automation.Provider.IExpandCollapseProvider)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Automation.Provider.IExpandCollapseProvider), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+
+        internal sealed class _IAppBarButtonAutomationPeerFactory
+        {
+            private static _IAppBarButtonAutomationPeerFactory _instance;
+
+            public static _IAppBarButtonAutomationPeerFactory Instance => _instance ??= new _IAppBarButtonAutomationPeerFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<global::Windows.UI.Xaml.Automation.Peers.AppBarButtonAutomationPeer>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IAppBarButtonAutomationPeerFactory)));
+
+            public unsafe global::System.IntPtr CreateInstanceWithOwner(global::Windows.UI.Xaml.Controls.AppBarButton owner, object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __owner = default;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __owner = global::WinRT.MarshalInspectable<global::Windows.UI.Xaml.Controls.AppBarButton>.FromManaged(owner);
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __owner, __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__owner);
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
+            }
+        }
     }
 }

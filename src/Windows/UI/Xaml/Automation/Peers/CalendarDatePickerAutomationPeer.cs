@@ -11,7 +11,6 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.InteropServices;
-using System.Runtime.InteropServices.WindowsRuntime;
 using System.Runtime.Versioning;
 using WinRT;
 
@@ -24,6 +23,11 @@ namespace Windows.UI.Xaml.Automation.Peers
     [SupportedOSPlatform("Windows10.0.17134.0")]
     public partial class CalendarDatePickerAutomationPeer : FrameworkElementAutomationPeer, Windows.UI.Xaml.Automation.Provider.IInvokeProvider, Windows.UI.Xaml.Automation.Provider.IValueProvider, global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::System.Lazy<global::Windows.UI.Xaml.Automation.Peers.ICalendarDatePickerAutomationPeer> _defaultLazy;
+        private global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+
         /// <summary>
         /// Native identity behind equality and hashing: the inner reference when present, otherwise
         /// the base's native object, as for subclasses built through the composition constructor.
@@ -144,6 +148,37 @@ namespace Windows.UI.Xaml.Automation.Peers
             }
             // The native object lacks iid too, so the runtime continues its own lookup.
             return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+
+        internal sealed class _ICalendarDatePickerAutomationPeerFactory
+        {
+            private static _ICalendarDatePickerAutomationPeerFactory _instance;
+
+            public static _ICalendarDatePickerAutomationPeerFactory Instance => _instance ??= new _ICalendarDatePickerAutomationPeerFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<global::Windows.UI.Xaml.Automation.Peers.CalendarDatePickerAutomationPeer>.As(global::WinRT.GuidGenerator.GetIID(typeof(_ICalendarDatePickerAutomationPeerFactory)));
+
+            public unsafe global::System.IntPtr CreateInstanceWithOwner(global::Windows.UI.Xaml.Controls.CalendarDatePicker owner, object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __owner = default;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __owner = global::WinRT.MarshalInspectable<global::Windows.UI.Xaml.Controls.CalendarDatePicker>.FromManaged(owner);
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __owner, __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__owner);
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
+            }
         }
     }
 }

@@ -10,7 +10,6 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.InteropServices;
-using System.Runtime.InteropServices.WindowsRuntime;
 using System.Runtime.Versioning;
 using WinRT;
 
@@ -23,6 +22,11 @@ namespace Windows.UI.Xaml.Automation.Peers
     [SupportedOSPlatform("Windows10.0.10240.0")]
     public partial class CheckBoxAutomationPeer : ToggleButtonAutomationPeer, global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::System.Lazy<global::Windows.UI.Xaml.Automation.Peers.ICheckBoxAutomationPeer> _defaultLazy;
+        private global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+
         private IntPtr ThisPtr => _inner?.ThisPtr ?? ((WinRT.IWinRTObject)this).NativeObject.ThisPtr;
 
         public CheckBoxAutomationPeer(Windows.UI.Xaml.Controls.CheckBox owner) : base(WinRT.DerivedComposed.Instance)
@@ -113,6 +117,37 @@ namespace Windows.UI.Xaml.Automation.Peers
                 }
             }
             return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+
+        internal sealed class _ICheckBoxAutomationPeerFactory
+        {
+            private static _ICheckBoxAutomationPeerFactory _instance;
+
+            public static _ICheckBoxAutomationPeerFactory Instance => _instance ??= new _ICheckBoxAutomationPeerFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<global::Windows.UI.Xaml.Automation.Peers.CheckBoxAutomationPeer>.As(global::WinRT.GuidGenerator.GetIID(typeof(_ICheckBoxAutomationPeerFactory)));
+
+            public unsafe global::System.IntPtr CreateInstanceWithOwner(global::Windows.UI.Xaml.Controls.CheckBox owner, object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __owner = default;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __owner = global::WinRT.MarshalInspectable<global::Windows.UI.Xaml.Controls.CheckBox>.FromManaged(owner);
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __owner, __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__owner);
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
+            }
         }
     }
 }

@@ -1,6 +1,5 @@
 using ABI.Windows.UI.Xaml.Automation.Provider;
 using ABI.Windows.UI.Xaml.Automation.Peers;
-using ABI.WinRT.Interop;
 using Windows.UI.Xaml.Automation.Provider;
 using Windows.UI.Xaml.Controls;
 using System;
@@ -19,6 +18,12 @@ namespace Windows.UI.Xaml.Automation.Peers
 #endif
     public partial class FlipViewItemDataAutomationPeer : global::Windows.UI.Xaml.Automation.Peers.SelectorItemAutomationPeer, global::Windows.UI.Xaml.Automation.Provider.IScrollItemProvider, ICustomQueryInterface, global::WinRT.IWinRTObject, IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::System.Lazy<global::Windows.UI.Xaml.Automation.Peers.IFlipViewItemDataAutomationPeer> _defaultLazy;
+        private global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+        public static bool operator !=(FlipViewItemDataAutomationPeer x, FlipViewItemDataAutomationPeer y) => !(x == y);
+
 
         private nint ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
 
@@ -124,6 +129,40 @@ namespace Windows.UI.Xaml.Automation.Peers
             {
                 ppv = objRef.GetRef();
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+            }
+        }
+
+        internal sealed class _IFlipViewItemDataAutomationPeerFactory
+        {
+            private static _IFlipViewItemDataAutomationPeerFactory _instance;
+
+            public static _IFlipViewItemDataAutomationPeerFactory Instance => _instance ??= new _IFlipViewItemDataAutomationPeerFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<global::Windows.UI.Xaml.Automation.Peers.FlipViewItemDataAutomationPeer>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IFlipViewItemDataAutomationPeerFactory)));
+
+            public unsafe global::System.IntPtr CreateInstanceWithParentAndItem(object item, global::Windows.UI.Xaml.Automation.Peers.FlipViewAutomationPeer parent, object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __item = default;
+                global::System.IntPtr __parent = default;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __item = global::WinRT.MarshalInspectable<object>.FromManaged(item);
+                    __parent = global::WinRT.MarshalInspectable<global::Windows.UI.Xaml.Automation.Peers.FlipViewAutomationPeer>.FromManaged(parent);
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __item, __parent, __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__item);
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__parent);
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
             }
         }
     }

@@ -1,6 +1,5 @@
 using ABI.Windows.UI.Xaml.Automation.Provider;
 using ABI.Windows.UI.Xaml.Automation.Peers;
-using ABI.WinRT.Interop;
 using Windows.UI.Xaml.Automation.Provider;
 using Windows.UI.Xaml.Controls;
 using System;
@@ -19,6 +18,12 @@ namespace Windows.UI.Xaml.Automation.Peers
 #endif
     public partial class FrameworkElementAutomationPeer : global::Windows.UI.Xaml.Automation.Peers.AutomationPeer, ICustomQueryInterface, global::WinRT.IWinRTObject, IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::System.Lazy<global::Windows.UI.Xaml.Automation.Peers.IFrameworkElementAutomationPeer> _defaultLazy;
+        private global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+        public static bool operator !=(FrameworkElementAutomationPeer x, FrameworkElementAutomationPeer y) => !(x == y);
+
 
         private nint ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
 
@@ -117,6 +122,37 @@ namespace Windows.UI.Xaml.Automation.Peers
             {
                 ppv = objRef.GetRef();
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+            }
+        }
+
+        internal sealed class _IFrameworkElementAutomationPeerFactory
+        {
+            private static _IFrameworkElementAutomationPeerFactory _instance;
+
+            public static _IFrameworkElementAutomationPeerFactory Instance => _instance ??= new _IFrameworkElementAutomationPeerFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<global::Windows.UI.Xaml.Automation.Peers.FrameworkElementAutomationPeer>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IFrameworkElementAutomationPeerFactory)));
+
+            public unsafe global::System.IntPtr CreateInstanceWithOwner(global::Windows.UI.Xaml.FrameworkElement owner, object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __owner = default;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __owner = global::WinRT.MarshalInspectable<global::Windows.UI.Xaml.FrameworkElement>.FromManaged(owner);
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __owner, __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__owner);
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
             }
         }
     }

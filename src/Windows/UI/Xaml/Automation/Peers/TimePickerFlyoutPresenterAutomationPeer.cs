@@ -21,6 +21,12 @@ namespace Windows.UI.Xaml.Automation.Peers
         global::WinRT.IWinRTObject, 
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::System.Lazy<global::Windows.UI.Xaml.Automation.Peers.ITimePickerFlyoutPresenterAutomationPeer> _defaultLazy;
+        private global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+        public static bool operator !=(TimePickerFlyoutPresenterAutomationPeer x, TimePickerFlyoutPresenterAutomationPeer y) => !(x == y);
+
         /// <summary>
         /// Prefers the interface reference set by the constructor; when that is null, the
         /// underlying native object's pointer is used, so equality and hashing still have a pointer

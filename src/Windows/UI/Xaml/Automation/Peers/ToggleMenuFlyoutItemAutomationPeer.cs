@@ -24,6 +24,12 @@ namespace Windows.UI.Xaml.Automation.Peers
         global::WinRT.IWinRTObject, 
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::System.Lazy<global::Windows.UI.Xaml.Automation.Peers.IToggleMenuFlyoutItemAutomationPeer> _defaultLazy;
+        private global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+        public static bool operator !=(ToggleMenuFlyoutItemAutomationPeer x, ToggleMenuFlyoutItemAutomationPeer y) => !(x == y);
+
         /// <summary>
         /// Uses _inner when present, otherwise the native object's pointer; every identity check
         /// below depends on this value.
@@ -141,6 +147,37 @@ namespace Windows.UI.Xaml.Automation.Peers
                 }
             // ppv keeps the zero set at the start.
             return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+
+        internal sealed class _IToggleMenuFlyoutItemAutomationPeerFactory
+        {
+            private static _IToggleMenuFlyoutItemAutomationPeerFactory _instance;
+
+            public static _IToggleMenuFlyoutItemAutomationPeerFactory Instance => _instance ??= new _IToggleMenuFlyoutItemAutomationPeerFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<global::Windows.UI.Xaml.Automation.Peers.ToggleMenuFlyoutItemAutomationPeer>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IToggleMenuFlyoutItemAutomationPeerFactory)));
+
+            public unsafe global::System.IntPtr CreateInstanceWithOwner(global::Windows.UI.Xaml.Controls.ToggleMenuFlyoutItem owner, object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __owner = default;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __owner = global::WinRT.MarshalInspectable<global::Windows.UI.Xaml.Controls.ToggleMenuFlyoutItem>.FromManaged(owner);
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __owner, __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__owner);
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
+            }
         }
     }
 }

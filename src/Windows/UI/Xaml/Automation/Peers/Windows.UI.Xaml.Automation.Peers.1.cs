@@ -15,6 +15,13 @@ namespace Windows.UI.Xaml.Automation.Peers
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public unsafe partial class TextBlockAutomationPeer : global::Windows.UI.Xaml.Automation.Peers.FrameworkElementAutomationPeer, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::System.Lazy<global::Windows.UI.Xaml.Automation.Peers.ITextBlockAutomationPeer> _defaultLazy;
+        private global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private global::Windows.UI.Xaml.Automation.Peers.ITextBlockAutomationPeer _default => _defaultLazy.Value;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+        public static bool operator !=(TextBlockAutomationPeer x, TextBlockAutomationPeer y) => !(x == y);
+
         /// <summary>
         /// Reads _inner first; when the DerivedComposed constructor has left it null, the pointer
         /// comes from NativeObject.
@@ -103,6 +110,37 @@ namespace Windows.UI.Xaml.Automation.Peers
             {
                 // The native object does not support the IID, and ppv stays zero.
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+            }
+        }
+
+        internal sealed class _ITextBlockAutomationPeerFactory
+        {
+            private static _ITextBlockAutomationPeerFactory _instance;
+
+            public static _ITextBlockAutomationPeerFactory Instance => _instance ??= new _ITextBlockAutomationPeerFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<global::Windows.UI.Xaml.Automation.Peers.TextBlockAutomationPeer>.As(global::WinRT.GuidGenerator.GetIID(typeof(_ITextBlockAutomationPeerFactory)));
+
+            public unsafe global::System.IntPtr CreateInstanceWithOwner(global::Windows.UI.Xaml.Controls.TextBlock owner, object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __owner = default;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __owner = global::WinRT.MarshalInspectable<global::Windows.UI.Xaml.Controls.TextBlock>.FromManaged(owner);
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __owner, __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__owner);
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
             }
         }
     }

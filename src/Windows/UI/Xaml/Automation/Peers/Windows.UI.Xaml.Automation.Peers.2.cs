@@ -15,6 +15,13 @@ namespace Windows.UI.Xaml.Automation.Peers
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public unsafe partial class TextBoxAutomationPeer : global::Windows.UI.Xaml.Automation.Peers.FrameworkElementAutomationPeer, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::System.Lazy<global::Windows.UI.Xaml.Automation.Peers.ITextBoxAutomationPeer> _defaultLazy;
+        private global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private global::Windows.UI.Xaml.Automation.Peers.ITextBoxAutomationPeer _default => _defaultLazy.Value;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+        public static bool operator !=(TextBoxAutomationPeer x, TextBoxAutomationPeer y) => !(x == y);
+
         /// <summary>
         /// Falls back to NativeObject only when _inner is null, which happens only after the
         /// DerivedComposed constructor.
@@ -101,6 +108,37 @@ namespace Windows.UI.Xaml.Automation.Peers
             {
                 // The IID is unsupported natively; NotHandled is returned with ppv zero.
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+            }
+        }
+
+        internal sealed class _ITextBoxAutomationPeerFactory
+        {
+            private static _ITextBoxAutomationPeerFactory _instance;
+
+            public static _ITextBoxAutomationPeerFactory Instance => _instance ??= new _ITextBoxAutomationPeerFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<global::Windows.UI.Xaml.Automation.Peers.TextBoxAutomationPeer>.As(global::WinRT.GuidGenerator.GetIID(typeof(_ITextBoxAutomationPeerFactory)));
+
+            public unsafe global::System.IntPtr CreateInstanceWithOwner(global::Windows.UI.Xaml.Controls.TextBox owner, object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __owner = default;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __owner = global::WinRT.MarshalInspectable<global::Windows.UI.Xaml.Controls.TextBox>.FromManaged(owner);
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __owner, __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__owner);
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
             }
         }
     }

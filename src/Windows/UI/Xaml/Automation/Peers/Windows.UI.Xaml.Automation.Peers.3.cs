@@ -14,6 +14,13 @@ namespace Windows.UI.Xaml.Automation.Peers
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public unsafe partial class ThumbAutomationPeer : global::Windows.UI.Xaml.Automation.Peers.FrameworkElementAutomationPeer, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::System.Lazy<global::Windows.UI.Xaml.Automation.Peers.IThumbAutomationPeer> _defaultLazy;
+        private global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private global::Windows.UI.Xaml.Automation.Peers.IThumbAutomationPeer _default => _defaultLazy.Value;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+        public static bool operator !=(ThumbAutomationPeer x, ThumbAutomationPeer y) => !(x == y);
+
         /// <summary>
         /// _inner wins when present; after the DerivedComposed constructor it is null, and
         /// NativeObject provides the pointer.
@@ -100,6 +107,37 @@ namespace Windows.UI.Xaml.Automation.Peers
             {
                 // Unsupported natively, so the caller sees NotHandled and a zero ppv.
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+            }
+        }
+
+        internal sealed class _IThumbAutomationPeerFactory
+        {
+            private static _IThumbAutomationPeerFactory _instance;
+
+            public static _IThumbAutomationPeerFactory Instance => _instance ??= new _IThumbAutomationPeerFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<global::Windows.UI.Xaml.Automation.Peers.ThumbAutomationPeer>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IThumbAutomationPeerFactory)));
+
+            public unsafe global::System.IntPtr CreateInstanceWithOwner(global::Windows.UI.Xaml.Controls.Primitives.Thumb owner, object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __owner = default;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __owner = global::WinRT.MarshalInspectable<global::Windows.UI.Xaml.Controls.Primitives.Thumb>.FromManaged(owner);
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __owner, __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__owner);
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
             }
         }
     }

@@ -16,6 +16,11 @@ namespace Windows.UI.Xaml.Automation.Peers
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 65536)]    [global::System.Runtime.Versioning.SupportedOSPlatformAttribute("Windows10.0.10240.0")]
     public sealed partial class AutomationPeerAnnotation : global::Windows.UI.Xaml.DependencyObject, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::System.Lazy<global::Windows.UI.Xaml.Automation.Peers.IAutomationPeerAnnotation> _defaultLazy;
+        private global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+
         private IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
         /// <summary>
         /// Activates a default native instance and hands it to the internal constructor before this
@@ -33,7 +38,7 @@ namespace Windows.UI.Xaml.Automation.Peers
         /// Builds the native object in a lambda that is invoked in place, because a constructor
         /// initializer cannot contain statements such as try/finally.
         /// </summary>
-        public AutomationPeerAnnotation(global::Windows.UI.Xaml.Automation.Peers.AnnotationType type) :
+        public AutomationPeerAnnotation(global::Windows.UI.Xaml.Automation.AnnotationType type) :
                 this(new global::System.Func<global::WinRT.IObjectReference>(() =>
                 {
                     // The factory returns a raw native pointer for the given annotation type.
@@ -55,7 +60,7 @@ namespace Windows.UI.Xaml.Automation.Peers
             global::WinRT.ComWrappersSupport.RegisterObjectForInterface(this, ThisPtr);
             global::WinRT.ComWrappersHelper.Init(_inner, false);
         }
-        public AutomationPeerAnnotation(global::Windows.UI.Xaml.Automation.Peers.AnnotationType type, global::Windows.UI.Xaml.Automation.Peers.AutomationPeer peer) :
+        public AutomationPeerAnnotation(global::Windows.UI.Xaml.Automation.AnnotationType type, global::Windows.UI.Xaml.Automation.Peers.AutomationPeer peer) :
                 this(new global::System.Func<global::WinRT.IObjectReference>(() =>
                 {
                     // Same steps as the single-argument constructor, except that the peer is also
@@ -115,6 +120,40 @@ namespace Windows.UI.Xaml.Automation.Peers
                 }
             }
             return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+
+        internal sealed class _IAutomationPeerAnnotationFactory
+        {
+            private static _IAutomationPeerAnnotationFactory _instance;
+
+            public static _IAutomationPeerAnnotationFactory Instance => _instance ??= new _IAutomationPeerAnnotationFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<global::Windows.UI.Xaml.Automation.Peers.AutomationPeerAnnotation>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IAutomationPeerAnnotationFactory)));
+
+            public unsafe global::System.IntPtr CreateInstance(global::Windows.UI.Xaml.Automation.AnnotationType type)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.UI.Xaml.Automation.AnnotationType, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, type, &__retval));
+                return __retval;
+            }
+
+            public unsafe global::System.IntPtr CreateWithPeerParameter(global::Windows.UI.Xaml.Automation.AnnotationType type, global::Windows.UI.Xaml.Automation.Peers.AutomationPeer peer)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __peer = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __peer = global::WinRT.MarshalInspectable<global::Windows.UI.Xaml.Automation.Peers.AutomationPeer>.FromManaged(peer);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.UI.Xaml.Automation.AnnotationType, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[7])(thisPtr, type, __peer, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__peer);
+                }
+            }
         }
     }
 }

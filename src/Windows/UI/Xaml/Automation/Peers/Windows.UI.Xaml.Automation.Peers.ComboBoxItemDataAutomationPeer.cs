@@ -18,6 +18,12 @@ namespace Windows.UI.Xaml.Automation.Peers
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public partial class ComboBoxItemDataAutomationPeer : global::Windows.UI.Xaml.Automation.Peers.SelectorItemAutomationPeer, global::Windows.UI.Xaml.Automation.Provider.IScrollItemProvider, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::System.Lazy<global::Windows.UI.Xaml.Automation.Peers.IComboBoxItemDataAutomationPeer> _defaultLazy;
+        private global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+        public static bool operator !=(ComboBoxItemDataAutomationPeer x, ComboBoxItemDataAutomationPeer y) => !(x == y);
+
         /// <summary>
         /// Native identity used by ==, Equals and GetHashCode. It falls back to the native object
         /// when _inner is null, because the DerivedComposed constructor never assigns _inner.
@@ -45,7 +51,7 @@ namespace Windows.UI.Xaml.Automation.Peers
                 // The only extra interface this class exposes. The lambda uses _inner when it is
                 // set and the native object otherwise, so the same entry works for every
                 // constructor.
-                _lazyInterfaces = new global::System.Collections.Generic.Dictionary<System.Type, object>() { [typeof(global::Windows.UI.Xaml.Automation.Provider.IScrollItemProvider)] = new global::System.Lazy<global::Windows.UI.Xaml.Automation.Provider.IScrollItemProvider>(() => (global::Windows.UI.Xaml.Automation.Provider.IScrollItemProvider)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Automation.Provider.IScrollItemProvider), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject))};
+                _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>() { [typeof(global::Windows.UI.Xaml.Automation.Provider.IScrollItemProvider)] = new global::System.Lazy<global::Windows.UI.Xaml.Automation.Provider.IScrollItemProvider>(() => (global::Windows.UI.Xaml.Automation.Provider.IScrollItemProvider)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Automation.Provider.IScrollItemProvider), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject))};
             }
             finally
             {
@@ -74,7 +80,7 @@ namespace Windows.UI.Xaml.Automation.Peers
             // Keeps the reference for the default interface, found by the IID of its helper type.
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(typeof(IComboBoxItemDataAutomationPeer).GetHelperType()));
             _defaultLazy = new global::System.Lazy<IComboBoxItemDataAutomationPeer>(() => (IComboBoxItemDataAutomationPeer)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IComboBoxItemDataAutomationPeer), _inner));
-            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<System.Type, object>() { [typeof(global::Windows.UI.Xaml.Automation.Provider.IScrollItemProvider)] = new global::System.Lazy<global::Windows.UI.Xaml.Automation.Provider.IScrollItemProvider>(() => (global::Windows.UI.Xaml.Automation.Provider.IScrollItemProvider)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Automation.Provider.IScrollItemProvider), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject))};
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>() { [typeof(global::Windows.UI.Xaml.Automation.Provider.IScrollItemProvider)] = new global::System.Lazy<global::Windows.UI.Xaml.Automation.Provider.IScrollItemProvider>(() => (global::Windows.UI.Xaml.Automation.Provider.IScrollItemProvider)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Automation.Provider.IScrollItemProvider), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject))};
         }
         /// <summary>
         /// Compares native pointers, not managed references. Two nulls are equal because both
@@ -98,7 +104,7 @@ namespace Windows.UI.Xaml.Automation.Peers
             // over the native object. The IScrollItemProvider entry below resolves through the
             // native object for the same reason.
             _defaultLazy = new global::System.Lazy<IComboBoxItemDataAutomationPeer>(() => (IComboBoxItemDataAutomationPeer)(object)new global::WinRT.IInspectable(((global::WinRT.IWinRTObject)this).NativeObject));
-            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<System.Type, object>() { [typeof(global::Windows.UI.Xaml.Automation.Provider.IScrollItemProvider)] = new global::System.Lazy<global::Windows.UI.Xaml.Automation.Provider.IScrollItemProvider>(() => (global::Windows.UI.Xaml.Automation.Provider.IScrollItemProvider)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Automation.Provider.IScrollItemProvider), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject))};
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>() { [typeof(global::Windows.UI.Xaml.Automation.Provider.IScrollItemProvider)] = new global::System.Lazy<global::Windows.UI.Xaml.Automation.Provider.IScrollItemProvider>(() => (global::Windows.UI.Xaml.Automation.Provider.IScrollItemProvider)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Automation.Provider.IScrollItemProvider), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject))};
         }
 
         /// <summary>
@@ -143,6 +149,40 @@ namespace Windows.UI.Xaml.Automation.Peers
 
             // Reached when the native query fails; ppv is still IntPtr.Zero.
             return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+
+        internal sealed class _IComboBoxItemDataAutomationPeerFactory
+        {
+            private static _IComboBoxItemDataAutomationPeerFactory _instance;
+
+            public static _IComboBoxItemDataAutomationPeerFactory Instance => _instance ??= new _IComboBoxItemDataAutomationPeerFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<global::Windows.UI.Xaml.Automation.Peers.ComboBoxItemDataAutomationPeer>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IComboBoxItemDataAutomationPeerFactory)));
+
+            public unsafe global::System.IntPtr CreateInstanceWithParentAndItem(object item, global::Windows.UI.Xaml.Automation.Peers.ComboBoxAutomationPeer parent, object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __item = default;
+                global::System.IntPtr __parent = default;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __item = global::WinRT.MarshalInspectable<object>.FromManaged(item);
+                    __parent = global::WinRT.MarshalInspectable<global::Windows.UI.Xaml.Automation.Peers.ComboBoxAutomationPeer>.FromManaged(parent);
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __item, __parent, __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__item);
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__parent);
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
+            }
         }
     }
 }

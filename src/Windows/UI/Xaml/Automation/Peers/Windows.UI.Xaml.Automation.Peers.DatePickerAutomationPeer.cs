@@ -16,6 +16,12 @@ namespace Windows.UI.Xaml.Automation.Peers
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public partial class DatePickerAutomationPeer : global::Windows.UI.Xaml.Automation.Peers.FrameworkElementAutomationPeer, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::System.Lazy<global::Windows.UI.Xaml.Automation.Peers.IDatePickerAutomationPeer> _defaultLazy;
+        private global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+        public static bool operator !=(DatePickerAutomationPeer x, DatePickerAutomationPeer y) => !(x == y);
+
         /// <summary>
         /// Uses _inner when it is set; otherwise it uses the native object, as after the
         /// DerivedComposed constructor.
@@ -39,7 +45,7 @@ namespace Windows.UI.Xaml.Automation.Peers
                 global::WinRT.ComWrappersHelper.Init(GetType() != typeof(DatePickerAutomationPeer), this, ptr, inner, out _inner);
                 _defaultLazy = new global::System.Lazy<IDatePickerAutomationPeer>(() => (IDatePickerAutomationPeer)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IDatePickerAutomationPeer), _inner));
                 // Empty because this class exposes no interface beyond those it inherits.
-                _lazyInterfaces = new global::System.Collections.Generic.Dictionary<System.Type, object>();
+                _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
             }
             finally
             {
@@ -67,7 +73,7 @@ namespace Windows.UI.Xaml.Automation.Peers
             // Narrows objRef to the default interface, identified by its helper type's IID.
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(typeof(IDatePickerAutomationPeer).GetHelperType()));
             _defaultLazy = new global::System.Lazy<IDatePickerAutomationPeer>(() => (IDatePickerAutomationPeer)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IDatePickerAutomationPeer), _inner));
-            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<System.Type, object>();
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
         }
         /// <summary>
         /// Equal when both native pointers match; null counts as IntPtr.Zero, so two nulls are
@@ -89,7 +95,7 @@ namespace Windows.UI.Xaml.Automation.Peers
             // _inner is not assigned on this path, so the default interface comes from an
             // IInspectable over the native object.
             _defaultLazy = new global::System.Lazy<IDatePickerAutomationPeer>(() => (IDatePickerAutomationPeer)(object)new global::WinRT.IInspectable(((global::WinRT.IWinRTObject)this).NativeObject));
-            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<System.Type, object>();
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
         }
 
         /// <summary>
@@ -119,6 +125,37 @@ namespace Windows.UI.Xaml.Automation.Peers
             }
 
             return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+
+        internal sealed class _IDatePickerAutomationPeerFactory
+        {
+            private static _IDatePickerAutomationPeerFactory _instance;
+
+            public static _IDatePickerAutomationPeerFactory Instance => _instance ??= new _IDatePickerAutomationPeerFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<global::Windows.UI.Xaml.Automation.Peers.DatePickerAutomationPeer>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IDatePickerAutomationPeerFactory)));
+
+            public unsafe global::System.IntPtr CreateInstanceWithOwner(global::Windows.UI.Xaml.Controls.DatePicker owner, object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __owner = default;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __owner = global::WinRT.MarshalInspectable<global::Windows.UI.Xaml.Controls.DatePicker>.FromManaged(owner);
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __owner, __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__owner);
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
+            }
         }
     }
 }

@@ -16,6 +16,12 @@ namespace Windows.UI.Xaml.Automation.Peers
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class DatePickerFlyoutPresenterAutomationPeer : global::Windows.UI.Xaml.Automation.Peers.FrameworkElementAutomationPeer, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::System.Lazy<global::Windows.UI.Xaml.Automation.Peers.IDatePickerFlyoutPresenterAutomationPeer> _defaultLazy;
+        private global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+        public static bool operator !=(DatePickerFlyoutPresenterAutomationPeer x, DatePickerFlyoutPresenterAutomationPeer y) => !(x == y);
+
         /// <summary>
         /// Native identity behind equality and hashing; used in place of _inner when _inner is
         /// null.
@@ -40,7 +46,7 @@ namespace Windows.UI.Xaml.Automation.Peers
             // The default interface wrapper is created on first use, not here.
             _defaultLazy = new global::System.Lazy<IDatePickerFlyoutPresenterAutomationPeer>(() => (IDatePickerFlyoutPresenterAutomationPeer)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IDatePickerFlyoutPresenterAutomationPeer), _inner));
             // No extra interfaces are exposed, so the dictionary stays empty.
-            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<System.Type, object>();
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
         }
         /// <summary>
         /// Two nulls are equal since both map to IntPtr.Zero; otherwise the result depends only on

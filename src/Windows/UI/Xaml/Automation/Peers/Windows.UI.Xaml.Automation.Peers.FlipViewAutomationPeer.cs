@@ -18,6 +18,12 @@ namespace Windows.UI.Xaml.Automation.Peers
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public partial class FlipViewAutomationPeer : global::Windows.UI.Xaml.Automation.Peers.SelectorAutomationPeer, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::System.Lazy<global::Windows.UI.Xaml.Automation.Peers.IFlipViewAutomationPeer> _defaultLazy;
+        private global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+        public static bool operator !=(FlipViewAutomationPeer x, FlipViewAutomationPeer y) => !(x == y);
+
         /// <summary>
         /// Reads the pointer from _inner if present, else from the native object.
         /// </summary>
@@ -40,7 +46,7 @@ namespace Windows.UI.Xaml.Automation.Peers
                 global::WinRT.ComWrappersHelper.Init(GetType() != typeof(FlipViewAutomationPeer), this, ptr, inner, out _inner);
                 _defaultLazy = new global::System.Lazy<IFlipViewAutomationPeer>(() => (IFlipViewAutomationPeer)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IFlipViewAutomationPeer), _inner));
                 // Empty because this class exposes no additional interfaces.
-                _lazyInterfaces = new global::System.Collections.Generic.Dictionary<System.Type, object>();
+                _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
             }
             finally
             {
@@ -68,7 +74,7 @@ namespace Windows.UI.Xaml.Automation.Peers
             // Narrows objRef to the default interface by its helper type's IID.
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(typeof(IFlipViewAutomationPeer).GetHelperType()));
             _defaultLazy = new global::System.Lazy<IFlipViewAutomationPeer>(() => (IFlipViewAutomationPeer)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IFlipViewAutomationPeer), _inner));
-            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<System.Type, object>();
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
         }
         /// <summary>
         /// Equality depends on native pointers only; null on either side is treated as IntPtr.Zero.
@@ -89,7 +95,7 @@ namespace Windows.UI.Xaml.Automation.Peers
             // Leaves _inner unset and reaches the default interface through an IInspectable over
             // the native object.
             _defaultLazy = new global::System.Lazy<IFlipViewAutomationPeer>(() => (IFlipViewAutomationPeer)(object)new global::WinRT.IInspectable(((global::WinRT.IWinRTObject)this).NativeObject));
-            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<System.Type, object>();
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
         }
 
         /// <summary>
@@ -120,6 +126,37 @@ namespace Windows.UI.Xaml.Automation.Peers
 
             // Query failed; ppv remains IntPtr.Zero.
             return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+
+        internal sealed class _IFlipViewAutomationPeerFactory
+        {
+            private static _IFlipViewAutomationPeerFactory _instance;
+
+            public static _IFlipViewAutomationPeerFactory Instance => _instance ??= new _IFlipViewAutomationPeerFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<global::Windows.UI.Xaml.Automation.Peers.FlipViewAutomationPeer>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IFlipViewAutomationPeerFactory)));
+
+            public unsafe global::System.IntPtr CreateInstanceWithOwner(global::Windows.UI.Xaml.Controls.FlipView owner, object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __owner = default;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __owner = global::WinRT.MarshalInspectable<global::Windows.UI.Xaml.Controls.FlipView>.FromManaged(owner);
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __owner, __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__owner);
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
+            }
         }
     }
 }

@@ -18,6 +18,12 @@ namespace Windows.UI.Xaml.Automation.Peers
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public partial class FlipViewItemAutomationPeer : global::Windows.UI.Xaml.Automation.Peers.FrameworkElementAutomationPeer, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::System.Lazy<global::Windows.UI.Xaml.Automation.Peers.IFlipViewItemAutomationPeer> _defaultLazy;
+        private global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+        public static bool operator !=(FlipViewItemAutomationPeer x, FlipViewItemAutomationPeer y) => !(x == y);
+
         /// <summary>
         /// Used for equality and hashing; falls back to the native object while _inner is null.
         /// </summary>
@@ -42,7 +48,7 @@ namespace Windows.UI.Xaml.Automation.Peers
                 // construction.
                 _defaultLazy = new global::System.Lazy<IFlipViewItemAutomationPeer>(() => (IFlipViewItemAutomationPeer)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IFlipViewItemAutomationPeer), _inner));
                 // Stays empty because no interfaces beyond the inherited ones are exposed.
-                _lazyInterfaces = new global::System.Collections.Generic.Dictionary<System.Type, object>();
+                _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
             }
             finally
             {
@@ -70,7 +76,7 @@ namespace Windows.UI.Xaml.Automation.Peers
             // Keeps only the default-interface reference, selected by its helper type's IID.
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(typeof(IFlipViewItemAutomationPeer).GetHelperType()));
             _defaultLazy = new global::System.Lazy<IFlipViewItemAutomationPeer>(() => (IFlipViewItemAutomationPeer)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IFlipViewItemAutomationPeer), _inner));
-            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<System.Type, object>();
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
         }
         /// <summary>
         /// Null maps to IntPtr.Zero, so two nulls are equal and a null never matches a wrapper with
@@ -92,7 +98,7 @@ namespace Windows.UI.Xaml.Automation.Peers
             // This path sets no _inner, so the default interface comes from an IInspectable over
             // the native object.
             _defaultLazy = new global::System.Lazy<IFlipViewItemAutomationPeer>(() => (IFlipViewItemAutomationPeer)(object)new global::WinRT.IInspectable(((global::WinRT.IWinRTObject)this).NativeObject));
-            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<System.Type, object>();
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
         }
 
         /// <summary>
@@ -122,6 +128,37 @@ namespace Windows.UI.Xaml.Automation.Peers
 
             // ppv is still IntPtr.Zero when the query fails.
             return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+
+        internal sealed class _IFlipViewItemAutomationPeerFactory
+        {
+            private static _IFlipViewItemAutomationPeerFactory _instance;
+
+            public static _IFlipViewItemAutomationPeerFactory Instance => _instance ??= new _IFlipViewItemAutomationPeerFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<global::Windows.UI.Xaml.Automation.Peers.FlipViewItemAutomationPeer>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IFlipViewItemAutomationPeerFactory)));
+
+            public unsafe global::System.IntPtr CreateInstanceWithOwner(global::Windows.UI.Xaml.Controls.FlipViewItem owner, object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __owner = default;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __owner = global::WinRT.MarshalInspectable<global::Windows.UI.Xaml.Controls.FlipViewItem>.FromManaged(owner);
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __owner, __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__owner);
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
+            }
         }
     }
 }

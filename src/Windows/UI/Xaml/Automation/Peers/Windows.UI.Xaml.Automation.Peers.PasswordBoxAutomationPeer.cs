@@ -14,6 +14,13 @@ namespace Windows.UI.Xaml.Automation.Peers
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public partial class PasswordBoxAutomationPeer : global::Windows.UI.Xaml.Automation.Peers.FrameworkElementAutomationPeer, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::System.Lazy<global::Windows.UI.Xaml.Automation.Peers.IPasswordBoxAutomationPeer> _defaultLazy;
+        private global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private global::Windows.UI.Xaml.Automation.Peers.IPasswordBoxAutomationPeer _default => _defaultLazy.Value;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+        public static bool operator !=(PasswordBoxAutomationPeer x, PasswordBoxAutomationPeer y) => !(x == y);
+
         /// <summary>
         /// A subclass returns false so its native object is always kept tied to the managed
         /// subclass instead of being unwrapped on its own.
@@ -58,7 +65,7 @@ namespace Windows.UI.Xaml.Automation.Peers
             try {
                 global::WinRT.ComWrappersHelper.Init(GetType() != typeof(PasswordBoxAutomationPeer), this, __factoryPtr, inner, out _inner);
                 _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Automation.Peers.IPasswordBoxAutomationPeer>(() => (global::Windows.UI.Xaml.Automation.Peers.IPasswordBoxAutomationPeer)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Automation.Peers.IPasswordBoxAutomationPeer), _inner));
-                _lazyInterfaces = new System.Collections.Generic.Dictionary<System.Type, object>();
+                _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
             }
             finally {
                 // The finally always gives back the out reference, whether Init and the field
@@ -80,7 +87,7 @@ namespace Windows.UI.Xaml.Automation.Peers
             // the interface's helper type; the native object must support it.
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Xaml.Automation.Peers.IPasswordBoxAutomationPeer))));
             _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Automation.Peers.IPasswordBoxAutomationPeer>(() => (global::Windows.UI.Xaml.Automation.Peers.IPasswordBoxAutomationPeer)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Automation.Peers.IPasswordBoxAutomationPeer), _inner));
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<System.Type, object>();
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
         }
 
         /// <summary>
@@ -97,7 +104,38 @@ namespace Windows.UI.Xaml.Automation.Peers
         protected PasswordBoxAutomationPeer(global::WinRT.DerivedComposed _) : base(_)
         {
             _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Automation.Peers.IPasswordBoxAutomationPeer>(() => (global::Windows.UI.Xaml.Automation.Peers.IPasswordBoxAutomationPeer)(object)new global::WinRT.IInspectable(((global::WinRT.IWinRTObject)this).NativeObject));
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<System.Type, object>();
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
+        }
+
+        internal sealed class _IPasswordBoxAutomationPeerFactory
+        {
+            private static _IPasswordBoxAutomationPeerFactory _instance;
+
+            public static _IPasswordBoxAutomationPeerFactory Instance => _instance ??= new _IPasswordBoxAutomationPeerFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<global::Windows.UI.Xaml.Automation.Peers.PasswordBoxAutomationPeer>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IPasswordBoxAutomationPeerFactory)));
+
+            public unsafe global::System.IntPtr CreateInstanceWithOwner(global::Windows.UI.Xaml.Controls.PasswordBox owner, object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __owner = default;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __owner = global::WinRT.MarshalInspectable<global::Windows.UI.Xaml.Controls.PasswordBox>.FromManaged(owner);
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __owner, __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__owner);
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
+            }
         }
     }
 }

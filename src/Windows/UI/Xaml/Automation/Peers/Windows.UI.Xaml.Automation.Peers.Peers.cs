@@ -14,6 +14,13 @@ namespace Windows.UI.Xaml.Automation.Peers
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.16299.0")]
     public partial class NavigationViewItemAutomationPeer : global::Windows.UI.Xaml.Automation.Peers.ListViewItemAutomationPeer, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::System.Lazy<global::Windows.UI.Xaml.Automation.Peers.INavigationViewItemAutomationPeer> _defaultLazy;
+        private global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private global::Windows.UI.Xaml.Automation.Peers.INavigationViewItemAutomationPeer _default => _defaultLazy.Value;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+        public static bool operator !=(NavigationViewItemAutomationPeer x, NavigationViewItemAutomationPeer y) => !(x == y);
+
         /// <summary>
         /// True only when the runtime type is exactly this class. Any subclass reports false, so
         /// its native object is not unwrapped into a plain wrapper that would lose the managed
@@ -61,7 +68,7 @@ namespace Windows.UI.Xaml.Automation.Peers
             try {
                 global::WinRT.ComWrappersHelper.Init(GetType() != typeof(NavigationViewItemAutomationPeer), this, __factoryPtr, inner, out _inner);
                 _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Automation.Peers.INavigationViewItemAutomationPeer>(() => (global::Windows.UI.Xaml.Automation.Peers.INavigationViewItemAutomationPeer)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Automation.Peers.INavigationViewItemAutomationPeer), _inner));
-                _lazyInterfaces = new System.Collections.Generic.Dictionary<System.Type, object>();
+                _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
             }
             finally {
                 // Runs even if Init or the field setup throws, so the out reference from the
@@ -78,7 +85,7 @@ namespace Windows.UI.Xaml.Automation.Peers
         {
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Xaml.Automation.Peers.INavigationViewItemAutomationPeer))));
             _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Automation.Peers.INavigationViewItemAutomationPeer>(() => (global::Windows.UI.Xaml.Automation.Peers.INavigationViewItemAutomationPeer)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Automation.Peers.INavigationViewItemAutomationPeer), _inner));
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<System.Type, object>();
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
         }
 
         /// <summary>
@@ -92,7 +99,38 @@ namespace Windows.UI.Xaml.Automation.Peers
         protected NavigationViewItemAutomationPeer(global::WinRT.DerivedComposed _) : base(_)
         {
             _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Automation.Peers.INavigationViewItemAutomationPeer>(() => (global::Windows.UI.Xaml.Automation.Peers.INavigationViewItemAutomationPeer)(object)new global::WinRT.IInspectable(((global::WinRT.IWinRTObject)this).NativeObject));
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<System.Type, object>();
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
+        }
+
+        internal sealed class _INavigationViewItemAutomationPeerFactory
+        {
+            private static _INavigationViewItemAutomationPeerFactory _instance;
+
+            public static _INavigationViewItemAutomationPeerFactory Instance => _instance ??= new _INavigationViewItemAutomationPeerFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<global::Windows.UI.Xaml.Automation.Peers.NavigationViewItemAutomationPeer>.As(global::WinRT.GuidGenerator.GetIID(typeof(_INavigationViewItemAutomationPeerFactory)));
+
+            public unsafe global::System.IntPtr CreateInstanceWithOwner(global::Windows.UI.Xaml.Controls.NavigationViewItem owner, object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __owner = default;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __owner = global::WinRT.MarshalInspectable<global::Windows.UI.Xaml.Controls.NavigationViewItem>.FromManaged(owner);
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __owner, __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__owner);
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
+            }
         }
     }
 }

@@ -14,6 +14,13 @@ namespace Windows.UI.Xaml.Automation.Peers
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.16299.0")]
     public partial class PersonPictureAutomationPeer : global::Windows.UI.Xaml.Automation.Peers.FrameworkElementAutomationPeer, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::System.Lazy<global::Windows.UI.Xaml.Automation.Peers.IPersonPictureAutomationPeer> _defaultLazy;
+        private global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private global::Windows.UI.Xaml.Automation.Peers.IPersonPictureAutomationPeer _default => _defaultLazy.Value;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+        public static bool operator !=(PersonPictureAutomationPeer x, PersonPictureAutomationPeer y) => !(x == y);
+
         /// <summary>
         /// Holds only for the exact class; subclasses answer false.
         /// </summary>
@@ -55,7 +62,7 @@ namespace Windows.UI.Xaml.Automation.Peers
                 global::WinRT.ComWrappersHelper.Init(GetType() != typeof(PersonPictureAutomationPeer), this, __factoryPtr, inner, out _inner);
                 // The default interface wrapper is created on first use, not during construction.
                 _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Automation.Peers.IPersonPictureAutomationPeer>(() => (global::Windows.UI.Xaml.Automation.Peers.IPersonPictureAutomationPeer)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Automation.Peers.IPersonPictureAutomationPeer), _inner));
-                _lazyInterfaces = new System.Collections.Generic.Dictionary<System.Type, object>();
+                _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
             }
             finally {
                 // Releases the factory's out reference in every case, including when Init throws.
@@ -73,7 +80,7 @@ namespace Windows.UI.Xaml.Automation.Peers
             // object must support that interface.
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Xaml.Automation.Peers.IPersonPictureAutomationPeer))));
             _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Automation.Peers.IPersonPictureAutomationPeer>(() => (global::Windows.UI.Xaml.Automation.Peers.IPersonPictureAutomationPeer)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Automation.Peers.IPersonPictureAutomationPeer), _inner));
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<System.Type, object>();
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
         }
 
         /// <summary>
@@ -93,7 +100,38 @@ namespace Windows.UI.Xaml.Automation.Peers
             // Without _inner on this path, the default interface is built from NativeObject when
             // first needed.
             _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Automation.Peers.IPersonPictureAutomationPeer>(() => (global::Windows.UI.Xaml.Automation.Peers.IPersonPictureAutomationPeer)(object)new global::WinRT.IInspectable(((global::WinRT.IWinRTObject)this).NativeObject));
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<System.Type, object>();
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
+        }
+
+        internal sealed class _IPersonPictureAutomationPeerFactory
+        {
+            private static _IPersonPictureAutomationPeerFactory _instance;
+
+            public static _IPersonPictureAutomationPeerFactory Instance => _instance ??= new _IPersonPictureAutomationPeerFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<global::Windows.UI.Xaml.Automation.Peers.PersonPictureAutomationPeer>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IPersonPictureAutomationPeerFactory)));
+
+            public unsafe global::System.IntPtr CreateInstanceWithOwner(global::Windows.UI.Xaml.Controls.PersonPicture owner, object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __owner = default;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __owner = global::WinRT.MarshalInspectable<global::Windows.UI.Xaml.Controls.PersonPicture>.FromManaged(owner);
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __owner, __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__owner);
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
+            }
         }
     }
 }

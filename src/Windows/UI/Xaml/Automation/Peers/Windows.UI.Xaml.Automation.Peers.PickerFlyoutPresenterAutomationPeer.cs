@@ -13,6 +13,13 @@ namespace Windows.UI.Xaml.Automation.Peers
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class PickerFlyoutPresenterAutomationPeer : global::Windows.UI.Xaml.Automation.Peers.FrameworkElementAutomationPeer, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::System.Lazy<global::Windows.UI.Xaml.Automation.Peers.IPickerFlyoutPresenterAutomationPeer> _defaultLazy;
+        private global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private global::Windows.UI.Xaml.Automation.Peers.IPickerFlyoutPresenterAutomationPeer _default => _defaultLazy.Value;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+        public static bool operator !=(PickerFlyoutPresenterAutomationPeer x, PickerFlyoutPresenterAutomationPeer y) => !(x == y);
+
         /// <summary>
         /// Overridable interfaces and IInspectable return NotHandled for the runtime to resolve;
         /// other IIDs are asked of the native object, and a successful query returns an
@@ -54,7 +61,7 @@ namespace Windows.UI.Xaml.Automation.Peers
             // that interface's IID.
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Xaml.Automation.Peers.IPickerFlyoutPresenterAutomationPeer))));
             _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Automation.Peers.IPickerFlyoutPresenterAutomationPeer>(() => (global::Windows.UI.Xaml.Automation.Peers.IPickerFlyoutPresenterAutomationPeer)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Automation.Peers.IPickerFlyoutPresenterAutomationPeer), _inner));
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<System.Type, object>();
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
         }
 
         /// <summary>

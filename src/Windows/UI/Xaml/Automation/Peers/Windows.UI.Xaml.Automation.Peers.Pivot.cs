@@ -17,6 +17,11 @@ namespace Windows.UI.Xaml.Automation.Peers
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class PivotAutomationPeer : global::Windows.UI.Xaml.Automation.Peers.ItemsControlAutomationPeer, global::Windows.UI.Xaml.Automation.Provider.ISelectionProvider, global::Windows.UI.Xaml.Automation.Provider.IScrollProvider, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::System.Lazy<global::Windows.UI.Xaml.Automation.Peers.IPivotAutomationPeer> _defaultLazy;
+        private global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+
         /// <summary>
         /// Uses _inner's pointer and falls back to the native object only when _inner is null;
         /// equality, hashing and registration all read this value, so they agree on which native
@@ -153,5 +158,31 @@ namespace Windows.UI.Xaml.Automation.Peers
         /// </summary>
         private global::Windows.UI.Xaml.Automation.Provider.ISelectionProvider AsInternal(InterfaceTag<global::Windows.UI.Xaml.Automation.Provider.ISelectionProvider> _) => ((global::System.Lazy<global::Windows.UI.Xaml.Automation.Provider.ISelectionProvider>)_lazyInterfaces[typeof(global::Windows.UI.Xaml.Automation.Provider.ISelectionProvider)]).Value;
         private global::Windows.UI.Xaml.Automation.Provider.IScrollProvider AsInternal(InterfaceTag<global::Windows.UI.Xaml.Automation.Provider.IScrollProvider> _) => ((global::System.Lazy<global::Windows.UI.Xaml.Automation.Provider.IScrollProvider>)_lazyInterfaces[typeof(global::Windows.UI.Xaml.Automation.Provider.IScrollProvider)]).Value;
+
+        internal sealed class _IPivotAutomationPeerFactory
+        {
+            private static _IPivotAutomationPeerFactory _instance;
+
+            public static _IPivotAutomationPeerFactory Instance => _instance ??= new _IPivotAutomationPeerFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<global::Windows.UI.Xaml.Automation.Peers.PivotAutomationPeer>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IPivotAutomationPeerFactory)));
+
+            public unsafe global::System.IntPtr CreateInstanceWithOwner(global::Windows.UI.Xaml.Controls.Pivot owner)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __owner = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __owner = global::WinRT.MarshalInspectable<global::Windows.UI.Xaml.Controls.Pivot>.FromManaged(owner);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __owner, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__owner);
+                }
+            }
+        }
     }
 }

@@ -14,6 +14,11 @@ namespace Windows.UI.Xaml.Automation.Peers
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class PivotItemAutomationPeer : global::Windows.UI.Xaml.Automation.Peers.FrameworkElementAutomationPeer, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::System.Lazy<global::Windows.UI.Xaml.Automation.Peers.IPivotItemAutomationPeer> _defaultLazy;
+        private global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+
         /// <summary>
         /// Makes the same pointer choice as the pivot peer, _inner when set and otherwise the
         /// native object; == and GetHashCode both rely on it.
@@ -88,5 +93,31 @@ namespace Windows.UI.Xaml.Automation.Peers
         /// Built lazily through _defaultLazy, and it uses _inner with no fallback to NativeObject.
         /// </summary>
         private global::Windows.UI.Xaml.Automation.Peers.IPivotItemAutomationPeer MakeDefault() => (global::Windows.UI.Xaml.Automation.Peers.IPivotItemAutomationPeer)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Automation.Peers.IPivotItemAutomationPeer), _inner); 
+
+        internal sealed class _IPivotItemAutomationPeerFactory
+        {
+            private static _IPivotItemAutomationPeerFactory _instance;
+
+            public static _IPivotItemAutomationPeerFactory Instance => _instance ??= new _IPivotItemAutomationPeerFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<global::Windows.UI.Xaml.Automation.Peers.PivotItemAutomationPeer>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IPivotItemAutomationPeerFactory)));
+
+            public unsafe global::System.IntPtr CreateInstanceWithOwner(global::Windows.UI.Xaml.Controls.PivotItem owner)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __owner = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __owner = global::WinRT.MarshalInspectable<global::Windows.UI.Xaml.Controls.PivotItem>.FromManaged(owner);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __owner, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__owner);
+                }
+            }
+        }
     }
 }

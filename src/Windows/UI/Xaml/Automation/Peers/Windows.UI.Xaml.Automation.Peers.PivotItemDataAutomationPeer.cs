@@ -16,6 +16,11 @@ namespace Windows.UI.Xaml.Automation.Peers
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class PivotItemDataAutomationPeer : global::Windows.UI.Xaml.Automation.Peers.ItemAutomationPeer, global::Windows.UI.Xaml.Automation.Provider.IScrollItemProvider, global::Windows.UI.Xaml.Automation.Provider.ISelectionItemProvider, global::Windows.UI.Xaml.Automation.Provider.IVirtualizedItemProvider, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::System.Lazy<global::Windows.UI.Xaml.Automation.Peers.IPivotItemDataAutomationPeer> _defaultLazy;
+        private global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+
         /// <summary>
         /// Uses _inner's pointer when it is set and otherwise the native object's; registration, ==
         /// and GetHashCode all depend on this choice.
@@ -148,5 +153,34 @@ namespace Windows.UI.Xaml.Automation.Peers
         /// Same lookup for IVirtualizedItemProvider, which Realize relies on.
         /// </summary>
         private global::Windows.UI.Xaml.Automation.Provider.IVirtualizedItemProvider AsInternal(InterfaceTag<global::Windows.UI.Xaml.Automation.Provider.IVirtualizedItemProvider> _) => ((global::System.Lazy<global::Windows.UI.Xaml.Automation.Provider.IVirtualizedItemProvider>)_lazyInterfaces[typeof(global::Windows.UI.Xaml.Automation.Provider.IVirtualizedItemProvider)]).Value;
+
+        internal sealed class _IPivotItemDataAutomationPeerFactory
+        {
+            private static _IPivotItemDataAutomationPeerFactory _instance;
+
+            public static _IPivotItemDataAutomationPeerFactory Instance => _instance ??= new _IPivotItemDataAutomationPeerFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<global::Windows.UI.Xaml.Automation.Peers.PivotItemDataAutomationPeer>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IPivotItemDataAutomationPeerFactory)));
+
+            public unsafe global::System.IntPtr CreateInstanceWithParentAndItem(object item, global::Windows.UI.Xaml.Automation.Peers.PivotAutomationPeer parent)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __item = default;
+                global::System.IntPtr __parent = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __item = global::WinRT.MarshalInspectable<object>.FromManaged(item);
+                    __parent = global::WinRT.MarshalInspectable<global::Windows.UI.Xaml.Automation.Peers.PivotAutomationPeer>.FromManaged(parent);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __item, __parent, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__item);
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__parent);
+                }
+            }
+        }
     }
 }

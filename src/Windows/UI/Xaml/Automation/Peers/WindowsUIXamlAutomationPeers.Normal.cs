@@ -17,6 +17,12 @@ namespace Windows.UI.Xaml.Automation.Peers
     [global::WinRT.ObjectReferenceWrapper(nameof(_inner))]
     public partial class SelectorItemAutomationPeer : global::Windows.UI.Xaml.Automation.Peers.ItemAutomationPeer, global::Windows.UI.Xaml.Automation.Provider.ISelectionItemProvider, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::System.Lazy<global::Windows.UI.Xaml.Automation.Peers.ISelectorItemAutomationPeer> _defaultLazy;
+        private global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private global::Windows.UI.Xaml.Automation.Peers.ISelectorItemAutomationPeer _default => _defaultLazy.Value;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+
         /// <summary>
         /// A pointer to the underlying COM object this RCW represents.
         /// </summary>
@@ -158,8 +164,9 @@ namespace Windows.UI.Xaml.Automation.Peers
             // Fallback applies only to IIDs that IsOverridableInterface does not claim and that
             // are not IInspectable; for any other IID, TryAs asks the native object, and a
             // non-negative HRESULT means it supports the interface.
+            global::WinRT.ObjectReference<global::WinRT.Interop.IUnknownVftbl> objRef = null;
             var fallback = (!IsOverridableInterface(iid) && typeof(global::WinRT.IInspectable).GUID != iid)
-                && ((global::WinRT.IWinRTObject)this).NativeObject.TryAs<global::WinRT.Interop.IUnknownVftbl>(iid, out var objRef) >= 0;
+                && ((global::WinRT.IWinRTObject)this).NativeObject.TryAs<global::WinRT.Interop.IUnknownVftbl>(iid, out objRef) >= 0;
             if (fallback)
             {
                 // The using disposes the temporary reference from TryAs after GetRef has added a
@@ -175,6 +182,40 @@ namespace Windows.UI.Xaml.Automation.Peers
             // also covers the overridable and IInspectable cases skipped above.
             return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
         }
+
+        internal sealed class _ISelectorItemAutomationPeerFactory
+        {
+            private static _ISelectorItemAutomationPeerFactory _instance;
+
+            public static _ISelectorItemAutomationPeerFactory Instance => _instance ??= new _ISelectorItemAutomationPeerFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<global::Windows.UI.Xaml.Automation.Peers.SelectorItemAutomationPeer>.As(global::WinRT.GuidGenerator.GetIID(typeof(_ISelectorItemAutomationPeerFactory)));
+
+            public unsafe global::System.IntPtr CreateInstanceWithParentAndItem(object item, global::Windows.UI.Xaml.Automation.Peers.SelectorAutomationPeer parent, object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __item = default;
+                global::System.IntPtr __parent = default;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __item = global::WinRT.MarshalInspectable<object>.FromManaged(item);
+                    __parent = global::WinRT.MarshalInspectable<global::Windows.UI.Xaml.Automation.Peers.SelectorAutomationPeer>.FromManaged(parent);
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __item, __parent, __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__item);
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__parent);
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
+            }
+        }
     }
 }
 namespace Windows.UI.Xaml.Automation.Peers
@@ -186,6 +227,12 @@ namespace Windows.UI.Xaml.Automation.Peers
     [global::WinRT.ObjectReferenceWrapper(nameof(_inner))]
     public partial class SemanticZoomAutomationPeer : global::Windows.UI.Xaml.Automation.Peers.FrameworkElementAutomationPeer, global::Windows.UI.Xaml.Automation.Provider.IToggleProvider, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::System.Lazy<global::Windows.UI.Xaml.Automation.Peers.ISemanticZoomAutomationPeer> _defaultLazy;
+        private global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private global::Windows.UI.Xaml.Automation.Peers.ISemanticZoomAutomationPeer _default => _defaultLazy.Value;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+
         /// <summary>
         /// A pointer to the underlying COM object this RCW represents.
         /// </summary>
@@ -305,8 +352,9 @@ namespace Windows.UI.Xaml.Automation.Peers
             ppv = default;
             // The native object is asked for the IID only when it is neither overridable nor
             // IInspectable; a negative HRESULT from TryAs leaves fallback false.
+            global::WinRT.ObjectReference<global::WinRT.Interop.IUnknownVftbl> objRef = null;
             var fallback = (!IsOverridableInterface(iid) && typeof(global::WinRT.IInspectable).GUID != iid)
-                && ((global::WinRT.IWinRTObject)this).NativeObject.TryAs<global::WinRT.Interop.IUnknownVftbl>(iid, out var objRef) >= 0;
+                && ((global::WinRT.IWinRTObject)this).NativeObject.TryAs<global::WinRT.Interop.IUnknownVftbl>(iid, out objRef) >= 0;
             if (fallback)
             {
                 // The temporary reference is disposed on leaving the block, while GetRef has
@@ -321,6 +369,37 @@ namespace Windows.UI.Xaml.Automation.Peers
             // Returning NotHandled leaves ppv at zero and hands the query back to the runtime.
             return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
         }
+
+        internal sealed class _ISemanticZoomAutomationPeerFactory
+        {
+            private static _ISemanticZoomAutomationPeerFactory _instance;
+
+            public static _ISemanticZoomAutomationPeerFactory Instance => _instance ??= new _ISemanticZoomAutomationPeerFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<global::Windows.UI.Xaml.Automation.Peers.SemanticZoomAutomationPeer>.As(global::WinRT.GuidGenerator.GetIID(typeof(_ISemanticZoomAutomationPeerFactory)));
+
+            public unsafe global::System.IntPtr CreateInstanceWithOwner(global::Windows.UI.Xaml.Controls.SemanticZoom owner, object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __owner = default;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __owner = global::WinRT.MarshalInspectable<global::Windows.UI.Xaml.Controls.SemanticZoom>.FromManaged(owner);
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __owner, __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__owner);
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
+            }
+        }
     }
 }
 namespace Windows.UI.Xaml.Automation.Peers
@@ -332,6 +411,12 @@ namespace Windows.UI.Xaml.Automation.Peers
     [global::WinRT.ObjectReferenceWrapper(nameof(_inner))]
     public partial class SettingsFlyoutAutomationPeer : global::Windows.UI.Xaml.Automation.Peers.FrameworkElementAutomationPeer, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::System.Lazy<global::Windows.UI.Xaml.Automation.Peers.ISettingsFlyoutAutomationPeer> _defaultLazy;
+        private global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private global::Windows.UI.Xaml.Automation.Peers.ISettingsFlyoutAutomationPeer _default => _defaultLazy.Value;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+
         /// <summary>
         /// A pointer to the underlying COM object this RCW represents.
         /// </summary>
@@ -426,8 +511,9 @@ namespace Windows.UI.Xaml.Automation.Peers
             ppv = default;
             // Queries not claimed by IsOverridableInterface and not for IInspectable are tried on
             // the native object; a non-negative HRESULT returns a referenced pointer through ppv.
+            global::WinRT.ObjectReference<global::WinRT.Interop.IUnknownVftbl> objRef = null;
             var fallback = (!IsOverridableInterface(iid) && typeof(global::WinRT.IInspectable).GUID != iid)
-                && ((global::WinRT.IWinRTObject)this).NativeObject.TryAs<global::WinRT.Interop.IUnknownVftbl>(iid, out var objRef) >= 0;
+                && ((global::WinRT.IWinRTObject)this).NativeObject.TryAs<global::WinRT.Interop.IUnknownVftbl>(iid, out objRef) >= 0;
             if (fallback)
             {
                 using (objRef)
@@ -440,6 +526,37 @@ namespace Windows.UI.Xaml.Automation.Peers
             // Any IID the native object rejects, or one excluded above, falls through as
             // NotHandled with ppv still zero.
             return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+
+        internal sealed class _ISettingsFlyoutAutomationPeerFactory
+        {
+            private static _ISettingsFlyoutAutomationPeerFactory _instance;
+
+            public static _ISettingsFlyoutAutomationPeerFactory Instance => _instance ??= new _ISettingsFlyoutAutomationPeerFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<global::Windows.UI.Xaml.Automation.Peers.SettingsFlyoutAutomationPeer>.As(global::WinRT.GuidGenerator.GetIID(typeof(_ISettingsFlyoutAutomationPeerFactory)));
+
+            public unsafe global::System.IntPtr CreateInstanceWithOwner(global::Windows.UI.Xaml.Controls.SettingsFlyout owner, object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __owner = default;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __owner = global::WinRT.MarshalInspectable<global::Windows.UI.Xaml.Controls.SettingsFlyout>.FromManaged(owner);
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __owner, __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__owner);
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
+            }
         }
     }
 }

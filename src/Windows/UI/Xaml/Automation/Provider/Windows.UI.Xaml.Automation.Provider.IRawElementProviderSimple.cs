@@ -18,6 +18,12 @@ namespace Windows.UI.Xaml.Automation.Provider
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class IRawElementProviderSimple : global::Windows.UI.Xaml.DependencyObject, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::System.Lazy<global::Windows.UI.Xaml.Automation.Provider.IIRawElementProviderSimple> _defaultLazy;
+        private global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+        public static bool operator !=(IRawElementProviderSimple x, IRawElementProviderSimple y) => !(x == y);
+
         /// <summary>
         /// Uses _inner if set, otherwise the pointer from NativeObject.
         /// </summary>

@@ -17,6 +17,41 @@ namespace Windows.UI.Xaml.Controls.Maps
     [WinRT.ObjectReferenceWrapper("_inner")]
     public partial class MapLayer : global::Windows.UI.Xaml.DependencyObject, global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>IMapLayerFactory: CreateInstance is slot 6.</summary>
+        internal sealed class _IMapLayerFactory
+        {
+            private static _IMapLayerFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IMapLayerFactory Instance => _instance ??= new _IMapLayerFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<MapLayer>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IMapLayerFactory)));
+
+            public unsafe global::System.IntPtr CreateInstance(object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
+            }
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Controls.Maps.IMapLayer> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+
         /// <summary>
         /// Prefers _inner, which the public and object-reference constructors set; when it is null,
         /// as after the DerivedComposed constructor, the pointer comes from NativeObject.
@@ -36,7 +71,7 @@ namespace Windows.UI.Xaml.Controls.Maps
             {
                 WinRT.ComWrappersHelper.Init(hasInner, this, composed, ifc, out _inner);
             _defaultLazy = new global::System.Lazy<IMapLayer>(() => (IMapLayer)(object)new WinRT.SingleInterfaceOptimizedObject(typeof(IMapLayer), _inner));
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<Type, object>();
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<Type, object>();
             }
             finally
             {
@@ -68,7 +103,7 @@ namespace Windows.UI.Xaml.Controls.Maps
         {
                 _inner = objRef.As(WinRT.GuidGenerator.GetIID(WinRT.TypeExtensions.GetHelperType(typeof(IMapLayer))));
             _defaultLazy = new global::System.Lazy<IMapLayer>(() => (IMapLayer)(object)new WinRT.SingleInterfaceOptimizedObject(typeof(IMapLayer), _inner));
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<Type, object>();
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<Type, object>();
         }
         /// <summary>
         /// Compares native pointers rather than managed references, with null counted as a zero
@@ -78,6 +113,7 @@ namespace Windows.UI.Xaml.Controls.Maps
         {
             return (x is null ? default : x.ThisPtr) == (y is null ? default : y.ThisPtr);
         }
+        public static bool operator !=(MapLayer x, MapLayer y) => !(x == y);
         public override bool Equals(object obj)
         {
             return obj is MapLayer that && this == that;
@@ -98,7 +134,7 @@ namespace Windows.UI.Xaml.Controls.Maps
             // No _inner exists on this path, so the default interface is built lazily from
             // NativeObject, on first use.
             _defaultLazy = new global::System.Lazy<IMapLayer>(() => (IMapLayer)(object)new WinRT.IInspectable(((WinRT.IWinRTObject)this).NativeObject));
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<Type, object>();
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<Type, object>();
         }
 
         /// <summary>Indicates whether the <see cref="ThisPtr"/> was constructed from a native object and can be unwrapped via query interface.</summary>

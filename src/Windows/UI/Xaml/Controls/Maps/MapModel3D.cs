@@ -16,6 +16,41 @@ namespace Windows.UI.Xaml.Controls.Maps
     [WinRT.ObjectReferenceWrapper("_inner")]
     public partial class MapModel3D : global::Windows.UI.Xaml.DependencyObject, global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>IMapModel3DFactory: CreateInstance is slot 6.</summary>
+        internal sealed class _IMapModel3DFactory
+        {
+            private static _IMapModel3DFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IMapModel3DFactory Instance => _instance ??= new _IMapModel3DFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<MapModel3D>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IMapModel3DFactory)));
+
+            public unsafe global::System.IntPtr CreateInstance(object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
+            }
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Controls.Maps.IMapModel3D> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+
         /// <summary>
         /// When _inner is null, NativeObject must already be available, or reading this pointer
         /// cannot succeed.
@@ -35,7 +70,7 @@ namespace Windows.UI.Xaml.Controls.Maps
                 // created next wraps that reference, so this order matters.
                 WinRT.ComWrappersHelper.Init(hasInner, this, composed, ifc, out _inner);
             _defaultLazy = new global::System.Lazy<IMapModel3D>(() => (IMapModel3D)(object)new WinRT.SingleInterfaceOptimizedObject(typeof(IMapModel3D), _inner));
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<Type, object>();
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<Type, object>();
             }
             finally
             {
@@ -65,7 +100,7 @@ namespace Windows.UI.Xaml.Controls.Maps
                 // _inner, the reference ThisPtr later reads.
                 _inner = objRef.As(WinRT.GuidGenerator.GetIID(WinRT.TypeExtensions.GetHelperType(typeof(IMapModel3D))));
             _defaultLazy = new global::System.Lazy<IMapModel3D>(() => (IMapModel3D)(object)new WinRT.SingleInterfaceOptimizedObject(typeof(IMapModel3D), _inner));
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<Type, object>();
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<Type, object>();
         }
         /// <summary>
         /// Example: two wrappers obtained separately for the same native pointer compare equal
@@ -75,6 +110,7 @@ namespace Windows.UI.Xaml.Controls.Maps
         {
             return (x is null ? default : x.ThisPtr) == (y is null ? default : y.ThisPtr);
         }
+        public static bool operator !=(MapModel3D x, MapModel3D y) => !(x == y);
         public override bool Equals(object obj)
         {
             // Falls back to operator==, so a non-MapModel3D argument or null returns false.
@@ -97,7 +133,7 @@ namespace Windows.UI.Xaml.Controls.Maps
             // The default interface here is a plain IInspectable over NativeObject, created only
             // when first requested.
             _defaultLazy = new global::System.Lazy<IMapModel3D>(() => (IMapModel3D)(object)new WinRT.IInspectable(((WinRT.IWinRTObject)this).NativeObject));
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<Type, object>();
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<Type, object>();
         }
 
         /// <summary>Indicates whether the <see cref="ThisPtr"/> was constructed from a native object and can be unwrapped via query interface.</summary>

@@ -16,6 +16,13 @@ namespace Windows.UI.Xaml.Controls.Maps
     [WinRT.ObjectReferenceWrapper("_inner")]
     public sealed partial class MapPolygon : global::Windows.UI.Xaml.Controls.Maps.MapElement, global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Controls.Maps.IMapPolygon> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private struct InterfaceTag<I> { };
+        protected override bool IsOverridableInterface(global::System.Guid iid) => false;
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+
         private IntPtr ThisPtr => _inner != null ? _inner.ThisPtr : ((WinRT.IWinRTObject)this).NativeObject.ThisPtr;
 
         /// <summary>
@@ -52,7 +59,7 @@ namespace Windows.UI.Xaml.Controls.Maps
             _defaultLazy = new global::System.Lazy<IMapPolygon>(() => (IMapPolygon)(object)new WinRT.SingleInterfaceOptimizedObject(typeof(IMapPolygon), _inner));
             // Keyed by interface type; the IMapPolygon2 entry is always present after this
             // constructor, so the lookup in AsInternal finds it.
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<Type, object>
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<Type, object>
             {
             [typeof(IMapPolygon2)] = new global::System.Lazy<IMapPolygon2>(() => (IMapPolygon2)(object)new WinRT.SingleInterfaceOptimizedObject(typeof(IMapPolygon2), _inner ?? ((WinRT.IWinRTObject)this).NativeObject)),
             };
@@ -64,6 +71,7 @@ namespace Windows.UI.Xaml.Controls.Maps
         {
             return (x is null ? default : x.ThisPtr) == (y is null ? default : y.ThisPtr);
         }
+        public static bool operator !=(MapPolygon x, MapPolygon y) => !(x == y);
         public override bool Equals(object obj)
         {
             return obj is MapPolygon that && this == that;

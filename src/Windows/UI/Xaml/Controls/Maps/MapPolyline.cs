@@ -15,6 +15,12 @@ namespace Windows.UI.Xaml.Controls.Maps
     [WinRT.ObjectReferenceWrapper("_inner")]
     public sealed partial class MapPolyline : global::Windows.UI.Xaml.Controls.Maps.MapElement, global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Controls.Maps.IMapPolyline> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => false;
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+
         private IntPtr ThisPtr => _inner != null ? _inner.ThisPtr : ((WinRT.IWinRTObject)this).NativeObject.ThisPtr;
 
         /// <summary>
@@ -50,7 +56,7 @@ namespace Windows.UI.Xaml.Controls.Maps
                 _inner = objRef.As(WinRT.GuidGenerator.GetIID(WinRT.TypeExtensions.GetHelperType(typeof(IMapPolyline))));
             _defaultLazy = new global::System.Lazy<IMapPolyline>(() => (IMapPolyline)(object)new WinRT.SingleInterfaceOptimizedObject(typeof(IMapPolyline), _inner));
             // Left empty: no secondary interfaces are cached for this type.
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<Type, object>();
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<Type, object>();
         }
         /// <summary>
         /// Null counts as a zero pointer, so two nulls compare equal and wrappers over one native
@@ -60,6 +66,7 @@ namespace Windows.UI.Xaml.Controls.Maps
         {
             return (x is null ? default : x.ThisPtr) == (y is null ? default : y.ThisPtr);
         }
+        public static bool operator !=(MapPolyline x, MapPolyline y) => !(x == y);
         public override bool Equals(object obj)
         {
             return obj is MapPolyline that && this == that;

@@ -14,6 +14,14 @@ namespace Windows.UI.Xaml.Controls.Maps
     [WinRT.ObjectReferenceWrapper("_inner")]
     public sealed partial class MapRightTappedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+        internal MapRightTappedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Xaml.Controls.Maps.IMapRightTappedEventArgs))));
+        }
+
         private IntPtr ThisPtr => _inner != null ? _inner.ThisPtr : ((WinRT.IWinRTObject)this).NativeObject.ThisPtr;
 
         /// <summary>
@@ -48,6 +56,7 @@ namespace Windows.UI.Xaml.Controls.Maps
         {
             return (x is null ? default : x.ThisPtr) == (y is null ? default : y.ThisPtr);
         }
+        public static bool operator !=(MapRightTappedEventArgs x, MapRightTappedEventArgs y) => !(x == y);
         public override bool Equals(object obj)
         {
             return obj is MapRightTappedEventArgs that && this == that;

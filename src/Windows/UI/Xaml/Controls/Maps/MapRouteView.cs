@@ -16,6 +16,44 @@ namespace Windows.UI.Xaml.Controls.Maps
     [WinRT.ObjectReferenceWrapper("_inner")]
     public partial class MapRouteView : global::Windows.UI.Xaml.DependencyObject, global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>IMapRouteViewFactory: CreateInstanceWithMapRoute is slot 6.</summary>
+        internal sealed class _IMapRouteViewFactory
+        {
+            private static _IMapRouteViewFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IMapRouteViewFactory Instance => _instance ??= new _IMapRouteViewFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<MapRouteView>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IMapRouteViewFactory)));
+
+            public unsafe global::System.IntPtr CreateInstanceWithMapRoute(global::Windows.Services.Maps.MapRoute arg0, object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __arg0 = default;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __arg0 = global::WinRT.MarshalInspectable<global::Windows.Services.Maps.MapRoute>.FromManaged(arg0);
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __arg0, __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__arg0);
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
+            }
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Controls.Maps.IMapRouteView> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+
         /// <summary>
         /// Reads _inner when a constructor set it and NativeObject otherwise.
         /// </summary>
@@ -38,7 +76,7 @@ namespace Windows.UI.Xaml.Controls.Maps
                 // the next line captures it.
                 WinRT.ComWrappersHelper.Init(hasInner, this, composed, ifc, out _inner);
             _defaultLazy = new global::System.Lazy<IMapRouteView>(() => (IMapRouteView)(object)new WinRT.SingleInterfaceOptimizedObject(typeof(IMapRouteView), _inner));
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<Type, object>();
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<Type, object>();
             }
             finally
             {
@@ -71,7 +109,7 @@ namespace Windows.UI.Xaml.Controls.Maps
                 // as _inner.
                 _inner = objRef.As(WinRT.GuidGenerator.GetIID(WinRT.TypeExtensions.GetHelperType(typeof(IMapRouteView))));
             _defaultLazy = new global::System.Lazy<IMapRouteView>(() => (IMapRouteView)(object)new WinRT.SingleInterfaceOptimizedObject(typeof(IMapRouteView), _inner));
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<Type, object>();
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<Type, object>();
         }
         /// <summary>
         /// Both sides are reduced to native pointers, null becoming zero, so identity does not
@@ -81,6 +119,7 @@ namespace Windows.UI.Xaml.Controls.Maps
         {
             return (x is null ? default : x.ThisPtr) == (y is null ? default : y.ThisPtr);
         }
+        public static bool operator !=(MapRouteView x, MapRouteView y) => !(x == y);
         public override bool Equals(object obj)
         {
             // Returns false for null or for any object that is not a MapRouteView, otherwise
@@ -103,7 +142,7 @@ namespace Windows.UI.Xaml.Controls.Maps
             // _inner stays unset here, so the default interface wraps NativeObject as an
             // IInspectable on first use.
             _defaultLazy = new global::System.Lazy<IMapRouteView>(() => (IMapRouteView)(object)new WinRT.IInspectable(((WinRT.IWinRTObject)this).NativeObject));
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<Type, object>();
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<Type, object>();
         }
 
         /// <summary>Indicates whether the <see cref="ThisPtr"/> was constructed from a native object and can be unwrapped via query interface.</summary>

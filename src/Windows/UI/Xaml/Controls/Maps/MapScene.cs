@@ -14,6 +14,12 @@ namespace Windows.UI.Xaml.Controls.Maps
     [WinRT.ObjectReferenceWrapper("_inner")]
     public sealed partial class MapScene : global::Windows.UI.Xaml.DependencyObject, global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Controls.Maps.IMapScene> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => false;
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+
         /// <summary>
         /// Reads _inner when it is set and NativeObject otherwise.
         /// </summary>
@@ -44,7 +50,7 @@ namespace Windows.UI.Xaml.Controls.Maps
                 _inner = objRef.As(WinRT.GuidGenerator.GetIID(WinRT.TypeExtensions.GetHelperType(typeof(IMapScene))));
             _defaultLazy = new global::System.Lazy<IMapScene>(() => (IMapScene)(object)new WinRT.SingleInterfaceOptimizedObject(typeof(IMapScene), _inner));
             // Empty: no secondary interfaces are cached for this type.
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<Type, object>();
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<Type, object>();
         }
         /// <summary>
         /// Equality by native pointer: two wrappers over the same scene are equal, and null counts
@@ -54,6 +60,7 @@ namespace Windows.UI.Xaml.Controls.Maps
         {
             return (x is null ? default : x.ThisPtr) == (y is null ? default : y.ThisPtr);
         }
+        public static bool operator !=(MapScene x, MapScene y) => !(x == y);
         public override bool Equals(object obj)
         {
             return obj is MapScene that && this == that;

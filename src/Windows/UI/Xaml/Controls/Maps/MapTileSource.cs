@@ -18,6 +18,137 @@ namespace Windows.UI.Xaml.Controls.Maps
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public partial class MapTileSource : global::Windows.UI.Xaml.DependencyObject, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>IMapTileSourceFactory: CreateInstance is slot 6, CreateInstanceWithDataSource is slot 7, CreateInstanceWithDataSourceAndZoomRange is slot 8, CreateInstanceWithDataSourceZoomRangeAndBounds is slot 9, CreateInstanceWithDataSourceZoomRangeBoundsAndTileSize is slot 10.</summary>
+        internal sealed class _IMapTileSourceFactory
+        {
+            private static _IMapTileSourceFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IMapTileSourceFactory Instance => _instance ??= new _IMapTileSourceFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<MapTileSource>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IMapTileSourceFactory)));
+
+            public unsafe global::System.IntPtr CreateInstance(object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
+            }
+
+            public unsafe global::System.IntPtr CreateInstanceWithDataSource(global::Windows.UI.Xaml.Controls.Maps.MapTileDataSource arg0, object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __arg0 = default;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __arg0 = global::WinRT.MarshalInspectable<global::Windows.UI.Xaml.Controls.Maps.MapTileDataSource>.FromManaged(arg0);
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[7])(thisPtr, __arg0, __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__arg0);
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
+            }
+
+            public unsafe global::System.IntPtr CreateInstanceWithDataSourceAndZoomRange(global::Windows.UI.Xaml.Controls.Maps.MapTileDataSource arg0, global::Windows.UI.Xaml.Controls.Maps.MapZoomLevelRange arg1, object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __arg0 = default;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __arg0 = global::WinRT.MarshalInspectable<global::Windows.UI.Xaml.Controls.Maps.MapTileDataSource>.FromManaged(arg0);
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::Windows.UI.Xaml.Controls.Maps.MapZoomLevelRange, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[8])(thisPtr, __arg0, arg1, __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__arg0);
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
+            }
+
+            public unsafe global::System.IntPtr CreateInstanceWithDataSourceZoomRangeAndBounds(global::Windows.UI.Xaml.Controls.Maps.MapTileDataSource arg0, global::Windows.UI.Xaml.Controls.Maps.MapZoomLevelRange arg1, global::Windows.Devices.Geolocation.GeoboundingBox arg2, object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __arg0 = default;
+                global::System.IntPtr __arg2 = default;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __arg0 = global::WinRT.MarshalInspectable<global::Windows.UI.Xaml.Controls.Maps.MapTileDataSource>.FromManaged(arg0);
+                    __arg2 = global::WinRT.MarshalInspectable<global::Windows.Devices.Geolocation.GeoboundingBox>.FromManaged(arg2);
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::Windows.UI.Xaml.Controls.Maps.MapZoomLevelRange, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[9])(thisPtr, __arg0, arg1, __arg2, __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__arg0);
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__arg2);
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
+            }
+
+            public unsafe global::System.IntPtr CreateInstanceWithDataSourceZoomRangeBoundsAndTileSize(global::Windows.UI.Xaml.Controls.Maps.MapTileDataSource arg0, global::Windows.UI.Xaml.Controls.Maps.MapZoomLevelRange arg1, global::Windows.Devices.Geolocation.GeoboundingBox arg2, int arg3, object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __arg0 = default;
+                global::System.IntPtr __arg2 = default;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __arg0 = global::WinRT.MarshalInspectable<global::Windows.UI.Xaml.Controls.Maps.MapTileDataSource>.FromManaged(arg0);
+                    __arg2 = global::WinRT.MarshalInspectable<global::Windows.Devices.Geolocation.GeoboundingBox>.FromManaged(arg2);
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::Windows.UI.Xaml.Controls.Maps.MapZoomLevelRange, global::System.IntPtr, int, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[10])(thisPtr, __arg0, arg1, __arg2, arg3, __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__arg0);
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__arg2);
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
+            }
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Controls.Maps.IMapTileSource> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private global::Windows.UI.Xaml.Controls.Maps.IMapTileSource _default => _defaultLazy.Value;
+        private struct InterfaceTag<I> { };
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+
         /// <summary>
         /// Prefers the pointer held by _inner and falls back to the native object when _inner is
         /// null, which is the case after the protected DerivedComposed constructor because that

@@ -15,6 +15,18 @@ namespace Windows.UI.Xaml.Controls.Maps
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class MapTileUriRequest : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Controls.Maps.IMapTileUriRequest> _defaultLazy;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private global::Windows.UI.Xaml.Controls.Maps.IMapTileUriRequest _default => _defaultLazy.Value;
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+        internal MapTileUriRequest(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Xaml.Controls.Maps.IMapTileUriRequest))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Controls.Maps.IMapTileUriRequest>(() => (global::Windows.UI.Xaml.Controls.Maps.IMapTileUriRequest)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.Maps.IMapTileUriRequest), _inner));
+        }
+
         /// <summary>
         /// Uses _inner's pointer when it is set and otherwise the native object's pointer.
         /// </summary>

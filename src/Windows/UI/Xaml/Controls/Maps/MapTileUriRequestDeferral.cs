@@ -15,6 +15,18 @@ namespace Windows.UI.Xaml.Controls.Maps
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class MapTileUriRequestDeferral : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Controls.Maps.IMapTileUriRequestDeferral> _defaultLazy;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private global::Windows.UI.Xaml.Controls.Maps.IMapTileUriRequestDeferral _default => _defaultLazy.Value;
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+        internal MapTileUriRequestDeferral(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Xaml.Controls.Maps.IMapTileUriRequestDeferral))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Controls.Maps.IMapTileUriRequestDeferral>(() => (global::Windows.UI.Xaml.Controls.Maps.IMapTileUriRequestDeferral)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.Maps.IMapTileUriRequestDeferral), _inner));
+        }
+
         /// <summary>
         /// Falls back to the native object's pointer when _inner is null.
         /// </summary>

@@ -15,6 +15,24 @@ namespace Windows.UI.Xaml.Controls.Maps
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class MapTileUriRequestedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Controls.Maps.IMapTileUriRequestedEventArgs> _defaultLazy;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private global::Windows.UI.Xaml.Controls.Maps.IMapTileUriRequestedEventArgs _default => _defaultLazy.Value;
+        private struct InterfaceTag<I> { };
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+        internal MapTileUriRequestedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Xaml.Controls.Maps.IMapTileUriRequestedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Controls.Maps.IMapTileUriRequestedEventArgs>(() => (global::Windows.UI.Xaml.Controls.Maps.IMapTileUriRequestedEventArgs)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.Maps.IMapTileUriRequestedEventArgs), _inner));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.UI.Xaml.Controls.Maps.IMapTileUriRequestedEventArgs2), new global::System.Lazy<global::Windows.UI.Xaml.Controls.Maps.IMapTileUriRequestedEventArgs2>(() => (global::Windows.UI.Xaml.Controls.Maps.IMapTileUriRequestedEventArgs2)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.Maps.IMapTileUriRequestedEventArgs2), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) },
+            };
+        }
+
         /// <summary>
         /// Uses _inner's pointer when it is set and otherwise the native object's pointer.
         /// </summary>

@@ -16,12 +16,48 @@ namespace Windows.UI.Xaml.Controls.Maps
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public partial class CustomMapTileDataSource : global::Windows.UI.Xaml.Controls.Maps.MapTileDataSource, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>ICustomMapTileDataSourceFactory: CreateInstance is slot 6.</summary>
+        internal sealed class _ICustomMapTileDataSourceFactory
+        {
+            private static _ICustomMapTileDataSourceFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _ICustomMapTileDataSourceFactory Instance => _instance ??= new _ICustomMapTileDataSourceFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<CustomMapTileDataSource>.As(global::WinRT.GuidGenerator.GetIID(typeof(_ICustomMapTileDataSourceFactory)));
+
+            public unsafe global::System.IntPtr CreateInstance(object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
+            }
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Controls.Maps.ICustomMapTileDataSource> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+
         /// <summary>
         /// Native identity that equality and hashing use. It is _inner's pointer when a reference
         /// is held, otherwise the runtime's own native object. The fallback is the only source when
         /// the DerivedComposed constructor ran, because that constructor does not assign _inner.
         /// </summary>
-        private System.IntPtr ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private global::System.IntPtr ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
 
         /// <summary>
         /// Creates a fresh native object through the factory, binds it to this wrapper and sets up
@@ -89,7 +125,8 @@ namespace Windows.UI.Xaml.Controls.Maps
         /// over pointer 0x1000 are equal, null == null is true, and null against a live wrapper is
         /// false.
         /// </summary>
-        public static bool operator ==(CustomMapTileDataSource x, CustomMapTileDataSource y) => (x?.ThisPtr ?? System.IntPtr.Zero) == (y?.ThisPtr ?? System.IntPtr.Zero);
+        public static bool operator ==(CustomMapTileDataSource x, CustomMapTileDataSource y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
+        public static bool operator !=(CustomMapTileDataSource x, CustomMapTileDataSource y) => !(x == y);
 
         /// <summary>
         /// Any object that is not this wrapper type, null included, compares unequal; otherwise the
@@ -171,11 +208,69 @@ namespace Windows.UI.Xaml.Controls.Maps
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public partial class HttpMapTileDataSource : global::Windows.UI.Xaml.Controls.Maps.MapTileDataSource, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>IHttpMapTileDataSourceFactory: CreateInstance is slot 6, CreateInstanceWithUriFormatString is slot 7.</summary>
+        internal sealed class _IHttpMapTileDataSourceFactory
+        {
+            private static _IHttpMapTileDataSourceFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IHttpMapTileDataSourceFactory Instance => _instance ??= new _IHttpMapTileDataSourceFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<HttpMapTileDataSource>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IHttpMapTileDataSourceFactory)));
+
+            public unsafe global::System.IntPtr CreateInstance(object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
+            }
+
+            public unsafe global::System.IntPtr CreateInstanceWithUriFormatString(string arg0, object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __arg0 = default;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __arg0 = global::WinRT.MarshalString.FromManaged(arg0);
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[7])(thisPtr, __arg0, __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__arg0);
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
+            }
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Controls.Maps.IHttpMapTileDataSource> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+
         /// <summary>
         /// Same pointer choice as the custom source: _inner first, then the runtime's native
         /// object.
         /// </summary>
-        private System.IntPtr ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private global::System.IntPtr ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
 
         /// <summary>
         /// Creates a native web tile source with no URI format. The steps match the custom source's
@@ -245,7 +340,8 @@ namespace Windows.UI.Xaml.Controls.Maps
         /// Pointer equality as for the custom source: null equals null, and a wrapper equals null
         /// only if its pointer is zero.
         /// </summary>
-        public static bool operator ==(HttpMapTileDataSource x, HttpMapTileDataSource y) => (x?.ThisPtr ?? System.IntPtr.Zero) == (y?.ThisPtr ?? System.IntPtr.Zero);
+        public static bool operator ==(HttpMapTileDataSource x, HttpMapTileDataSource y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
+        public static bool operator !=(HttpMapTileDataSource x, HttpMapTileDataSource y) => !(x == y);
 
         public override bool Equals(object obj) => obj is HttpMapTileDataSource that ? this == that : false;
 
@@ -310,10 +406,68 @@ namespace Windows.UI.Xaml.Controls.Maps
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public partial class LocalMapTileDataSource : global::Windows.UI.Xaml.Controls.Maps.MapTileDataSource, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>ILocalMapTileDataSourceFactory: CreateInstance is slot 6, CreateInstanceWithUriFormatString is slot 7.</summary>
+        internal sealed class _ILocalMapTileDataSourceFactory
+        {
+            private static _ILocalMapTileDataSourceFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _ILocalMapTileDataSourceFactory Instance => _instance ??= new _ILocalMapTileDataSourceFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<LocalMapTileDataSource>.As(global::WinRT.GuidGenerator.GetIID(typeof(_ILocalMapTileDataSourceFactory)));
+
+            public unsafe global::System.IntPtr CreateInstance(object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
+            }
+
+            public unsafe global::System.IntPtr CreateInstanceWithUriFormatString(string arg0, object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __arg0 = default;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __arg0 = global::WinRT.MarshalString.FromManaged(arg0);
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[7])(thisPtr, __arg0, __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__arg0);
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
+            }
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Controls.Maps.ILocalMapTileDataSource> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+
         /// <summary>
         /// Native identity: _inner's pointer when set, otherwise NativeObject's.
         /// </summary>
-        private System.IntPtr ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private global::System.IntPtr ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
 
         /// <summary>
         /// Creates a native local-file tile source with no URI format, through the same factory,
@@ -381,7 +535,8 @@ namespace Windows.UI.Xaml.Controls.Maps
         /// Equal when both native pointers match, with null treated as a zero pointer on either
         /// side.
         /// </summary>
-        public static bool operator ==(LocalMapTileDataSource x, LocalMapTileDataSource y) => (x?.ThisPtr ?? System.IntPtr.Zero) == (y?.ThisPtr ?? System.IntPtr.Zero);
+        public static bool operator ==(LocalMapTileDataSource x, LocalMapTileDataSource y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
+        public static bool operator !=(LocalMapTileDataSource x, LocalMapTileDataSource y) => !(x == y);
 
         public override bool Equals(object obj) => obj is LocalMapTileDataSource that ? this == that : false;
 
@@ -444,6 +599,20 @@ namespace Windows.UI.Xaml.Controls.Maps
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class MapActualCameraChangedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private struct InterfaceTag<I> { };
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+        internal MapActualCameraChangedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Xaml.Controls.Maps.IMapActualCameraChangedEventArgs))));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.UI.Xaml.Controls.Maps.IMapActualCameraChangedEventArgs2), new global::System.Lazy<global::Windows.UI.Xaml.Controls.Maps.IMapActualCameraChangedEventArgs2>(() => (global::Windows.UI.Xaml.Controls.Maps.IMapActualCameraChangedEventArgs2)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.Maps.IMapActualCameraChangedEventArgs2), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) },
+            };
+        }
+
         /// <summary>
         /// Returns the cached view for IMapActualCameraChangedEventArgs2 from _lazyInterfaces. The
         /// Dictionary indexer throws KeyNotFoundException if that type has no entry, and the first
@@ -462,7 +631,7 @@ namespace Windows.UI.Xaml.Controls.Maps
         /// <summary>
         /// Identity pointer for equality and registration: _inner first, then NativeObject.
         /// </summary>
-        private System.IntPtr ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private global::System.IntPtr ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
 
         /// <summary>
         /// Activates a new native instance through this class's activation factory and passes the
@@ -484,13 +653,14 @@ namespace Windows.UI.Xaml.Controls.Maps
         /// A zero pointer yields null; any other pointer is marshaled to a wrapper by
         /// MarshalInspectable.
         /// </summary>
-        public static MapActualCameraChangedEventArgs FromAbi(System.IntPtr thisPtr) => (thisPtr == System.IntPtr.Zero) ? null : global::WinRT.MarshalInspectable<MapActualCameraChangedEventArgs>.FromAbi(thisPtr);
+        public static MapActualCameraChangedEventArgs FromAbi(global::System.IntPtr thisPtr) => (thisPtr == global::System.IntPtr.Zero) ? null : global::WinRT.MarshalInspectable<MapActualCameraChangedEventArgs>.FromAbi(thisPtr);
 
         /// <summary>
         /// Pointer equality: two event-args wrappers over the same native object are equal, and
         /// null equals only null or a zero-pointer wrapper.
         /// </summary>
-        public static bool operator ==(MapActualCameraChangedEventArgs x, MapActualCameraChangedEventArgs y) => (x?.ThisPtr ?? System.IntPtr.Zero) == (y?.ThisPtr ?? System.IntPtr.Zero);
+        public static bool operator ==(MapActualCameraChangedEventArgs x, MapActualCameraChangedEventArgs y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
+        public static bool operator !=(MapActualCameraChangedEventArgs x, MapActualCameraChangedEventArgs y) => !(x == y);
 
         public override bool Equals(object obj) => obj is MapActualCameraChangedEventArgs that ? this == that : false;
 
@@ -540,6 +710,20 @@ namespace Windows.UI.Xaml.Controls.Maps
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class MapActualCameraChangingEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private struct InterfaceTag<I> { };
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+        internal MapActualCameraChangingEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Xaml.Controls.Maps.IMapActualCameraChangingEventArgs))));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.UI.Xaml.Controls.Maps.IMapActualCameraChangingEventArgs2), new global::System.Lazy<global::Windows.UI.Xaml.Controls.Maps.IMapActualCameraChangingEventArgs2>(() => (global::Windows.UI.Xaml.Controls.Maps.IMapActualCameraChangingEventArgs2)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.Maps.IMapActualCameraChangingEventArgs2), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) },
+            };
+        }
+
         /// <summary>
         /// Same lookup as in the changed event args, keyed by IMapActualCameraChangingEventArgs2; a
         /// missing entry throws from the Dictionary indexer.
@@ -553,7 +737,7 @@ namespace Windows.UI.Xaml.Controls.Maps
         [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10586.0")]
         public global::Windows.UI.Xaml.Controls.Maps.MapCameraChangeReason ChangeReason => AsInternal(new InterfaceTag<global::Windows.UI.Xaml.Controls.Maps.IMapActualCameraChangingEventArgs2>()).ChangeReason;
 
-        private System.IntPtr ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private global::System.IntPtr ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
 
         /// <summary>
         /// Activates a native instance through the activation factory and hands the reference to
@@ -570,9 +754,10 @@ namespace Windows.UI.Xaml.Controls.Maps
         /// <summary>
         /// Returns null for a zero pointer and otherwise uses MarshalInspectable.
         /// </summary>
-        public static MapActualCameraChangingEventArgs FromAbi(System.IntPtr thisPtr) => (thisPtr == System.IntPtr.Zero) ? null : global::WinRT.MarshalInspectable<MapActualCameraChangingEventArgs>.FromAbi(thisPtr);
+        public static MapActualCameraChangingEventArgs FromAbi(global::System.IntPtr thisPtr) => (thisPtr == global::System.IntPtr.Zero) ? null : global::WinRT.MarshalInspectable<MapActualCameraChangingEventArgs>.FromAbi(thisPtr);
 
-        public static bool operator ==(MapActualCameraChangingEventArgs x, MapActualCameraChangingEventArgs y) => (x?.ThisPtr ?? System.IntPtr.Zero) == (y?.ThisPtr ?? System.IntPtr.Zero);
+        public static bool operator ==(MapActualCameraChangingEventArgs x, MapActualCameraChangingEventArgs y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
+        public static bool operator !=(MapActualCameraChangingEventArgs x, MapActualCameraChangingEventArgs y) => !(x == y);
 
         public override bool Equals(object obj) => obj is MapActualCameraChangingEventArgs that ? this == that : false;
 

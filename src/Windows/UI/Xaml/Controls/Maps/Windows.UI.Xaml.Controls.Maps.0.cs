@@ -22,6 +22,12 @@ namespace Windows.UI.Xaml.Controls.Maps
     [global::System.Runtime.Versioning.SupportedOSPlatformAttribute("Windows10.0.15063.0")]
     public sealed partial class MapStyleSheet : global::Windows.UI.Xaml.DependencyObject, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject
     {
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Controls.Maps.IMapStyleSheet> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private struct InterfaceTag<I> { };
+        protected override bool IsOverridableInterface(global::System.Guid iid) => false;
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+
         /// <summary>
         /// Reference to the native object through the class's default interface; it is assigned
         /// only in the object-reference constructor below, and ThisPtr falls back to the native
@@ -122,6 +128,20 @@ namespace Windows.UI.Xaml.Controls.Maps
     [global::System.Runtime.Versioning.SupportedOSPlatformAttribute("Windows10.0.10240.0")]
     public sealed partial class MapTargetCameraChangedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject
     {
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private struct InterfaceTag<I> { };
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+        internal MapTargetCameraChangedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Xaml.Controls.Maps.IMapTargetCameraChangedEventArgs))));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.UI.Xaml.Controls.Maps.IMapTargetCameraChangedEventArgs), new global::System.Lazy<global::Windows.UI.Xaml.Controls.Maps.IMapTargetCameraChangedEventArgs>(() => (global::Windows.UI.Xaml.Controls.Maps.IMapTargetCameraChangedEventArgs)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.Maps.IMapTargetCameraChangedEventArgs), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) },
+                { typeof(global::Windows.UI.Xaml.Controls.Maps.IMapTargetCameraChangedEventArgs2), new global::System.Lazy<global::Windows.UI.Xaml.Controls.Maps.IMapTargetCameraChangedEventArgs2>(() => (global::Windows.UI.Xaml.Controls.Maps.IMapTargetCameraChangedEventArgs2)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.Maps.IMapTargetCameraChangedEventArgs2), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) },
+            };
+        }
+
         private global::WinRT.IObjectReference _inner;
     
         /// <summary>
@@ -208,6 +228,14 @@ namespace Windows.UI.Xaml.Controls.Maps
     [global::System.Runtime.Versioning.SupportedOSPlatformAttribute("Windows10.0.10240.0")]
     public sealed partial class MapTileBitmapRequest : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject
     {
+        private struct InterfaceTag<I> { };
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+        internal MapTileBitmapRequest(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Xaml.Controls.Maps.IMapTileBitmapRequest))));
+        }
+
         private global::WinRT.IObjectReference _inner;
     
         /// <summary>
@@ -277,6 +305,14 @@ namespace Windows.UI.Xaml.Controls.Maps
     [global::System.Runtime.Versioning.SupportedOSPlatformAttribute("Windows10.0.10240.0")]
     public sealed partial class MapTileBitmapRequestDeferral : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject
     {
+        private struct InterfaceTag<I> { };
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+        internal MapTileBitmapRequestDeferral(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Xaml.Controls.Maps.IMapTileBitmapRequestDeferral))));
+        }
+
         private global::WinRT.IObjectReference _inner;
     
         private IntPtr ThisPtr => ((_inner != null) ? _inner : ((IWinRTObject)this).NativeObject).ThisPtr;
@@ -338,6 +374,20 @@ namespace Windows.UI.Xaml.Controls.Maps
     [global::System.Runtime.Versioning.SupportedOSPlatformAttribute("Windows10.0.10240.0")]
     public sealed partial class MapTileBitmapRequestedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject
     {
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private struct InterfaceTag<I> { };
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+        internal MapTileBitmapRequestedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Xaml.Controls.Maps.IMapTileBitmapRequestedEventArgs))));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.UI.Xaml.Controls.Maps.IMapTileBitmapRequestedEventArgs), new global::System.Lazy<global::Windows.UI.Xaml.Controls.Maps.IMapTileBitmapRequestedEventArgs>(() => (global::Windows.UI.Xaml.Controls.Maps.IMapTileBitmapRequestedEventArgs)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.Maps.IMapTileBitmapRequestedEventArgs), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) },
+                { typeof(global::Windows.UI.Xaml.Controls.Maps.IMapTileBitmapRequestedEventArgs2), new global::System.Lazy<global::Windows.UI.Xaml.Controls.Maps.IMapTileBitmapRequestedEventArgs2>(() => (global::Windows.UI.Xaml.Controls.Maps.IMapTileBitmapRequestedEventArgs2)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.Maps.IMapTileBitmapRequestedEventArgs2), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) },
+            };
+        }
+
         private global::WinRT.IObjectReference _inner;
     
         private IntPtr ThisPtr => ((_inner != null) ? _inner : ((IWinRTObject)this).NativeObject).ThisPtr;
@@ -410,6 +460,41 @@ namespace Windows.UI.Xaml.Controls.Maps
     [global::System.Runtime.Versioning.SupportedOSPlatformAttribute("Windows10.0.10240.0")]
     public partial class MapTileDataSource : global::Windows.UI.Xaml.DependencyObject, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject
     {
+        /// <summary>IMapTileDataSourceFactory: CreateInstance is slot 6.</summary>
+        internal sealed class _IMapTileDataSourceFactory
+        {
+            private static _IMapTileDataSourceFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IMapTileDataSourceFactory Instance => _instance ??= new _IMapTileDataSourceFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<MapTileDataSource>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IMapTileDataSourceFactory)));
+
+            public unsafe global::System.IntPtr CreateInstance(object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
+            }
+        }
+
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Controls.Maps.IMapTileDataSource> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private struct InterfaceTag<I> { };
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+
         /// <summary>
         /// Set by ComWrappersHelper.Init in the public constructor or by the query in the
         /// object-reference constructor; the DerivedComposed constructor leaves it unset.

@@ -14,6 +14,41 @@ namespace Windows.UI.Xaml.Controls.Maps
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.15063.0")]
     public sealed partial class MapBillboard : global::Windows.UI.Xaml.Controls.Maps.MapElement, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>IMapBillboardFactory: CreateInstanceFromCamera is slot 6.</summary>
+        internal sealed class _IMapBillboardFactory
+        {
+            private static _IMapBillboardFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IMapBillboardFactory Instance => _instance ??= new _IMapBillboardFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<MapBillboard>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IMapBillboardFactory)));
+
+            public unsafe global::System.IntPtr CreateInstanceFromCamera(global::Windows.UI.Xaml.Controls.Maps.MapCamera arg0)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __arg0 = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __arg0 = global::WinRT.MarshalInspectable<global::Windows.UI.Xaml.Controls.Maps.MapCamera>.FromManaged(arg0);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __arg0, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__arg0);
+                }
+            }
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Controls.Maps.IMapBillboard> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private global::Windows.UI.Xaml.Controls.Maps.IMapBillboard _default => _defaultLazy.Value;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => false;
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+
         private nint ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
 
         /// <summary>
@@ -54,6 +89,7 @@ namespace Windows.UI.Xaml.Controls.Maps
         /// equal.
         /// </summary>
         public static bool operator ==(MapBillboard x, MapBillboard y) => (x?.ThisPtr ?? default) == (y?.ThisPtr ?? default);
+        public static bool operator !=(MapBillboard x, MapBillboard y) => !(x == y);
         public override bool Equals(object obj) => obj is MapBillboard that && this == that;
         public override int GetHashCode() => ThisPtr.GetHashCode();
         global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)

@@ -14,6 +14,92 @@ namespace Windows.UI.Xaml.Controls.Maps
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class MapCamera : global::Windows.UI.Xaml.DependencyObject, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>IMapCameraFactory: CreateInstanceWithLocation is slot 6, CreateInstanceWithLocationAndHeading is slot 7, CreateInstanceWithLocationHeadingAndPitch is slot 8, CreateInstanceWithLocationHeadingPitchRollAndFieldOfView is slot 9.</summary>
+        internal sealed class _IMapCameraFactory
+        {
+            private static _IMapCameraFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IMapCameraFactory Instance => _instance ??= new _IMapCameraFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<MapCamera>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IMapCameraFactory)));
+
+            public unsafe global::System.IntPtr CreateInstanceWithLocation(global::Windows.Devices.Geolocation.Geopoint arg0)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __arg0 = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __arg0 = global::WinRT.MarshalInspectable<global::Windows.Devices.Geolocation.Geopoint>.FromManaged(arg0);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __arg0, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__arg0);
+                }
+            }
+
+            public unsafe global::System.IntPtr CreateInstanceWithLocationAndHeading(global::Windows.Devices.Geolocation.Geopoint arg0, double arg1)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __arg0 = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __arg0 = global::WinRT.MarshalInspectable<global::Windows.Devices.Geolocation.Geopoint>.FromManaged(arg0);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, double, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[7])(thisPtr, __arg0, arg1, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__arg0);
+                }
+            }
+
+            public unsafe global::System.IntPtr CreateInstanceWithLocationHeadingAndPitch(global::Windows.Devices.Geolocation.Geopoint arg0, double arg1, double arg2)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __arg0 = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __arg0 = global::WinRT.MarshalInspectable<global::Windows.Devices.Geolocation.Geopoint>.FromManaged(arg0);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, double, double, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[8])(thisPtr, __arg0, arg1, arg2, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__arg0);
+                }
+            }
+
+            public unsafe global::System.IntPtr CreateInstanceWithLocationHeadingPitchRollAndFieldOfView(global::Windows.Devices.Geolocation.Geopoint arg0, double arg1, double arg2, double arg3, double arg4)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __arg0 = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __arg0 = global::WinRT.MarshalInspectable<global::Windows.Devices.Geolocation.Geopoint>.FromManaged(arg0);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, double, double, double, double, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[9])(thisPtr, __arg0, arg1, arg2, arg3, arg4, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__arg0);
+                }
+            }
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Controls.Maps.IMapCamera> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private global::Windows.UI.Xaml.Controls.Maps.IMapCamera _default => _defaultLazy.Value;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => false;
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+
         private nint ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
 
         /// <summary>
@@ -106,6 +192,7 @@ namespace Windows.UI.Xaml.Controls.Maps
         /// pointer, so equal cameras hash alike.
         /// </summary>
         public static bool operator ==(MapCamera x, MapCamera y) => (x?.ThisPtr ?? default) == (y?.ThisPtr ?? default);
+        public static bool operator !=(MapCamera x, MapCamera y) => !(x == y);
         public override bool Equals(object obj) => obj is MapCamera that && this == that;
         public override int GetHashCode() => ThisPtr.GetHashCode();
         global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)

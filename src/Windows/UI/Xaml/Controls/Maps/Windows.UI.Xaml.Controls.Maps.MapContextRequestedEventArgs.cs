@@ -13,6 +13,18 @@ namespace Windows.UI.Xaml.Controls.Maps
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.15063.0")]
     public sealed partial class MapContextRequestedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Controls.Maps.IMapContextRequestedEventArgs> _defaultLazy;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private global::Windows.UI.Xaml.Controls.Maps.IMapContextRequestedEventArgs _default => _defaultLazy.Value;
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+        internal MapContextRequestedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Xaml.Controls.Maps.IMapContextRequestedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Controls.Maps.IMapContextRequestedEventArgs>(() => (global::Windows.UI.Xaml.Controls.Maps.IMapContextRequestedEventArgs)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.Maps.IMapContextRequestedEventArgs), _inner));
+        }
+
         private nint ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
 
         /// <summary>
@@ -27,6 +39,7 @@ namespace Windows.UI.Xaml.Controls.Maps
         /// other types, and GetHashCode uses the same pointer, so it agrees with ==.
         /// </summary>
         public static bool operator ==(MapContextRequestedEventArgs x, MapContextRequestedEventArgs y) => (x?.ThisPtr ?? default) == (y?.ThisPtr ?? default);
+        public static bool operator !=(MapContextRequestedEventArgs x, MapContextRequestedEventArgs y) => !(x == y);
         public override bool Equals(object obj) => obj is MapContextRequestedEventArgs that && this == that;
         public override int GetHashCode() => ThisPtr.GetHashCode();
         global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)

@@ -21,6 +21,58 @@ namespace Windows.UI.Xaml.Controls.Maps
     [ContractVersion(typeof(WF.UniversalApiContract), 65536u)]
     public sealed partial class StreetsideExperience : Windows.UI.Xaml.Controls.Maps.MapCustomExperience, global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>IStreetsideExperienceFactory: CreateInstanceWithPanorama is slot 6, CreateInstanceWithPanoramaHeadingPitchAndFieldOfView is slot 7.</summary>
+        internal sealed class _IStreetsideExperienceFactory
+        {
+            private static _IStreetsideExperienceFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IStreetsideExperienceFactory Instance => _instance ??= new _IStreetsideExperienceFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<StreetsideExperience>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IStreetsideExperienceFactory)));
+
+            public unsafe global::System.IntPtr CreateInstanceWithPanorama(global::Windows.UI.Xaml.Controls.Maps.StreetsidePanorama arg0)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __arg0 = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __arg0 = global::WinRT.MarshalInspectable<global::Windows.UI.Xaml.Controls.Maps.StreetsidePanorama>.FromManaged(arg0);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __arg0, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__arg0);
+                }
+            }
+
+            public unsafe global::System.IntPtr CreateInstanceWithPanoramaHeadingPitchAndFieldOfView(global::Windows.UI.Xaml.Controls.Maps.StreetsidePanorama arg0, double arg1, double arg2, double arg3)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __arg0 = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __arg0 = global::WinRT.MarshalInspectable<global::Windows.UI.Xaml.Controls.Maps.StreetsidePanorama>.FromManaged(arg0);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, double, double, double, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[7])(thisPtr, __arg0, arg1, arg2, arg3, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__arg0);
+                }
+            }
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<Windows.UI.Xaml.Controls.Maps.IStreetsideExperience> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private Windows.UI.Xaml.Controls.Maps.IStreetsideExperience _default => _defaultLazy.Value;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => false;
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+
         /// <summary>
         /// Reads the pointer from _inner when it is set and otherwise from NativeObject, so a
         /// pointer is available however the instance was built.

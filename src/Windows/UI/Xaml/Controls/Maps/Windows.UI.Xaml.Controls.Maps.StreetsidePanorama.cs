@@ -19,6 +19,13 @@ namespace Windows.UI.Xaml.Controls.Maps
     [ContractVersion(typeof(WF.UniversalApiContract), 65536u)]
     public sealed partial class StreetsidePanorama : Windows.UI.Xaml.DependencyObject, global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<Windows.UI.Xaml.Controls.Maps.IStreetsidePanorama> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private Windows.UI.Xaml.Controls.Maps.IStreetsidePanorama _default => _defaultLazy.Value;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => false;
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+
         /// <summary>
         /// Uses _inner when set, else the NativeObject pointer; equality, hashing and queries all
         /// read this value.

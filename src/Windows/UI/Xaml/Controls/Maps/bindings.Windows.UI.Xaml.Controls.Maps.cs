@@ -19,6 +19,11 @@ namespace Windows.UI.Xaml.Controls.Maps
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.16299.0")]
     public sealed partial class MapElementsLayer : global::Windows.UI.Xaml.Controls.Maps.MapLayer, global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Controls.Maps.IMapElementsLayer> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+
         /// <summary>
         /// Raw native pointer for this layer, used by the equality operator, GetHashCode and
         /// constructor registration. Since it reads _inner first, every caller depends on _inner
@@ -86,13 +91,14 @@ namespace Windows.UI.Xaml.Controls.Maps
             _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Controls.Maps.IMapElementsLayer>(() => (global::Windows.UI.Xaml.Controls.Maps.IMapElementsLayer)new WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.Maps.IMapElementsLayer), _inner));
             // Left empty because this class has no secondary interfaces to wrap. An indexer lookup
             // on it would find no entry, unlike MapIcon, which registers IMapIcon2 at this point.
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<global::System.Type, object>()
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>()
             {
             };
         }
 
         /// <inheritdoc />
-        public static bool operator ==(MapElementsLayer x, MapElementsLayer y) => (x?.ThisPtr ?? System.IntPtr.Zero) == (y?.ThisPtr ?? System.IntPtr.Zero);
+        public static bool operator ==(MapElementsLayer x, MapElementsLayer y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
+        public static bool operator !=(MapElementsLayer x, MapElementsLayer y) => !(x == y);
         /// <inheritdoc />
         public override bool Equals(object obj) => obj is MapElementsLayer other && this == other;
         /// <inheritdoc />
@@ -155,6 +161,15 @@ namespace Windows.UI.Xaml.Controls.Maps
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.16299.0")]
     public sealed partial class MapElementsLayerClickEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        private global::WinRT.IObjectReference _inner = null;
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+        internal MapElementsLayerClickEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Xaml.Controls.Maps.IMapElementsLayerClickEventArgs))));
+        }
+
         /// <summary>
         /// Pointer for this click data, taken from _inner when set and from the native object
         /// otherwise. Under the == operator, two null references compare equal because each side
@@ -202,7 +217,8 @@ namespace Windows.UI.Xaml.Controls.Maps
         }
 
         /// <inheritdoc />
-        public static bool operator ==(MapElementsLayerClickEventArgs x, MapElementsLayerClickEventArgs y) => (x?.ThisPtr ?? System.IntPtr.Zero) == (y?.ThisPtr ?? System.IntPtr.Zero);
+        public static bool operator ==(MapElementsLayerClickEventArgs x, MapElementsLayerClickEventArgs y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
+        public static bool operator !=(MapElementsLayerClickEventArgs x, MapElementsLayerClickEventArgs y) => !(x == y);
         /// <inheritdoc />
         public override bool Equals(object obj) => obj is MapElementsLayerClickEventArgs other && this == other;
         /// <inheritdoc />
@@ -252,6 +268,15 @@ namespace Windows.UI.Xaml.Controls.Maps
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.16299.0")]
     public sealed partial class MapElementsLayerContextRequestedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        private global::WinRT.IObjectReference _inner = null;
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+        internal MapElementsLayerContextRequestedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Xaml.Controls.Maps.IMapElementsLayerContextRequestedEventArgs))));
+        }
+
         /// <summary>
         /// Native pointer for the context-request data. Equality and GetHashCode both go through
         /// it, so two wrappers over one native object compare equal and hash alike.
@@ -296,7 +321,8 @@ namespace Windows.UI.Xaml.Controls.Maps
         }
 
         /// <inheritdoc />
-        public static bool operator ==(MapElementsLayerContextRequestedEventArgs x, MapElementsLayerContextRequestedEventArgs y) => (x?.ThisPtr ?? System.IntPtr.Zero) == (y?.ThisPtr ?? System.IntPtr.Zero);
+        public static bool operator ==(MapElementsLayerContextRequestedEventArgs x, MapElementsLayerContextRequestedEventArgs y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
+        public static bool operator !=(MapElementsLayerContextRequestedEventArgs x, MapElementsLayerContextRequestedEventArgs y) => !(x == y);
         /// <inheritdoc />
         public override bool Equals(object obj) => obj is MapElementsLayerContextRequestedEventArgs other && this == other;
         /// <inheritdoc />
@@ -348,6 +374,15 @@ namespace Windows.UI.Xaml.Controls.Maps
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.16299.0")]
     public sealed partial class MapElementsLayerPointerEnteredEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        private global::WinRT.IObjectReference _inner = null;
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+        internal MapElementsLayerPointerEnteredEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Xaml.Controls.Maps.IMapElementsLayerPointerEnteredEventArgs))));
+        }
+
         /// <summary>
         /// Native pointer for the pointer-entered data. It prefers _inner, then the native object.
         /// </summary>
@@ -390,7 +425,8 @@ namespace Windows.UI.Xaml.Controls.Maps
         }
 
         /// <inheritdoc />
-        public static bool operator ==(MapElementsLayerPointerEnteredEventArgs x, MapElementsLayerPointerEnteredEventArgs y) => (x?.ThisPtr ?? System.IntPtr.Zero) == (y?.ThisPtr ?? System.IntPtr.Zero);
+        public static bool operator ==(MapElementsLayerPointerEnteredEventArgs x, MapElementsLayerPointerEnteredEventArgs y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
+        public static bool operator !=(MapElementsLayerPointerEnteredEventArgs x, MapElementsLayerPointerEnteredEventArgs y) => !(x == y);
         /// <inheritdoc />
         public override bool Equals(object obj) => obj is MapElementsLayerPointerEnteredEventArgs other && this == other;
         /// <inheritdoc />
@@ -442,6 +478,15 @@ namespace Windows.UI.Xaml.Controls.Maps
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.16299.0")]
     public sealed partial class MapElementsLayerPointerExitedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        private global::WinRT.IObjectReference _inner = null;
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+        internal MapElementsLayerPointerExitedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Xaml.Controls.Maps.IMapElementsLayerPointerExitedEventArgs))));
+        }
+
         /// <summary>
         /// Native pointer for the pointer-exited data. Wrappers over the same native object compare
         /// equal and share a hash through it.
@@ -485,7 +530,8 @@ namespace Windows.UI.Xaml.Controls.Maps
         }
 
         /// <inheritdoc />
-        public static bool operator ==(MapElementsLayerPointerExitedEventArgs x, MapElementsLayerPointerExitedEventArgs y) => (x?.ThisPtr ?? System.IntPtr.Zero) == (y?.ThisPtr ?? System.IntPtr.Zero);
+        public static bool operator ==(MapElementsLayerPointerExitedEventArgs x, MapElementsLayerPointerExitedEventArgs y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
+        public static bool operator !=(MapElementsLayerPointerExitedEventArgs x, MapElementsLayerPointerExitedEventArgs y) => !(x == y);
         /// <inheritdoc />
         public override bool Equals(object obj) => obj is MapElementsLayerPointerExitedEventArgs other && this == other;
         /// <inheritdoc />
@@ -536,6 +582,12 @@ namespace Windows.UI.Xaml.Controls.Maps
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class MapIcon : global::Windows.UI.Xaml.Controls.Maps.MapElement, global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Controls.Maps.IMapIcon> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private struct InterfaceTag<I> { };
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+
         /// <summary>
         /// Native pointer for the icon. It comes from _inner when present, so it matches the
         /// IMapIcon interface queried in the constructor.
@@ -590,17 +642,18 @@ namespace Windows.UI.Xaml.Controls.Maps
             // The default IMapIcon wrapper is built on first access to Value, reading _inner at
             // that time.
             _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Controls.Maps.IMapIcon>(() => (global::Windows.UI.Xaml.Controls.Maps.IMapIcon)new WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.Maps.IMapIcon), _inner));
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<global::System.Type, object>()
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>()
             {
                 // Stores a lazily built IMapIcon2 wrapper keyed by its interface type. Its factory
                 // uses _inner, or the native object when _inner is null, and it runs only on the
                 // first CollisionBehaviorDesired access.
-                [typeof(global::Windows.UI.Xaml.Controls.Maps.IMapIcon2)] = new System.Lazy<global::Windows.UI.Xaml.Controls.Maps.IMapIcon2>(() => (global::Windows.UI.Xaml.Controls.Maps.IMapIcon2)new WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.Maps.IMapIcon2), _inner ?? ((WinRT.IWinRTObject)this).NativeObject))
+                [typeof(global::Windows.UI.Xaml.Controls.Maps.IMapIcon2)] = new global::System.Lazy<global::Windows.UI.Xaml.Controls.Maps.IMapIcon2>(() => (global::Windows.UI.Xaml.Controls.Maps.IMapIcon2)new WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.Maps.IMapIcon2), _inner ?? ((WinRT.IWinRTObject)this).NativeObject))
             };
         }
 
         /// <inheritdoc />
-        public static bool operator ==(MapIcon x, MapIcon y) => (x?.ThisPtr ?? System.IntPtr.Zero) == (y?.ThisPtr ?? System.IntPtr.Zero);
+        public static bool operator ==(MapIcon x, MapIcon y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
+        public static bool operator !=(MapIcon x, MapIcon y) => !(x == y);
         /// <inheritdoc />
         public override bool Equals(object obj) => obj is MapIcon other && this == other;
         /// <inheritdoc />
@@ -678,6 +731,11 @@ namespace Windows.UI.Xaml.Controls.Maps
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class MapInputEventArgs : global::Windows.UI.Xaml.DependencyObject, global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Controls.Maps.IMapInputEventArgs> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+
         /// <summary>
         /// Native pointer for the input event data, preferring _inner over the native object.
         /// </summary>
@@ -732,13 +790,14 @@ namespace Windows.UI.Xaml.Controls.Maps
             _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Controls.Maps.IMapInputEventArgs>(() => (global::Windows.UI.Xaml.Controls.Maps.IMapInputEventArgs)new WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.Maps.IMapInputEventArgs), _inner));
             // No secondary interfaces are registered for this class, so the dictionary stays
             // empty.
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<global::System.Type, object>()
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>()
             {
             };
         }
 
         /// <inheritdoc />
-        public static bool operator ==(MapInputEventArgs x, MapInputEventArgs y) => (x?.ThisPtr ?? System.IntPtr.Zero) == (y?.ThisPtr ?? System.IntPtr.Zero);
+        public static bool operator ==(MapInputEventArgs x, MapInputEventArgs y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
+        public static bool operator !=(MapInputEventArgs x, MapInputEventArgs y) => !(x == y);
         /// <inheritdoc />
         public override bool Equals(object obj) => obj is MapInputEventArgs other && this == other;
         /// <inheritdoc />
@@ -790,6 +849,11 @@ namespace Windows.UI.Xaml.Controls.Maps
     [global::Windows.UI.Xaml.Markup.ContentProperty(Name="Items")]
     public sealed partial class MapItemsControl : global::Windows.UI.Xaml.DependencyObject, global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Controls.Maps.IMapItemsControl> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+
         /// <summary>
         /// Native pointer for the items control. XAML child content of this element is routed to
         /// its Items property, per the ContentProperty attribute on the class.
@@ -844,13 +908,14 @@ namespace Windows.UI.Xaml.Controls.Maps
             // Defers building the IMapItemsControl wrapper until Value is first read.
             _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Controls.Maps.IMapItemsControl>(() => (global::Windows.UI.Xaml.Controls.Maps.IMapItemsControl)new WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.Maps.IMapItemsControl), _inner));
             // Empty because this class keeps no secondary interface wrappers.
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<global::System.Type, object>()
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>()
             {
             };
         }
 
         /// <inheritdoc />
-        public static bool operator ==(MapItemsControl x, MapItemsControl y) => (x?.ThisPtr ?? System.IntPtr.Zero) == (y?.ThisPtr ?? System.IntPtr.Zero);
+        public static bool operator ==(MapItemsControl x, MapItemsControl y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
+        public static bool operator !=(MapItemsControl x, MapItemsControl y) => !(x == y);
         /// <inheritdoc />
         public override bool Equals(object obj) => obj is MapItemsControl other && this == other;
         /// <inheritdoc />

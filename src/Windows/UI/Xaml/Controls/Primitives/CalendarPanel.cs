@@ -8,7 +8,6 @@
 #pragma warning disable 0067
 using System;
 using System.Collections.Generic;
-using System.Runtime.InteropServices.WindowsRuntime;
 using Windows.UI.Xaml;
 using WinRT;
 
@@ -21,6 +20,11 @@ namespace Windows.UI.Xaml.Controls.Primitives
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class CalendarPanel : global::Windows.UI.Xaml.Controls.Panel, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<ICalendarPanel> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
         public CalendarPanel() : this((WinRT.IObjectReference )global::WinRT.ActivationFactory<CalendarPanel>.ActivateInstance<WinRT.Interop.IUnknownVftbl>())
         {

@@ -23,6 +23,11 @@ namespace Windows.UI.Xaml.Controls.Primitives
     [SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed unsafe partial class ComboBoxTemplateSettings : DependencyObject, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<IComboBoxTemplateSettings> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Returns null for a zero pointer; any other pointer is handed to MarshalInspectable.
         /// </summary>

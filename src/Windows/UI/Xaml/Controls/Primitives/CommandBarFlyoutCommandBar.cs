@@ -24,6 +24,41 @@ namespace Windows.UI.Xaml.Controls.Primitives
     [SupportedOSPlatform("Windows10.0.17763.0")]
     public unsafe partial class CommandBarFlyoutCommandBar : CommandBar, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        /// <summary>The class's activation factory (ICommandBarFlyoutCommandBarFactory): CreateInstance at slot 6.</summary>
+        internal sealed class _ICommandBarFlyoutCommandBarFactory
+        {
+            private static _ICommandBarFlyoutCommandBarFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _ICommandBarFlyoutCommandBarFactory Instance => _instance ??= new _ICommandBarFlyoutCommandBarFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<CommandBarFlyoutCommandBar>.As(global::WinRT.GuidGenerator.GetIID(typeof(_ICommandBarFlyoutCommandBarFactory)));
+
+            public unsafe global::System.IntPtr CreateInstance(object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
+            }
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<ICommandBarFlyoutCommandBar> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         public CommandBarFlyoutCommandBar() : base(DerivedComposed.Instance)
         {
             // False for an exact CommandBarFlyoutCommandBar; only a subclass passes itself to

@@ -23,6 +23,11 @@ namespace Windows.UI.Xaml.Controls.Primitives
     [SupportedOSPlatform("Windows10.0.17763.0")]
     public sealed unsafe partial class CommandBarFlyoutCommandBarTemplateSettings : DependencyObject, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<ICommandBarFlyoutCommandBarTemplateSettings> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         public static CommandBarFlyoutCommandBarTemplateSettings FromAbi(IntPtr thisPtr)
         {
             // Returns null for a zero pointer instead of building an empty wrapper.

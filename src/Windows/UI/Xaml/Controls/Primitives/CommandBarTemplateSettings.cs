@@ -24,6 +24,11 @@ namespace Windows.UI.Xaml.Controls.Primitives
     [SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed unsafe partial class CommandBarTemplateSettings : DependencyObject, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<ICommandBarTemplateSettings> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         public static CommandBarTemplateSettings FromAbi(IntPtr thisPtr)
         {
             // Zero pointer yields null.
@@ -73,7 +78,7 @@ namespace Windows.UI.Xaml.Controls.Primitives
         private ICommandBarTemplateSettings4 AsInternal(InterfaceTag<ICommandBarTemplateSettings4> _) => ((Lazy<ICommandBarTemplateSettings4>)_lazyInterfaces[typeof(ICommandBarTemplateSettings4)]).Value;
 
         [SupportedOSPlatform("Windows10.0.14393.0")]
-        public Visibility EffectiveOverflowButtonVisibility
+        public global::Windows.UI.Xaml.Visibility EffectiveOverflowButtonVisibility
         {
             // Needs the third interface; the native object must support it when this is first
             // read.

@@ -14,6 +14,19 @@ namespace Windows.UI.Xaml.Controls.Primitives
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.14393.0")]
     public  sealed partial class FlyoutBaseClosingEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Controls.Primitives.IFlyoutBaseClosingEventArgs> _defaultLazy;
+        private global::Windows.UI.Xaml.Controls.Primitives.IFlyoutBaseClosingEventArgs _default => _defaultLazy.Value;
+        /// <summary>Wraps an object reference: the constructors chain here, and marshaling comes here for a native object.</summary>
+        internal FlyoutBaseClosingEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Xaml.Controls.Primitives.IFlyoutBaseClosingEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Controls.Primitives.IFlyoutBaseClosingEventArgs>(CreateDefaultInterface);
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+        public static bool operator !=(FlyoutBaseClosingEventArgs x, FlyoutBaseClosingEventArgs y) => !(x == y);
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private nint ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
         /// <summary>
         /// A zero pointer yields null without calling the marshaler; any other pointer is handed to

@@ -13,6 +13,19 @@ namespace Windows.UI.Xaml.Controls.Primitives
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public  sealed partial class GeneratorPositionHelper : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Controls.Primitives.IGeneratorPositionHelper> _defaultLazy;
+        private global::Windows.UI.Xaml.Controls.Primitives.IGeneratorPositionHelper _default => _defaultLazy.Value;
+        /// <summary>Wraps an object reference: the constructors chain here, and marshaling comes here for a native object.</summary>
+        internal GeneratorPositionHelper(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Xaml.Controls.Primitives.IGeneratorPositionHelper))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Controls.Primitives.IGeneratorPositionHelper>(CreateDefaultInterface);
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+        public static bool operator !=(GeneratorPositionHelper x, GeneratorPositionHelper y) => !(x == y);
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private nint ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
         public static global::Windows.UI.Xaml.Controls.Primitives.GeneratorPositionHelper FromAbi(nint thisPtr) => thisPtr == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<global::Windows.UI.Xaml.Controls.Primitives.GeneratorPositionHelper>.FromAbi(thisPtr);
 

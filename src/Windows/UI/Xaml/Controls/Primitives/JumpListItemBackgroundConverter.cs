@@ -15,6 +15,12 @@ namespace Windows.UI.Xaml.Controls.Primitives
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public  sealed partial class JumpListItemBackgroundConverter : global::Windows.UI.Xaml.DependencyObject, global::Windows.UI.Xaml.Data.IValueConverter, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Controls.Primitives.IJumpListItemBackgroundConverter> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        public static bool operator !=(JumpListItemBackgroundConverter x, JumpListItemBackgroundConverter y) => !(x == y);
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         private nint ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
         /// <summary>
         /// ActivationFactory creates the native object first; the chained objRef constructor runs
@@ -41,7 +47,7 @@ namespace Windows.UI.Xaml.Controls.Primitives
         _lazyInterfaces = new();
         // AsInternal reads this entry by its type key, so this Add must run before Convert or
         // ConvertBack can be called; the lambda falls back to NativeObject when _inner is null.
-        _lazyInterfaces.Add(typeof(global::Windows.UI.Xaml.Data.IValueConverter), new System.Lazy<global::Windows.UI.Xaml.Data.IValueConverter>(() => (global::Windows.UI.Xaml.Data.IValueConverter)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Data.IValueConverter), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)));
+        _lazyInterfaces.Add(typeof(global::Windows.UI.Xaml.Data.IValueConverter), new global::System.Lazy<global::Windows.UI.Xaml.Data.IValueConverter>(() => (global::Windows.UI.Xaml.Data.IValueConverter)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Data.IValueConverter), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)));
         }
 
         public static bool operator ==(JumpListItemBackgroundConverter x, JumpListItemBackgroundConverter y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);

@@ -18,6 +18,15 @@ namespace Windows.UI.Xaml.Controls.Primitives
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class LoopingSelectorPanel : global::Windows.UI.Xaml.Controls.Canvas, global::Windows.UI.Xaml.Controls.Primitives.IScrollSnapPointsInfo, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Controls.Primitives.ILoopingSelectorPanel> _defaultLazy;
+
+        private global::WinRT.IObjectReference _default => _inner;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        public static bool operator !=(LoopingSelectorPanel x, LoopingSelectorPanel y) => !(x == y);
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Identity comes from _inner if present, else from the IWinRTObject native object, so
         /// equality never depends on which managed wrapper instance is held.

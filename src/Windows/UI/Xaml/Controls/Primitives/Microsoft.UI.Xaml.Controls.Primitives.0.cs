@@ -9,6 +9,8 @@
  * view and an empty interface cache, and GetInterface routes native interface queries to the
  * wrapped object.
  */
+using WinRT;
+
 namespace Windows.UI.Xaml.Controls.Primitives
 {
   [global::WinRT.WindowsRuntimeTypeAttribute("Windows.Foundation.UniversalApiContract")]
@@ -18,6 +20,41 @@ namespace Windows.UI.Xaml.Controls.Primitives
   [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
   public partial class DragCompletedEventArgs : global::Windows.UI.Xaml.RoutedEventArgs, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
   {
+        /// <summary>The class's activation factory (IDragCompletedEventArgsFactory): CreateInstance at slot 6.</summary>
+        internal sealed class _IDragCompletedEventArgsFactory
+        {
+            private static _IDragCompletedEventArgsFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IDragCompletedEventArgsFactory Instance => _instance ??= new _IDragCompletedEventArgsFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<DragCompletedEventArgs>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IDragCompletedEventArgsFactory)));
+
+            public unsafe global::System.IntPtr CreateInstanceWithHorizontalChangeVerticalChangeAndCanceled(double horizontalChange, double verticalChange, bool canceled, object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, double, double, byte, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, horizontalChange, verticalChange, (byte)(canceled ? 1 : 0), __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
+            }
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Controls.Primitives.IDragCompletedEventArgs> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+
     /// <summary>
     /// Native identity pointer. When a constructor set _inner, this is the wrapped reference's
     /// pointer; otherwise it is the pointer of the native object reported through IWinRTObject,
@@ -151,6 +188,41 @@ protected DragCompletedEventArgs(global::WinRT.DerivedComposed _) : base(_) {
   [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
   public partial class DragDeltaEventArgs : global::Windows.UI.Xaml.RoutedEventArgs, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
   {
+        /// <summary>The class's activation factory (IDragDeltaEventArgsFactory): CreateInstance at slot 6.</summary>
+        internal sealed class _IDragDeltaEventArgsFactory
+        {
+            private static _IDragDeltaEventArgsFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IDragDeltaEventArgsFactory Instance => _instance ??= new _IDragDeltaEventArgsFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<DragDeltaEventArgs>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IDragDeltaEventArgsFactory)));
+
+            public unsafe global::System.IntPtr CreateInstanceWithHorizontalChangeAndVerticalChange(double horizontalChange, double verticalChange, object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, double, double, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, horizontalChange, verticalChange, __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
+            }
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Controls.Primitives.IDragDeltaEventArgs> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+
     private nint ThisPtr
         {
       get
@@ -246,6 +318,41 @@ protected DragDeltaEventArgs(global::WinRT.DerivedComposed _) : base(_) {
   [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
   public partial class DragStartedEventArgs : global::Windows.UI.Xaml.RoutedEventArgs, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
   {
+        /// <summary>The class's activation factory (IDragStartedEventArgsFactory): CreateInstance at slot 6.</summary>
+        internal sealed class _IDragStartedEventArgsFactory
+        {
+            private static _IDragStartedEventArgsFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IDragStartedEventArgsFactory Instance => _instance ??= new _IDragStartedEventArgsFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<DragStartedEventArgs>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IDragStartedEventArgsFactory)));
+
+            public unsafe global::System.IntPtr CreateInstanceWithHorizontalOffsetAndVerticalOffset(double horizontalOffset, double verticalOffset, object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, double, double, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, horizontalOffset, verticalOffset, __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
+            }
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Controls.Primitives.IDragStartedEventArgs> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+
     private nint ThisPtr
         {
       get

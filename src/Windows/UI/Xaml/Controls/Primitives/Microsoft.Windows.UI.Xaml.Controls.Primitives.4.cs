@@ -15,6 +15,11 @@ namespace Windows.UI.Xaml.Controls.Primitives
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public partial class Selector : global::Windows.UI.Xaml.Controls.ItemsControl, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Controls.Primitives.ISelector> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+
         /// <summary>
         /// Falls back to the base's native object, which is the path taken when the DerivedComposed
         /// constructor ran and _inner is null.
@@ -36,7 +41,7 @@ namespace Windows.UI.Xaml.Controls.Primitives
             {
                 return (global::Windows.UI.Xaml.Controls.Primitives.ISelector) new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.Primitives.ISelector), _inner);
             });
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<System.Type, object>();
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
         }
 
         /// <summary>
@@ -57,7 +62,7 @@ namespace Windows.UI.Xaml.Controls.Primitives
             // Because _inner is unset, the default interface is taken from the base's native
             // object as an IInspectable rather than from _inner.
             _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Controls.Primitives.ISelector>(() => (global::Windows.UI.Xaml.Controls.Primitives.ISelector) new global::WinRT.IInspectable(((global::WinRT.IWinRTObject)this).NativeObject));
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<System.Type, object>();
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
         }
         /// <summary>
         /// True only when the runtime type is exactly Selector; any managed subclass reports false.

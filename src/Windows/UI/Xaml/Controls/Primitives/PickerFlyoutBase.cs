@@ -15,6 +15,40 @@ namespace Windows.UI.Xaml.Controls.Primitives
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public unsafe partial class PickerFlyoutBase : global::Windows.UI.Xaml.Controls.Primitives.FlyoutBase, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::Windows.UI.Xaml.Controls.Primitives.IPickerFlyoutBaseOverrides
     {
+        /// <summary>The class's activation factory (IPickerFlyoutBaseFactory): CreateInstance at slot 6.</summary>
+        internal sealed class _IPickerFlyoutBaseFactory
+        {
+            private static _IPickerFlyoutBaseFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IPickerFlyoutBaseFactory Instance => _instance ??= new _IPickerFlyoutBaseFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<PickerFlyoutBase>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IPickerFlyoutBaseFactory)));
+
+            public unsafe global::System.IntPtr CreateInstance(object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
+            }
+        }
+
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Controls.Primitives.IPickerFlyoutBase> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
         private global::System.IntPtr ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
 
         /// <summary>Initializes a new instance of the <see cref="PickerFlyoutBase"/> class.</summary>
@@ -94,6 +128,8 @@ namespace Windows.UI.Xaml.Controls.Primitives
         /// Unless a subclass overrides this method, the native object decides the result.
         /// </summary>
         protected virtual bool ShouldShowConfirmationButtons() => AsInternal(default).ShouldShowConfirmationButtons();
+        void global::Windows.UI.Xaml.Controls.Primitives.IPickerFlyoutBaseOverrides.OnConfirmed() => OnConfirmed();
+        bool global::Windows.UI.Xaml.Controls.Primitives.IPickerFlyoutBaseOverrides.ShouldShowConfirmationButtons() => ShouldShowConfirmationButtons();
         /// <summary>
         /// Reporting this IID as overridable makes GetInterface return NotHandled for it, so the
         /// runtime's default handling answers instead of the native object. Other IIDs are passed

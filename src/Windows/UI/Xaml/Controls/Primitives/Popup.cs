@@ -28,6 +28,11 @@ namespace Windows.UI.Xaml.Controls.Primitives
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class Popup : global::Windows.UI.Xaml.FrameworkElement, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Controls.Primitives.IPopup> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
         /// <summary>
         /// Pointer that identifies the native overlay. It uses the stored reference if there is one
         /// and otherwise the native object reference.
@@ -105,7 +110,7 @@ namespace Windows.UI.Xaml.Controls.Primitives
         /// directly.
         /// </summary>
         [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.14393.0")]
-        public global::Windows.UI.Xaml.Controls.Primitives.LightDismissOverlayMode LightDismissOverlayMode { get => AsInternal(new InterfaceTag<global::Windows.UI.Xaml.Controls.Primitives.IPopup2>()).LightDismissOverlayMode; set => AsInternal(new InterfaceTag<global::Windows.UI.Xaml.Controls.Primitives.IPopup2>()).LightDismissOverlayMode = value; }
+        public global::Windows.UI.Xaml.Controls.LightDismissOverlayMode LightDismissOverlayMode { get => AsInternal(new InterfaceTag<global::Windows.UI.Xaml.Controls.Primitives.IPopup2>()).LightDismissOverlayMode; set => AsInternal(new InterfaceTag<global::Windows.UI.Xaml.Controls.Primitives.IPopup2>()).LightDismissOverlayMode = value; }
         /// <summary>
         /// Unlike the read-only property above, this one can also be written. It uses the same
         /// third revision.

@@ -17,6 +17,14 @@ namespace Windows.UI.Xaml.Media.Animation
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public unsafe partial class NavigationTransitionInfo : global::Windows.UI.Xaml.DependencyObject, global::Windows.UI.Xaml.Media.Animation.INavigationTransitionInfoOverrides, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => GetType() == typeof(global::Windows.UI.Xaml.Media.Animation.NavigationTransitionInfo);
+
+        private global::WinRT.IObjectReference _inner = null;
+        private global::System.Lazy<global::Windows.UI.Xaml.Media.Animation.INavigationTransitionInfo> _defaultLazy;
+        private global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private global::Windows.UI.Xaml.Media.Animation.INavigationTransitionInfo _default => _defaultLazy.Value;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => global::WinRT.GuidGenerator.GetIID(typeof(global::ABI.Windows.UI.Xaml.Media.Animation.INavigationTransitionInfoOverrides)) == iid || base.IsOverridableInterface(iid);
+
         /// <summary>
         /// Creates a new instance of <see cref="NavigationTransitionInfo"/>.
         /// </summary>
@@ -45,7 +53,7 @@ namespace Windows.UI.Xaml.Media.Animation
                 // This type derives from Windows.UI.Xaml.DependencyObject. Register the default implementation for interface.
                 _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Media.Animation.INavigationTransitionInfo>(() => (global::Windows.UI.Xaml.Media.Animation.INavigationTransitionInfo)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Media.Animation.INavigationTransitionInfo), _inner));
                 // Register the Overrides from each inherited interface.
-                _lazyInterfaces = new global::System.Collections.Generic.Dictionary<System.Type, object>() { [typeof(global::Windows.UI.Xaml.Media.Animation.INavigationTransitionInfoOverrides)] = new global::System.Lazy<global::Windows.UI.Xaml.Media.Animation.INavigationTransitionInfoOverrides>(() => (global::Windows.UI.Xaml.Media.Animation.INavigationTransitionInfoOverrides)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Media.Animation.INavigationTransitionInfoOverrides), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) };
+                _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>() { [typeof(global::Windows.UI.Xaml.Media.Animation.INavigationTransitionInfoOverrides)] = new global::System.Lazy<global::Windows.UI.Xaml.Media.Animation.INavigationTransitionInfoOverrides>(() => (global::Windows.UI.Xaml.Media.Animation.INavigationTransitionInfoOverrides)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Media.Animation.INavigationTransitionInfoOverrides), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) };
             }
             finally
             {
@@ -75,7 +83,7 @@ namespace Windows.UI.Xaml.Media.Animation
             // This type derives from Windows.UI.Xaml.DependencyObject. Register the default implementation for interface.
             _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Media.Animation.INavigationTransitionInfo>(() => (global::Windows.UI.Xaml.Media.Animation.INavigationTransitionInfo)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Media.Animation.INavigationTransitionInfo), _inner));
             // Register the Overrides from each inherited interface.
-            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<System.Type, object>() { [typeof(global::Windows.UI.Xaml.Media.Animation.INavigationTransitionInfoOverrides)] = new global::System.Lazy<global::Windows.UI.Xaml.Media.Animation.INavigationTransitionInfoOverrides>(() => (global::Windows.UI.Xaml.Media.Animation.INavigationTransitionInfoOverrides)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Media.Animation.INavigationTransitionInfoOverrides), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) };
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>() { [typeof(global::Windows.UI.Xaml.Media.Animation.INavigationTransitionInfoOverrides)] = new global::System.Lazy<global::Windows.UI.Xaml.Media.Animation.INavigationTransitionInfoOverrides>(() => (global::Windows.UI.Xaml.Media.Animation.INavigationTransitionInfoOverrides)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Media.Animation.INavigationTransitionInfoOverrides), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) };
         }
 
         /// <summary>
@@ -91,7 +99,7 @@ namespace Windows.UI.Xaml.Media.Animation
             // This type derives from Windows.UI.Xaml.DependencyObject. Register the default implementation for interface.
             _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Media.Animation.INavigationTransitionInfo>(() => (global::Windows.UI.Xaml.Media.Animation.INavigationTransitionInfo)(object)new global::WinRT.IInspectable(((global::WinRT.IWinRTObject)this).NativeObject));
             // Register the Overrides from each inherited interface.
-            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<System.Type, object>() { [typeof(global::Windows.UI.Xaml.Media.Animation.INavigationTransitionInfoOverrides)] = new global::System.Lazy<global::Windows.UI.Xaml.Media.Animation.INavigationTransitionInfoOverrides>(() => (global::Windows.UI.Xaml.Media.Animation.INavigationTransitionInfoOverrides)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Media.Animation.INavigationTransitionInfoOverrides), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) };
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>() { [typeof(global::Windows.UI.Xaml.Media.Animation.INavigationTransitionInfoOverrides)] = new global::System.Lazy<global::Windows.UI.Xaml.Media.Animation.INavigationTransitionInfoOverrides>(() => (global::Windows.UI.Xaml.Media.Animation.INavigationTransitionInfoOverrides)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Media.Animation.INavigationTransitionInfoOverrides), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) };
         }
 
         /// <summary>
@@ -122,6 +130,34 @@ namespace Windows.UI.Xaml.Media.Animation
             }
             // Reached when the native object rejects the IID.
             return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+
+        internal sealed class _INavigationTransitionInfoFactory
+        {
+            private static _INavigationTransitionInfoFactory _instance;
+
+            public static _INavigationTransitionInfoFactory Instance => _instance ??= new _INavigationTransitionInfoFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<global::Windows.UI.Xaml.Media.Animation.NavigationTransitionInfo>.As(global::WinRT.GuidGenerator.GetIID(typeof(_INavigationTransitionInfoFactory)));
+
+            public unsafe global::System.IntPtr CreateInstance(object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
+            }
         }
     }
 }

@@ -15,6 +15,12 @@ namespace Windows.UI.Xaml.Media.Animation
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed unsafe partial class ObjectAnimationUsingKeyFrames : global::Windows.UI.Xaml.Media.Animation.Timeline, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::System.Lazy<global::Windows.UI.Xaml.Media.Animation.IObjectAnimationUsingKeyFrames> _defaultLazy;
+        private global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private global::Windows.UI.Xaml.Media.Animation.IObjectAnimationUsingKeyFrames _default => _defaultLazy.Value;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+
         /// <summary>
         /// Wraps an existing native <see cref="ObjectAnimationUsingKeyFrames"/>.
         /// </summary>
@@ -28,7 +34,7 @@ namespace Windows.UI.Xaml.Media.Animation
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Xaml.Media.Animation.IObjectAnimationUsingKeyFrames))));
             _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Media.Animation.IObjectAnimationUsingKeyFrames>(() => (global::Windows.UI.Xaml.Media.Animation.IObjectAnimationUsingKeyFrames)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Media.Animation.IObjectAnimationUsingKeyFrames), _inner));
             // An empty map, so no interface type is given an extra lazy wrapper.
-            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<System.Type, object>();
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
         }
 
         /// <summary>

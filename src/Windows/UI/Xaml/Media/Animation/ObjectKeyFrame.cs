@@ -17,6 +17,14 @@ namespace Windows.UI.Xaml.Media.Animation
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public unsafe partial class ObjectKeyFrame : global::Windows.UI.Xaml.DependencyObject, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => GetType() == typeof(global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame);
+
+        private global::WinRT.IObjectReference _inner = null;
+        private global::System.Lazy<global::Windows.UI.Xaml.Media.Animation.IObjectKeyFrame> _defaultLazy;
+        private global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private global::Windows.UI.Xaml.Media.Animation.IObjectKeyFrame _default => _defaultLazy.Value;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+
         /// <summary>
         /// Creates a new instance of <see cref="ObjectKeyFrame"/>.
         /// </summary>
@@ -44,7 +52,7 @@ namespace Windows.UI.Xaml.Media.Animation
                 // This type derives from Windows.UI.Xaml.DependencyObject. Register the default implementation for interface.
                 _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Media.Animation.IObjectKeyFrame>(() => (global::Windows.UI.Xaml.Media.Animation.IObjectKeyFrame)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Media.Animation.IObjectKeyFrame), _inner));
                 // Register the Overrides from each inherited interface.
-                _lazyInterfaces = new global::System.Collections.Generic.Dictionary<System.Type, object>() {  };
+                _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>() {  };
             }
             finally
             {
@@ -74,7 +82,7 @@ namespace Windows.UI.Xaml.Media.Animation
             // This type derives from Windows.UI.Xaml.DependencyObject. Register the default implementation for interface.
             _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Media.Animation.IObjectKeyFrame>(() => (global::Windows.UI.Xaml.Media.Animation.IObjectKeyFrame)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Media.Animation.IObjectKeyFrame), _inner));
             // Register the Overrides from each inherited interface.
-            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<System.Type, object>() {  };
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>() {  };
         }
 
         /// <summary>
@@ -90,7 +98,7 @@ namespace Windows.UI.Xaml.Media.Animation
             // This type derives from Windows.UI.Xaml.DependencyObject. Register the default implementation for interface.
             _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Media.Animation.IObjectKeyFrame>(() => (global::Windows.UI.Xaml.Media.Animation.IObjectKeyFrame)(object)new global::WinRT.IInspectable(((global::WinRT.IWinRTObject)this).NativeObject));
             // Register the Overrides from each inherited interface.
-            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<System.Type, object>() {  };
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>() {  };
         }
 
         /// <summary>
@@ -119,6 +127,34 @@ namespace Windows.UI.Xaml.Media.Animation
             }
             // The native object does not support the requested IID.
             return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+
+        internal sealed class _IObjectKeyFrameFactory
+        {
+            private static _IObjectKeyFrameFactory _instance;
+
+            public static _IObjectKeyFrameFactory Instance => _instance ??= new _IObjectKeyFrameFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IObjectKeyFrameFactory)));
+
+            public unsafe global::System.IntPtr CreateInstance(object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
+            }
         }
     }
 }

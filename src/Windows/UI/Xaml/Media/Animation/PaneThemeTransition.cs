@@ -13,6 +13,12 @@ namespace Windows.UI.Xaml.Media.Animation
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed unsafe partial class PaneThemeTransition : global::Windows.UI.Xaml.Media.Animation.Transition, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::System.Lazy<global::Windows.UI.Xaml.Media.Animation.IPaneThemeTransition> _defaultLazy;
+        private global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private global::Windows.UI.Xaml.Media.Animation.IPaneThemeTransition _default => _defaultLazy.Value;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+
         /// <summary>
         /// Wraps an existing native <see cref="PaneThemeTransition"/>.
         /// </summary>
@@ -25,7 +31,7 @@ namespace Windows.UI.Xaml.Media.Animation
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Xaml.Media.Animation.IPaneThemeTransition))));
             _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Media.Animation.IPaneThemeTransition>(() => (global::Windows.UI.Xaml.Media.Animation.IPaneThemeTransition)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Media.Animation.IPaneThemeTransition), _inner));
             // Empty, because this sealed type registers no override interfaces.
-            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<System.Type, object>();
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
         }
 
         /// <summary>

@@ -14,6 +14,12 @@ namespace Windows.UI.Xaml.Media.Animation
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed unsafe partial class PointAnimationUsingKeyFrames : global::Windows.UI.Xaml.Media.Animation.Timeline, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::System.Lazy<global::Windows.UI.Xaml.Media.Animation.IPointAnimationUsingKeyFrames> _defaultLazy;
+        private global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private global::Windows.UI.Xaml.Media.Animation.IPointAnimationUsingKeyFrames _default => _defaultLazy.Value;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+
         /// <summary>
         /// Wraps an existing native <see cref="PointAnimationUsingKeyFrames"/>.
         /// </summary>
@@ -27,7 +33,7 @@ namespace Windows.UI.Xaml.Media.Animation
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Xaml.Media.Animation.IPointAnimationUsingKeyFrames))));
             _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Media.Animation.IPointAnimationUsingKeyFrames>(() => (global::Windows.UI.Xaml.Media.Animation.IPointAnimationUsingKeyFrames)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Media.Animation.IPointAnimationUsingKeyFrames), _inner));
             // An empty map, so no interface type gets an additional lazy wrapper.
-            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<System.Type, object>();
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
         }
 
         /// <summary>

@@ -16,6 +16,14 @@ namespace Windows.UI.Xaml.Media.Animation
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public unsafe partial class PointKeyFrame : global::Windows.UI.Xaml.DependencyObject, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => GetType() == typeof(global::Windows.UI.Xaml.Media.Animation.PointKeyFrame);
+
+        private global::WinRT.IObjectReference _inner = null;
+        private global::System.Lazy<global::Windows.UI.Xaml.Media.Animation.IPointKeyFrame> _defaultLazy;
+        private global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private global::Windows.UI.Xaml.Media.Animation.IPointKeyFrame _default => _defaultLazy.Value;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+
         /// <summary>
         /// Creates a new instance of <see cref="PointKeyFrame"/>.
         /// </summary>
@@ -43,7 +51,7 @@ namespace Windows.UI.Xaml.Media.Animation
                 // This type derives from Windows.UI.Xaml.DependencyObject. Register the default implementation for interface.
                 _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Media.Animation.IPointKeyFrame>(() => (global::Windows.UI.Xaml.Media.Animation.IPointKeyFrame)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Media.Animation.IPointKeyFrame), _inner));
                 // Register the Overrides from each inherited interface.
-                _lazyInterfaces = new global::System.Collections.Generic.Dictionary<System.Type, object>() {  };
+                _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>() {  };
             }
             finally
             {
@@ -73,7 +81,7 @@ namespace Windows.UI.Xaml.Media.Animation
             // This type derives from Windows.UI.Xaml.DependencyObject. Register the default implementation for interface.
             _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Media.Animation.IPointKeyFrame>(() => (global::Windows.UI.Xaml.Media.Animation.IPointKeyFrame)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Media.Animation.IPointKeyFrame), _inner));
             // Register the Overrides from each inherited interface.
-            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<System.Type, object>() {  };
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>() {  };
         }
 
         /// <summary>
@@ -89,7 +97,7 @@ namespace Windows.UI.Xaml.Media.Animation
             // This type derives from Windows.UI.Xaml.DependencyObject. Register the default implementation for interface.
             _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Media.Animation.IPointKeyFrame>(() => (global::Windows.UI.Xaml.Media.Animation.IPointKeyFrame)(object)new global::WinRT.IInspectable(((global::WinRT.IWinRTObject)this).NativeObject));
             // Register the Overrides from each inherited interface.
-            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<System.Type, object>() {  };
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>() {  };
         }
 
         /// <summary>
@@ -118,6 +126,34 @@ namespace Windows.UI.Xaml.Media.Animation
             }
             // The native object rejected the requested IID.
             return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+
+        internal sealed class _IPointKeyFrameFactory
+        {
+            private static _IPointKeyFrameFactory _instance;
+
+            public static _IPointKeyFrameFactory Instance => _instance ??= new _IPointKeyFrameFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<global::Windows.UI.Xaml.Media.Animation.PointKeyFrame>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IPointKeyFrameFactory)));
+
+            public unsafe global::System.IntPtr CreateInstance(object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
+            }
         }
     }
 }

@@ -8,7 +8,6 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
-using System.Runtime.InteropServices.WindowsRuntime;
 
 namespace Windows.UI.Xaml.Media.Animation
 {
@@ -20,6 +19,11 @@ namespace Windows.UI.Xaml.Media.Animation
     public
     sealed partial class SplineColorKeyFrame : global::Windows.UI.Xaml.Media.Animation.ColorKeyFrame, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::System.Lazy<global::Windows.UI.Xaml.Media.Animation.ISplineColorKeyFrame> _defaultLazy;
+        private global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+
         /// <summary>
         /// The base gets the DerivedComposed marker rather than a reference, so this body must set
         /// _inner itself.
@@ -32,7 +36,7 @@ namespace Windows.UI.Xaml.Media.Animation
             _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Media.Animation.ISplineColorKeyFrame>(() => (global::Windows.UI.Xaml.Media.Animation.ISplineColorKeyFrame)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Media.Animation.ISplineColorKeyFrame), _inner));
             _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
         }
-        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref System.Guid iid, out IntPtr ppv)
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out IntPtr ppv)
         {
             ppv = (IntPtr)0;
             // Declining these IIDs lets the runtime's own handling answer them instead of the

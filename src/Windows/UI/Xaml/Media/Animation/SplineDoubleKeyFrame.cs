@@ -7,7 +7,6 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
-using System.Runtime.InteropServices.WindowsRuntime;
 
 namespace Windows.UI.Xaml.Media.Animation
 {
@@ -19,6 +18,11 @@ namespace Windows.UI.Xaml.Media.Animation
     public
     sealed partial class SplineDoubleKeyFrame : global::Windows.UI.Xaml.Media.Animation.DoubleKeyFrame, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::System.Lazy<global::Windows.UI.Xaml.Media.Animation.ISplineDoubleKeyFrame> _defaultLazy;
+        private global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+
         /// <summary>
         /// Only the DerivedComposed marker goes to the base, so the native object comes solely from
         /// objRef.
@@ -32,7 +36,7 @@ namespace Windows.UI.Xaml.Media.Animation
             _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Media.Animation.ISplineDoubleKeyFrame>(() => (global::Windows.UI.Xaml.Media.Animation.ISplineDoubleKeyFrame)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Media.Animation.ISplineDoubleKeyFrame), _inner));
             _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
         }
-        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref System.Guid iid, out IntPtr ppv)
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out IntPtr ppv)
         {
             ppv = (IntPtr)0;
             // For these IIDs the query falls through to default handling.

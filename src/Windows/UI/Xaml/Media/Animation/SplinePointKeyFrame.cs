@@ -7,7 +7,6 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
-using System.Runtime.InteropServices.WindowsRuntime;
 
 namespace Windows.UI.Xaml.Media.Animation
 {
@@ -19,6 +18,11 @@ namespace Windows.UI.Xaml.Media.Animation
     public
     sealed partial class SplinePointKeyFrame : global::Windows.UI.Xaml.Media.Animation.PointKeyFrame, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::System.Lazy<global::Windows.UI.Xaml.Media.Animation.ISplinePointKeyFrame> _defaultLazy;
+        private global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+
         /// <summary>
         /// The base constructor is given the DerivedComposed marker, so _inner is filled here from
         /// objRef.
@@ -35,7 +39,7 @@ namespace Windows.UI.Xaml.Media.Animation
         /// Gives Handled with an owned pointer when the native object supports iid, and otherwise
         /// NotHandled with ppv at zero.
         /// </summary>
-        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref System.Guid iid, out IntPtr ppv)
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out IntPtr ppv)
         {
             ppv = (IntPtr)0;
             // These IIDs are not forwarded and are left to the runtime.

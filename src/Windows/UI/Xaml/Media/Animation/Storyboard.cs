@@ -8,7 +8,6 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
-using System.Runtime.InteropServices.WindowsRuntime;
 
 namespace Windows.UI.Xaml.Media.Animation
 {
@@ -21,6 +20,11 @@ namespace Windows.UI.Xaml.Media.Animation
     public
     sealed partial class Storyboard : global::Windows.UI.Xaml.Media.Animation.Timeline, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::System.Lazy<global::Windows.UI.Xaml.Media.Animation.IStoryboard> _defaultLazy;
+        private global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+
         /// <summary>
         /// Timeline's DerivedComposed constructor leaves _inner unset, so it is assigned below.
         /// </summary>
@@ -32,7 +36,7 @@ namespace Windows.UI.Xaml.Media.Animation
             _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Media.Animation.IStoryboard>(() => (global::Windows.UI.Xaml.Media.Animation.IStoryboard)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Media.Animation.IStoryboard), _inner));
             _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
         }
-        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref System.Guid iid, out IntPtr ppv)
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out IntPtr ppv)
         {
             ppv = (IntPtr)0;
             // These IIDs are left for the runtime to answer.

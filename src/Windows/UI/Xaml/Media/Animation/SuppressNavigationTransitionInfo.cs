@@ -9,7 +9,6 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
-using System.Runtime.InteropServices.WindowsRuntime;
 
 namespace Windows.UI.Xaml.Media.Animation
 {
@@ -21,6 +20,11 @@ namespace Windows.UI.Xaml.Media.Animation
     public
     sealed partial class SuppressNavigationTransitionInfo : global::Windows.UI.Xaml.Media.Animation.NavigationTransitionInfo, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::System.Lazy<global::Windows.UI.Xaml.Media.Animation.ISuppressNavigationTransitionInfo> _defaultLazy;
+        private global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+
         /// <summary>
         /// The base gets only the DerivedComposed marker, so the native object is supplied by
         /// objRef.
@@ -38,7 +42,7 @@ namespace Windows.UI.Xaml.Media.Animation
         /// Gives Handled with an owned pointer when the native object supports iid, and NotHandled
         /// with ppv at zero otherwise.
         /// </summary>
-        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref System.Guid iid, out IntPtr ppv)
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out IntPtr ppv)
         {
             ppv = (IntPtr)0;
             // Declining these IIDs keeps them with the runtime's default handling.

@@ -19,6 +19,11 @@ namespace Windows.UI.Xaml.Media.Animation
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class CubicEase : global::Windows.UI.Xaml.Media.Animation.EasingFunctionBase, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::System.Lazy<global::Windows.UI.Xaml.Media.Animation.ICubicEase> _defaultLazy;
+        private global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+
         /// <summary>
         /// Wraps a native ease that already exists, and the base constructor receives only the
         /// DerivedComposed marker.
@@ -26,7 +31,7 @@ namespace Windows.UI.Xaml.Media.Animation
         internal CubicEase(global::WinRT.IObjectReference objRef) :
             base(global::WinRT.DerivedComposed.Instance)
         {
-            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(typeof(global::Windows.UI.Xaml.Media.Animation.ICubicEase).GetHelperType()));
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Xaml.Media.Animation.ICubicEase))));
             // The single-interface view over _inner is not created until the default interface is
             // first read; after that, the Lazy keeps it.
             _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Media.Animation.ICubicEase>(() => (global::Windows.UI.Xaml.Media.Animation.ICubicEase)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Media.Animation.ICubicEase), _inner));

@@ -19,6 +19,11 @@ namespace Windows.UI.Xaml.Media.Animation
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class ContinuumNavigationTransitionInfo : global::Windows.UI.Xaml.Media.Animation.NavigationTransitionInfo, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::System.Lazy<global::Windows.UI.Xaml.Media.Animation.IContinuumNavigationTransitionInfo> _defaultLazy;
+        private global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+
         /// <summary>
         /// Never creates a native object; it only binds the objRef it is given.
         /// </summary>
@@ -27,7 +32,7 @@ namespace Windows.UI.Xaml.Media.Animation
         {
             // As is asked for the IID derived from the interface's helper type, so _inner refers
             // to that specific interface.
-            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(typeof(global::Windows.UI.Xaml.Media.Animation.IContinuumNavigationTransitionInfo).GetHelperType()));
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Xaml.Media.Animation.IContinuumNavigationTransitionInfo))));
             _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Media.Animation.IContinuumNavigationTransitionInfo>(() => (global::Windows.UI.Xaml.Media.Animation.IContinuumNavigationTransitionInfo)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Media.Animation.IContinuumNavigationTransitionInfo), _inner));
             _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
         }

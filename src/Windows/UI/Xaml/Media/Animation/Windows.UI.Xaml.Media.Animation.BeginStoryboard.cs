@@ -17,8 +17,13 @@ namespace Windows.UI.Xaml.Media.Animation
     [Windows.UI.Xaml.Markup.ContentProperty(Name="Storyboard")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
-    public sealed partial class BeginStoryboard : global::Windows.UI.Xaml.Media.Animation.TriggerAction, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
+    public sealed partial class BeginStoryboard : global::Windows.UI.Xaml.TriggerAction, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::System.Lazy<global::Windows.UI.Xaml.Media.Animation.IBeginStoryboard> _defaultLazy;
+        private global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+
         /// <summary>
         /// The base gets DerivedComposed.Instance so that it makes no native object of its own.
         /// This instance instead keeps the reference derived from objRef.

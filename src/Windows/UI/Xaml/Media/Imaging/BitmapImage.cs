@@ -15,6 +15,13 @@ namespace Windows.UI.Xaml.Media.Imaging
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class BitmapImage : global::Windows.UI.Xaml.Media.Imaging.BitmapSource, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::System.IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private global::System.Lazy<global::Windows.UI.Xaml.Media.Imaging.IBitmapImage> _defaultLazy;
+        private global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+
         /// <summary>
         /// The lambda is created and invoked at once inside the constructor chain, because C#
         /// allows no statements before calling this(...). Its IObjectReference is what the internal
@@ -68,6 +75,32 @@ namespace Windows.UI.Xaml.Media.Imaging
                 }
             }
             return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+
+        internal sealed class _IBitmapImageFactory
+        {
+            private static _IBitmapImageFactory _instance;
+
+            public static _IBitmapImageFactory Instance => _instance ??= new _IBitmapImageFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<global::Windows.UI.Xaml.Media.Imaging.BitmapImage>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IBitmapImageFactory)));
+
+            public unsafe global::System.IntPtr CreateInstanceWithUriSource(global::System.Uri uriSource)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __uriSource = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __uriSource = global::ABI.System.Uri.FromManaged(uriSource);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __uriSource, &__retval));
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__uriSource);
+                }
+            }
         }
     }
 }

@@ -13,6 +13,11 @@ namespace Windows.UI.Xaml.Media.Imaging
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class SoftwareBitmapSource : global::Windows.UI.Xaml.Media.ImageSource, global::System.IDisposable, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::System.Lazy<global::Windows.UI.Xaml.Media.Imaging.ISoftwareBitmapSource> _defaultLazy;
+        private global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+
         internal SoftwareBitmapSource(global::WinRT.IObjectReference objRef) : base(global::WinRT.DerivedComposed.Instance)
         {
             // Narrowing to ISoftwareBitmapSource's IID happens first, because both lazy views
@@ -47,5 +52,9 @@ namespace Windows.UI.Xaml.Media.Imaging
             }
             return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
         }
-    }
+    
+        private global::System.IDisposable AsInternal(InterfaceTag<global::System.IDisposable> _) => ((global::System.Lazy<global::System.IDisposable>)_lazyInterfaces[typeof(global::System.IDisposable)]).Value;
+
+        public void Dispose() => AsInternal(default(InterfaceTag<global::System.IDisposable>)).Dispose();
+}
 }

@@ -20,6 +20,13 @@ namespace Windows.UI.Xaml.Media.Imaging
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class VirtualSurfaceImageSource : global::Windows.UI.Xaml.Media.Imaging.SurfaceImageSource, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::System.IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private global::System.Lazy<global::Windows.UI.Xaml.Media.Imaging.IVirtualSurfaceImageSource> _defaultLazy;
+        private global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+
         public VirtualSurfaceImageSource(int pixelWidth, int pixelHeight) :
             this(new global::System.Func<global::WinRT.IObjectReference>(() =>
             {
@@ -91,6 +98,31 @@ namespace Windows.UI.Xaml.Media.Imaging
                 }
             }
             return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+
+        internal sealed class _IVirtualSurfaceImageSourceFactory
+        {
+            private static _IVirtualSurfaceImageSourceFactory _instance;
+
+            public static _IVirtualSurfaceImageSourceFactory Instance => _instance ??= new _IVirtualSurfaceImageSourceFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<global::Windows.UI.Xaml.Media.Imaging.VirtualSurfaceImageSource>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IVirtualSurfaceImageSourceFactory)));
+
+            public unsafe global::System.IntPtr CreateInstanceWithDimensions(int pixelWidth, int pixelHeight)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, int, int, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, pixelWidth, pixelHeight, &__retval));
+                return __retval;
+            }
+
+            public unsafe global::System.IntPtr CreateInstanceWithDimensionsAndOpacity(int pixelWidth, int pixelHeight, bool isOpaque)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, int, int, byte, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[7])(thisPtr, pixelWidth, pixelHeight, (byte)(isOpaque ? 1 : 0), &__retval));
+                return __retval;
+            }
         }
     }
 }

@@ -19,6 +19,13 @@ namespace Windows.UI.Xaml.Media.Imaging
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public sealed partial class WriteableBitmap : global::Windows.UI.Xaml.Media.Imaging.BitmapSource, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::System.IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+
+        private global::WinRT.IObjectReference _inner = null;
+        private global::System.Lazy<global::Windows.UI.Xaml.Media.Imaging.IWriteableBitmap> _defaultLazy;
+        private global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+
         public WriteableBitmap(int pixelWidth, int pixelHeight) :
             this(new global::System.Func<global::WinRT.IObjectReference>(() =>
             {
@@ -70,6 +77,23 @@ namespace Windows.UI.Xaml.Media.Imaging
                 }
             }
             return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+
+        internal sealed class _IWriteableBitmapFactory
+        {
+            private static _IWriteableBitmapFactory _instance;
+
+            public static _IWriteableBitmapFactory Instance => _instance ??= new _IWriteableBitmapFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<global::Windows.UI.Xaml.Media.Imaging.WriteableBitmap>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IWriteableBitmapFactory)));
+
+            public unsafe global::System.IntPtr CreateInstanceWithDimensions(int pixelWidth, int pixelHeight)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, int, int, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, pixelWidth, pixelHeight, &__retval));
+                return __retval;
+            }
         }
     }
 }

@@ -1,0 +1,11 @@
+using System;
+using System.Runtime.InteropServices;
+using WinRT;
+
+namespace ABI.Windows.ApplicationModel.Core
+{
+    [DynamicInterfaceCastableImplementation]
+    internal unsafe interface IFrameworkView : global::Windows.ApplicationModel.Core.IFrameworkView
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using System;
+using System.Runtime.InteropServices;
+using WinRT;
+
+namespace ABI.Windows.UI.Composition
+{
+    [DynamicInterfaceCastableImplementation]
+    internal unsafe interface IVisualElement : global::Windows.UI.Composition.IVisualElement
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using System;
+using System.Runtime.InteropServices;
+using WinRT;
+
+namespace ABI.Windows.UI.Xaml.Automation
+{
+    [DynamicInterfaceCastableImplementation]
+    internal unsafe interface ITablePatternIdentifiers : global::Windows.UI.Xaml.Automation.ITablePatternIdentifiers
+    {
+    }
+}

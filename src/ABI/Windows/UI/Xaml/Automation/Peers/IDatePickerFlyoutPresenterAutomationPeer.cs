@@ -1,0 +1,11 @@
+using System;
+using System.Runtime.InteropServices;
+using WinRT;
+
+namespace ABI.Windows.UI.Xaml.Automation.Peers
+{
+    [DynamicInterfaceCastableImplementation]
+    internal unsafe interface IDatePickerFlyoutPresenterAutomationPeer : global::Windows.UI.Xaml.Automation.Peers.IDatePickerFlyoutPresenterAutomationPeer
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using System;
+using System.Runtime.InteropServices;
+using WinRT;
+
+namespace ABI.Windows.UI.Xaml.Automation.Peers
+{
+    [DynamicInterfaceCastableImplementation]
+    internal unsafe interface ISemanticZoomAutomationPeer : global::Windows.UI.Xaml.Automation.Peers.ISemanticZoomAutomationPeer
+    {
+    }
+}

@@ -1,0 +1,43 @@
+/*
+ * Calls a native IAppBarOverrides: OnClosed 6, OnOpened 7.
+ */
+using System;
+using System.Runtime.InteropServices;
+using WinRT;
+
+namespace ABI.Windows.UI.Xaml.Controls
+{
+    [DynamicInterfaceCastableImplementation]
+    internal unsafe interface IAppBarOverrides : global::Windows.UI.Xaml.Controls.IAppBarOverrides
+    {
+        void global::Windows.UI.Xaml.Controls.IAppBarOverrides.OnClosed(object value)
+        {
+            var thisPtr = ((IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.UI.Xaml.Controls.IAppBarOverrides).TypeHandle).ThisPtr;
+            IntPtr __value = default;
+            try
+            {
+                __value = MarshalInspectable<object>.FromManaged(value);
+                ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)(*(IntPtr**)thisPtr)[6])(thisPtr, __value));
+            }
+            finally
+            {
+                MarshalInspectable<object>.DisposeAbi(__value);
+            }
+        }
+
+        void global::Windows.UI.Xaml.Controls.IAppBarOverrides.OnOpened(object value)
+        {
+            var thisPtr = ((IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.UI.Xaml.Controls.IAppBarOverrides).TypeHandle).ThisPtr;
+            IntPtr __value = default;
+            try
+            {
+                __value = MarshalInspectable<object>.FromManaged(value);
+                ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)(*(IntPtr**)thisPtr)[7])(thisPtr, __value));
+            }
+            finally
+            {
+                MarshalInspectable<object>.DisposeAbi(__value);
+            }
+        }
+    }
+}

@@ -1,0 +1,15 @@
+/*
+ * Calls a native ICalendarViewDayItemChangingEventArgs; the class reaches none of its members
+ * through it.
+ */
+using System;
+using System.Runtime.InteropServices;
+using WinRT;
+
+namespace ABI.Windows.UI.Xaml.Controls
+{
+    [DynamicInterfaceCastableImplementation]
+    internal unsafe interface ICalendarViewDayItemChangingEventArgs : global::Windows.UI.Xaml.Controls.ICalendarViewDayItemChangingEventArgs
+    {
+    }
+}

@@ -1,0 +1,30 @@
+/*
+ * Calls a native IMenuFlyoutPresenter3: get_IsDefaultShadowEnabled 6, put_IsDefaultShadowEnabled
+ * 7.
+ */
+using System;
+using System.Runtime.InteropServices;
+using WinRT;
+
+namespace ABI.Windows.UI.Xaml.Controls
+{
+    [DynamicInterfaceCastableImplementation]
+    internal unsafe interface IMenuFlyoutPresenter3 : global::Windows.UI.Xaml.Controls.IMenuFlyoutPresenter3
+    {
+        bool global::Windows.UI.Xaml.Controls.IMenuFlyoutPresenter3.IsDefaultShadowEnabled
+        {
+            get
+            {
+                var thisPtr = ((IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.UI.Xaml.Controls.IMenuFlyoutPresenter3).TypeHandle).ThisPtr;
+                byte __retval = default;
+                ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>)(*(IntPtr**)thisPtr)[6])(thisPtr, &__retval));
+                return __retval != 0;
+            }
+            set
+            {
+                var thisPtr = ((IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.UI.Xaml.Controls.IMenuFlyoutPresenter3).TypeHandle).ThisPtr;
+                ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, byte, int>)(*(IntPtr**)thisPtr)[7])(thisPtr, (byte)(value ? 1 : 0)));
+            }
+        }
+    }
+}

@@ -1,0 +1,14 @@
+/*
+ * Calls a native ICustomMapTileDataSource; the class reaches none of its members through it.
+ */
+using System;
+using System.Runtime.InteropServices;
+using WinRT;
+
+namespace ABI.Windows.UI.Xaml.Controls.Maps
+{
+    [DynamicInterfaceCastableImplementation]
+    internal unsafe interface ICustomMapTileDataSource : global::Windows.UI.Xaml.Controls.Maps.ICustomMapTileDataSource
+    {
+    }
+}

@@ -1,0 +1,15 @@
+/*
+ * Calls a native IMapActualCameraChangingEventArgs; the class reaches none of its members
+ * through it.
+ */
+using System;
+using System.Runtime.InteropServices;
+using WinRT;
+
+namespace ABI.Windows.UI.Xaml.Controls.Maps
+{
+    [DynamicInterfaceCastableImplementation]
+    internal unsafe interface IMapActualCameraChangingEventArgs : global::Windows.UI.Xaml.Controls.Maps.IMapActualCameraChangingEventArgs
+    {
+    }
+}

@@ -1,0 +1,14 @@
+/*
+ * Calls a native IMapIcon; the class reaches none of its members through it.
+ */
+using System;
+using System.Runtime.InteropServices;
+using WinRT;
+
+namespace ABI.Windows.UI.Xaml.Controls.Maps
+{
+    [DynamicInterfaceCastableImplementation]
+    internal unsafe interface IMapIcon : global::Windows.UI.Xaml.Controls.Maps.IMapIcon
+    {
+    }
+}

@@ -1,0 +1,15 @@
+/*
+ * Calls a native IMapTargetCameraChangedEventArgs; the class reaches none of its members through
+ * it.
+ */
+using System;
+using System.Runtime.InteropServices;
+using WinRT;
+
+namespace ABI.Windows.UI.Xaml.Controls.Maps
+{
+    [DynamicInterfaceCastableImplementation]
+    internal unsafe interface IMapTargetCameraChangedEventArgs : global::Windows.UI.Xaml.Controls.Maps.IMapTargetCameraChangedEventArgs
+    {
+    }
+}

@@ -1,0 +1,14 @@
+/*
+ * Calls a native IMapTileDataSource; the class reaches none of its members through it.
+ */
+using System;
+using System.Runtime.InteropServices;
+using WinRT;
+
+namespace ABI.Windows.UI.Xaml.Controls.Maps
+{
+    [DynamicInterfaceCastableImplementation]
+    internal unsafe interface IMapTileDataSource : global::Windows.UI.Xaml.Controls.Maps.IMapTileDataSource
+    {
+    }
+}

@@ -1,0 +1,14 @@
+/*
+ * Calls a native ICommandBarFlyoutCommandBar; the class reaches none of its members through it.
+ */
+using System;
+using System.Runtime.InteropServices;
+using WinRT;
+
+namespace ABI.Windows.UI.Xaml.Controls.Primitives
+{
+    [DynamicInterfaceCastableImplementation]
+    internal unsafe interface ICommandBarFlyoutCommandBar : global::Windows.UI.Xaml.Controls.Primitives.ICommandBarFlyoutCommandBar
+    {
+    }
+}

@@ -1,0 +1,14 @@
+/*
+ * Calls a native ILoopingSelectorPanel; the class reaches none of its members through it.
+ */
+using System;
+using System.Runtime.InteropServices;
+using WinRT;
+
+namespace ABI.Windows.UI.Xaml.Controls.Primitives
+{
+    [DynamicInterfaceCastableImplementation]
+    internal unsafe interface ILoopingSelectorPanel : global::Windows.UI.Xaml.Controls.Primitives.ILoopingSelectorPanel
+    {
+    }
+}

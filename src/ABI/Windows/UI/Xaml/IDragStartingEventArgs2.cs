@@ -1,0 +1,11 @@
+using System;
+using System.Runtime.InteropServices;
+using WinRT;
+
+namespace ABI.Windows.UI.Xaml
+{
+    [DynamicInterfaceCastableImplementation]
+    internal unsafe interface IDragStartingEventArgs2 : global::Windows.UI.Xaml.IDragStartingEventArgs2
+    {
+    }
+}

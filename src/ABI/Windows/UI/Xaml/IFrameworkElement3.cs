@@ -1,0 +1,11 @@
+using System;
+using System.Runtime.InteropServices;
+using WinRT;
+
+namespace ABI.Windows.UI.Xaml
+{
+    [DynamicInterfaceCastableImplementation]
+    internal unsafe interface IFrameworkElement3 : global::Windows.UI.Xaml.IFrameworkElement3
+    {
+    }
+}

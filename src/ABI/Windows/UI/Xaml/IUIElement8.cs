@@ -1,0 +1,11 @@
+using System;
+using System.Runtime.InteropServices;
+using WinRT;
+
+namespace ABI.Windows.UI.Xaml
+{
+    [DynamicInterfaceCastableImplementation]
+    internal unsafe interface IUIElement8 : global::Windows.UI.Xaml.IUIElement8
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using System;
+using System.Runtime.InteropServices;
+using WinRT;
+
+namespace ABI.Windows.UI.Xaml.Input
+{
+    [DynamicInterfaceCastableImplementation]
+    internal unsafe interface IStandardUICommand : global::Windows.UI.Xaml.Input.IStandardUICommand
+    {
+    }
+}

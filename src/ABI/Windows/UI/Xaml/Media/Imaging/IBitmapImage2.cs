@@ -1,0 +1,11 @@
+using System;
+using System.Runtime.InteropServices;
+using WinRT;
+
+namespace ABI.Windows.UI.Xaml.Media.Imaging
+{
+    [DynamicInterfaceCastableImplementation]
+    internal unsafe interface IBitmapImage2 : global::Windows.UI.Xaml.Media.Imaging.IBitmapImage2
+    {
+    }
+}

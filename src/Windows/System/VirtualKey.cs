@@ -1,0 +1,7 @@
+namespace Windows.System
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    public enum VirtualKey : int
+    {
+    }
+}

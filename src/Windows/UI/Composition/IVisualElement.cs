@@ -1,0 +1,7 @@
+namespace Windows.UI.Composition
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    internal interface IVisualElement
+    {
+    }
+}

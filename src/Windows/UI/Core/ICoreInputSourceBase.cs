@@ -1,0 +1,7 @@
+namespace Windows.UI.Core
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    internal interface ICoreInputSourceBase
+    {
+    }
+}

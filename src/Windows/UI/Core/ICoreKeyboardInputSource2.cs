@@ -1,0 +1,8 @@
+namespace Windows.UI.Core
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    internal interface ICoreKeyboardInputSource2
+    {
+        string GetCurrentKeyEventDeviceId();
+    }
+}

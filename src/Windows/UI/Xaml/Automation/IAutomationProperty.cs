@@ -1,0 +1,7 @@
+namespace Windows.UI.Xaml.Automation
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    internal interface IAutomationProperty
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace Windows.UI.Xaml.Automation.Provider
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    public interface IIRawElementProviderSimple
+    {
+    }
+}

@@ -1,0 +1,8 @@
+namespace Windows.UI.Xaml.Automation.Provider
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    public interface IVirtualizedItemProvider
+    {
+        void Realize();
+    }
+}

@@ -1,0 +1,10 @@
+namespace Windows.UI.Xaml.Controls
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    internal interface IComboBox2
+    {
+        object Header { get; set; }
+        global::Windows.UI.Xaml.DataTemplate HeaderTemplate { get; set; }
+        string PlaceholderText { get; set; }
+    }
+}

@@ -1,0 +1,8 @@
+namespace Windows.UI.Xaml.Controls
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    internal interface IListBox2
+    {
+        bool SingleSelectionFollowsFocus { get; set; }
+    }
+}

@@ -1,0 +1,8 @@
+namespace Windows.UI.Xaml.Controls
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    internal interface IMenuFlyoutSubItem2
+    {
+        global::Windows.UI.Xaml.Controls.IconElement Icon { get; set; }
+    }
+}

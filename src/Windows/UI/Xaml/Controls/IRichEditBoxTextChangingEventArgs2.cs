@@ -1,0 +1,8 @@
+namespace Windows.UI.Xaml.Controls
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    internal interface IRichEditBoxTextChangingEventArgs2
+    {
+        bool IsContentChanging { get; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace Windows.UI.Xaml.Controls
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    public enum ListViewReorderMode : int
+    {
+        Disabled = 0,
+        Enabled = 1,
+    }
+}

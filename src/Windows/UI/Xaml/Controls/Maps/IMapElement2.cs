@@ -1,0 +1,8 @@
+namespace Windows.UI.Xaml.Controls.Maps
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    internal interface IMapElement2
+    {
+        int MapTabIndex { get; set; }
+    }
+}

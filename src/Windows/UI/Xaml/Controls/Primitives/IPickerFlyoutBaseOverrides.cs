@@ -1,0 +1,9 @@
+namespace Windows.UI.Xaml.Controls.Primitives
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    internal interface IPickerFlyoutBaseOverrides
+    {
+        void OnConfirmed();
+        bool ShouldShowConfirmationButtons();
+    }
+}

@@ -1,0 +1,7 @@
+namespace Windows.UI.Xaml.Controls.Primitives
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    internal interface ISelectorItem
+    {
+    }
+}

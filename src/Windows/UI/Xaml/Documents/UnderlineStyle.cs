@@ -1,0 +1,7 @@
+namespace Windows.UI.Xaml.Documents
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    public enum UnderlineStyle : int
+    {
+    }
+}

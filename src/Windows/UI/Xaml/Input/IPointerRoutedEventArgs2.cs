@@ -1,0 +1,8 @@
+namespace Windows.UI.Xaml.Input
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    internal interface IPointerRoutedEventArgs2
+    {
+        bool IsGenerated { get; }
+    }
+}

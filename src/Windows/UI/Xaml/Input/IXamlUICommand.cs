@@ -1,0 +1,7 @@
+namespace Windows.UI.Xaml.Input
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    internal interface IXamlUICommand
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace Windows.UI.Xaml.Markup
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    internal interface IMarkupExtensionOverrides
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace Windows.UI.Xaml.Media.Media3D
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    internal interface ICompositeTransform3D
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace Windows.UI.Xaml.Navigation
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    internal interface IPageStackEntry
+    {
+    }
+}
