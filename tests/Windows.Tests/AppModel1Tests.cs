@@ -22,12 +22,6 @@ namespace Windows.Tests
 {
     public unsafe class AppModel1Tests
     {
-        [UnmanagedCallersOnly]
-        private static int Close(IntPtr thisPtr)
-        {
-            NativeObject.Record(thisPtr, "Close");
-            return 0;
-        }
 
         private static IntPtr Slot(IntPtr ccw, int index) => (*(IntPtr**)ccw)[index];
 
@@ -142,7 +136,7 @@ namespace Windows.Tests
         {
             var native = new NativeObject("Windows.ApplicationModel.ExtendedExecution.ExtendedExecutionSession")
                 .Implement<IExtendedExecutionSession>()
-                .Implement<global::System.IDisposable>((IntPtr)(delegate* unmanaged<IntPtr, int>)&Close);
+                .Implement<global::System.IDisposable>((IntPtr)(delegate* unmanaged<IntPtr, int>)&NativeObject.Close);
             NativeObject.Factory("Windows.ApplicationModel.ExtendedExecution.ExtendedExecutionSession").Results["ActivateInstance"] = native;
 
             var session = new ExtendedExecutionSession();
@@ -414,7 +408,7 @@ namespace Windows.Tests
             var user = new NativeObject("Windows.System.User").Implement<Windows.System.IUser>();
             var connection = new NativeObject("Windows.ApplicationModel.AppService.AppServiceConnection").Implement<IAppServiceConnection>()
                 .Implement<IAppServiceConnection2>(IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetUser, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&PutUser)
-                .Implement<global::System.IDisposable>((IntPtr)(delegate* unmanaged<IntPtr, int>)&Close);
+                .Implement<global::System.IDisposable>((IntPtr)(delegate* unmanaged<IntPtr, int>)&NativeObject.Close);
             connection.Results["get_User"] = user;
             NativeObject.Factory("Windows.ApplicationModel.AppService.AppServiceConnection").Results["ActivateInstance"] = connection;
             var entry = new NativeObject("Windows.ApplicationModel.Core.AppListEntry").Implement<IAppListEntry>()

@@ -46,13 +46,6 @@ namespace Windows.Tests
         }
 
         [UnmanagedCallersOnly]
-        private static int Close(IntPtr thisPtr)
-        {
-            NativeObject.Record(thisPtr, "Close");
-            return 0;
-        }
-
-        [UnmanagedCallersOnly]
         private static int GetStatus(IntPtr thisPtr, AsyncStatus* status)
         {
             *status = (AsyncStatus)NativeObject.Record(thisPtr, "Status");
@@ -72,7 +65,7 @@ namespace Windows.Tests
             var native = new NativeObject("Windows.Storage.Compression.Compressor")
                 .Implement<ICompressor>()
                 .Implement<IOutputStream>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr*, int>)&WriteAsync, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&FlushAsync)
-                .Implement<IDisposable>((IntPtr)(delegate* unmanaged<IntPtr, int>)&Close);
+                .Implement<IDisposable>((IntPtr)(delegate* unmanaged<IntPtr, int>)&NativeObject.Close);
             native.Results["WriteAsync"] = Operation<IAsyncOperationWithProgress<uint, uint>>(AsyncStatus.Completed);
             native.Results["FlushAsync"] = Operation<IAsyncOperation<bool>>(AsyncStatus.Started);
             var factory = NativeObject.Factory("Windows.Storage.Compression.Compressor").Implement(GuidGenerator.GetIID(typeof(Compressor._ICompressorFactory)),
@@ -105,7 +98,7 @@ namespace Windows.Tests
                 (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr*, int>)&RuntimeRulesTests.CreateDecompressor);
             var native = new NativeObject().Implement<IDecompressor>()
                 .Implement<IInputStream>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr, uint, InputStreamOptions, IntPtr*, int>)&ReadAsync)
-                .Implement<IDisposable>((IntPtr)(delegate* unmanaged<IntPtr, int>)&Close);
+                .Implement<IDisposable>((IntPtr)(delegate* unmanaged<IntPtr, int>)&NativeObject.Close);
             native.Results["ReadAsync"] = Operation<IAsyncOperationWithProgress<IBuffer, uint>>(AsyncStatus.Error);
             factory.Results["CreateDecompressor"] = native;
             var source = new NativeObject().Implement<IInputStream>();

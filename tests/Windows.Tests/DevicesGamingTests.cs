@@ -65,13 +65,6 @@ namespace Windows.Tests
         }
 
         [UnmanagedCallersOnly]
-        private static int RemoveHandler(IntPtr thisPtr, EventRegistrationToken token)
-        {
-            NativeObject.Record(thisPtr, "remove", token.Value);
-            return 0;
-        }
-
-        [UnmanagedCallersOnly]
         private static int GetButtonLabel(IntPtr thisPtr, GamepadButtons button, GameControllerButtonLabel* label)
         {
             *label = (GameControllerButtonLabel)NativeObject.Record(thisPtr, "GetButtonLabel", button);
@@ -165,13 +158,6 @@ namespace Windows.Tests
         private static int ConnectWiFi(IntPtr thisPtr, IntPtr network, WiFiReconnectionKind kind, IntPtr credential, IntPtr ssid, WiFiConnectionMethod method, IntPtr* operation)
         {
             *operation = ((NativeObject)NativeObject.Record(thisPtr, "ConnectAsync", Unknown.Identity(network), kind, Unknown.Identity(credential), MarshalString.FromAbi(ssid), method)).GetRef(NativeObject.IID<IAsyncOperation<WiFiConnectionResult>>());
-            return 0;
-        }
-
-        [UnmanagedCallersOnly]
-        private static int PutInt32(IntPtr thisPtr, int value)
-        {
-            NativeObject.Record(thisPtr, "put", value);
             return 0;
         }
 
@@ -309,13 +295,6 @@ namespace Windows.Tests
             public event TypedEventHandler<DisplayManager, DisplayManagerChangedEventArgs> Changed { add { } remove { } }
 
             public event TypedEventHandler<DisplayManager, DisplayManagerPathsFailedOrInvalidatedEventArgs> PathsFailedOrInvalidated { add { } remove { } }
-        }
-
-        [UnmanagedCallersOnly]
-        private static int Close(IntPtr thisPtr)
-        {
-            NativeObject.Record(thisPtr, "Close");
-            return 0;
         }
 
         [UnmanagedCallersOnly]
@@ -488,7 +467,7 @@ namespace Windows.Tests
             var headset = new NativeObject("Windows.Gaming.Input.Headset").Implement<IHeadset>();
             var report = new NativeObject("Windows.Devices.Power.BatteryReport").Implement<IBatteryReport>();
             var native = new NativeObject("Windows.Gaming.Input.Gamepad").Implement<IGamepad>()
-                .Implement<IGameController>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr, EventRegistrationToken*, int>)&AddHandler, (IntPtr)(delegate* unmanaged<IntPtr, EventRegistrationToken, int>)&RemoveHandler,
+                .Implement<IGameController>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr, EventRegistrationToken*, int>)&AddHandler, (IntPtr)(delegate* unmanaged<IntPtr, EventRegistrationToken, int>)&NativeObject.RemoveHandler,
                     IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero,
                     (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetObject, (IntPtr)(delegate* unmanaged<IntPtr, byte*, int>)&GetBool)
                 .Implement<IGamepad2>((IntPtr)(delegate* unmanaged<IntPtr, GamepadButtons, GameControllerButtonLabel*, int>)&GetButtonLabel)
@@ -625,7 +604,7 @@ namespace Windows.Tests
             var network = new NativeObject("Windows.Devices.WiFi.WiFiAvailableNetwork").Implement<IWiFiAvailableNetwork>();
             var credential = new NativeObject("Windows.Security.Credentials.PasswordCredential");
             var parameters = new NativeObject("Windows.Devices.WiFiDirect.WiFiDirectConnectionParameters").Implement<IWiFiDirectConnectionParameters>()
-                .Implement<IWiFiDirectConnectionParameters2>(IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&GetInt32, (IntPtr)(delegate* unmanaged<IntPtr, int, int>)&PutInt32);
+                .Implement<IWiFiDirectConnectionParameters2>(IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&GetInt32, (IntPtr)(delegate* unmanaged<IntPtr, int, int>)&NativeObject.PutInt32);
             parameters.Results["getInt32"] = (int)WiFiDirectPairingProcedure.Invitation;
             NativeObject.Factory("Windows.Devices.WiFiDirect.WiFiDirectConnectionParameters").Results["ActivateInstance"] = parameters;
 
@@ -648,7 +627,7 @@ namespace Windows.Tests
             factory.Results["Create"] = args;
             var bus = new NativeObject("Windows.Devices.AllJoyn.AllJoynBusAttachment").Implement<IAllJoynBusAttachment>()
                 .Implement<IAllJoynBusAttachment2>(IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero,
-                    (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, EventRegistrationToken*, int>)&AddHandler, (IntPtr)(delegate* unmanaged<IntPtr, EventRegistrationToken, int>)&RemoveHandler);
+                    (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, EventRegistrationToken*, int>)&AddHandler, (IntPtr)(delegate* unmanaged<IntPtr, EventRegistrationToken, int>)&NativeObject.RemoveHandler);
             var joiner = new ManagedJoiner();
             TypedEventHandler<AllJoynBusAttachment, AllJoynSessionJoinedEventArgs> handler = (sender, e) => { };
 
@@ -696,7 +675,7 @@ namespace Windows.Tests
             Assert.Equal(0, removed);
 
             var native = new NativeObject("Windows.Devices.Display.Core.DisplayManager").Implement<IDisplayManager>()
-                .Implement<IDisposable>((IntPtr)(delegate* unmanaged<IntPtr, int>)&Close);
+                .Implement<IDisposable>((IntPtr)(delegate* unmanaged<IntPtr, int>)&NativeObject.Close);
             MarshalInspectable<DisplayManager>.FromAbi(native.Identity).Dispose();
             Assert.Equal(new[] { "Close()" }, native.Calls);
         }

@@ -54,7 +54,6 @@ namespace Windows.Tests
             public uint MaxPointersWithZDistance => 3u;
         }
 
-
         private static IntPtr _handler;
 
         [UnmanagedCallersOnly]
@@ -64,13 +63,6 @@ namespace Windows.Tests
             Marshal.AddRef(handler);
             _handler = handler;
             *token = new EventRegistrationToken { Value = 77 };
-            return 0;
-        }
-
-        [UnmanagedCallersOnly]
-        private static int RemoveHandler(IntPtr thisPtr, EventRegistrationToken token)
-        {
-            NativeObject.Record(thisPtr, "remove", token.Value);
             return 0;
         }
 
@@ -87,7 +79,6 @@ namespace Windows.Tests
             public void SetSourceChanged(bool value) => Received.Add(value);
         }
 
-
         [UnmanagedCallersOnly]
         private static int CreateEffect(IntPtr thisPtr, IntPtr lampArray, uint count, int* indexes, IntPtr* result)
         {
@@ -97,39 +88,9 @@ namespace Windows.Tests
         }
 
         [UnmanagedCallersOnly]
-        private static int GetInt(IntPtr thisPtr, int* value)
-        {
-            *value = (int)NativeObject.Record(thisPtr, "get");
-            return 0;
-        }
-
-        [UnmanagedCallersOnly]
-        private static int PutInt(IntPtr thisPtr, int value)
-        {
-            NativeObject.Record(thisPtr, "put", value);
-            return 0;
-        }
-
-
-        [UnmanagedCallersOnly]
         private static int CreateWithBuffer(IntPtr thisPtr, IntPtr buffer, IntPtr* result)
         {
             *result = ((NativeObject)NativeObject.Record(thisPtr, "CreateWithEightByteBuffer", buffer)).GetRef(NativeObject.IID<IUsbSetupPacket>());
-            return 0;
-        }
-
-        [UnmanagedCallersOnly]
-        private static int Close(IntPtr thisPtr)
-        {
-            NativeObject.Record(thisPtr, "Close");
-            return 0;
-        }
-
-
-        [UnmanagedCallersOnly]
-        private static int GetInt32(IntPtr thisPtr, int* value)
-        {
-            *value = (int)NativeObject.Record(thisPtr, "get");
             return 0;
         }
 
@@ -160,7 +121,6 @@ namespace Windows.Tests
             *operation = ((NativeObject)NativeObject.Record(thisPtr, "UnpairAsync")).GetRef(NativeObject.IID<IAsyncOperation<DeviceUnpairingResult>>());
             return 0;
         }
-
 
         [UnmanagedCallersOnly]
         private static int CreateChannelPressure(IntPtr thisPtr, byte channel, byte pressure, IntPtr* result)
@@ -200,7 +160,6 @@ namespace Windows.Tests
 
             public ushort Bend => 8192;
         }
-
 
         private static readonly Guid ReferenceIid = new Guid("6d2c9b1e-5a4f-4e37-9c0b-1f2e3d4c5b6a");
 
@@ -245,7 +204,6 @@ namespace Windows.Tests
             public event TypedEventHandler<CustomSensor, CustomSensorReadingChangedEventArgs> ReadingChanged;
         }
 
-
         private sealed class ManagedShape : IGeoshape
         {
             public GeoshapeType GeoshapeType => GeoshapeType.Geopath;
@@ -261,7 +219,6 @@ namespace Windows.Tests
 
             public bool SingleUse => true;
         }
-
 
         [UnmanagedCallersOnly]
         private static int CreatePublisher(IntPtr thisPtr, IntPtr advertisement, IntPtr* result)
@@ -300,7 +257,6 @@ namespace Windows.Tests
             return 0;
         }
 
-
         [UnmanagedCallersOnly]
         private static int GetEffectAt(IntPtr thisPtr, uint index, IntPtr* item)
         {
@@ -308,14 +264,12 @@ namespace Windows.Tests
             return 0;
         }
 
-
         [UnmanagedCallersOnly]
         private static int GetOperation(IntPtr thisPtr, IntPtr* operation)
         {
             *operation = ((NativeObject)NativeObject.Record(thisPtr, "operation")).GetRef(typeof(IInspectable).GUID);
             return 0;
         }
-
 
         [UnmanagedCallersOnly]
         private static int HasKey(IntPtr thisPtr, IntPtr key, byte* found)
@@ -411,7 +365,7 @@ namespace Windows.Tests
         public void PrinterChangedHandlersGoToTheNativeWorkflowAndReceiveItsEvents()
         {
             var native = new NativeObject("Windows.Devices.Printers.Extensions.Print3DWorkflow").Implement<IPrint3DWorkflow>()
-                .Implement<IPrint3DWorkflow2>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr, EventRegistrationToken*, int>)&AddHandler, (IntPtr)(delegate* unmanaged<IntPtr, EventRegistrationToken, int>)&RemoveHandler);
+                .Implement<IPrint3DWorkflow2>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr, EventRegistrationToken*, int>)&AddHandler, (IntPtr)(delegate* unmanaged<IntPtr, EventRegistrationToken, int>)&NativeObject.RemoveHandler);
             var args = new NativeObject("Windows.Devices.Printers.Extensions.Print3DWorkflowPrinterChangedEventArgs").Implement<IPrint3DWorkflowPrinterChangedEventArgs>();
             var workflow = MarshalInspectable<Print3DWorkflow>.FromAbi(native.Identity);
             (Print3DWorkflow sender, Print3DWorkflowPrinterChangedEventArgs args) received = default;
@@ -452,7 +406,7 @@ namespace Windows.Tests
         {
             var lamps = new NativeObject("Windows.Devices.Lights.LampArray").Implement<ILampArray>();
             var native = new NativeObject("Windows.Devices.Lights.Effects.LampArrayBlinkEffect").Implement<ILampArrayBlinkEffect>()
-                .Implement<ILampArrayEffect>((IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&GetInt, (IntPtr)(delegate* unmanaged<IntPtr, int, int>)&PutInt);
+                .Implement<ILampArrayEffect>((IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&NativeObject.GetInt32, (IntPtr)(delegate* unmanaged<IntPtr, int, int>)&NativeObject.PutInt32);
             native.Results["get"] = 5;
             var factory = NativeObject.Factory("Windows.Devices.Lights.Effects.LampArrayBlinkEffect").Implement(GuidGenerator.GetIID(typeof(LampArrayBlinkEffect._ILampArrayBlinkEffectFactory)),
                 (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, uint, int*, IntPtr*, int>)&CreateEffect);
@@ -487,7 +441,7 @@ namespace Windows.Tests
             factory.Results["ActivateInstance"] = packet;
             NativeObject.Factory("Windows.Devices.Usb.UsbDeviceClass").Results["ActivateInstance"] = new NativeObject().Implement<IUsbDeviceClass>();
             var buffer = new NativeObject().Implement<IBuffer>();
-            var device = new NativeObject("Windows.Devices.Usb.UsbDevice").Implement<IUsbDevice>().Implement<IDisposable>((IntPtr)(delegate* unmanaged<IntPtr, int>)&Close);
+            var device = new NativeObject("Windows.Devices.Usb.UsbDevice").Implement<IUsbDevice>().Implement<IDisposable>((IntPtr)(delegate* unmanaged<IntPtr, int>)&NativeObject.Close);
 
             var fromBuffer = new UsbSetupPacket(MarshalInterface<IBuffer>.FromAbi(buffer.Identity));
             var empty = new UsbSetupPacket();
@@ -504,14 +458,14 @@ namespace Windows.Tests
         {
             var custom = new NativeObject("Windows.Devices.Enumeration.DeviceInformationCustomPairing").Implement<IDeviceInformationCustomPairing>();
             var pairing = new NativeObject("Windows.Devices.Enumeration.DeviceInformationPairing").Implement<IDeviceInformationPairing>()
-                .Implement<IDeviceInformationPairing2>((IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&GetInt32, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetObject,
+                .Implement<IDeviceInformationPairing2>((IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&NativeObject.GetInt32, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetObject,
                     (IntPtr)(delegate* unmanaged<IntPtr, DevicePairingProtectionLevel, IntPtr, IntPtr*, int>)&PairAsync, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&UnpairAsync);
             pairing.Results["get"] = (int)DevicePairingProtectionLevel.Encryption;
             pairing.Results["getObject"] = custom;
             pairing.Results["PairAsync"] = new NativeObject().Implement<IAsyncOperation<DevicePairingResult>>();
             pairing.Results["UnpairAsync"] = new NativeObject().Implement<IAsyncOperation<DeviceUnpairingResult>>();
             var device = new NativeObject("Windows.Devices.Enumeration.DeviceInformation").Implement<IDeviceInformation>()
-                .Implement<IDeviceInformation2>((IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&GetInt32, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetObject);
+                .Implement<IDeviceInformation2>((IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&NativeObject.GetInt32, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetObject);
             device.Results["get"] = (int)DeviceInformationKind.AssociationEndpoint;
             device.Results["getObject"] = pairing;
             var access = new NativeObject("Windows.Devices.Enumeration.DeviceAccessChangedEventArgs").Implement<IDeviceAccessChangedEventArgs>()
@@ -537,7 +491,7 @@ namespace Windows.Tests
         public void MidiMessagesAreMadeByTheirFactoriesAndSynthesizersSendToTheirNativePort()
         {
             var message = new NativeObject("Windows.Devices.Midi.MidiChannelPressureMessage").Implement<IMidiChannelPressureMessage>()
-                .Implement<IMidiMessage>((IntPtr)(delegate* unmanaged<IntPtr, long*, int>)&GetInt64, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetObject, (IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&GetInt32);
+                .Implement<IMidiMessage>((IntPtr)(delegate* unmanaged<IntPtr, long*, int>)&GetInt64, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetObject, (IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&NativeObject.GetInt32);
             message.Results["getTicks"] = 12345L;
             message.Results["getObject"] = new NativeObject().Implement<IBuffer>();
             message.Results["get"] = (int)MidiMessageType.ChannelPressure;
@@ -546,7 +500,7 @@ namespace Windows.Tests
             factory.Results["CreateMidiChannelPressureMessage"] = message;
             var synthesizer = new NativeObject("Windows.Devices.Midi.MidiSynthesizer").Implement<IMidiSynthesizer>()
                 .Implement<IMidiOutPort>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&Send, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&Send)
-                .Implement<IDisposable>((IntPtr)(delegate* unmanaged<IntPtr, int>)&Close);
+                .Implement<IDisposable>((IntPtr)(delegate* unmanaged<IntPtr, int>)&NativeObject.Close);
             var buffer = new NativeObject().Implement<IBuffer>();
 
             var pressure = new MidiChannelPressureMessage(3, 90);
@@ -590,8 +544,8 @@ namespace Windows.Tests
             var threshold = new NativeObject("Windows.Devices.Sensors.InclinometerDataThreshold").Implement<IInclinometerDataThreshold>();
             var native = new NativeObject("Windows.Devices.Sensors.Inclinometer").Implement<IInclinometer>()
                 .Implement<IInclinometerDeviceId>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetString)
-                .Implement<IInclinometer2>((IntPtr)(delegate* unmanaged<IntPtr, int, int>)&PutInt, (IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&GetInt32, (IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&GetInt32)
-                .Implement<IInclinometer3>((IntPtr)(delegate* unmanaged<IntPtr, int, int>)&PutInt, (IntPtr)(delegate* unmanaged<IntPtr, uint*, int>)&GetBatch, (IntPtr)(delegate* unmanaged<IntPtr, uint*, int>)&GetBatch)
+                .Implement<IInclinometer2>((IntPtr)(delegate* unmanaged<IntPtr, int, int>)&NativeObject.PutInt32, (IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&NativeObject.GetInt32, (IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&NativeObject.GetInt32)
+                .Implement<IInclinometer3>((IntPtr)(delegate* unmanaged<IntPtr, int, int>)&NativeObject.PutInt32, (IntPtr)(delegate* unmanaged<IntPtr, uint*, int>)&GetBatch, (IntPtr)(delegate* unmanaged<IntPtr, uint*, int>)&GetBatch)
                 .Implement<IInclinometer4>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetObject);
             native.Results["getString"] = "incl#0";
             native.Results["get"] = (int)DisplayOrientations.Landscape;
@@ -617,7 +571,7 @@ namespace Windows.Tests
             reference.Results["getTicks"] = 5000L;
             var reading = new NativeObject("Windows.Devices.Sensors.OrientationSensorReading").Implement<IOrientationSensorReading>()
                 .Implement<IOrientationSensorReading2>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetReference, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetObject)
-                .Implement<IOrientationSensorReadingYawAccuracy>((IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&GetInt32);
+                .Implement<IOrientationSensorReadingYawAccuracy>((IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&NativeObject.GetInt32);
             reading.Results["getReference"] = reference;
             reading.Results["get"] = (int)MagnetometerAccuracy.Approximate;
             var properties = new NativeObject().Implement<global::System.Collections.Generic.IReadOnlyDictionary<string, object>>(IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, byte*, int>)&HasKey);

@@ -38,19 +38,12 @@ namespace Windows.Tests
             return 0;
         }
 
-        [UnmanagedCallersOnly]
-        private static int Close(IntPtr thisPtr)
-        {
-            NativeObject.Record(thisPtr, "Close");
-            return 0;
-        }
-
         [Fact]
         public void MemoryBufferIsCreatedWithItsCapacityAndClosedOnDispose()
         {
             var native = new NativeObject()
                 .Implement<IMemoryBuffer>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&CreateReference)
-                .Implement<IDisposable>((IntPtr)(delegate* unmanaged<IntPtr, int>)&Close);
+                .Implement<IDisposable>((IntPtr)(delegate* unmanaged<IntPtr, int>)&NativeObject.Close);
             var reference = new NativeObject().Implement<IMemoryBufferReference>();
             native.Results["CreateReference"] = reference;
             var factory = NativeObject.Factory("Windows.Foundation.MemoryBuffer").Implement(GuidGenerator.GetIID(typeof(MemoryBuffer._IMemoryBufferFactory)),

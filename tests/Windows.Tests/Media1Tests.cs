@@ -30,30 +30,9 @@ namespace Windows.Tests
         }
 
         [UnmanagedCallersOnly]
-        private static int GetInt32(IntPtr thisPtr, int* value)
-        {
-            *value = (int)NativeObject.Record(thisPtr, "get");
-            return 0;
-        }
-
-        [UnmanagedCallersOnly]
-        private static int SetInt32(IntPtr thisPtr, int value)
-        {
-            NativeObject.Record(thisPtr, "put", value);
-            return 0;
-        }
-
-        [UnmanagedCallersOnly]
         private static int SetByte(IntPtr thisPtr, byte value)
         {
             NativeObject.Record(thisPtr, "put", value);
-            return 0;
-        }
-
-        [UnmanagedCallersOnly]
-        private static int Close(IntPtr thisPtr)
-        {
-            NativeObject.Record(thisPtr, "Close");
             return 0;
         }
 
@@ -158,8 +137,8 @@ namespace Windows.Tests
                 .Implement<IPhotoImportItem2>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetString);
             item.Results["get"] = @"D:\DCIM\IMG_0001.JPG";
             var session = new NativeObject("Windows.Media.Import.PhotoImportSession").Implement<IPhotoImportSession>()
-                .Implement<IDisposable>((IntPtr)(delegate* unmanaged<IntPtr, int>)&Close)
-                .Implement<IPhotoImportSession2>((IntPtr)(delegate* unmanaged<IntPtr, int, int>)&SetInt32, (IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&GetInt32,
+                .Implement<IDisposable>((IntPtr)(delegate* unmanaged<IntPtr, int>)&NativeObject.Close)
+                .Implement<IPhotoImportSession2>((IntPtr)(delegate* unmanaged<IntPtr, int, int>)&NativeObject.PutInt32, (IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&NativeObject.GetInt32,
                     (IntPtr)(delegate* unmanaged<IntPtr, byte, int>)&SetByte);
             session.Results["get"] = (int)PhotoImportSubfolderDateFormat.YearMonthDay;
 
@@ -261,7 +240,7 @@ namespace Windows.Tests
             var factory = NativeObject.Factory("Windows.Media.Casting.CastingDevicePicker");
             factory.Results["ActivateInstance"] = picker;
             var native = new NativeObject("Windows.Media.Casting.CastingConnection").Implement<ICastingConnection>()
-                .Implement<IDisposable>((IntPtr)(delegate* unmanaged<IntPtr, int>)&Close);
+                .Implement<IDisposable>((IntPtr)(delegate* unmanaged<IntPtr, int>)&NativeObject.Close);
 
             var created = new CastingDevicePicker();
             var connection = MarshalInspectable<CastingConnection>.FromAbi(native.Identity);
@@ -377,7 +356,7 @@ namespace Windows.Tests
             var manager = new NativeObject("Windows.Media.Protection.MediaProtectionManager").Implement<IMediaProtectionManager>();
             NativeObject.Factory("Windows.Media.Protection.MediaProtectionManager").Results["ActivateInstance"] = manager;
             var session = new NativeObject("Windows.Media.Protection.HdcpSession").Implement<IHdcpSession>()
-                .Implement<IDisposable>((IntPtr)(delegate* unmanaged<IntPtr, int>)&Close);
+                .Implement<IDisposable>((IntPtr)(delegate* unmanaged<IntPtr, int>)&NativeObject.Close);
             NativeObject.Factory("Windows.Media.Protection.HdcpSession").Results["ActivateInstance"] = session;
             var servers = NativeObject.Factory("Windows.Media.Protection.MediaProtectionPMPServer").Implement(GuidGenerator.GetIID(typeof(MediaProtectionPMPServer._IMediaProtectionPMPServerFactory)),
                 (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr*, int>)&CreatePMPServer);
@@ -481,13 +460,6 @@ namespace Windows.Tests
             return ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, int>)(*(IntPtr**)handler)[3])(handler, IntPtr.Zero, IntPtr.Zero);
         }
 
-        [UnmanagedCallersOnly]
-        private static int RemoveHandler(IntPtr thisPtr, EventRegistrationToken token)
-        {
-            NativeObject.Record(thisPtr, "remove", token.Value);
-            return 0;
-        }
-
         private sealed class ManagedSoundLevelBroker : ISoundLevelBrokerStatics
         {
             public Windows.Media.SoundLevel SoundLevel => Windows.Media.SoundLevel.Low;
@@ -497,8 +469,8 @@ namespace Windows.Tests
         [Fact]
         public void SoundLevelChangesAreSubscribedAtTheEventsOwnSlotsAndNativeCallersReadTheLevel()
         {
-            var native = new NativeObject().Implement<ISoundLevelBrokerStatics>((IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&GetInt32,
-                (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, EventRegistrationToken*, int>)&AddHandler, (IntPtr)(delegate* unmanaged<IntPtr, EventRegistrationToken, int>)&RemoveHandler);
+            var native = new NativeObject().Implement<ISoundLevelBrokerStatics>((IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&NativeObject.GetInt32,
+                (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, EventRegistrationToken*, int>)&AddHandler, (IntPtr)(delegate* unmanaged<IntPtr, EventRegistrationToken, int>)&NativeObject.RemoveHandler);
             native.Results["get"] = (int)Windows.Media.SoundLevel.Muted;
             using var objRef = ComWrappersSupport.GetObjectReferenceForInterface(native.Identity);
             var statics = (ISoundLevelBrokerStatics)(object)new SingleInterfaceOptimizedObject(typeof(ISoundLevelBrokerStatics), objRef);
@@ -615,11 +587,11 @@ namespace Windows.Tests
             var native = new NativeObject("Windows.Media.Streaming.Adaptive.AdaptiveMediaSource").Implement<IAdaptiveMediaSource>()
                 .Implement<IAdaptiveMediaSource3>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetNull, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetDurationLimit,
                     (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&SetTimeSpanReference, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetObject)
-                .Implement<IDisposable>((IntPtr)(delegate* unmanaged<IntPtr, int>)&Close);
+                .Implement<IDisposable>((IntPtr)(delegate* unmanaged<IntPtr, int>)&NativeObject.Close);
             native.Results["get_DurationLimit"] = TimeSpan.FromSeconds(30);
             native.Results["GetObject"] = (times, NativeObject.IID<IAdaptiveMediaSourceCorrelatedTimes>());
             var failed = new NativeObject("Windows.Media.Streaming.Adaptive.AdaptiveMediaSourceDownloadFailedEventArgs").Implement<IAdaptiveMediaSourceDownloadFailedEventArgs>()
-                .Implement<IAdaptiveMediaSourceDownloadFailedEventArgs2>((IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&GetInt32, (IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&GetHResult);
+                .Implement<IAdaptiveMediaSourceDownloadFailedEventArgs2>((IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&NativeObject.GetInt32, (IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&GetHResult);
             failed.Results["get"] = 12;
             failed.Results["get_ExtendedError"] = unchecked((int)0x80070005);
 
@@ -705,7 +677,7 @@ namespace Windows.Tests
                 .Implement<IMediaTrack>(IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, MediaTrackKind*, int>)&GetTrackKind, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&SetString);
             track.Results["get"] = "English commentary";
             var list = new NativeObject("Windows.Media.Playback.MediaPlaybackAudioTrackList")
-                .Implement<ISingleSelectMediaTrackList>(IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, int, int>)&SetInt32, (IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&GetInt32);
+                .Implement<ISingleSelectMediaTrackList>(IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, int, int>)&NativeObject.PutInt32, (IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&NativeObject.GetInt32);
             list.Results["get"] = 2;
             var cue = new NativeObject("Windows.Media.Core.ChapterCue").Implement<IChapterCue>()
                 .Implement<IMediaCue>((IntPtr)(delegate* unmanaged<IntPtr, TimeSpan, int>)&SetTimeSpan);
@@ -746,13 +718,13 @@ namespace Windows.Tests
         [Fact]
         public void EffectDefinitionsFramesCuesAndMetadataTracksReachTheirNativeInterfaces()
         {
-            var definition = new NativeObject("Windows.Media.Core.FaceDetectionEffectDefinition").Implement<IFaceDetectionEffectDefinition>((IntPtr)(delegate* unmanaged<IntPtr, int, int>)&SetInt32)
+            var definition = new NativeObject("Windows.Media.Core.FaceDetectionEffectDefinition").Implement<IFaceDetectionEffectDefinition>((IntPtr)(delegate* unmanaged<IntPtr, int, int>)&NativeObject.PutInt32)
                 .Implement<Windows.Media.Effects.IVideoEffectDefinition>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetString);
             definition.Results["get"] = "Windows.Media.Core.FaceDetectionEffect";
             NativeObject.Factory("Windows.Media.Core.FaceDetectionEffectDefinition").Results["ActivateInstance"] = definition;
             var frame = new NativeObject("Windows.Media.Core.FaceDetectionEffectFrame").Implement<IFaceDetectionEffectFrame>()
                 .Implement<Windows.Media.IMediaFrame>(IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetDurationLimit)
-                .Implement<IDisposable>((IntPtr)(delegate* unmanaged<IntPtr, int>)&Close);
+                .Implement<IDisposable>((IntPtr)(delegate* unmanaged<IntPtr, int>)&NativeObject.Close);
             frame.Results["get_DurationLimit"] = TimeSpan.FromMilliseconds(40);
             var tracks = NativeObject.Factory("Windows.Media.Core.TimedMetadataTrack").Implement(GuidGenerator.GetIID(typeof(TimedMetadataTrack._ITimedMetadataTrackFactory)),
                 (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr, TimedMetadataKind, IntPtr*, int>)&CreateMetadataTrack);
@@ -800,7 +772,7 @@ namespace Windows.Tests
         {
             var video = new NativeObject("Windows.Media.Core.VideoStreamDescriptor").Implement<IVideoStreamDescriptor>().Implement<IMediaStreamDescriptor>();
             var source = new NativeObject("Windows.Media.Core.MediaStreamSource").Implement<IMediaStreamSource>()
-                .Implement<IMediaStreamSource2>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr, EventRegistrationToken*, int>)&AddSampleRendered, (IntPtr)(delegate* unmanaged<IntPtr, EventRegistrationToken, int>)&RemoveHandler)
+                .Implement<IMediaStreamSource2>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr, EventRegistrationToken*, int>)&AddSampleRendered, (IntPtr)(delegate* unmanaged<IntPtr, EventRegistrationToken, int>)&NativeObject.RemoveHandler)
                 .Implement<IMediaStreamSource4>(IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, byte, int>)&SetByte);
             var sources = NativeObject.Factory("Windows.Media.Core.MediaStreamSource").Implement(GuidGenerator.GetIID(typeof(MediaStreamSource._IMediaStreamSourceFactory)),
                 IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr*, int>)&CreateFromDescriptors);
@@ -838,7 +810,7 @@ namespace Windows.Tests
         {
             var native = new NativeObject("Windows.Media.VideoFrame").Implement<Windows.Media.IVideoFrame>()
                 .Implement<Windows.Media.IVideoFrame2>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr, IntPtr*, int>)&CopyToAsync)
-                .Implement<IDisposable>((IntPtr)(delegate* unmanaged<IntPtr, int>)&Close);
+                .Implement<IDisposable>((IntPtr)(delegate* unmanaged<IntPtr, int>)&NativeObject.Close);
             native.Results["CopyToAsync"] = new NativeObject().Implement<IAsyncAction>();
             var frames = NativeObject.Factory("Windows.Media.VideoFrame").Implement(GuidGenerator.GetIID(typeof(Windows.Media.VideoFrame._IVideoFrameFactory)),
                 (IntPtr)(delegate* unmanaged<IntPtr, Windows.Graphics.Imaging.BitmapPixelFormat, int, int, IntPtr*, int>)&CreateVideoFrame);
@@ -858,10 +830,10 @@ namespace Windows.Tests
         {
             var controller = new NativeObject("Windows.Media.MediaTimelineController").Implement<Windows.Media.IMediaTimelineController>()
                 .Implement<Windows.Media.IMediaTimelineController2>(IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, byte, int>)&SetByte, IntPtr.Zero, IntPtr.Zero,
-                    (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, EventRegistrationToken*, int>)&AddHandler, (IntPtr)(delegate* unmanaged<IntPtr, EventRegistrationToken, int>)&RemoveHandler);
+                    (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, EventRegistrationToken*, int>)&AddHandler, (IntPtr)(delegate* unmanaged<IntPtr, EventRegistrationToken, int>)&NativeObject.RemoveHandler);
             NativeObject.Factory("Windows.Media.MediaTimelineController").Results["ActivateInstance"] = controller;
             var music = new NativeObject("Windows.Media.MusicDisplayProperties").Implement<Windows.Media.IMusicDisplayProperties>()
-                .Implement<Windows.Media.IMusicDisplayProperties2>(IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&SetString, (IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&GetInt32);
+                .Implement<Windows.Media.IMusicDisplayProperties2>(IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&SetString, (IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&NativeObject.GetInt32);
             music.Results["get"] = 7;
             int ended = 0;
             TypedEventHandler<Windows.Media.MediaTimelineController, object> handler = (sender, e) => ended++;

@@ -16,26 +16,6 @@ namespace Windows.Tests
 {
     public unsafe class Media2Tests
     {
-        [UnmanagedCallersOnly]
-        private static int Close(IntPtr thisPtr)
-        {
-            NativeObject.Record(thisPtr, "Close");
-            return 0;
-        }
-
-        [UnmanagedCallersOnly]
-        private static int SetInt32(IntPtr thisPtr, int value)
-        {
-            NativeObject.Record(thisPtr, "put", value);
-            return 0;
-        }
-
-        [UnmanagedCallersOnly]
-        private static int GetInt32(IntPtr thisPtr, int* value)
-        {
-            *value = (int)NativeObject.Record(thisPtr, "get");
-            return 0;
-        }
 
         [UnmanagedCallersOnly]
         private static int CreateDefinition(IntPtr thisPtr, IntPtr activatableClassId, IntPtr* value)
@@ -53,7 +33,7 @@ namespace Windows.Tests
                 .Implement(GuidGenerator.GetIID(typeof(VideoEffectDefinition._IVideoEffectDefinitionFactory)), (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr*, int>)&CreateDefinition);
             factory.Results["Create"] = definition;
             var transcoder = new NativeObject("Windows.Media.Transcoding.MediaTranscoder").Implement<IMediaTranscoder>()
-                .Implement<IMediaTranscoder2>(IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&GetInt32, (IntPtr)(delegate* unmanaged<IntPtr, int, int>)&SetInt32);
+                .Implement<IMediaTranscoder2>(IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&NativeObject.GetInt32, (IntPtr)(delegate* unmanaged<IntPtr, int, int>)&NativeObject.PutInt32);
             transcoder.Results["get"] = 1;
             NativeObject.Factory("Windows.Media.Transcoding.MediaTranscoder").Results["ActivateInstance"] = transcoder;
 
@@ -87,7 +67,7 @@ namespace Windows.Tests
         {
             var constraint = new NativeObject("Windows.Media.SpeechRecognition.SpeechRecognitionListConstraint").Implement<ISpeechRecognitionListConstraint>()
                 .Implement<ISpeechRecognitionConstraint>(IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, byte, int>)&SetByte,
-                    IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&GetInt32);
+                    IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&NativeObject.GetInt32);
             constraint.Results["get"] = (int)SpeechRecognitionConstraintType.List;
             var factory = NativeObject.Factory("Windows.Media.SpeechRecognition.SpeechRecognitionListConstraint")
                 .Implement(GuidGenerator.GetIID(typeof(SpeechRecognitionListConstraint._ISpeechRecognitionListConstraintFactory)), IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr*, int>)&CreateListConstraint);
@@ -131,7 +111,7 @@ namespace Windows.Tests
                 .Implement<IAudioNode>(IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero,
                     (IntPtr)(delegate* unmanaged<IntPtr, double, int>)&SetDouble);
             var updater = new NativeObject("Windows.Media.Audio.AudioGraphBatchUpdater")
-                .Implement<global::System.IDisposable>((IntPtr)(delegate* unmanaged<IntPtr, int>)&Close);
+                .Implement<global::System.IDisposable>((IntPtr)(delegate* unmanaged<IntPtr, int>)&NativeObject.Close);
             var graph = new NativeObject("Windows.Media.Audio.AudioGraph").Implement<IAudioGraph>()
                 .Implement<IAudioGraph2>(IntPtr.Zero, IntPtr.Zero, IntPtr.Zero,
                     (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr*, int>)&CreateSubmixNode, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&CreateBatchUpdater);
@@ -197,10 +177,10 @@ namespace Windows.Tests
         public void FrameReadersAndZoomControlsReachTheirSecondInterfaces()
         {
             var reader = new NativeObject("Windows.Media.Capture.Frames.MediaFrameReader").Implement<IMediaFrameReader>()
-                .Implement<IMediaFrameReader2>((IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&GetInt32, (IntPtr)(delegate* unmanaged<IntPtr, int, int>)&SetInt32);
+                .Implement<IMediaFrameReader2>((IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&NativeObject.GetInt32, (IntPtr)(delegate* unmanaged<IntPtr, int, int>)&NativeObject.PutInt32);
             reader.Results["get"] = (int)MediaFrameReaderAcquisitionMode.Realtime;
             var zoom = new NativeObject("Windows.Media.Devices.ZoomControl").Implement<IZoomControl>()
-                .Implement<IZoomControl2>(IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&GetInt32);
+                .Implement<IZoomControl2>(IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&NativeObject.GetInt32);
             zoom.Results["get"] = (int)ZoomTransitionMode.Smooth;
 
             var projected = MarshalInspectable<MediaFrameReader>.FromAbi(reader.Identity);
@@ -277,9 +257,9 @@ namespace Windows.Tests
             var receiver = new NativeObject("Windows.Media.Miracast.MiracastReceiver").Implement<IMiracastReceiver>();
             NativeObject.Factory("Windows.Media.Miracast.MiracastReceiver").Results["ActivateInstance"] = receiver;
             var connection = new NativeObject("Windows.Media.Miracast.MiracastReceiverConnection").Implement<IMiracastReceiverConnection>()
-                .Implement<global::System.IDisposable>((IntPtr)(delegate* unmanaged<IntPtr, int>)&Close);
+                .Implement<global::System.IDisposable>((IntPtr)(delegate* unmanaged<IntPtr, int>)&NativeObject.Close);
             var session = new NativeObject("Windows.Media.Miracast.MiracastReceiverSession").Implement<IMiracastReceiverSession>()
-                .Implement<global::System.IDisposable>((IntPtr)(delegate* unmanaged<IntPtr, int>)&Close);
+                .Implement<global::System.IDisposable>((IntPtr)(delegate* unmanaged<IntPtr, int>)&NativeObject.Close);
 
             var created = new MiracastReceiver();
             MarshalInspectable<MiracastReceiverConnection>.FromAbi(connection.Identity).Dispose();

@@ -223,6 +223,46 @@ namespace Windows.Tests
             return 0;
         }
 
+        /// <summary>A method with no arguments: records "Close" and succeeds.</summary>
+        [UnmanagedCallersOnly]
+        public static int Close(IntPtr thisPtr)
+        {
+            Record(thisPtr, "Close");
+            return 0;
+        }
+
+        /// <summary>A getter that answers Results["GetString"] as an HSTRING, recording "GetString".</summary>
+        [UnmanagedCallersOnly]
+        public static int GetString(IntPtr thisPtr, IntPtr* value)
+        {
+            *value = MarshalString.FromManaged((string)Record(thisPtr, "GetString"));
+            return 0;
+        }
+
+        /// <summary>An Int32 getter that answers Results["get"], recording "get".</summary>
+        [UnmanagedCallersOnly]
+        public static int GetInt32(IntPtr thisPtr, int* value)
+        {
+            *value = (int)Record(thisPtr, "get");
+            return 0;
+        }
+
+        /// <summary>An Int32 setter that records "put" with the value.</summary>
+        [UnmanagedCallersOnly]
+        public static int PutInt32(IntPtr thisPtr, int value)
+        {
+            Record(thisPtr, "put", value);
+            return 0;
+        }
+
+        /// <summary>An event's remove method that records "remove" with the token's value.</summary>
+        [UnmanagedCallersOnly]
+        public static int RemoveHandler(IntPtr thisPtr, EventRegistrationToken token)
+        {
+            Record(thisPtr, "remove", token.Value);
+            return 0;
+        }
+
         [UnmanagedCallersOnly]
         private static int ActivateInstance(IntPtr thisPtr, IntPtr* instance)
         {

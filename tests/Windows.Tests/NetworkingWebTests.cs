@@ -42,13 +42,6 @@ namespace Windows.Tests
         }
 
         [UnmanagedCallersOnly]
-        private static int GetString(IntPtr thisPtr, IntPtr* result)
-        {
-            *result = MarshalString.FromManaged((string)NativeObject.Record(thisPtr, "GetString"));
-            return 0;
-        }
-
-        [UnmanagedCallersOnly]
         private static int PutString(IntPtr thisPtr, IntPtr value)
         {
             NativeObject.Record(thisPtr, "PutString", MarshalString.FromAbi(value));
@@ -168,13 +161,6 @@ namespace Windows.Tests
         }
 
         [UnmanagedCallersOnly]
-        private static int Close(IntPtr thisPtr)
-        {
-            NativeObject.Record(thisPtr, "Close");
-            return 0;
-        }
-
-        [UnmanagedCallersOnly]
         private static int PutPointer(IntPtr thisPtr, IntPtr value)
         {
             NativeObject.Record(thisPtr, "Put", value);
@@ -245,7 +231,7 @@ namespace Windows.Tests
         [UnmanagedCallersOnly]
         private static int GetUri(IntPtr thisPtr, IntPtr* result)
         {
-            var uri = new NativeObject().Implement(Guid.Empty, Fn(&GetString));
+            var uri = new NativeObject().Implement(Guid.Empty, Fn(&NativeObject.GetString));
             uri.Results["GetString"] = NativeObject.Record(thisPtr, "GetUri");
             *result = uri.GetRef(Guid.Empty);
             return 0;
@@ -483,7 +469,7 @@ namespace Windows.Tests
         [Fact]
         public void HostNameAndEndpointPairAreCreatedByTheirFactoriesAndNameThemselves()
         {
-            var native = new NativeObject("Windows.Networking.HostName").Implement<IHostName>().Implement<IStringable>(Fn(&GetString));
+            var native = new NativeObject("Windows.Networking.HostName").Implement<IHostName>().Implement<IStringable>(Fn(&NativeObject.GetString));
             native.Results["GetString"] = "example.test";
             var hostFactory = NativeObject.Factory("Windows.Networking.HostName").Implement(GuidGenerator.GetIID(typeof(HostName._IHostNameFactory)),
                 (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr*, int>)&CreateHostName);
@@ -534,13 +520,13 @@ namespace Windows.Tests
         public void ServiceInstancePeerAndPushChannelManagerReachTheirNativeObjects()
         {
             var host = new NativeObject("Windows.Networking.HostName").Implement<IHostName>();
-            var instance = new NativeObject().Implement<IDnssdServiceInstance>().Implement<IStringable>(Fn(&GetString));
+            var instance = new NativeObject().Implement<IDnssdServiceInstance>().Implement<IStringable>(Fn(&NativeObject.GetString));
             instance.Results["GetString"] = "printer._ipp._tcp.local";
             var factory = NativeObject.Factory("Windows.Networking.ServiceDiscovery.Dnssd.DnssdServiceInstance").Implement(GuidGenerator.GetIID(typeof(DnssdServiceInstance._IDnssdServiceInstanceFactory)),
                 (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr, ushort, IntPtr*, int>)&CreateDnssdServiceInstance);
             factory.Results["Create"] = instance;
             var peer = new NativeObject("Windows.Networking.Proximity.PeerInformation").Implement<IPeerInformation>()
-                .Implement<IPeerInformationWithHostAndService>(Fn(&GetHostName), Fn(&GetString));
+                .Implement<IPeerInformationWithHostAndService>(Fn(&GetHostName), Fn(&NativeObject.GetString));
             peer.Results["GetHostName"] = host;
             peer.Results["GetString"] = "5000";
             var operation = new NativeObject().Implement<IAsyncOperation<PushNotificationChannel>>();
@@ -570,7 +556,7 @@ namespace Windows.Tests
                 .Implement<IWebSocket>(Fn(&GetObject), (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr*, int>)&ConnectAsync, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr, int>)&SetRequestHeader,
                     (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, EventRegistrationToken*, int>)&AddHandler, (IntPtr)(delegate* unmanaged<IntPtr, EventRegistrationToken, int>)&RemoveHandler,
                     (IntPtr)(delegate* unmanaged<IntPtr, ushort, IntPtr, int>)&CloseWithStatus)
-                .Implement<IDisposable>((IntPtr)(delegate* unmanaged<IntPtr, int>)&Close);
+                .Implement<IDisposable>((IntPtr)(delegate* unmanaged<IntPtr, int>)&NativeObject.Close);
             native.Results["ConnectAsync"] = new NativeObject().Implement<IAsyncAction>();
             NativeObject.Factory("Windows.Networking.Sockets.StreamWebSocket").Results["ActivateInstance"] = native;
             var control = new NativeObject().Implement<IStreamSocketListenerControl>()
@@ -655,7 +641,7 @@ namespace Windows.Tests
                 (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, VpnDomainNameType, IntPtr, IntPtr, IntPtr*, int>)&CreateVpnDomainNameInfo);
             domainFactory.Results["CreateVpnDomainNameInfo"] = domain;
             var textBox = new NativeObject().Implement<IVpnCustomTextBox>()
-                .Implement<IVpnCustomPrompt>(Fn(&GetString), (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&PutString, Fn(&GetFalse), (IntPtr)(delegate* unmanaged<IntPtr, byte, int>)&PutBool);
+                .Implement<IVpnCustomPrompt>(Fn(&NativeObject.GetString), (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&PutString, Fn(&GetFalse), (IntPtr)(delegate* unmanaged<IntPtr, byte, int>)&PutBool);
             textBox.Results["GetString"] = "Password";
             NativeObject.Factory("Windows.Networking.Vpn.VpnCustomTextBox").Results["ActivateInstance"] = textBox;
             var text = new NativeObject().Implement<IVpnCustomPromptText>()
@@ -686,7 +672,7 @@ namespace Windows.Tests
             factory.Results["CreateWithCompletionGroup"] = uploader;
             var stream = new NativeObject().Implement<IInputStream>();
             var download = new NativeObject().Implement<IDownloadOperation>()
-                .Implement<IBackgroundTransferOperation>(IntPtr.Zero, Fn(&GetUri), Fn(&GetString), IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, ulong, IntPtr*, int>)&GetResultStreamAt)
+                .Implement<IBackgroundTransferOperation>(IntPtr.Zero, Fn(&GetUri), Fn(&NativeObject.GetString), IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, ulong, IntPtr*, int>)&GetResultStreamAt)
                 .Implement<IBackgroundTransferOperationPriority>(IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, int, int>)&PutInt)
                 .Implement<IDownloadOperation4>((IntPtr)(delegate* unmanaged<IntPtr, int>)&MakeCurrent);
             download.Results["GetUri"] = "https://files.test/a.bin";
@@ -714,18 +700,18 @@ namespace Windows.Tests
         [Fact]
         public void HttpRequestStreamContentAndHeaderValuesAreCreatedByTheirFactoriesAndReachTheirContent()
         {
-            var method = new NativeObject("Windows.Web.Http.HttpMethod").Implement<IHttpMethod>().Implement<IStringable>(Fn(&GetString));
+            var method = new NativeObject("Windows.Web.Http.HttpMethod").Implement<IHttpMethod>().Implement<IStringable>(Fn(&NativeObject.GetString));
             method.Results["GetString"] = "PATCH";
             var methodFactory = NativeObject.Factory("Windows.Web.Http.HttpMethod").Implement(GuidGenerator.GetIID(typeof(HttpMethod._IHttpMethodFactory)),
                 (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr*, int>)&CreateHttpMethod);
             methodFactory.Results["Create"] = method;
-            var request = new NativeObject().Implement<IHttpRequestMessage>().Implement<IDisposable>((IntPtr)(delegate* unmanaged<IntPtr, int>)&Close);
+            var request = new NativeObject().Implement<IHttpRequestMessage>().Implement<IDisposable>((IntPtr)(delegate* unmanaged<IntPtr, int>)&NativeObject.Close);
             var requestFactory = NativeObject.Factory("Windows.Web.Http.HttpRequestMessage").Implement(GuidGenerator.GetIID(typeof(HttpRequestMessage._IHttpRequestMessageFactory)),
                 (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr*, int>)&CreateHttpRequestMessage);
             requestFactory.Results["Create"] = request;
             var content = new NativeObject().Implement<IHttpStreamContent>()
                 .Implement<IHttpContent>(IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, ulong*, byte*, int>)&TryComputeLength)
-                .Implement<IDisposable>((IntPtr)(delegate* unmanaged<IntPtr, int>)&Close);
+                .Implement<IDisposable>((IntPtr)(delegate* unmanaged<IntPtr, int>)&NativeObject.Close);
             var contentFactory = NativeObject.Factory("Windows.Web.Http.HttpStreamContent").Implement(GuidGenerator.GetIID(typeof(HttpStreamContent._IHttpStreamContentFactory)),
                 (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr*, int>)&CreateFromInputStream);
             contentFactory.Results["CreateFromInputStream"] = content;
@@ -771,7 +757,7 @@ namespace Windows.Tests
                 (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr*, int>)&CreateSocketActivityContext);
             contextFactory.Results["Create"] = context;
             var data = new NativeObject().Implement<IBuffer>();
-            var information = new NativeObject().Implement<IWebSocketInformation>(IntPtr.Zero, IntPtr.Zero, Fn(&GetString))
+            var information = new NativeObject().Implement<IWebSocketInformation>(IntPtr.Zero, IntPtr.Zero, Fn(&NativeObject.GetString))
                 .Implement<IWebSocketInformation2>(IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&GetInt);
             information.Results["GetString"] = "chat";
             information.Results["GetInt"] = (int)SocketSslErrorSeverity.Ignorable;
@@ -917,7 +903,7 @@ namespace Windows.Tests
             var contentFactory = NativeObject.Factory("Windows.Web.Syndication.SyndicationContent").Implement(GuidGenerator.GetIID(typeof(SyndicationContent._ISyndicationContentFactory)),
                 (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, SyndicationTextType, IntPtr*, int>)&CreateSyndicationContent);
             contentFactory.Results["CreateSyndicationContent"] = content;
-            var item = new NativeObject().Implement<ISyndicationNode>(Fn(&GetString), IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&PutString);
+            var item = new NativeObject().Implement<ISyndicationNode>(Fn(&NativeObject.GetString), IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&PutString);
             item.Results["GetString"] = "entry";
             var itemFactory = NativeObject.Factory("Windows.Web.Syndication.SyndicationItem").Implement(GuidGenerator.GetIID(typeof(SyndicationItem._ISyndicationItemFactory)),
                 (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr, IntPtr*, int>)&CreateSyndicationItem);

@@ -65,13 +65,6 @@ namespace Windows.Tests
             return 0;
         }
 
-        [UnmanagedCallersOnly]
-        private static int Close(IntPtr thisPtr)
-        {
-            NativeObject.Record(thisPtr, "Close");
-            return 0;
-        }
-
         [Fact]
         public void InMemoryStreamIsActivatedAndReachesEachNativeStreamInterface()
         {
@@ -81,7 +74,7 @@ namespace Windows.Tests
                 .Implement<IRandomAccessStream>(getULong, putULong, streamAt, streamAt, getULong, putULong, IntPtr.Zero, getBool, getBool)
                 .Implement<IInputStream>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr, uint, InputStreamOptions, IntPtr*, int>)&ReadAsync)
                 .Implement<IOutputStream>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr*, int>)&WriteAsync)
-                .Implement<IDisposable>((IntPtr)(delegate* unmanaged<IntPtr, int>)&Close);
+                .Implement<IDisposable>((IntPtr)(delegate* unmanaged<IntPtr, int>)&NativeObject.Close);
             native.Results["get"] = 42ul;
             native.Results["bool"] = true;
             var input = new NativeObject().Implement<IInputStream>();
@@ -114,7 +107,7 @@ namespace Windows.Tests
                 .Implement<IInputStream>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr, uint, InputStreamOptions, IntPtr*, int>)&ReadAsync);
             var nativeOut = new NativeObject("Windows.Storage.Streams.FileOutputStream")
                 .Implement<IOutputStream>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr*, int>)&WriteAsync)
-                .Implement<IDisposable>((IntPtr)(delegate* unmanaged<IntPtr, int>)&Close);
+                .Implement<IDisposable>((IntPtr)(delegate* unmanaged<IntPtr, int>)&NativeObject.Close);
             var buffer = new NativeObject().Implement<IBuffer>();
 
             var input = MarshalInterface<IInputStream>.FromAbi(nativeIn.Identity);
@@ -135,13 +128,6 @@ namespace Windows.Tests
         {
             var native = (NativeObject)NativeObject.Record(thisPtr, "CreateCalendarWithTimeZone", string.Join("|", NativeObject.ReadStrings(languages)), MarshalString.FromAbi(calendar), MarshalString.FromAbi(clock), MarshalString.FromAbi(timeZoneId));
             *result = native.GetRef(NativeObject.IID<ICalendar>());
-            return 0;
-        }
-
-        [UnmanagedCallersOnly]
-        private static int GetString(IntPtr thisPtr, IntPtr* value)
-        {
-            *value = MarshalString.FromManaged((string)NativeObject.Record(thisPtr, "GetString"));
             return 0;
         }
 
@@ -176,7 +162,7 @@ namespace Windows.Tests
         [Fact]
         public void CalendarAndDateTimeFormatterAreMadeByTheirFactoriesAndCallTheirNativeObjects()
         {
-            IntPtr getString = (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetString;
+            IntPtr getString = (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&NativeObject.GetString;
             var calendar = new NativeObject("Windows.Globalization.Calendar").Implement<ICalendar>()
                 .Implement<ITimeZoneOnCalendar>(getString, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&PutString, getString, (IntPtr)(delegate* unmanaged<IntPtr, int, IntPtr*, int>)&StringAtLength);
             calendar.Results["GetString"] = "Europe/Amsterdam";
@@ -328,7 +314,7 @@ namespace Windows.Tests
         [Fact]
         public void JsonArrayIsActivatedAndItsListAndValueMembersReachTheNativeArray()
         {
-            IntPtr getString = (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetString, getNumber = (IntPtr)(delegate* unmanaged<IntPtr, double*, int>)&GetNumber;
+            IntPtr getString = (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&NativeObject.GetString, getNumber = (IntPtr)(delegate* unmanaged<IntPtr, double*, int>)&GetNumber;
             var native = new NativeObject("Windows.Data.Json.JsonArray").Implement<IJsonArray>()
                 .Implement<IJsonValue>(IntPtr.Zero, getString)
                 .Implement<IList<IJsonValue>>((IntPtr)(delegate* unmanaged<IntPtr, uint, IntPtr*, int>)&VectorGetAt, (IntPtr)(delegate* unmanaged<IntPtr, uint*, int>)&VectorSize,
@@ -430,7 +416,7 @@ namespace Windows.Tests
         [Fact]
         public void XmlDocumentLoadsTextAndEditsItsTreeThroughTheNativeDocument()
         {
-            IntPtr getString = (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetString;
+            IntPtr getString = (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&NativeObject.GetString;
             var element = new NativeObject("Windows.Data.Xml.Dom.XmlElement").Implement<IXmlElement>().Implement<IXmlNode>();
             var nodeSlots = new IntPtr[17];
             nodeSlots[12 - 6] = (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&FirstChild;
@@ -507,12 +493,12 @@ namespace Windows.Tests
         [Fact]
         public void StorageObjectsFromNativeReachTheirThumbnailPropertyAndRequestInterfaces()
         {
-            IntPtr getString = (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetString, getULong = (IntPtr)(delegate* unmanaged<IntPtr, ulong*, int>)&GetULong;
+            IntPtr getString = (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&NativeObject.GetString, getULong = (IntPtr)(delegate* unmanaged<IntPtr, ulong*, int>)&GetULong;
             var thumbnail = new NativeObject("Windows.Storage.FileProperties.StorageItemThumbnail").Implement<IRandomAccessStreamWithContentType>()
                 .Implement<IRandomAccessStream>(getULong)
                 .Implement<IContentTypeProvider>(getString)
                 .Implement<IThumbnailProperties>(IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, uint*, int>)&GetUInt)
-                .Implement<IDisposable>((IntPtr)(delegate* unmanaged<IntPtr, int>)&Close);
+                .Implement<IDisposable>((IntPtr)(delegate* unmanaged<IntPtr, int>)&NativeObject.Close);
             thumbnail.Results["get"] = 2048ul;
             thumbnail.Results["GetString"] = "image/png";
             thumbnail.Results["GetUInt"] = 96u;
@@ -753,7 +739,7 @@ namespace Windows.Tests
         public void StorageFolderFromNativeCreatesFilesAndComparesItemsThroughItsNativeInterfaces()
         {
             var native = NativeFolder().Implement<IStorageFolder>(IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, CreationCollisionOption, IntPtr*, int>)&CreateFile)
-                .Implement<IStorageItem>(new IntPtr[5].Append((IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetString).ToArray())
+                .Implement<IStorageItem>(new IntPtr[5].Append((IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&NativeObject.GetString).ToArray())
                 .Implement<IStorageItem2>(IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, byte*, int>)&IsEqual);
             native.Results["GetString"] = "Documents";
             native.Results["IsEqual"] = true;
@@ -860,7 +846,7 @@ namespace Windows.Tests
                 IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, ThumbnailMode, uint, ThumbnailOptions, byte, IntPtr*, int>)&CreateInformationFactory);
             factory.Results["CreateWithModeAndSizeAndOptionsAndFlags"] = new NativeObject("Windows.Storage.BulkAccess.FileInformationFactory").Implement<global::Windows.Storage.BulkAccess.IFileInformationFactory>();
             var file = new NativeObject("Windows.Storage.BulkAccess.FileInformation").Implement<global::Windows.Storage.BulkAccess.IStorageItemInformation>()
-                .Implement<IStorageFile>(new IntPtr[5].Append((IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr, NameCollisionOption, IntPtr*, int>)&CopyFile).Prepend((IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetString).ToArray())
+                .Implement<IStorageFile>(new IntPtr[5].Append((IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr, NameCollisionOption, IntPtr*, int>)&CopyFile).Prepend((IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&NativeObject.GetString).ToArray())
                 .Implement<IStorageFilePropertiesWithAvailability>((IntPtr)(delegate* unmanaged<IntPtr, byte*, int>)&GetBool);
             file.Results["GetString"] = ".jpg";
             file.Results["bool"] = false;

@@ -72,13 +72,6 @@ namespace Windows.Tests
         }
 
         [UnmanagedCallersOnly]
-        private static int Close(IntPtr thisPtr)
-        {
-            NativeObject.Record(thisPtr, "Close");
-            return 0;
-        }
-
-        [UnmanagedCallersOnly]
         private static int InvokeSuspending(IntPtr thisPtr, IntPtr sender, IntPtr e)
         {
             NativeObject.Record(thisPtr, "Invoke", NativeObject.From(sender).RuntimeClassName, NativeObject.From(e).RuntimeClassName);
@@ -89,7 +82,7 @@ namespace Windows.Tests
         public void WebUIPrintSourceClosesItsNativeSourceAndSuspendingHandlerCrossesBothWays()
         {
             var native = new NativeObject("Windows.UI.WebUI.HtmlPrintDocumentSource").Implement<IHtmlPrintDocumentSource>()
-                .Implement<global::System.IDisposable>((IntPtr)(delegate* unmanaged<IntPtr, int>)&Close);
+                .Implement<global::System.IDisposable>((IntPtr)(delegate* unmanaged<IntPtr, int>)&NativeObject.Close);
             MarshalInspectable<HtmlPrintDocumentSource>.FromAbi(native.Identity).Dispose();
             Assert.Equal(new[] { "Close()" }, native.Calls);
 
@@ -268,20 +261,13 @@ namespace Windows.Tests
         [UnmanagedCallersOnly]
         private static int AddButtonHolding(IntPtr thisPtr, IntPtr handler, EventRegistrationToken* token) => RaiseOnAdd(thisPtr, handler, token, "ButtonHolding");
 
-        [UnmanagedCallersOnly]
-        private static int RemoveButtonEvent(IntPtr thisPtr, EventRegistrationToken token)
-        {
-            NativeObject.Record(thisPtr, "remove", token.Value);
-            return 0;
-        }
-
         [Fact]
         public void RadialControllerButtonEventsAreSubscribedAtTheirOwnSlotsAndDeliverTheirArgs()
         {
             var controller = new NativeObject("Windows.UI.Input.RadialController").Implement<IRadialController>()
                 .Implement<IRadialController2>(
-                    (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, EventRegistrationToken*, int>)&AddButtonPressed, (IntPtr)(delegate* unmanaged<IntPtr, EventRegistrationToken, int>)&RemoveButtonEvent,
-                    (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, EventRegistrationToken*, int>)&AddButtonHolding, (IntPtr)(delegate* unmanaged<IntPtr, EventRegistrationToken, int>)&RemoveButtonEvent);
+                    (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, EventRegistrationToken*, int>)&AddButtonPressed, (IntPtr)(delegate* unmanaged<IntPtr, EventRegistrationToken, int>)&NativeObject.RemoveHandler,
+                    (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, EventRegistrationToken*, int>)&AddButtonHolding, (IntPtr)(delegate* unmanaged<IntPtr, EventRegistrationToken, int>)&NativeObject.RemoveHandler);
             controller.Results["sender"] = controller;
             controller.Results["ButtonPressedArgs"] = new NativeObject("Windows.UI.Input.RadialControllerButtonPressedEventArgs").Implement<IRadialControllerButtonPressedEventArgs>();
             controller.Results["ButtonHoldingArgs"] = new NativeObject("Windows.UI.Input.RadialControllerButtonHoldingEventArgs").Implement<IRadialControllerButtonHoldingEventArgs>();

@@ -68,20 +68,6 @@ namespace Windows.Tests
         }
 
         [UnmanagedCallersOnly]
-        private static int GetInt(IntPtr thisPtr, int* value)
-        {
-            *value = (int)NativeObject.Record(thisPtr, "get");
-            return 0;
-        }
-
-        [UnmanagedCallersOnly]
-        private static int SetInt(IntPtr thisPtr, int value)
-        {
-            NativeObject.Record(thisPtr, "put", value);
-            return 0;
-        }
-
-        [UnmanagedCallersOnly]
         private static int GetIsConstrained(IntPtr thisPtr, byte* value)
         {
             *value = (byte)((bool)NativeObject.Record(thisPtr, "get_IsConstrainedToRootBounds") ? 1 : 0);
@@ -181,7 +167,7 @@ namespace Windows.Tests
         public void APopupSetsAndReadsItsLaterInterfacesAtTheirSlots()
         {
             var overlay = new NativeObject("Windows.UI.Xaml.Controls.Primitives.Popup").Implement<IPopup>()
-                .Implement<IPopup2>((IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&GetInt, (IntPtr)(delegate* unmanaged<IntPtr, int, int>)&SetInt)
+                .Implement<IPopup2>((IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&NativeObject.GetInt32, (IntPtr)(delegate* unmanaged<IntPtr, int, int>)&NativeObject.PutInt32)
                 .Implement<IPopup3>(IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, byte, int>)&SetBool, (IntPtr)(delegate* unmanaged<IntPtr, byte*, int>)&GetIsConstrained);
             NativeObject.Factory("Windows.UI.Xaml.Controls.Primitives.Popup").Results["ActivateInstance"] = overlay;
             overlay.Results["get"] = (int)LightDismissOverlayMode.On;
