@@ -267,13 +267,6 @@ namespace Windows.Tests
         }
 
         [UnmanagedCallersOnly]
-        private static int PutString(IntPtr thisPtr, IntPtr value)
-        {
-            NativeObject.Record(thisPtr, "put", MarshalString.FromAbi(value));
-            return 0;
-        }
-
-        [UnmanagedCallersOnly]
         private static int GetRecurrenceType(IntPtr thisPtr, RecurrenceType* value)
         {
             *value = (RecurrenceType)NativeObject.Record(thisPtr, "get_RecurrenceType");
@@ -312,7 +305,7 @@ namespace Windows.Tests
         public void AppointmentParticipantsAndRecurrencesReadAndWriteTheirNativeProperties()
         {
             var participant = (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetStringResult;
-            var put = (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&PutString;
+            var put = (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&NativeObject.PutString;
             var nativeOrganizer = new NativeObject("Windows.ApplicationModel.Appointments.AppointmentOrganizer").Implement<IAppointmentParticipant>(participant, put, participant, put);
             nativeOrganizer.Results["get"] = "Ada";
             var nativeRecurrence = new NativeObject("Windows.ApplicationModel.Appointments.AppointmentRecurrence").Implement<IAppointmentRecurrence>()
@@ -326,16 +319,9 @@ namespace Windows.Tests
             recurrence.TimeZone = "Europe/London";
 
             Assert.Equal("Ada", name);
-            Assert.Equal(new[] { NativeObject.Call("put", "ada@example.test"), "get()" }, nativeOrganizer.Calls);
+            Assert.Equal(new[] { NativeObject.Call("PutString", "ada@example.test"), "get()" }, nativeOrganizer.Calls);
             Assert.Equal(RecurrenceType.ExceptionInstance, recurrence.RecurrenceType);
-            Assert.Equal(NativeObject.Call("put", "Europe/London"), nativeRecurrence.Calls[0]);
-        }
-
-        [UnmanagedCallersOnly]
-        private static int GetBool(IntPtr thisPtr, byte* value)
-        {
-            *value = (byte)((bool)NativeObject.Record(thisPtr, "get_bool") ? 1 : 0);
-            return 0;
+            Assert.Equal(NativeObject.Call("PutString", "Europe/London"), nativeRecurrence.Calls[0]);
         }
 
         [UnmanagedCallersOnly]
@@ -373,14 +359,14 @@ namespace Windows.Tests
         public void UserDataAccountReadsAndSetsItsNativePropertiesAcrossItsInterfaces()
         {
             var get = (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetStringResult;
-            var put = (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&PutString;
+            var put = (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&NativeObject.PutString;
             var native = new NativeObject("Windows.ApplicationModel.UserDataAccounts.UserDataAccount").Implement<IUserDataAccount>()
-                .Implement<IUserDataAccount2>(get, (IntPtr)(delegate* unmanaged<IntPtr, byte*, int>)&GetBool)
+                .Implement<IUserDataAccount2>(get, (IntPtr)(delegate* unmanaged<IntPtr, byte*, int>)&NativeObject.GetBool)
                 .Implement<IUserDataAccount3>(IntPtr.Zero, get, put)
                 .Implement<IUserDataAccount4>(IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&ReturnOperation, IntPtr.Zero,
                     (IntPtr)(delegate* unmanaged<IntPtr, byte, int>)&PutBool, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&PutPointer);
             native.Results["get"] = "Work";
-            native.Results["get_bool"] = true;
+            native.Results["getBool"] = true;
             var groups = new NativeObject().Implement<IAsyncOperation<IReadOnlyList<Windows.ApplicationModel.Contacts.ContactGroup>>>();
             native.Results["operation"] = groups;
             native.Results["operation_iid"] = NativeObject.IID<IAsyncOperation<IReadOnlyList<Windows.ApplicationModel.Contacts.ContactGroup>>>();
@@ -396,7 +382,7 @@ namespace Windows.Tests
             Assert.True(protectedUnderLock);
             Assert.Equal("Work", account.EnterpriseId);
             Assert.NotNull(finding);
-            Assert.Equal(new[] { NativeObject.Call("put", "Work account"), "get_bool()", NativeObject.Call("put_bool", (byte)0), NativeObject.Call("put_pointer", "Windows.Storage.Streams.RandomAccessStreamReference"), "operation", "get()" }, native.Calls);
+            Assert.Equal(new[] { NativeObject.Call("PutString", "Work account"), "getBool()", NativeObject.Call("put_bool", (byte)0), NativeObject.Call("put_pointer", "Windows.Storage.Streams.RandomAccessStreamReference"), "operation", "get()" }, native.Calls);
         }
 
         [Fact]
@@ -471,10 +457,10 @@ namespace Windows.Tests
             var nativeAttachment = new NativeObject("Windows.ApplicationModel.Email.EmailAttachment").Implement<IEmailAttachment>().Implement<IEmailAttachment2>(attachmentSlots);
             nativeAttachment.Results["get_DownloadState"] = EmailAttachmentDownloadState.Downloading;
             var capabilitySlots = new IntPtr[6];
-            capabilitySlots[0] = (IntPtr)(delegate* unmanaged<IntPtr, byte*, int>)&GetBool;
+            capabilitySlots[0] = (IntPtr)(delegate* unmanaged<IntPtr, byte*, int>)&NativeObject.GetBool;
             var nativeCapabilities = new NativeObject("Windows.ApplicationModel.Email.EmailMailboxCapabilities").Implement<IEmailMailboxCapabilities>()
                 .Implement<IEmailMailboxCapabilities2>(capabilitySlots).Implement<IEmailMailboxCapabilities3>((IntPtr)(delegate* unmanaged<IntPtr, byte, int>)&PutBool);
-            nativeCapabilities.Results["get_bool"] = true;
+            nativeCapabilities.Results["getBool"] = true;
 
             var recipient = new EmailRecipient("ada@example.test", "Ada");
             var attachment = MarshalInspectable<EmailAttachment>.FromAbi(nativeAttachment.Identity);
@@ -485,7 +471,7 @@ namespace Windows.Tests
             Assert.Same(recipient, MarshalInspectable<EmailRecipient>.FromAbi(((NativeObject)factory.Results["CreateWithName"]).Identity));
             Assert.Equal(EmailAttachmentDownloadState.Downloading, attachment.DownloadState);
             Assert.True(capabilities.CanCreateFolder);
-            Assert.Equal(new[] { NativeObject.Call("put_bool", (byte)0), "get_bool()" }, nativeCapabilities.Calls);
+            Assert.Equal(new[] { NativeObject.Call("put_bool", (byte)0), "getBool()" }, nativeCapabilities.Calls);
         }
 
         [UnmanagedCallersOnly]

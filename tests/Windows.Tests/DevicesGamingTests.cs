@@ -50,13 +50,6 @@ namespace Windows.Tests
         }
 
         [UnmanagedCallersOnly]
-        private static int GetBool(IntPtr thisPtr, byte* value)
-        {
-            *value = (byte)((bool)NativeObject.Record(thisPtr, "getBool") ? 1 : 0);
-            return 0;
-        }
-
-        [UnmanagedCallersOnly]
         private static int AddHandler(IntPtr thisPtr, IntPtr handler, EventRegistrationToken* token)
         {
             NativeObject.Record(thisPtr, "add", Unknown.Identity(handler) != IntPtr.Zero);
@@ -469,7 +462,7 @@ namespace Windows.Tests
             var native = new NativeObject("Windows.Gaming.Input.Gamepad").Implement<IGamepad>()
                 .Implement<IGameController>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr, EventRegistrationToken*, int>)&AddHandler, (IntPtr)(delegate* unmanaged<IntPtr, EventRegistrationToken, int>)&NativeObject.RemoveHandler,
                     IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero,
-                    (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetObject, (IntPtr)(delegate* unmanaged<IntPtr, byte*, int>)&GetBool)
+                    (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetObject, (IntPtr)(delegate* unmanaged<IntPtr, byte*, int>)&NativeObject.GetBool)
                 .Implement<IGamepad2>((IntPtr)(delegate* unmanaged<IntPtr, GamepadButtons, GameControllerButtonLabel*, int>)&GetButtonLabel)
                 .Implement<IGameControllerBatteryInfo>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetOther);
             native.Results["getObject"] = headset;
@@ -520,7 +513,7 @@ namespace Windows.Tests
         {
             var native = new NativeObject("Windows.Gaming.Input.Custom.GipGameControllerProvider").Implement<IGipGameControllerProvider>()
                 .Implement<IGameControllerProvider>((IntPtr)(delegate* unmanaged<IntPtr, GameControllerVersionInfo*, int>)&GetVersion, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero,
-                    (IntPtr)(delegate* unmanaged<IntPtr, byte*, int>)&GetBool);
+                    (IntPtr)(delegate* unmanaged<IntPtr, byte*, int>)&NativeObject.GetBool);
             native.Results["getVersion"] = new GameControllerVersionInfo(5, 4, 3, 2);
             native.Results["getBool"] = false;
 

@@ -228,13 +228,6 @@ namespace Windows.Tests
         }
 
         [UnmanagedCallersOnly]
-        private static int GetBool(IntPtr thisPtr, byte* value)
-        {
-            *value = (byte)((bool)NativeObject.Record(thisPtr, "getBool") ? 1 : 0);
-            return 0;
-        }
-
-        [UnmanagedCallersOnly]
         private static int PutBool(IntPtr thisPtr, byte value)
         {
             NativeObject.Record(thisPtr, "putBool", value);
@@ -650,8 +643,8 @@ namespace Windows.Tests
             var advertisement = new NativeObject("Windows.Devices.Bluetooth.Advertisement.BluetoothLEAdvertisement").Implement<IBluetoothLEAdvertisement>();
             var native = new NativeObject("Windows.Devices.Bluetooth.Advertisement.BluetoothLEAdvertisementPublisher").Implement<IBluetoothLEAdvertisementPublisher>()
                 .Implement<IBluetoothLEAdvertisementPublisher2>(IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&PutShortReference,
-                    (IntPtr)(delegate* unmanaged<IntPtr, byte*, int>)&GetBool, (IntPtr)(delegate* unmanaged<IntPtr, byte, int>)&PutBool,
-                    (IntPtr)(delegate* unmanaged<IntPtr, byte*, int>)&GetBool, (IntPtr)(delegate* unmanaged<IntPtr, byte, int>)&PutBool);
+                    (IntPtr)(delegate* unmanaged<IntPtr, byte*, int>)&NativeObject.GetBool, (IntPtr)(delegate* unmanaged<IntPtr, byte, int>)&PutBool,
+                    (IntPtr)(delegate* unmanaged<IntPtr, byte*, int>)&NativeObject.GetBool, (IntPtr)(delegate* unmanaged<IntPtr, byte, int>)&PutBool);
             native.Results["getBool"] = true;
             var factory = NativeObject.Factory("Windows.Devices.Bluetooth.Advertisement.BluetoothLEAdvertisementPublisher").Implement(GuidGenerator.GetIID(typeof(BluetoothLEAdvertisementPublisher._IBluetoothLEAdvertisementPublisherFactory)),
                 (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr*, int>)&CreatePublisher);

@@ -239,6 +239,22 @@ namespace Windows.Tests
             return 0;
         }
 
+        /// <summary>A Boolean getter that answers Results["getBool"], recording "getBool".</summary>
+        [UnmanagedCallersOnly]
+        public static int GetBool(IntPtr thisPtr, byte* value)
+        {
+            *value = (byte)((bool)Record(thisPtr, "getBool") ? 1 : 0);
+            return 0;
+        }
+
+        /// <summary>A string setter that records "PutString" with the text.</summary>
+        [UnmanagedCallersOnly]
+        public static int PutString(IntPtr thisPtr, IntPtr value)
+        {
+            Record(thisPtr, "PutString", MarshalString.FromAbi(value));
+            return 0;
+        }
+
         /// <summary>An Int32 getter that answers Results["get"], recording "get".</summary>
         [UnmanagedCallersOnly]
         public static int GetInt32(IntPtr thisPtr, int* value)

@@ -42,13 +42,6 @@ namespace Windows.Tests
         }
 
         [UnmanagedCallersOnly]
-        private static int PutString(IntPtr thisPtr, IntPtr value)
-        {
-            NativeObject.Record(thisPtr, "PutString", MarshalString.FromAbi(value));
-            return 0;
-        }
-
-        [UnmanagedCallersOnly]
         private static int GetTrue(IntPtr thisPtr, byte* result)
         {
             NativeObject.Record(thisPtr, "GetTrue");
@@ -641,7 +634,7 @@ namespace Windows.Tests
                 (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, VpnDomainNameType, IntPtr, IntPtr, IntPtr*, int>)&CreateVpnDomainNameInfo);
             domainFactory.Results["CreateVpnDomainNameInfo"] = domain;
             var textBox = new NativeObject().Implement<IVpnCustomTextBox>()
-                .Implement<IVpnCustomPrompt>(Fn(&NativeObject.GetString), (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&PutString, Fn(&GetFalse), (IntPtr)(delegate* unmanaged<IntPtr, byte, int>)&PutBool);
+                .Implement<IVpnCustomPrompt>(Fn(&NativeObject.GetString), (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&NativeObject.PutString, Fn(&GetFalse), (IntPtr)(delegate* unmanaged<IntPtr, byte, int>)&PutBool);
             textBox.Results["GetString"] = "Password";
             NativeObject.Factory("Windows.Networking.Vpn.VpnCustomTextBox").Results["ActivateInstance"] = textBox;
             var text = new NativeObject().Implement<IVpnCustomPromptText>()
@@ -666,7 +659,7 @@ namespace Windows.Tests
             var credential = new NativeObject();
             var uploader = new NativeObject().Implement<IBackgroundUploader>()
                 .Implement<IBackgroundTransferBase>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr, int>)&SetRequestHeader, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&PutPointer,
-                    IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&PutString, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, int, int>)&PutInt);
+                    IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&NativeObject.PutString, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, int, int>)&PutInt);
             var factory = NativeObject.Factory("Windows.Networking.BackgroundTransfer.BackgroundUploader").Implement(GuidGenerator.GetIID(typeof(BackgroundUploader._IBackgroundUploaderFactory)),
                 (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr*, int>)&CreateUploader);
             factory.Results["CreateWithCompletionGroup"] = uploader;
@@ -788,12 +781,12 @@ namespace Windows.Tests
                 (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr*, int>)&CreateVpnTrafficFilter);
             filterFactory.Results["Create"] = filter;
             var profile = new NativeObject().Implement<IVpnPlugInProfile>()
-                .Implement<IVpnProfile>(IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&PutString, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, Fn(&GetTrue))
+                .Implement<IVpnProfile>(IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&NativeObject.PutString, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, Fn(&GetTrue))
                 .Implement<IVpnPlugInProfile2>(IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&GetInt);
             profile.Results["GetInt"] = (int)VpnManagementConnectionStatus.Connecting;
             NativeObject.Factory("Windows.Networking.Vpn.VpnPlugInProfile").Results["ActivateInstance"] = profile;
             var channel = new NativeObject().Implement<IVpnChannel>()
-                .Implement<IVpnChannel2>(IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&PutString);
+                .Implement<IVpnChannel2>(IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&NativeObject.PutString);
 
             var id = new VpnAppId(VpnAppIdType.PackageFamilyName, "contoso.vpn_8wekyb3d8bbwe");
             new VpnTrafficFilter(id);
@@ -899,11 +892,11 @@ namespace Windows.Tests
         [Fact]
         public void SyndicationContentItemAndClientAreCreatedByTheirFactoriesAndReachTheirNativeNodes()
         {
-            var content = new NativeObject().Implement<ISyndicationNode>().Implement<ISyndicationText>(IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&PutString);
+            var content = new NativeObject().Implement<ISyndicationNode>().Implement<ISyndicationText>(IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&NativeObject.PutString);
             var contentFactory = NativeObject.Factory("Windows.Web.Syndication.SyndicationContent").Implement(GuidGenerator.GetIID(typeof(SyndicationContent._ISyndicationContentFactory)),
                 (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, SyndicationTextType, IntPtr*, int>)&CreateSyndicationContent);
             contentFactory.Results["CreateSyndicationContent"] = content;
-            var item = new NativeObject().Implement<ISyndicationNode>(Fn(&NativeObject.GetString), IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&PutString);
+            var item = new NativeObject().Implement<ISyndicationNode>(Fn(&NativeObject.GetString), IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&NativeObject.PutString);
             item.Results["GetString"] = "entry";
             var itemFactory = NativeObject.Factory("Windows.Web.Syndication.SyndicationItem").Implement(GuidGenerator.GetIID(typeof(SyndicationItem._ISyndicationItemFactory)),
                 (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr, IntPtr*, int>)&CreateSyndicationItem);
@@ -974,7 +967,7 @@ namespace Windows.Tests
                 .Implement<IWebViewControl>(new IntPtr[] { Fn(&GetUri), IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero,
                     (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&NavigateTo, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr, int>)&NavigateToLocalStreamUri, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, Fn(&GetObject), IntPtr.Zero, IntPtr.Zero,
                     (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, EventRegistrationToken*, int>)&AddHandler, (IntPtr)(delegate* unmanaged<IntPtr, EventRegistrationToken, int>)&RemoveHandler })
-                .Implement<IWebViewControl2>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&PutString);
+                .Implement<IWebViewControl2>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&NativeObject.PutString);
             native.Results["GetUri"] = "https://site.test/";
             var capture = new NativeObject().Implement<IAsyncOperation<DataPackage>>();
             native.Results["GetObject"] = capture;

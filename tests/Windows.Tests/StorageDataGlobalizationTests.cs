@@ -132,13 +132,6 @@ namespace Windows.Tests
         }
 
         [UnmanagedCallersOnly]
-        private static int PutString(IntPtr thisPtr, IntPtr value)
-        {
-            NativeObject.Record(thisPtr, "PutString", MarshalString.FromAbi(value));
-            return 0;
-        }
-
-        [UnmanagedCallersOnly]
         private static int StringAtLength(IntPtr thisPtr, int length, IntPtr* value)
         {
             *value = MarshalString.FromManaged((string)NativeObject.Record(thisPtr, "StringAtLength", length));
@@ -164,7 +157,7 @@ namespace Windows.Tests
         {
             IntPtr getString = (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&NativeObject.GetString;
             var calendar = new NativeObject("Windows.Globalization.Calendar").Implement<ICalendar>()
-                .Implement<ITimeZoneOnCalendar>(getString, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&PutString, getString, (IntPtr)(delegate* unmanaged<IntPtr, int, IntPtr*, int>)&StringAtLength);
+                .Implement<ITimeZoneOnCalendar>(getString, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&NativeObject.PutString, getString, (IntPtr)(delegate* unmanaged<IntPtr, int, IntPtr*, int>)&StringAtLength);
             calendar.Results["GetString"] = "Europe/Amsterdam";
             calendar.Results["StringAtLength"] = "CET";
             var calendars = NativeObject.Factory("Windows.Globalization.Calendar").Implement(GuidGenerator.GetIID(typeof(Calendar._ICalendarFactory2)),
