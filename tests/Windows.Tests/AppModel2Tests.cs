@@ -325,13 +325,6 @@ namespace Windows.Tests
         }
 
         [UnmanagedCallersOnly]
-        private static int PutBool(IntPtr thisPtr, byte value)
-        {
-            NativeObject.Record(thisPtr, "put_bool", value);
-            return 0;
-        }
-
-        [UnmanagedCallersOnly]
         private static int PutPointer(IntPtr thisPtr, IntPtr value)
         {
             NativeObject.Record(thisPtr, "put_pointer", value == IntPtr.Zero ? "null" : NativeObject.From(value).RuntimeClassName);
@@ -364,7 +357,7 @@ namespace Windows.Tests
                 .Implement<IUserDataAccount2>(get, (IntPtr)(delegate* unmanaged<IntPtr, byte*, int>)&NativeObject.GetBool)
                 .Implement<IUserDataAccount3>(IntPtr.Zero, get, put)
                 .Implement<IUserDataAccount4>(IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&ReturnOperation, IntPtr.Zero,
-                    (IntPtr)(delegate* unmanaged<IntPtr, byte, int>)&PutBool, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&PutPointer);
+                    (IntPtr)(delegate* unmanaged<IntPtr, byte, int>)&NativeObject.PutBool, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&PutPointer);
             native.Results["get"] = "Work";
             native.Results["getBool"] = true;
             var groups = new NativeObject().Implement<IAsyncOperation<IReadOnlyList<Windows.ApplicationModel.Contacts.ContactGroup>>>();
@@ -382,7 +375,7 @@ namespace Windows.Tests
             Assert.True(protectedUnderLock);
             Assert.Equal("Work", account.EnterpriseId);
             Assert.NotNull(finding);
-            Assert.Equal(new[] { NativeObject.Call("PutString", "Work account"), "getBool()", NativeObject.Call("put_bool", (byte)0), NativeObject.Call("put_pointer", "Windows.Storage.Streams.RandomAccessStreamReference"), "operation", "get()" }, native.Calls);
+            Assert.Equal(new[] { NativeObject.Call("PutString", "Work account"), "getBool()", NativeObject.Call("PutBool", (byte)0), NativeObject.Call("put_pointer", "Windows.Storage.Streams.RandomAccessStreamReference"), "operation", "get()" }, native.Calls);
         }
 
         [Fact]
@@ -459,7 +452,7 @@ namespace Windows.Tests
             var capabilitySlots = new IntPtr[6];
             capabilitySlots[0] = (IntPtr)(delegate* unmanaged<IntPtr, byte*, int>)&NativeObject.GetBool;
             var nativeCapabilities = new NativeObject("Windows.ApplicationModel.Email.EmailMailboxCapabilities").Implement<IEmailMailboxCapabilities>()
-                .Implement<IEmailMailboxCapabilities2>(capabilitySlots).Implement<IEmailMailboxCapabilities3>((IntPtr)(delegate* unmanaged<IntPtr, byte, int>)&PutBool);
+                .Implement<IEmailMailboxCapabilities2>(capabilitySlots).Implement<IEmailMailboxCapabilities3>((IntPtr)(delegate* unmanaged<IntPtr, byte, int>)&NativeObject.PutBool);
             nativeCapabilities.Results["getBool"] = true;
 
             var recipient = new EmailRecipient("ada@example.test", "Ada");
@@ -471,7 +464,7 @@ namespace Windows.Tests
             Assert.Same(recipient, MarshalInspectable<EmailRecipient>.FromAbi(((NativeObject)factory.Results["CreateWithName"]).Identity));
             Assert.Equal(EmailAttachmentDownloadState.Downloading, attachment.DownloadState);
             Assert.True(capabilities.CanCreateFolder);
-            Assert.Equal(new[] { NativeObject.Call("put_bool", (byte)0), "getBool()" }, nativeCapabilities.Calls);
+            Assert.Equal(new[] { NativeObject.Call("PutBool", (byte)0), "getBool()" }, nativeCapabilities.Calls);
         }
 
         [UnmanagedCallersOnly]
@@ -485,7 +478,7 @@ namespace Windows.Tests
         public void ChatMessageIsActivatedAndReadsAndSetsItsNativeProperties()
         {
             var slots = new IntPtr[16];
-            slots[13 - 6] = (IntPtr)(delegate* unmanaged<IntPtr, byte, int>)&PutBool;
+            slots[13 - 6] = (IntPtr)(delegate* unmanaged<IntPtr, byte, int>)&NativeObject.PutBool;
             slots[21 - 6] = (IntPtr)(delegate* unmanaged<IntPtr, ChatMessageKind*, int>)&GetMessageKind;
             var native = new NativeObject("Windows.ApplicationModel.Chat.ChatMessage").Implement<IChatMessage>().Implement<IChatMessage2>(slots);
             native.Results["get_MessageKind"] = ChatMessageKind.FileTransferRequest;
@@ -495,7 +488,7 @@ namespace Windows.Tests
             message.IsRead = true;
 
             Assert.Equal(ChatMessageKind.FileTransferRequest, message.MessageKind);
-            Assert.Equal(new[] { NativeObject.Call("put_bool", (byte)1), "get_MessageKind()" }, native.Calls);
+            Assert.Equal(new[] { NativeObject.Call("PutBool", (byte)1), "get_MessageKind()" }, native.Calls);
         }
 
         /// <summary>A chat message as a messaging app implements it, for native callers to set and read.</summary>

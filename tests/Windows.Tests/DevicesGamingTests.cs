@@ -28,12 +28,6 @@ namespace Windows.Tests
 {
     public unsafe class DevicesGamingTests
     {
-        [UnmanagedCallersOnly]
-        private static int GetInt32(IntPtr thisPtr, int* value)
-        {
-            *value = (int)NativeObject.Record(thisPtr, "getInt32");
-            return 0;
-        }
 
         [UnmanagedCallersOnly]
         private static int GetUInt(IntPtr thisPtr, uint* value)
@@ -131,13 +125,6 @@ namespace Windows.Tests
             public void SetResponse(IBuffer response) => Received.Add(response);
 
             public void Complete() => Received.Add("Complete");
-        }
-
-        [UnmanagedCallersOnly]
-        private static int GetString(IntPtr thisPtr, IntPtr* value)
-        {
-            *value = MarshalString.FromManaged((string)NativeObject.Record(thisPtr, "getString"));
-            return 0;
         }
 
         [UnmanagedCallersOnly]
@@ -385,8 +372,8 @@ namespace Windows.Tests
 
         private static NativeObject Shape(NativeObject native, AltitudeReferenceSystem altitude)
         {
-            native.Implement<IGeoshape>(IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&GetInt32);
-            native.Results["getInt32"] = (int)altitude;
+            native.Implement<IGeoshape>(IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&NativeObject.GetInt32);
+            native.Results["get"] = (int)altitude;
             return native;
         }
 
@@ -438,11 +425,11 @@ namespace Windows.Tests
             var satellites = new NativeObject("Windows.Devices.Geolocation.GeocoordinateSatelliteData").Implement<IGeocoordinateSatelliteData>();
             var coordinate = new NativeObject("Windows.Devices.Geolocation.Geocoordinate").Implement<IGeocoordinate>()
                 .Implement<IGeocoordinateWithPoint>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetObject)
-                .Implement<IGeocoordinateWithPositionData>((IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&GetInt32, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetOther)
+                .Implement<IGeocoordinateWithPositionData>((IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&NativeObject.GetInt32, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetOther)
                 .Implement<IGeocoordinateWithPositionSourceTimestamp>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetReference);
             coordinate.Results["getObject"] = point;
             coordinate.Results["getOther"] = satellites;
-            coordinate.Results["getInt32"] = (int)PositionSource.Satellite;
+            coordinate.Results["get"] = (int)PositionSource.Satellite;
             coordinate.Results["getReference"] = timestamp;
 
             var geocoordinate = MarshalInspectable<Geocoordinate>.FromAbi(coordinate.Identity);
@@ -487,9 +474,9 @@ namespace Windows.Tests
         public void ForceFeedbackEffectsAreMadeNativelyAndTakeTheirParameters()
         {
             var condition = new NativeObject("Windows.Gaming.Input.ForceFeedback.ConditionForceEffect").Implement<IForceFeedbackEffect>()
-                .Implement<IConditionForceEffect>((IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&GetInt32,
+                .Implement<IConditionForceEffect>((IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&NativeObject.GetInt32,
                     (IntPtr)(delegate* unmanaged<IntPtr, Vector3, float, float, float, float, float, float, int>)&SetCondition);
-            condition.Results["getInt32"] = (int)ConditionForceEffectKind.Friction;
+            condition.Results["get"] = (int)ConditionForceEffectKind.Friction;
             var factory = NativeObject.Factory("Windows.Gaming.Input.ForceFeedback.ConditionForceEffect").Implement(GuidGenerator.GetIID(typeof(ConditionForceEffect._IConditionForceEffectFactory)),
                 (IntPtr)(delegate* unmanaged<IntPtr, ConditionForceEffectKind, IntPtr*, int>)&CreateCondition);
             factory.Results["CreateInstance"] = condition;
@@ -576,9 +563,9 @@ namespace Windows.Tests
                 (IntPtr)(delegate* unmanaged<IntPtr, SmsMessageType, IntPtr*, int>)&CreateFilterRule);
             factory.Results["CreateFilterRule"] = rule;
             var message = new NativeObject("Windows.Devices.Sms.SmsAppMessage").Implement<ISmsAppMessage>()
-                .Implement<ISmsMessageBase>((IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&GetInt32, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetString);
-            message.Results["getInt32"] = (int)SmsMessageType.App;
-            message.Results["getString"] = "modem-1";
+                .Implement<ISmsMessageBase>((IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&NativeObject.GetInt32, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&NativeObject.GetString);
+            message.Results["get"] = (int)SmsMessageType.App;
+            message.Results["GetString"] = "modem-1";
 
             var filterRule = new SmsFilterRule(SmsMessageType.Wap);
             var appMessage = MarshalInspectable<SmsAppMessage>.FromAbi(message.Identity);
@@ -597,8 +584,8 @@ namespace Windows.Tests
             var network = new NativeObject("Windows.Devices.WiFi.WiFiAvailableNetwork").Implement<IWiFiAvailableNetwork>();
             var credential = new NativeObject("Windows.Security.Credentials.PasswordCredential");
             var parameters = new NativeObject("Windows.Devices.WiFiDirect.WiFiDirectConnectionParameters").Implement<IWiFiDirectConnectionParameters>()
-                .Implement<IWiFiDirectConnectionParameters2>(IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&GetInt32, (IntPtr)(delegate* unmanaged<IntPtr, int, int>)&NativeObject.PutInt32);
-            parameters.Results["getInt32"] = (int)WiFiDirectPairingProcedure.Invitation;
+                .Implement<IWiFiDirectConnectionParameters2>(IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&NativeObject.GetInt32, (IntPtr)(delegate* unmanaged<IntPtr, int, int>)&NativeObject.PutInt32);
+            parameters.Results["get"] = (int)WiFiDirectPairingProcedure.Invitation;
             NativeObject.Factory("Windows.Devices.WiFiDirect.WiFiDirectConnectionParameters").Results["ActivateInstance"] = parameters;
 
             var connecting = MarshalInspectable<WiFiAdapter>.FromAbi(adapter.Identity).ConnectAsync(MarshalInspectable<WiFiAvailableNetwork>.FromAbi(network.Identity),
@@ -609,7 +596,7 @@ namespace Windows.Tests
             Assert.Equal(new[] { NativeObject.Call("ConnectAsync", network.Identity, WiFiReconnectionKind.Manual, credential.Identity, "home", WiFiConnectionMethod.WpsPin) }, adapter.Calls);
             Assert.Equal(operation.Identity, Unknown.Identity(((IWinRTObject)connecting).NativeObject.ThisPtr));
             Assert.Equal(WiFiDirectPairingProcedure.Invitation, connectionParameters.PreferredPairingProcedure);
-            Assert.Equal(new[] { "put(0)", "getInt32()" }, parameters.Calls);
+            Assert.Equal(new[] { "put(0)", "get()" }, parameters.Calls);
         }
             [Fact]
         public void AllJoynJoinRequestsAreMadeNativelyWithTheAppsJoinerAndBusAttachmentsSubscribeToSessions()
@@ -684,8 +671,8 @@ namespace Windows.Tests
                 (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, Vector3, Quaternion, IntPtr*, int>)&CreateCorrelation);
             correlations.Results["Create"] = correlation;
             var source = new NativeObject("Windows.Devices.Perception.PerceptionColorFrameSource").Implement<IPerceptionColorFrameSource>()
-                .Implement<IPerceptionColorFrameSource2>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetString);
-            source.Results["getString"] = "camera-7";
+                .Implement<IPerceptionColorFrameSource2>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&NativeObject.GetString);
+            source.Results["GetString"] = "camera-7";
             PerceptionFaceAuthenticationGroup startedFor = null;
 
             var created = new PerceptionFaceAuthenticationGroup(new[] { "ir", "depth" }, sender => { startedFor = sender; return true; }, sender => { });

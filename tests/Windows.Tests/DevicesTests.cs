@@ -102,13 +102,6 @@ namespace Windows.Tests
         }
 
         [UnmanagedCallersOnly]
-        private static int GetString(IntPtr thisPtr, IntPtr* value)
-        {
-            *value = MarshalString.FromManaged((string)NativeObject.Record(thisPtr, "getString"));
-            return 0;
-        }
-
-        [UnmanagedCallersOnly]
         private static int PairAsync(IntPtr thisPtr, DevicePairingProtectionLevel level, IntPtr settings, IntPtr* operation)
         {
             *operation = ((NativeObject)NativeObject.Record(thisPtr, "PairAsync", level, settings)).GetRef(NativeObject.IID<IAsyncOperation<DevicePairingResult>>());
@@ -224,13 +217,6 @@ namespace Windows.Tests
         private static int CreatePublisher(IntPtr thisPtr, IntPtr advertisement, IntPtr* result)
         {
             *result = ((NativeObject)NativeObject.Record(thisPtr, "Create", advertisement)).GetRef(NativeObject.IID<IBluetoothLEAdvertisementPublisher>());
-            return 0;
-        }
-
-        [UnmanagedCallersOnly]
-        private static int PutBool(IntPtr thisPtr, byte value)
-        {
-            NativeObject.Record(thisPtr, "putBool", value);
             return 0;
         }
 
@@ -462,8 +448,8 @@ namespace Windows.Tests
             device.Results["get"] = (int)DeviceInformationKind.AssociationEndpoint;
             device.Results["getObject"] = pairing;
             var access = new NativeObject("Windows.Devices.Enumeration.DeviceAccessChangedEventArgs").Implement<IDeviceAccessChangedEventArgs>()
-                .Implement<IDeviceAccessChangedEventArgs2>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetString);
-            access.Results["getString"] = "usb#1";
+                .Implement<IDeviceAccessChangedEventArgs2>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&NativeObject.GetString);
+            access.Results["GetString"] = "usb#1";
             var settings = new NativeObject().Implement<IDevicePairingSettings>();
 
             var information = MarshalInspectable<DeviceInformation>.FromAbi(device.Identity);
@@ -536,11 +522,11 @@ namespace Windows.Tests
         {
             var threshold = new NativeObject("Windows.Devices.Sensors.InclinometerDataThreshold").Implement<IInclinometerDataThreshold>();
             var native = new NativeObject("Windows.Devices.Sensors.Inclinometer").Implement<IInclinometer>()
-                .Implement<IInclinometerDeviceId>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetString)
+                .Implement<IInclinometerDeviceId>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&NativeObject.GetString)
                 .Implement<IInclinometer2>((IntPtr)(delegate* unmanaged<IntPtr, int, int>)&NativeObject.PutInt32, (IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&NativeObject.GetInt32, (IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&NativeObject.GetInt32)
                 .Implement<IInclinometer3>((IntPtr)(delegate* unmanaged<IntPtr, int, int>)&NativeObject.PutInt32, (IntPtr)(delegate* unmanaged<IntPtr, uint*, int>)&GetBatch, (IntPtr)(delegate* unmanaged<IntPtr, uint*, int>)&GetBatch)
                 .Implement<IInclinometer4>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetObject);
-            native.Results["getString"] = "incl#0";
+            native.Results["GetString"] = "incl#0";
             native.Results["get"] = (int)DisplayOrientations.Landscape;
             native.Results["getBatch"] = 32u;
             native.Results["getObject"] = threshold;
@@ -554,7 +540,7 @@ namespace Windows.Tests
             Assert.Equal(SensorReadingType.Relative, inclinometer.ReadingType);
             Assert.Equal(32u, inclinometer.MaxBatchSize);
             Assert.IsType<InclinometerDataThreshold>(inclinometer.ReportThreshold);
-            Assert.Equal(new[] { "put(4)", "put(100)", "getString()", "get()", "get()", "getBatch()", "getObject()" }, native.Calls);
+            Assert.Equal(new[] { "put(4)", "put(100)", "GetString()", "get()", "get()", "getBatch()", "getObject()" }, native.Calls);
         }
 
         [Fact]
@@ -643,8 +629,8 @@ namespace Windows.Tests
             var advertisement = new NativeObject("Windows.Devices.Bluetooth.Advertisement.BluetoothLEAdvertisement").Implement<IBluetoothLEAdvertisement>();
             var native = new NativeObject("Windows.Devices.Bluetooth.Advertisement.BluetoothLEAdvertisementPublisher").Implement<IBluetoothLEAdvertisementPublisher>()
                 .Implement<IBluetoothLEAdvertisementPublisher2>(IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&PutShortReference,
-                    (IntPtr)(delegate* unmanaged<IntPtr, byte*, int>)&NativeObject.GetBool, (IntPtr)(delegate* unmanaged<IntPtr, byte, int>)&PutBool,
-                    (IntPtr)(delegate* unmanaged<IntPtr, byte*, int>)&NativeObject.GetBool, (IntPtr)(delegate* unmanaged<IntPtr, byte, int>)&PutBool);
+                    (IntPtr)(delegate* unmanaged<IntPtr, byte*, int>)&NativeObject.GetBool, (IntPtr)(delegate* unmanaged<IntPtr, byte, int>)&NativeObject.PutBool,
+                    (IntPtr)(delegate* unmanaged<IntPtr, byte*, int>)&NativeObject.GetBool, (IntPtr)(delegate* unmanaged<IntPtr, byte, int>)&NativeObject.PutBool);
             native.Results["getBool"] = true;
             var factory = NativeObject.Factory("Windows.Devices.Bluetooth.Advertisement.BluetoothLEAdvertisementPublisher").Implement(GuidGenerator.GetIID(typeof(BluetoothLEAdvertisementPublisher._IBluetoothLEAdvertisementPublisherFactory)),
                 (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr*, int>)&CreatePublisher);
@@ -663,7 +649,7 @@ namespace Windows.Tests
 
             Assert.Equal(new[] { NativeObject.Call("Create", advertisement.Identity) }, factory.Calls);
             Assert.True(extended);
-            Assert.Equal(new[] { "putReference(-12)", "putBool(0)", "getBool()" }, native.Calls);
+            Assert.Equal(new[] { "putReference(-12)", "PutBool(0)", "getBool()" }, native.Calls);
             Assert.Equal(new[] { NativeObject.Call("GetCharacteristicsForUuidAsync", uuid, BluetoothCacheMode.Uncached) }, service.Calls);
             Assert.Equal(((NativeObject)service.Results["GetCharacteristicsForUuidAsync"]).Identity, Unknown.Identity(((IWinRTObject)operation).NativeObject.ThisPtr));
 

@@ -247,6 +247,14 @@ namespace Windows.Tests
             return 0;
         }
 
+        /// <summary>A Boolean setter that records "PutBool" with the byte it receives.</summary>
+        [UnmanagedCallersOnly]
+        public static int PutBool(IntPtr thisPtr, byte value)
+        {
+            Record(thisPtr, "PutBool", value);
+            return 0;
+        }
+
         /// <summary>A string setter that records "PutString" with the text.</summary>
         [UnmanagedCallersOnly]
         public static int PutString(IntPtr thisPtr, IntPtr value)

@@ -75,13 +75,6 @@ namespace Windows.Tests
         }
 
         [UnmanagedCallersOnly]
-        private static int GetInt(IntPtr thisPtr, int* result)
-        {
-            *result = (int)NativeObject.Record(thisPtr, "GetInt");
-            return 0;
-        }
-
-        [UnmanagedCallersOnly]
         private static int GetSignalBars(IntPtr thisPtr, IntPtr* result)
         {
             NativeObject.Record(thisPtr, "GetSignalBars");
@@ -168,13 +161,6 @@ namespace Windows.Tests
         }
 
         [UnmanagedCallersOnly]
-        private static int PutBool(IntPtr thisPtr, byte value)
-        {
-            NativeObject.Record(thisPtr, "PutBool", value);
-            return 0;
-        }
-
-        [UnmanagedCallersOnly]
         private static int CreateUssdMessage(IntPtr thisPtr, IntPtr text, IntPtr* result)
         {
             *result = ((NativeObject)NativeObject.Record(thisPtr, "CreateMessage", MarshalString.FromAbi(text))).GetRef(NativeObject.IID<IUssdMessage>());
@@ -249,13 +235,6 @@ namespace Windows.Tests
         private static int CreateUploader(IntPtr thisPtr, IntPtr group, IntPtr* result)
         {
             *result = ((NativeObject)NativeObject.Record(thisPtr, "CreateWithCompletionGroup", group)).GetRef(NativeObject.IID<IBackgroundUploader>());
-            return 0;
-        }
-
-        [UnmanagedCallersOnly]
-        private static int PutInt(IntPtr thisPtr, int value)
-        {
-            NativeObject.Record(thisPtr, "PutInt", value);
             return 0;
         }
 
@@ -487,10 +466,10 @@ namespace Windows.Tests
         {
             var usage = new NativeObject().Implement<IAsyncOperation<IReadOnlyList<NetworkUsage>>>();
             var profile = new NativeObject("Windows.Networking.Connectivity.ConnectionProfile").Implement<IConnectionProfile>()
-                .Implement<IConnectionProfile2>(Fn(&GetFalse), Fn(&GetTrue), Fn(&GetObject), Fn(&GetObject), Fn(&GetObject), Fn(&GetSignalBars), (IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&GetInt,
+                .Implement<IConnectionProfile2>(Fn(&GetFalse), Fn(&GetTrue), Fn(&GetObject), Fn(&GetObject), Fn(&GetObject), Fn(&GetSignalBars), (IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&NativeObject.GetInt32,
                     (IntPtr)(delegate* unmanaged<IntPtr, ABI.System.DateTimeOffset, ABI.System.DateTimeOffset, DataUsageGranularity, NetworkUsageStates, IntPtr*, int>)&GetNetworkUsageAsync)
                 .Implement<IConnectionProfile5>(Fn(&GetTrue));
-            profile.Results["GetInt"] = (int)DomainConnectivityLevel.Authenticated;
+            profile.Results["get"] = (int)DomainConnectivityLevel.Authenticated;
             profile.Results["GetNetworkUsageAsync"] = usage;
             var details = new NativeObject();
             profile.Results["GetObject"] = details;
@@ -506,7 +485,7 @@ namespace Windows.Tests
             var operation = connection.GetNetworkUsageAsync(start, start.AddDays(1), DataUsageGranularity.PerHour, new NetworkUsageStates { Roaming = TriStates.Yes, Shared = TriStates.No });
             Assert.True(connection.CanDelete);
             Assert.Equal(usage.Identity, ((IWinRTObject)operation).NativeObject.ThisPtr);
-            Assert.Equal(new[] { "GetFalse()", "GetTrue()", "GetSignalBars()", "GetInt()", "GetObject()", "GetNetworkUsageAsync(2024-01-02 03:04:05Z, 2024-01-03 03:04:05Z, PerHour, Yes/No)", "GetTrue()" }, profile.Calls);
+            Assert.Equal(new[] { "GetFalse()", "GetTrue()", "GetSignalBars()", "get()", "GetObject()", "GetNetworkUsageAsync(2024-01-02 03:04:05Z, 2024-01-03 03:04:05Z, PerHour, Yes/No)", "GetTrue()" }, profile.Calls);
         }
 
         [Fact]
@@ -553,7 +532,7 @@ namespace Windows.Tests
             native.Results["ConnectAsync"] = new NativeObject().Implement<IAsyncAction>();
             NativeObject.Factory("Windows.Networking.Sockets.StreamWebSocket").Results["ActivateInstance"] = native;
             var control = new NativeObject().Implement<IStreamSocketListenerControl>()
-                .Implement<IStreamSocketListenerControl2>(Fn(&GetTrue), (IntPtr)(delegate* unmanaged<IntPtr, byte, int>)&PutBool, Fn(&GetFalse), (IntPtr)(delegate* unmanaged<IntPtr, byte, int>)&PutBool,
+                .Implement<IStreamSocketListenerControl2>(Fn(&GetTrue), (IntPtr)(delegate* unmanaged<IntPtr, byte, int>)&NativeObject.PutBool, Fn(&GetFalse), (IntPtr)(delegate* unmanaged<IntPtr, byte, int>)&NativeObject.PutBool,
                     IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, uint, int>)&PutUInt);
             var keepAlive = new NativeObject().Implement<IBackgroundTask>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&PutPointer);
             NativeObject.Factory("Windows.Networking.Sockets.WebSocketKeepAlive").Results["ActivateInstance"] = keepAlive;
@@ -634,7 +613,7 @@ namespace Windows.Tests
                 (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, VpnDomainNameType, IntPtr, IntPtr, IntPtr*, int>)&CreateVpnDomainNameInfo);
             domainFactory.Results["CreateVpnDomainNameInfo"] = domain;
             var textBox = new NativeObject().Implement<IVpnCustomTextBox>()
-                .Implement<IVpnCustomPrompt>(Fn(&NativeObject.GetString), (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&NativeObject.PutString, Fn(&GetFalse), (IntPtr)(delegate* unmanaged<IntPtr, byte, int>)&PutBool);
+                .Implement<IVpnCustomPrompt>(Fn(&NativeObject.GetString), (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&NativeObject.PutString, Fn(&GetFalse), (IntPtr)(delegate* unmanaged<IntPtr, byte, int>)&NativeObject.PutBool);
             textBox.Results["GetString"] = "Password";
             NativeObject.Factory("Windows.Networking.Vpn.VpnCustomTextBox").Results["ActivateInstance"] = textBox;
             var text = new NativeObject().Implement<IVpnCustomPromptText>()
@@ -659,14 +638,14 @@ namespace Windows.Tests
             var credential = new NativeObject();
             var uploader = new NativeObject().Implement<IBackgroundUploader>()
                 .Implement<IBackgroundTransferBase>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr, int>)&SetRequestHeader, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&PutPointer,
-                    IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&NativeObject.PutString, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, int, int>)&PutInt);
+                    IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&NativeObject.PutString, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, int, int>)&NativeObject.PutInt32);
             var factory = NativeObject.Factory("Windows.Networking.BackgroundTransfer.BackgroundUploader").Implement(GuidGenerator.GetIID(typeof(BackgroundUploader._IBackgroundUploaderFactory)),
                 (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr*, int>)&CreateUploader);
             factory.Results["CreateWithCompletionGroup"] = uploader;
             var stream = new NativeObject().Implement<IInputStream>();
             var download = new NativeObject().Implement<IDownloadOperation>()
                 .Implement<IBackgroundTransferOperation>(IntPtr.Zero, Fn(&GetUri), Fn(&NativeObject.GetString), IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, ulong, IntPtr*, int>)&GetResultStreamAt)
-                .Implement<IBackgroundTransferOperationPriority>(IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, int, int>)&PutInt)
+                .Implement<IBackgroundTransferOperationPriority>(IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, int, int>)&NativeObject.PutInt32)
                 .Implement<IDownloadOperation4>((IntPtr)(delegate* unmanaged<IntPtr, int>)&MakeCurrent);
             download.Results["GetUri"] = "https://files.test/a.bin";
             download.Results["GetString"] = "GET";
@@ -683,11 +662,11 @@ namespace Windows.Tests
             operation.MakeCurrentInTransferGroup();
 
             Assert.Equal(new[] { NativeObject.Call("CreateWithCompletionGroup", group.Identity) }, factory.Calls);
-            Assert.Equal(new[] { "SetRequestHeader(Authorization, Bearer t)", NativeObject.Call("Put", credential.Identity), "PutString(PUT)", "PutInt(1)" }, uploader.Calls);
+            Assert.Equal(new[] { "SetRequestHeader(Authorization, Bearer t)", NativeObject.Call("Put", credential.Identity), "PutString(PUT)", "put(1)" }, uploader.Calls);
             Assert.Equal(new Uri("https://files.test/a.bin"), operation.RequestedUri);
             Assert.Equal("GET", operation.Method);
             Assert.Equal(stream[NativeObject.IID<IInputStream>()], ((IWinRTObject)result).NativeObject.ThisPtr);
-            Assert.Equal(new[] { "PutInt(1)", "GetResultStreamAt(512)", "MakeCurrentInTransferGroup()", "GetUri()", "GetString()" }, download.Calls);
+            Assert.Equal(new[] { "put(1)", "GetResultStreamAt(512)", "MakeCurrentInTransferGroup()", "GetUri()", "GetString()" }, download.Calls);
         }
 
         [Fact]
@@ -751,9 +730,9 @@ namespace Windows.Tests
             contextFactory.Results["Create"] = context;
             var data = new NativeObject().Implement<IBuffer>();
             var information = new NativeObject().Implement<IWebSocketInformation>(IntPtr.Zero, IntPtr.Zero, Fn(&NativeObject.GetString))
-                .Implement<IWebSocketInformation2>(IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&GetInt);
+                .Implement<IWebSocketInformation2>(IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&NativeObject.GetInt32);
             information.Results["GetString"] = "chat";
-            information.Results["GetInt"] = (int)SocketSslErrorSeverity.Ignorable;
+            information.Results["get"] = (int)SocketSslErrorSeverity.Ignorable;
             var task = new Guid("6c1d9d8e-3f41-4c0e-9d57-1f1f6a0c2b3a");
 
             new StreamSocketListener().BindServiceNameAsync("8443", SocketProtectionLevel.Tls12);
@@ -782,8 +761,8 @@ namespace Windows.Tests
             filterFactory.Results["Create"] = filter;
             var profile = new NativeObject().Implement<IVpnPlugInProfile>()
                 .Implement<IVpnProfile>(IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&NativeObject.PutString, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, Fn(&GetTrue))
-                .Implement<IVpnPlugInProfile2>(IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&GetInt);
-            profile.Results["GetInt"] = (int)VpnManagementConnectionStatus.Connecting;
+                .Implement<IVpnPlugInProfile2>(IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&NativeObject.GetInt32);
+            profile.Results["get"] = (int)VpnManagementConnectionStatus.Connecting;
             NativeObject.Factory("Windows.Networking.Vpn.VpnPlugInProfile").Results["ActivateInstance"] = profile;
             var channel = new NativeObject().Implement<IVpnChannel>()
                 .Implement<IVpnChannel2>(IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&NativeObject.PutString);
@@ -797,7 +776,7 @@ namespace Windows.Tests
             Assert.Equal(new[] { NativeObject.Call("Create", appId.Identity) }, filterFactory.Calls);
             Assert.True(plugIn.AlwaysOn);
             Assert.Equal(VpnManagementConnectionStatus.Connecting, plugIn.ConnectionStatus);
-            Assert.Equal(new[] { "PutString(Office)", "GetTrue()", "GetInt()" }, profile.Calls);
+            Assert.Equal(new[] { "PutString(Office)", "GetTrue()", "get()" }, profile.Calls);
             Assert.Equal(new[] { "PutString(bye)" }, channel.Calls);
         }
 
@@ -903,7 +882,7 @@ namespace Windows.Tests
             itemFactory.Results["CreateSyndicationItem"] = item;
             var credential = new NativeObject();
             var client = new NativeObject().Implement<ISyndicationClient>(IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero,
-                (IntPtr)(delegate* unmanaged<IntPtr, byte, int>)&PutBool, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr, int>)&SetRequestHeader, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr*, int>)&RetrieveFeedAsync);
+                (IntPtr)(delegate* unmanaged<IntPtr, byte, int>)&NativeObject.PutBool, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr, int>)&SetRequestHeader, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr*, int>)&RetrieveFeedAsync);
             var operation = new NativeObject().Implement<IAsyncOperationWithProgress<SyndicationFeed, RetrievalProgress>>();
             client.Results["RetrieveFeedAsync"] = operation;
             var clientFactory = NativeObject.Factory("Windows.Web.Syndication.SyndicationClient").Implement(GuidGenerator.GetIID(typeof(SyndicationClient._ISyndicationClientFactory)),
