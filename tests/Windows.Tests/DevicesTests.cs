@@ -95,13 +95,6 @@ namespace Windows.Tests
         }
 
         [UnmanagedCallersOnly]
-        private static int GetObject(IntPtr thisPtr, IntPtr* value)
-        {
-            *value = ((NativeObject)NativeObject.Record(thisPtr, "getObject")).GetRef(typeof(IInspectable).GUID);
-            return 0;
-        }
-
-        [UnmanagedCallersOnly]
         private static int PairAsync(IntPtr thisPtr, DevicePairingProtectionLevel level, IntPtr settings, IntPtr* operation)
         {
             *operation = ((NativeObject)NativeObject.Record(thisPtr, "PairAsync", level, settings)).GetRef(NativeObject.IID<IAsyncOperation<DevicePairingResult>>());
@@ -437,16 +430,16 @@ namespace Windows.Tests
         {
             var custom = new NativeObject("Windows.Devices.Enumeration.DeviceInformationCustomPairing").Implement<IDeviceInformationCustomPairing>();
             var pairing = new NativeObject("Windows.Devices.Enumeration.DeviceInformationPairing").Implement<IDeviceInformationPairing>()
-                .Implement<IDeviceInformationPairing2>((IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&NativeObject.GetInt32, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetObject,
+                .Implement<IDeviceInformationPairing2>((IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&NativeObject.GetInt32, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&NativeObject.GetObject,
                     (IntPtr)(delegate* unmanaged<IntPtr, DevicePairingProtectionLevel, IntPtr, IntPtr*, int>)&PairAsync, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&UnpairAsync);
             pairing.Results["get"] = (int)DevicePairingProtectionLevel.Encryption;
-            pairing.Results["getObject"] = custom;
+            pairing.Results["GetObject"] = custom;
             pairing.Results["PairAsync"] = new NativeObject().Implement<IAsyncOperation<DevicePairingResult>>();
             pairing.Results["UnpairAsync"] = new NativeObject().Implement<IAsyncOperation<DeviceUnpairingResult>>();
             var device = new NativeObject("Windows.Devices.Enumeration.DeviceInformation").Implement<IDeviceInformation>()
-                .Implement<IDeviceInformation2>((IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&NativeObject.GetInt32, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetObject);
+                .Implement<IDeviceInformation2>((IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&NativeObject.GetInt32, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&NativeObject.GetObject);
             device.Results["get"] = (int)DeviceInformationKind.AssociationEndpoint;
-            device.Results["getObject"] = pairing;
+            device.Results["GetObject"] = pairing;
             var access = new NativeObject("Windows.Devices.Enumeration.DeviceAccessChangedEventArgs").Implement<IDeviceAccessChangedEventArgs>()
                 .Implement<IDeviceAccessChangedEventArgs2>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&NativeObject.GetString);
             access.Results["GetString"] = "usb#1";
@@ -460,8 +453,8 @@ namespace Windows.Tests
             Assert.Equal(DeviceInformationKind.AssociationEndpoint, information.Kind);
             Assert.Equal(DevicePairingProtectionLevel.Encryption, devicePairing.ProtectionLevel);
             Assert.IsType<DeviceInformationCustomPairing>(devicePairing.Custom);
-            Assert.Equal(new[] { NativeObject.Call("PairAsync", DevicePairingProtectionLevel.EncryptionAndAuthentication, settings[NativeObject.IID<IDevicePairingSettings>()]), "UnpairAsync()", "get()", "getObject()" }, pairing.Calls);
-            Assert.Equal(new[] { "getObject()", "get()" }, device.Calls);
+            Assert.Equal(new[] { NativeObject.Call("PairAsync", DevicePairingProtectionLevel.EncryptionAndAuthentication, settings[NativeObject.IID<IDevicePairingSettings>()]), "UnpairAsync()", "get()", "GetObject()" }, pairing.Calls);
+            Assert.Equal(new[] { "GetObject()", "get()" }, device.Calls);
             Assert.Equal(((NativeObject)pairing.Results["PairAsync"]).Identity, Unknown.Identity(((IWinRTObject)paired).NativeObject.ThisPtr));
             Assert.Equal(((NativeObject)pairing.Results["UnpairAsync"]).Identity, Unknown.Identity(((IWinRTObject)unpaired).NativeObject.ThisPtr));
             Assert.Equal("usb#1", MarshalInspectable<DeviceAccessChangedEventArgs>.FromAbi(access.Identity).Id);
@@ -470,9 +463,9 @@ namespace Windows.Tests
         public void MidiMessagesAreMadeByTheirFactoriesAndSynthesizersSendToTheirNativePort()
         {
             var message = new NativeObject("Windows.Devices.Midi.MidiChannelPressureMessage").Implement<IMidiChannelPressureMessage>()
-                .Implement<IMidiMessage>((IntPtr)(delegate* unmanaged<IntPtr, long*, int>)&GetInt64, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetObject, (IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&NativeObject.GetInt32);
+                .Implement<IMidiMessage>((IntPtr)(delegate* unmanaged<IntPtr, long*, int>)&GetInt64, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&NativeObject.GetObject, (IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&NativeObject.GetInt32);
             message.Results["getTicks"] = 12345L;
-            message.Results["getObject"] = new NativeObject().Implement<IBuffer>();
+            message.Results["GetObject"] = new NativeObject().Implement<IBuffer>();
             message.Results["get"] = (int)MidiMessageType.ChannelPressure;
             var factory = NativeObject.Factory("Windows.Devices.Midi.MidiChannelPressureMessage").Implement(GuidGenerator.GetIID(typeof(MidiChannelPressureMessage._IMidiChannelPressureMessageFactory)),
                 (IntPtr)(delegate* unmanaged<IntPtr, byte, byte, IntPtr*, int>)&CreateChannelPressure);
@@ -491,7 +484,7 @@ namespace Windows.Tests
             Assert.Equal(new[] { "CreateMidiChannelPressureMessage(3, 90)" }, factory.Calls);
             Assert.Equal(TimeSpan.FromTicks(12345L), pressure.Timestamp);
             Assert.Equal(MidiMessageType.ChannelPressure, pressure.Type);
-            Assert.Equal(((NativeObject)message.Results["getObject"]).Identity, Unknown.Identity(((IWinRTObject)pressure.RawData).NativeObject.ThisPtr));
+            Assert.Equal(((NativeObject)message.Results["GetObject"]).Identity, Unknown.Identity(((IWinRTObject)pressure.RawData).NativeObject.ThisPtr));
             Assert.Equal(new[] { NativeObject.Call("send", message[NativeObject.IID<IMidiMessage>()]), NativeObject.Call("send", buffer[NativeObject.IID<IBuffer>()]), "Close()" }, synthesizer.Calls);
         }
 
@@ -525,11 +518,11 @@ namespace Windows.Tests
                 .Implement<IInclinometerDeviceId>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&NativeObject.GetString)
                 .Implement<IInclinometer2>((IntPtr)(delegate* unmanaged<IntPtr, int, int>)&NativeObject.PutInt32, (IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&NativeObject.GetInt32, (IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&NativeObject.GetInt32)
                 .Implement<IInclinometer3>((IntPtr)(delegate* unmanaged<IntPtr, int, int>)&NativeObject.PutInt32, (IntPtr)(delegate* unmanaged<IntPtr, uint*, int>)&GetBatch, (IntPtr)(delegate* unmanaged<IntPtr, uint*, int>)&GetBatch)
-                .Implement<IInclinometer4>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetObject);
+                .Implement<IInclinometer4>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&NativeObject.GetObject);
             native.Results["GetString"] = "incl#0";
             native.Results["get"] = (int)DisplayOrientations.Landscape;
             native.Results["getBatch"] = 32u;
-            native.Results["getObject"] = threshold;
+            native.Results["GetObject"] = threshold;
 
             var inclinometer = MarshalInspectable<Inclinometer>.FromAbi(native.Identity);
             inclinometer.ReadingTransform = DisplayOrientations.LandscapeFlipped;
@@ -540,7 +533,7 @@ namespace Windows.Tests
             Assert.Equal(SensorReadingType.Relative, inclinometer.ReadingType);
             Assert.Equal(32u, inclinometer.MaxBatchSize);
             Assert.IsType<InclinometerDataThreshold>(inclinometer.ReportThreshold);
-            Assert.Equal(new[] { "put(4)", "put(100)", "GetString()", "get()", "get()", "getBatch()", "getObject()" }, native.Calls);
+            Assert.Equal(new[] { "put(4)", "put(100)", "GetString()", "get()", "get()", "getBatch()", "GetObject()" }, native.Calls);
         }
 
         [Fact]
@@ -549,12 +542,12 @@ namespace Windows.Tests
             var reference = new NativeObject().Implement(ReferenceIid, (IntPtr)(delegate* unmanaged<IntPtr, long*, int>)&GetInt64);
             reference.Results["getTicks"] = 5000L;
             var reading = new NativeObject("Windows.Devices.Sensors.OrientationSensorReading").Implement<IOrientationSensorReading>()
-                .Implement<IOrientationSensorReading2>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetReference, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetObject)
+                .Implement<IOrientationSensorReading2>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetReference, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&NativeObject.GetObject)
                 .Implement<IOrientationSensorReadingYawAccuracy>((IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&NativeObject.GetInt32);
             reading.Results["getReference"] = reference;
             reading.Results["get"] = (int)MagnetometerAccuracy.Approximate;
             var properties = new NativeObject().Implement<global::System.Collections.Generic.IReadOnlyDictionary<string, object>>(IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, byte*, int>)&HasKey);
-            reading.Results["getObject"] = properties;
+            reading.Results["GetObject"] = properties;
             var pedometer = new NativeObject("Windows.Devices.Sensors.Pedometer").Implement<IPedometer>();
             var factory = NativeObject.Factory("Windows.Devices.Sensors.PedometerDataThreshold").Implement(GuidGenerator.GetIID(typeof(PedometerDataThreshold._IPedometerDataThresholdFactory)),
                 (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int, IntPtr*, int>)&CreatePedometerThreshold);
@@ -600,8 +593,8 @@ namespace Windows.Tests
         {
             var venue = new NativeObject("Windows.Devices.Geolocation.VenueData").Implement<IVenueData>();
             var position = new NativeObject("Windows.Devices.Geolocation.Geoposition").Implement<IGeoposition>()
-                .Implement<IGeoposition2>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetObject);
-            position.Results["getObject"] = venue;
+                .Implement<IGeoposition2>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&NativeObject.GetObject);
+            position.Results["GetObject"] = venue;
             var shapePtr = QueryCcw<IGeoshape>(new ManagedShape());
             var fencePtr = QueryCcw<IGeofence>(new ManagedGeofence());
             GeoshapeType type;

@@ -263,6 +263,15 @@ namespace Windows.Tests
             return 0;
         }
 
+        /// <summary>Hands out the object set in Results under "GetObject" (null where none is set).</summary>
+        [UnmanagedCallersOnly]
+        public static int GetObject(IntPtr thisPtr, IntPtr* value)
+        {
+            var native = (NativeObject)Record(thisPtr, "GetObject");
+            *value = native?.GetRef(typeof(IInspectable).GUID) ?? IntPtr.Zero;
+            return 0;
+        }
+
         /// <summary>An Int32 getter that answers Results["get"], recording "get".</summary>
         [UnmanagedCallersOnly]
         public static int GetInt32(IntPtr thisPtr, int* value)

@@ -57,15 +57,6 @@ namespace Windows.Tests
             return 0;
         }
 
-        /// <summary>Hands out the object set in Results under "GetObject" (null where none is set).</summary>
-        [UnmanagedCallersOnly]
-        private static int GetObject(IntPtr thisPtr, IntPtr* result)
-        {
-            var native = (NativeObject)NativeObject.Record(thisPtr, "GetObject");
-            *result = native?.GetRef(typeof(IInspectable).GUID) ?? IntPtr.Zero;
-            return 0;
-        }
-
         [UnmanagedCallersOnly]
         private static int GetNetworkUsageAsync(IntPtr thisPtr, ABI.System.DateTimeOffset start, ABI.System.DateTimeOffset end, DataUsageGranularity granularity, NetworkUsageStates states, IntPtr* result)
         {
@@ -466,7 +457,7 @@ namespace Windows.Tests
         {
             var usage = new NativeObject().Implement<IAsyncOperation<IReadOnlyList<NetworkUsage>>>();
             var profile = new NativeObject("Windows.Networking.Connectivity.ConnectionProfile").Implement<IConnectionProfile>()
-                .Implement<IConnectionProfile2>(Fn(&GetFalse), Fn(&GetTrue), Fn(&GetObject), Fn(&GetObject), Fn(&GetObject), Fn(&GetSignalBars), (IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&NativeObject.GetInt32,
+                .Implement<IConnectionProfile2>(Fn(&GetFalse), Fn(&GetTrue), Fn(&NativeObject.GetObject), Fn(&NativeObject.GetObject), Fn(&NativeObject.GetObject), Fn(&GetSignalBars), (IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&NativeObject.GetInt32,
                     (IntPtr)(delegate* unmanaged<IntPtr, ABI.System.DateTimeOffset, ABI.System.DateTimeOffset, DataUsageGranularity, NetworkUsageStates, IntPtr*, int>)&GetNetworkUsageAsync)
                 .Implement<IConnectionProfile5>(Fn(&GetTrue));
             profile.Results["get"] = (int)DomainConnectivityLevel.Authenticated;
@@ -525,7 +516,7 @@ namespace Windows.Tests
         {
             var closedArgs = new NativeObject("Windows.Networking.Sockets.WebSocketClosedEventArgs").Implement<IWebSocketClosedEventArgs>();
             var native = new NativeObject("Windows.Networking.Sockets.StreamWebSocket").Implement<IStreamWebSocket>()
-                .Implement<IWebSocket>(Fn(&GetObject), (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr*, int>)&ConnectAsync, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr, int>)&SetRequestHeader,
+                .Implement<IWebSocket>(Fn(&NativeObject.GetObject), (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr*, int>)&ConnectAsync, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr, int>)&SetRequestHeader,
                     (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, EventRegistrationToken*, int>)&AddHandler, (IntPtr)(delegate* unmanaged<IntPtr, EventRegistrationToken, int>)&RemoveHandler,
                     (IntPtr)(delegate* unmanaged<IntPtr, ushort, IntPtr, int>)&CloseWithStatus)
                 .Implement<IDisposable>((IntPtr)(delegate* unmanaged<IntPtr, int>)&NativeObject.Close);
@@ -787,7 +778,7 @@ namespace Windows.Tests
                 hasKey = (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, byte*, int>)&MapHasKey, first = Fn(&MapFirst);
             var view = new NativeObject().Implement<IReadOnlyDictionary<string, string>>(lookup, size, hasKey).Implement<IEnumerable<KeyValuePair<string, string>>>(first);
             view.Results["Map"] = new Dictionary<string, string> { ["X-Channel"] = "7" };
-            var notification = new NativeObject().Implement<IRawNotification>().Implement<IRawNotification2>(Fn(&GetObject));
+            var notification = new NativeObject().Implement<IRawNotification>().Implement<IRawNotification2>(Fn(&NativeObject.GetObject));
             notification.Results["GetObject"] = view;
             var map = new NativeObject().Implement<IHttpContentHeaderCollection>()
                 .Implement<IDictionary<string, string>>(lookup, size, hasKey, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr, byte*, int>)&MapInsert)
@@ -944,7 +935,7 @@ namespace Windows.Tests
         {
             var native = new NativeObject("Windows.Web.UI.Interop.WebViewControl")
                 .Implement<IWebViewControl>(new IntPtr[] { Fn(&GetUri), IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero,
-                    (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&NavigateTo, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr, int>)&NavigateToLocalStreamUri, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, Fn(&GetObject), IntPtr.Zero, IntPtr.Zero,
+                    (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&NavigateTo, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr, int>)&NavigateToLocalStreamUri, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, Fn(&NativeObject.GetObject), IntPtr.Zero, IntPtr.Zero,
                     (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, EventRegistrationToken*, int>)&AddHandler, (IntPtr)(delegate* unmanaged<IntPtr, EventRegistrationToken, int>)&RemoveHandler })
                 .Implement<IWebViewControl2>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&NativeObject.PutString);
             native.Results["GetUri"] = "https://site.test/";

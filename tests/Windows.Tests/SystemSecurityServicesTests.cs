@@ -245,13 +245,6 @@ namespace Windows.Tests
         }
 
         [UnmanagedCallersOnly]
-        private static int GetObject(IntPtr thisPtr, IntPtr* value)
-        {
-            *value = ((NativeObject)NativeObject.Record(thisPtr, "GetObject")).GetRef(typeof(IInspectable).GUID);
-            return 0;
-        }
-
-        [UnmanagedCallersOnly]
         private static int GetVector(IntPtr thisPtr, IntPtr* value)
         {
             *value = ((NativeObject)NativeObject.Record(thisPtr, "GetVector")).GetRef(NativeObject.IID<IList<string>>());
@@ -299,7 +292,7 @@ namespace Windows.Tests
                 .Implement<ISubjectAlternativeNameInfo2>(IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetVector);
             san.Results["GetVector"] = vector;
             var native = new NativeObject("Windows.Security.Cryptography.Certificates.Certificate").Implement<ICertificate>()
-                .Implement<ICertificate2>(IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&NativeObject.GetString, IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetObject)
+                .Implement<ICertificate2>(IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&NativeObject.GetString, IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&NativeObject.GetObject)
                 .Implement<ICertificate3>((IntPtr)(delegate* unmanaged<IntPtr, byte*, int>)&GetTrue);
             native.Results["GetString"] = "RSA";
             native.Results["GetObject"] = san;
@@ -447,7 +440,7 @@ namespace Windows.Tests
             var user = new NativeObject("Windows.System.User").Implement<Windows.System.IUser>();
             var native = new NativeObject("Windows.Security.Credentials.WebAccountProvider").Implement<IWebAccountProvider>()
                 .Implement<IWebAccountProvider2>(IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&NativeObject.GetString)
-                .Implement<IWebAccountProvider3>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetObject);
+                .Implement<IWebAccountProvider3>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&NativeObject.GetObject);
             native.Results["GetString"] = "login.example.test";
             native.Results["GetObject"] = user;
             var factory = NativeObject.Factory("Windows.Security.Credentials.WebAccountProvider").Implement(GuidGenerator.GetIID(typeof(WebAccountProvider._IWebAccountProviderFactory)),
@@ -556,7 +549,7 @@ namespace Windows.Tests
             var value = new NativeObject();
             var entries = new Dictionary<string, NativeObject> { ["Theme"] = value };
             // A pair answers Key (slot 6) and Value (slot 7); an iterator Current, HasCurrent and MoveNext.
-            var pair = new NativeObject().Implement(PairIid, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&NativeObject.GetString, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetObject);
+            var pair = new NativeObject().Implement(PairIid, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&NativeObject.GetString, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&NativeObject.GetObject);
             pair.Results["GetString"] = "Theme";
             pair.Results["GetObject"] = value;
             var iterator = new NativeObject().Implement(IteratorIid, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetCurrentPair,
