@@ -260,13 +260,6 @@ namespace Windows.Tests
         }
 
         [UnmanagedCallersOnly]
-        private static int GetStringResult(IntPtr thisPtr, IntPtr* value)
-        {
-            *value = MarshalString.FromManaged((string)NativeObject.Record(thisPtr, "get"));
-            return 0;
-        }
-
-        [UnmanagedCallersOnly]
         private static int GetRecurrenceType(IntPtr thisPtr, RecurrenceType* value)
         {
             *value = (RecurrenceType)NativeObject.Record(thisPtr, "get_RecurrenceType");
@@ -304,10 +297,10 @@ namespace Windows.Tests
         [Fact]
         public void AppointmentParticipantsAndRecurrencesReadAndWriteTheirNativeProperties()
         {
-            var participant = (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetStringResult;
+            var participant = (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&NativeObject.GetString;
             var put = (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&NativeObject.PutString;
             var nativeOrganizer = new NativeObject("Windows.ApplicationModel.Appointments.AppointmentOrganizer").Implement<IAppointmentParticipant>(participant, put, participant, put);
-            nativeOrganizer.Results["get"] = "Ada";
+            nativeOrganizer.Results["GetString"] = "Ada";
             var nativeRecurrence = new NativeObject("Windows.ApplicationModel.Appointments.AppointmentRecurrence").Implement<IAppointmentRecurrence>()
                 .Implement<IAppointmentRecurrence2>((IntPtr)(delegate* unmanaged<IntPtr, RecurrenceType*, int>)&GetRecurrenceType, participant, put);
             nativeRecurrence.Results["get_RecurrenceType"] = RecurrenceType.ExceptionInstance;
@@ -319,7 +312,7 @@ namespace Windows.Tests
             recurrence.TimeZone = "Europe/London";
 
             Assert.Equal("Ada", name);
-            Assert.Equal(new[] { NativeObject.Call("PutString", "ada@example.test"), "get()" }, nativeOrganizer.Calls);
+            Assert.Equal(new[] { NativeObject.Call("PutString", "ada@example.test"), "GetString()" }, nativeOrganizer.Calls);
             Assert.Equal(RecurrenceType.ExceptionInstance, recurrence.RecurrenceType);
             Assert.Equal(NativeObject.Call("PutString", "Europe/London"), nativeRecurrence.Calls[0]);
         }
@@ -351,14 +344,14 @@ namespace Windows.Tests
         [Fact]
         public void UserDataAccountReadsAndSetsItsNativePropertiesAcrossItsInterfaces()
         {
-            var get = (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetStringResult;
+            var get = (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&NativeObject.GetString;
             var put = (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&NativeObject.PutString;
             var native = new NativeObject("Windows.ApplicationModel.UserDataAccounts.UserDataAccount").Implement<IUserDataAccount>()
                 .Implement<IUserDataAccount2>(get, (IntPtr)(delegate* unmanaged<IntPtr, byte*, int>)&NativeObject.GetBool)
                 .Implement<IUserDataAccount3>(IntPtr.Zero, get, put)
                 .Implement<IUserDataAccount4>(IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&ReturnOperation, IntPtr.Zero,
                     (IntPtr)(delegate* unmanaged<IntPtr, byte, int>)&NativeObject.PutBool, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&PutPointer);
-            native.Results["get"] = "Work";
+            native.Results["GetString"] = "Work";
             native.Results["getBool"] = true;
             var groups = new NativeObject().Implement<IAsyncOperation<IReadOnlyList<Windows.ApplicationModel.Contacts.ContactGroup>>>();
             native.Results["operation"] = groups;
@@ -375,7 +368,7 @@ namespace Windows.Tests
             Assert.True(protectedUnderLock);
             Assert.Equal("Work", account.EnterpriseId);
             Assert.NotNull(finding);
-            Assert.Equal(new[] { NativeObject.Call("PutString", "Work account"), "getBool()", NativeObject.Call("PutBool", (byte)0), NativeObject.Call("put_pointer", "Windows.Storage.Streams.RandomAccessStreamReference"), "operation", "get()" }, native.Calls);
+            Assert.Equal(new[] { NativeObject.Call("PutString", "Work account"), "getBool()", NativeObject.Call("PutBool", (byte)0), NativeObject.Call("put_pointer", "Windows.Storage.Streams.RandomAccessStreamReference"), "operation", "GetString()" }, native.Calls);
         }
 
         [Fact]
@@ -543,9 +536,9 @@ namespace Windows.Tests
             var factory = NativeObject.Factory("Windows.ApplicationModel.Contacts.ContactInstantMessageField").Implement(GuidGenerator.GetIID(typeof(ContactInstantMessageField._IContactInstantMessageFieldFactory)),
                 IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, ContactFieldCategory, IntPtr*, int>)&CreateInstantMessage);
             var native = new NativeObject("Windows.ApplicationModel.Contacts.ContactInstantMessageField").Implement<IContactInstantMessageField>()
-                .Implement<IContactField>((IntPtr)(delegate* unmanaged<IntPtr, ContactFieldCategory*, int>)&GetFieldCategory, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetStringResult);
+                .Implement<IContactField>((IntPtr)(delegate* unmanaged<IntPtr, ContactFieldCategory*, int>)&GetFieldCategory, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&NativeObject.GetString);
             native.Results["get_Category"] = ContactFieldCategory.Work;
-            native.Results["get"] = "ada";
+            native.Results["GetString"] = "ada";
             factory.Results["CreateInstantMessage"] = native;
 
             var field = new ContactInstantMessageField("ada", ContactFieldCategory.Work);

@@ -122,13 +122,6 @@ namespace Windows.Tests
             return 0;
         }
 
-        [UnmanagedCallersOnly]
-        private static int Send(IntPtr thisPtr, IntPtr value)
-        {
-            NativeObject.Record(thisPtr, "send", value);
-            return 0;
-        }
-
         private sealed class ManagedSynthesizerStatics : IMidiSynthesizerStatics
         {
             public DeviceInformation Asked;
@@ -471,7 +464,7 @@ namespace Windows.Tests
                 (IntPtr)(delegate* unmanaged<IntPtr, byte, byte, IntPtr*, int>)&CreateChannelPressure);
             factory.Results["CreateMidiChannelPressureMessage"] = message;
             var synthesizer = new NativeObject("Windows.Devices.Midi.MidiSynthesizer").Implement<IMidiSynthesizer>()
-                .Implement<IMidiOutPort>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&Send, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&Send)
+                .Implement<IMidiOutPort>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&NativeObject.PutPointer, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&NativeObject.PutPointer)
                 .Implement<IDisposable>((IntPtr)(delegate* unmanaged<IntPtr, int>)&NativeObject.Close);
             var buffer = new NativeObject().Implement<IBuffer>();
 
@@ -485,7 +478,7 @@ namespace Windows.Tests
             Assert.Equal(TimeSpan.FromTicks(12345L), pressure.Timestamp);
             Assert.Equal(MidiMessageType.ChannelPressure, pressure.Type);
             Assert.Equal(((NativeObject)message.Results["GetObject"]).Identity, Unknown.Identity(((IWinRTObject)pressure.RawData).NativeObject.ThisPtr));
-            Assert.Equal(new[] { NativeObject.Call("send", message[NativeObject.IID<IMidiMessage>()]), NativeObject.Call("send", buffer[NativeObject.IID<IBuffer>()]), "Close()" }, synthesizer.Calls);
+            Assert.Equal(new[] { NativeObject.Call("Put", message[NativeObject.IID<IMidiMessage>()]), NativeObject.Call("Put", buffer[NativeObject.IID<IBuffer>()]), "Close()" }, synthesizer.Calls);
         }
 
         [Fact]

@@ -272,6 +272,14 @@ namespace Windows.Tests
             return 0;
         }
 
+        /// <summary>A pointer setter that records "Put" with the pointer it receives.</summary>
+        [UnmanagedCallersOnly]
+        public static int PutPointer(IntPtr thisPtr, IntPtr value)
+        {
+            Record(thisPtr, "Put", value);
+            return 0;
+        }
+
         /// <summary>An Int32 getter that answers Results["get"], recording "get".</summary>
         [UnmanagedCallersOnly]
         public static int GetInt32(IntPtr thisPtr, int* value)

@@ -138,13 +138,6 @@ namespace Windows.Tests
         }
 
         [UnmanagedCallersOnly]
-        private static int PutPointer(IntPtr thisPtr, IntPtr value)
-        {
-            NativeObject.Record(thisPtr, "Put", value);
-            return 0;
-        }
-
-        [UnmanagedCallersOnly]
         private static int PutUInt(IntPtr thisPtr, uint value)
         {
             NativeObject.Record(thisPtr, "PutUInt", value);
@@ -525,7 +518,7 @@ namespace Windows.Tests
             var control = new NativeObject().Implement<IStreamSocketListenerControl>()
                 .Implement<IStreamSocketListenerControl2>(Fn(&GetTrue), (IntPtr)(delegate* unmanaged<IntPtr, byte, int>)&NativeObject.PutBool, Fn(&GetFalse), (IntPtr)(delegate* unmanaged<IntPtr, byte, int>)&NativeObject.PutBool,
                     IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, uint, int>)&PutUInt);
-            var keepAlive = new NativeObject().Implement<IBackgroundTask>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&PutPointer);
+            var keepAlive = new NativeObject().Implement<IBackgroundTask>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&NativeObject.PutPointer);
             NativeObject.Factory("Windows.Networking.Sockets.WebSocketKeepAlive").Results["ActivateInstance"] = keepAlive;
             var task = new NativeObject().Implement<IBackgroundTaskInstance>();
             var received = new List<(IWebSocket, WebSocketClosedEventArgs)>();
@@ -628,7 +621,7 @@ namespace Windows.Tests
             var group = new NativeObject().Implement<IBackgroundTransferCompletionGroup>();
             var credential = new NativeObject();
             var uploader = new NativeObject().Implement<IBackgroundUploader>()
-                .Implement<IBackgroundTransferBase>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr, int>)&SetRequestHeader, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&PutPointer,
+                .Implement<IBackgroundTransferBase>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr, int>)&SetRequestHeader, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&NativeObject.PutPointer,
                     IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&NativeObject.PutString, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, int, int>)&NativeObject.PutInt32);
             var factory = NativeObject.Factory("Windows.Networking.BackgroundTransfer.BackgroundUploader").Implement(GuidGenerator.GetIID(typeof(BackgroundUploader._IBackgroundUploaderFactory)),
                 (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr*, int>)&CreateUploader);

@@ -106,13 +106,6 @@ namespace Windows.Tests
         }
 
         [UnmanagedCallersOnly]
-        private static int PutPointer(IntPtr thisPtr, IntPtr value)
-        {
-            NativeObject.Record(thisPtr, "Put", value);
-            return 0;
-        }
-
-        [UnmanagedCallersOnly]
         private static int PutDouble(IntPtr thisPtr, double value)
         {
             NativeObject.From(thisPtr).Results["Increment"] = value;
@@ -144,7 +137,7 @@ namespace Windows.Tests
                 .Implement<INumberParser>(IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr*, int>)&ParseDouble)
                 .Implement<INumberFormatterOptions>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetLanguages, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero,
                     (IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&GetInt, (IntPtr)(delegate* unmanaged<IntPtr, int, int>)&PutInt)
-                .Implement<INumberRounderOption>(IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&PutPointer);
+                .Implement<INumberRounderOption>(IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&NativeObject.PutPointer);
             native.Results["Languages"] = new[] { "fr-FR", "de-DE" };
             var factory = NativeObject.Factory(Namespace + "DecimalFormatter").Implement(GuidGenerator.GetIID(typeof(DecimalFormatter._IDecimalFormatterFactory)),
                 (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr*, int>)&CreateDecimalFormatter);

@@ -43,13 +43,6 @@ namespace Windows.Tests
         }
 
         [UnmanagedCallersOnly]
-        private static int GetBool(IntPtr thisPtr, byte* value)
-        {
-            *value = (bool)NativeObject.Record(thisPtr, "bool") ? (byte)1 : (byte)0;
-            return 0;
-        }
-
-        [UnmanagedCallersOnly]
         private static int ReadAsync(IntPtr thisPtr, IntPtr buffer, uint count, InputStreamOptions options, IntPtr* operation)
         {
             NativeObject.Record(thisPtr, "ReadAsync", buffer, count, options);
@@ -69,14 +62,14 @@ namespace Windows.Tests
         public void InMemoryStreamIsActivatedAndReachesEachNativeStreamInterface()
         {
             IntPtr getULong = (IntPtr)(delegate* unmanaged<IntPtr, ulong*, int>)&GetULong, putULong = (IntPtr)(delegate* unmanaged<IntPtr, ulong, int>)&PutULong;
-            IntPtr streamAt = (IntPtr)(delegate* unmanaged<IntPtr, ulong, IntPtr*, int>)&StreamAt, getBool = (IntPtr)(delegate* unmanaged<IntPtr, byte*, int>)&GetBool;
+            IntPtr streamAt = (IntPtr)(delegate* unmanaged<IntPtr, ulong, IntPtr*, int>)&StreamAt, getBool = (IntPtr)(delegate* unmanaged<IntPtr, byte*, int>)&NativeObject.GetBool;
             var native = new NativeObject("Windows.Storage.Streams.InMemoryRandomAccessStream")
                 .Implement<IRandomAccessStream>(getULong, putULong, streamAt, streamAt, getULong, putULong, IntPtr.Zero, getBool, getBool)
                 .Implement<IInputStream>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr, uint, InputStreamOptions, IntPtr*, int>)&ReadAsync)
                 .Implement<IOutputStream>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr*, int>)&WriteAsync)
                 .Implement<IDisposable>((IntPtr)(delegate* unmanaged<IntPtr, int>)&NativeObject.Close);
             native.Results["get"] = 42ul;
-            native.Results["bool"] = true;
+            native.Results["getBool"] = true;
             var input = new NativeObject().Implement<IInputStream>();
             native.Results["StreamAt"] = input;
             NativeObject.Factory("Windows.Storage.Streams.InMemoryRandomAccessStream").Results["ActivateInstance"] = native;
@@ -93,7 +86,7 @@ namespace Windows.Tests
             stream.Dispose();
 
             var b = buffer[NativeObject.IID<IBuffer>()];
-            Assert.Equal(new[] { "put(7)", "put(3)", "get()", "bool()", "StreamAt(5)", NativeObject.Call("ReadAsync", b, 16u, InputStreamOptions.ReadAhead), NativeObject.Call("WriteAsync", b), "Close()" }, native.Calls);
+            Assert.Equal(new[] { "put(7)", "put(3)", "get()", "getBool()", "StreamAt(5)", NativeObject.Call("ReadAsync", b, 16u, InputStreamOptions.ReadAhead), NativeObject.Call("WriteAsync", b), "Close()" }, native.Calls);
             Assert.Equal(42ul, size);
             Assert.True(canRead);
             Assert.Equal(input[NativeObject.IID<IInputStream>()], ((IWinRTObject)at).NativeObject.ThisPtr);
@@ -840,9 +833,9 @@ namespace Windows.Tests
             factory.Results["CreateWithModeAndSizeAndOptionsAndFlags"] = new NativeObject("Windows.Storage.BulkAccess.FileInformationFactory").Implement<global::Windows.Storage.BulkAccess.IFileInformationFactory>();
             var file = new NativeObject("Windows.Storage.BulkAccess.FileInformation").Implement<global::Windows.Storage.BulkAccess.IStorageItemInformation>()
                 .Implement<IStorageFile>(new IntPtr[5].Append((IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr, NameCollisionOption, IntPtr*, int>)&CopyFile).Prepend((IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&NativeObject.GetString).ToArray())
-                .Implement<IStorageFilePropertiesWithAvailability>((IntPtr)(delegate* unmanaged<IntPtr, byte*, int>)&GetBool);
+                .Implement<IStorageFilePropertiesWithAvailability>((IntPtr)(delegate* unmanaged<IntPtr, byte*, int>)&NativeObject.GetBool);
             file.Results["GetString"] = ".jpg";
-            file.Results["bool"] = false;
+            file.Results["getBool"] = false;
             var destination = NativeFolder();
 
             new global::Windows.Storage.BulkAccess.FileInformationFactory(MarshalInspectable<global::Windows.Storage.Search.StorageFileQueryResult>.FromAbi(query.Identity), ThumbnailMode.PicturesView, 190u, ThumbnailOptions.ResizeThumbnail, true);
@@ -852,7 +845,7 @@ namespace Windows.Tests
             var available = information.IsAvailable;
 
             Assert.Equal(NativeObject.Call("CreateWithModeAndSizeAndOptionsAndFlags", query[NativeObject.IID<global::Windows.Storage.Search.IStorageQueryResultBase>()], ThumbnailMode.PicturesView, 190u, ThumbnailOptions.ResizeThumbnail, (byte)1), factory.Calls[^1]);
-            Assert.Equal(new[] { "GetString()", NativeObject.Call("CopyAsync", destination[NativeObject.IID<IStorageFolder>()], "copy.jpg", NameCollisionOption.ReplaceExisting), "bool()" }, file.Calls);
+            Assert.Equal(new[] { "GetString()", NativeObject.Call("CopyAsync", destination[NativeObject.IID<IStorageFolder>()], "copy.jpg", NameCollisionOption.ReplaceExisting), "getBool()" }, file.Calls);
             Assert.Equal((".jpg", false), (type, available));
         }
 
