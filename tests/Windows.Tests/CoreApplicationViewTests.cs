@@ -43,13 +43,6 @@ namespace Windows.Tests
             return ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, int>)(*(IntPtr**)handler)[3])(handler, self.Identity, args.Identity);
         }
 
-        [UnmanagedCallersOnly]
-        private static int RemoveHostedViewClosing(IntPtr thisPtr, EventRegistrationToken token)
-        {
-            NativeObject.Record(thisPtr, "remove_HostedViewClosing", token.Value);
-            return 0;
-        }
-
         [Fact]
         public void AViewReadsItsNativeViewsMembersAndReceivesItsClosingEvent()
         {
@@ -58,7 +51,7 @@ namespace Windows.Tests
             var native = new NativeObject("Windows.ApplicationModel.Core.CoreApplicationView").Implement<ICoreApplicationView>()
                 .Implement<ICoreApplicationView2>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetDispatcher)
                 .Implement<ICoreApplicationView3>((IntPtr)(delegate* unmanaged<IntPtr, byte*, int>)&GetIsComponent, IntPtr.Zero,
-                    (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, EventRegistrationToken*, int>)&AddHostedViewClosing, (IntPtr)(delegate* unmanaged<IntPtr, EventRegistrationToken, int>)&RemoveHostedViewClosing)
+                    (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, EventRegistrationToken*, int>)&AddHostedViewClosing, (IntPtr)(delegate* unmanaged<IntPtr, EventRegistrationToken, int>)&NativeObject.RemoveHandler)
                 .Implement<ICoreApplicationView5>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetProperties);
             native.Results["get_Dispatcher"] = dispatcher;
             native.Results["get_IsComponent"] = true;
@@ -80,7 +73,7 @@ namespace Windows.Tests
             Assert.Same(MarshalInspectable<object>.FromAbi(properties.Identity), readProperties);
             Assert.Same(view, sender);
             Assert.NotNull(received);
-            Assert.Equal(new[] { "get_Dispatcher()", "get_IsComponent()", "get_Properties()", "add_HostedViewClosing", "remove_HostedViewClosing(7)" }, native.Calls);
+            Assert.Equal(new[] { "get_Dispatcher()", "get_IsComponent()", "get_Properties()", "add_HostedViewClosing", "remove(7)" }, native.Calls);
         }
     }
 }

@@ -124,13 +124,6 @@ namespace Windows.Tests
         }
 
         [UnmanagedCallersOnly]
-        private static int RemoveHandler(IntPtr thisPtr, EventRegistrationToken token)
-        {
-            NativeObject.Record(thisPtr, "RemoveHandler", token.Value);
-            return 0;
-        }
-
-        [UnmanagedCallersOnly]
         private static int CloseWithStatus(IntPtr thisPtr, ushort code, IntPtr reason)
         {
             NativeObject.Record(thisPtr, "Close", code, MarshalString.FromAbi(reason));
@@ -510,7 +503,7 @@ namespace Windows.Tests
             var closedArgs = new NativeObject("Windows.Networking.Sockets.WebSocketClosedEventArgs").Implement<IWebSocketClosedEventArgs>();
             var native = new NativeObject("Windows.Networking.Sockets.StreamWebSocket").Implement<IStreamWebSocket>()
                 .Implement<IWebSocket>(Fn(&NativeObject.GetObject), (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr*, int>)&ConnectAsync, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr, int>)&SetRequestHeader,
-                    (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, EventRegistrationToken*, int>)&AddHandler, (IntPtr)(delegate* unmanaged<IntPtr, EventRegistrationToken, int>)&RemoveHandler,
+                    (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, EventRegistrationToken*, int>)&AddHandler, (IntPtr)(delegate* unmanaged<IntPtr, EventRegistrationToken, int>)&NativeObject.RemoveHandler,
                     (IntPtr)(delegate* unmanaged<IntPtr, ushort, IntPtr, int>)&CloseWithStatus)
                 .Implement<IDisposable>((IntPtr)(delegate* unmanaged<IntPtr, int>)&NativeObject.Close);
             native.Results["ConnectAsync"] = new NativeObject().Implement<IAsyncAction>();
@@ -540,7 +533,7 @@ namespace Windows.Tests
             listenerControl.OutboundBufferSizeInBytes = 8192u;
             new WebSocketKeepAlive().Run(MarshalInterface<IBackgroundTaskInstance>.FromAbi(task.Identity));
 
-            Assert.Equal(new[] { "SetRequestHeader(Sec-WebSocket-Protocol, chat)", "ConnectAsync(ws://example.test/chat)", "AddHandler()", "RemoveHandler(42)", "Close(1000, done)", "Close()" }, native.Calls);
+            Assert.Equal(new[] { "SetRequestHeader(Sec-WebSocket-Protocol, chat)", "ConnectAsync(ws://example.test/chat)", "AddHandler()", "remove(42)", "Close(1000, done)", "Close()" }, native.Calls);
             var (sender, closed) = Assert.Single(received);
             Assert.Same(socket, sender);
             Assert.Equal(closedArgs[NativeObject.IID<IWebSocketClosedEventArgs>()], ((IWinRTObject)closed).NativeObject.ThisPtr);
@@ -929,7 +922,7 @@ namespace Windows.Tests
             var native = new NativeObject("Windows.Web.UI.Interop.WebViewControl")
                 .Implement<IWebViewControl>(new IntPtr[] { Fn(&GetUri), IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero,
                     (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&NavigateTo, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr, int>)&NavigateToLocalStreamUri, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, Fn(&NativeObject.GetObject), IntPtr.Zero, IntPtr.Zero,
-                    (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, EventRegistrationToken*, int>)&AddHandler, (IntPtr)(delegate* unmanaged<IntPtr, EventRegistrationToken, int>)&RemoveHandler })
+                    (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, EventRegistrationToken*, int>)&AddHandler, (IntPtr)(delegate* unmanaged<IntPtr, EventRegistrationToken, int>)&NativeObject.RemoveHandler })
                 .Implement<IWebViewControl2>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&NativeObject.PutString);
             native.Results["GetUri"] = "https://site.test/";
             var capture = new NativeObject().Implement<IAsyncOperation<DataPackage>>();
@@ -957,7 +950,7 @@ namespace Windows.Tests
             Marshal.ThrowExceptionForHR(((delegate* unmanaged<IntPtr, IntPtr, IntPtr*, int>)(*(IntPtr**)nativeResolver)[6])(nativeResolver, asked, &opened));
 
             Assert.Equal(new Uri("https://site.test/"), source);
-            Assert.Equal(new[] { "GetUri()", "PutString(init())", "Navigate(https://site.test/next)", "AddHandler()", "RemoveHandler(42)", "GetObject()", "NavigateToLocalStreamUri(ms-local-stream://app/index.html)" }, native.Calls);
+            Assert.Equal(new[] { "GetUri()", "PutString(init())", "Navigate(https://site.test/next)", "AddHandler()", "remove(42)", "GetObject()", "NavigateToLocalStreamUri(ms-local-stream://app/index.html)" }, native.Calls);
             var (sender, starting) = Assert.Single(received);
             Assert.Same(control, sender);
             Assert.Equal(startingArgs.Identity, ((IWinRTObject)starting).NativeObject.ThisPtr);

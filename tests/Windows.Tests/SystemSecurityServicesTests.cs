@@ -464,18 +464,11 @@ namespace Windows.Tests
             return ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, int>)(*(IntPtr**)handler)[3])(handler, self.Identity, args.Identity);
         }
 
-        [UnmanagedCallersOnly]
-        private static int RemoveAccountPictureUpdated(IntPtr thisPtr, EventRegistrationToken token)
-        {
-            NativeObject.Record(thisPtr, "remove_AccountPictureUpdated", token.Value);
-            return 0;
-        }
-
         [Fact]
         public void WebAccountMonitorSubscribesItsHandlerAndReceivesTheEvent()
         {
             var native = new NativeObject("Windows.Security.Authentication.Web.Core.WebAccountMonitor").Implement<IWebAccountMonitor>()
-                .Implement<IWebAccountMonitor2>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr, EventRegistrationToken*, int>)&AddAccountPictureUpdated, (IntPtr)(delegate* unmanaged<IntPtr, EventRegistrationToken, int>)&RemoveAccountPictureUpdated);
+                .Implement<IWebAccountMonitor2>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr, EventRegistrationToken*, int>)&AddAccountPictureUpdated, (IntPtr)(delegate* unmanaged<IntPtr, EventRegistrationToken, int>)&NativeObject.RemoveHandler);
             native.Results["Args"] = new NativeObject("Windows.Security.Authentication.Web.Core.WebAccountEventArgs").Implement<IWebAccountEventArgs>();
             var monitor = MarshalInspectable<WebAccountMonitor>.FromAbi(native.Identity);
             WebAccountMonitor sender = null;
@@ -487,7 +480,7 @@ namespace Windows.Tests
 
             Assert.Same(monitor, sender);
             Assert.NotNull(received);
-            Assert.Equal(new[] { "add_AccountPictureUpdated", "remove_AccountPictureUpdated(42)" }, native.Calls);
+            Assert.Equal(new[] { "add_AccountPictureUpdated", "remove(42)" }, native.Calls);
         }
         // Keys of this test's own for the pair's and the iterator's interfaces, which are reached by pointer.
         private static readonly Guid PairIid = new Guid("0d6c2a8b-3f1e-4b7a-9c5d-2e8f1a3b4c60");

@@ -94,13 +94,6 @@ namespace Windows.Tests
             return ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, int>)(*(IntPtr**)handler)[3])(handler, self.Identity, ((NativeObject)self.Results["args"]).Identity);
         }
 
-        [UnmanagedCallersOnly]
-        private static int RemovePaneOpening(IntPtr thisPtr, EventRegistrationToken token)
-        {
-            NativeObject.Record(thisPtr, "remove_PaneOpening", token.Value);
-            return 0;
-        }
-
         private static NativeObject Composable<TFactory>(string className, NativeObject instance, Guid iid, params IntPtr[] slots)
         {
             var factory = NativeObject.Factory(className).Implement(GuidGenerator.GetIID(typeof(TFactory)), slots);
@@ -149,7 +142,7 @@ namespace Windows.Tests
             var args = new NativeObject("Windows.Foundation.Object");
             var native = new NativeObject("Windows.UI.Xaml.Controls.SplitView").Implement<ISplitView>()
                 .Implement<ISplitView3>(IntPtr.Zero, IntPtr.Zero,
-                    (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, EventRegistrationToken*, int>)&AddPaneOpening, (IntPtr)(delegate* unmanaged<IntPtr, EventRegistrationToken, int>)&RemovePaneOpening);
+                    (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, EventRegistrationToken*, int>)&AddPaneOpening, (IntPtr)(delegate* unmanaged<IntPtr, EventRegistrationToken, int>)&NativeObject.RemoveHandler);
             native.Results["args"] = args;
             Composable<SplitView._ISplitViewFactory>("Windows.UI.Xaml.Controls.SplitView", native, NativeObject.IID<ISplitView>(), ComposableCreate);
             var view = new SplitView();
@@ -159,7 +152,7 @@ namespace Windows.Tests
             view.PaneOpening += opening;
             view.PaneOpening -= opening;
 
-            Assert.Equal(new[] { "add_PaneOpening()", "remove_PaneOpening(31)" }, native.Calls);
+            Assert.Equal(new[] { "add_PaneOpening()", "remove(31)" }, native.Calls);
             var (sender, _) = Assert.Single(received);
             Assert.Same(view, sender);
         }

@@ -56,13 +56,6 @@ namespace Windows.Tests
         }
 
         [UnmanagedCallersOnly]
-        private static int RemoveHandler(IntPtr thisPtr, EventRegistrationToken token)
-        {
-            NativeObject.Record(thisPtr, "remove_SelectedDateChanged", token.Value);
-            return 0;
-        }
-
-        [UnmanagedCallersOnly]
         private static int OnEvent(IntPtr thisPtr, IntPtr e)
         {
             NativeObject.Record(thisPtr, "OnEvent");
@@ -97,7 +90,7 @@ namespace Windows.Tests
                     (IntPtr)(delegate* unmanaged<IntPtr, LightDismissOverlayMode*, int>)&GetMode, (IntPtr)(delegate* unmanaged<IntPtr, LightDismissOverlayMode, int>)&SetMode)
                 .Implement(NativeObject.IID<ABI.Windows.UI.Xaml.Controls.IDatePicker3>(),
                     (IntPtr)(delegate* unmanaged<IntPtr, int>)&Nop, (IntPtr)(delegate* unmanaged<IntPtr, int>)&Nop,
-                    (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, EventRegistrationToken*, int>)&AddHandler, (IntPtr)(delegate* unmanaged<IntPtr, EventRegistrationToken, int>)&RemoveHandler);
+                    (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, EventRegistrationToken*, int>)&AddHandler, (IntPtr)(delegate* unmanaged<IntPtr, EventRegistrationToken, int>)&NativeObject.RemoveHandler);
             var factory = Composable<DatePicker._IDatePickerFactory>("Windows.UI.Xaml.Controls.DatePicker", native, NativeObject.IID<ABI.Windows.UI.Xaml.Controls.IDatePicker>());
             native.Results["get_LightDismissOverlayMode"] = LightDismissOverlayMode.On;
 
@@ -114,7 +107,7 @@ namespace Windows.Tests
 
             Assert.Equal(new object[] { "CreateInstance()", "plain" }, factory.Calls.GetRange(factory.Calls.Count - 2, 2));
             Assert.Equal(LightDismissOverlayMode.On, mode);
-            Assert.Equal(new object[] { "put_LightDismissOverlayMode(Off)", "get_LightDismissOverlayMode()", "add_SelectedDateChanged()", "remove_SelectedDateChanged(42)" }, native.Calls);
+            Assert.Equal(new object[] { "put_LightDismissOverlayMode(Off)", "get_LightDismissOverlayMode()", "add_SelectedDateChanged()", "remove(42)" }, native.Calls);
             Assert.True(sender == picker);
         }
 

@@ -72,13 +72,6 @@ namespace Windows.Tests
         }
 
         [UnmanagedCallersOnly]
-        private static int RemoveHandler(IntPtr thisPtr, EventRegistrationToken token)
-        {
-            NativeObject.Record(thisPtr, "remove_GotFocus", token.Value);
-            return 0;
-        }
-
-        [UnmanagedCallersOnly]
         private static int ShouldYield(IntPtr thisPtr, CoreDispatcherPriority priority, byte* result)
         {
             *result = (byte)((bool)NativeObject.Record(thisPtr, "ShouldYield", (int)priority) ? 1 : 0);
@@ -161,7 +154,7 @@ namespace Windows.Tests
             commandNative.Results["CanExecute"] = true;
             var commands = Composable<XamlUICommand._IXamlUICommandFactory>("Windows.UI.Xaml.Input.XamlUICommand", commandNative, NativeObject.IID<IXamlUICommand>());
             var linkNative = new NativeObject("Windows.UI.Xaml.Documents.Hyperlink").Implement<IHyperlink>()
-                .Implement<IHyperlink4>(IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, EventRegistrationToken*, int>)&AddHandler, (IntPtr)(delegate* unmanaged<IntPtr, EventRegistrationToken, int>)&RemoveHandler)
+                .Implement<IHyperlink4>(IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, EventRegistrationToken*, int>)&AddHandler, (IntPtr)(delegate* unmanaged<IntPtr, EventRegistrationToken, int>)&NativeObject.RemoveHandler)
                 .Implement<IHyperlink5>(IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&GetInt, (IntPtr)(delegate* unmanaged<IntPtr, int, int>)&SetInt);
             linkNative.Results["get_TabIndex"] = 7;
             NativeObject.Factory("Windows.UI.Xaml.Documents.Hyperlink").Results["ActivateInstance"] = linkNative;
@@ -184,7 +177,7 @@ namespace Windows.Tests
             Assert.Equal(NativeObject.Call("CreateInstance", "plain"), commands.Calls[^1]);
             Assert.True(can);
             Assert.Equal(new[] { NativeObject.Call("CanExecute", parameter.Identity), NativeObject.Call("Execute", parameter.Identity) }, commandNative.Calls);
-            Assert.Equal(new[] { "put_TabIndex(3)", "get_TabIndex()", "add_GotFocus()", "remove_GotFocus(42)" }, linkNative.Calls);
+            Assert.Equal(new[] { "put_TabIndex(3)", "get_TabIndex()", "add_GotFocus()", "remove(42)" }, linkNative.Calls);
             Assert.Equal(7, tabIndex);
             Assert.Equal(0, hr);
             Assert.Same(link, sender);
