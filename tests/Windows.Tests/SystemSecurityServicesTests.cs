@@ -313,6 +313,28 @@ namespace Windows.Tests
             Assert.Equal("Append(www.example.test)", vector.Calls[0]);
         }
         [UnmanagedCallersOnly]
+        private static int ImportPfxData(IntPtr thisPtr, IntPtr pfxData, IntPtr password, ExportOption exportable, KeyProtectionLevel keyProtectionLevel, InstallOptions installOption, IntPtr friendlyName, IntPtr keyStorageProvider, IntPtr* result)
+        {
+            var action = (NativeObject)NativeObject.Record(thisPtr, "ImportPfxDataAsync", MarshalString.FromAbi(pfxData), MarshalString.FromAbi(password), exportable, keyProtectionLevel, installOption, MarshalString.FromAbi(friendlyName), MarshalString.FromAbi(keyStorageProvider));
+            *result = action.GetRef(NativeObject.IID<IAsyncAction>());
+            return 0;
+        }
+
+        [Fact]
+        public void UserCertificateEnrollmentManagerImportsPfxDataThroughItsNativeManagersFourthMethod()
+        {
+            var action = new NativeObject().Implement<IAsyncAction>();
+            var native = new NativeObject("Windows.Security.Cryptography.Certificates.UserCertificateEnrollmentManager").Implement<IUserCertificateEnrollmentManager>(IntPtr.Zero, IntPtr.Zero, IntPtr.Zero,
+                (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr, ExportOption, KeyProtectionLevel, InstallOptions, IntPtr, IntPtr, IntPtr*, int>)&ImportPfxData);
+            native.Results["ImportPfxDataAsync"] = action;
+            var manager = MarshalInspectable<UserCertificateEnrollmentManager>.FromAbi(native.Identity);
+
+            var import = manager.ImportPfxDataAsync("cGZ4", "secret", ExportOption.Exportable, KeyProtectionLevel.ConsentOnly, InstallOptions.DeleteExpired, "Example", "Example Provider");
+
+            Assert.Equal(new[] { "ImportPfxDataAsync(cGZ4, secret, Exportable, ConsentOnly, DeleteExpired, Example, Example Provider)" }, native.Calls);
+            Assert.Same(MarshalInspectable<object>.FromAbi(action.Identity), import);
+        }
+        [UnmanagedCallersOnly]
         private static int CreateTicketRequest(IntPtr thisPtr, IntPtr service, IntPtr policy, IntPtr* result)
         {
             *result = ((NativeObject)NativeObject.Record(thisPtr, "CreateOnlineIdServiceTicketRequest", MarshalString.FromAbi(service), MarshalString.FromAbi(policy))).GetRef(NativeObject.IID<IOnlineIdServiceTicketRequest>());

@@ -187,12 +187,12 @@ namespace Windows.Tests
         public void ADispatcherAsksItsNativeDispatcherWhetherToYieldAndSetsItsPriority()
         {
             var native = new NativeObject("Windows.UI.Core.CoreDispatcher").Implement<ICoreDispatcher>()
-                .Implement<ICoreDispatcherWithTaskPriority>(IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, CoreDispatcherPriority, byte*, int>)&ShouldYield, IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, CoreDispatcherPriority, int>)&SetPriority);
+                .Implement<ICoreDispatcherWithTaskPriority>(IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, CoreDispatcherPriority, int>)&SetPriority, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, CoreDispatcherPriority, byte*, int>)&ShouldYield);
             native.Results["ShouldYield"] = true;
 
             var dispatcher = MarshalInspectable<CoreDispatcher>.FromAbi(native.Identity);
-            var yield = dispatcher.ShouldYield((CoreDispatcherPriority)1);
-            dispatcher.CurrentPriority = (CoreDispatcherPriority)(-1);
+            var yield = dispatcher.ShouldYield(CoreDispatcherPriority.High);
+            dispatcher.CurrentPriority = CoreDispatcherPriority.Low;
 
             Assert.True(yield);
             Assert.Equal(new[] { "ShouldYield(1)", "put_CurrentPriority(-1)" }, native.Calls);

@@ -3,5 +3,7 @@ namespace Windows.UI.Xaml
     [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
     public enum Visibility : int
     {
+        Visible = 0,
+        Collapsed = 1,
     }
 }

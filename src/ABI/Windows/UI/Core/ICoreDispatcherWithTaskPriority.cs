@@ -1,6 +1,6 @@
 /*
- * Calls a native ICoreDispatcherWithTaskPriority: ShouldYield 6, ShouldYield 7, StopProcessEvents
- * 8, get_CurrentPriority 9, put_CurrentPriority 10.
+ * Calls a native ICoreDispatcherWithTaskPriority: get_CurrentPriority 6, put_CurrentPriority 7,
+ * ShouldYield 8, ShouldYield 9, StopProcessEvents 10.
  */
 using System;
 using System.Runtime.InteropServices;
@@ -15,7 +15,7 @@ namespace ABI.Windows.UI.Core
         {
             var thisPtr = ((IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.UI.Core.ICoreDispatcherWithTaskPriority).TypeHandle).ThisPtr;
             byte __retval = default;
-            ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>)(*(IntPtr**)thisPtr)[6])(thisPtr, &__retval));
+            ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>)(*(IntPtr**)thisPtr)[8])(thisPtr, &__retval));
             return __retval != 0;
         }
 
@@ -23,14 +23,14 @@ namespace ABI.Windows.UI.Core
         {
             var thisPtr = ((IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.UI.Core.ICoreDispatcherWithTaskPriority).TypeHandle).ThisPtr;
             byte __retval = default;
-            ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, global::Windows.UI.Core.CoreDispatcherPriority, byte*, int>)(*(IntPtr**)thisPtr)[7])(thisPtr, priority, &__retval));
+            ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, global::Windows.UI.Core.CoreDispatcherPriority, byte*, int>)(*(IntPtr**)thisPtr)[9])(thisPtr, priority, &__retval));
             return __retval != 0;
         }
 
         void global::Windows.UI.Core.ICoreDispatcherWithTaskPriority.StopProcessEvents()
         {
             var thisPtr = ((IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.UI.Core.ICoreDispatcherWithTaskPriority).TypeHandle).ThisPtr;
-            ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, int>)(*(IntPtr**)thisPtr)[8])(thisPtr));
+            ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, int>)(*(IntPtr**)thisPtr)[10])(thisPtr));
         }
 
         global::Windows.UI.Core.CoreDispatcherPriority global::Windows.UI.Core.ICoreDispatcherWithTaskPriority.CurrentPriority
@@ -39,13 +39,13 @@ namespace ABI.Windows.UI.Core
             {
                 var thisPtr = ((IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.UI.Core.ICoreDispatcherWithTaskPriority).TypeHandle).ThisPtr;
                 global::Windows.UI.Core.CoreDispatcherPriority __retval = default;
-                ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, global::Windows.UI.Core.CoreDispatcherPriority*, int>)(*(IntPtr**)thisPtr)[9])(thisPtr, &__retval));
+                ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, global::Windows.UI.Core.CoreDispatcherPriority*, int>)(*(IntPtr**)thisPtr)[6])(thisPtr, &__retval));
                 return __retval;
             }
             set
             {
                 var thisPtr = ((IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.UI.Core.ICoreDispatcherWithTaskPriority).TypeHandle).ThisPtr;
-                ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, global::Windows.UI.Core.CoreDispatcherPriority, int>)(*(IntPtr**)thisPtr)[10])(thisPtr, value));
+                ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, global::Windows.UI.Core.CoreDispatcherPriority, int>)(*(IntPtr**)thisPtr)[7])(thisPtr, value));
             }
         }
     }

@@ -1,5 +1,5 @@
 /*
- * Calls a native IUserCertificateEnrollmentManager: ImportPfxDataAsync 10 (vtable slots).
+ * Calls a native IUserCertificateEnrollmentManager: ImportPfxDataAsync 9 (vtable slots).
  */
 using System;
 using System.Runtime.InteropServices;
@@ -24,7 +24,7 @@ namespace ABI.Windows.Security.Cryptography.Certificates
                 __password = MarshalString.FromManaged(password);
                 __friendlyName = MarshalString.FromManaged(friendlyName);
                 __keyStorageProvider = MarshalString.FromManaged(keyStorageProvider);
-                ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, global::Windows.Security.Cryptography.Certificates.ExportOption, global::Windows.Security.Cryptography.Certificates.KeyProtectionLevel, global::Windows.Security.Cryptography.Certificates.InstallOptions, IntPtr, IntPtr, IntPtr*, int>)(*(IntPtr**)thisPtr)[10])(thisPtr, __pfxData, __password, exportable, keyProtectionLevel, installOption, __friendlyName, __keyStorageProvider, &__retval));
+                ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, global::Windows.Security.Cryptography.Certificates.ExportOption, global::Windows.Security.Cryptography.Certificates.KeyProtectionLevel, global::Windows.Security.Cryptography.Certificates.InstallOptions, IntPtr, IntPtr, IntPtr*, int>)(*(IntPtr**)thisPtr)[9])(thisPtr, __pfxData, __password, exportable, keyProtectionLevel, installOption, __friendlyName, __keyStorageProvider, &__retval));
                 return MarshalInterface<global::Windows.Foundation.IAsyncAction>.FromAbi(__retval);
             }
             finally
