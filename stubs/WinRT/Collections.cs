@@ -25,7 +25,7 @@ namespace WinRT
         private static readonly bool IsString = typeof(T) == typeof(string);
         private static readonly bool IsBool = typeof(T) == typeof(bool);
         private static readonly bool IsDateTime = typeof(T) == typeof(DateTimeOffset);
-        private static readonly bool IsObject = RuntimeHelpers.IsReferenceOrContainsReferences<T>();
+        private static readonly bool IsObject = RuntimeHelpers.IsReferenceOrContainsReferences<T>() || typeof(T).IsGenericType && typeof(T).GetGenericTypeDefinition() == typeof(KeyValuePair<,>);
 
         /// <summary>
         /// A projected struct that holds strings crosses as its ABI struct: the helper type's static
@@ -47,7 +47,7 @@ namespace WinRT
             else if (IsString) *(IntPtr*)dest = MarshalString.FromManaged((string)(object)value);
             else if (IsBool) *(byte*)dest = (byte)((bool)(object)value ? 1 : 0);
             else if (IsDateTime) *(ABI.System.DateTimeOffset*)dest = ABI.System.DateTimeOffset.FromManaged((DateTimeOffset)(object)value);
-            else if (IsObject) *(IntPtr*)dest = typeof(T).IsInterface ? MarshalInterface<T>.FromManaged(value) : MarshalInspectable<T>.FromManaged(value);
+            else if (IsObject) *(IntPtr*)dest = typeof(T).IsInterface || FromKeyValuePair != null ? MarshalInterface<T>.FromManaged(value) : MarshalInspectable<T>.FromManaged(value);
             else Unsafe.Write(dest, value);
         }
 
@@ -202,6 +202,9 @@ namespace WinRT
         /// <summary>Each IIterable&lt;T&gt; vtable maps to the code that starts an iterator over an IEnumerable&lt;T&gt;.</summary>
         public static readonly ConcurrentDictionary<IntPtr, Func<object, IntPtr>> Iterables = new ConcurrentDictionary<IntPtr, Func<object, IntPtr>>();
 
+        /// <summary>Each IKeyValuePair&lt;K, V&gt; vtable maps to the code that writes a boxed pair's Key (slot 6) or Value (slot 7).</summary>
+        public static readonly ConcurrentDictionary<IntPtr, Action<object, int, IntPtr>> Pairs = new ConcurrentDictionary<IntPtr, Action<object, int, IntPtr>>();
+
         public static IntPtr Allocate(Type owner, params IntPtr[] slots)
         {
             var vtable = (IntPtr*)ComWrappersSupport.AllocateVtableMemory(owner, sizeof(IInspectable.Vftbl) + slots.Length * sizeof(IntPtr));
@@ -221,6 +224,26 @@ namespace WinRT
             {
                 var start = Iterables[*(IntPtr*)thisPtr];
                 *iterator = start(ComWrappersSupport.FindObject<object>(thisPtr));
+            }
+            catch (Exception e)
+            {
+                ExceptionHelpers.SetErrorInfo(e);
+                return ExceptionHelpers.GetHRForException(e);
+            }
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        public static int Do_Abi_get_Key_0(IntPtr thisPtr, void* key) => WritePair(thisPtr, 6, (IntPtr)key);
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        public static int Do_Abi_get_Value_1(IntPtr thisPtr, void* value) => WritePair(thisPtr, 7, (IntPtr)value);
+
+        private static int WritePair(IntPtr thisPtr, int slot, IntPtr dest)
+        {
+            try
+            {
+                Pairs[*(IntPtr*)thisPtr](ComWrappersSupport.FindObject<object>(thisPtr), slot, dest);
             }
             catch (Exception e)
             {
@@ -329,6 +352,26 @@ namespace ABI.System.Collections.Generic
             (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, byte*, int>)&CollectionVtables.Do_Abi_get_HasCurrent_1,
             (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, byte*, int>)&CollectionVtables.Do_Abi_MoveNext_2,
             (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, uint, void*, uint*, int>)&CollectionVtables.Do_Abi_GetMany_3);
+    }
+
+    /// <summary>IKeyValuePair&lt;K, V&gt;: Key is slot 6, Value slot 7. A managed pair goes out boxed, through this vtable.</summary>
+    internal static unsafe class IKeyValuePair<K, V>
+    {
+        public static readonly IntPtr AbiToProjectionVftablePtr = Create();
+
+        private static IntPtr Create()
+        {
+            var vtable = CollectionVtables.Allocate(typeof(IKeyValuePair<K, V>),
+                (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, void*, int>)&CollectionVtables.Do_Abi_get_Key_0,
+                (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, void*, int>)&CollectionVtables.Do_Abi_get_Value_1);
+            CollectionVtables.Pairs[vtable] = static (boxed, slot, dest) =>
+            {
+                var pair = (KeyValuePair<K, V>)boxed;
+                if (slot == 6) ElementMarshaler<K>.ToAbi(pair.Key, (void*)dest);
+                else ElementMarshaler<V>.ToAbi(pair.Value, (void*)dest);
+            };
+            return vtable;
+        }
     }
 
     /// <summary>
@@ -548,11 +591,11 @@ namespace ABI.System.Collections.Generic
 
         /// <summary>
         /// Calls a slot that takes an index (or none, where index is null) and one element. The
-        /// element goes by value in its ABI form: a pointer, or an integer of its size.
+        /// element goes by value in its ABI form: a pointer, a float or double, or an integer of its size.
         /// </summary>
         internal static int WithItem(IntPtr thisPtr, int slot, uint? index, T value)
         {
-            if (typeof(T) == typeof(float) || typeof(T) == typeof(double) || ElementMarshaler<T>.AbiSize > sizeof(long))
+            if (ElementMarshaler<T>.AbiSize > sizeof(long))
             {
                 throw new NotSupportedException($"{typeof(T)} elements are not passed by value here.");
             }
@@ -563,6 +606,10 @@ namespace ABI.System.Collections.Generic
                 var fn = (*(IntPtr**)thisPtr)[slot];
                 return (index, ElementMarshaler<T>.AbiSize) switch
                 {
+                    (null, _) when typeof(T) == typeof(float) => ((delegate* unmanaged[Stdcall]<IntPtr, float, int>)fn)(thisPtr, *(float*)&abi),
+                    (null, _) when typeof(T) == typeof(double) => ((delegate* unmanaged[Stdcall]<IntPtr, double, int>)fn)(thisPtr, *(double*)&abi),
+                    (_, _) when typeof(T) == typeof(float) => ((delegate* unmanaged[Stdcall]<IntPtr, uint, float, int>)fn)(thisPtr, index.Value, *(float*)&abi),
+                    (_, _) when typeof(T) == typeof(double) => ((delegate* unmanaged[Stdcall]<IntPtr, uint, double, int>)fn)(thisPtr, index.Value, *(double*)&abi),
                     (null, 1) => ((delegate* unmanaged[Stdcall]<IntPtr, byte, int>)fn)(thisPtr, (byte)abi),
                     (null, 2) => ((delegate* unmanaged[Stdcall]<IntPtr, ushort, int>)fn)(thisPtr, (ushort)abi),
                     (null, 4) => ((delegate* unmanaged[Stdcall]<IntPtr, uint, int>)fn)(thisPtr, (uint)abi),
@@ -584,7 +631,7 @@ namespace ABI.System.Collections.Generic
             uint index;
             byte found;
             var fn = (*(IntPtr**)thisPtr)[9];
-            if (typeof(T) == typeof(float) || typeof(T) == typeof(double) || ElementMarshaler<T>.AbiSize > sizeof(long))
+            if (ElementMarshaler<T>.AbiSize > sizeof(long))
             {
                 throw new NotSupportedException($"{typeof(T)} elements are not passed by value here.");
             }
@@ -594,6 +641,8 @@ namespace ABI.System.Collections.Generic
             {
                 ExceptionHelpers.ThrowExceptionForHR(ElementMarshaler<T>.AbiSize switch
                 {
+                    _ when typeof(T) == typeof(float) => ((delegate* unmanaged[Stdcall]<IntPtr, float, uint*, byte*, int>)fn)(thisPtr, *(float*)&abi, &index, &found),
+                    _ when typeof(T) == typeof(double) => ((delegate* unmanaged[Stdcall]<IntPtr, double, uint*, byte*, int>)fn)(thisPtr, *(double*)&abi, &index, &found),
                     1 => ((delegate* unmanaged[Stdcall]<IntPtr, byte, uint*, byte*, int>)fn)(thisPtr, (byte)abi, &index, &found),
                     2 => ((delegate* unmanaged[Stdcall]<IntPtr, ushort, uint*, byte*, int>)fn)(thisPtr, (ushort)abi, &index, &found),
                     4 => ((delegate* unmanaged[Stdcall]<IntPtr, uint, uint*, byte*, int>)fn)(thisPtr, (uint)abi, &index, &found),

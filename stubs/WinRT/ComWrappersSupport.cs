@@ -84,7 +84,8 @@ namespace WinRT
             var (entries, n) = _vtables.GetOrAdd(obj.GetType(), static type =>
             {
                 var list = new List<ComInterfaceEntry>();
-                var interfaces = typeof(Delegate).IsAssignableFrom(type) ? new[] { type } : type.GetInterfaces();
+                // A delegate, or a boxed KeyValuePair<K, V>, is served by its own type's helper.
+                var interfaces = typeof(Delegate).IsAssignableFrom(type) || type.IsGenericType && type.GetGenericTypeDefinition() == typeof(KeyValuePair<,>) ? new[] { type } : type.GetInterfaces();
                 foreach (var iface in interfaces)
                 {
                     var helper = TypeExtensions.FindHelperType(iface);

@@ -29,8 +29,13 @@ namespace WinRT
             }
         }
 
+        /// <summary>The exception that a failing HRESULT stands for; null for success.</summary>
         public static Exception GetExceptionForHR(int hr)
         {
+            if (hr >= 0)
+            {
+                return null;
+            }
             var error = Platform.GetErrorInfo();
             if (error != null && error.HResult == hr)
             {

@@ -99,12 +99,14 @@ namespace WinRT
                 return registered;
             }
             var objRef = ObjectReference<IUnknownVftbl>.FromAbi(ptr);
-            var type = requested.IsClass && !requested.IsAbstract && requested != typeof(object) ? requested : null;
+            var type = requested.IsClass && requested.IsSealed ? requested : null;
             if (type == null)
             {
+                // An unsealed class may stand for a derived runtime class: take the one the object names.
                 var name = new IInspectable(objRef).GetRuntimeClassName(noThrow: true);
                 var runtimeClass = string.IsNullOrEmpty(name) ? null : FindClass(name);
-                type = runtimeClass != null && requested.IsAssignableFrom(runtimeClass) ? runtimeClass : null;
+                type = runtimeClass != null && requested.IsAssignableFrom(runtimeClass) ? runtimeClass
+                    : requested.IsClass && !requested.IsAbstract && requested != typeof(object) ? requested : null;
             }
             if (type == null)
             {

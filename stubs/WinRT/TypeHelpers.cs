@@ -93,6 +93,11 @@ namespace WinRT
                 var map = definition == typeof(System.Collections.Generic.ICollection<>) ? typeof(ABI.System.Collections.Generic.IDictionary<,>) : typeof(ABI.System.Collections.Generic.IReadOnlyDictionary<,>);
                 return map.MakeGenericType(pair.GetGenericArguments());
             }
+            // A map's pair is served by the IKeyValuePair<K, V> helper.
+            if (definition == typeof(System.Collections.Generic.KeyValuePair<,>))
+            {
+                return typeof(ABI.System.Collections.Generic.IKeyValuePair<,>).MakeGenericType(t.GetGenericArguments());
+            }
             var name = "ABI." + definition.FullName;
             var helper = definition.Assembly.GetType(name) ?? typeof(TypeExtensions).Assembly.GetType(name);
             if (helper == null)
