@@ -20,7 +20,7 @@ using WinRT.Interop;
 
 namespace WinRT
 {
-    internal static unsafe class ElementMarshaler<T>
+    public static unsafe class ElementMarshaler<T>
     {
         private static readonly bool IsString = typeof(T) == typeof(string);
         private static readonly bool IsBool = typeof(T) == typeof(bool);

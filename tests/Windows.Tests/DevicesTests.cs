@@ -427,7 +427,9 @@ namespace Windows.Tests
                     (IntPtr)(delegate* unmanaged<IntPtr, DevicePairingProtectionLevel, IntPtr, IntPtr*, int>)&PairAsync, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&UnpairAsync);
             pairing.Results["get"] = (int)DevicePairingProtectionLevel.Encryption;
             pairing.Results["GetObject"] = custom;
-            pairing.Results["PairAsync"] = new NativeObject().Implement<IAsyncOperation<DevicePairingResult>>();
+            var pairingResult = new NativeObject().Implement<IDevicePairingResult>();
+            pairing.Results["PairAsync"] = new NativeObject().Implement<IAsyncOperation<DevicePairingResult>>(IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&NativeObject.GetObject);
+            ((NativeObject)pairing.Results["PairAsync"]).Results["GetObject"] = pairingResult;
             pairing.Results["UnpairAsync"] = new NativeObject().Implement<IAsyncOperation<DeviceUnpairingResult>>();
             var device = new NativeObject("Windows.Devices.Enumeration.DeviceInformation").Implement<IDeviceInformation>()
                 .Implement<IDeviceInformation2>((IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&NativeObject.GetInt32, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&NativeObject.GetObject);
@@ -450,6 +452,7 @@ namespace Windows.Tests
             Assert.Equal(new[] { "GetObject()", "get()" }, device.Calls);
             Assert.Equal(((NativeObject)pairing.Results["PairAsync"]).Identity, Unknown.Identity(((IWinRTObject)paired).NativeObject.ThisPtr));
             Assert.Equal(((NativeObject)pairing.Results["UnpairAsync"]).Identity, Unknown.Identity(((IWinRTObject)unpaired).NativeObject.ThisPtr));
+            Assert.Equal(pairingResult[NativeObject.IID<IDevicePairingResult>()], ((IWinRTObject)paired.GetResults()).NativeObject.ThisPtr);
             Assert.Equal("usb#1", MarshalInspectable<DeviceAccessChangedEventArgs>.FromAbi(access.Identity).Id);
         }
         [Fact]

@@ -1,6 +1,8 @@
 using System;
 using System.Runtime.InteropServices;
+using System.Threading.Tasks;
 using Windows.Foundation;
+using Windows.Storage.Streams;
 using WinRT;
 using Xunit;
 
@@ -12,7 +14,7 @@ namespace Windows.Tests
         Guid CreateNewGuid();
     }
 
-    public unsafe class FoundationTests
+    public unsafe partial class FoundationTests
     {
         private static readonly Guid Created = new Guid("0f1e2d3c-4b5a-6978-8796-a5b4c3d2e1f0");
 
@@ -36,6 +38,45 @@ namespace Windows.Tests
         {
             *result = ((NativeObject)NativeObject.Record(thisPtr, "CreateReference")).GetRef(NativeObject.IID<IMemoryBufferReference>());
             return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int WriteAsync(IntPtr thisPtr, IntPtr buffer, IntPtr* operation)
+        {
+            *operation = ((NativeObject)NativeObject.Record(thisPtr, "WriteAsync")).GetRef(NativeObject.IID<IAsyncOperationWithProgress<uint, uint>>());
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int FlushAsync(IntPtr thisPtr, IntPtr* operation)
+        {
+            *operation = ((NativeObject)NativeObject.Record(thisPtr, "FlushAsync")).GetRef(NativeObject.IID<IAsyncOperation<bool>>());
+            return 0;
+        }
+
+        /// <summary>put_Completed of an operation that has ended: it calls the handler at once with its status.</summary>
+        [UnmanagedCallersOnly]
+        private static int PutCompleted(IntPtr thisPtr, IntPtr handler)
+        {
+            var status = (AsyncStatus)NativeObject.Record(thisPtr, "put_Completed");
+            return ((delegate* unmanaged<IntPtr, IntPtr, AsyncStatus, int>)(*(IntPtr**)handler)[3])(handler, thisPtr, status);
+        }
+
+        /// <summary>
+        /// An app's view of a native output stream whose WriteAsync and FlushAsync hand out one native
+        /// operation that has ended with status: setting its Completed handler calls that handler at once.
+        /// </summary>
+        private static (IOutputStream, NativeObject) StreamWithEndedOperation(AsyncStatus status)
+        {
+            var putCompleted = (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, int>)&PutCompleted;
+            var operation = new NativeObject().Implement<IAsyncInfo>(IntPtr.Zero, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&NativeObject.GetInt32)
+                .Implement<IAsyncOperation<bool>>(putCompleted, IntPtr.Zero, (IntPtr)(delegate* unmanaged<IntPtr, byte*, int>)&NativeObject.GetBool)
+                .Implement<IAsyncOperationWithProgress<uint, uint>>(IntPtr.Zero, IntPtr.Zero, putCompleted);
+            operation.Results["put_Completed"] = status;
+            var stream = new NativeObject().Implement<IOutputStream>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr*, int>)&WriteAsync, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&FlushAsync);
+            stream.Results["WriteAsync"] = operation;
+            stream.Results["FlushAsync"] = operation;
+            return (MarshalInterface<IOutputStream>.FromAbi(stream.Identity), operation);
         }
 
         [Fact]
@@ -69,6 +110,33 @@ namespace Windows.Tests
 
             Assert.Equal(Created, guid);
             Assert.Equal(new[] { "CreateNewGuid()" }, factory.Calls);
+        }
+    }
+
+    /// <summary>The tests that await (an await cannot sit in the unsafe part).</summary>
+    public partial class FoundationTests
+    {
+        [Fact]
+        public async Task AnOperationCompletesThroughTheHandlerTheAppSetAndTheAppsAwaitGetsItsResult()
+        {
+            var (stream, operation) = StreamWithEndedOperation(AsyncStatus.Completed);
+            operation.Results["getBool"] = true;
+
+            var flushed = await stream.FlushAsync();
+
+            Assert.True(flushed);
+            Assert.Equal(new[] { "put_Completed()", "getBool()" }, operation.Calls);
+        }
+
+        [Fact]
+        public async Task AnOperationThatEndsInErrorRaisesTheExceptionOfItsHResultInTheAwaitingApp()
+        {
+            var (stream, operation) = StreamWithEndedOperation(AsyncStatus.Error);
+            operation.Results["get"] = ExceptionHelpers.E_ACCESSDENIED;
+
+            await Assert.ThrowsAsync<UnauthorizedAccessException>(async () => await stream.WriteAsync(MarshalInterface<IBuffer>.FromAbi(new NativeObject().Implement<IBuffer>().Identity)));
+
+            Assert.Equal(new[] { "put_Completed()", "get()" }, operation.Calls);
         }
     }
 }

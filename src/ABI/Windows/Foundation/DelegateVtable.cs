@@ -1,7 +1,7 @@
 /*
  * One Invoke entry point for the delegate vtables of the generic Windows.Foundation handlers (an
  * UnmanagedCallersOnly method cannot sit in a generic type); each vtable maps to the code that
- * unmarshals its own arguments.
+ * unmarshals its own arguments. InvokeNative calls a native handler of those types the other way.
  */
 using System;
 using System.Collections.Concurrent;
@@ -41,6 +41,28 @@ namespace ABI.Windows.Foundation
                 return ExceptionHelpers.GetHRForException(__exception__);
             }
             return 0;
+        }
+
+        /// <summary>
+        /// Calls a native delegate's Invoke (slot 3): the sender as an interface pointer, the second
+        /// argument in its ABI form in one pointer-sized slot.
+        /// </summary>
+        public static void InvokeNative<TSender, TArgs>(IObjectReference nativeDelegate, TSender sender, TArgs args)
+        {
+            var thisPtr = nativeDelegate.ThisPtr;
+            IntPtr __sender = default;
+            IntPtr __args = default;
+            try
+            {
+                __sender = MarshalInterface<TSender>.FromManaged(sender);
+                ElementMarshaler<TArgs>.ToAbi(args, &__args);
+                ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, int>)(*(IntPtr**)thisPtr)[3])(thisPtr, __sender, __args));
+            }
+            finally
+            {
+                MarshalInterface<TSender>.DisposeAbi(__sender);
+                ElementMarshaler<TArgs>.DisposeAbi(&__args);
+            }
         }
     }
 }

@@ -1,6 +1,7 @@
 /*
  * Wraps a native asynchronous operation that produces a uint, and forwards cancel, close and
- * status queries to the native object's IAsyncInfo interface. The wrapper's identity is its native
+ * status queries to the native object's IAsyncInfo interface, and its completed handler and
+ * results to its default IAsyncOperation. The wrapper's identity is its native
  * pointer. ThisPtr reads that pointer from _inner when it is set and from NativeObject otherwise,
  * and equality and hashing both use it. Each forwarding member gets its interface through
  * AsInternal, which takes a lazily built wrapper from _lazyInterfaces, so the wrapper is created
@@ -23,6 +24,8 @@ namespace Windows.Storage.Streams
         private global::WinRT.IObjectReference _inner = null;
         private readonly global::System.Lazy<global::Windows.Foundation.IAsyncOperation<uint>> _defaultLazy;
         private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::Windows.Foundation.IAsyncOperation<uint> _default => _defaultLazy.Value;
 
         /// <summary>Wraps an object reference: the constructors chain here, and marshaling comes here for a native object of this class.</summary>
         internal DataWriterStoreOperation(global::WinRT.IObjectReference objRef)
@@ -98,6 +101,15 @@ namespace Windows.Storage.Streams
         public global::Windows.Foundation.AsyncStatus Status
         {
             get => AsInternal(default).Status;
+        }
+        public global::Windows.Foundation.AsyncOperationCompletedHandler<uint> Completed
+        {
+            get => _default.Completed;
+            set => _default.Completed = value;
+        }
+        public uint GetResults()
+        {
+            return _default.GetResults();
         }
         /// <summary>
         /// The runtime calls this when native code queries the object for an interface. Returning

@@ -1,6 +1,7 @@
 /*
  * Wraps a native sign-out operation and exposes it as an async action with status, error, id,
- * cancel and close. The IAsyncInfo members all forward through AsInternal, which looks up a lazily
+ * cancel and close, and its completed handler and results through its default IAsyncAction. The
+ * IAsyncInfo members all forward through AsInternal, which looks up a lazily
  * created interface in _lazyInterfaces. The first access creates that interface, and later calls
  * reuse it. Equality, hashing and interface queries use the native pointer from ThisPtr, so two
  * wrappers over one operation compare equal.
@@ -28,6 +29,8 @@ namespace Windows.Security.Authentication.OnlineId
         private global::WinRT.IObjectReference _inner = null;
         private readonly global::System.Lazy<global::Windows.Foundation.IAsyncAction> _defaultLazy;
         private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::Windows.Foundation.IAsyncAction _default => _defaultLazy.Value;
 
         /// <summary>
         /// Wraps an object reference: marshaling comes here for a native object of this class.
@@ -80,6 +83,8 @@ namespace Windows.Security.Authentication.OnlineId
         /// while the operation runs.
         /// </summary>
         public global::Windows.Foundation.AsyncStatus Status => AsInternal(new InterfaceTag<global::Windows.Foundation.IAsyncInfo>()).Status;
+        public global::Windows.Foundation.AsyncActionCompletedHandler Completed { get => _default.Completed; set => _default.Completed = value; }
+        public void GetResults() => _default.GetResults();
         global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface([global::System.Runtime.InteropServices.In] ref global::System.Guid iid, out nint ppv)
         {
             ppv = default;
