@@ -94,6 +94,16 @@ namespace Windows.Tests
             return ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, int>)(*(IntPtr**)handler)[3])(handler, self.Identity, ((NativeObject)self.Results["args"]).Identity);
         }
 
+        [UnmanagedCallersOnly]
+        private static int AddBackRequested(IntPtr thisPtr, IntPtr handler, EventRegistrationToken* token)
+        {
+            var self = NativeObject.From(thisPtr);
+            NativeObject.Record(thisPtr, "add_BackRequested");
+            *token = new EventRegistrationToken { Value = 32 };
+            // The native navigation view raises BackRequested at once with its own args object.
+            return ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, int>)(*(IntPtr**)handler)[3])(handler, self.Identity, ((NativeObject)self.Results["args"]).Identity);
+        }
+
         private static NativeObject Composable<TFactory>(string className, NativeObject instance, Guid iid, params IntPtr[] slots)
         {
             var factory = NativeObject.Factory(className).Implement(GuidGenerator.GetIID(typeof(TFactory)), slots);
@@ -155,6 +165,29 @@ namespace Windows.Tests
             Assert.Equal(new[] { "add_PaneOpening()", "remove(31)" }, native.Calls);
             var (sender, _) = Assert.Single(received);
             Assert.Same(view, sender);
+        }
+
+        [Fact]
+        public void NavigationViewBackRequestedReachesTheHandlerWithItsArgsWrappedAsTheirOwnType()
+        {
+            var args = new NativeObject("Windows.UI.Xaml.Controls.NavigationViewBackRequestedEventArgs").Implement<INavigationViewBackRequestedEventArgs>();
+            var native = new NativeObject("Windows.UI.Xaml.Controls.NavigationView").Implement<INavigationView>()
+                .Implement<INavigationView2>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr, EventRegistrationToken*, int>)&AddBackRequested, (IntPtr)(delegate* unmanaged<IntPtr, EventRegistrationToken, int>)&NativeObject.RemoveHandler);
+            native.Results["args"] = args;
+            Composable<NavigationView._INavigationViewFactory>("Windows.UI.Xaml.Controls.NavigationView", native, NativeObject.IID<INavigationView>(), ComposableCreate);
+            var view = new NavigationView();
+            var received = new List<(NavigationView, NavigationViewBackRequestedEventArgs, IntPtr)>();
+            global::Windows.Foundation.TypedEventHandler<NavigationView, NavigationViewBackRequestedEventArgs> back = (s, e) => received.Add((s, e, ((IWinRTObject)e).NativeObject.ThisPtr));
+
+            view.BackRequested += back;
+            view.BackRequested -= back;
+
+            Assert.Equal(new[] { "add_BackRequested()", "remove(32)" }, native.Calls);
+            var (sender, e, read) = Assert.Single(received);
+            Assert.Same(view, sender);
+            // The args wrap the native args object through its default interface.
+            Assert.Equal(args[NativeObject.IID<INavigationViewBackRequestedEventArgs>()], read);
+            Assert.True(e == NavigationViewBackRequestedEventArgs.FromAbi(args.Identity));
         }
 
         [Fact]

@@ -26,6 +26,16 @@ namespace Windows.UI.Xaml.Controls
         /// Default-interface reference; when it is null, ThisPtr reads the native object instead.
         /// </summary>
         private global::WinRT.IObjectReference _inner;
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Controls.INavigationViewPaneClosingEventArgs> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        /// <summary>Wraps a native object that already exists: marshaling comes here for it.</summary>
+        internal NavigationViewPaneClosingEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Xaml.Controls.INavigationViewPaneClosingEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Controls.INavigationViewPaneClosingEventArgs>(CreateDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
+        }
+
         /// <summary>
         /// Shared by ==, Equals and GetHashCode, which keeps hashing consistent with equality:
         /// equal wrappers have one address and so one hash.

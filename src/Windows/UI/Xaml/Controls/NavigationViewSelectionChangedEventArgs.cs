@@ -31,6 +31,17 @@ namespace Windows.UI.Xaml.Controls
         /// CreateSecondInterface then use the native object.
         /// </summary>
         private global::WinRT.IObjectReference _inner;
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Controls.INavigationViewSelectionChangedEventArgs> _defaultLazy;
+        /// <summary>Wraps a native object that already exists: marshaling comes here for it.</summary>
+        internal NavigationViewSelectionChangedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Xaml.Controls.INavigationViewSelectionChangedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Controls.INavigationViewSelectionChangedEventArgs>(CreateDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.UI.Xaml.Controls.INavigationViewSelectionChangedEventArgs2), new global::System.Lazy<global::Windows.UI.Xaml.Controls.INavigationViewSelectionChangedEventArgs2>(CreateSecondInterface) },
+            };
+        }
 
         /// <summary>
         /// Looks up the entry keyed by typeof(INavigationViewSelectionChangedEventArgs2) and casts

@@ -29,6 +29,17 @@ namespace Windows.UI.Xaml.Controls
         /// May be null; ThisPtr and CreateSecondInterface then fall back to the native object.
         /// </summary>
         private global::WinRT.IObjectReference _inner;
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Controls.INotifyEventArgs> _defaultLazy;
+        /// <summary>Wraps a native object that already exists: marshaling comes here for it.</summary>
+        internal NotifyEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Xaml.Controls.INotifyEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Controls.INotifyEventArgs>(CreateDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.UI.Xaml.Controls.INotifyEventArgs2), new global::System.Lazy<global::Windows.UI.Xaml.Controls.INotifyEventArgs2>(CreateSecondInterface) },
+            };
+        }
 
         /// <summary>
         /// The entry keyed by typeof(INotifyEventArgs2) must hold a Lazy of INotifyEventArgs2, or

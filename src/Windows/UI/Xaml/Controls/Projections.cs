@@ -27,6 +27,17 @@ namespace Windows.UI.Xaml.Controls
         private struct InterfaceTag<I> { };
         private bool IsOverridableInterface(global::System.Guid iid) => false;
         bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => GetType() == typeof(global::Windows.UI.Xaml.Controls.HubSectionCollection);
+        private readonly global::System.Lazy<global::System.Collections.Generic.IList<global::Windows.UI.Xaml.Controls.HubSection>> _defaultLazy;
+        /// <summary>Wraps a native object that already exists: marshaling comes here for it.</summary>
+        internal HubSectionCollection(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::System.Collections.Generic.IList<global::Windows.UI.Xaml.Controls.HubSection>))));
+            _defaultLazy = new global::System.Lazy<global::System.Collections.Generic.IList<global::Windows.UI.Xaml.Controls.HubSection>>(CreateListInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::System.Collections.Generic.IEnumerable<global::Windows.UI.Xaml.Controls.HubSection>), new global::System.Lazy<global::System.Collections.Generic.IEnumerable<global::Windows.UI.Xaml.Controls.HubSection>>(CreateEnumerableInterface) },
+            };
+        }
 
         /// <summary>
         /// Gets the enumerable view from the shared _lazyInterfaces table, keyed by the interface

@@ -29,6 +29,15 @@ namespace Windows.UI.Xaml.Controls
         private global::WinRT.IObjectReference _inner = null;
         private bool IsOverridableInterface(global::System.Guid iid) => false;
         bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Controls.IRichEditBoxSelectionChangingEventArgs> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        /// <summary>Wraps a native object that already exists: marshaling comes here for it.</summary>
+        internal RichEditBoxSelectionChangingEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Xaml.Controls.IRichEditBoxSelectionChangingEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Controls.IRichEditBoxSelectionChangingEventArgs>(() => (global::Windows.UI.Xaml.Controls.IRichEditBoxSelectionChangingEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.IRichEditBoxSelectionChangingEventArgs), _inner));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
+        }
 
 #pragma warning disable CA1416
         /// <summary>

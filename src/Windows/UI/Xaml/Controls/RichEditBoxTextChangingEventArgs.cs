@@ -30,6 +30,17 @@ namespace Windows.UI.Xaml.Controls
         private struct InterfaceTag<I> { };
         private bool IsOverridableInterface(global::System.Guid iid) => false;
         bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Controls.IRichEditBoxTextChangingEventArgs> _defaultLazy;
+        /// <summary>Wraps a native object that already exists: marshaling comes here for it.</summary>
+        internal RichEditBoxTextChangingEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Xaml.Controls.IRichEditBoxTextChangingEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Controls.IRichEditBoxTextChangingEventArgs>(() => (global::Windows.UI.Xaml.Controls.IRichEditBoxTextChangingEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.IRichEditBoxTextChangingEventArgs), _inner));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.UI.Xaml.Controls.IRichEditBoxTextChangingEventArgs2), new global::System.Lazy<global::Windows.UI.Xaml.Controls.IRichEditBoxTextChangingEventArgs2>(() => (global::Windows.UI.Xaml.Controls.IRichEditBoxTextChangingEventArgs2)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.IRichEditBoxTextChangingEventArgs2), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) },
+            };
+        }
 
 #pragma warning disable CA1416
         private IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;

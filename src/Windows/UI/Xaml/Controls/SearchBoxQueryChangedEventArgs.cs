@@ -25,6 +25,15 @@ namespace Windows.UI.Xaml.Controls
         private global::WinRT.IObjectReference _inner = null;
         private bool IsOverridableInterface(global::System.Guid iid) => false;
         bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Controls.ISearchBoxQueryChangedEventArgs> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        /// <summary>Wraps a native object that already exists: marshaling comes here for it.</summary>
+        internal SearchBoxQueryChangedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Xaml.Controls.ISearchBoxQueryChangedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Controls.ISearchBoxQueryChangedEventArgs>(lch);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
+        }
 
         /// <summary>
         /// Reads the pointer from _inner when present, otherwise from the native object reference.

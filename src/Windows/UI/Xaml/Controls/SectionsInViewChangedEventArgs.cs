@@ -24,6 +24,15 @@ namespace Windows.UI.Xaml.Controls
     {
         private global::WinRT.IObjectReference _inner = null;
         private bool IsOverridableInterface(global::System.Guid iid) => false;
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Controls.ISectionsInViewChangedEventArgs> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        /// <summary>Wraps a native object that already exists: marshaling comes here for it.</summary>
+        protected internal SectionsInViewChangedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Xaml.Controls.ISectionsInViewChangedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Controls.ISectionsInViewChangedEventArgs>(lcl);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
+        }
 
         /// <summary>
         /// Prefers the _inner pointer, falling back to the native object reference.

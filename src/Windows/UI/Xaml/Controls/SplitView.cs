@@ -5,7 +5,8 @@
  * paths builds lazy per-interface wrappers, so newer interfaces are reached only when one of their
  * members is first used. Events and the overlay mode property go through those wrappers. Equality
  * and hashing compare native pointers, and interface queries from native code are answered by
- * asking the native object; the event-args class follows the same pattern without a constructor.
+ * asking the native object; the event-args class follows the same pattern without a public
+ * constructor.
  */
 using System;
 using System.Collections.Generic;
@@ -229,11 +230,20 @@ namespace Windows.UI.Xaml.Controls
         private global::WinRT.IObjectReference _inner = null;
         private bool IsOverridableInterface(global::System.Guid iid) => false;
         bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Controls.ISplitViewPaneClosingEventArgs> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        /// <summary>Wraps a native object that already exists: marshaling comes here for it.</summary>
+        internal SplitViewPaneClosingEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Xaml.Controls.ISplitViewPaneClosingEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Controls.ISplitViewPaneClosingEventArgs>(CreateDefaultInterface);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
+        }
 
         private IntPtr ThisPtr { get => _inner?.ThisPtr ?? ((IWinRTObject)this).NativeObject.ThisPtr; }
         /// <summary>
-        /// No constructor is shown for the event args, so instances come from native pointers
-        /// through FromAbi, and a zero pointer gives null.
+        /// No public constructor is shown for the event args, so instances come from native
+        /// pointers through FromAbi, and a zero pointer gives null.
         /// </summary>
         public static SplitViewPaneClosingEventArgs FromAbi(IntPtr thisPtr)
         {

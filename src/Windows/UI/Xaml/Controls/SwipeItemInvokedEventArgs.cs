@@ -1,5 +1,5 @@
 /*
- * Wraps the native event data for an invoked swipe item. The class is sealed and has no
+ * Wraps the native event data for an invoked swipe item. The class is sealed and has no public
  * constructor, so managed code only obtains instances through FromAbi. Equality and hashing
  * compare the native pointer, and interface queries are answered from the native object.
  */
@@ -15,6 +15,15 @@ namespace Windows.UI.Xaml.Controls
         private global::WinRT.IObjectReference _inner = null;
         private bool IsOverridableInterface(global::System.Guid iid) => false;
         bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Controls.ISwipeItemInvokedEventArgs> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        /// <summary>Wraps a native object that already exists: marshaling comes here for it.</summary>
+        internal SwipeItemInvokedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Xaml.Controls.ISwipeItemInvokedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Controls.ISwipeItemInvokedEventArgs>(() => (global::Windows.UI.Xaml.Controls.ISwipeItemInvokedEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.ISwipeItemInvokedEventArgs), _inner));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
+        }
 
         /// <summary>
         /// Falls back to the IWinRTObject native object when _inner is null.

@@ -209,12 +209,23 @@ namespace Windows.UI.Xaml.Media
     [WinRT.ObjectReferenceWrapper("_inner")]
     public sealed partial class LoadedImageSourceLoadCompletedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::System.Lazy<global::Windows.UI.Xaml.Media.ILoadedImageSourceLoadCompletedEventArgs> _defaultLazy;
+        private global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps a native object that already exists: marshaling comes here for it.</summary>
+        internal LoadedImageSourceLoadCompletedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Xaml.Media.ILoadedImageSourceLoadCompletedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Media.ILoadedImageSourceLoadCompletedEventArgs>(() => (global::Windows.UI.Xaml.Media.ILoadedImageSourceLoadCompletedEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Media.ILoadedImageSourceLoadCompletedEventArgs), _inner));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
+        }
+
         private bool IsOverridableInterface(global::System.Guid iid) => false;
 
         /// <summary>
-        /// This class has no base class, and GetInterface is its only member shown. Any IID that is
-        /// neither IInspectable nor accepted by IsOverridableInterface goes straight to the native
-        /// event-args object.
+        /// This class has no base class. Any IID that is neither IInspectable nor accepted by
+        /// IsOverridableInterface goes straight to the native event-args object.
         /// </summary>
         global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
         {
@@ -434,6 +445,18 @@ namespace Windows.UI.Xaml.Media
     [WinRT.ObjectReferenceWrapper("_inner")]
     public sealed partial class MediaTransportControlsThumbnailRequestedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::System.Lazy<global::Windows.UI.Xaml.Media.IMediaTransportControlsThumbnailRequestedEventArgs> _defaultLazy;
+        private global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps a native object that already exists: marshaling comes here for it.</summary>
+        internal MediaTransportControlsThumbnailRequestedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Xaml.Media.IMediaTransportControlsThumbnailRequestedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Media.IMediaTransportControlsThumbnailRequestedEventArgs>(() => (global::Windows.UI.Xaml.Media.IMediaTransportControlsThumbnailRequestedEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Media.IMediaTransportControlsThumbnailRequestedEventArgs), _inner));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
+        }
+
         private bool IsOverridableInterface(global::System.Guid iid) => false;
 
         /// <summary>
@@ -470,6 +493,18 @@ namespace Windows.UI.Xaml.Media
     [WinRT.ObjectReferenceWrapper("_inner")]
     public sealed partial class PartialMediaFailureDetectedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::System.Lazy<global::Windows.UI.Xaml.Media.IPartialMediaFailureDetectedEventArgs> _defaultLazy;
+        private global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>Wraps a native object that already exists: marshaling comes here for it.</summary>
+        internal PartialMediaFailureDetectedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Xaml.Media.IPartialMediaFailureDetectedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Media.IPartialMediaFailureDetectedEventArgs>(() => (global::Windows.UI.Xaml.Media.IPartialMediaFailureDetectedEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Media.IPartialMediaFailureDetectedEventArgs), _inner));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
+        }
+
         private bool IsOverridableInterface(global::System.Guid iid) => false;
 
         /// <summary>

@@ -1,0 +1,15 @@
+/*
+ * Calls a native IRichEditBoxSelectionChangingEventArgs; the class reaches none of its members
+ * through it.
+ */
+using System;
+using System.Runtime.InteropServices;
+using WinRT;
+
+namespace ABI.Windows.UI.Xaml.Controls
+{
+    [DynamicInterfaceCastableImplementation]
+    internal unsafe interface IRichEditBoxSelectionChangingEventArgs : global::Windows.UI.Xaml.Controls.IRichEditBoxSelectionChangingEventArgs
+    {
+    }
+}

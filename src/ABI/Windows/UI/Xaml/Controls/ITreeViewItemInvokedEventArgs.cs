@@ -1,0 +1,14 @@
+/*
+ * Calls a native ITreeViewItemInvokedEventArgs; the class reaches none of its members through it.
+ */
+using System;
+using System.Runtime.InteropServices;
+using WinRT;
+
+namespace ABI.Windows.UI.Xaml.Controls
+{
+    [DynamicInterfaceCastableImplementation]
+    internal unsafe interface ITreeViewItemInvokedEventArgs : global::Windows.UI.Xaml.Controls.ITreeViewItemInvokedEventArgs
+    {
+    }
+}

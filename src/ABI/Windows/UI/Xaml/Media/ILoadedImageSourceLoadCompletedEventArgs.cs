@@ -1,0 +1,11 @@
+using System;
+using System.Runtime.InteropServices;
+using WinRT;
+
+namespace ABI.Windows.UI.Xaml.Media
+{
+    [DynamicInterfaceCastableImplementation]
+    internal unsafe interface ILoadedImageSourceLoadCompletedEventArgs : global::Windows.UI.Xaml.Media.ILoadedImageSourceLoadCompletedEventArgs
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace Windows.UI.Xaml.Media.Animation
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    internal interface IConnectedAnimationService
+    {
+    }
+}
