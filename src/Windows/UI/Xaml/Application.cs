@@ -26,10 +26,67 @@ namespace Windows.UI.Xaml
 [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
 public partial class Application : global::Windows.UI.Xaml.IApplicationOverrides, global::Windows.UI.Xaml.IApplicationOverrides2, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject
 {
+        /// <summary>Only an instance of exactly this class is the native object itself; an app's class is not.</summary>
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => GetType() == typeof(Application);
+
+        /// <summary>IApplicationFactory: CreateInstance is slot 6.</summary>
+        internal sealed class _IApplicationFactory
+        {
+            private static _IApplicationFactory _instance;
+
+            /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+            public static _IApplicationFactory Instance => _instance ??= new _IApplicationFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<Application>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IApplicationFactory)));
+
+            public unsafe global::System.IntPtr CreateInstance(object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
+            }
+        }
+
         private global::WinRT.IObjectReference _inner = null;
         private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
 
         private global::WinRT.IObjectReference _default => _inner;
+
+        /// <summary>
+        /// Creates the native application through the factory. An app's class (class App :
+        /// Application) is handed to it as the outer object, which native code asks for the
+        /// overrides.
+        /// </summary>
+        public Application()
+        {
+            var isAggregation = GetType() != typeof(Application);
+            IntPtr instance = _IApplicationFactory.Instance.CreateInstance(isAggregation ? this : null, out var inner);
+            try
+            {
+                global::WinRT.ComWrappersHelper.Init(isAggregation, this, instance, inner, out _inner);
+                _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+                {
+                    { typeof(IApplicationOverrides), new Lazy<IApplicationOverrides>(() => (IApplicationOverrides)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IApplicationOverrides), _inner)) },
+                    { typeof(IApplicationOverrides2), new Lazy<IApplicationOverrides2>(() => (IApplicationOverrides2)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IApplicationOverrides2), _inner)) },
+                };
+            }
+            finally
+            {
+                Marshal.Release(inner);
+            }
+        }
 
         /// <summary>Wraps an object reference: marshaling comes here for a native Application.</summary>
         internal Application(global::WinRT.IObjectReference objRef)
@@ -37,8 +94,40 @@ public partial class Application : global::Windows.UI.Xaml.IApplicationOverrides
             _inner = objRef;
             _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
             {
+                { typeof(IApplicationOverrides), new Lazy<IApplicationOverrides>(() => (IApplicationOverrides)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IApplicationOverrides), _inner)) },
+                { typeof(IApplicationOverrides2), new Lazy<IApplicationOverrides2>(() => (IApplicationOverrides2)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IApplicationOverrides2), _inner)) },
             };
         }
+
+        private IApplicationOverrides AsInternal(InterfaceTag<IApplicationOverrides> _) => ((Lazy<IApplicationOverrides>)_lazyInterfaces[typeof(IApplicationOverrides)]).Value;
+        private IApplicationOverrides2 AsInternal(InterfaceTag<IApplicationOverrides2> _) => ((Lazy<IApplicationOverrides2>)_lazyInterfaces[typeof(IApplicationOverrides2)]).Value;
+
+        /// <summary>
+        /// Native code calls these through the overrides interfaces; an app overrides them, and the
+        /// base versions call the native application's own.
+        /// </summary>
+        protected virtual void OnActivated(global::Windows.ApplicationModel.Activation.IActivatedEventArgs args) => AsInternal(new InterfaceTag<IApplicationOverrides>()).OnActivated(args);
+        protected virtual void OnLaunched(global::Windows.ApplicationModel.Activation.LaunchActivatedEventArgs args) => AsInternal(new InterfaceTag<IApplicationOverrides>()).OnLaunched(args);
+        protected virtual void OnFileActivated(global::Windows.ApplicationModel.Activation.FileActivatedEventArgs args) => AsInternal(new InterfaceTag<IApplicationOverrides>()).OnFileActivated(args);
+        protected virtual void OnSearchActivated(global::Windows.ApplicationModel.Activation.SearchActivatedEventArgs args) => AsInternal(new InterfaceTag<IApplicationOverrides>()).OnSearchActivated(args);
+        protected virtual void OnShareTargetActivated(global::Windows.ApplicationModel.Activation.ShareTargetActivatedEventArgs args) => AsInternal(new InterfaceTag<IApplicationOverrides>()).OnShareTargetActivated(args);
+        protected virtual void OnFileOpenPickerActivated(global::Windows.ApplicationModel.Activation.FileOpenPickerActivatedEventArgs args) => AsInternal(new InterfaceTag<IApplicationOverrides>()).OnFileOpenPickerActivated(args);
+        protected virtual void OnFileSavePickerActivated(global::Windows.ApplicationModel.Activation.FileSavePickerActivatedEventArgs args) => AsInternal(new InterfaceTag<IApplicationOverrides>()).OnFileSavePickerActivated(args);
+        protected virtual void OnCachedFileUpdaterActivated(global::Windows.ApplicationModel.Activation.CachedFileUpdaterActivatedEventArgs args) => AsInternal(new InterfaceTag<IApplicationOverrides>()).OnCachedFileUpdaterActivated(args);
+        protected virtual void OnWindowCreated(global::Windows.UI.Xaml.WindowCreatedEventArgs args) => AsInternal(new InterfaceTag<IApplicationOverrides>()).OnWindowCreated(args);
+        [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.14393.0")]
+        protected virtual void OnBackgroundActivated(global::Windows.ApplicationModel.Activation.BackgroundActivatedEventArgs args) => AsInternal(new InterfaceTag<IApplicationOverrides2>()).OnBackgroundActivated(args);
+
+        void IApplicationOverrides.OnActivated(global::Windows.ApplicationModel.Activation.IActivatedEventArgs args) => OnActivated(args);
+        void IApplicationOverrides.OnLaunched(global::Windows.ApplicationModel.Activation.LaunchActivatedEventArgs args) => OnLaunched(args);
+        void IApplicationOverrides.OnFileActivated(global::Windows.ApplicationModel.Activation.FileActivatedEventArgs args) => OnFileActivated(args);
+        void IApplicationOverrides.OnSearchActivated(global::Windows.ApplicationModel.Activation.SearchActivatedEventArgs args) => OnSearchActivated(args);
+        void IApplicationOverrides.OnShareTargetActivated(global::Windows.ApplicationModel.Activation.ShareTargetActivatedEventArgs args) => OnShareTargetActivated(args);
+        void IApplicationOverrides.OnFileOpenPickerActivated(global::Windows.ApplicationModel.Activation.FileOpenPickerActivatedEventArgs args) => OnFileOpenPickerActivated(args);
+        void IApplicationOverrides.OnFileSavePickerActivated(global::Windows.ApplicationModel.Activation.FileSavePickerActivatedEventArgs args) => OnFileSavePickerActivated(args);
+        void IApplicationOverrides.OnCachedFileUpdaterActivated(global::Windows.ApplicationModel.Activation.CachedFileUpdaterActivatedEventArgs args) => OnCachedFileUpdaterActivated(args);
+        void IApplicationOverrides.OnWindowCreated(global::Windows.UI.Xaml.WindowCreatedEventArgs args) => OnWindowCreated(args);
+        void IApplicationOverrides2.OnBackgroundActivated(global::Windows.ApplicationModel.Activation.BackgroundActivatedEventArgs args) => OnBackgroundActivated(args);
 
     /// <summary>
     /// Returns true when iid names one of the two application override interfaces, and GetInterface

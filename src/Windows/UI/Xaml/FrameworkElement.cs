@@ -159,6 +159,24 @@ namespace Windows.UI.Xaml
         };
         }
 
+        private global::ABI.Windows.UI.Xaml.IFrameworkElementOverrides AsInternal(InterfaceTag<global::ABI.Windows.UI.Xaml.IFrameworkElementOverrides> _) => ((Lazy<global::ABI.Windows.UI.Xaml.IFrameworkElementOverrides>)_lazyInterfaces[typeof(global::ABI.Windows.UI.Xaml.IFrameworkElementOverrides)]).Value;
+        private global::ABI.Windows.UI.Xaml.IFrameworkElementOverrides2 AsInternal(InterfaceTag<global::ABI.Windows.UI.Xaml.IFrameworkElementOverrides2> _) => ((Lazy<global::ABI.Windows.UI.Xaml.IFrameworkElementOverrides2>)_lazyInterfaces[typeof(global::ABI.Windows.UI.Xaml.IFrameworkElementOverrides2)]).Value;
+
+        /// <summary>
+        /// Native layout and templating call these through the overrides interfaces; an app's
+        /// element overrides them, and the base versions call the native element's own.
+        /// </summary>
+        protected virtual global::Windows.Foundation.Size MeasureOverride(global::Windows.Foundation.Size availableSize) => AsInternal(new InterfaceTag<global::ABI.Windows.UI.Xaml.IFrameworkElementOverrides>()).MeasureOverride(availableSize);
+        protected virtual global::Windows.Foundation.Size ArrangeOverride(global::Windows.Foundation.Size finalSize) => AsInternal(new InterfaceTag<global::ABI.Windows.UI.Xaml.IFrameworkElementOverrides>()).ArrangeOverride(finalSize);
+        protected virtual void OnApplyTemplate() => AsInternal(new InterfaceTag<global::ABI.Windows.UI.Xaml.IFrameworkElementOverrides>()).OnApplyTemplate();
+        [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.14393.0")]
+        protected virtual bool GoToElementStateCore(string stateName, bool useTransitions) => AsInternal(new InterfaceTag<global::ABI.Windows.UI.Xaml.IFrameworkElementOverrides2>()).GoToElementStateCore(stateName, useTransitions);
+
+        global::Windows.Foundation.Size global::Windows.UI.Xaml.IFrameworkElementOverrides.MeasureOverride(global::Windows.Foundation.Size availableSize) => MeasureOverride(availableSize);
+        global::Windows.Foundation.Size global::Windows.UI.Xaml.IFrameworkElementOverrides.ArrangeOverride(global::Windows.Foundation.Size finalSize) => ArrangeOverride(finalSize);
+        void global::Windows.UI.Xaml.IFrameworkElementOverrides.OnApplyTemplate() => OnApplyTemplate();
+        bool global::Windows.UI.Xaml.IFrameworkElementOverrides2.GoToElementStateCore(string stateName, bool useTransitions) => GoToElementStateCore(stateName, useTransitions);
+
         /// <summary>
         /// Marks IFrameworkElementOverrides and IFrameworkElementOverrides2 as overridable, then
         /// defers to UIElement so its overridable interfaces stay in the set. For the

@@ -184,6 +184,7 @@ namespace Windows.UI.Xaml
         /// True to use a VisualTransition. False to skip the VisualTransition for going to the state.
         /// </param>
         protected virtual unsafe bool GoToStateCore(global::Windows.UI.Xaml.Controls.Control control, global::Windows.UI.Xaml.FrameworkElement templateRoot, string stateName, global::Windows.UI.Xaml.VisualStateGroup group, global::Windows.UI.Xaml.VisualState state, bool useTransitions) => AsInternal(new InterfaceTag<global::Windows.UI.Xaml.IVisualStateManagerOverrides>()).GoToStateCore(control, templateRoot, stateName, group, state, useTransitions);
+        protected override bool IsOverridableInterface(global::System.Guid iid) => global::WinRT.GuidGenerator.GetIID(typeof(global::ABI.Windows.UI.Xaml.IVisualStateManagerOverrides)) == iid || base.IsOverridableInterface(iid);
         private global::Windows.UI.Xaml.IVisualStateManagerOverrides AsInternal(InterfaceTag<global::Windows.UI.Xaml.IVisualStateManagerOverrides> _) => ((global::System.Lazy<global::Windows.UI.Xaml.IVisualStateManagerOverrides>)_lazyInterfaces[typeof(global::Windows.UI.Xaml.IVisualStateManagerOverrides)]).Value;
         bool global::Windows.UI.Xaml.IVisualStateManagerOverrides.GoToStateCore(global::Windows.UI.Xaml.Controls.Control control, global::Windows.UI.Xaml.FrameworkElement templateRoot, string stateName, global::Windows.UI.Xaml.VisualStateGroup group, global::Windows.UI.Xaml.VisualState state, bool useTransitions) => GoToStateCore(control, templateRoot, stateName, group, state, useTransitions);
 

@@ -31,7 +31,7 @@ namespace Windows.UI.Xaml.Markup
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.16299.0")]
     public partial class MarkupExtension : global::Windows.UI.Xaml.Markup.IMarkupExtensionOverrides, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
-        protected virtual bool IsOverridableInterface(global::System.Guid iid) => false;
+        protected virtual bool IsOverridableInterface(global::System.Guid iid) => global::WinRT.GuidGenerator.GetIID(typeof(global::ABI.Windows.UI.Xaml.Markup.IMarkupExtensionOverrides)) == iid;
 
         private global::WinRT.IObjectReference _inner = null;
         private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
@@ -44,8 +44,17 @@ namespace Windows.UI.Xaml.Markup
             _inner = objRef;
             _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
             {
+                { typeof(global::Windows.UI.Xaml.Markup.IMarkupExtensionOverrides), new global::System.Lazy<global::Windows.UI.Xaml.Markup.IMarkupExtensionOverrides>(() => (global::Windows.UI.Xaml.Markup.IMarkupExtensionOverrides)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Markup.IMarkupExtensionOverrides), _inner)) },
             };
         }
+
+        private global::Windows.UI.Xaml.Markup.IMarkupExtensionOverrides AsInternal(InterfaceTag<global::Windows.UI.Xaml.Markup.IMarkupExtensionOverrides> _) => ((global::System.Lazy<global::Windows.UI.Xaml.Markup.IMarkupExtensionOverrides>)_lazyInterfaces[typeof(global::Windows.UI.Xaml.Markup.IMarkupExtensionOverrides)]).Value;
+        /// <summary>
+        /// The XAML parser calls ProvideValue through IMarkupExtensionOverrides; an app's extension
+        /// overrides it, and the base version calls the native extension's own.
+        /// </summary>
+        protected virtual object ProvideValue() => AsInternal(new InterfaceTag<global::Windows.UI.Xaml.Markup.IMarkupExtensionOverrides>()).ProvideValue();
+        object global::Windows.UI.Xaml.Markup.IMarkupExtensionOverrides.ProvideValue() => ProvideValue();
 
         /// <summary>
         /// Each native QueryInterface on this object reaches this method before the runtime

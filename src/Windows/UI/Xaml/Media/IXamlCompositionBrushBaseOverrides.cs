@@ -3,5 +3,7 @@ namespace Windows.UI.Xaml.Media
     [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
     internal interface IXamlCompositionBrushBaseOverrides
     {
+        void OnConnected();
+        void OnDisconnected();
     }
 }

@@ -25,6 +25,14 @@ public partial class Brush : global::Windows.UI.Xaml.DependencyObject, global::W
         private global::System.Lazy<global::Windows.UI.Xaml.Media.IBrush> _defaultLazy;
         private global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
         protected override bool IsOverridableInterface(global::System.Guid iid) => global::WinRT.GuidGenerator.GetIID(typeof(global::ABI.Windows.UI.Xaml.Media.IBrushOverrides2)) == iid || base.IsOverridableInterface(iid);
+        private global::Windows.UI.Xaml.Media.IBrushOverrides2 AsInternal(InterfaceTag<global::Windows.UI.Xaml.Media.IBrushOverrides2> _) => ((global::System.Lazy<global::Windows.UI.Xaml.Media.IBrushOverrides2>)_lazyInterfaces[typeof(global::Windows.UI.Xaml.Media.IBrushOverrides2)]).Value;
+        /// <summary>
+        /// Native composition calls this through IBrushOverrides2; an app's brush overrides it, and the
+        /// base version calls the native brush's own.
+        /// </summary>
+        [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.17763.0")]
+        protected virtual void PopulatePropertyInfoOverride(string propertyName, global::Windows.UI.Composition.AnimationPropertyInfo animationPropertyInfo) => AsInternal(new InterfaceTag<global::Windows.UI.Xaml.Media.IBrushOverrides2>()).PopulatePropertyInfoOverride(propertyName, animationPropertyInfo);
+        void global::Windows.UI.Xaml.Media.IBrushOverrides2.PopulatePropertyInfoOverride(string propertyName, global::Windows.UI.Composition.AnimationPropertyInfo animationPropertyInfo) => PopulatePropertyInfoOverride(propertyName, animationPropertyInfo);
 
     protected Brush() : base(WinRT.DerivedComposed.Instance)
     {

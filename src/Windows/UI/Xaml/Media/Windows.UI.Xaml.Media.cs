@@ -81,6 +81,17 @@ namespace Windows.UI.Xaml.Media
         private global::System.Lazy<global::Windows.UI.Xaml.Media.IGeneralTransform> _defaultLazy;
         private global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
         protected override bool IsOverridableInterface(global::System.Guid iid) => global::WinRT.GuidGenerator.GetIID(typeof(global::ABI.Windows.UI.Xaml.Media.IGeneralTransformOverrides)) == iid || base.IsOverridableInterface(iid);
+        private global::Windows.UI.Xaml.Media.IGeneralTransformOverrides AsInternal(InterfaceTag<global::Windows.UI.Xaml.Media.IGeneralTransformOverrides> _) => ((global::System.Lazy<global::Windows.UI.Xaml.Media.IGeneralTransformOverrides>)_lazyInterfaces[typeof(global::Windows.UI.Xaml.Media.IGeneralTransformOverrides)]).Value;
+        /// <summary>
+        /// Native code calls these through IGeneralTransformOverrides; an app's transform overrides
+        /// them, and the base versions call the native transform's own.
+        /// </summary>
+        protected virtual global::Windows.UI.Xaml.Media.GeneralTransform InverseCore => AsInternal(new InterfaceTag<global::Windows.UI.Xaml.Media.IGeneralTransformOverrides>()).InverseCore;
+        protected virtual bool TryTransformCore(global::Windows.Foundation.Point inPoint, out global::Windows.Foundation.Point outPoint) => AsInternal(new InterfaceTag<global::Windows.UI.Xaml.Media.IGeneralTransformOverrides>()).TryTransformCore(inPoint, out outPoint);
+        protected virtual global::Windows.Foundation.Rect TransformBoundsCore(global::Windows.Foundation.Rect rect) => AsInternal(new InterfaceTag<global::Windows.UI.Xaml.Media.IGeneralTransformOverrides>()).TransformBoundsCore(rect);
+        global::Windows.UI.Xaml.Media.GeneralTransform global::Windows.UI.Xaml.Media.IGeneralTransformOverrides.InverseCore => InverseCore;
+        bool global::Windows.UI.Xaml.Media.IGeneralTransformOverrides.TryTransformCore(global::Windows.Foundation.Point inPoint, out global::Windows.Foundation.Point outPoint) => TryTransformCore(inPoint, out outPoint);
+        global::Windows.Foundation.Rect global::Windows.UI.Xaml.Media.IGeneralTransformOverrides.TransformBoundsCore(global::Windows.Foundation.Rect rect) => TransformBoundsCore(rect);
 
         protected GeneralTransform() :
             base(global::WinRT.DerivedComposed.Instance)

@@ -416,6 +416,15 @@ namespace Windows.UI.Xaml.Media
         private global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
         private global::Windows.UI.Xaml.Media.IXamlCompositionBrushBase _default => _defaultLazy.Value;
         protected override bool IsOverridableInterface(global::System.Guid iid) => global::WinRT.GuidGenerator.GetIID(typeof(global::ABI.Windows.UI.Xaml.Media.IXamlCompositionBrushBaseOverrides)) == iid || base.IsOverridableInterface(iid);
+        private global::Windows.UI.Xaml.Media.IXamlCompositionBrushBaseOverrides AsInternal(InterfaceTag<global::Windows.UI.Xaml.Media.IXamlCompositionBrushBaseOverrides> _) => ((global::System.Lazy<global::Windows.UI.Xaml.Media.IXamlCompositionBrushBaseOverrides>)_lazyInterfaces[typeof(global::Windows.UI.Xaml.Media.IXamlCompositionBrushBaseOverrides)]).Value;
+        /// <summary>
+        /// Native code calls these when the brush is first used and when it is no longer used; an app's
+        /// brush overrides them, and the base versions call the native brush's own.
+        /// </summary>
+        protected virtual void OnConnected() => AsInternal(new InterfaceTag<global::Windows.UI.Xaml.Media.IXamlCompositionBrushBaseOverrides>()).OnConnected();
+        protected virtual void OnDisconnected() => AsInternal(new InterfaceTag<global::Windows.UI.Xaml.Media.IXamlCompositionBrushBaseOverrides>()).OnDisconnected();
+        void global::Windows.UI.Xaml.Media.IXamlCompositionBrushBaseOverrides.OnConnected() => OnConnected();
+        void global::Windows.UI.Xaml.Media.IXamlCompositionBrushBaseOverrides.OnDisconnected() => OnDisconnected();
 
         /// <summary>
         /// Creates a new native brush through the factory. The constructor is protected, so only
@@ -558,6 +567,17 @@ namespace Windows.UI.Xaml.Media
         private global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
         private global::Windows.UI.Xaml.Media.IXamlLight _default => _defaultLazy.Value;
         protected override bool IsOverridableInterface(global::System.Guid iid) => global::WinRT.GuidGenerator.GetIID(typeof(global::ABI.Windows.UI.Xaml.Media.IXamlLightOverrides)) == iid || base.IsOverridableInterface(iid);
+        private global::Windows.UI.Xaml.Media.IXamlLightOverrides AsInternal(InterfaceTag<global::Windows.UI.Xaml.Media.IXamlLightOverrides> _) => ((global::System.Lazy<global::Windows.UI.Xaml.Media.IXamlLightOverrides>)_lazyInterfaces[typeof(global::Windows.UI.Xaml.Media.IXamlLightOverrides)]).Value;
+        /// <summary>
+        /// Native code calls these for the light's id and as it is connected to and disconnected from
+        /// an element; an app's light overrides them, and the base versions call the native light's own.
+        /// </summary>
+        protected virtual string GetId() => AsInternal(new InterfaceTag<global::Windows.UI.Xaml.Media.IXamlLightOverrides>()).GetId();
+        protected virtual void OnConnected(global::Windows.UI.Xaml.UIElement newElement) => AsInternal(new InterfaceTag<global::Windows.UI.Xaml.Media.IXamlLightOverrides>()).OnConnected(newElement);
+        protected virtual void OnDisconnected(global::Windows.UI.Xaml.UIElement oldElement) => AsInternal(new InterfaceTag<global::Windows.UI.Xaml.Media.IXamlLightOverrides>()).OnDisconnected(oldElement);
+        string global::Windows.UI.Xaml.Media.IXamlLightOverrides.GetId() => GetId();
+        void global::Windows.UI.Xaml.Media.IXamlLightOverrides.OnConnected(global::Windows.UI.Xaml.UIElement newElement) => OnConnected(newElement);
+        void global::Windows.UI.Xaml.Media.IXamlLightOverrides.OnDisconnected(global::Windows.UI.Xaml.UIElement oldElement) => OnDisconnected(oldElement);
 
         /// <summary>
         /// Public, so a plain XamlLight can be created directly; the same code also runs when a

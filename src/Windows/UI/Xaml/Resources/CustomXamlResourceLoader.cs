@@ -27,7 +27,7 @@ namespace Windows.UI.Xaml.Resources
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
-        protected virtual bool IsOverridableInterface(global::System.Guid iid) => false;
+        protected virtual bool IsOverridableInterface(global::System.Guid iid) => global::WinRT.GuidGenerator.GetIID(typeof(global::ABI.Windows.UI.Xaml.Resources.ICustomXamlResourceLoaderOverrides)) == iid;
 
         private global::WinRT.IObjectReference _inner = null;
         private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
@@ -40,8 +40,18 @@ namespace Windows.UI.Xaml.Resources
             _inner = objRef;
             _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
             {
+                { typeof(global::Windows.UI.Xaml.Resources.ICustomXamlResourceLoaderOverrides), new global::System.Lazy<global::Windows.UI.Xaml.Resources.ICustomXamlResourceLoaderOverrides>(() => (global::Windows.UI.Xaml.Resources.ICustomXamlResourceLoaderOverrides)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Resources.ICustomXamlResourceLoaderOverrides), _inner)) },
             };
         }
+
+        private global::Windows.UI.Xaml.Resources.ICustomXamlResourceLoaderOverrides AsInternal(InterfaceTag<global::Windows.UI.Xaml.Resources.ICustomXamlResourceLoaderOverrides> _) => ((global::System.Lazy<global::Windows.UI.Xaml.Resources.ICustomXamlResourceLoaderOverrides>)_lazyInterfaces[typeof(global::Windows.UI.Xaml.Resources.ICustomXamlResourceLoaderOverrides)]).Value;
+        /// <summary>
+        /// The XAML parser calls GetResource through ICustomXamlResourceLoaderOverrides for each
+        /// CustomResource it meets; an app's loader overrides it, and the base version calls the
+        /// native loader's own.
+        /// </summary>
+        protected virtual object GetResource(string resourceId, string objectType, string propertyName, string propertyType) => AsInternal(new InterfaceTag<global::Windows.UI.Xaml.Resources.ICustomXamlResourceLoaderOverrides>()).GetResource(resourceId, objectType, propertyName, propertyType);
+        object global::Windows.UI.Xaml.Resources.ICustomXamlResourceLoaderOverrides.GetResource(string resourceId, string objectType, string propertyName, string propertyType) => GetResource(resourceId, objectType, propertyName, propertyType);
 
         /// <summary>
         /// ppv starts as IntPtr.Zero, so every NotHandled return leaves it empty.

@@ -1,7 +1,9 @@
 /*
- * Calls a native IAppBarOverrides3: OnClosing 6, OnOpening 7.
+ * IAppBarOverrides3 both ways: OnClosing 6, OnOpening 7. An app's override goes to native code
+ * with the vtable built here; the native base is called through its own.
  */
 using System;
+using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using WinRT;
 
@@ -10,6 +12,17 @@ namespace ABI.Windows.UI.Xaml.Controls
     [DynamicInterfaceCastableImplementation]
     internal unsafe interface IAppBarOverrides3 : global::Windows.UI.Xaml.Controls.IAppBarOverrides3
     {
+        public static IntPtr AbiToProjectionVftablePtr;
+
+        static IAppBarOverrides3()
+        {
+            AbiToProjectionVftablePtr = ComWrappersSupport.AllocateVtableMemory(typeof(IAppBarOverrides3), sizeof(IntPtr) * (6 + 2));
+            *(IInspectable.Vftbl*)AbiToProjectionVftablePtr = IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (IntPtr*)AbiToProjectionVftablePtr;
+            slots[6 + 0] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_OnClosing_0;
+            slots[6 + 1] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_OnOpening_1;
+        }
+
         void global::Windows.UI.Xaml.Controls.IAppBarOverrides3.OnClosing(object value)
         {
             var thisPtr = ((IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.UI.Xaml.Controls.IAppBarOverrides3).TypeHandle).ThisPtr;
@@ -38,6 +51,36 @@ namespace ABI.Windows.UI.Xaml.Controls
             {
                 MarshalInspectable<object>.DisposeAbi(__value);
             }
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_OnClosing_0(IntPtr thisPtr, IntPtr value)
+        {
+            try
+            {
+                ComWrappersSupport.FindObject<global::Windows.UI.Xaml.Controls.IAppBarOverrides3>(thisPtr).OnClosing(MarshalInspectable<object>.FromAbi(value));
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_OnOpening_1(IntPtr thisPtr, IntPtr value)
+        {
+            try
+            {
+                ComWrappersSupport.FindObject<global::Windows.UI.Xaml.Controls.IAppBarOverrides3>(thisPtr).OnOpening(MarshalInspectable<object>.FromAbi(value));
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
         }
     }
 }

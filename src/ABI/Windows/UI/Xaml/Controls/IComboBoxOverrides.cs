@@ -1,7 +1,9 @@
 /*
- * Calls a native IComboBoxOverrides: OnDropDownClosed 6, OnDropDownOpened 7.
+ * IComboBoxOverrides both ways: OnDropDownClosed 6, OnDropDownOpened 7. An app's override goes to
+ * native code with the vtable built here; the native base is called through its own.
  */
 using System;
+using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using WinRT;
 
@@ -10,6 +12,17 @@ namespace ABI.Windows.UI.Xaml.Controls
     [DynamicInterfaceCastableImplementation]
     internal unsafe interface IComboBoxOverrides : global::Windows.UI.Xaml.Controls.IComboBoxOverrides
     {
+        public static IntPtr AbiToProjectionVftablePtr;
+
+        static IComboBoxOverrides()
+        {
+            AbiToProjectionVftablePtr = ComWrappersSupport.AllocateVtableMemory(typeof(IComboBoxOverrides), sizeof(IntPtr) * (6 + 2));
+            *(IInspectable.Vftbl*)AbiToProjectionVftablePtr = IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (IntPtr*)AbiToProjectionVftablePtr;
+            slots[6 + 0] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_OnDropDownClosed_0;
+            slots[6 + 1] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_OnDropDownOpened_1;
+        }
+
         void global::Windows.UI.Xaml.Controls.IComboBoxOverrides.OnDropDownClosed(object value)
         {
             var thisPtr = ((IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.UI.Xaml.Controls.IComboBoxOverrides).TypeHandle).ThisPtr;
@@ -38,6 +51,36 @@ namespace ABI.Windows.UI.Xaml.Controls
             {
                 MarshalInspectable<object>.DisposeAbi(__value);
             }
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_OnDropDownClosed_0(IntPtr thisPtr, IntPtr value)
+        {
+            try
+            {
+                ComWrappersSupport.FindObject<global::Windows.UI.Xaml.Controls.IComboBoxOverrides>(thisPtr).OnDropDownClosed(MarshalInspectable<object>.FromAbi(value));
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_OnDropDownOpened_1(IntPtr thisPtr, IntPtr value)
+        {
+            try
+            {
+                ComWrappersSupport.FindObject<global::Windows.UI.Xaml.Controls.IComboBoxOverrides>(thisPtr).OnDropDownOpened(MarshalInspectable<object>.FromAbi(value));
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
         }
     }
 }

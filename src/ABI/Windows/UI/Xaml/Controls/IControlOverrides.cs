@@ -1,13 +1,14 @@
 /*
- * Calls a native IControlOverrides: OnDoubleTapped 6, OnDragEnter 7, OnDragLeave 8, OnDragOver
- * 9, OnDrop 10, OnGotFocus 11, OnHolding 12, OnKeyDown 13, OnKeyUp 14, OnLostFocus 15,
+ * IControlOverrides both ways: OnDoubleTapped 6, OnDragEnter 7, OnDragLeave 8, OnDragOver 9,
+ * OnDrop 10, OnGotFocus 11, OnHolding 12, OnKeyDown 13, OnKeyUp 14, OnLostFocus 15,
  * OnManipulationCompleted 16, OnManipulationDelta 17, OnManipulationInertiaStarting 18,
- * OnManipulationStarted 19, OnManipulationStarting 20, OnPointerCanceled 21,
- * OnPointerCaptureLost 22, OnPointerEntered 23, OnPointerExited 24, OnPointerMoved 25,
- * OnPointerPressed 26, OnPointerReleased 27, OnPointerWheelChanged 28, OnRightTapped 29,
- * OnTapped 30.
+ * OnManipulationStarted 19, OnManipulationStarting 20, OnPointerCanceled 21, OnPointerCaptureLost
+ * 22, OnPointerEntered 23, OnPointerExited 24, OnPointerMoved 25, OnPointerPressed 26,
+ * OnPointerReleased 27, OnPointerWheelChanged 28, OnRightTapped 29, OnTapped 30. An app's override
+ * goes to native code with the vtable built here; the native base is called through its own.
  */
 using System;
+using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using WinRT;
 
@@ -16,6 +17,40 @@ namespace ABI.Windows.UI.Xaml.Controls
     [DynamicInterfaceCastableImplementation]
     internal unsafe interface IControlOverrides : global::Windows.UI.Xaml.Controls.IControlOverrides
     {
+        public static IntPtr AbiToProjectionVftablePtr;
+
+        static IControlOverrides()
+        {
+            AbiToProjectionVftablePtr = ComWrappersSupport.AllocateVtableMemory(typeof(IControlOverrides), sizeof(IntPtr) * (6 + 25));
+            *(IInspectable.Vftbl*)AbiToProjectionVftablePtr = IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (IntPtr*)AbiToProjectionVftablePtr;
+            slots[6 + 0] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_OnDoubleTapped_0;
+            slots[6 + 1] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_OnDragEnter_1;
+            slots[6 + 2] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_OnDragLeave_2;
+            slots[6 + 3] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_OnDragOver_3;
+            slots[6 + 4] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_OnDrop_4;
+            slots[6 + 5] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_OnGotFocus_5;
+            slots[6 + 6] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_OnHolding_6;
+            slots[6 + 7] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_OnKeyDown_7;
+            slots[6 + 8] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_OnKeyUp_8;
+            slots[6 + 9] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_OnLostFocus_9;
+            slots[6 + 10] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_OnManipulationCompleted_10;
+            slots[6 + 11] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_OnManipulationDelta_11;
+            slots[6 + 12] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_OnManipulationInertiaStarting_12;
+            slots[6 + 13] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_OnManipulationStarted_13;
+            slots[6 + 14] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_OnManipulationStarting_14;
+            slots[6 + 15] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_OnPointerCanceled_15;
+            slots[6 + 16] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_OnPointerCaptureLost_16;
+            slots[6 + 17] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_OnPointerEntered_17;
+            slots[6 + 18] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_OnPointerExited_18;
+            slots[6 + 19] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_OnPointerMoved_19;
+            slots[6 + 20] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_OnPointerPressed_20;
+            slots[6 + 21] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_OnPointerReleased_21;
+            slots[6 + 22] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_OnPointerWheelChanged_22;
+            slots[6 + 23] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_OnRightTapped_23;
+            slots[6 + 24] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_OnTapped_24;
+        }
+
         void global::Windows.UI.Xaml.Controls.IControlOverrides.OnDoubleTapped(global::Windows.UI.Xaml.Input.DoubleTappedRoutedEventArgs value)
         {
             var thisPtr = ((IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.UI.Xaml.Controls.IControlOverrides).TypeHandle).ThisPtr;
@@ -389,6 +424,381 @@ namespace ABI.Windows.UI.Xaml.Controls
             {
                 MarshalInspectable<object>.DisposeAbi(__value);
             }
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_OnDoubleTapped_0(IntPtr thisPtr, IntPtr value)
+        {
+            try
+            {
+                ComWrappersSupport.FindObject<global::Windows.UI.Xaml.Controls.IControlOverrides>(thisPtr).OnDoubleTapped(MarshalInspectable<global::Windows.UI.Xaml.Input.DoubleTappedRoutedEventArgs>.FromAbi(value));
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_OnDragEnter_1(IntPtr thisPtr, IntPtr value)
+        {
+            try
+            {
+                ComWrappersSupport.FindObject<global::Windows.UI.Xaml.Controls.IControlOverrides>(thisPtr).OnDragEnter(MarshalInspectable<global::Windows.UI.Xaml.DragEventArgs>.FromAbi(value));
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_OnDragLeave_2(IntPtr thisPtr, IntPtr value)
+        {
+            try
+            {
+                ComWrappersSupport.FindObject<global::Windows.UI.Xaml.Controls.IControlOverrides>(thisPtr).OnDragLeave(MarshalInspectable<global::Windows.UI.Xaml.DragEventArgs>.FromAbi(value));
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_OnDragOver_3(IntPtr thisPtr, IntPtr value)
+        {
+            try
+            {
+                ComWrappersSupport.FindObject<global::Windows.UI.Xaml.Controls.IControlOverrides>(thisPtr).OnDragOver(MarshalInspectable<global::Windows.UI.Xaml.DragEventArgs>.FromAbi(value));
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_OnDrop_4(IntPtr thisPtr, IntPtr value)
+        {
+            try
+            {
+                ComWrappersSupport.FindObject<global::Windows.UI.Xaml.Controls.IControlOverrides>(thisPtr).OnDrop(MarshalInspectable<global::Windows.UI.Xaml.DragEventArgs>.FromAbi(value));
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_OnGotFocus_5(IntPtr thisPtr, IntPtr value)
+        {
+            try
+            {
+                ComWrappersSupport.FindObject<global::Windows.UI.Xaml.Controls.IControlOverrides>(thisPtr).OnGotFocus(MarshalInspectable<global::Windows.UI.Xaml.RoutedEventArgs>.FromAbi(value));
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_OnHolding_6(IntPtr thisPtr, IntPtr value)
+        {
+            try
+            {
+                ComWrappersSupport.FindObject<global::Windows.UI.Xaml.Controls.IControlOverrides>(thisPtr).OnHolding(MarshalInspectable<global::Windows.UI.Xaml.Input.HoldingRoutedEventArgs>.FromAbi(value));
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_OnKeyDown_7(IntPtr thisPtr, IntPtr value)
+        {
+            try
+            {
+                ComWrappersSupport.FindObject<global::Windows.UI.Xaml.Controls.IControlOverrides>(thisPtr).OnKeyDown(MarshalInspectable<global::Windows.UI.Xaml.Input.KeyRoutedEventArgs>.FromAbi(value));
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_OnKeyUp_8(IntPtr thisPtr, IntPtr value)
+        {
+            try
+            {
+                ComWrappersSupport.FindObject<global::Windows.UI.Xaml.Controls.IControlOverrides>(thisPtr).OnKeyUp(MarshalInspectable<global::Windows.UI.Xaml.Input.KeyRoutedEventArgs>.FromAbi(value));
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_OnLostFocus_9(IntPtr thisPtr, IntPtr value)
+        {
+            try
+            {
+                ComWrappersSupport.FindObject<global::Windows.UI.Xaml.Controls.IControlOverrides>(thisPtr).OnLostFocus(MarshalInspectable<global::Windows.UI.Xaml.RoutedEventArgs>.FromAbi(value));
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_OnManipulationCompleted_10(IntPtr thisPtr, IntPtr value)
+        {
+            try
+            {
+                ComWrappersSupport.FindObject<global::Windows.UI.Xaml.Controls.IControlOverrides>(thisPtr).OnManipulationCompleted(MarshalInspectable<global::Windows.UI.Xaml.Input.ManipulationCompletedRoutedEventArgs>.FromAbi(value));
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_OnManipulationDelta_11(IntPtr thisPtr, IntPtr value)
+        {
+            try
+            {
+                ComWrappersSupport.FindObject<global::Windows.UI.Xaml.Controls.IControlOverrides>(thisPtr).OnManipulationDelta(MarshalInspectable<global::Windows.UI.Xaml.Input.ManipulationDeltaRoutedEventArgs>.FromAbi(value));
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_OnManipulationInertiaStarting_12(IntPtr thisPtr, IntPtr value)
+        {
+            try
+            {
+                ComWrappersSupport.FindObject<global::Windows.UI.Xaml.Controls.IControlOverrides>(thisPtr).OnManipulationInertiaStarting(MarshalInspectable<global::Windows.UI.Xaml.Input.ManipulationInertiaStartingRoutedEventArgs>.FromAbi(value));
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_OnManipulationStarted_13(IntPtr thisPtr, IntPtr value)
+        {
+            try
+            {
+                ComWrappersSupport.FindObject<global::Windows.UI.Xaml.Controls.IControlOverrides>(thisPtr).OnManipulationStarted(MarshalInspectable<global::Windows.UI.Xaml.Input.ManipulationStartedRoutedEventArgs>.FromAbi(value));
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_OnManipulationStarting_14(IntPtr thisPtr, IntPtr value)
+        {
+            try
+            {
+                ComWrappersSupport.FindObject<global::Windows.UI.Xaml.Controls.IControlOverrides>(thisPtr).OnManipulationStarting(MarshalInspectable<global::Windows.UI.Xaml.Input.ManipulationStartingRoutedEventArgs>.FromAbi(value));
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_OnPointerCanceled_15(IntPtr thisPtr, IntPtr value)
+        {
+            try
+            {
+                ComWrappersSupport.FindObject<global::Windows.UI.Xaml.Controls.IControlOverrides>(thisPtr).OnPointerCanceled(MarshalInspectable<global::Windows.UI.Xaml.Input.PointerRoutedEventArgs>.FromAbi(value));
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_OnPointerCaptureLost_16(IntPtr thisPtr, IntPtr value)
+        {
+            try
+            {
+                ComWrappersSupport.FindObject<global::Windows.UI.Xaml.Controls.IControlOverrides>(thisPtr).OnPointerCaptureLost(MarshalInspectable<global::Windows.UI.Xaml.Input.PointerRoutedEventArgs>.FromAbi(value));
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_OnPointerEntered_17(IntPtr thisPtr, IntPtr value)
+        {
+            try
+            {
+                ComWrappersSupport.FindObject<global::Windows.UI.Xaml.Controls.IControlOverrides>(thisPtr).OnPointerEntered(MarshalInspectable<global::Windows.UI.Xaml.Input.PointerRoutedEventArgs>.FromAbi(value));
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_OnPointerExited_18(IntPtr thisPtr, IntPtr value)
+        {
+            try
+            {
+                ComWrappersSupport.FindObject<global::Windows.UI.Xaml.Controls.IControlOverrides>(thisPtr).OnPointerExited(MarshalInspectable<global::Windows.UI.Xaml.Input.PointerRoutedEventArgs>.FromAbi(value));
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_OnPointerMoved_19(IntPtr thisPtr, IntPtr value)
+        {
+            try
+            {
+                ComWrappersSupport.FindObject<global::Windows.UI.Xaml.Controls.IControlOverrides>(thisPtr).OnPointerMoved(MarshalInspectable<global::Windows.UI.Xaml.Input.PointerRoutedEventArgs>.FromAbi(value));
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_OnPointerPressed_20(IntPtr thisPtr, IntPtr value)
+        {
+            try
+            {
+                ComWrappersSupport.FindObject<global::Windows.UI.Xaml.Controls.IControlOverrides>(thisPtr).OnPointerPressed(MarshalInspectable<global::Windows.UI.Xaml.Input.PointerRoutedEventArgs>.FromAbi(value));
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_OnPointerReleased_21(IntPtr thisPtr, IntPtr value)
+        {
+            try
+            {
+                ComWrappersSupport.FindObject<global::Windows.UI.Xaml.Controls.IControlOverrides>(thisPtr).OnPointerReleased(MarshalInspectable<global::Windows.UI.Xaml.Input.PointerRoutedEventArgs>.FromAbi(value));
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_OnPointerWheelChanged_22(IntPtr thisPtr, IntPtr value)
+        {
+            try
+            {
+                ComWrappersSupport.FindObject<global::Windows.UI.Xaml.Controls.IControlOverrides>(thisPtr).OnPointerWheelChanged(MarshalInspectable<global::Windows.UI.Xaml.Input.PointerRoutedEventArgs>.FromAbi(value));
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_OnRightTapped_23(IntPtr thisPtr, IntPtr value)
+        {
+            try
+            {
+                ComWrappersSupport.FindObject<global::Windows.UI.Xaml.Controls.IControlOverrides>(thisPtr).OnRightTapped(MarshalInspectable<global::Windows.UI.Xaml.Input.RightTappedRoutedEventArgs>.FromAbi(value));
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_OnTapped_24(IntPtr thisPtr, IntPtr value)
+        {
+            try
+            {
+                ComWrappersSupport.FindObject<global::Windows.UI.Xaml.Controls.IControlOverrides>(thisPtr).OnTapped(MarshalInspectable<global::Windows.UI.Xaml.Input.TappedRoutedEventArgs>.FromAbi(value));
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
         }
     }
 }

@@ -1,10 +1,13 @@
 /*
- * Calls a native IItemsControlOverrides: ClearContainerForItemOverride 6,
- * GetContainerForItemOverride 7, IsItemItsOwnContainerOverride 8, OnGroupStyleSelectorChanged 9,
- * OnItemContainerStyleChanged 10, OnItemContainerStyleSelectorChanged 11, OnItemTemplateChanged
- * 12, OnItemTemplateSelectorChanged 13, OnItemsChanged 14, PrepareContainerForItemOverride 15.
+ * IItemsControlOverrides both ways: ClearContainerForItemOverride 6, GetContainerForItemOverride
+ * 7, IsItemItsOwnContainerOverride 8, OnGroupStyleSelectorChanged 9, OnItemContainerStyleChanged
+ * 10, OnItemContainerStyleSelectorChanged 11, OnItemTemplateChanged 12,
+ * OnItemTemplateSelectorChanged 13, OnItemsChanged 14, PrepareContainerForItemOverride 15. An
+ * app's override goes to native code with the vtable built here; the native base is called through
+ * its own.
  */
 using System;
+using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using WinRT;
 
@@ -13,6 +16,25 @@ namespace ABI.Windows.UI.Xaml.Controls
     [DynamicInterfaceCastableImplementation]
     internal unsafe interface IItemsControlOverrides : global::Windows.UI.Xaml.Controls.IItemsControlOverrides
     {
+        public static IntPtr AbiToProjectionVftablePtr;
+
+        static IItemsControlOverrides()
+        {
+            AbiToProjectionVftablePtr = ComWrappersSupport.AllocateVtableMemory(typeof(IItemsControlOverrides), sizeof(IntPtr) * (6 + 10));
+            *(IInspectable.Vftbl*)AbiToProjectionVftablePtr = IInspectable.Vftbl.AbiToProjectionVftable;
+            var slots = (IntPtr*)AbiToProjectionVftablePtr;
+            slots[6 + 0] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, int>)&Do_Abi_ClearContainerForItemOverride_0;
+            slots[6 + 1] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>)&Do_Abi_GetContainerForItemOverride_1;
+            slots[6 + 2] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, byte*, int>)&Do_Abi_IsItemItsOwnContainerOverride_2;
+            slots[6 + 3] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, int>)&Do_Abi_OnGroupStyleSelectorChanged_3;
+            slots[6 + 4] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, int>)&Do_Abi_OnItemContainerStyleChanged_4;
+            slots[6 + 5] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, int>)&Do_Abi_OnItemContainerStyleSelectorChanged_5;
+            slots[6 + 6] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, int>)&Do_Abi_OnItemTemplateChanged_6;
+            slots[6 + 7] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, int>)&Do_Abi_OnItemTemplateSelectorChanged_7;
+            slots[6 + 8] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_OnItemsChanged_8;
+            slots[6 + 9] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, int>)&Do_Abi_PrepareContainerForItemOverride_9;
+        }
+
         void global::Windows.UI.Xaml.Controls.IItemsControlOverrides.ClearContainerForItemOverride(global::Windows.UI.Xaml.DependencyObject arg0, object arg1)
         {
             var thisPtr = ((IWinRTObject)this).GetObjectReferenceForType(typeof(global::Windows.UI.Xaml.Controls.IItemsControlOverrides).TypeHandle).ThisPtr;
@@ -184,6 +206,160 @@ namespace ABI.Windows.UI.Xaml.Controls
                 MarshalInspectable<object>.DisposeAbi(__arg0);
                 MarshalInspectable<object>.DisposeAbi(__arg1);
             }
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_ClearContainerForItemOverride_0(IntPtr thisPtr, IntPtr arg0, IntPtr arg1)
+        {
+            try
+            {
+                ComWrappersSupport.FindObject<global::Windows.UI.Xaml.Controls.IItemsControlOverrides>(thisPtr).ClearContainerForItemOverride(MarshalInspectable<global::Windows.UI.Xaml.DependencyObject>.FromAbi(arg0), MarshalInspectable<object>.FromAbi(arg1));
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_GetContainerForItemOverride_1(IntPtr thisPtr, IntPtr* result)
+        {
+            *result = default;
+            try
+            {
+                var __result = ComWrappersSupport.FindObject<global::Windows.UI.Xaml.Controls.IItemsControlOverrides>(thisPtr).GetContainerForItemOverride();
+                *result = MarshalInspectable<global::Windows.UI.Xaml.DependencyObject>.FromManaged(__result);
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_IsItemItsOwnContainerOverride_2(IntPtr thisPtr, IntPtr value, byte* result)
+        {
+            *result = default;
+            try
+            {
+                var __result = ComWrappersSupport.FindObject<global::Windows.UI.Xaml.Controls.IItemsControlOverrides>(thisPtr).IsItemItsOwnContainerOverride(MarshalInspectable<object>.FromAbi(value));
+                *result = (byte)(__result ? 1 : 0);
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_OnGroupStyleSelectorChanged_3(IntPtr thisPtr, IntPtr arg0, IntPtr arg1)
+        {
+            try
+            {
+                ComWrappersSupport.FindObject<global::Windows.UI.Xaml.Controls.IItemsControlOverrides>(thisPtr).OnGroupStyleSelectorChanged(MarshalInspectable<global::Windows.UI.Xaml.Controls.GroupStyleSelector>.FromAbi(arg0), MarshalInspectable<global::Windows.UI.Xaml.Controls.GroupStyleSelector>.FromAbi(arg1));
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_OnItemContainerStyleChanged_4(IntPtr thisPtr, IntPtr arg0, IntPtr arg1)
+        {
+            try
+            {
+                ComWrappersSupport.FindObject<global::Windows.UI.Xaml.Controls.IItemsControlOverrides>(thisPtr).OnItemContainerStyleChanged(MarshalInspectable<global::Windows.UI.Xaml.Style>.FromAbi(arg0), MarshalInspectable<global::Windows.UI.Xaml.Style>.FromAbi(arg1));
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_OnItemContainerStyleSelectorChanged_5(IntPtr thisPtr, IntPtr arg0, IntPtr arg1)
+        {
+            try
+            {
+                ComWrappersSupport.FindObject<global::Windows.UI.Xaml.Controls.IItemsControlOverrides>(thisPtr).OnItemContainerStyleSelectorChanged(MarshalInspectable<global::Windows.UI.Xaml.Controls.StyleSelector>.FromAbi(arg0), MarshalInspectable<global::Windows.UI.Xaml.Controls.StyleSelector>.FromAbi(arg1));
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_OnItemTemplateChanged_6(IntPtr thisPtr, IntPtr arg0, IntPtr arg1)
+        {
+            try
+            {
+                ComWrappersSupport.FindObject<global::Windows.UI.Xaml.Controls.IItemsControlOverrides>(thisPtr).OnItemTemplateChanged(MarshalInspectable<global::Windows.UI.Xaml.DataTemplate>.FromAbi(arg0), MarshalInspectable<global::Windows.UI.Xaml.DataTemplate>.FromAbi(arg1));
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_OnItemTemplateSelectorChanged_7(IntPtr thisPtr, IntPtr arg0, IntPtr arg1)
+        {
+            try
+            {
+                ComWrappersSupport.FindObject<global::Windows.UI.Xaml.Controls.IItemsControlOverrides>(thisPtr).OnItemTemplateSelectorChanged(MarshalInspectable<global::Windows.UI.Xaml.Controls.DataTemplateSelector>.FromAbi(arg0), MarshalInspectable<global::Windows.UI.Xaml.Controls.DataTemplateSelector>.FromAbi(arg1));
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_OnItemsChanged_8(IntPtr thisPtr, IntPtr value)
+        {
+            try
+            {
+                ComWrappersSupport.FindObject<global::Windows.UI.Xaml.Controls.IItemsControlOverrides>(thisPtr).OnItemsChanged(MarshalInspectable<object>.FromAbi(value));
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_PrepareContainerForItemOverride_9(IntPtr thisPtr, IntPtr arg0, IntPtr arg1)
+        {
+            try
+            {
+                ComWrappersSupport.FindObject<global::Windows.UI.Xaml.Controls.IItemsControlOverrides>(thisPtr).PrepareContainerForItemOverride(MarshalInspectable<global::Windows.UI.Xaml.DependencyObject>.FromAbi(arg0), MarshalInspectable<object>.FromAbi(arg1));
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
         }
     }
 }

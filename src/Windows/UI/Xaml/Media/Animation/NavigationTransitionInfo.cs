@@ -24,6 +24,15 @@ namespace Windows.UI.Xaml.Media.Animation
         private global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
         private global::Windows.UI.Xaml.Media.Animation.INavigationTransitionInfo _default => _defaultLazy.Value;
         protected override bool IsOverridableInterface(global::System.Guid iid) => global::WinRT.GuidGenerator.GetIID(typeof(global::ABI.Windows.UI.Xaml.Media.Animation.INavigationTransitionInfoOverrides)) == iid || base.IsOverridableInterface(iid);
+        private global::Windows.UI.Xaml.Media.Animation.INavigationTransitionInfoOverrides AsInternal(InterfaceTag<global::Windows.UI.Xaml.Media.Animation.INavigationTransitionInfoOverrides> _) => ((global::System.Lazy<global::Windows.UI.Xaml.Media.Animation.INavigationTransitionInfoOverrides>)_lazyInterfaces[typeof(global::Windows.UI.Xaml.Media.Animation.INavigationTransitionInfoOverrides)]).Value;
+        /// <summary>
+        /// Native navigation calls these to save and restore the transition's state; an app's
+        /// transition overrides them, and the base versions call the native transition's own.
+        /// </summary>
+        protected virtual string GetNavigationStateCore() => AsInternal(new InterfaceTag<global::Windows.UI.Xaml.Media.Animation.INavigationTransitionInfoOverrides>()).GetNavigationStateCore();
+        protected virtual void SetNavigationStateCore(string navigationState) => AsInternal(new InterfaceTag<global::Windows.UI.Xaml.Media.Animation.INavigationTransitionInfoOverrides>()).SetNavigationStateCore(navigationState);
+        string global::Windows.UI.Xaml.Media.Animation.INavigationTransitionInfoOverrides.GetNavigationStateCore() => GetNavigationStateCore();
+        void global::Windows.UI.Xaml.Media.Animation.INavigationTransitionInfoOverrides.SetNavigationStateCore(string navigationState) => SetNavigationStateCore(navigationState);
 
         /// <summary>
         /// Creates a new instance of <see cref="NavigationTransitionInfo"/>.

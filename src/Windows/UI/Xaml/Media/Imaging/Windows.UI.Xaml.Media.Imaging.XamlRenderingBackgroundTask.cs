@@ -18,6 +18,13 @@ namespace Windows.UI.Xaml.Media.Imaging
     public partial class XamlRenderingBackgroundTask : global::Windows.UI.Xaml.Media.Imaging.IXamlRenderingBackgroundTaskOverrides, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
         private bool IsOverridableInterface(global::System.Guid iid) => global::WinRT.GuidGenerator.GetIID(typeof(global::ABI.Windows.UI.Xaml.Media.Imaging.IXamlRenderingBackgroundTaskOverrides)) == iid;
+        private global::Windows.UI.Xaml.Media.Imaging.IXamlRenderingBackgroundTaskOverrides AsInternal(InterfaceTag<global::Windows.UI.Xaml.Media.Imaging.IXamlRenderingBackgroundTaskOverrides> _) => (global::Windows.UI.Xaml.Media.Imaging.IXamlRenderingBackgroundTaskOverrides)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Media.Imaging.IXamlRenderingBackgroundTaskOverrides), ((global::WinRT.IWinRTObject)this).NativeObject);
+        /// <summary>
+        /// The background task host calls OnRun through IXamlRenderingBackgroundTaskOverrides; an app's
+        /// task overrides it, and the base version calls the native task's own.
+        /// </summary>
+        protected virtual void OnRun(global::Windows.ApplicationModel.Background.IBackgroundTaskInstance taskInstance) => AsInternal(new InterfaceTag<global::Windows.UI.Xaml.Media.Imaging.IXamlRenderingBackgroundTaskOverrides>()).OnRun(taskInstance);
+        void global::Windows.UI.Xaml.Media.Imaging.IXamlRenderingBackgroundTaskOverrides.OnRun(global::Windows.ApplicationModel.Background.IBackgroundTaskInstance taskInstance) => OnRun(taskInstance);
 
         global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out global::System.IntPtr ppv)
         {
