@@ -26,6 +26,7 @@ namespace Windows.Tests
             var native = (NativeObject)NativeObject.Record(thisPtr, "CreateInstance");
             var iid = (Guid)factory.Results["CreateInstanceIID"];
             factory.Calls.Add(outer == IntPtr.Zero ? "plain" : "composed");
+            factory.Results["outer"] = outer;
             *inner = native.GetRef(iid);
             *result = native.GetRef(iid);
             return 0;
@@ -112,7 +113,7 @@ namespace Windows.Tests
         }
 
         [Fact]
-        public void DerivedAppBarIsComposedAndItsOverrideReachesTheNativeBase()
+        public void DerivedAppBarIsComposedAndNativeCodeReachesItsOverrideWhoseBaseReachesTheNativeSlot()
         {
             var native = new NativeObject("Windows.UI.Xaml.Controls.AppBar")
                 .Implement(NativeObject.IID<Windows.UI.Xaml.Controls.IAppBar>())
@@ -121,10 +122,14 @@ namespace Windows.Tests
             var factory = Composable<AppBar._IAppBarFactory>("Windows.UI.Xaml.Controls.AppBar", native, NativeObject.IID<Windows.UI.Xaml.Controls.IAppBar>());
 
             var bar = new Bar();
-            // The native control calls the override through the interface the class implements.
-            ((Windows.UI.Xaml.Controls.IAppBarOverrides)bar).OnOpened(null);
+            // The native control asks the outer it was handed for IAppBarOverrides and calls OnOpened (slot 7).
+            var outer = (IntPtr)factory.Results["outer"];
+            Marshal.ThrowExceptionForHR(Marshal.QueryInterface(outer, NativeObject.IID<Windows.UI.Xaml.Controls.IAppBarOverrides>(), out var overrides));
+            var hr = ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)(*(IntPtr**)overrides)[7])(overrides, IntPtr.Zero);
+            Marshal.Release(overrides);
 
             Assert.Equal(new object[] { "CreateInstance()", "composed" }, factory.Calls.GetRange(factory.Calls.Count - 2, 2));
+            Assert.Equal(0, hr);
             Assert.Equal(1, bar.Opened);
             Assert.Equal(new object[] { "OnEvent()" }, native.Calls);
         }

@@ -15,11 +15,19 @@ namespace Windows.Tests
         {
         }
 
+        private sealed class App : Application
+        {
+            public string Launched;
+
+            protected override void OnLaunched(Windows.ApplicationModel.Activation.LaunchActivatedEventArgs args) => Launched = args.Arguments;
+        }
+
         [UnmanagedCallersOnly]
         private static int CreateInstance(IntPtr thisPtr, IntPtr outer, IntPtr* inner, IntPtr* result)
         {
             var native = (NativeObject)NativeObject.Record(thisPtr, "CreateInstance", outer == IntPtr.Zero ? "plain" : "composed");
             var iid = (Guid)NativeObject.From(thisPtr).Results["CreateInstanceIID"];
+            NativeObject.From(thisPtr).Results["outer"] = outer;
             *inner = native.GetRef(iid);
             *result = native.GetRef(iid);
             return 0;
@@ -144,6 +152,28 @@ namespace Windows.Tests
             Assert.Same(style, MarshalInspectable<object>.FromAbi(styleNative.Identity));
             Assert.Equal(NativeObject.Call("CreateInstance", "composed"), triggers.Calls[^1]);
             Assert.Same(trigger, MarshalInspectable<object>.FromAbi(triggerNative.Identity));
+        }
+
+        [Fact]
+        public void AnAppIsComposedWithTheNativeApplicationWhichCallsItsOnLaunchedWithTheArgs()
+        {
+            var appNative = new NativeObject("Windows.UI.Xaml.Application").Implement<IApplicationOverrides>();
+            var apps = Composable<Application._IApplicationFactory>("Windows.UI.Xaml.Application", appNative, typeof(IInspectable).GUID);
+            var args = new NativeObject("Windows.ApplicationModel.Activation.LaunchActivatedEventArgs")
+                .Implement<Windows.ApplicationModel.Activation.ILaunchActivatedEventArgs>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&NativeObject.GetString);
+            args.Results["GetString"] = "--tile";
+
+            var app = new App();
+            // The native application asks the outer it was handed for IApplicationOverrides and calls OnLaunched (slot 7).
+            var outer = (IntPtr)apps.Results["outer"];
+            Marshal.ThrowExceptionForHR(Marshal.QueryInterface(outer, NativeObject.IID<IApplicationOverrides>(), out var overrides));
+            var hr = ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)(*(IntPtr**)overrides)[7])(overrides, args[NativeObject.IID<Windows.ApplicationModel.Activation.ILaunchActivatedEventArgs>()]);
+            Marshal.Release(overrides);
+
+            Assert.Equal(NativeObject.Call("CreateInstance", "composed"), apps.Calls[^1]);
+            Assert.Equal(0, hr);
+            Assert.Equal("--tile", app.Launched);
+            Assert.Equal(new[] { "GetString()" }, args.Calls);
         }
 
         [Fact]

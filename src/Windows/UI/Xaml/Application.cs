@@ -3,8 +3,8 @@
  * lookup. When native code queries the managed object for an interface, GetInterface leaves
  * IInspectable and any interface the managed side overrides to the runtime's default handling;
  * every other query is sent to the wrapped native object, and its pointer is handed back. The
- * composable classes here, ColorPaletteResources and DataTemplate, either create the native object
- * or adopt an existing one in their constructors and keep it in _inner. _defaultLazy and
+ * composable classes here, Application, ColorPaletteResources and DataTemplate, either create the
+ * native object or adopt an existing one in their constructors and keep it in _inner. _defaultLazy and
  * _lazyInterfaces build typed interface wrappers only on first use.
  */
 using System;
