@@ -1,11 +1,11 @@
 /*
- * IControlOverrides both ways: OnDoubleTapped 6, OnDragEnter 7, OnDragLeave 8, OnDragOver 9,
- * OnDrop 10, OnGotFocus 11, OnHolding 12, OnKeyDown 13, OnKeyUp 14, OnLostFocus 15,
- * OnManipulationCompleted 16, OnManipulationDelta 17, OnManipulationInertiaStarting 18,
- * OnManipulationStarted 19, OnManipulationStarting 20, OnPointerCanceled 21, OnPointerCaptureLost
- * 22, OnPointerEntered 23, OnPointerExited 24, OnPointerMoved 25, OnPointerPressed 26,
- * OnPointerReleased 27, OnPointerWheelChanged 28, OnRightTapped 29, OnTapped 30. An app's override
- * goes to native code with the vtable built here; the native base is called through its own.
+ * IControlOverrides both ways: OnPointerEntered 6, OnPointerPressed 7, OnPointerMoved 8,
+ * OnPointerReleased 9, OnPointerExited 10, OnPointerCaptureLost 11, OnPointerCanceled 12,
+ * OnPointerWheelChanged 13, OnTapped 14, OnDoubleTapped 15, OnHolding 16, OnRightTapped 17,
+ * OnManipulationStarting 18, OnManipulationInertiaStarting 19, OnManipulationStarted 20,
+ * OnManipulationDelta 21, OnManipulationCompleted 22, OnKeyUp 23, OnKeyDown 24, OnGotFocus 25,
+ * OnLostFocus 26, OnDragEnter 27, OnDragLeave 28, OnDragOver 29, OnDrop 30. An app's override goes
+ * to native code with the vtable built here; the native base is called through its own.
  */
 using System;
 using System.Runtime.CompilerServices;
@@ -24,31 +24,31 @@ namespace ABI.Windows.UI.Xaml.Controls
             AbiToProjectionVftablePtr = ComWrappersSupport.AllocateVtableMemory(typeof(IControlOverrides), sizeof(IntPtr) * (6 + 25));
             *(IInspectable.Vftbl*)AbiToProjectionVftablePtr = IInspectable.Vftbl.AbiToProjectionVftable;
             var slots = (IntPtr*)AbiToProjectionVftablePtr;
-            slots[6 + 0] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_OnDoubleTapped_0;
-            slots[6 + 1] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_OnDragEnter_1;
-            slots[6 + 2] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_OnDragLeave_2;
-            slots[6 + 3] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_OnDragOver_3;
-            slots[6 + 4] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_OnDrop_4;
-            slots[6 + 5] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_OnGotFocus_5;
-            slots[6 + 6] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_OnHolding_6;
-            slots[6 + 7] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_OnKeyDown_7;
-            slots[6 + 8] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_OnKeyUp_8;
-            slots[6 + 9] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_OnLostFocus_9;
-            slots[6 + 10] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_OnManipulationCompleted_10;
-            slots[6 + 11] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_OnManipulationDelta_11;
-            slots[6 + 12] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_OnManipulationInertiaStarting_12;
-            slots[6 + 13] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_OnManipulationStarted_13;
-            slots[6 + 14] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_OnManipulationStarting_14;
-            slots[6 + 15] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_OnPointerCanceled_15;
-            slots[6 + 16] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_OnPointerCaptureLost_16;
-            slots[6 + 17] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_OnPointerEntered_17;
-            slots[6 + 18] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_OnPointerExited_18;
-            slots[6 + 19] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_OnPointerMoved_19;
-            slots[6 + 20] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_OnPointerPressed_20;
-            slots[6 + 21] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_OnPointerReleased_21;
-            slots[6 + 22] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_OnPointerWheelChanged_22;
-            slots[6 + 23] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_OnRightTapped_23;
-            slots[6 + 24] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_OnTapped_24;
+            slots[6 + 0] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_OnPointerEntered_0;
+            slots[6 + 1] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_OnPointerPressed_1;
+            slots[6 + 2] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_OnPointerMoved_2;
+            slots[6 + 3] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_OnPointerReleased_3;
+            slots[6 + 4] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_OnPointerExited_4;
+            slots[6 + 5] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_OnPointerCaptureLost_5;
+            slots[6 + 6] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_OnPointerCanceled_6;
+            slots[6 + 7] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_OnPointerWheelChanged_7;
+            slots[6 + 8] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_OnTapped_8;
+            slots[6 + 9] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_OnDoubleTapped_9;
+            slots[6 + 10] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_OnHolding_10;
+            slots[6 + 11] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_OnRightTapped_11;
+            slots[6 + 12] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_OnManipulationStarting_12;
+            slots[6 + 13] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_OnManipulationInertiaStarting_13;
+            slots[6 + 14] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_OnManipulationStarted_14;
+            slots[6 + 15] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_OnManipulationDelta_15;
+            slots[6 + 16] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_OnManipulationCompleted_16;
+            slots[6 + 17] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_OnKeyUp_17;
+            slots[6 + 18] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_OnKeyDown_18;
+            slots[6 + 19] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_OnGotFocus_19;
+            slots[6 + 20] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_OnLostFocus_20;
+            slots[6 + 21] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_OnDragEnter_21;
+            slots[6 + 22] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_OnDragLeave_22;
+            slots[6 + 23] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_OnDragOver_23;
+            slots[6 + 24] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_OnDrop_24;
         }
 
         void global::Windows.UI.Xaml.Controls.IControlOverrides.OnDoubleTapped(global::Windows.UI.Xaml.Input.DoubleTappedRoutedEventArgs value)
@@ -58,7 +58,7 @@ namespace ABI.Windows.UI.Xaml.Controls
             try
             {
                 __value = MarshalInspectable<global::Windows.UI.Xaml.Input.DoubleTappedRoutedEventArgs>.FromManaged(value);
-                ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)(*(IntPtr**)thisPtr)[6])(thisPtr, __value));
+                ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)(*(IntPtr**)thisPtr)[15])(thisPtr, __value));
             }
             finally
             {
@@ -73,7 +73,7 @@ namespace ABI.Windows.UI.Xaml.Controls
             try
             {
                 __value = MarshalInspectable<global::Windows.UI.Xaml.DragEventArgs>.FromManaged(value);
-                ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)(*(IntPtr**)thisPtr)[7])(thisPtr, __value));
+                ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)(*(IntPtr**)thisPtr)[27])(thisPtr, __value));
             }
             finally
             {
@@ -88,7 +88,7 @@ namespace ABI.Windows.UI.Xaml.Controls
             try
             {
                 __value = MarshalInspectable<global::Windows.UI.Xaml.DragEventArgs>.FromManaged(value);
-                ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)(*(IntPtr**)thisPtr)[8])(thisPtr, __value));
+                ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)(*(IntPtr**)thisPtr)[28])(thisPtr, __value));
             }
             finally
             {
@@ -103,7 +103,7 @@ namespace ABI.Windows.UI.Xaml.Controls
             try
             {
                 __value = MarshalInspectable<global::Windows.UI.Xaml.DragEventArgs>.FromManaged(value);
-                ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)(*(IntPtr**)thisPtr)[9])(thisPtr, __value));
+                ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)(*(IntPtr**)thisPtr)[29])(thisPtr, __value));
             }
             finally
             {
@@ -118,7 +118,7 @@ namespace ABI.Windows.UI.Xaml.Controls
             try
             {
                 __value = MarshalInspectable<global::Windows.UI.Xaml.DragEventArgs>.FromManaged(value);
-                ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)(*(IntPtr**)thisPtr)[10])(thisPtr, __value));
+                ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)(*(IntPtr**)thisPtr)[30])(thisPtr, __value));
             }
             finally
             {
@@ -133,7 +133,7 @@ namespace ABI.Windows.UI.Xaml.Controls
             try
             {
                 __value = MarshalInspectable<global::Windows.UI.Xaml.RoutedEventArgs>.FromManaged(value);
-                ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)(*(IntPtr**)thisPtr)[11])(thisPtr, __value));
+                ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)(*(IntPtr**)thisPtr)[25])(thisPtr, __value));
             }
             finally
             {
@@ -148,7 +148,7 @@ namespace ABI.Windows.UI.Xaml.Controls
             try
             {
                 __value = MarshalInspectable<global::Windows.UI.Xaml.Input.HoldingRoutedEventArgs>.FromManaged(value);
-                ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)(*(IntPtr**)thisPtr)[12])(thisPtr, __value));
+                ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)(*(IntPtr**)thisPtr)[16])(thisPtr, __value));
             }
             finally
             {
@@ -163,7 +163,7 @@ namespace ABI.Windows.UI.Xaml.Controls
             try
             {
                 __value = MarshalInspectable<global::Windows.UI.Xaml.Input.KeyRoutedEventArgs>.FromManaged(value);
-                ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)(*(IntPtr**)thisPtr)[13])(thisPtr, __value));
+                ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)(*(IntPtr**)thisPtr)[24])(thisPtr, __value));
             }
             finally
             {
@@ -178,7 +178,7 @@ namespace ABI.Windows.UI.Xaml.Controls
             try
             {
                 __value = MarshalInspectable<global::Windows.UI.Xaml.Input.KeyRoutedEventArgs>.FromManaged(value);
-                ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)(*(IntPtr**)thisPtr)[14])(thisPtr, __value));
+                ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)(*(IntPtr**)thisPtr)[23])(thisPtr, __value));
             }
             finally
             {
@@ -193,7 +193,7 @@ namespace ABI.Windows.UI.Xaml.Controls
             try
             {
                 __value = MarshalInspectable<global::Windows.UI.Xaml.RoutedEventArgs>.FromManaged(value);
-                ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)(*(IntPtr**)thisPtr)[15])(thisPtr, __value));
+                ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)(*(IntPtr**)thisPtr)[26])(thisPtr, __value));
             }
             finally
             {
@@ -208,7 +208,7 @@ namespace ABI.Windows.UI.Xaml.Controls
             try
             {
                 __value = MarshalInspectable<global::Windows.UI.Xaml.Input.ManipulationCompletedRoutedEventArgs>.FromManaged(value);
-                ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)(*(IntPtr**)thisPtr)[16])(thisPtr, __value));
+                ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)(*(IntPtr**)thisPtr)[22])(thisPtr, __value));
             }
             finally
             {
@@ -223,7 +223,7 @@ namespace ABI.Windows.UI.Xaml.Controls
             try
             {
                 __value = MarshalInspectable<global::Windows.UI.Xaml.Input.ManipulationDeltaRoutedEventArgs>.FromManaged(value);
-                ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)(*(IntPtr**)thisPtr)[17])(thisPtr, __value));
+                ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)(*(IntPtr**)thisPtr)[21])(thisPtr, __value));
             }
             finally
             {
@@ -238,7 +238,7 @@ namespace ABI.Windows.UI.Xaml.Controls
             try
             {
                 __value = MarshalInspectable<global::Windows.UI.Xaml.Input.ManipulationInertiaStartingRoutedEventArgs>.FromManaged(value);
-                ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)(*(IntPtr**)thisPtr)[18])(thisPtr, __value));
+                ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)(*(IntPtr**)thisPtr)[19])(thisPtr, __value));
             }
             finally
             {
@@ -253,7 +253,7 @@ namespace ABI.Windows.UI.Xaml.Controls
             try
             {
                 __value = MarshalInspectable<global::Windows.UI.Xaml.Input.ManipulationStartedRoutedEventArgs>.FromManaged(value);
-                ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)(*(IntPtr**)thisPtr)[19])(thisPtr, __value));
+                ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)(*(IntPtr**)thisPtr)[20])(thisPtr, __value));
             }
             finally
             {
@@ -268,7 +268,7 @@ namespace ABI.Windows.UI.Xaml.Controls
             try
             {
                 __value = MarshalInspectable<global::Windows.UI.Xaml.Input.ManipulationStartingRoutedEventArgs>.FromManaged(value);
-                ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)(*(IntPtr**)thisPtr)[20])(thisPtr, __value));
+                ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)(*(IntPtr**)thisPtr)[18])(thisPtr, __value));
             }
             finally
             {
@@ -283,7 +283,7 @@ namespace ABI.Windows.UI.Xaml.Controls
             try
             {
                 __value = MarshalInspectable<global::Windows.UI.Xaml.Input.PointerRoutedEventArgs>.FromManaged(value);
-                ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)(*(IntPtr**)thisPtr)[21])(thisPtr, __value));
+                ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)(*(IntPtr**)thisPtr)[12])(thisPtr, __value));
             }
             finally
             {
@@ -298,7 +298,7 @@ namespace ABI.Windows.UI.Xaml.Controls
             try
             {
                 __value = MarshalInspectable<global::Windows.UI.Xaml.Input.PointerRoutedEventArgs>.FromManaged(value);
-                ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)(*(IntPtr**)thisPtr)[22])(thisPtr, __value));
+                ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)(*(IntPtr**)thisPtr)[11])(thisPtr, __value));
             }
             finally
             {
@@ -313,7 +313,7 @@ namespace ABI.Windows.UI.Xaml.Controls
             try
             {
                 __value = MarshalInspectable<global::Windows.UI.Xaml.Input.PointerRoutedEventArgs>.FromManaged(value);
-                ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)(*(IntPtr**)thisPtr)[23])(thisPtr, __value));
+                ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)(*(IntPtr**)thisPtr)[6])(thisPtr, __value));
             }
             finally
             {
@@ -328,7 +328,7 @@ namespace ABI.Windows.UI.Xaml.Controls
             try
             {
                 __value = MarshalInspectable<global::Windows.UI.Xaml.Input.PointerRoutedEventArgs>.FromManaged(value);
-                ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)(*(IntPtr**)thisPtr)[24])(thisPtr, __value));
+                ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)(*(IntPtr**)thisPtr)[10])(thisPtr, __value));
             }
             finally
             {
@@ -343,7 +343,7 @@ namespace ABI.Windows.UI.Xaml.Controls
             try
             {
                 __value = MarshalInspectable<global::Windows.UI.Xaml.Input.PointerRoutedEventArgs>.FromManaged(value);
-                ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)(*(IntPtr**)thisPtr)[25])(thisPtr, __value));
+                ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)(*(IntPtr**)thisPtr)[8])(thisPtr, __value));
             }
             finally
             {
@@ -358,7 +358,7 @@ namespace ABI.Windows.UI.Xaml.Controls
             try
             {
                 __value = MarshalInspectable<global::Windows.UI.Xaml.Input.PointerRoutedEventArgs>.FromManaged(value);
-                ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)(*(IntPtr**)thisPtr)[26])(thisPtr, __value));
+                ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)(*(IntPtr**)thisPtr)[7])(thisPtr, __value));
             }
             finally
             {
@@ -373,7 +373,7 @@ namespace ABI.Windows.UI.Xaml.Controls
             try
             {
                 __value = MarshalInspectable<global::Windows.UI.Xaml.Input.PointerRoutedEventArgs>.FromManaged(value);
-                ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)(*(IntPtr**)thisPtr)[27])(thisPtr, __value));
+                ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)(*(IntPtr**)thisPtr)[9])(thisPtr, __value));
             }
             finally
             {
@@ -388,7 +388,7 @@ namespace ABI.Windows.UI.Xaml.Controls
             try
             {
                 __value = MarshalInspectable<global::Windows.UI.Xaml.Input.PointerRoutedEventArgs>.FromManaged(value);
-                ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)(*(IntPtr**)thisPtr)[28])(thisPtr, __value));
+                ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)(*(IntPtr**)thisPtr)[13])(thisPtr, __value));
             }
             finally
             {
@@ -403,7 +403,7 @@ namespace ABI.Windows.UI.Xaml.Controls
             try
             {
                 __value = MarshalInspectable<global::Windows.UI.Xaml.Input.RightTappedRoutedEventArgs>.FromManaged(value);
-                ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)(*(IntPtr**)thisPtr)[29])(thisPtr, __value));
+                ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)(*(IntPtr**)thisPtr)[17])(thisPtr, __value));
             }
             finally
             {
@@ -418,7 +418,7 @@ namespace ABI.Windows.UI.Xaml.Controls
             try
             {
                 __value = MarshalInspectable<global::Windows.UI.Xaml.Input.TappedRoutedEventArgs>.FromManaged(value);
-                ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)(*(IntPtr**)thisPtr)[30])(thisPtr, __value));
+                ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)(*(IntPtr**)thisPtr)[14])(thisPtr, __value));
             }
             finally
             {
@@ -427,7 +427,7 @@ namespace ABI.Windows.UI.Xaml.Controls
         }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
-        private static int Do_Abi_OnDoubleTapped_0(IntPtr thisPtr, IntPtr value)
+        private static int Do_Abi_OnDoubleTapped_9(IntPtr thisPtr, IntPtr value)
         {
             try
             {
@@ -442,7 +442,7 @@ namespace ABI.Windows.UI.Xaml.Controls
         }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
-        private static int Do_Abi_OnDragEnter_1(IntPtr thisPtr, IntPtr value)
+        private static int Do_Abi_OnDragEnter_21(IntPtr thisPtr, IntPtr value)
         {
             try
             {
@@ -457,7 +457,7 @@ namespace ABI.Windows.UI.Xaml.Controls
         }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
-        private static int Do_Abi_OnDragLeave_2(IntPtr thisPtr, IntPtr value)
+        private static int Do_Abi_OnDragLeave_22(IntPtr thisPtr, IntPtr value)
         {
             try
             {
@@ -472,7 +472,7 @@ namespace ABI.Windows.UI.Xaml.Controls
         }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
-        private static int Do_Abi_OnDragOver_3(IntPtr thisPtr, IntPtr value)
+        private static int Do_Abi_OnDragOver_23(IntPtr thisPtr, IntPtr value)
         {
             try
             {
@@ -487,7 +487,7 @@ namespace ABI.Windows.UI.Xaml.Controls
         }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
-        private static int Do_Abi_OnDrop_4(IntPtr thisPtr, IntPtr value)
+        private static int Do_Abi_OnDrop_24(IntPtr thisPtr, IntPtr value)
         {
             try
             {
@@ -502,7 +502,7 @@ namespace ABI.Windows.UI.Xaml.Controls
         }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
-        private static int Do_Abi_OnGotFocus_5(IntPtr thisPtr, IntPtr value)
+        private static int Do_Abi_OnGotFocus_19(IntPtr thisPtr, IntPtr value)
         {
             try
             {
@@ -517,7 +517,7 @@ namespace ABI.Windows.UI.Xaml.Controls
         }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
-        private static int Do_Abi_OnHolding_6(IntPtr thisPtr, IntPtr value)
+        private static int Do_Abi_OnHolding_10(IntPtr thisPtr, IntPtr value)
         {
             try
             {
@@ -532,7 +532,7 @@ namespace ABI.Windows.UI.Xaml.Controls
         }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
-        private static int Do_Abi_OnKeyDown_7(IntPtr thisPtr, IntPtr value)
+        private static int Do_Abi_OnKeyDown_18(IntPtr thisPtr, IntPtr value)
         {
             try
             {
@@ -547,7 +547,7 @@ namespace ABI.Windows.UI.Xaml.Controls
         }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
-        private static int Do_Abi_OnKeyUp_8(IntPtr thisPtr, IntPtr value)
+        private static int Do_Abi_OnKeyUp_17(IntPtr thisPtr, IntPtr value)
         {
             try
             {
@@ -562,7 +562,7 @@ namespace ABI.Windows.UI.Xaml.Controls
         }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
-        private static int Do_Abi_OnLostFocus_9(IntPtr thisPtr, IntPtr value)
+        private static int Do_Abi_OnLostFocus_20(IntPtr thisPtr, IntPtr value)
         {
             try
             {
@@ -577,7 +577,7 @@ namespace ABI.Windows.UI.Xaml.Controls
         }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
-        private static int Do_Abi_OnManipulationCompleted_10(IntPtr thisPtr, IntPtr value)
+        private static int Do_Abi_OnManipulationCompleted_16(IntPtr thisPtr, IntPtr value)
         {
             try
             {
@@ -592,7 +592,7 @@ namespace ABI.Windows.UI.Xaml.Controls
         }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
-        private static int Do_Abi_OnManipulationDelta_11(IntPtr thisPtr, IntPtr value)
+        private static int Do_Abi_OnManipulationDelta_15(IntPtr thisPtr, IntPtr value)
         {
             try
             {
@@ -607,7 +607,7 @@ namespace ABI.Windows.UI.Xaml.Controls
         }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
-        private static int Do_Abi_OnManipulationInertiaStarting_12(IntPtr thisPtr, IntPtr value)
+        private static int Do_Abi_OnManipulationInertiaStarting_13(IntPtr thisPtr, IntPtr value)
         {
             try
             {
@@ -622,7 +622,7 @@ namespace ABI.Windows.UI.Xaml.Controls
         }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
-        private static int Do_Abi_OnManipulationStarted_13(IntPtr thisPtr, IntPtr value)
+        private static int Do_Abi_OnManipulationStarted_14(IntPtr thisPtr, IntPtr value)
         {
             try
             {
@@ -637,7 +637,7 @@ namespace ABI.Windows.UI.Xaml.Controls
         }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
-        private static int Do_Abi_OnManipulationStarting_14(IntPtr thisPtr, IntPtr value)
+        private static int Do_Abi_OnManipulationStarting_12(IntPtr thisPtr, IntPtr value)
         {
             try
             {
@@ -652,7 +652,7 @@ namespace ABI.Windows.UI.Xaml.Controls
         }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
-        private static int Do_Abi_OnPointerCanceled_15(IntPtr thisPtr, IntPtr value)
+        private static int Do_Abi_OnPointerCanceled_6(IntPtr thisPtr, IntPtr value)
         {
             try
             {
@@ -667,7 +667,7 @@ namespace ABI.Windows.UI.Xaml.Controls
         }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
-        private static int Do_Abi_OnPointerCaptureLost_16(IntPtr thisPtr, IntPtr value)
+        private static int Do_Abi_OnPointerCaptureLost_5(IntPtr thisPtr, IntPtr value)
         {
             try
             {
@@ -682,7 +682,7 @@ namespace ABI.Windows.UI.Xaml.Controls
         }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
-        private static int Do_Abi_OnPointerEntered_17(IntPtr thisPtr, IntPtr value)
+        private static int Do_Abi_OnPointerEntered_0(IntPtr thisPtr, IntPtr value)
         {
             try
             {
@@ -697,7 +697,7 @@ namespace ABI.Windows.UI.Xaml.Controls
         }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
-        private static int Do_Abi_OnPointerExited_18(IntPtr thisPtr, IntPtr value)
+        private static int Do_Abi_OnPointerExited_4(IntPtr thisPtr, IntPtr value)
         {
             try
             {
@@ -712,7 +712,7 @@ namespace ABI.Windows.UI.Xaml.Controls
         }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
-        private static int Do_Abi_OnPointerMoved_19(IntPtr thisPtr, IntPtr value)
+        private static int Do_Abi_OnPointerMoved_2(IntPtr thisPtr, IntPtr value)
         {
             try
             {
@@ -727,7 +727,7 @@ namespace ABI.Windows.UI.Xaml.Controls
         }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
-        private static int Do_Abi_OnPointerPressed_20(IntPtr thisPtr, IntPtr value)
+        private static int Do_Abi_OnPointerPressed_1(IntPtr thisPtr, IntPtr value)
         {
             try
             {
@@ -742,7 +742,7 @@ namespace ABI.Windows.UI.Xaml.Controls
         }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
-        private static int Do_Abi_OnPointerReleased_21(IntPtr thisPtr, IntPtr value)
+        private static int Do_Abi_OnPointerReleased_3(IntPtr thisPtr, IntPtr value)
         {
             try
             {
@@ -757,7 +757,7 @@ namespace ABI.Windows.UI.Xaml.Controls
         }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
-        private static int Do_Abi_OnPointerWheelChanged_22(IntPtr thisPtr, IntPtr value)
+        private static int Do_Abi_OnPointerWheelChanged_7(IntPtr thisPtr, IntPtr value)
         {
             try
             {
@@ -772,7 +772,7 @@ namespace ABI.Windows.UI.Xaml.Controls
         }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
-        private static int Do_Abi_OnRightTapped_23(IntPtr thisPtr, IntPtr value)
+        private static int Do_Abi_OnRightTapped_11(IntPtr thisPtr, IntPtr value)
         {
             try
             {
@@ -787,7 +787,7 @@ namespace ABI.Windows.UI.Xaml.Controls
         }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
-        private static int Do_Abi_OnTapped_24(IntPtr thisPtr, IntPtr value)
+        private static int Do_Abi_OnTapped_8(IntPtr thisPtr, IntPtr value)
         {
             try
             {

@@ -1,5 +1,5 @@
 /*
- * IControlOverrides6 both ways: OnCharacterReceived 6, OnPreviewKeyDown 7, OnPreviewKeyUp 8. An
+ * IControlOverrides6 both ways: OnPreviewKeyDown 6, OnPreviewKeyUp 7, OnCharacterReceived 8. An
  * app's override goes to native code with the vtable built here; the native base is called through
  * its own.
  */
@@ -20,9 +20,9 @@ namespace ABI.Windows.UI.Xaml.Controls
             AbiToProjectionVftablePtr = ComWrappersSupport.AllocateVtableMemory(typeof(IControlOverrides6), sizeof(IntPtr) * (6 + 3));
             *(IInspectable.Vftbl*)AbiToProjectionVftablePtr = IInspectable.Vftbl.AbiToProjectionVftable;
             var slots = (IntPtr*)AbiToProjectionVftablePtr;
-            slots[6 + 0] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_OnCharacterReceived_0;
-            slots[6 + 1] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_OnPreviewKeyDown_1;
-            slots[6 + 2] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_OnPreviewKeyUp_2;
+            slots[6 + 0] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_OnPreviewKeyDown_0;
+            slots[6 + 1] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_OnPreviewKeyUp_1;
+            slots[6 + 2] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_OnCharacterReceived_2;
         }
 
         void global::Windows.UI.Xaml.Controls.IControlOverrides6.OnCharacterReceived(global::Windows.UI.Xaml.Input.CharacterReceivedRoutedEventArgs value)
@@ -32,7 +32,7 @@ namespace ABI.Windows.UI.Xaml.Controls
             try
             {
                 __value = MarshalInspectable<global::Windows.UI.Xaml.Input.CharacterReceivedRoutedEventArgs>.FromManaged(value);
-                ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)(*(IntPtr**)thisPtr)[6])(thisPtr, __value));
+                ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)(*(IntPtr**)thisPtr)[8])(thisPtr, __value));
             }
             finally
             {
@@ -47,7 +47,7 @@ namespace ABI.Windows.UI.Xaml.Controls
             try
             {
                 __value = MarshalInspectable<global::Windows.UI.Xaml.Input.KeyRoutedEventArgs>.FromManaged(value);
-                ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)(*(IntPtr**)thisPtr)[7])(thisPtr, __value));
+                ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)(*(IntPtr**)thisPtr)[6])(thisPtr, __value));
             }
             finally
             {
@@ -62,7 +62,7 @@ namespace ABI.Windows.UI.Xaml.Controls
             try
             {
                 __value = MarshalInspectable<global::Windows.UI.Xaml.Input.KeyRoutedEventArgs>.FromManaged(value);
-                ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)(*(IntPtr**)thisPtr)[8])(thisPtr, __value));
+                ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)(*(IntPtr**)thisPtr)[7])(thisPtr, __value));
             }
             finally
             {
@@ -71,7 +71,7 @@ namespace ABI.Windows.UI.Xaml.Controls
         }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
-        private static int Do_Abi_OnCharacterReceived_0(IntPtr thisPtr, IntPtr value)
+        private static int Do_Abi_OnCharacterReceived_2(IntPtr thisPtr, IntPtr value)
         {
             try
             {
@@ -86,7 +86,7 @@ namespace ABI.Windows.UI.Xaml.Controls
         }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
-        private static int Do_Abi_OnPreviewKeyDown_1(IntPtr thisPtr, IntPtr value)
+        private static int Do_Abi_OnPreviewKeyDown_0(IntPtr thisPtr, IntPtr value)
         {
             try
             {
@@ -101,7 +101,7 @@ namespace ABI.Windows.UI.Xaml.Controls
         }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
-        private static int Do_Abi_OnPreviewKeyUp_2(IntPtr thisPtr, IntPtr value)
+        private static int Do_Abi_OnPreviewKeyUp_1(IntPtr thisPtr, IntPtr value)
         {
             try
             {

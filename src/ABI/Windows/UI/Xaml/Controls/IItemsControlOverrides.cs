@@ -1,10 +1,9 @@
 /*
- * IItemsControlOverrides both ways: ClearContainerForItemOverride 6, GetContainerForItemOverride
- * 7, IsItemItsOwnContainerOverride 8, OnGroupStyleSelectorChanged 9, OnItemContainerStyleChanged
- * 10, OnItemContainerStyleSelectorChanged 11, OnItemTemplateChanged 12,
- * OnItemTemplateSelectorChanged 13, OnItemsChanged 14, PrepareContainerForItemOverride 15. An
- * app's override goes to native code with the vtable built here; the native base is called through
- * its own.
+ * IItemsControlOverrides both ways: IsItemItsOwnContainerOverride 6, GetContainerForItemOverride 7,
+ * ClearContainerForItemOverride 8, PrepareContainerForItemOverride 9, OnItemsChanged 10,
+ * OnItemContainerStyleChanged 11, OnItemContainerStyleSelectorChanged 12, OnItemTemplateChanged 13,
+ * OnItemTemplateSelectorChanged 14, OnGroupStyleSelectorChanged 15. An app's override goes to
+ * native code with the vtable built here; the native base is called through its own.
  */
 using System;
 using System.Runtime.CompilerServices;
@@ -23,16 +22,16 @@ namespace ABI.Windows.UI.Xaml.Controls
             AbiToProjectionVftablePtr = ComWrappersSupport.AllocateVtableMemory(typeof(IItemsControlOverrides), sizeof(IntPtr) * (6 + 10));
             *(IInspectable.Vftbl*)AbiToProjectionVftablePtr = IInspectable.Vftbl.AbiToProjectionVftable;
             var slots = (IntPtr*)AbiToProjectionVftablePtr;
-            slots[6 + 0] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, int>)&Do_Abi_ClearContainerForItemOverride_0;
+            slots[6 + 0] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, byte*, int>)&Do_Abi_IsItemItsOwnContainerOverride_0;
             slots[6 + 1] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>)&Do_Abi_GetContainerForItemOverride_1;
-            slots[6 + 2] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, byte*, int>)&Do_Abi_IsItemItsOwnContainerOverride_2;
-            slots[6 + 3] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, int>)&Do_Abi_OnGroupStyleSelectorChanged_3;
-            slots[6 + 4] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, int>)&Do_Abi_OnItemContainerStyleChanged_4;
-            slots[6 + 5] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, int>)&Do_Abi_OnItemContainerStyleSelectorChanged_5;
-            slots[6 + 6] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, int>)&Do_Abi_OnItemTemplateChanged_6;
-            slots[6 + 7] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, int>)&Do_Abi_OnItemTemplateSelectorChanged_7;
-            slots[6 + 8] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_OnItemsChanged_8;
-            slots[6 + 9] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, int>)&Do_Abi_PrepareContainerForItemOverride_9;
+            slots[6 + 2] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, int>)&Do_Abi_ClearContainerForItemOverride_2;
+            slots[6 + 3] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, int>)&Do_Abi_PrepareContainerForItemOverride_3;
+            slots[6 + 4] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_OnItemsChanged_4;
+            slots[6 + 5] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, int>)&Do_Abi_OnItemContainerStyleChanged_5;
+            slots[6 + 6] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, int>)&Do_Abi_OnItemContainerStyleSelectorChanged_6;
+            slots[6 + 7] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, int>)&Do_Abi_OnItemTemplateChanged_7;
+            slots[6 + 8] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, int>)&Do_Abi_OnItemTemplateSelectorChanged_8;
+            slots[6 + 9] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, int>)&Do_Abi_OnGroupStyleSelectorChanged_9;
         }
 
         void global::Windows.UI.Xaml.Controls.IItemsControlOverrides.ClearContainerForItemOverride(global::Windows.UI.Xaml.DependencyObject arg0, object arg1)
@@ -44,7 +43,7 @@ namespace ABI.Windows.UI.Xaml.Controls
             {
                 __arg0 = MarshalInspectable<global::Windows.UI.Xaml.DependencyObject>.FromManaged(arg0);
                 __arg1 = MarshalInspectable<object>.FromManaged(arg1);
-                ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, int>)(*(IntPtr**)thisPtr)[6])(thisPtr, __arg0, __arg1));
+                ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, int>)(*(IntPtr**)thisPtr)[8])(thisPtr, __arg0, __arg1));
             }
             finally
             {
@@ -76,7 +75,7 @@ namespace ABI.Windows.UI.Xaml.Controls
             try
             {
                 __value = MarshalInspectable<object>.FromManaged(value);
-                ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, byte*, int>)(*(IntPtr**)thisPtr)[8])(thisPtr, __value, &__retval));
+                ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, byte*, int>)(*(IntPtr**)thisPtr)[6])(thisPtr, __value, &__retval));
                 return __retval != 0;
             }
             finally
@@ -94,7 +93,7 @@ namespace ABI.Windows.UI.Xaml.Controls
             {
                 __arg0 = MarshalInspectable<global::Windows.UI.Xaml.Controls.GroupStyleSelector>.FromManaged(arg0);
                 __arg1 = MarshalInspectable<global::Windows.UI.Xaml.Controls.GroupStyleSelector>.FromManaged(arg1);
-                ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, int>)(*(IntPtr**)thisPtr)[9])(thisPtr, __arg0, __arg1));
+                ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, int>)(*(IntPtr**)thisPtr)[15])(thisPtr, __arg0, __arg1));
             }
             finally
             {
@@ -112,7 +111,7 @@ namespace ABI.Windows.UI.Xaml.Controls
             {
                 __arg0 = MarshalInspectable<global::Windows.UI.Xaml.Style>.FromManaged(arg0);
                 __arg1 = MarshalInspectable<global::Windows.UI.Xaml.Style>.FromManaged(arg1);
-                ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, int>)(*(IntPtr**)thisPtr)[10])(thisPtr, __arg0, __arg1));
+                ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, int>)(*(IntPtr**)thisPtr)[11])(thisPtr, __arg0, __arg1));
             }
             finally
             {
@@ -130,7 +129,7 @@ namespace ABI.Windows.UI.Xaml.Controls
             {
                 __arg0 = MarshalInspectable<global::Windows.UI.Xaml.Controls.StyleSelector>.FromManaged(arg0);
                 __arg1 = MarshalInspectable<global::Windows.UI.Xaml.Controls.StyleSelector>.FromManaged(arg1);
-                ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, int>)(*(IntPtr**)thisPtr)[11])(thisPtr, __arg0, __arg1));
+                ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, int>)(*(IntPtr**)thisPtr)[12])(thisPtr, __arg0, __arg1));
             }
             finally
             {
@@ -148,7 +147,7 @@ namespace ABI.Windows.UI.Xaml.Controls
             {
                 __arg0 = MarshalInspectable<global::Windows.UI.Xaml.DataTemplate>.FromManaged(arg0);
                 __arg1 = MarshalInspectable<global::Windows.UI.Xaml.DataTemplate>.FromManaged(arg1);
-                ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, int>)(*(IntPtr**)thisPtr)[12])(thisPtr, __arg0, __arg1));
+                ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, int>)(*(IntPtr**)thisPtr)[13])(thisPtr, __arg0, __arg1));
             }
             finally
             {
@@ -166,7 +165,7 @@ namespace ABI.Windows.UI.Xaml.Controls
             {
                 __arg0 = MarshalInspectable<global::Windows.UI.Xaml.Controls.DataTemplateSelector>.FromManaged(arg0);
                 __arg1 = MarshalInspectable<global::Windows.UI.Xaml.Controls.DataTemplateSelector>.FromManaged(arg1);
-                ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, int>)(*(IntPtr**)thisPtr)[13])(thisPtr, __arg0, __arg1));
+                ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, int>)(*(IntPtr**)thisPtr)[14])(thisPtr, __arg0, __arg1));
             }
             finally
             {
@@ -182,7 +181,7 @@ namespace ABI.Windows.UI.Xaml.Controls
             try
             {
                 __value = MarshalInspectable<object>.FromManaged(value);
-                ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)(*(IntPtr**)thisPtr)[14])(thisPtr, __value));
+                ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)(*(IntPtr**)thisPtr)[10])(thisPtr, __value));
             }
             finally
             {
@@ -199,7 +198,7 @@ namespace ABI.Windows.UI.Xaml.Controls
             {
                 __arg0 = MarshalInspectable<global::Windows.UI.Xaml.DependencyObject>.FromManaged(arg0);
                 __arg1 = MarshalInspectable<object>.FromManaged(arg1);
-                ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, int>)(*(IntPtr**)thisPtr)[15])(thisPtr, __arg0, __arg1));
+                ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, int>)(*(IntPtr**)thisPtr)[9])(thisPtr, __arg0, __arg1));
             }
             finally
             {
@@ -209,7 +208,7 @@ namespace ABI.Windows.UI.Xaml.Controls
         }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
-        private static int Do_Abi_ClearContainerForItemOverride_0(IntPtr thisPtr, IntPtr arg0, IntPtr arg1)
+        private static int Do_Abi_ClearContainerForItemOverride_2(IntPtr thisPtr, IntPtr arg0, IntPtr arg1)
         {
             try
             {
@@ -241,7 +240,7 @@ namespace ABI.Windows.UI.Xaml.Controls
         }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
-        private static int Do_Abi_IsItemItsOwnContainerOverride_2(IntPtr thisPtr, IntPtr value, byte* result)
+        private static int Do_Abi_IsItemItsOwnContainerOverride_0(IntPtr thisPtr, IntPtr value, byte* result)
         {
             *result = default;
             try
@@ -258,7 +257,7 @@ namespace ABI.Windows.UI.Xaml.Controls
         }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
-        private static int Do_Abi_OnGroupStyleSelectorChanged_3(IntPtr thisPtr, IntPtr arg0, IntPtr arg1)
+        private static int Do_Abi_OnGroupStyleSelectorChanged_9(IntPtr thisPtr, IntPtr arg0, IntPtr arg1)
         {
             try
             {
@@ -273,7 +272,7 @@ namespace ABI.Windows.UI.Xaml.Controls
         }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
-        private static int Do_Abi_OnItemContainerStyleChanged_4(IntPtr thisPtr, IntPtr arg0, IntPtr arg1)
+        private static int Do_Abi_OnItemContainerStyleChanged_5(IntPtr thisPtr, IntPtr arg0, IntPtr arg1)
         {
             try
             {
@@ -288,7 +287,7 @@ namespace ABI.Windows.UI.Xaml.Controls
         }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
-        private static int Do_Abi_OnItemContainerStyleSelectorChanged_5(IntPtr thisPtr, IntPtr arg0, IntPtr arg1)
+        private static int Do_Abi_OnItemContainerStyleSelectorChanged_6(IntPtr thisPtr, IntPtr arg0, IntPtr arg1)
         {
             try
             {
@@ -303,7 +302,7 @@ namespace ABI.Windows.UI.Xaml.Controls
         }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
-        private static int Do_Abi_OnItemTemplateChanged_6(IntPtr thisPtr, IntPtr arg0, IntPtr arg1)
+        private static int Do_Abi_OnItemTemplateChanged_7(IntPtr thisPtr, IntPtr arg0, IntPtr arg1)
         {
             try
             {
@@ -318,7 +317,7 @@ namespace ABI.Windows.UI.Xaml.Controls
         }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
-        private static int Do_Abi_OnItemTemplateSelectorChanged_7(IntPtr thisPtr, IntPtr arg0, IntPtr arg1)
+        private static int Do_Abi_OnItemTemplateSelectorChanged_8(IntPtr thisPtr, IntPtr arg0, IntPtr arg1)
         {
             try
             {
@@ -333,7 +332,7 @@ namespace ABI.Windows.UI.Xaml.Controls
         }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
-        private static int Do_Abi_OnItemsChanged_8(IntPtr thisPtr, IntPtr value)
+        private static int Do_Abi_OnItemsChanged_4(IntPtr thisPtr, IntPtr value)
         {
             try
             {
@@ -348,7 +347,7 @@ namespace ABI.Windows.UI.Xaml.Controls
         }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
-        private static int Do_Abi_PrepareContainerForItemOverride_9(IntPtr thisPtr, IntPtr arg0, IntPtr arg1)
+        private static int Do_Abi_PrepareContainerForItemOverride_3(IntPtr thisPtr, IntPtr arg0, IntPtr arg1)
         {
             try
             {
