@@ -20,6 +20,10 @@ namespace Windows.Tests
         {
         }
 
+        private sealed class RenderTask : XamlRenderingBackgroundTask
+        {
+        }
+
         private sealed class CheckPeer : ToggleButtonAutomationPeer
         {
             public CheckPeer(ToggleButton owner) : base(owner)
@@ -34,6 +38,7 @@ namespace Windows.Tests
             var iid = (Guid)NativeObject.From(factory).Results[name + "IID"];
             *inner = native.GetRef(iid);
             NativeObject.From(factory).Calls.Add(outer == IntPtr.Zero ? "plain" : "composed");
+            NativeObject.From(factory).Results["outer"] = outer;
             return native.GetRef(iid);
         }
 
@@ -52,9 +57,16 @@ namespace Windows.Tests
         }
 
         [UnmanagedCallersOnly]
-        private static int CreateTimeline(IntPtr thisPtr, IntPtr outer, IntPtr* inner, IntPtr* result)
+        private static int CreateInstance(IntPtr thisPtr, IntPtr outer, IntPtr* inner, IntPtr* result)
         {
             *result = Created(thisPtr, "CreateInstance", outer, inner);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int CreateInstanceWithName(IntPtr thisPtr, IntPtr familyName, IntPtr outer, IntPtr* inner, IntPtr* result)
+        {
+            *result = Created(thisPtr, "CreateInstanceWithName", outer, inner, MarshalString.FromAbi(familyName));
             return 0;
         }
 
@@ -156,7 +168,7 @@ namespace Windows.Tests
             bitmaps.Results["CreateInstanceWithDimensions"] = bitmapNative;
             var timelineNative = new NativeObject("Windows.UI.Xaml.Media.Animation.Timeline").Implement<ITimeline>();
             var timelines = NativeObject.Factory("Windows.UI.Xaml.Media.Animation.Timeline").Implement(GuidGenerator.GetIID(typeof(Timeline._ITimelineFactory)),
-                (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr*, IntPtr*, int>)&CreateTimeline);
+                (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr*, IntPtr*, int>)&CreateInstance);
             timelines.Results["CreateInstance"] = timelineNative;
             timelines.Results["CreateInstanceIID"] = NativeObject.IID<ITimeline>();
             var matrices = NativeObject.Factory("Windows.UI.Xaml.Media.Matrix3DHelper").Implement(GuidGenerator.GetIID(typeof(Matrix3DHelper._IMatrix3DHelperStatics)),
@@ -175,6 +187,30 @@ namespace Windows.Tests
             Assert.Equal(fade, MarshalInspectable<Timeline>.FromAbi(timelineNative[NativeObject.IID<ITimeline>()]));
             Assert.Equal(NativeObject.Call("FromElements", 2.0, 3.0, 4.0, 5.0, 6.0, 7.0, 1.0), matrices.Calls[^1]);
             Assert.Equal((2.0, 3.0, 4.0, 5.0, 6.0, 7.0, 1.0), (matrix.M11, matrix.M22, matrix.M33, matrix.OffsetX, matrix.OffsetY, matrix.OffsetZ, matrix.M44));
+        }
+
+        [Fact]
+        public void AFontFamilyIsMadeWithItsNameAndADerivedRenderingTaskIsComposedThroughTheirFactories()
+        {
+            var fontNative = new NativeObject("Windows.UI.Xaml.Media.FontFamily").Implement<IFontFamily>();
+            var fonts = NativeObject.Factory("Windows.UI.Xaml.Media.FontFamily").Implement(GuidGenerator.GetIID(typeof(FontFamily._IFontFamilyFactory)),
+                (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr*, IntPtr*, int>)&CreateInstanceWithName);
+            fonts.Results["CreateInstanceWithName"] = fontNative;
+            fonts.Results["CreateInstanceWithNameIID"] = NativeObject.IID<IFontFamily>();
+            var taskNative = new NativeObject("Windows.UI.Xaml.Media.Imaging.XamlRenderingBackgroundTask").Implement<IXamlRenderingBackgroundTask>();
+            var tasks = NativeObject.Factory("Windows.UI.Xaml.Media.Imaging.XamlRenderingBackgroundTask").Implement(GuidGenerator.GetIID(typeof(XamlRenderingBackgroundTask._IXamlRenderingBackgroundTaskFactory)),
+                (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr*, IntPtr*, int>)&CreateInstance);
+            tasks.Results["CreateInstance"] = taskNative;
+            tasks.Results["CreateInstanceIID"] = NativeObject.IID<IXamlRenderingBackgroundTask>();
+
+            var font = new FontFamily("Segoe UI");
+            var task = new RenderTask();
+
+            Assert.Equal(new[] { NativeObject.Call("CreateInstanceWithName", "Segoe UI"), "plain" }, fonts.Calls.GetRange(fonts.Calls.Count - 2, 2));
+            Assert.Equal(fontNative[NativeObject.IID<IFontFamily>()], ((IWinRTObject)font).NativeObject.ThisPtr);
+            Assert.Equal(new[] { "CreateInstance()", "composed" }, tasks.Calls.GetRange(tasks.Calls.Count - 2, 2));
+            Assert.Same(task, MarshalInspectable<object>.FromAbi((IntPtr)tasks.Results["outer"]));
+            Assert.Equal(taskNative[NativeObject.IID<IXamlRenderingBackgroundTask>()], ((IWinRTObject)task).NativeObject.ThisPtr);
         }
 
         [Fact]

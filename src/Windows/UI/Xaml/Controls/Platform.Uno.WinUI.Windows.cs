@@ -22,6 +22,80 @@ namespace Windows.UI.Xaml.Controls
         private global::WinRT.IObjectReference _inner = null;
         private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
         private struct InterfaceTag<I> { };
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Controls.IGroupStyleSelector> _defaultLazy;
+
+		/// <summary>IGroupStyleSelectorFactory: CreateInstance is slot 6.</summary>
+		internal sealed class _IGroupStyleSelectorFactory
+		{
+		    private static _IGroupStyleSelectorFactory _instance;
+
+		    /// <summary>Kept once the class's factory is found; until then each use asks again.</summary>
+		    public static _IGroupStyleSelectorFactory Instance => _instance ??= new _IGroupStyleSelectorFactory();
+
+		    private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<GroupStyleSelector>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IGroupStyleSelectorFactory)));
+
+		    public unsafe global::System.IntPtr CreateInstance(object baseInterface, out global::System.IntPtr innerInterface)
+		    {
+		        var thisPtr = _obj.ThisPtr;
+		        global::System.IntPtr __baseInterface = default;
+		        global::System.IntPtr __innerInterface = default;
+		        global::System.IntPtr __retval = default;
+		        try
+		        {
+		            __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+		            global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __baseInterface, &__innerInterface, &__retval));
+		            innerInterface = __innerInterface;
+		            return __retval;
+		        }
+		        finally
+		        {
+		            global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+		        }
+		    }
+		}
+
+		/// <summary>
+		/// Creates the native selector through the factory. An app's selector (class MySelector :
+		/// GroupStyleSelector) is handed to it as the outer object, which native code asks for the
+		/// overrides.
+		/// </summary>
+		public GroupStyleSelector()
+		{
+			var isAggregation = GetType() != typeof(global::Windows.UI.Xaml.Controls.GroupStyleSelector);
+			var __result = _IGroupStyleSelectorFactory.Instance.CreateInstance(isAggregation ? this : null, out var inner);
+			try
+			{
+				global::WinRT.ComWrappersHelper.Init(isAggregation, this, __result, inner, out _inner);
+				_defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Controls.IGroupStyleSelector>(() => (global::Windows.UI.Xaml.Controls.IGroupStyleSelector)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.IGroupStyleSelector), _inner));
+				_lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+				{
+					{ typeof(global::Windows.UI.Xaml.Controls.IGroupStyleSelectorOverrides), new global::System.Lazy<global::Windows.UI.Xaml.Controls.IGroupStyleSelectorOverrides>(() => (global::Windows.UI.Xaml.Controls.IGroupStyleSelectorOverrides)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.IGroupStyleSelectorOverrides), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) },
+				};
+			}
+			finally
+			{
+				global::System.Runtime.InteropServices.Marshal.Release(inner);
+			}
+		}
+		/// <summary>Wraps an object reference: marshaling comes here for a native selector.</summary>
+		protected internal GroupStyleSelector(global::WinRT.IObjectReference objRef)
+		{
+			_inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Xaml.Controls.IGroupStyleSelector))));
+			_defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Controls.IGroupStyleSelector>(() => (global::Windows.UI.Xaml.Controls.IGroupStyleSelector)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.IGroupStyleSelector), _inner));
+			_lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+			{
+				{ typeof(global::Windows.UI.Xaml.Controls.IGroupStyleSelectorOverrides), new global::System.Lazy<global::Windows.UI.Xaml.Controls.IGroupStyleSelectorOverrides>(() => (global::Windows.UI.Xaml.Controls.IGroupStyleSelectorOverrides)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.IGroupStyleSelectorOverrides), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) },
+			};
+		}
+		/// <summary>Derived-composition path: the native object is the one the most derived class made.</summary>
+		protected GroupStyleSelector(global::WinRT.DerivedComposed _)
+		{
+			_defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Controls.IGroupStyleSelector>(() => (global::Windows.UI.Xaml.Controls.IGroupStyleSelector)(object)new global::WinRT.IInspectable(((global::WinRT.IWinRTObject)this).NativeObject));
+			_lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+			{
+				{ typeof(global::Windows.UI.Xaml.Controls.IGroupStyleSelectorOverrides), new global::System.Lazy<global::Windows.UI.Xaml.Controls.IGroupStyleSelectorOverrides>(() => (global::Windows.UI.Xaml.Controls.IGroupStyleSelectorOverrides)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.IGroupStyleSelectorOverrides), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) },
+			};
+		}
 
 		/// <summary>
 		/// Identity pointer used by equality and hashing. It prefers the pointer held by _inner. It
@@ -137,6 +211,15 @@ namespace Windows.UI.Xaml.Controls
 	public sealed partial class HandwritingPanelClosedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
 	{
         private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Controls.IHandwritingPanelClosedEventArgs> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+		/// <summary>Wraps a native object that already exists: marshaling comes here for it.</summary>
+		internal HandwritingPanelClosedEventArgs(global::WinRT.IObjectReference objRef)
+		{
+			_inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Xaml.Controls.IHandwritingPanelClosedEventArgs))));
+			_defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Controls.IHandwritingPanelClosedEventArgs>(() => (global::Windows.UI.Xaml.Controls.IHandwritingPanelClosedEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.IHandwritingPanelClosedEventArgs), _inner));
+			_lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
+		}
         private bool IsOverridableInterface(global::System.Guid iid) => false;
         bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
 
@@ -206,6 +289,15 @@ namespace Windows.UI.Xaml.Controls
 	public sealed partial class HandwritingPanelOpenedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
 	{
         private global::WinRT.IObjectReference _inner = null;
+        private readonly global::System.Lazy<global::Windows.UI.Xaml.Controls.IHandwritingPanelOpenedEventArgs> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+		/// <summary>Wraps a native object that already exists: marshaling comes here for it.</summary>
+		internal HandwritingPanelOpenedEventArgs(global::WinRT.IObjectReference objRef)
+		{
+			_inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Xaml.Controls.IHandwritingPanelOpenedEventArgs))));
+			_defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Controls.IHandwritingPanelOpenedEventArgs>(() => (global::Windows.UI.Xaml.Controls.IHandwritingPanelOpenedEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.IHandwritingPanelOpenedEventArgs), _inner));
+			_lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
+		}
         private bool IsOverridableInterface(global::System.Guid iid) => false;
         bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
 

@@ -47,7 +47,46 @@ namespace Windows.UI.Xaml.Media
     [global::System.Runtime.Versioning.SupportedOSPlatformAttribute("Windows10.0.10240.0")]
     public partial class FontFamily : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => GetType() == typeof(global::Windows.UI.Xaml.Media.FontFamily);
+
+        private global::WinRT.IObjectReference _inner = null;
+        private global::System.Lazy<IFontFamily> _defaultLazy;
+        private global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
         private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        /// <summary>
+        /// The native font family made by the factory with the family name; an app's class that
+        /// derives from FontFamily is handed to it as the outer object.
+        /// </summary>
+        public FontFamily(string familyName)
+        {
+            var isAggregation = this.GetType() != typeof(FontFamily);
+            var comp = isAggregation ? this : null;
+            var ifc = global::Windows.UI.Xaml.Media.FontFamily._IFontFamilyFactory.Instance.CreateInstanceWithName(familyName, comp, out var inner);
+            try
+            {
+                global::WinRT.ComWrappersHelper.Init(isAggregation, this, ifc, inner, out _inner);
+                _defaultLazy = new global::System.Lazy<IFontFamily>(() => (IFontFamily)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Media.IFontFamily), _inner));
+                _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
+            }
+            finally
+            {
+                global::System.Runtime.InteropServices.Marshal.Release(inner);
+            }
+        }
+
+        protected internal FontFamily(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Xaml.Media.IFontFamily))));
+            _defaultLazy = new global::System.Lazy<IFontFamily>(() => (IFontFamily)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Media.IFontFamily), _inner));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
+        }
+
+        protected FontFamily(global::WinRT.DerivedComposed _)
+        {
+            _defaultLazy = new global::System.Lazy<IFontFamily>(() => (IFontFamily)(object)new global::WinRT.IInspectable(((global::WinRT.IWinRTObject)this).NativeObject));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
+        }
 
         global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out global::System.IntPtr ppv)
         {
@@ -64,6 +103,38 @@ namespace Windows.UI.Xaml.Media
             {
                 ppv = objRef.GetRef();
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+            }
+        }
+
+        /// <summary>IFontFamilyFactory: CreateInstanceWithName is slot 6.</summary>
+        internal sealed class _IFontFamilyFactory
+        {
+            private static _IFontFamilyFactory _instance;
+
+            public static _IFontFamilyFactory Instance => _instance ??= new _IFontFamilyFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<global::Windows.UI.Xaml.Media.FontFamily>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IFontFamilyFactory)));
+
+            public unsafe global::System.IntPtr CreateInstanceWithName(string familyName, object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __familyName = default;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __familyName = global::WinRT.MarshalString.FromManaged(familyName);
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __familyName, __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__familyName);
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
             }
         }
     }

@@ -17,8 +17,58 @@ namespace Windows.UI.Xaml.Media.Imaging
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     public partial class XamlRenderingBackgroundTask : global::Windows.UI.Xaml.Media.Imaging.IXamlRenderingBackgroundTaskOverrides, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => GetType() == typeof(global::Windows.UI.Xaml.Media.Imaging.XamlRenderingBackgroundTask);
+
+        private global::WinRT.IObjectReference _inner = null;
+        private global::System.Lazy<global::Windows.UI.Xaml.Media.Imaging.IXamlRenderingBackgroundTask> _defaultLazy;
+        private global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        /// <summary>
+        /// The native task made by the factory; an app's task (class MyTask :
+        /// XamlRenderingBackgroundTask) is handed to it as the outer object, which the background
+        /// task host asks for the overrides.
+        /// </summary>
+        protected XamlRenderingBackgroundTask()
+        {
+            var isAggregation = this.GetType() != typeof(global::Windows.UI.Xaml.Media.Imaging.XamlRenderingBackgroundTask);
+            var comp = isAggregation ? this : null;
+            var ifc = _IXamlRenderingBackgroundTaskFactory.Instance.CreateInstance(comp, out var inner);
+            try
+            {
+                global::WinRT.ComWrappersHelper.Init(isAggregation, this, ifc, inner, out _inner);
+                _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Media.Imaging.IXamlRenderingBackgroundTask>(() => (global::Windows.UI.Xaml.Media.Imaging.IXamlRenderingBackgroundTask)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Media.Imaging.IXamlRenderingBackgroundTask), _inner));
+                _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+                {
+                    { typeof(global::Windows.UI.Xaml.Media.Imaging.IXamlRenderingBackgroundTaskOverrides), new global::System.Lazy<global::Windows.UI.Xaml.Media.Imaging.IXamlRenderingBackgroundTaskOverrides>(() => (global::Windows.UI.Xaml.Media.Imaging.IXamlRenderingBackgroundTaskOverrides)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Media.Imaging.IXamlRenderingBackgroundTaskOverrides), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) },
+                };
+            }
+            finally
+            {
+                global::System.Runtime.InteropServices.Marshal.Release(inner);
+            }
+        }
+
+        protected internal XamlRenderingBackgroundTask(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Xaml.Media.Imaging.IXamlRenderingBackgroundTask))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Media.Imaging.IXamlRenderingBackgroundTask>(() => (global::Windows.UI.Xaml.Media.Imaging.IXamlRenderingBackgroundTask)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Media.Imaging.IXamlRenderingBackgroundTask), _inner));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.UI.Xaml.Media.Imaging.IXamlRenderingBackgroundTaskOverrides), new global::System.Lazy<global::Windows.UI.Xaml.Media.Imaging.IXamlRenderingBackgroundTaskOverrides>(() => (global::Windows.UI.Xaml.Media.Imaging.IXamlRenderingBackgroundTaskOverrides)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Media.Imaging.IXamlRenderingBackgroundTaskOverrides), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) },
+            };
+        }
+
+        protected XamlRenderingBackgroundTask(global::WinRT.DerivedComposed _)
+        {
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Media.Imaging.IXamlRenderingBackgroundTask>(() => (global::Windows.UI.Xaml.Media.Imaging.IXamlRenderingBackgroundTask)(object)new global::WinRT.IInspectable(((global::WinRT.IWinRTObject)this).NativeObject));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.UI.Xaml.Media.Imaging.IXamlRenderingBackgroundTaskOverrides), new global::System.Lazy<global::Windows.UI.Xaml.Media.Imaging.IXamlRenderingBackgroundTaskOverrides>(() => (global::Windows.UI.Xaml.Media.Imaging.IXamlRenderingBackgroundTaskOverrides)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Media.Imaging.IXamlRenderingBackgroundTaskOverrides), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) },
+            };
+        }
+
         private bool IsOverridableInterface(global::System.Guid iid) => global::WinRT.GuidGenerator.GetIID(typeof(global::ABI.Windows.UI.Xaml.Media.Imaging.IXamlRenderingBackgroundTaskOverrides)) == iid;
-        private global::Windows.UI.Xaml.Media.Imaging.IXamlRenderingBackgroundTaskOverrides AsInternal(InterfaceTag<global::Windows.UI.Xaml.Media.Imaging.IXamlRenderingBackgroundTaskOverrides> _) => (global::Windows.UI.Xaml.Media.Imaging.IXamlRenderingBackgroundTaskOverrides)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Media.Imaging.IXamlRenderingBackgroundTaskOverrides), ((global::WinRT.IWinRTObject)this).NativeObject);
+        private global::Windows.UI.Xaml.Media.Imaging.IXamlRenderingBackgroundTaskOverrides AsInternal(InterfaceTag<global::Windows.UI.Xaml.Media.Imaging.IXamlRenderingBackgroundTaskOverrides> _) => ((global::System.Lazy<global::Windows.UI.Xaml.Media.Imaging.IXamlRenderingBackgroundTaskOverrides>)_lazyInterfaces[typeof(global::Windows.UI.Xaml.Media.Imaging.IXamlRenderingBackgroundTaskOverrides)]).Value;
         /// <summary>
         /// The background task host calls OnRun through IXamlRenderingBackgroundTaskOverrides; an app's
         /// task overrides it, and the base version calls the native task's own.
@@ -48,6 +98,35 @@ namespace Windows.UI.Xaml.Media.Imaging
                 }
             }
             return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+
+        /// <summary>IXamlRenderingBackgroundTaskFactory: CreateInstance is slot 6.</summary>
+        internal sealed class _IXamlRenderingBackgroundTaskFactory
+        {
+            private static _IXamlRenderingBackgroundTaskFactory _instance;
+
+            public static _IXamlRenderingBackgroundTaskFactory Instance => _instance ??= new _IXamlRenderingBackgroundTaskFactory();
+
+            private readonly global::WinRT.IObjectReference _obj = global::WinRT.ActivationFactory<global::Windows.UI.Xaml.Media.Imaging.XamlRenderingBackgroundTask>.As(global::WinRT.GuidGenerator.GetIID(typeof(_IXamlRenderingBackgroundTaskFactory)));
+
+            public unsafe global::System.IntPtr CreateInstance(object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::System.IntPtr __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.FromManaged(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>)(*(global::System.IntPtr**)thisPtr)[6])(thisPtr, __baseInterface, &__innerInterface, &__retval));
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__baseInterface);
+                }
+            }
         }
     }
 }

@@ -1,0 +1,7 @@
+namespace Windows.UI.Xaml.Controls
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    internal interface IGroupStyleSelector
+    {
+    }
+}
