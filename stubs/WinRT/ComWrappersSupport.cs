@@ -128,15 +128,24 @@ namespace WinRT
         }
 
         /// <summary>
-        /// The composable path. The factory returned the new instance and, when a managed class
-        /// derives from the runtime class, the inner (non-delegating) object. The wrapper keeps the
-        /// inner object where there is one, else the instance; the other pointer is released by
-        /// the caller.
+        /// The composable path. The factory returned the new instance and, through its out
+        /// parameter, the inner (non-delegating) object. Init takes over the instance's reference:
+        /// the wrapper keeps the instance, or, when a managed class derives from the runtime
+        /// class, its own reference on the inner object, and the instance is released. The
+        /// caller releases the inner pointer.
         /// </summary>
         public static void Init(bool isAggregation, object thisInstance, IntPtr newInstance, IntPtr inner, out IObjectReference objRef)
         {
-            objRef = ComWrappersSupport.GetObjectReferenceForInterface(isAggregation ? inner : newInstance);
             ComWrappersSupport.RegisterObjectForInterface(thisInstance, newInstance);
+            if (isAggregation)
+            {
+                objRef = ComWrappersSupport.GetObjectReferenceForInterface(inner);
+                Marshal.Release(newInstance);
+            }
+            else
+            {
+                objRef = ObjectReference<IUnknownVftbl>.Attach(ref newInstance);
+            }
         }
 
         /// <summary>The composable path, with the object reference returned.</summary>
