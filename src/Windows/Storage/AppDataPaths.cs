@@ -2,7 +2,7 @@
  * Wraps the native app data paths object so managed code holds a reference whose identity is the
  * native pointer. ThisPtr supplies that pointer from _inner, or from the native object when _inner
  * is null, and equality, hashing and FromAbi all work from it. GetInterface forwards COM interface
- * queries to the native object, and nyk builds a single-interface view over _inner.
+ * queries to the native object, and CreateAppDataPathsInterface builds a single-interface view over _inner.
  */
 namespace Windows.Storage
 {
@@ -26,7 +26,7 @@ namespace Windows.Storage
         internal AppDataPaths(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Storage.IAppDataPaths))));
-            _defaultLazy = new global::System.Lazy<global::Windows.Storage.IAppDataPaths>(nyk);
+            _defaultLazy = new global::System.Lazy<global::Windows.Storage.IAppDataPaths>(CreateAppDataPathsInterface);
         }
 
         public static bool operator !=(AppDataPaths x, AppDataPaths y) => !(x == y);
@@ -77,6 +77,6 @@ namespace Windows.Storage
         /// <summary>
         /// Wraps _inner only, with no fallback to the native object.
         /// </summary>
-        private global::Windows.Storage.IAppDataPaths nyk() => (global::Windows.Storage.IAppDataPaths)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Storage.IAppDataPaths), _inner);
+        private global::Windows.Storage.IAppDataPaths CreateAppDataPathsInterface() => (global::Windows.Storage.IAppDataPaths)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Storage.IAppDataPaths), _inner);
     }
 }

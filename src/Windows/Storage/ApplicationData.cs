@@ -28,11 +28,11 @@ namespace Windows.Storage
         internal ApplicationData(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Storage.IApplicationData))));
-            _defaultLazy = new global::System.Lazy<global::Windows.Storage.IApplicationData>(nyl);
+            _defaultLazy = new global::System.Lazy<global::Windows.Storage.IApplicationData>(CreateApplicationDataInterface);
             _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
             {
-                { typeof(global::Windows.Storage.IApplicationData2), new global::System.Lazy<global::Windows.Storage.IApplicationData2>(nym) },
-                { typeof(global::Windows.Storage.IApplicationData3), new global::System.Lazy<global::Windows.Storage.IApplicationData3>(nyn) },
+                { typeof(global::Windows.Storage.IApplicationData2), new global::System.Lazy<global::Windows.Storage.IApplicationData2>(CreateApplicationData2Interface) },
+                { typeof(global::Windows.Storage.IApplicationData3), new global::System.Lazy<global::Windows.Storage.IApplicationData3>(CreateApplicationData3Interface) },
             };
         }
 
@@ -101,7 +101,7 @@ namespace Windows.Storage
         /// <summary>
         /// Builds a base-interface view over _inner only.
         /// </summary>
-        private global::Windows.Storage.IApplicationData nyl() => (global::Windows.Storage.IApplicationData)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Storage.IApplicationData), _inner);
+        private global::Windows.Storage.IApplicationData CreateApplicationDataInterface() => (global::Windows.Storage.IApplicationData)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Storage.IApplicationData), _inner);
     }
 }
 namespace Windows.Storage
@@ -109,15 +109,15 @@ namespace Windows.Storage
     partial class ApplicationData
     {
         /// <summary>
-        /// Falls back to the native object when _inner is null, as nyn also does.
+        /// Falls back to the native object when _inner is null, as CreateApplicationData3Interface also does.
         /// </summary>
-        private global::Windows.Storage.IApplicationData2 nym() => (global::Windows.Storage.IApplicationData2)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Storage.IApplicationData2), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+        private global::Windows.Storage.IApplicationData2 CreateApplicationData2Interface() => (global::Windows.Storage.IApplicationData2)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Storage.IApplicationData2), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
     }
 }
 namespace Windows.Storage
 {
     partial class ApplicationData
     {
-        private global::Windows.Storage.IApplicationData3 nyn() => (global::Windows.Storage.IApplicationData3)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Storage.IApplicationData3), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+        private global::Windows.Storage.IApplicationData3 CreateApplicationData3Interface() => (global::Windows.Storage.IApplicationData3)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Storage.IApplicationData3), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
     }
 }

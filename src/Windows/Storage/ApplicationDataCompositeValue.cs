@@ -45,12 +45,12 @@ namespace Windows.Storage
         internal ApplicationDataCompositeValue(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Foundation.Collections.IPropertySet))));
-            _defaultLazy = new global::System.Lazy<global::Windows.Foundation.Collections.IPropertySet>(nyo);
+            _defaultLazy = new global::System.Lazy<global::Windows.Foundation.Collections.IPropertySet>(CreatePropertySetInterface);
             _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
             {
-                { typeof(global::Windows.Foundation.Collections.IObservableMap<string, object>), new global::System.Lazy<global::Windows.Foundation.Collections.IObservableMap<string, object>>(nyp) },
-                { typeof(global::System.Collections.Generic.IDictionary<string, object>), new global::System.Lazy<global::System.Collections.Generic.IDictionary<string, object>>(nyq) },
-                { typeof(global::System.Collections.Generic.IEnumerable<global::System.Collections.Generic.KeyValuePair<string, object>>), new global::System.Lazy<global::System.Collections.Generic.IEnumerable<global::System.Collections.Generic.KeyValuePair<string, object>>>(nyr) },
+                { typeof(global::Windows.Foundation.Collections.IObservableMap<string, object>), new global::System.Lazy<global::Windows.Foundation.Collections.IObservableMap<string, object>>(CreateObservableMapInterface) },
+                { typeof(global::System.Collections.Generic.IDictionary<string, object>), new global::System.Lazy<global::System.Collections.Generic.IDictionary<string, object>>(CreateDictionaryInterface) },
+                { typeof(global::System.Collections.Generic.IEnumerable<global::System.Collections.Generic.KeyValuePair<string, object>>), new global::System.Lazy<global::System.Collections.Generic.IEnumerable<global::System.Collections.Generic.KeyValuePair<string, object>>>(CreateEnumerableInterface) },
             };
         }
 
@@ -158,7 +158,7 @@ namespace Windows.Storage
         /// <summary>
         /// Builds a property set view over _inner only, with no fallback to the native object.
         /// </summary>
-        private global::Windows.Foundation.Collections.IPropertySet nyo() => (global::Windows.Foundation.Collections.IPropertySet)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Foundation.Collections.IPropertySet), _inner);
+        private global::Windows.Foundation.Collections.IPropertySet CreatePropertySetInterface() => (global::Windows.Foundation.Collections.IPropertySet)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Foundation.Collections.IPropertySet), _inner);
     }
 }
 namespace Windows.Storage
@@ -169,7 +169,7 @@ namespace Windows.Storage
         /// Builds the observable map view over _inner, or over the native object when _inner is
         /// null.
         /// </summary>
-        private global::Windows.Foundation.Collections.IObservableMap<string, object> nyp() => (global::Windows.Foundation.Collections.IObservableMap<string, object>)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Foundation.Collections.IObservableMap<string, object>), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+        private global::Windows.Foundation.Collections.IObservableMap<string, object> CreateObservableMapInterface() => (global::Windows.Foundation.Collections.IObservableMap<string, object>)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Foundation.Collections.IObservableMap<string, object>), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
     }
 }
 namespace Windows.Storage
@@ -179,7 +179,7 @@ namespace Windows.Storage
         /// <summary>
         /// Builds the dictionary view with the same fallback from _inner to the native object.
         /// </summary>
-        private global::System.Collections.Generic.IDictionary<string, object> nyq() => (global::System.Collections.Generic.IDictionary<string, object>)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.Collections.Generic.IDictionary<string, object>), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+        private global::System.Collections.Generic.IDictionary<string, object> CreateDictionaryInterface() => (global::System.Collections.Generic.IDictionary<string, object>)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.Collections.Generic.IDictionary<string, object>), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
     }
 }
 namespace Windows.Storage
@@ -189,6 +189,6 @@ namespace Windows.Storage
         /// <summary>
         /// Builds the pair enumerable view with the same fallback from _inner to the native object.
         /// </summary>
-        private global::System.Collections.Generic.IEnumerable<global::System.Collections.Generic.KeyValuePair<string, object>> nyr() => (global::System.Collections.Generic.IEnumerable<global::System.Collections.Generic.KeyValuePair<string, object>>)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.Collections.Generic.IEnumerable<global::System.Collections.Generic.KeyValuePair<string, object>>), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+        private global::System.Collections.Generic.IEnumerable<global::System.Collections.Generic.KeyValuePair<string, object>> CreateEnumerableInterface() => (global::System.Collections.Generic.IEnumerable<global::System.Collections.Generic.KeyValuePair<string, object>>)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.Collections.Generic.IEnumerable<global::System.Collections.Generic.KeyValuePair<string, object>>), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
     }
 }

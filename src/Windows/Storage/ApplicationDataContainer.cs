@@ -2,7 +2,7 @@
  * Wraps a native app data settings container so managed code holds a reference whose identity is
  * the native pointer. ThisPtr takes that pointer from _inner, or from the native object when
  * _inner is null, and FromAbi, operator==, Equals and GetHashCode all work from it. GetInterface
- * passes COM interface queries to the native object, and nys builds a single-interface view over
+ * passes COM interface queries to the native object, and CreateApplicationDataContainerInterface builds a single-interface view over
  * _inner.
  */
 namespace Windows.Storage
@@ -27,7 +27,7 @@ namespace Windows.Storage
         internal ApplicationDataContainer(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Storage.IApplicationDataContainer))));
-            _defaultLazy = new global::System.Lazy<global::Windows.Storage.IApplicationDataContainer>(nys);
+            _defaultLazy = new global::System.Lazy<global::Windows.Storage.IApplicationDataContainer>(CreateApplicationDataContainerInterface);
         }
 
         public static bool operator !=(ApplicationDataContainer x, ApplicationDataContainer y) => !(x == y);
@@ -81,6 +81,6 @@ namespace Windows.Storage
         /// <summary>
         /// Wraps _inner only, with no fallback to the native object.
         /// </summary>
-        private global::Windows.Storage.IApplicationDataContainer nys() => (global::Windows.Storage.IApplicationDataContainer)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Storage.IApplicationDataContainer), _inner);
+        private global::Windows.Storage.IApplicationDataContainer CreateApplicationDataContainerInterface() => (global::Windows.Storage.IApplicationDataContainer)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Storage.IApplicationDataContainer), _inner);
     }
 }

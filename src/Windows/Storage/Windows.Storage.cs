@@ -38,17 +38,17 @@ namespace Windows.Storage
         internal StorageFolder(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Storage.IStorageFolder))));
-            _defaultLazy = new global::System.Lazy<global::Windows.Storage.IStorageFolder>(nzj);
+            _defaultLazy = new global::System.Lazy<global::Windows.Storage.IStorageFolder>(CreateStorageFolderInterface);
             _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
             {
-                { typeof(global::Windows.Storage.IStorageItem), new global::System.Lazy<global::Windows.Storage.IStorageItem>(nzk) },
-                { typeof(global::Windows.Storage.Search.IStorageFolderQueryOperations), new global::System.Lazy<global::Windows.Storage.Search.IStorageFolderQueryOperations>(nzl) },
-                { typeof(global::Windows.Storage.IStorageItemProperties), new global::System.Lazy<global::Windows.Storage.IStorageItemProperties>(nzm) },
-                { typeof(global::Windows.Storage.IStorageItemProperties2), new global::System.Lazy<global::Windows.Storage.IStorageItemProperties2>(nzn) },
-                { typeof(global::Windows.Storage.IStorageItem2), new global::System.Lazy<global::Windows.Storage.IStorageItem2>(nzo) },
-                { typeof(global::Windows.Storage.IStorageFolder2), new global::System.Lazy<global::Windows.Storage.IStorageFolder2>(nzp) },
-                { typeof(global::Windows.Storage.IStorageItemPropertiesWithProvider), new global::System.Lazy<global::Windows.Storage.IStorageItemPropertiesWithProvider>(nzq) },
-                { typeof(global::Windows.Storage.IStorageFolder3), new global::System.Lazy<global::Windows.Storage.IStorageFolder3>(nzr) },
+                { typeof(global::Windows.Storage.IStorageItem), new global::System.Lazy<global::Windows.Storage.IStorageItem>(CreateStorageItemInterface) },
+                { typeof(global::Windows.Storage.Search.IStorageFolderQueryOperations), new global::System.Lazy<global::Windows.Storage.Search.IStorageFolderQueryOperations>(CreateStorageFolderQueryOperationsInterface) },
+                { typeof(global::Windows.Storage.IStorageItemProperties), new global::System.Lazy<global::Windows.Storage.IStorageItemProperties>(CreateStorageItemPropertiesInterface) },
+                { typeof(global::Windows.Storage.IStorageItemProperties2), new global::System.Lazy<global::Windows.Storage.IStorageItemProperties2>(CreateStorageItemProperties2Interface) },
+                { typeof(global::Windows.Storage.IStorageItem2), new global::System.Lazy<global::Windows.Storage.IStorageItem2>(CreateStorageItem2Interface) },
+                { typeof(global::Windows.Storage.IStorageFolder2), new global::System.Lazy<global::Windows.Storage.IStorageFolder2>(CreateStorageFolder2Interface) },
+                { typeof(global::Windows.Storage.IStorageItemPropertiesWithProvider), new global::System.Lazy<global::Windows.Storage.IStorageItemPropertiesWithProvider>(CreateStorageItemPropertiesWithProviderInterface) },
+                { typeof(global::Windows.Storage.IStorageFolder3), new global::System.Lazy<global::Windows.Storage.IStorageFolder3>(CreateStorageFolder3Interface) },
             };
         }
 
@@ -476,7 +476,7 @@ namespace Windows.Storage
         /// Unlike the helpers after it, this one passes _inner alone, without the NativeObject
         /// fallback.
         /// </summary>
-        private global::Windows.Storage.IStorageFolder nzj() => (global::Windows.Storage.IStorageFolder)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Storage.IStorageFolder), _inner);
+        private global::Windows.Storage.IStorageFolder CreateStorageFolderInterface() => (global::Windows.Storage.IStorageFolder)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Storage.IStorageFolder), _inner);
 
         /// <summary>
         /// Wraps _inner, or NativeObject when _inner is null, as a SingleInterfaceOptimizedObject
@@ -484,25 +484,25 @@ namespace Windows.Storage
         /// statically an IStorageItem, so the cast compiles and succeeds only if the wrapper
         /// answers it at run time.
         /// </summary>
-        private global::Windows.Storage.IStorageItem nzk() => (global::Windows.Storage.IStorageItem)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Storage.IStorageItem), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+        private global::Windows.Storage.IStorageItem CreateStorageItemInterface() => (global::Windows.Storage.IStorageItem)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Storage.IStorageItem), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
 
         /// <summary>
         /// This helper and the ones that follow build a new wrapper on every call and cache nothing
         /// themselves; each differs only in the interface type it binds.
         /// </summary>
-        private global::Windows.Storage.Search.IStorageFolderQueryOperations nzl() => (global::Windows.Storage.Search.IStorageFolderQueryOperations)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Storage.Search.IStorageFolderQueryOperations), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+        private global::Windows.Storage.Search.IStorageFolderQueryOperations CreateStorageFolderQueryOperationsInterface() => (global::Windows.Storage.Search.IStorageFolderQueryOperations)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Storage.Search.IStorageFolderQueryOperations), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
 
-        private global::Windows.Storage.IStorageItemProperties nzm() => (global::Windows.Storage.IStorageItemProperties)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Storage.IStorageItemProperties), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+        private global::Windows.Storage.IStorageItemProperties CreateStorageItemPropertiesInterface() => (global::Windows.Storage.IStorageItemProperties)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Storage.IStorageItemProperties), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
 
-        private global::Windows.Storage.IStorageItemProperties2 nzn() => (global::Windows.Storage.IStorageItemProperties2)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Storage.IStorageItemProperties2), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+        private global::Windows.Storage.IStorageItemProperties2 CreateStorageItemProperties2Interface() => (global::Windows.Storage.IStorageItemProperties2)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Storage.IStorageItemProperties2), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
 
-        private global::Windows.Storage.IStorageItem2 nzo() => (global::Windows.Storage.IStorageItem2)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Storage.IStorageItem2), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+        private global::Windows.Storage.IStorageItem2 CreateStorageItem2Interface() => (global::Windows.Storage.IStorageItem2)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Storage.IStorageItem2), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
 
-        private global::Windows.Storage.IStorageFolder2 nzp() => (global::Windows.Storage.IStorageFolder2)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Storage.IStorageFolder2), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+        private global::Windows.Storage.IStorageFolder2 CreateStorageFolder2Interface() => (global::Windows.Storage.IStorageFolder2)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Storage.IStorageFolder2), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
 
-        private global::Windows.Storage.IStorageItemPropertiesWithProvider nzq() => (global::Windows.Storage.IStorageItemPropertiesWithProvider)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Storage.IStorageItemPropertiesWithProvider), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+        private global::Windows.Storage.IStorageItemPropertiesWithProvider CreateStorageItemPropertiesWithProviderInterface() => (global::Windows.Storage.IStorageItemPropertiesWithProvider)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Storage.IStorageItemPropertiesWithProvider), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
 
-        private global::Windows.Storage.IStorageFolder3 nzr() => (global::Windows.Storage.IStorageFolder3)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Storage.IStorageFolder3), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+        private global::Windows.Storage.IStorageFolder3 CreateStorageFolder3Interface() => (global::Windows.Storage.IStorageFolder3)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Storage.IStorageFolder3), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
 
     }
 
@@ -533,11 +533,11 @@ namespace Windows.Storage
         internal StorageLibrary(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Storage.IStorageLibrary))));
-            _defaultLazy = new global::System.Lazy<global::Windows.Storage.IStorageLibrary>(nzs);
+            _defaultLazy = new global::System.Lazy<global::Windows.Storage.IStorageLibrary>(CreateStorageLibraryInterface);
             _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
             {
-                { typeof(global::Windows.Storage.IStorageLibrary2), new global::System.Lazy<global::Windows.Storage.IStorageLibrary2>(nzt) },
-                { typeof(global::Windows.Storage.IStorageLibrary3), new global::System.Lazy<global::Windows.Storage.IStorageLibrary3>(nzu) },
+                { typeof(global::Windows.Storage.IStorageLibrary2), new global::System.Lazy<global::Windows.Storage.IStorageLibrary2>(CreateStorageLibrary2Interface) },
+                { typeof(global::Windows.Storage.IStorageLibrary3), new global::System.Lazy<global::Windows.Storage.IStorageLibrary3>(CreateStorageLibrary3Interface) },
             };
         }
 
@@ -632,17 +632,17 @@ namespace Windows.Storage
 
         #endregion
         /// <summary>
-        /// Passes _inner alone, without the NativeObject fallback that nzt and nzu use.
+        /// Passes _inner alone, without the NativeObject fallback that CreateStorageLibrary2Interface and CreateStorageLibrary3Interface use.
         /// </summary>
-        private global::Windows.Storage.IStorageLibrary nzs() => (global::Windows.Storage.IStorageLibrary)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Storage.IStorageLibrary), _inner);
+        private global::Windows.Storage.IStorageLibrary CreateStorageLibraryInterface() => (global::Windows.Storage.IStorageLibrary)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Storage.IStorageLibrary), _inner);
 
         /// <summary>
         /// Wraps _inner, or NativeObject when _inner is null, as a view bound to IStorageLibrary2;
         /// a new wrapper is made on every call.
         /// </summary>
-        private global::Windows.Storage.IStorageLibrary2 nzt() => (global::Windows.Storage.IStorageLibrary2)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Storage.IStorageLibrary2), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+        private global::Windows.Storage.IStorageLibrary2 CreateStorageLibrary2Interface() => (global::Windows.Storage.IStorageLibrary2)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Storage.IStorageLibrary2), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
 
-        private global::Windows.Storage.IStorageLibrary3 nzu() => (global::Windows.Storage.IStorageLibrary3)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Storage.IStorageLibrary3), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+        private global::Windows.Storage.IStorageLibrary3 CreateStorageLibrary3Interface() => (global::Windows.Storage.IStorageLibrary3)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Storage.IStorageLibrary3), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
 
     }
 
@@ -661,7 +661,7 @@ namespace Windows.Storage
     {
         /// <summary>
         /// This type exposes no forwarding members; what it has is pointer identity, interface
-        /// lookup and nzv. The identity pointer is _inner when set, otherwise NativeObject.
+        /// lookup and CreateStorageLibraryChangeInterface. The identity pointer is _inner when set, otherwise NativeObject.
         /// </summary>
         private global::System.IntPtr ThisPtr => _inner == null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
 
@@ -672,7 +672,7 @@ namespace Windows.Storage
         internal StorageLibraryChange(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Storage.IStorageLibraryChange))));
-            _defaultLazy = new global::System.Lazy<global::Windows.Storage.IStorageLibraryChange>(nzv);
+            _defaultLazy = new global::System.Lazy<global::Windows.Storage.IStorageLibraryChange>(CreateStorageLibraryChangeInterface);
         }
 
         public static bool operator !=(StorageLibraryChange x, StorageLibraryChange y) => !(x == y);
@@ -727,7 +727,7 @@ namespace Windows.Storage
         /// <summary>
         /// Binds _inner alone to IStorageLibraryChange, with no NativeObject fallback.
         /// </summary>
-        private global::Windows.Storage.IStorageLibraryChange nzv() => (global::Windows.Storage.IStorageLibraryChange)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Storage.IStorageLibraryChange), _inner);
+        private global::Windows.Storage.IStorageLibraryChange CreateStorageLibraryChangeInterface() => (global::Windows.Storage.IStorageLibraryChange)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Storage.IStorageLibraryChange), _inner);
 
     }
 
@@ -757,7 +757,7 @@ namespace Windows.Storage
         internal StorageLibraryChangeReader(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Storage.IStorageLibraryChangeReader))));
-            _defaultLazy = new global::System.Lazy<global::Windows.Storage.IStorageLibraryChangeReader>(nzw);
+            _defaultLazy = new global::System.Lazy<global::Windows.Storage.IStorageLibraryChangeReader>(CreateStorageLibraryChangeReaderInterface);
         }
 
         public static bool operator !=(StorageLibraryChangeReader x, StorageLibraryChangeReader y) => !(x == y);
@@ -814,7 +814,7 @@ namespace Windows.Storage
         /// Binds _inner alone to IStorageLibraryChangeReader, with no NativeObject fallback, and
         /// builds a new wrapper on each call.
         /// </summary>
-        private global::Windows.Storage.IStorageLibraryChangeReader nzw() => (global::Windows.Storage.IStorageLibraryChangeReader)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Storage.IStorageLibraryChangeReader), _inner);
+        private global::Windows.Storage.IStorageLibraryChangeReader CreateStorageLibraryChangeReaderInterface() => (global::Windows.Storage.IStorageLibraryChangeReader)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Storage.IStorageLibraryChangeReader), _inner);
 
     }
 }

@@ -121,18 +121,18 @@ namespace Windows.ApplicationModel.Activation
         /// IFileOpenPickerContinuationEventArgs. The three helpers below instead pass _inner when
         /// it is set and fall back to the native object otherwise.
         /// </summary>
-        private global::Windows.ApplicationModel.Activation.IFileOpenPickerContinuationEventArgs stn() => (global::Windows.ApplicationModel.Activation.IFileOpenPickerContinuationEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Activation.IFileOpenPickerContinuationEventArgs), _inner);
+        private global::Windows.ApplicationModel.Activation.IFileOpenPickerContinuationEventArgs CreateFileOpenPickerContinuationEventArgsInterface() => (global::Windows.ApplicationModel.Activation.IFileOpenPickerContinuationEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Activation.IFileOpenPickerContinuationEventArgs), _inner);
         /// <summary>
         /// Casting through object turns the conversion into a run-time check instead of one the
         /// compiler judges against the wrapper's declared type.
         /// </summary>
-        private global::Windows.ApplicationModel.Activation.IContinuationActivatedEventArgs sto() => (global::Windows.ApplicationModel.Activation.IContinuationActivatedEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Activation.IContinuationActivatedEventArgs),_inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
-        private global::Windows.ApplicationModel.Activation.IActivatedEventArgs stp() => (global::Windows.ApplicationModel.Activation.IActivatedEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Activation.IActivatedEventArgs),_inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+        private global::Windows.ApplicationModel.Activation.IContinuationActivatedEventArgs CreateContinuationActivatedEventArgsInterface() => (global::Windows.ApplicationModel.Activation.IContinuationActivatedEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Activation.IContinuationActivatedEventArgs),_inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+        private global::Windows.ApplicationModel.Activation.IActivatedEventArgs CreateActivatedEventArgsInterface() => (global::Windows.ApplicationModel.Activation.IActivatedEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Activation.IActivatedEventArgs),_inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
         /// <summary>
         /// Follows the same pattern for IActivatedEventArgsWithUser, the interface that User also
         /// reads through via AsInternal.
         /// </summary>
-        private global::Windows.ApplicationModel.Activation.IActivatedEventArgsWithUser stq() => (global::Windows.ApplicationModel.Activation.IActivatedEventArgsWithUser)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Activation.IActivatedEventArgsWithUser),_inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+        private global::Windows.ApplicationModel.Activation.IActivatedEventArgsWithUser CreateActivatedEventArgsWithUserInterface() => (global::Windows.ApplicationModel.Activation.IActivatedEventArgsWithUser)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Activation.IActivatedEventArgsWithUser),_inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
         /// <summary>
         /// Gets the <see cref="global::Windows.Foundation.Collections.ValueSet"/> instance.
         /// </summary>

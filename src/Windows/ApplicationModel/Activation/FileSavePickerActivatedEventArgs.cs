@@ -118,21 +118,21 @@ namespace Windows.ApplicationModel.Activation
         /// Builds a single-interface view for IFileSavePickerActivatedEventArgs over _inner as it
         /// is. The helpers after it substitute the native object when _inner is null.
         /// </summary>
-        private global::Windows.ApplicationModel.Activation.IFileSavePickerActivatedEventArgs sts() => (global::Windows.ApplicationModel.Activation.IFileSavePickerActivatedEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Activation.IFileSavePickerActivatedEventArgs), _inner);
+        private global::Windows.ApplicationModel.Activation.IFileSavePickerActivatedEventArgs CreateFileSavePickerActivatedEventArgsInterface() => (global::Windows.ApplicationModel.Activation.IFileSavePickerActivatedEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Activation.IFileSavePickerActivatedEventArgs), _inner);
         /// <summary>
         /// Going through object makes the cast to the interface a run-time check rather than a
         /// compile-time one against the wrapper's declared type.
         /// </summary>
-        private global::Windows.ApplicationModel.Activation.IActivatedEventArgs stt() => (global::Windows.ApplicationModel.Activation.IActivatedEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Activation.IActivatedEventArgs),_inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+        private global::Windows.ApplicationModel.Activation.IActivatedEventArgs CreateActivatedEventArgsInterface() => (global::Windows.ApplicationModel.Activation.IActivatedEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Activation.IActivatedEventArgs),_inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
         /// <summary>
         /// Wraps the same reference as a view exposing only IFileSavePickerActivatedEventArgs2, the
         /// interface that the two caller-related properties read through.
         /// </summary>
-        private global::Windows.ApplicationModel.Activation.IFileSavePickerActivatedEventArgs2 stu() => (global::Windows.ApplicationModel.Activation.IFileSavePickerActivatedEventArgs2)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Activation.IFileSavePickerActivatedEventArgs2),_inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+        private global::Windows.ApplicationModel.Activation.IFileSavePickerActivatedEventArgs2 CreateFileSavePickerActivatedEventArgs2Interface() => (global::Windows.ApplicationModel.Activation.IFileSavePickerActivatedEventArgs2)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Activation.IFileSavePickerActivatedEventArgs2),_inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
         /// <summary>
         /// Follows the same fallback pattern for IActivatedEventArgsWithUser.
         /// </summary>
-        private global::Windows.ApplicationModel.Activation.IActivatedEventArgsWithUser stv() => (global::Windows.ApplicationModel.Activation.IActivatedEventArgsWithUser)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Activation.IActivatedEventArgsWithUser),_inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+        private global::Windows.ApplicationModel.Activation.IActivatedEventArgsWithUser CreateActivatedEventArgsWithUserInterface() => (global::Windows.ApplicationModel.Activation.IActivatedEventArgsWithUser)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Activation.IActivatedEventArgsWithUser),_inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
         /// <summary>
         /// Gets the CallerPackageFamilyName for the calling application.
         /// </summary>

@@ -117,21 +117,21 @@ namespace Windows.ApplicationModel.Activation
         /// Creates a view exposing only IFileSavePickerContinuationEventArgs over _inner unchanged,
         /// while the following helpers use the native object whenever _inner is null.
         /// </summary>
-        private global::Windows.ApplicationModel.Activation.IFileSavePickerContinuationEventArgs stw() => (global::Windows.ApplicationModel.Activation.IFileSavePickerContinuationEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Activation.IFileSavePickerContinuationEventArgs), _inner);
+        private global::Windows.ApplicationModel.Activation.IFileSavePickerContinuationEventArgs CreateFileSavePickerContinuationEventArgsInterface() => (global::Windows.ApplicationModel.Activation.IFileSavePickerContinuationEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Activation.IFileSavePickerContinuationEventArgs), _inner);
         /// <summary>
         /// The cast via object is checked at run time rather than against the wrapper's static
         /// type.
         /// </summary>
-        private global::Windows.ApplicationModel.Activation.IContinuationActivatedEventArgs stx() => (global::Windows.ApplicationModel.Activation.IContinuationActivatedEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Activation.IContinuationActivatedEventArgs),_inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+        private global::Windows.ApplicationModel.Activation.IContinuationActivatedEventArgs CreateContinuationActivatedEventArgsInterface() => (global::Windows.ApplicationModel.Activation.IContinuationActivatedEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Activation.IContinuationActivatedEventArgs),_inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
         /// <summary>
         /// Same pattern, producing a view that exposes only IActivatedEventArgs.
         /// </summary>
-        private global::Windows.ApplicationModel.Activation.IActivatedEventArgs sty() => (global::Windows.ApplicationModel.Activation.IActivatedEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Activation.IActivatedEventArgs),_inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+        private global::Windows.ApplicationModel.Activation.IActivatedEventArgs CreateActivatedEventArgsInterface() => (global::Windows.ApplicationModel.Activation.IActivatedEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Activation.IActivatedEventArgs),_inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
         /// <summary>
         /// Same pattern for IActivatedEventArgsWithUser, with the same fallback to the native
         /// object.
         /// </summary>
-        private global::Windows.ApplicationModel.Activation.IActivatedEventArgsWithUser stz() => (global::Windows.ApplicationModel.Activation.IActivatedEventArgsWithUser)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Activation.IActivatedEventArgsWithUser),_inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+        private global::Windows.ApplicationModel.Activation.IActivatedEventArgsWithUser CreateActivatedEventArgsWithUserInterface() => (global::Windows.ApplicationModel.Activation.IActivatedEventArgsWithUser)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Activation.IActivatedEventArgsWithUser),_inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
         /// <summary>
         /// Gets the <see cref="global::Windows.Foundation.Collections.ValueSet"/> instance.
         /// </summary>

@@ -117,21 +117,21 @@ namespace Windows.ApplicationModel.Activation
         /// Builds a view exposing only IFolderPickerContinuationEventArgs from _inner as it stands.
         /// The next three helpers fall back to the native object when _inner is null.
         /// </summary>
-        private global::Windows.ApplicationModel.Activation.IFolderPickerContinuationEventArgs sua() => (global::Windows.ApplicationModel.Activation.IFolderPickerContinuationEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Activation.IFolderPickerContinuationEventArgs), _inner);
+        private global::Windows.ApplicationModel.Activation.IFolderPickerContinuationEventArgs CreateFolderPickerContinuationEventArgsInterface() => (global::Windows.ApplicationModel.Activation.IFolderPickerContinuationEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Activation.IFolderPickerContinuationEventArgs), _inner);
         /// <summary>
         /// Casting through object makes the interface conversion a run-time check rather than one
         /// the compiler evaluates against the wrapper's declared type.
         /// </summary>
-        private global::Windows.ApplicationModel.Activation.IContinuationActivatedEventArgs sub() => (global::Windows.ApplicationModel.Activation.IContinuationActivatedEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Activation.IContinuationActivatedEventArgs),_inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+        private global::Windows.ApplicationModel.Activation.IContinuationActivatedEventArgs CreateContinuationActivatedEventArgsInterface() => (global::Windows.ApplicationModel.Activation.IContinuationActivatedEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Activation.IContinuationActivatedEventArgs),_inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
         /// <summary>
         /// Same pattern, producing a view that exposes only IActivatedEventArgs.
         /// </summary>
-        private global::Windows.ApplicationModel.Activation.IActivatedEventArgs suc() => (global::Windows.ApplicationModel.Activation.IActivatedEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Activation.IActivatedEventArgs),_inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+        private global::Windows.ApplicationModel.Activation.IActivatedEventArgs CreateActivatedEventArgsInterface() => (global::Windows.ApplicationModel.Activation.IActivatedEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Activation.IActivatedEventArgs),_inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
         /// <summary>
         /// Same pattern for IActivatedEventArgsWithUser, falling back to the native object when
         /// _inner is null.
         /// </summary>
-        private global::Windows.ApplicationModel.Activation.IActivatedEventArgsWithUser sud() => (global::Windows.ApplicationModel.Activation.IActivatedEventArgsWithUser)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Activation.IActivatedEventArgsWithUser),_inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+        private global::Windows.ApplicationModel.Activation.IActivatedEventArgsWithUser CreateActivatedEventArgsWithUserInterface() => (global::Windows.ApplicationModel.Activation.IActivatedEventArgsWithUser)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Activation.IActivatedEventArgsWithUser),_inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
         /// <summary>
         /// Gets the <see cref="global::Windows.Foundation.Collections.ValueSet"/> instance.
         /// </summary>

@@ -39,25 +39,25 @@ namespace Windows.ApplicationModel.Activation
         /// Wraps _inner in a single-interface object cast to the requested interface, so calls go
         /// straight through that one native interface.
         /// </summary>
-        private IWebAuthenticationBrokerContinuationEventArgs swh()
+        private IWebAuthenticationBrokerContinuationEventArgs CreateWebAuthenticationBrokerContinuationEventArgsInterface()
         {
             return (global::Windows.ApplicationModel.Activation.IWebAuthenticationBrokerContinuationEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Activation.IWebAuthenticationBrokerContinuationEventArgs), _inner);
         }
         /// <summary>
-        /// Same as swh, except that when _inner is null it falls back to the native object held
+        /// Same as CreateWebAuthenticationBrokerContinuationEventArgsInterface, except that when _inner is null it falls back to the native object held
         /// through IWinRTObject.
         /// </summary>
-        private global::Windows.ApplicationModel.Activation.IContinuationActivatedEventArgs swi()
+        private global::Windows.ApplicationModel.Activation.IContinuationActivatedEventArgs CreateContinuationActivatedEventArgsInterface()
         {
             return (global::Windows.ApplicationModel.Activation.IContinuationActivatedEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Activation.IContinuationActivatedEventArgs), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
         }
-        private global::Windows.ApplicationModel.Activation.IActivatedEventArgs swj()
+        private global::Windows.ApplicationModel.Activation.IActivatedEventArgs CreateActivatedEventArgsInterface()
         {
             return (global::Windows.ApplicationModel.Activation.IActivatedEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Activation.IActivatedEventArgs), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
         }
         /// <summary>
         /// Uses _inner when it is set and asks IWinRTObject for the pointer only when _inner is
-        /// null, the same fallback as in swi and swj.
+        /// null, the same fallback as in CreateContinuationActivatedEventArgsInterface and CreateActivatedEventArgsInterface.
         /// </summary>
         private global::System.IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject) this).NativeObject.ThisPtr : _inner.ThisPtr;
         /// <summary>

@@ -4,7 +4,7 @@
  * object, wraps the returned pointer, releases the raw pointer, and then registers and initialises
  * this wrapper. Identity comes from the native pointer through ThisPtr, and GetInterface answers
  * runtime queries from the native object. The trigger interface is reached either lazily through
- * AsInternal or directly through skv, while sku gives the activity-trigger view.
+ * AsInternal or directly through CreateBackgroundTriggerInterface, while CreateActivitySensorTriggerInterface gives the activity-trigger view.
  */
 #pragma warning disable 0108 // new keyword hiding
 #pragma warning disable 0169 // field is never used
@@ -63,7 +63,7 @@ namespace Windows.ApplicationModel.Background
 
 
         /// <summary>
-        /// When _inner is null the pointer comes from NativeObject, the same fallback that skv
+        /// When _inner is null the pointer comes from NativeObject, the same fallback that CreateBackgroundTriggerInterface
         /// uses.
         /// </summary>
         private nint ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
@@ -142,13 +142,13 @@ namespace Windows.ApplicationModel.Background
         /// <summary>
         /// Allocates a new wrapper over _inner alone on each call.
         /// </summary>
-        private global::Windows.ApplicationModel.Background.IActivitySensorTrigger sku() => (global::Windows.ApplicationModel.Background.IActivitySensorTrigger)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Background.IActivitySensorTrigger), _inner);
+        private global::Windows.ApplicationModel.Background.IActivitySensorTrigger CreateActivitySensorTriggerInterface() => (global::Windows.ApplicationModel.Background.IActivitySensorTrigger)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Background.IActivitySensorTrigger), _inner);
 
         /// <summary>
-        /// Unlike sku, this falls back to NativeObject when _inner is null, so the trigger view can
+        /// Unlike CreateActivitySensorTriggerInterface, this falls back to NativeObject when _inner is null, so the trigger view can
         /// still be built in that case.
         /// </summary>
-        private global::Windows.ApplicationModel.Background.IBackgroundTrigger skv() => (global::Windows.ApplicationModel.Background.IBackgroundTrigger)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Background.IBackgroundTrigger), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+        private global::Windows.ApplicationModel.Background.IBackgroundTrigger CreateBackgroundTriggerInterface() => (global::Windows.ApplicationModel.Background.IBackgroundTrigger)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Background.IBackgroundTrigger), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
 
     }
 }

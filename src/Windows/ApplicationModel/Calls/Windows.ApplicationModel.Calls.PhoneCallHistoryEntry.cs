@@ -3,7 +3,7 @@
  * constructor activates a fresh native instance, binds this wrapper to its pointer and then
  * initialises the binding from _inner. Once built, the wrapper compares and hashes by native
  * pointer, forwards interface queries for most IIDs to the native object, and exposes a typed view
- * through sko.
+ * through CreatePhoneCallHistoryEntryInterface.
  */
 #pragma warning disable 0108 // new keyword hiding
 #pragma warning disable 0169 // field is never used
@@ -46,7 +46,7 @@ namespace Windows.ApplicationModel.Calls
         internal PhoneCallHistoryEntry(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Calls.IPhoneCallHistoryEntry))));
-            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Calls.IPhoneCallHistoryEntry>(sko);
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Calls.IPhoneCallHistoryEntry>(CreatePhoneCallHistoryEntryInterface);
         }
 
         public static bool operator !=(PhoneCallHistoryEntry x, PhoneCallHistoryEntry y) => !(x == y);
@@ -90,7 +90,7 @@ namespace Windows.ApplicationModel.Calls
         /// <summary>
         /// Each call returns a freshly allocated single-interface wrapper around _inner.
         /// </summary>
-        private global::Windows.ApplicationModel.Calls.IPhoneCallHistoryEntry sko() => (global::Windows.ApplicationModel.Calls.IPhoneCallHistoryEntry)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Calls.IPhoneCallHistoryEntry), _inner);
+        private global::Windows.ApplicationModel.Calls.IPhoneCallHistoryEntry CreatePhoneCallHistoryEntryInterface() => (global::Windows.ApplicationModel.Calls.IPhoneCallHistoryEntry)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Calls.IPhoneCallHistoryEntry), _inner);
 
     }
 }

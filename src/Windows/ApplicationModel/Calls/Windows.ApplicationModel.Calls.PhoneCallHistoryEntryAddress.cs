@@ -3,7 +3,7 @@
  * Both constructors first obtain a native reference, hand it to the chained constructor, register
  * this wrapper for the resulting pointer and then initialise from _inner. After construction,
  * identity comes from the native pointer through ThisPtr, interface queries go to the native
- * object except for IInspectable and overridable IIDs, and skp offers a typed view.
+ * object except for IInspectable and overridable IIDs, and CreatePhoneCallHistoryEntryAddressInterface offers a typed view.
  */
 #pragma warning disable 0108 // new keyword hiding
 #pragma warning disable 0169 // field is never used
@@ -74,7 +74,7 @@ namespace Windows.ApplicationModel.Calls
         internal PhoneCallHistoryEntryAddress(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Calls.IPhoneCallHistoryEntryAddress))));
-            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Calls.IPhoneCallHistoryEntryAddress>(skp);
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Calls.IPhoneCallHistoryEntryAddress>(CreatePhoneCallHistoryEntryAddressInterface);
         }
 
         public static bool operator !=(PhoneCallHistoryEntryAddress x, PhoneCallHistoryEntryAddress y) => !(x == y);
@@ -145,7 +145,7 @@ namespace Windows.ApplicationModel.Calls
         /// <summary>
         /// Allocates a new single-interface wrapper over _inner on each call.
         /// </summary>
-        private global::Windows.ApplicationModel.Calls.IPhoneCallHistoryEntryAddress skp() => (global::Windows.ApplicationModel.Calls.IPhoneCallHistoryEntryAddress)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Calls.IPhoneCallHistoryEntryAddress), _inner);
+        private global::Windows.ApplicationModel.Calls.IPhoneCallHistoryEntryAddress CreatePhoneCallHistoryEntryAddressInterface() => (global::Windows.ApplicationModel.Calls.IPhoneCallHistoryEntryAddress)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Calls.IPhoneCallHistoryEntryAddress), _inner);
 
     }
 }

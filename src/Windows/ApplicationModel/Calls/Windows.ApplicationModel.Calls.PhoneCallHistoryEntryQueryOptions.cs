@@ -3,7 +3,7 @@
  * constructor activates a fresh native instance, registers this wrapper against its pointer and
  * initialises from _inner, in that order. Equality and hashing use only the native pointer, so
  * separate wrappers for one options object are interchangeable as keys. GetInterface forwards most
- * interface queries to the native object, and skq supplies a typed view.
+ * interface queries to the native object, and CreatePhoneCallHistoryEntryQueryOptionsInterface supplies a typed view.
  */
 #pragma warning disable 0108 // new keyword hiding
 #pragma warning disable 0169 // field is never used
@@ -44,7 +44,7 @@ namespace Windows.ApplicationModel.Calls
         internal PhoneCallHistoryEntryQueryOptions(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Calls.IPhoneCallHistoryEntryQueryOptions))));
-            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Calls.IPhoneCallHistoryEntryQueryOptions>(skq);
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Calls.IPhoneCallHistoryEntryQueryOptions>(CreatePhoneCallHistoryEntryQueryOptionsInterface);
         }
 
         public static bool operator !=(PhoneCallHistoryEntryQueryOptions x, PhoneCallHistoryEntryQueryOptions y) => !(x == y);
@@ -92,7 +92,7 @@ namespace Windows.ApplicationModel.Calls
         /// <summary>
         /// A new wrapper is allocated per call.
         /// </summary>
-        private global::Windows.ApplicationModel.Calls.IPhoneCallHistoryEntryQueryOptions skq() => (global::Windows.ApplicationModel.Calls.IPhoneCallHistoryEntryQueryOptions)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Calls.IPhoneCallHistoryEntryQueryOptions), _inner);
+        private global::Windows.ApplicationModel.Calls.IPhoneCallHistoryEntryQueryOptions CreatePhoneCallHistoryEntryQueryOptionsInterface() => (global::Windows.ApplicationModel.Calls.IPhoneCallHistoryEntryQueryOptions)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Calls.IPhoneCallHistoryEntryQueryOptions), _inner);
 
     }
 }

@@ -2,7 +2,7 @@
  * Wraps a native reader over call-history entries. No constructor appears here, so instances reach
  * managed code already holding a native reference. Equality, hashing and the interface query all
  * depend on the native pointer from ThisPtr. GetInterface leaves IInspectable and overridable IIDs
- * to default handling and forwards all others to the native object, and skr builds a typed view
+ * to default handling and forwards all others to the native object, and CreatePhoneCallHistoryEntryReaderInterface builds a typed view
  * over _inner.
  */
 #pragma warning disable 0108 // new keyword hiding
@@ -35,7 +35,7 @@ namespace Windows.ApplicationModel.Calls
         internal PhoneCallHistoryEntryReader(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Calls.IPhoneCallHistoryEntryReader))));
-            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Calls.IPhoneCallHistoryEntryReader>(skr);
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Calls.IPhoneCallHistoryEntryReader>(CreatePhoneCallHistoryEntryReaderInterface);
         }
 
         public static bool operator !=(PhoneCallHistoryEntryReader x, PhoneCallHistoryEntryReader y) => !(x == y);
@@ -84,7 +84,7 @@ namespace Windows.ApplicationModel.Calls
         /// <summary>
         /// Each call wraps _inner in a new single-interface object.
         /// </summary>
-        private global::Windows.ApplicationModel.Calls.IPhoneCallHistoryEntryReader skr() => (global::Windows.ApplicationModel.Calls.IPhoneCallHistoryEntryReader)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Calls.IPhoneCallHistoryEntryReader), _inner);
+        private global::Windows.ApplicationModel.Calls.IPhoneCallHistoryEntryReader CreatePhoneCallHistoryEntryReaderInterface() => (global::Windows.ApplicationModel.Calls.IPhoneCallHistoryEntryReader)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Calls.IPhoneCallHistoryEntryReader), _inner);
 
     }
 }

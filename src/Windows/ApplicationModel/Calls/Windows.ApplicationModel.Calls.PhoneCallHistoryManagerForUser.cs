@@ -2,7 +2,7 @@
  * Wraps a native per-user call-history manager, available from a later platform build than the
  * other call-history types. No constructor appears here, so the wrapper is built around an
  * existing native reference. Identity comes from the native pointer through ThisPtr. GetInterface
- * answers a runtime query only when the native object supports the IID, and sks exposes a typed
+ * answers a runtime query only when the native object supports the IID, and CreatePhoneCallHistoryManagerForUserInterface exposes a typed
  * view over _inner.
  */
 #pragma warning disable 0108 // new keyword hiding
@@ -35,7 +35,7 @@ namespace Windows.ApplicationModel.Calls
         internal PhoneCallHistoryManagerForUser(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Calls.IPhoneCallHistoryManagerForUser))));
-            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Calls.IPhoneCallHistoryManagerForUser>(sks);
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Calls.IPhoneCallHistoryManagerForUser>(CreatePhoneCallHistoryManagerForUserInterface);
         }
 
         public static bool operator !=(PhoneCallHistoryManagerForUser x, PhoneCallHistoryManagerForUser y) => !(x == y);
@@ -84,7 +84,7 @@ namespace Windows.ApplicationModel.Calls
         /// <summary>
         /// A new single-interface wrapper is allocated on every call.
         /// </summary>
-        private global::Windows.ApplicationModel.Calls.IPhoneCallHistoryManagerForUser sks() => (global::Windows.ApplicationModel.Calls.IPhoneCallHistoryManagerForUser)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Calls.IPhoneCallHistoryManagerForUser), _inner);
+        private global::Windows.ApplicationModel.Calls.IPhoneCallHistoryManagerForUser CreatePhoneCallHistoryManagerForUserInterface() => (global::Windows.ApplicationModel.Calls.IPhoneCallHistoryManagerForUser)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Calls.IPhoneCallHistoryManagerForUser), _inner);
 
     }
 }

@@ -3,7 +3,7 @@
  * queries. No constructor appears here, so instances come into managed code already bound to a
  * native reference. ThisPtr is the single source of identity for ==, Equals and GetHashCode.
  * GetInterface defers IInspectable and overridable IIDs to default handling and forwards the rest
- * to the native object, and skt gives a typed view over _inner.
+ * to the native object, and CreatePhoneCallHistoryStoreInterface gives a typed view over _inner.
  */
 #pragma warning disable 0108 // new keyword hiding
 #pragma warning disable 0169 // field is never used
@@ -35,7 +35,7 @@ namespace Windows.ApplicationModel.Calls
         internal PhoneCallHistoryStore(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Calls.IPhoneCallHistoryStore))));
-            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Calls.IPhoneCallHistoryStore>(skt);
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Calls.IPhoneCallHistoryStore>(CreatePhoneCallHistoryStoreInterface);
         }
 
         public static bool operator !=(PhoneCallHistoryStore x, PhoneCallHistoryStore y) => !(x == y);
@@ -82,7 +82,7 @@ namespace Windows.ApplicationModel.Calls
         /// <summary>
         /// Allocates a new single-interface wrapper over _inner on each call.
         /// </summary>
-        private global::Windows.ApplicationModel.Calls.IPhoneCallHistoryStore skt() => (global::Windows.ApplicationModel.Calls.IPhoneCallHistoryStore)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Calls.IPhoneCallHistoryStore), _inner);
+        private global::Windows.ApplicationModel.Calls.IPhoneCallHistoryStore CreatePhoneCallHistoryStoreInterface() => (global::Windows.ApplicationModel.Calls.IPhoneCallHistoryStore)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Calls.IPhoneCallHistoryStore), _inner);
 
     }
 }

@@ -2,7 +2,7 @@
  * Wraps a native transport-configuration object so managed code can hold it, compare it and hand
  * it back across the interop boundary. Identity depends only on the native pointer from ThisPtr,
  * so equality and hashing follow the native object rather than the managed instance. Runtime
- * interface queries go through GetInterface, which passes most IIDs to the native object, and skm
+ * interface queries go through GetInterface, which passes most IIDs to the native object, and CreateRcsTransportConfigurationInterface
  * gives a typed view over the same _inner reference.
  */
 #pragma warning disable 0108 // new keyword hiding
@@ -36,7 +36,7 @@ namespace Windows.ApplicationModel.Chat
         internal RcsTransportConfiguration(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Chat.IRcsTransportConfiguration))));
-            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Chat.IRcsTransportConfiguration>(skm);
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Chat.IRcsTransportConfiguration>(CreateRcsTransportConfigurationInterface);
         }
 
         public static bool operator !=(RcsTransportConfiguration x, RcsTransportConfiguration y) => !(x == y);
@@ -82,7 +82,7 @@ namespace Windows.ApplicationModel.Chat
         /// Each call allocates a new single-interface wrapper over _inner, and the cast is resolved
         /// at run time against that wrapper.
         /// </summary>
-        private global::Windows.ApplicationModel.Chat.IRcsTransportConfiguration skm() => (global::Windows.ApplicationModel.Chat.IRcsTransportConfiguration)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Chat.IRcsTransportConfiguration), _inner);
+        private global::Windows.ApplicationModel.Chat.IRcsTransportConfiguration CreateRcsTransportConfigurationInterface() => (global::Windows.ApplicationModel.Chat.IRcsTransportConfiguration)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Chat.IRcsTransportConfiguration), _inner);
 
     }
 }

@@ -3,7 +3,7 @@
  * native pointer. Equality, hashing and the interface query all read the same pointer through
  * ThisPtr, which prefers _inner. When the runtime asks for an interface, GetInterface leaves
  * IInspectable and overridable IIDs to default handling and asks the native object for all others.
- * skn wraps _inner in a single-interface view for typed calls.
+ * CreateRemoteParticipantComposingChangedEventArgsInterface wraps _inner in a single-interface view for typed calls.
  */
 #pragma warning disable 0108 // new keyword hiding
 #pragma warning disable 0169 // field is never used
@@ -35,7 +35,7 @@ namespace Windows.ApplicationModel.Chat
         internal RemoteParticipantComposingChangedEventArgs(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Chat.IRemoteParticipantComposingChangedEventArgs))));
-            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Chat.IRemoteParticipantComposingChangedEventArgs>(skn);
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Chat.IRemoteParticipantComposingChangedEventArgs>(CreateRemoteParticipantComposingChangedEventArgsInterface);
         }
 
         public static bool operator !=(RemoteParticipantComposingChangedEventArgs x, RemoteParticipantComposingChangedEventArgs y) => !(x == y);
@@ -86,7 +86,7 @@ namespace Windows.ApplicationModel.Chat
         /// A new wrapper is built on every call, so results should not be compared by managed
         /// reference.
         /// </summary>
-        private global::Windows.ApplicationModel.Chat.IRemoteParticipantComposingChangedEventArgs skn() => (global::Windows.ApplicationModel.Chat.IRemoteParticipantComposingChangedEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Chat.IRemoteParticipantComposingChangedEventArgs), _inner);
+        private global::Windows.ApplicationModel.Chat.IRemoteParticipantComposingChangedEventArgs CreateRemoteParticipantComposingChangedEventArgsInterface() => (global::Windows.ApplicationModel.Chat.IRemoteParticipantComposingChangedEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Chat.IRemoteParticipantComposingChangedEventArgs), _inner);
 
     }
 }

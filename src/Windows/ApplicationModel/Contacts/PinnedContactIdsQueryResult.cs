@@ -2,7 +2,7 @@
  * Wraps a native pinned-contact-IDs query result so managed code can hold it, compare it and hand
  * it back to COM. Identity comes from the native interface pointer: ThisPtr feeds the equality
  * operator, Equals and GetHashCode. GetInterface answers COM interface queries by asking the
- * wrapped native object, and sig builds a single-interface view over _inner.
+ * wrapped native object, and CreatePinnedContactIdsQueryResultInterface builds a single-interface view over _inner.
  */
 namespace Windows.ApplicationModel.Contacts
 {
@@ -32,7 +32,7 @@ namespace Windows.ApplicationModel.Contacts
         internal PinnedContactIdsQueryResult(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Contacts.IPinnedContactIdsQueryResult))));
-            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Contacts.IPinnedContactIdsQueryResult>(sig);
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Contacts.IPinnedContactIdsQueryResult>(CreatePinnedContactIdsQueryResultInterface);
         }
 
         public static bool operator !=(PinnedContactIdsQueryResult x, PinnedContactIdsQueryResult y) => !(x == y);
@@ -67,7 +67,7 @@ namespace Windows.ApplicationModel.Contacts
 
             return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
         }
-        private IPinnedContactIdsQueryResult sig()
+        private IPinnedContactIdsQueryResult CreatePinnedContactIdsQueryResultInterface()
         {
             return (IPinnedContactIdsQueryResult)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IPinnedContactIdsQueryResult), _inner);
         }

@@ -2,7 +2,7 @@
  * Wraps the native pinned-contact manager object for managed callers, giving it value-like
  * identity and COM interface forwarding. ThisPtr supplies the native pointer that the equality
  * operator, Equals and GetHashCode all use, so two wrappers over one native object are equal and
- * hash alike. GetInterface forwards COM queries to the native object, and sih casts a
+ * hash alike. GetInterface forwards COM queries to the native object, and CreatePinnedContactManagerInterface casts a
  * single-interface object over _inner to IPinnedContactManager.
  */
 namespace Windows.ApplicationModel.Contacts
@@ -29,7 +29,7 @@ namespace Windows.ApplicationModel.Contacts
         internal PinnedContactManager(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Contacts.IPinnedContactManager))));
-            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Contacts.IPinnedContactManager>(sih);
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Contacts.IPinnedContactManager>(CreatePinnedContactManagerInterface);
         }
 
         public static bool operator !=(PinnedContactManager x, PinnedContactManager y) => !(x == y);
@@ -63,7 +63,7 @@ namespace Windows.ApplicationModel.Contacts
 
             return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
         }
-        private IPinnedContactManager sih()
+        private IPinnedContactManager CreatePinnedContactManagerInterface()
         {
             return (IPinnedContactManager)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IPinnedContactManager), _inner);
         }

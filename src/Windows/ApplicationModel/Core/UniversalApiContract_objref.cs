@@ -121,7 +121,7 @@ namespace Windows.ApplicationModel.Core
         /// Wraps _inner in a SingleInterfaceOptimizedObject typed for ICoreApplicationViewTitleBar
         /// and casts the result, so it can be used as that interface.
         /// </summary>
-        private global::Windows.ApplicationModel.Core.ICoreApplicationViewTitleBar sfd() => (global::Windows.ApplicationModel.Core.ICoreApplicationViewTitleBar)(object)new WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Core.ICoreApplicationViewTitleBar), _inner);
+        private global::Windows.ApplicationModel.Core.ICoreApplicationViewTitleBar CreateCoreApplicationViewTitleBarInterface() => (global::Windows.ApplicationModel.Core.ICoreApplicationViewTitleBar)(object)new WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Core.ICoreApplicationViewTitleBar), _inner);
     }
 
     [global::WinRT.ObjectReferenceWrapper("_inner")]
@@ -203,7 +203,7 @@ namespace Windows.ApplicationModel.Core
         /// Returns the event args as IHostedViewClosingEventArgs by wrapping _inner in a
         /// single-interface object.
         /// </summary>
-        private global::Windows.ApplicationModel.Core.IHostedViewClosingEventArgs sfe() => (global::Windows.ApplicationModel.Core.IHostedViewClosingEventArgs)(object)new WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Core.IHostedViewClosingEventArgs), _inner);
+        private global::Windows.ApplicationModel.Core.IHostedViewClosingEventArgs CreateHostedViewClosingEventArgsInterface() => (global::Windows.ApplicationModel.Core.IHostedViewClosingEventArgs)(object)new WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Core.IHostedViewClosingEventArgs), _inner);
     }
 
     [global::WinRT.ObjectReferenceWrapper("_inner")]
@@ -285,7 +285,7 @@ namespace Windows.ApplicationModel.Core
         /// Exposes _inner through the IUnhandledError interface by way of a
         /// SingleInterfaceOptimizedObject.
         /// </summary>
-        private global::Windows.ApplicationModel.Core.IUnhandledError sff() => (global::Windows.ApplicationModel.Core.IUnhandledError)(object)new WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Core.IUnhandledError), _inner);
+        private global::Windows.ApplicationModel.Core.IUnhandledError CreateUnhandledErrorInterface() => (global::Windows.ApplicationModel.Core.IUnhandledError)(object)new WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Core.IUnhandledError), _inner);
     }
 
     [global::WinRT.ObjectReferenceWrapper("_inner")]
@@ -364,7 +364,7 @@ namespace Windows.ApplicationModel.Core
         /// <summary>
         /// Casts a single-interface wrapper over _inner to IUnhandledErrorDetectedEventArgs.
         /// </summary>
-        private global::Windows.ApplicationModel.Core.IUnhandledErrorDetectedEventArgs sfg() => (global::Windows.ApplicationModel.Core.IUnhandledErrorDetectedEventArgs)(object)new WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Core.IUnhandledErrorDetectedEventArgs), _inner);
+        private global::Windows.ApplicationModel.Core.IUnhandledErrorDetectedEventArgs CreateUnhandledErrorDetectedEventArgsInterface() => (global::Windows.ApplicationModel.Core.IUnhandledErrorDetectedEventArgs)(object)new WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Core.IUnhandledErrorDetectedEventArgs), _inner);
     }
 }
 
@@ -448,7 +448,7 @@ namespace Windows.ApplicationModel.ConversationalAgent
         /// Wraps _inner as IActivationSignalDetectionConfiguration through a
         /// SingleInterfaceOptimizedObject.
         /// </summary>
-        private global::Windows.ApplicationModel.ConversationalAgent.IActivationSignalDetectionConfiguration sfh() => (global::Windows.ApplicationModel.ConversationalAgent.IActivationSignalDetectionConfiguration)(object)new WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.ConversationalAgent.IActivationSignalDetectionConfiguration), _inner);
+        private global::Windows.ApplicationModel.ConversationalAgent.IActivationSignalDetectionConfiguration CreateActivationSignalDetectionConfigurationInterface() => (global::Windows.ApplicationModel.ConversationalAgent.IActivationSignalDetectionConfiguration)(object)new WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.ConversationalAgent.IActivationSignalDetectionConfiguration), _inner);
     }
 
     [global::WinRT.ObjectReferenceWrapper("_inner")]
@@ -528,7 +528,7 @@ namespace Windows.ApplicationModel.ConversationalAgent
         /// Produces the IActivationSignalDetector view of _inner by casting a single-interface
         /// wrapper.
         /// </summary>
-        private global::Windows.ApplicationModel.ConversationalAgent.IActivationSignalDetector sfi() => (global::Windows.ApplicationModel.ConversationalAgent.IActivationSignalDetector)(object)new WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.ConversationalAgent.IActivationSignalDetector), _inner);
+        private global::Windows.ApplicationModel.ConversationalAgent.IActivationSignalDetector CreateActivationSignalDetectorInterface() => (global::Windows.ApplicationModel.ConversationalAgent.IActivationSignalDetector)(object)new WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.ConversationalAgent.IActivationSignalDetector), _inner);
     }
 
     [global::WinRT.ObjectReferenceWrapper("_inner")]
@@ -605,7 +605,7 @@ namespace Windows.ApplicationModel.ConversationalAgent
         /// <summary>
         /// Wraps _inner as an IConversationalAgentDetectorManager single-interface object.
         /// </summary>
-        private global::Windows.ApplicationModel.ConversationalAgent.IConversationalAgentDetectorManager sfj() => (global::Windows.ApplicationModel.ConversationalAgent.IConversationalAgentDetectorManager)(object)new WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.ConversationalAgent.IConversationalAgentDetectorManager), _inner);
+        private global::Windows.ApplicationModel.ConversationalAgent.IConversationalAgentDetectorManager CreateConversationalAgentDetectorManagerInterface() => (global::Windows.ApplicationModel.ConversationalAgent.IConversationalAgentDetectorManager)(object)new WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.ConversationalAgent.IConversationalAgentDetectorManager), _inner);
     }
 
     [global::WinRT.ObjectReferenceWrapper("_inner")]
@@ -708,13 +708,13 @@ namespace Windows.ApplicationModel.ConversationalAgent
         /// <summary>
         /// Wraps _inner as IConversationalAgentSession through a single-interface object.
         /// </summary>
-        private global::Windows.ApplicationModel.ConversationalAgent.IConversationalAgentSession sfk() => (global::Windows.ApplicationModel.ConversationalAgent.IConversationalAgentSession)(object)new WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.ConversationalAgent.IConversationalAgentSession), _inner);
+        private global::Windows.ApplicationModel.ConversationalAgent.IConversationalAgentSession CreateConversationalAgentSessionInterface() => (global::Windows.ApplicationModel.ConversationalAgent.IConversationalAgentSession)(object)new WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.ConversationalAgent.IConversationalAgentSession), _inner);
 
         /// <summary>
         /// Takes _inner or, when it is null, the IWinRTObject native object, so the IDisposable
         /// view can be built from either source.
         /// </summary>
-        private global::System.IDisposable sfl() => (global::System.IDisposable)(object)new WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((IWinRTObject)this).NativeObject);
+        private global::System.IDisposable CreateDisposableInterface() => (global::System.IDisposable)(object)new WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((IWinRTObject)this).NativeObject);
     }
 
     [global::WinRT.ObjectReferenceWrapper("_inner")]
@@ -792,7 +792,7 @@ namespace Windows.ApplicationModel.ConversationalAgent
         /// <summary>
         /// Wraps _inner as IConversationalAgentSessionInterruptedEventArgs.
         /// </summary>
-        private global::Windows.ApplicationModel.ConversationalAgent.IConversationalAgentSessionInterruptedEventArgs sfm() => (global::Windows.ApplicationModel.ConversationalAgent.IConversationalAgentSessionInterruptedEventArgs)(object)new WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.ConversationalAgent.IConversationalAgentSessionInterruptedEventArgs), _inner);
+        private global::Windows.ApplicationModel.ConversationalAgent.IConversationalAgentSessionInterruptedEventArgs CreateConversationalAgentSessionInterruptedEventArgsInterface() => (global::Windows.ApplicationModel.ConversationalAgent.IConversationalAgentSessionInterruptedEventArgs)(object)new WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.ConversationalAgent.IConversationalAgentSessionInterruptedEventArgs), _inner);
     }
 
     [global::WinRT.ObjectReferenceWrapper("_inner")]
@@ -870,7 +870,7 @@ namespace Windows.ApplicationModel.ConversationalAgent
         /// <summary>
         /// Wraps _inner as IConversationalAgentSignal through a single-interface object.
         /// </summary>
-        private global::Windows.ApplicationModel.ConversationalAgent.IConversationalAgentSignal sfn() => (global::Windows.ApplicationModel.ConversationalAgent.IConversationalAgentSignal)(object)new WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.ConversationalAgent.IConversationalAgentSignal), _inner);
+        private global::Windows.ApplicationModel.ConversationalAgent.IConversationalAgentSignal CreateConversationalAgentSignalInterface() => (global::Windows.ApplicationModel.ConversationalAgent.IConversationalAgentSignal)(object)new WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.ConversationalAgent.IConversationalAgentSignal), _inner);
     }
 
     [global::WinRT.ObjectReferenceWrapper("_inner")]
@@ -952,6 +952,6 @@ namespace Windows.ApplicationModel.ConversationalAgent
         /// Wraps _inner as IConversationalAgentSignalDetectedEventArgs through a single-interface
         /// object.
         /// </summary>
-        private global::Windows.ApplicationModel.ConversationalAgent.IConversationalAgentSignalDetectedEventArgs sfo() => (global::Windows.ApplicationModel.ConversationalAgent.IConversationalAgentSignalDetectedEventArgs)(object)new WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.ConversationalAgent.IConversationalAgentSignalDetectedEventArgs), _inner);
+        private global::Windows.ApplicationModel.ConversationalAgent.IConversationalAgentSignalDetectedEventArgs CreateConversationalAgentSignalDetectedEventArgsInterface() => (global::Windows.ApplicationModel.ConversationalAgent.IConversationalAgentSignalDetectedEventArgs)(object)new WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.ConversationalAgent.IConversationalAgentSignalDetectedEventArgs), _inner);
     }
 }

@@ -41,7 +41,7 @@ namespace Windows.ApplicationModel.DataTransfer
         internal ClipboardContentOptions(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.DataTransfer.IClipboardContentOptions))));
-            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.DataTransfer.IClipboardContentOptions>(scu);
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.DataTransfer.IClipboardContentOptions>(CreateClipboardContentOptionsInterface);
         }
 
         public static bool operator !=(ClipboardContentOptions x, ClipboardContentOptions y) => !(x == y);
@@ -70,6 +70,6 @@ namespace Windows.ApplicationModel.DataTransfer
             
             return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
         }
-        private global::Windows.ApplicationModel.DataTransfer.IClipboardContentOptions scu() => (global::Windows.ApplicationModel.DataTransfer.IClipboardContentOptions)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.DataTransfer.IClipboardContentOptions), _inner);
+        private global::Windows.ApplicationModel.DataTransfer.IClipboardContentOptions CreateClipboardContentOptionsInterface() => (global::Windows.ApplicationModel.DataTransfer.IClipboardContentOptions)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.DataTransfer.IClipboardContentOptions), _inner);
     }
 }

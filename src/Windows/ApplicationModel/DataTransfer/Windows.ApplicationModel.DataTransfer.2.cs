@@ -35,7 +35,7 @@ namespace Windows.ApplicationModel.DataTransfer
         internal ClipboardHistoryChangedEventArgs(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.DataTransfer.IClipboardHistoryChangedEventArgs))));
-            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.DataTransfer.IClipboardHistoryChangedEventArgs>(scv);
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.DataTransfer.IClipboardHistoryChangedEventArgs>(CreateClipboardHistoryChangedEventArgsInterface);
         }
 
         public static bool operator !=(ClipboardHistoryChangedEventArgs x, ClipboardHistoryChangedEventArgs y) => !(x == y);
@@ -64,6 +64,6 @@ namespace Windows.ApplicationModel.DataTransfer
             
             return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
         }
-        private global::Windows.ApplicationModel.DataTransfer.IClipboardHistoryChangedEventArgs scv() => (global::Windows.ApplicationModel.DataTransfer.IClipboardHistoryChangedEventArgs)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.DataTransfer.IClipboardHistoryChangedEventArgs), _inner);
+        private global::Windows.ApplicationModel.DataTransfer.IClipboardHistoryChangedEventArgs CreateClipboardHistoryChangedEventArgsInterface() => (global::Windows.ApplicationModel.DataTransfer.IClipboardHistoryChangedEventArgs)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.DataTransfer.IClipboardHistoryChangedEventArgs), _inner);
     }
 }

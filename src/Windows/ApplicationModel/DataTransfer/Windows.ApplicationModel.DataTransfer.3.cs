@@ -35,7 +35,7 @@ namespace Windows.ApplicationModel.DataTransfer
         internal ClipboardHistoryItem(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.DataTransfer.IClipboardHistoryItem))));
-            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.DataTransfer.IClipboardHistoryItem>(scw);
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.DataTransfer.IClipboardHistoryItem>(CreateClipboardHistoryItemInterface);
         }
 
         public static bool operator !=(ClipboardHistoryItem x, ClipboardHistoryItem y) => !(x == y);
@@ -64,6 +64,6 @@ namespace Windows.ApplicationModel.DataTransfer
             
             return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
         }
-        private global::Windows.ApplicationModel.DataTransfer.IClipboardHistoryItem scw() => (global::Windows.ApplicationModel.DataTransfer.IClipboardHistoryItem)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.DataTransfer.IClipboardHistoryItem), _inner);
+        private global::Windows.ApplicationModel.DataTransfer.IClipboardHistoryItem CreateClipboardHistoryItemInterface() => (global::Windows.ApplicationModel.DataTransfer.IClipboardHistoryItem)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.DataTransfer.IClipboardHistoryItem), _inner);
     }
 }

@@ -35,7 +35,7 @@ namespace Windows.ApplicationModel.DataTransfer
         internal ClipboardHistoryItemsResult(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.DataTransfer.IClipboardHistoryItemsResult))));
-            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.DataTransfer.IClipboardHistoryItemsResult>(scx);
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.DataTransfer.IClipboardHistoryItemsResult>(CreateClipboardHistoryItemsResultInterface);
         }
 
         public static bool operator !=(ClipboardHistoryItemsResult x, ClipboardHistoryItemsResult y) => !(x == y);
@@ -64,6 +64,6 @@ namespace Windows.ApplicationModel.DataTransfer
             
             return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
         }
-        private global::Windows.ApplicationModel.DataTransfer.IClipboardHistoryItemsResult scx() => (global::Windows.ApplicationModel.DataTransfer.IClipboardHistoryItemsResult)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.DataTransfer.IClipboardHistoryItemsResult), _inner);
+        private global::Windows.ApplicationModel.DataTransfer.IClipboardHistoryItemsResult CreateClipboardHistoryItemsResultInterface() => (global::Windows.ApplicationModel.DataTransfer.IClipboardHistoryItemsResult)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.DataTransfer.IClipboardHistoryItemsResult), _inner);
     }
 }

@@ -42,12 +42,12 @@ namespace Windows.ApplicationModel.DataTransfer
         internal DataPackage(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.DataTransfer.IDataPackage))));
-            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.DataTransfer.IDataPackage>(scy);
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.DataTransfer.IDataPackage>(CreateDataPackageInterface);
             _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
             {
-                { typeof(global::Windows.ApplicationModel.DataTransfer.IDataPackage2), new global::System.Lazy<global::Windows.ApplicationModel.DataTransfer.IDataPackage2>(scz) },
-                { typeof(global::Windows.ApplicationModel.DataTransfer.IDataPackage3), new global::System.Lazy<global::Windows.ApplicationModel.DataTransfer.IDataPackage3>(sda) },
-                { typeof(global::Windows.ApplicationModel.DataTransfer.IDataPackage4), new global::System.Lazy<global::Windows.ApplicationModel.DataTransfer.IDataPackage4>(sdb) },
+                { typeof(global::Windows.ApplicationModel.DataTransfer.IDataPackage2), new global::System.Lazy<global::Windows.ApplicationModel.DataTransfer.IDataPackage2>(CreateDataPackage2Interface) },
+                { typeof(global::Windows.ApplicationModel.DataTransfer.IDataPackage3), new global::System.Lazy<global::Windows.ApplicationModel.DataTransfer.IDataPackage3>(CreateDataPackage3Interface) },
+                { typeof(global::Windows.ApplicationModel.DataTransfer.IDataPackage4), new global::System.Lazy<global::Windows.ApplicationModel.DataTransfer.IDataPackage4>(CreateDataPackage4Interface) },
             };
         }
 
@@ -86,9 +86,9 @@ namespace Windows.ApplicationModel.DataTransfer
             
             return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
         }
-        private global::Windows.ApplicationModel.DataTransfer.IDataPackage scy() => (global::Windows.ApplicationModel.DataTransfer.IDataPackage)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.DataTransfer.IDataPackage), _inner);
-        private global::Windows.ApplicationModel.DataTransfer.IDataPackage2 scz() => (global::Windows.ApplicationModel.DataTransfer.IDataPackage2)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.DataTransfer.IDataPackage2), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
-        private global::Windows.ApplicationModel.DataTransfer.IDataPackage3 sda() => (global::Windows.ApplicationModel.DataTransfer.IDataPackage3)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.DataTransfer.IDataPackage3), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
-        private global::Windows.ApplicationModel.DataTransfer.IDataPackage4 sdb() => (global::Windows.ApplicationModel.DataTransfer.IDataPackage4)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.DataTransfer.IDataPackage4), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+        private global::Windows.ApplicationModel.DataTransfer.IDataPackage CreateDataPackageInterface() => (global::Windows.ApplicationModel.DataTransfer.IDataPackage)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.DataTransfer.IDataPackage), _inner);
+        private global::Windows.ApplicationModel.DataTransfer.IDataPackage2 CreateDataPackage2Interface() => (global::Windows.ApplicationModel.DataTransfer.IDataPackage2)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.DataTransfer.IDataPackage2), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+        private global::Windows.ApplicationModel.DataTransfer.IDataPackage3 CreateDataPackage3Interface() => (global::Windows.ApplicationModel.DataTransfer.IDataPackage3)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.DataTransfer.IDataPackage3), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+        private global::Windows.ApplicationModel.DataTransfer.IDataPackage4 CreateDataPackage4Interface() => (global::Windows.ApplicationModel.DataTransfer.IDataPackage4)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.DataTransfer.IDataPackage4), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
     }
 }

@@ -36,12 +36,12 @@ namespace Windows.ApplicationModel.DataTransfer
         internal DataPackagePropertySet(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.DataTransfer.IDataPackagePropertySet))));
-            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.DataTransfer.IDataPackagePropertySet>(sdc);
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.DataTransfer.IDataPackagePropertySet>(CreateDataPackagePropertySetInterface);
             _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
             {
-                { typeof(global::Windows.ApplicationModel.DataTransfer.IDataPackagePropertySet2), new global::System.Lazy<global::Windows.ApplicationModel.DataTransfer.IDataPackagePropertySet2>(sdf) },
-                { typeof(global::Windows.ApplicationModel.DataTransfer.IDataPackagePropertySet3), new global::System.Lazy<global::Windows.ApplicationModel.DataTransfer.IDataPackagePropertySet3>(sdg) },
-                { typeof(global::Windows.ApplicationModel.DataTransfer.IDataPackagePropertySet4), new global::System.Lazy<global::Windows.ApplicationModel.DataTransfer.IDataPackagePropertySet4>(sdh) },
+                { typeof(global::Windows.ApplicationModel.DataTransfer.IDataPackagePropertySet2), new global::System.Lazy<global::Windows.ApplicationModel.DataTransfer.IDataPackagePropertySet2>(CreateDataPackagePropertySet2Interface) },
+                { typeof(global::Windows.ApplicationModel.DataTransfer.IDataPackagePropertySet3), new global::System.Lazy<global::Windows.ApplicationModel.DataTransfer.IDataPackagePropertySet3>(CreateDataPackagePropertySet3Interface) },
+                { typeof(global::Windows.ApplicationModel.DataTransfer.IDataPackagePropertySet4), new global::System.Lazy<global::Windows.ApplicationModel.DataTransfer.IDataPackagePropertySet4>(CreateDataPackagePropertySet4Interface) },
             };
         }
 
@@ -100,11 +100,11 @@ namespace Windows.ApplicationModel.DataTransfer
             
             return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
         }
-        private global::Windows.ApplicationModel.DataTransfer.IDataPackagePropertySet sdc() => (global::Windows.ApplicationModel.DataTransfer.IDataPackagePropertySet)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.DataTransfer.IDataPackagePropertySet), _inner);
-        private global::System.Collections.Generic.IDictionary<string,object> sdd() => (global::System.Collections.Generic.IDictionary<string,object>)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.Collections.Generic.IDictionary<string,object>), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
-        private global::System.Collections.Generic.IEnumerable<global::System.Collections.Generic.KeyValuePair<string,object>> sde() => (global::System.Collections.Generic.IEnumerable<global::System.Collections.Generic.KeyValuePair<string,object>>)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.Collections.Generic.IEnumerable<global::System.Collections.Generic.KeyValuePair<string,object>>), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
-        private global::Windows.ApplicationModel.DataTransfer.IDataPackagePropertySet2 sdf() => (global::Windows.ApplicationModel.DataTransfer.IDataPackagePropertySet2)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.DataTransfer.IDataPackagePropertySet2), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
-        private global::Windows.ApplicationModel.DataTransfer.IDataPackagePropertySet3 sdg() => (global::Windows.ApplicationModel.DataTransfer.IDataPackagePropertySet3)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.DataTransfer.IDataPackagePropertySet3), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
-        private global::Windows.ApplicationModel.DataTransfer.IDataPackagePropertySet4 sdh() => (global::Windows.ApplicationModel.DataTransfer.IDataPackagePropertySet4)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.DataTransfer.IDataPackagePropertySet4), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+        private global::Windows.ApplicationModel.DataTransfer.IDataPackagePropertySet CreateDataPackagePropertySetInterface() => (global::Windows.ApplicationModel.DataTransfer.IDataPackagePropertySet)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.DataTransfer.IDataPackagePropertySet), _inner);
+        private global::System.Collections.Generic.IDictionary<string,object> CreateDictionaryInterface() => (global::System.Collections.Generic.IDictionary<string,object>)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.Collections.Generic.IDictionary<string,object>), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+        private global::System.Collections.Generic.IEnumerable<global::System.Collections.Generic.KeyValuePair<string,object>> CreateEnumerableInterface() => (global::System.Collections.Generic.IEnumerable<global::System.Collections.Generic.KeyValuePair<string,object>>)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.Collections.Generic.IEnumerable<global::System.Collections.Generic.KeyValuePair<string,object>>), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+        private global::Windows.ApplicationModel.DataTransfer.IDataPackagePropertySet2 CreateDataPackagePropertySet2Interface() => (global::Windows.ApplicationModel.DataTransfer.IDataPackagePropertySet2)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.DataTransfer.IDataPackagePropertySet2), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+        private global::Windows.ApplicationModel.DataTransfer.IDataPackagePropertySet3 CreateDataPackagePropertySet3Interface() => (global::Windows.ApplicationModel.DataTransfer.IDataPackagePropertySet3)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.DataTransfer.IDataPackagePropertySet3), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+        private global::Windows.ApplicationModel.DataTransfer.IDataPackagePropertySet4 CreateDataPackagePropertySet4Interface() => (global::Windows.ApplicationModel.DataTransfer.IDataPackagePropertySet4)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.DataTransfer.IDataPackagePropertySet4), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
     }
 }

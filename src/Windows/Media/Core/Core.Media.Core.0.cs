@@ -95,7 +95,7 @@ namespace Windows.Media.Core
         /// Views _inner as ITimedMetadataTrackError through a single-interface object. Unlike the
         /// cue and style variants, it passes _inner with no NativeObject fallback.
         /// </summary>
-        private global::Windows.Media.Core.ITimedMetadataTrackError prj() => (global::Windows.Media.Core.ITimedMetadataTrackError)(object)(new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Media.Core.ITimedMetadataTrackError), _inner));
+        private global::Windows.Media.Core.ITimedMetadataTrackError CreateTimedMetadataTrackErrorInterface() => (global::Windows.Media.Core.ITimedMetadataTrackError)(object)(new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Media.Core.ITimedMetadataTrackError), _inner));
     }
 }
 namespace Windows.Media.Core
@@ -167,7 +167,7 @@ namespace Windows.Media.Core
         /// Wraps _inner alone, with no NativeObject fallback, as
         /// ITimedMetadataTrackFailedEventArgs.
         /// </summary>
-        private global::Windows.Media.Core.ITimedMetadataTrackFailedEventArgs prk() => (global::Windows.Media.Core.ITimedMetadataTrackFailedEventArgs)(object)(new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Media.Core.ITimedMetadataTrackFailedEventArgs), _inner));
+        private global::Windows.Media.Core.ITimedMetadataTrackFailedEventArgs CreateTimedMetadataTrackFailedEventArgsInterface() => (global::Windows.Media.Core.ITimedMetadataTrackFailedEventArgs)(object)(new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Media.Core.ITimedMetadataTrackFailedEventArgs), _inner));
     }
 }
 namespace Windows.Media.Core
@@ -278,12 +278,12 @@ namespace Windows.Media.Core
         /// <summary>
         /// Builds the ITimedTextCue view from _inner only.
         /// </summary>
-        private global::Windows.Media.Core.ITimedTextCue prl() => (global::Windows.Media.Core.ITimedTextCue)(object)(new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Media.Core.ITimedTextCue), _inner));
+        private global::Windows.Media.Core.ITimedTextCue CreateTimedTextCueInterface() => (global::Windows.Media.Core.ITimedTextCue)(object)(new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Media.Core.ITimedTextCue), _inner));
         /// <summary>
         /// Unlike the view above, falls back to NativeObject when _inner is null, so the IMediaCue
         /// view is built from whichever source ThisPtr would use.
         /// </summary>
-        private global::Windows.Media.Core.IMediaCue prm() => (global::Windows.Media.Core.IMediaCue)(object)(new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Media.Core.IMediaCue), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject));
+        private global::Windows.Media.Core.IMediaCue CreateMediaCueInterface() => (global::Windows.Media.Core.IMediaCue)(object)(new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Media.Core.IMediaCue), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject));
     }
 }
 namespace Windows.Media.Core
@@ -363,7 +363,7 @@ namespace Windows.Media.Core
         /// <summary>
         /// Builds the ITimedTextLine view from _inner, with no fallback.
         /// </summary>
-        private global::Windows.Media.Core.ITimedTextLine prn() => (global::Windows.Media.Core.ITimedTextLine)(object)(new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Media.Core.ITimedTextLine), _inner));
+        private global::Windows.Media.Core.ITimedTextLine CreateTimedTextLineInterface() => (global::Windows.Media.Core.ITimedTextLine)(object)(new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Media.Core.ITimedTextLine), _inner));
     }
 }
 namespace Windows.Media.Core
@@ -437,7 +437,7 @@ namespace Windows.Media.Core
         /// <summary>
         /// Builds the ITimedTextRegion view from _inner only.
         /// </summary>
-        private global::Windows.Media.Core.ITimedTextRegion pro() => (global::Windows.Media.Core.ITimedTextRegion)(object)(new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Media.Core.ITimedTextRegion), _inner));
+        private global::Windows.Media.Core.ITimedTextRegion CreateTimedTextRegionInterface() => (global::Windows.Media.Core.ITimedTextRegion)(object)(new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Media.Core.ITimedTextRegion), _inner));
     }
 }
 namespace Windows.Media.Core
@@ -504,7 +504,7 @@ namespace Windows.Media.Core
         /// <summary>
         /// Builds the ITimedTextSource view from _inner only.
         /// </summary>
-        private global::Windows.Media.Core.ITimedTextSource prp() => (global::Windows.Media.Core.ITimedTextSource)(object)(new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Media.Core.ITimedTextSource), _inner));
+        private global::Windows.Media.Core.ITimedTextSource CreateTimedTextSourceInterface() => (global::Windows.Media.Core.ITimedTextSource)(object)(new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Media.Core.ITimedTextSource), _inner));
     }
 }
 namespace Windows.Media.Core
@@ -568,7 +568,7 @@ namespace Windows.Media.Core
         /// <summary>
         /// Builds the ITimedTextSourceResolveResultEventArgs view from _inner only.
         /// </summary>
-        private global::Windows.Media.Core.ITimedTextSourceResolveResultEventArgs prq() => (global::Windows.Media.Core.ITimedTextSourceResolveResultEventArgs)(object)(new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Media.Core.ITimedTextSourceResolveResultEventArgs), _inner));
+        private global::Windows.Media.Core.ITimedTextSourceResolveResultEventArgs CreateTimedTextSourceResolveResultEventArgsInterface() => (global::Windows.Media.Core.ITimedTextSourceResolveResultEventArgs)(object)(new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Media.Core.ITimedTextSourceResolveResultEventArgs), _inner));
     }
 }
 namespace Windows.Media.Core
@@ -699,12 +699,12 @@ namespace Windows.Media.Core
         /// <summary>
         /// Builds the ITimedTextStyle view from _inner only.
         /// </summary>
-        private global::Windows.Media.Core.ITimedTextStyle prr() => (global::Windows.Media.Core.ITimedTextStyle)(object)(new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Media.Core.ITimedTextStyle), _inner));
+        private global::Windows.Media.Core.ITimedTextStyle CreateTimedTextStyleInterface() => (global::Windows.Media.Core.ITimedTextStyle)(object)(new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Media.Core.ITimedTextStyle), _inner));
         /// <summary>
         /// Falls back to NativeObject when _inner is null, unlike the view above, so the
         /// ITimedTextStyle2 view is built from whichever source ThisPtr uses.
         /// </summary>
-        private global::Windows.Media.Core.ITimedTextStyle2 prs() => (global::Windows.Media.Core.ITimedTextStyle2)(object)(new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Media.Core.ITimedTextStyle2), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject));
+        private global::Windows.Media.Core.ITimedTextStyle2 CreateTimedTextStyle2Interface() => (global::Windows.Media.Core.ITimedTextStyle2)(object)(new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Media.Core.ITimedTextStyle2), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject));
     }
 }
 namespace Windows.Media.Core
@@ -777,6 +777,6 @@ namespace Windows.Media.Core
         /// <summary>
         /// Builds the ITimedTextSubformat view from _inner only.
         /// </summary>
-        private global::Windows.Media.Core.ITimedTextSubformat prt() => (global::Windows.Media.Core.ITimedTextSubformat)(object)(new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Media.Core.ITimedTextSubformat), _inner));
+        private global::Windows.Media.Core.ITimedTextSubformat CreateTimedTextSubformatInterface() => (global::Windows.Media.Core.ITimedTextSubformat)(object)(new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Media.Core.ITimedTextSubformat), _inner));
     }
 }

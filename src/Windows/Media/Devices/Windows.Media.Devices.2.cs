@@ -44,7 +44,7 @@ namespace Windows.Media.Devices
         /// Returns a new SingleInterfaceOptimizedObject over _inner on every call, cast to the
         /// control's interface; nothing is cached here.
         /// </summary>
-        private IPanelBasedOptimizationControl pmh() => (IPanelBasedOptimizationControl)(object)new WinRT.SingleInterfaceOptimizedObject(typeof(IPanelBasedOptimizationControl), _inner);
+        private IPanelBasedOptimizationControl CreatePanelBasedOptimizationControlInterface() => (IPanelBasedOptimizationControl)(object)new WinRT.SingleInterfaceOptimizedObject(typeof(IPanelBasedOptimizationControl), _inner);
         /// <summary>
         /// The native pointer that gives the wrapper its identity: _inner's pointer when _inner is
         /// set, otherwise the pointer of the IWinRTObject's NativeObject. Equality and hashing both
@@ -140,7 +140,7 @@ namespace Windows.Media.Devices
         /// Builds a new single-interface wrapper around _inner each time it runs, the same way the
         /// other controls do.
         /// </summary>
-        private IPhotoConfirmationControl pmi() => (IPhotoConfirmationControl)(object)new WinRT.SingleInterfaceOptimizedObject(typeof(IPhotoConfirmationControl), _inner);
+        private IPhotoConfirmationControl CreatePhotoConfirmationControlInterface() => (IPhotoConfirmationControl)(object)new WinRT.SingleInterfaceOptimizedObject(typeof(IPhotoConfirmationControl), _inner);
         /// <summary>
         /// Falls back to NativeObject when _inner is null, so identity always has a pointer to
         /// compare.
@@ -226,12 +226,12 @@ namespace Windows.Media.Devices
         /// <summary>
         /// Builds its wrapper over _inner only, unlike the helper on the next line.
         /// </summary>
-        private IRegionOfInterest pmj() => (IRegionOfInterest)(object)new WinRT.SingleInterfaceOptimizedObject(typeof(IRegionOfInterest), _inner);
+        private IRegionOfInterest CreateRegionOfInterestInterface() => (IRegionOfInterest)(object)new WinRT.SingleInterfaceOptimizedObject(typeof(IRegionOfInterest), _inner);
         /// <summary>
         /// Uses _inner when it is set and otherwise the IWinRTObject's NativeObject, so this
         /// wrapper has a target even when _inner is null.
         /// </summary>
-        private IRegionOfInterest2 pmk() => (IRegionOfInterest2)(object)new WinRT.SingleInterfaceOptimizedObject(typeof(IRegionOfInterest2), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+        private IRegionOfInterest2 CreateRegionOfInterest2Interface() => (IRegionOfInterest2)(object)new WinRT.SingleInterfaceOptimizedObject(typeof(IRegionOfInterest2), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
         private nint ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
         /// <summary>
         /// Creates a new native instance through the activation factory. Its reference goes to the
@@ -344,7 +344,7 @@ namespace Windows.Media.Devices
         /// <summary>
         /// Returns a new wrapper over _inner on each call, with no caching.
         /// </summary>
-        private IRegionsOfInterestControl pml() => (IRegionsOfInterestControl)(object)new WinRT.SingleInterfaceOptimizedObject(typeof(IRegionsOfInterestControl), _inner);
+        private IRegionsOfInterestControl CreateRegionsOfInterestControlInterface() => (IRegionsOfInterestControl)(object)new WinRT.SingleInterfaceOptimizedObject(typeof(IRegionsOfInterestControl), _inner);
         /// <summary>
         /// _inner's pointer comes first, then NativeObject's, the same order as the other classes.
         /// </summary>
@@ -420,7 +420,7 @@ namespace Windows.Media.Devices
         /// <summary>
         /// Returns a new single-interface wrapper around _inner on each call.
         /// </summary>
-        private ISceneModeControl pmm() => (ISceneModeControl)(object)new WinRT.SingleInterfaceOptimizedObject(typeof(ISceneModeControl), _inner);
+        private ISceneModeControl CreateSceneModeControlInterface() => (ISceneModeControl)(object)new WinRT.SingleInterfaceOptimizedObject(typeof(ISceneModeControl), _inner);
         /// <summary>
         /// The pointer used for equality and hashing of scene-mode controls.
         /// </summary>
@@ -494,7 +494,7 @@ namespace Windows.Media.Devices
         /// <summary>
         /// Returns a new wrapper around _inner each time it is called.
         /// </summary>
-        private ITorchControl pmn() => (ITorchControl)(object)new WinRT.SingleInterfaceOptimizedObject(typeof(ITorchControl), _inner);
+        private ITorchControl CreateTorchControlInterface() => (ITorchControl)(object)new WinRT.SingleInterfaceOptimizedObject(typeof(ITorchControl), _inner);
         /// <summary>
         /// Falls back to NativeObject's pointer when _inner is null.
         /// </summary>

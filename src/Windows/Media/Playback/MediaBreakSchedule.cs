@@ -2,7 +2,7 @@
  * Wraps a native media break schedule object so that managed code can hold and compare it. ThisPtr
  * yields the native pointer, and equality and hashing both read it, so identity follows the native
  * object and not the managed wrapper. GetInterface answers COM interface queries by asking the
- * native object, and FromAbi turns a raw pointer into a wrapper. pew casts a
+ * native object, and FromAbi turns a raw pointer into a wrapper. CreateMediaBreakScheduleInterface casts a
  * SingleInterfaceOptimizedObject over _inner to IMediaBreakSchedule.
  */
 using System;
@@ -80,6 +80,6 @@ namespace Windows.Media.Playback
             return CustomQueryInterfaceResult.NotHandled;
         }
 
-        private global::Windows.Media.Playback.IMediaBreakSchedule pew() => (global::Windows.Media.Playback.IMediaBreakSchedule)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Media.Playback.IMediaBreakSchedule), _inner);
+        private global::Windows.Media.Playback.IMediaBreakSchedule CreateMediaBreakScheduleInterface() => (global::Windows.Media.Playback.IMediaBreakSchedule)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Media.Playback.IMediaBreakSchedule), _inner);
     }
 }

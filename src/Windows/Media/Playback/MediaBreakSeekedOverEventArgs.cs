@@ -3,7 +3,7 @@
  * Identity rests on the native pointer from ThisPtr, which both equality and hashing read, so
  * wrappers built separately over one native object act as the same key. GetInterface passes
  * IInspectable and overridable IIDs back to default handling and answers other queries from the
- * native object. pex casts a SingleInterfaceOptimizedObject over _inner to
+ * native object. CreateMediaBreakSeekedOverEventArgsInterface casts a SingleInterfaceOptimizedObject over _inner to
  * IMediaBreakSeekedOverEventArgs.
  */
 using System;
@@ -78,6 +78,6 @@ namespace Windows.Media.Playback
             return CustomQueryInterfaceResult.NotHandled;
         }
 
-        private global::Windows.Media.Playback.IMediaBreakSeekedOverEventArgs pex() => (global::Windows.Media.Playback.IMediaBreakSeekedOverEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Media.Playback.IMediaBreakSeekedOverEventArgs), _inner);
+        private global::Windows.Media.Playback.IMediaBreakSeekedOverEventArgs CreateMediaBreakSeekedOverEventArgsInterface() => (global::Windows.Media.Playback.IMediaBreakSeekedOverEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Media.Playback.IMediaBreakSeekedOverEventArgs), _inner);
     }
 }

@@ -3,7 +3,7 @@
  * ThisPtr picks the native pointer, taken from _inner or else from the object's NativeObject, and
  * ==, Equals and GetHashCode all read it, so identity follows the native object. GetInterface
  * delegates COM queries to the native object, except for IInspectable and the IIDs that
- * IsOverridableInterface accepts. FromAbi builds a wrapper from a raw pointer, and pey casts a
+ * IsOverridableInterface accepts. FromAbi builds a wrapper from a raw pointer, and CreateMediaBreakSkippedEventArgsInterface casts a
  * view over _inner to IMediaBreakSkippedEventArgs.
  */
 using System;
@@ -74,6 +74,6 @@ namespace Windows.Media.Playback
             return CustomQueryInterfaceResult.NotHandled;
         }
 
-        private global::Windows.Media.Playback.IMediaBreakSkippedEventArgs pey() => (global::Windows.Media.Playback.IMediaBreakSkippedEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Media.Playback.IMediaBreakSkippedEventArgs), _inner);
+        private global::Windows.Media.Playback.IMediaBreakSkippedEventArgs CreateMediaBreakSkippedEventArgsInterface() => (global::Windows.Media.Playback.IMediaBreakSkippedEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Media.Playback.IMediaBreakSkippedEventArgs), _inner);
     }
 }

@@ -81,6 +81,6 @@ namespace Windows.Media.Playback
         /// Wraps _inner in a SingleInterfaceOptimizedObject for IMediaBreakStartedEventArgs and
         /// casts it through object to that interface.
         /// </summary>
-        private global::Windows.Media.Playback.IMediaBreakStartedEventArgs pez() => (global::Windows.Media.Playback.IMediaBreakStartedEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Media.Playback.IMediaBreakStartedEventArgs), _inner);
+        private global::Windows.Media.Playback.IMediaBreakStartedEventArgs CreateMediaBreakStartedEventArgsInterface() => (global::Windows.Media.Playback.IMediaBreakStartedEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Media.Playback.IMediaBreakStartedEventArgs), _inner);
     }
 }

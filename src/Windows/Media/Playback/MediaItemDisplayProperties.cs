@@ -3,7 +3,7 @@
  * native pointer from ThisPtr is the single source of identity: == compares it, Equals defers to
  * ==, and GetHashCode hashes it. GetInterface serves COM interface queries from the native object,
  * except for IInspectable and the IIDs that IsOverridableInterface accepts. FromAbi turns a raw
- * pointer into a wrapper, and pfa casts a view over _inner to IMediaItemDisplayProperties.
+ * pointer into a wrapper, and CreateMediaItemDisplayPropertiesInterface casts a view over _inner to IMediaItemDisplayProperties.
  */
 using System;
 using System.Runtime.InteropServices;
@@ -80,6 +80,6 @@ namespace Windows.Media.Playback
         /// <summary>
         /// Casts a SingleInterfaceOptimizedObject built over _inner to IMediaItemDisplayProperties.
         /// </summary>
-        private global::Windows.Media.Playback.IMediaItemDisplayProperties pfa() => (global::Windows.Media.Playback.IMediaItemDisplayProperties)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Media.Playback.IMediaItemDisplayProperties), _inner);
+        private global::Windows.Media.Playback.IMediaItemDisplayProperties CreateMediaItemDisplayPropertiesInterface() => (global::Windows.Media.Playback.IMediaItemDisplayProperties)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Media.Playback.IMediaItemDisplayProperties), _inner);
     }
 }

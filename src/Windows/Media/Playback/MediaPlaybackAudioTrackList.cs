@@ -3,7 +3,7 @@
  * members are forwarded to interface views kept in _lazyInterfaces; each view is fetched through
  * an AsInternal overload and created on first use through its Lazy. ThisPtr supplies the native
  * pointer that equality and hashing compare. GetInterface answers COM queries from the native
- * object. pfb, pfc and pfd each build a single-interface view for one of the list's interfaces.
+ * object. CreateReadOnlyListInterface, CreateEnumerableInterface and CreateSingleSelectMediaTrackListInterface each build a single-interface view for one of the list's interfaces.
  */
 using System;
 using System.Runtime.InteropServices;
@@ -33,7 +33,7 @@ namespace Windows.Media.Playback
             _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
             {
                 { typeof(global::System.Collections.Generic.IEnumerable<global::Windows.Media.Core.AudioTrack>), new global::System.Lazy<global::System.Collections.Generic.IEnumerable<global::Windows.Media.Core.AudioTrack>>(() => (global::System.Collections.Generic.IEnumerable<global::Windows.Media.Core.AudioTrack>)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.Collections.Generic.IEnumerable<global::Windows.Media.Core.AudioTrack>), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) },
-                { typeof(global::Windows.Media.Core.ISingleSelectMediaTrackList), new global::System.Lazy<global::Windows.Media.Core.ISingleSelectMediaTrackList>(pfd) },
+                { typeof(global::Windows.Media.Core.ISingleSelectMediaTrackList), new global::System.Lazy<global::Windows.Media.Core.ISingleSelectMediaTrackList>(CreateSingleSelectMediaTrackListInterface) },
             };
         }
 
@@ -109,15 +109,15 @@ namespace Windows.Media.Playback
         /// Passes _inner as it stands, with no fallback to NativeObject, and casts the result to a
         /// read-only list of AudioTrack.
         /// </summary>
-        private global::System.Collections.Generic.IReadOnlyList<global::Windows.Media.Core.AudioTrack> pfb() => (global::System.Collections.Generic.IReadOnlyList<global::Windows.Media.Core.AudioTrack>)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.Collections.Generic.IReadOnlyList<global::Windows.Media.Core.AudioTrack>), _inner);
+        private global::System.Collections.Generic.IReadOnlyList<global::Windows.Media.Core.AudioTrack> CreateReadOnlyListInterface() => (global::System.Collections.Generic.IReadOnlyList<global::Windows.Media.Core.AudioTrack>)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.Collections.Generic.IReadOnlyList<global::Windows.Media.Core.AudioTrack>), _inner);
         /// <summary>
         /// Falls back to the NativeObject reference when _inner is null, so the enumerable view
         /// wraps whichever reference is available.
         /// </summary>
-        private global::System.Collections.Generic.IEnumerable<global::Windows.Media.Core.AudioTrack> pfc() => (global::System.Collections.Generic.IEnumerable<global::Windows.Media.Core.AudioTrack>)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.Collections.Generic.IEnumerable<global::Windows.Media.Core.AudioTrack>), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+        private global::System.Collections.Generic.IEnumerable<global::Windows.Media.Core.AudioTrack> CreateEnumerableInterface() => (global::System.Collections.Generic.IEnumerable<global::Windows.Media.Core.AudioTrack>)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.Collections.Generic.IEnumerable<global::Windows.Media.Core.AudioTrack>), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
         /// <summary>
-        /// Uses the same fallback as pfc to produce an ISingleSelectMediaTrackList view.
+        /// Uses the same fallback as CreateEnumerableInterface to produce an ISingleSelectMediaTrackList view.
         /// </summary>
-        private global::Windows.Media.Core.ISingleSelectMediaTrackList pfd() => (global::Windows.Media.Core.ISingleSelectMediaTrackList)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Media.Core.ISingleSelectMediaTrackList), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+        private global::Windows.Media.Core.ISingleSelectMediaTrackList CreateSingleSelectMediaTrackListInterface() => (global::Windows.Media.Core.ISingleSelectMediaTrackList)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Media.Core.ISingleSelectMediaTrackList), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
     }
 }

@@ -3,7 +3,7 @@
  * interfaces. ThisPtr resolves the native pointer from _inner or from the NativeObject, and ==,
  * Equals and GetHashCode all use it, so identity matches the native object. GetInterface returns
  * NotHandled for IInspectable and overridable IIDs and otherwise hands back a referenced pointer
- * from the native object. pfe casts a view over _inner to IMediaPlaybackCommandManager.
+ * from the native object. CreateMediaPlaybackCommandManagerInterface casts a view over _inner to IMediaPlaybackCommandManager.
  */
 using System;
 using System.Runtime.InteropServices;
@@ -79,6 +79,6 @@ namespace Windows.Media.Playback
         /// <summary>
         /// Casts a SingleInterfaceOptimizedObject over _inner to IMediaPlaybackCommandManager.
         /// </summary>
-        private global::Windows.Media.Playback.IMediaPlaybackCommandManager pfe() => (global::Windows.Media.Playback.IMediaPlaybackCommandManager)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Media.Playback.IMediaPlaybackCommandManager), _inner);
+        private global::Windows.Media.Playback.IMediaPlaybackCommandManager CreateMediaPlaybackCommandManagerInterface() => (global::Windows.Media.Playback.IMediaPlaybackCommandManager)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Media.Playback.IMediaPlaybackCommandManager), _inner);
     }
 }

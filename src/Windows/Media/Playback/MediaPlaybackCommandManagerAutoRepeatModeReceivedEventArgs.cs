@@ -3,7 +3,7 @@
  * managed handlers can compare them and query their interfaces. Every identity operation reads the
  * pointer from ThisPtr: == compares it, Equals checks the type and then uses ==, and GetHashCode
  * hashes it. GetInterface leaves IInspectable and overridable IIDs to default handling and
- * resolves other IIDs against the native object. FromAbi converts a raw pointer, and pff casts a
+ * resolves other IIDs against the native object. FromAbi converts a raw pointer, and CreateMediaPlaybackCommandManagerAutoRepeatModeReceivedEventArgsInterface casts a
  * view over _inner to the event-args interface.
  */
 using System;
@@ -79,6 +79,6 @@ namespace Windows.Media.Playback
             return CustomQueryInterfaceResult.NotHandled;
         }
 
-        private global::Windows.Media.Playback.IMediaPlaybackCommandManagerAutoRepeatModeReceivedEventArgs pff() => (global::Windows.Media.Playback.IMediaPlaybackCommandManagerAutoRepeatModeReceivedEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Media.Playback.IMediaPlaybackCommandManagerAutoRepeatModeReceivedEventArgs), _inner);
+        private global::Windows.Media.Playback.IMediaPlaybackCommandManagerAutoRepeatModeReceivedEventArgs CreateMediaPlaybackCommandManagerAutoRepeatModeReceivedEventArgsInterface() => (global::Windows.Media.Playback.IMediaPlaybackCommandManagerAutoRepeatModeReceivedEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Media.Playback.IMediaPlaybackCommandManagerAutoRepeatModeReceivedEventArgs), _inner);
     }
 }

@@ -3,7 +3,7 @@
  * pointer from ThisPtr decides identity for ==, Equals and GetHashCode, so separate wrappers over
  * one native object are interchangeable. GetInterface delegates interface queries to the native
  * object except for IInspectable and the IIDs that IsOverridableInterface accepts. FromAbi builds
- * a wrapper from a raw pointer, and pfg casts a view over _inner to
+ * a wrapper from a raw pointer, and CreateMediaPlaybackCommandManagerCommandBehaviorInterface casts a view over _inner to
  * IMediaPlaybackCommandManagerCommandBehavior.
  */
 using System;
@@ -86,6 +86,6 @@ namespace Windows.Media.Playback
         /// Casts a SingleInterfaceOptimizedObject over _inner to
         /// IMediaPlaybackCommandManagerCommandBehavior.
         /// </summary>
-        private global::Windows.Media.Playback.IMediaPlaybackCommandManagerCommandBehavior pfg() => (global::Windows.Media.Playback.IMediaPlaybackCommandManagerCommandBehavior)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Media.Playback.IMediaPlaybackCommandManagerCommandBehavior), _inner);
+        private global::Windows.Media.Playback.IMediaPlaybackCommandManagerCommandBehavior CreateMediaPlaybackCommandManagerCommandBehaviorInterface() => (global::Windows.Media.Playback.IMediaPlaybackCommandManagerCommandBehavior)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Media.Playback.IMediaPlaybackCommandManagerCommandBehavior), _inner);
     }
 }

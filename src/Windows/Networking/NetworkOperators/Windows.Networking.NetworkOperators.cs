@@ -28,7 +28,7 @@ namespace Windows.Networking.NetworkOperators
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Networking.NetworkOperators.IESim))));
             _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
             {
-                { typeof(global::Windows.Networking.NetworkOperators.IESim2), new global::System.Lazy<global::Windows.Networking.NetworkOperators.IESim2>(osk) },
+                { typeof(global::Windows.Networking.NetworkOperators.IESim2), new global::System.Lazy<global::Windows.Networking.NetworkOperators.IESim2>(CreateESim2Interface) },
             };
         }
 
@@ -130,12 +130,12 @@ namespace Windows.Networking.NetworkOperators
         /// Views _inner as IESim through a new SingleInterfaceOptimizedObject, without falling back
         /// to NativeObject.
         /// </summary>
-        private global::Windows.Networking.NetworkOperators.IESim osj() => (global::Windows.Networking.NetworkOperators.IESim)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Networking.NetworkOperators.IESim), _inner);
+        private global::Windows.Networking.NetworkOperators.IESim CreateESimInterface() => (global::Windows.Networking.NetworkOperators.IESim)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Networking.NetworkOperators.IESim), _inner);
         /// <summary>
         /// Views _inner, or NativeObject when _inner is null, as IESim2, and builds a new wrapper
         /// object on each call.
         /// </summary>
-        private global::Windows.Networking.NetworkOperators.IESim2 osk() => (global::Windows.Networking.NetworkOperators.IESim2)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Networking.NetworkOperators.IESim2), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+        private global::Windows.Networking.NetworkOperators.IESim2 CreateESim2Interface() => (global::Windows.Networking.NetworkOperators.IESim2)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Networking.NetworkOperators.IESim2), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
     }
 }
 namespace Windows.Networking.NetworkOperators
@@ -207,7 +207,7 @@ namespace Windows.Networking.NetworkOperators
         /// <summary>
         /// Builds a SingleInterfaceOptimizedObject that views _inner as IESimAddedEventArgs.
         /// </summary>
-        private global::Windows.Networking.NetworkOperators.IESimAddedEventArgs osl() => (global::Windows.Networking.NetworkOperators.IESimAddedEventArgs)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Networking.NetworkOperators.IESimAddedEventArgs), _inner);
+        private global::Windows.Networking.NetworkOperators.IESimAddedEventArgs CreateESimAddedEventArgsInterface() => (global::Windows.Networking.NetworkOperators.IESimAddedEventArgs)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Networking.NetworkOperators.IESimAddedEventArgs), _inner);
     }
 }
 namespace Windows.Networking.NetworkOperators
@@ -281,7 +281,7 @@ namespace Windows.Networking.NetworkOperators
         /// Views _inner as IESimDiscoverEvent through a freshly built
         /// SingleInterfaceOptimizedObject.
         /// </summary>
-        private global::Windows.Networking.NetworkOperators.IESimDiscoverEvent osm() => (global::Windows.Networking.NetworkOperators.IESimDiscoverEvent)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Networking.NetworkOperators.IESimDiscoverEvent), _inner);
+        private global::Windows.Networking.NetworkOperators.IESimDiscoverEvent CreateESimDiscoverEventInterface() => (global::Windows.Networking.NetworkOperators.IESimDiscoverEvent)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Networking.NetworkOperators.IESimDiscoverEvent), _inner);
     }
 }
 namespace Windows.Networking.NetworkOperators
@@ -356,6 +356,6 @@ namespace Windows.Networking.NetworkOperators
         /// Views _inner as IESimDiscoverResult through a new SingleInterfaceOptimizedObject on
         /// every call.
         /// </summary>
-        private global::Windows.Networking.NetworkOperators.IESimDiscoverResult osn() => (global::Windows.Networking.NetworkOperators.IESimDiscoverResult)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Networking.NetworkOperators.IESimDiscoverResult), _inner);
+        private global::Windows.Networking.NetworkOperators.IESimDiscoverResult CreateESimDiscoverResultInterface() => (global::Windows.Networking.NetworkOperators.IESimDiscoverResult)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Networking.NetworkOperators.IESimDiscoverResult), _inner);
     }
 }

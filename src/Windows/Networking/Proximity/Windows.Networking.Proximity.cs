@@ -28,8 +28,8 @@ namespace Windows.Networking.Proximity
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Networking.Proximity.IPeerInformation))));
             _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
             {
-                { typeof(global::Windows.Networking.Proximity.IPeerInformation3), new global::System.Lazy<global::Windows.Networking.Proximity.IPeerInformation3>(osd) },
-                { typeof(global::Windows.Networking.Proximity.IPeerInformationWithHostAndService), new global::System.Lazy<global::Windows.Networking.Proximity.IPeerInformationWithHostAndService>(ose) },
+                { typeof(global::Windows.Networking.Proximity.IPeerInformation3), new global::System.Lazy<global::Windows.Networking.Proximity.IPeerInformation3>(CreatePeerInformation3Interface) },
+                { typeof(global::Windows.Networking.Proximity.IPeerInformationWithHostAndService), new global::System.Lazy<global::Windows.Networking.Proximity.IPeerInformationWithHostAndService>(CreatePeerInformationWithHostAndServiceInterface) },
             };
         }
 
@@ -134,19 +134,19 @@ namespace Windows.Networking.Proximity
         }
         /// <summary>
         /// Builds a new SingleInterfaceOptimizedObject that views _inner as IPeerInformation. It
-        /// passes _inner as is, with no NativeObject fallback, unlike osd and ose.
+        /// passes _inner as is, with no NativeObject fallback, unlike CreatePeerInformation3Interface and CreatePeerInformationWithHostAndServiceInterface.
         /// </summary>
-        private global::Windows.Networking.Proximity.IPeerInformation osc() => (global::Windows.Networking.Proximity.IPeerInformation)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Networking.Proximity.IPeerInformation), _inner);
+        private global::Windows.Networking.Proximity.IPeerInformation CreatePeerInformationInterface() => (global::Windows.Networking.Proximity.IPeerInformation)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Networking.Proximity.IPeerInformation), _inner);
         /// <summary>
         /// Views _inner as IPeerInformation3, or NativeObject when _inner is null. A new wrapper
         /// object is created on every call.
         /// </summary>
-        private global::Windows.Networking.Proximity.IPeerInformation3 osd() => (global::Windows.Networking.Proximity.IPeerInformation3)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Networking.Proximity.IPeerInformation3), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+        private global::Windows.Networking.Proximity.IPeerInformation3 CreatePeerInformation3Interface() => (global::Windows.Networking.Proximity.IPeerInformation3)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Networking.Proximity.IPeerInformation3), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
         /// <summary>
         /// Views the same object as IPeerInformationWithHostAndService, with the same NativeObject
-        /// fallback as osd.
+        /// fallback as CreatePeerInformation3Interface.
         /// </summary>
-        private global::Windows.Networking.Proximity.IPeerInformationWithHostAndService ose() => (global::Windows.Networking.Proximity.IPeerInformationWithHostAndService)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Networking.Proximity.IPeerInformationWithHostAndService), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+        private global::Windows.Networking.Proximity.IPeerInformationWithHostAndService CreatePeerInformationWithHostAndServiceInterface() => (global::Windows.Networking.Proximity.IPeerInformationWithHostAndService)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Networking.Proximity.IPeerInformationWithHostAndService), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
     }
 }
 namespace Windows.Networking.Proximity
@@ -226,7 +226,7 @@ namespace Windows.Networking.Proximity
         /// Views _inner as IPeerWatcher through a fresh SingleInterfaceOptimizedObject, passing
         /// _inner directly with no NativeObject fallback.
         /// </summary>
-        private global::Windows.Networking.Proximity.IPeerWatcher osf() => (global::Windows.Networking.Proximity.IPeerWatcher)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Networking.Proximity.IPeerWatcher), _inner);
+        private global::Windows.Networking.Proximity.IPeerWatcher CreatePeerWatcherInterface() => (global::Windows.Networking.Proximity.IPeerWatcher)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Networking.Proximity.IPeerWatcher), _inner);
     }
 }
 namespace Windows.Networking.Proximity
@@ -303,7 +303,7 @@ namespace Windows.Networking.Proximity
         /// Creates a new SingleInterfaceOptimizedObject that views _inner as IProximityDevice on
         /// every call.
         /// </summary>
-        private global::Windows.Networking.Proximity.IProximityDevice osg() => (global::Windows.Networking.Proximity.IProximityDevice)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Networking.Proximity.IProximityDevice), _inner);
+        private global::Windows.Networking.Proximity.IProximityDevice CreateProximityDeviceInterface() => (global::Windows.Networking.Proximity.IProximityDevice)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Networking.Proximity.IProximityDevice), _inner);
     }
 }
 namespace Windows.Networking.Proximity
@@ -377,7 +377,7 @@ namespace Windows.Networking.Proximity
         /// Views _inner as IProximityMessage through a freshly created
         /// SingleInterfaceOptimizedObject.
         /// </summary>
-        private global::Windows.Networking.Proximity.IProximityMessage osh() => (global::Windows.Networking.Proximity.IProximityMessage)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Networking.Proximity.IProximityMessage), _inner);
+        private global::Windows.Networking.Proximity.IProximityMessage CreateProximityMessageInterface() => (global::Windows.Networking.Proximity.IProximityMessage)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Networking.Proximity.IProximityMessage), _inner);
     }
 }
 namespace Windows.Networking.Proximity
@@ -451,6 +451,6 @@ namespace Windows.Networking.Proximity
         /// Views _inner as ITriggeredConnectionStateChangedEventArgs through a new
         /// SingleInterfaceOptimizedObject.
         /// </summary>
-        private global::Windows.Networking.Proximity.ITriggeredConnectionStateChangedEventArgs osi() => (global::Windows.Networking.Proximity.ITriggeredConnectionStateChangedEventArgs)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Networking.Proximity.ITriggeredConnectionStateChangedEventArgs), _inner);
+        private global::Windows.Networking.Proximity.ITriggeredConnectionStateChangedEventArgs CreateTriggeredConnectionStateChangedEventArgsInterface() => (global::Windows.Networking.Proximity.ITriggeredConnectionStateChangedEventArgs)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Networking.Proximity.ITriggeredConnectionStateChangedEventArgs), _inner);
     }
 }

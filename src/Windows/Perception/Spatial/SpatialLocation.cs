@@ -102,10 +102,10 @@ namespace Windows.Perception.Spatial
         /// typeof(ISpatialLocation2), created on first access and cached after.
         /// </summary>
         private ISpatialLocation2 AsInternal(InterfaceTag<ISpatialLocation2> _) => ((global::System.Lazy<ISpatialLocation2>)_lazyInterfaces[typeof(ISpatialLocation2)]).Value;
-        private ISpatialLocation omh() => (ISpatialLocation)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(ISpatialLocation), _inner);
+        private ISpatialLocation CreateSpatialLocationInterface() => (ISpatialLocation)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(ISpatialLocation), _inner);
         /// <summary>
         /// Uses the IWinRTObject native object when _inner is null, the same choice ThisPtr makes.
         /// </summary>
-        private ISpatialLocation2 omi() => (ISpatialLocation2)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(ISpatialLocation2), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+        private ISpatialLocation2 CreateSpatialLocation2Interface() => (ISpatialLocation2)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(ISpatialLocation2), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
     }
 }

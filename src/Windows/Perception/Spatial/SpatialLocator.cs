@@ -76,6 +76,6 @@ namespace Windows.Perception.Spatial
         /// <summary>
         /// Builds a single-interface object over _inner typed as ISpatialLocator.
         /// </summary>
-        private ISpatialLocator omj() => (ISpatialLocator)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(ISpatialLocator), _inner);
+        private ISpatialLocator CreateSpatialLocatorInterface() => (ISpatialLocator)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(ISpatialLocator), _inner);
     }
 }

@@ -82,6 +82,6 @@ namespace Windows.Perception.Spatial
         /// Wraps _inner as a single-interface object cast to
         /// ISpatialLocatorAttachedFrameOfReference.
         /// </summary>
-        private ISpatialLocatorAttachedFrameOfReference omk() => (ISpatialLocatorAttachedFrameOfReference)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(ISpatialLocatorAttachedFrameOfReference), _inner);
+        private ISpatialLocatorAttachedFrameOfReference CreateSpatialLocatorAttachedFrameOfReferenceInterface() => (ISpatialLocatorAttachedFrameOfReference)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(ISpatialLocatorAttachedFrameOfReference), _inner);
     }
 }

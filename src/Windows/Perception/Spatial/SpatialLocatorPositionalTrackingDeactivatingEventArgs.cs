@@ -82,6 +82,6 @@ namespace Windows.Perception.Spatial
         /// Returns ISpatialLocatorPositionalTrackingDeactivatingEventArgs backed by a
         /// single-interface object built over _inner.
         /// </summary>
-        private ISpatialLocatorPositionalTrackingDeactivatingEventArgs oml() => (ISpatialLocatorPositionalTrackingDeactivatingEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(ISpatialLocatorPositionalTrackingDeactivatingEventArgs), _inner);
+        private ISpatialLocatorPositionalTrackingDeactivatingEventArgs CreateSpatialLocatorPositionalTrackingDeactivatingEventArgsInterface() => (ISpatialLocatorPositionalTrackingDeactivatingEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(ISpatialLocatorPositionalTrackingDeactivatingEventArgs), _inner);
     }
 }

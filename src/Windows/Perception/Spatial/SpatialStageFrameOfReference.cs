@@ -81,6 +81,6 @@ namespace Windows.Perception.Spatial
         /// Creates a single-interface object over _inner and casts it to
         /// ISpatialStageFrameOfReference.
         /// </summary>
-        private ISpatialStageFrameOfReference omm() => (ISpatialStageFrameOfReference)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(ISpatialStageFrameOfReference), _inner);
+        private ISpatialStageFrameOfReference CreateSpatialStageFrameOfReferenceInterface() => (ISpatialStageFrameOfReference)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(ISpatialStageFrameOfReference), _inner);
     }
 }

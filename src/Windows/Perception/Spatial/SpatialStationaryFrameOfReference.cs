@@ -81,6 +81,6 @@ namespace Windows.Perception.Spatial
         /// Builds an ISpatialStationaryFrameOfReference view as a single-interface object over
         /// _inner.
         /// </summary>
-        private ISpatialStationaryFrameOfReference omn() => (ISpatialStationaryFrameOfReference)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(ISpatialStationaryFrameOfReference), _inner);
+        private ISpatialStationaryFrameOfReference CreateSpatialStationaryFrameOfReferenceInterface() => (ISpatialStationaryFrameOfReference)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(ISpatialStationaryFrameOfReference), _inner);
     }
 }

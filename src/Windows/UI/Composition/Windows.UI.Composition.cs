@@ -128,11 +128,11 @@ namespace Windows.UI.Composition
             }
             return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
         }
-        private global::Windows.UI.Composition.IAmbientLight nib()
+        private global::Windows.UI.Composition.IAmbientLight CreateAmbientLightInterface()
         {
             return (global::Windows.UI.Composition.IAmbientLight)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Composition.IAmbientLight), _inner);
         }
-        private global::Windows.UI.Composition.IAmbientLight2 nic()
+        private global::Windows.UI.Composition.IAmbientLight2 CreateAmbientLight2Interface()
         {
             return (global::Windows.UI.Composition.IAmbientLight2)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Composition.IAmbientLight2), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
         }
@@ -220,7 +220,7 @@ namespace Windows.UI.Composition
             }
             return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
         }
-        private global::Windows.UI.Composition.IAnimationController nid()
+        private global::Windows.UI.Composition.IAnimationController CreateAnimationControllerInterface()
         {
             return (global::Windows.UI.Composition.IAnimationController)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Composition.IAnimationController), _inner);
         }
@@ -303,7 +303,7 @@ namespace Windows.UI.Composition
             }
             return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
         }
-        private global::Windows.UI.Composition.IAnimationPropertyInfo nie()
+        private global::Windows.UI.Composition.IAnimationPropertyInfo CreateAnimationPropertyInfoInterface()
         {
             return (global::Windows.UI.Composition.IAnimationPropertyInfo)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Composition.IAnimationPropertyInfo), _inner);
         }

@@ -32,10 +32,10 @@ namespace Windows.UI.Core
         internal WindowActivatedEventArgs(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Core.IWindowActivatedEventArgs))));
-            _defaultLazy = new global::System.Lazy<global::Windows.UI.Core.IWindowActivatedEventArgs>(nhu);
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Core.IWindowActivatedEventArgs>(CreateWindowActivatedEventArgsInterface);
             _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
             {
-                { typeof(global::Windows.UI.Core.ICoreWindowEventArgs), new global::System.Lazy<global::Windows.UI.Core.ICoreWindowEventArgs>(nhv) },
+                { typeof(global::Windows.UI.Core.ICoreWindowEventArgs), new global::System.Lazy<global::Windows.UI.Core.ICoreWindowEventArgs>(CreateCoreWindowEventArgsInterface) },
             };
         }
 
@@ -121,11 +121,11 @@ namespace Windows.UI.Core
             }
             return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
         }
-        private global::Windows.UI.Core.IWindowActivatedEventArgs nhu()
+        private global::Windows.UI.Core.IWindowActivatedEventArgs CreateWindowActivatedEventArgsInterface()
         {
             return (global::Windows.UI.Core.IWindowActivatedEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Core.IWindowActivatedEventArgs), _inner);
         }
-        private global::Windows.UI.Core.ICoreWindowEventArgs nhv()
+        private global::Windows.UI.Core.ICoreWindowEventArgs CreateCoreWindowEventArgsInterface()
         {
             return (global::Windows.UI.Core.ICoreWindowEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Core.ICoreWindowEventArgs), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
         }
@@ -152,10 +152,10 @@ namespace Windows.UI.Core
         internal WindowSizeChangedEventArgs(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Core.IWindowSizeChangedEventArgs))));
-            _defaultLazy = new global::System.Lazy<global::Windows.UI.Core.IWindowSizeChangedEventArgs>(nhw);
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Core.IWindowSizeChangedEventArgs>(CreateWindowSizeChangedEventArgsInterface);
             _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
             {
-                { typeof(global::Windows.UI.Core.ICoreWindowEventArgs), new global::System.Lazy<global::Windows.UI.Core.ICoreWindowEventArgs>(nhx) },
+                { typeof(global::Windows.UI.Core.ICoreWindowEventArgs), new global::System.Lazy<global::Windows.UI.Core.ICoreWindowEventArgs>(CreateCoreWindowEventArgsInterface) },
             };
         }
 
@@ -223,11 +223,11 @@ namespace Windows.UI.Core
             }
             return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
         }
-        private global::Windows.UI.Core.IWindowSizeChangedEventArgs nhw()
+        private global::Windows.UI.Core.IWindowSizeChangedEventArgs CreateWindowSizeChangedEventArgsInterface()
         {
             return (global::Windows.UI.Core.IWindowSizeChangedEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Core.IWindowSizeChangedEventArgs), _inner);
         }
-        private global::Windows.UI.Core.ICoreWindowEventArgs nhx()
+        private global::Windows.UI.Core.ICoreWindowEventArgs CreateCoreWindowEventArgsInterface()
         {
             return (global::Windows.UI.Core.ICoreWindowEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Core.ICoreWindowEventArgs), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
         }

@@ -2,7 +2,7 @@
  * Lets .NET code hold a native object as a FontWeights instance whose identity is the native
  * pointer. ThisPtr chooses that pointer, and FromAbi, the == operator, Equals and GetHashCode all
  * build on it, so two wrappers around the same native object compare equal and hash alike.
- * GetInterface answers runtime interface queries by asking the native object, and mvm wraps _inner
+ * GetInterface answers runtime interface queries by asking the native object, and CreateFontWeightsInterface wraps _inner
  * as an IFontWeights view.
  */
 namespace Windows.UI.Text
@@ -73,7 +73,7 @@ namespace Windows.UI.Text
             }
             return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
         }
-        private Windows.UI.Text.IFontWeights mvm()
+        private Windows.UI.Text.IFontWeights CreateFontWeightsInterface()
         {
             return new WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Text.IFontWeights), _inner) as global::Windows.UI.Text.IFontWeights;
         }

@@ -3,8 +3,8 @@
  * native pointer. Members beyond the base document interface are reached through AsInternal
  * overloads: a default InterfaceTag<T> picks the overload, which takes a Lazy<T> out of
  * _lazyInterfaces by type and returns its Value. Clearing undo history goes to ITextDocument3, the
- * math members go to ITextDocument4, and the two trailing-space flags go to ITextDocument2. mvn
- * through mvq build the single-interface views; mvn wraps _inner alone, while the others fall back
+ * math members go to ITextDocument4, and the two trailing-space flags go to ITextDocument2. CreateTextDocumentInterface
+ * through CreateTextDocument4Interface build the single-interface views; CreateTextDocumentInterface wraps _inner alone, while the others fall back
  * to NativeObject when _inner is null.
  */
 namespace Windows.UI.Text
@@ -139,21 +139,21 @@ namespace Windows.UI.Text
             }
             return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
         }
-        private Windows.UI.Text.ITextDocument mvn()
+        private Windows.UI.Text.ITextDocument CreateTextDocumentInterface()
         {
             return new WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Text.ITextDocument), _inner) as global::Windows.UI.Text.ITextDocument;
         }
-        private Windows.UI.Text.ITextDocument2 mvo()
+        private Windows.UI.Text.ITextDocument2 CreateTextDocument2Interface()
         {
-            // Unlike mvn, this view and the next two fall back to NativeObject when _inner is
+            // Unlike CreateTextDocumentInterface, this view and the next two fall back to NativeObject when _inner is
             // null.
             return new WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Text.ITextDocument2), _inner ?? ((WinRT.IWinRTObject)this).NativeObject) as global::Windows.UI.Text.ITextDocument2;
         }
-        private Windows.UI.Text.ITextDocument3 mvp()
+        private Windows.UI.Text.ITextDocument3 CreateTextDocument3Interface()
         {
             return new WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Text.ITextDocument3), _inner ?? ((WinRT.IWinRTObject)this).NativeObject) as global::Windows.UI.Text.ITextDocument3;
         }
-        private Windows.UI.Text.ITextDocument4 mvq()
+        private Windows.UI.Text.ITextDocument4 CreateTextDocument4Interface()
         {
             return new WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Text.ITextDocument4), _inner ?? ((WinRT.IWinRTObject)this).NativeObject) as global::Windows.UI.Text.ITextDocument4;
         }

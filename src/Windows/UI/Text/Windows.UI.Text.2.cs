@@ -3,7 +3,7 @@
  * pointer so equal wrappers share one native range. The ContentLinkInfo property is not held
  * locally: both accessors fetch the IRichEditTextRange view from _lazyInterfaces through the
  * AsInternal overload and forward to it. GetInterface lets the native object answer interface
- * queries, and mvr and mvs build the base and rich-edit range views.
+ * queries, and CreateTextRangeInterface and CreateRichEditTextRangeInterface build the base and rich-edit range views.
  */
 namespace Windows.UI.Text
 {
@@ -92,13 +92,13 @@ namespace Windows.UI.Text
             }
             return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
         }
-        private Windows.UI.Text.ITextRange mvr()
+        private Windows.UI.Text.ITextRange CreateTextRangeInterface()
         {
             return new WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Text.ITextRange), _inner) as global::Windows.UI.Text.ITextRange;
         }
-        private Windows.UI.Text.IRichEditTextRange mvs()
+        private Windows.UI.Text.IRichEditTextRange CreateRichEditTextRangeInterface()
         {
-            // mvs falls back to NativeObject when _inner is null, whereas mvr passes _inner alone.
+            // CreateRichEditTextRangeInterface falls back to NativeObject when _inner is null, whereas CreateTextRangeInterface passes _inner alone.
             return new WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Text.IRichEditTextRange), _inner ?? ((WinRT.IWinRTObject)this).NativeObject) as global::Windows.UI.Text.IRichEditTextRange;
         }
     }

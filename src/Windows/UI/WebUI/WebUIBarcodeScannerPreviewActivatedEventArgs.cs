@@ -31,12 +31,12 @@ namespace Windows.UI.WebUI
         internal WebUIBarcodeScannerPreviewActivatedEventArgs(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Activation.IBarcodeScannerPreviewActivatedEventArgs))));
-            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Activation.IBarcodeScannerPreviewActivatedEventArgs>(mpa);
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Activation.IBarcodeScannerPreviewActivatedEventArgs>(CreateBarcodeScannerPreviewActivatedEventArgsInterface);
             _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
             {
-                { typeof(global::Windows.ApplicationModel.Activation.IActivatedEventArgs), new global::System.Lazy<global::Windows.ApplicationModel.Activation.IActivatedEventArgs>(mpb) },
-                { typeof(global::Windows.ApplicationModel.Activation.IActivatedEventArgsWithUser), new global::System.Lazy<global::Windows.ApplicationModel.Activation.IActivatedEventArgsWithUser>(mpc) },
-                { typeof(global::Windows.UI.WebUI.IActivatedEventArgsDeferral), new global::System.Lazy<global::Windows.UI.WebUI.IActivatedEventArgsDeferral>(mpd) },
+                { typeof(global::Windows.ApplicationModel.Activation.IActivatedEventArgs), new global::System.Lazy<global::Windows.ApplicationModel.Activation.IActivatedEventArgs>(CreateActivatedEventArgsInterface) },
+                { typeof(global::Windows.ApplicationModel.Activation.IActivatedEventArgsWithUser), new global::System.Lazy<global::Windows.ApplicationModel.Activation.IActivatedEventArgsWithUser>(CreateActivatedEventArgsWithUserInterface) },
+                { typeof(global::Windows.UI.WebUI.IActivatedEventArgsDeferral), new global::System.Lazy<global::Windows.UI.WebUI.IActivatedEventArgsDeferral>(CreateActivatedEventArgsDeferralInterface) },
             };
         }
 
@@ -48,20 +48,20 @@ namespace Windows.UI.WebUI
         /// SingleInterfaceOptimizedObject tied to that one interface type and casting the result to
         /// it.
         /// </summary>
-        private global::Windows.ApplicationModel.Activation.IBarcodeScannerPreviewActivatedEventArgs mpa() => (global::Windows.ApplicationModel.Activation.IBarcodeScannerPreviewActivatedEventArgs)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Activation.IBarcodeScannerPreviewActivatedEventArgs), _inner);
+        private global::Windows.ApplicationModel.Activation.IBarcodeScannerPreviewActivatedEventArgs CreateBarcodeScannerPreviewActivatedEventArgsInterface() => (global::Windows.ApplicationModel.Activation.IBarcodeScannerPreviewActivatedEventArgs)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Activation.IBarcodeScannerPreviewActivatedEventArgs), _inner);
         /// <summary>
         /// Builds the general activation view. When _inner is null, the NativeObject reached
         /// through global::WinRT.IWinRTObject is wrapped instead, so the view still points at a native reference.
         /// </summary>
-        private global::Windows.ApplicationModel.Activation.IActivatedEventArgs mpb() => (global::Windows.ApplicationModel.Activation.IActivatedEventArgs)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Activation.IActivatedEventArgs), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+        private global::Windows.ApplicationModel.Activation.IActivatedEventArgs CreateActivatedEventArgsInterface() => (global::Windows.ApplicationModel.Activation.IActivatedEventArgs)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Activation.IActivatedEventArgs), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
         /// <summary>
         /// Same pattern for the interface that supplies User.
         /// </summary>
-        private global::Windows.ApplicationModel.Activation.IActivatedEventArgsWithUser mpc() => (global::Windows.ApplicationModel.Activation.IActivatedEventArgsWithUser)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Activation.IActivatedEventArgsWithUser), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+        private global::Windows.ApplicationModel.Activation.IActivatedEventArgsWithUser CreateActivatedEventArgsWithUserInterface() => (global::Windows.ApplicationModel.Activation.IActivatedEventArgsWithUser)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Activation.IActivatedEventArgsWithUser), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
         /// <summary>
         /// Same pattern for the interface that supplies ActivatedOperation.
         /// </summary>
-        private global::Windows.UI.WebUI.IActivatedEventArgsDeferral mpd() => (global::Windows.UI.WebUI.IActivatedEventArgsDeferral)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.WebUI.IActivatedEventArgsDeferral), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+        private global::Windows.UI.WebUI.IActivatedEventArgsDeferral CreateActivatedEventArgsDeferralInterface() => (global::Windows.UI.WebUI.IActivatedEventArgsDeferral)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.WebUI.IActivatedEventArgsDeferral), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
         /// <summary>
         /// The tag argument is never read, and only its type selects this overload, so callers pass
         /// default(InterfaceTag&lt;T&gt;) to pick an interface. The entry stored under

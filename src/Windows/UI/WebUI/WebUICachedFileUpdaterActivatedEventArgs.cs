@@ -31,12 +31,12 @@ namespace Windows.UI.WebUI
         internal WebUICachedFileUpdaterActivatedEventArgs(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Activation.ICachedFileUpdaterActivatedEventArgs))));
-            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Activation.ICachedFileUpdaterActivatedEventArgs>(mpe);
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Activation.ICachedFileUpdaterActivatedEventArgs>(CreateCachedFileUpdaterActivatedEventArgsInterface);
             _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
             {
-                { typeof(global::Windows.ApplicationModel.Activation.IActivatedEventArgs), new global::System.Lazy<global::Windows.ApplicationModel.Activation.IActivatedEventArgs>(mpf) },
-                { typeof(global::Windows.UI.WebUI.IActivatedEventArgsDeferral), new global::System.Lazy<global::Windows.UI.WebUI.IActivatedEventArgsDeferral>(mpg) },
-                { typeof(global::Windows.ApplicationModel.Activation.IActivatedEventArgsWithUser), new global::System.Lazy<global::Windows.ApplicationModel.Activation.IActivatedEventArgsWithUser>(mph) },
+                { typeof(global::Windows.ApplicationModel.Activation.IActivatedEventArgs), new global::System.Lazy<global::Windows.ApplicationModel.Activation.IActivatedEventArgs>(CreateActivatedEventArgsInterface) },
+                { typeof(global::Windows.UI.WebUI.IActivatedEventArgsDeferral), new global::System.Lazy<global::Windows.UI.WebUI.IActivatedEventArgsDeferral>(CreateActivatedEventArgsDeferralInterface) },
+                { typeof(global::Windows.ApplicationModel.Activation.IActivatedEventArgsWithUser), new global::System.Lazy<global::Windows.ApplicationModel.Activation.IActivatedEventArgsWithUser>(CreateActivatedEventArgsWithUserInterface) },
             };
         }
 
@@ -47,20 +47,20 @@ namespace Windows.UI.WebUI
         /// Wraps _inner in a SingleInterfaceOptimizedObject restricted to the cached-file-updater
         /// interface and casts it to that interface.
         /// </summary>
-        private global::Windows.ApplicationModel.Activation.ICachedFileUpdaterActivatedEventArgs mpe() => (global::Windows.ApplicationModel.Activation.ICachedFileUpdaterActivatedEventArgs)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Activation.ICachedFileUpdaterActivatedEventArgs), _inner);
+        private global::Windows.ApplicationModel.Activation.ICachedFileUpdaterActivatedEventArgs CreateCachedFileUpdaterActivatedEventArgsInterface() => (global::Windows.ApplicationModel.Activation.ICachedFileUpdaterActivatedEventArgs)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Activation.ICachedFileUpdaterActivatedEventArgs), _inner);
         /// <summary>
         /// Builds the general activation view. It falls back to global::WinRT.IWinRTObject.NativeObject when
         /// _inner is null, so the view always targets a native reference.
         /// </summary>
-        private global::Windows.ApplicationModel.Activation.IActivatedEventArgs mpf() => (global::Windows.ApplicationModel.Activation.IActivatedEventArgs)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Activation.IActivatedEventArgs), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+        private global::Windows.ApplicationModel.Activation.IActivatedEventArgs CreateActivatedEventArgsInterface() => (global::Windows.ApplicationModel.Activation.IActivatedEventArgs)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Activation.IActivatedEventArgs), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
         /// <summary>
         /// Builds the deferral view with the same _inner-or-NativeObject choice.
         /// </summary>
-        private global::Windows.UI.WebUI.IActivatedEventArgsDeferral mpg() => (global::Windows.UI.WebUI.IActivatedEventArgsDeferral)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.WebUI.IActivatedEventArgsDeferral), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+        private global::Windows.UI.WebUI.IActivatedEventArgsDeferral CreateActivatedEventArgsDeferralInterface() => (global::Windows.UI.WebUI.IActivatedEventArgsDeferral)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.WebUI.IActivatedEventArgsDeferral), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
         /// <summary>
         /// Builds the user view with the same _inner-or-NativeObject choice.
         /// </summary>
-        private global::Windows.ApplicationModel.Activation.IActivatedEventArgsWithUser mph() => (global::Windows.ApplicationModel.Activation.IActivatedEventArgsWithUser)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Activation.IActivatedEventArgsWithUser), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+        private global::Windows.ApplicationModel.Activation.IActivatedEventArgsWithUser CreateActivatedEventArgsWithUserInterface() => (global::Windows.ApplicationModel.Activation.IActivatedEventArgsWithUser)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Activation.IActivatedEventArgsWithUser), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
         /// <summary>
         /// The InterfaceTag parameter is a marker only; its type chooses this overload and its
         /// value is discarded. The cast requires the entry under the key to be a Lazy of exactly

@@ -16,11 +16,11 @@ namespace Windows.UI.WebUI
         internal WebUIUserDataAccountProviderActivatedEventArgs(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Activation.IUserDataAccountProviderActivatedEventArgs))));
-            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Activation.IUserDataAccountProviderActivatedEventArgs>(mth);
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Activation.IUserDataAccountProviderActivatedEventArgs>(CreateUserDataAccountProviderActivatedEventArgsInterface);
             _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
             {
-                { typeof(global::Windows.ApplicationModel.Activation.IActivatedEventArgs), new global::System.Lazy<global::Windows.ApplicationModel.Activation.IActivatedEventArgs>(mti) },
-                { typeof(global::Windows.UI.WebUI.IActivatedEventArgsDeferral), new global::System.Lazy<global::Windows.UI.WebUI.IActivatedEventArgsDeferral>(mtj) },
+                { typeof(global::Windows.ApplicationModel.Activation.IActivatedEventArgs), new global::System.Lazy<global::Windows.ApplicationModel.Activation.IActivatedEventArgs>(CreateActivatedEventArgsInterface) },
+                { typeof(global::Windows.UI.WebUI.IActivatedEventArgsDeferral), new global::System.Lazy<global::Windows.UI.WebUI.IActivatedEventArgsDeferral>(CreateActivatedEventArgsDeferralInterface) },
             };
         }
 
@@ -94,8 +94,8 @@ namespace Windows.UI.WebUI
         /// Passes _inner alone, with no fallback to the native object, unlike the two builders
         /// below.
         /// </summary>
-        private global::Windows.ApplicationModel.Activation.IUserDataAccountProviderActivatedEventArgs mth() => (global::Windows.ApplicationModel.Activation.IUserDataAccountProviderActivatedEventArgs) new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Activation.IUserDataAccountProviderActivatedEventArgs), _inner);
-        private global::Windows.ApplicationModel.Activation.IActivatedEventArgs mti() => (global::Windows.ApplicationModel.Activation.IActivatedEventArgs) new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Activation.IActivatedEventArgs), _inner ?? ((global::WinRT.IWinRTObject) this).NativeObject);
-        private global::Windows.UI.WebUI.IActivatedEventArgsDeferral mtj() => (global::Windows.UI.WebUI.IActivatedEventArgsDeferral) new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.WebUI.IActivatedEventArgsDeferral), _inner ?? ((global::WinRT.IWinRTObject) this).NativeObject);
+        private global::Windows.ApplicationModel.Activation.IUserDataAccountProviderActivatedEventArgs CreateUserDataAccountProviderActivatedEventArgsInterface() => (global::Windows.ApplicationModel.Activation.IUserDataAccountProviderActivatedEventArgs) new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Activation.IUserDataAccountProviderActivatedEventArgs), _inner);
+        private global::Windows.ApplicationModel.Activation.IActivatedEventArgs CreateActivatedEventArgsInterface() => (global::Windows.ApplicationModel.Activation.IActivatedEventArgs) new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Activation.IActivatedEventArgs), _inner ?? ((global::WinRT.IWinRTObject) this).NativeObject);
+        private global::Windows.UI.WebUI.IActivatedEventArgsDeferral CreateActivatedEventArgsDeferralInterface() => (global::Windows.UI.WebUI.IActivatedEventArgsDeferral) new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.WebUI.IActivatedEventArgsDeferral), _inner ?? ((global::WinRT.IWinRTObject) this).NativeObject);
     }
 }

@@ -24,11 +24,11 @@ namespace Windows.UI.WebUI
         internal WebUIView(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.WebUI.IWebUIView))));
-            _defaultLazy = new global::System.Lazy<global::Windows.UI.WebUI.IWebUIView>(mtk);
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.WebUI.IWebUIView>(CreateWebUIViewInterface);
             _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
             {
-                { typeof(global::Windows.Web.UI.IWebViewControl), new global::System.Lazy<global::Windows.Web.UI.IWebViewControl>(mtl) },
-                { typeof(global::Windows.Web.UI.IWebViewControl2), new global::System.Lazy<global::Windows.Web.UI.IWebViewControl2>(mtm) },
+                { typeof(global::Windows.Web.UI.IWebViewControl), new global::System.Lazy<global::Windows.Web.UI.IWebViewControl>(CreateWebViewControlInterface) },
+                { typeof(global::Windows.Web.UI.IWebViewControl2), new global::System.Lazy<global::Windows.Web.UI.IWebViewControl2>(CreateWebViewControl2Interface) },
             };
         }
 
@@ -307,13 +307,13 @@ namespace Windows.UI.WebUI
         /// <summary>
         /// Wraps _inner alone, without the native-object fallback that the two builders below use.
         /// </summary>
-        private global::Windows.UI.WebUI.IWebUIView mtk() => (global::Windows.UI.WebUI.IWebUIView) new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.WebUI.IWebUIView), _inner);
+        private global::Windows.UI.WebUI.IWebUIView CreateWebUIViewInterface() => (global::Windows.UI.WebUI.IWebUIView) new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.WebUI.IWebUIView), _inner);
 
         /// <summary>
         /// Both builders use _inner when it is set and otherwise the IWinRTObject native object, so
         /// the IWebViewControl and IWebViewControl2 views always get a live reference.
         /// </summary>
-        private global::Windows.Web.UI.IWebViewControl mtl() => (global::Windows.Web.UI.IWebViewControl) new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Web.UI.IWebViewControl), _inner ?? ((global::WinRT.IWinRTObject) this).NativeObject);
-        private global::Windows.Web.UI.IWebViewControl2 mtm() => (global::Windows.Web.UI.IWebViewControl2) new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Web.UI.IWebViewControl2), _inner ?? ((global::WinRT.IWinRTObject) this).NativeObject);
+        private global::Windows.Web.UI.IWebViewControl CreateWebViewControlInterface() => (global::Windows.Web.UI.IWebViewControl) new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Web.UI.IWebViewControl), _inner ?? ((global::WinRT.IWinRTObject) this).NativeObject);
+        private global::Windows.Web.UI.IWebViewControl2 CreateWebViewControl2Interface() => (global::Windows.Web.UI.IWebViewControl2) new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Web.UI.IWebViewControl2), _inner ?? ((global::WinRT.IWinRTObject) this).NativeObject);
     }
 }

@@ -16,12 +16,12 @@ namespace Windows.UI.WebUI
         internal WebUIVoiceCommandActivatedEventArgs(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Activation.IVoiceCommandActivatedEventArgs))));
-            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Activation.IVoiceCommandActivatedEventArgs>(mtn);
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Activation.IVoiceCommandActivatedEventArgs>(CreateVoiceCommandActivatedEventArgsInterface);
             _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
             {
-                { typeof(global::Windows.ApplicationModel.Activation.IActivatedEventArgs), new global::System.Lazy<global::Windows.ApplicationModel.Activation.IActivatedEventArgs>(mto) },
-                { typeof(global::Windows.UI.WebUI.IActivatedEventArgsDeferral), new global::System.Lazy<global::Windows.UI.WebUI.IActivatedEventArgsDeferral>(mtp) },
-                { typeof(global::Windows.ApplicationModel.Activation.IActivatedEventArgsWithUser), new global::System.Lazy<global::Windows.ApplicationModel.Activation.IActivatedEventArgsWithUser>(mtq) },
+                { typeof(global::Windows.ApplicationModel.Activation.IActivatedEventArgs), new global::System.Lazy<global::Windows.ApplicationModel.Activation.IActivatedEventArgs>(CreateActivatedEventArgsInterface) },
+                { typeof(global::Windows.UI.WebUI.IActivatedEventArgsDeferral), new global::System.Lazy<global::Windows.UI.WebUI.IActivatedEventArgsDeferral>(CreateActivatedEventArgsDeferralInterface) },
+                { typeof(global::Windows.ApplicationModel.Activation.IActivatedEventArgsWithUser), new global::System.Lazy<global::Windows.ApplicationModel.Activation.IActivatedEventArgsWithUser>(CreateActivatedEventArgsWithUserInterface) },
             };
         }
 
@@ -104,13 +104,13 @@ namespace Windows.UI.WebUI
         /// Passes _inner alone, while the three builders below fall back to the native object when
         /// _inner is null.
         /// </summary>
-        private global::Windows.ApplicationModel.Activation.IVoiceCommandActivatedEventArgs mtn() => (global::Windows.ApplicationModel.Activation.IVoiceCommandActivatedEventArgs) new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Activation.IVoiceCommandActivatedEventArgs), _inner);
-        private global::Windows.ApplicationModel.Activation.IActivatedEventArgs mto() => (global::Windows.ApplicationModel.Activation.IActivatedEventArgs) new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Activation.IActivatedEventArgs), _inner ?? ((global::WinRT.IWinRTObject) this).NativeObject);
-        private global::Windows.UI.WebUI.IActivatedEventArgsDeferral mtp() => (global::Windows.UI.WebUI.IActivatedEventArgsDeferral) new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.WebUI.IActivatedEventArgsDeferral), _inner ?? ((global::WinRT.IWinRTObject) this).NativeObject);
+        private global::Windows.ApplicationModel.Activation.IVoiceCommandActivatedEventArgs CreateVoiceCommandActivatedEventArgsInterface() => (global::Windows.ApplicationModel.Activation.IVoiceCommandActivatedEventArgs) new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Activation.IVoiceCommandActivatedEventArgs), _inner);
+        private global::Windows.ApplicationModel.Activation.IActivatedEventArgs CreateActivatedEventArgsInterface() => (global::Windows.ApplicationModel.Activation.IActivatedEventArgs) new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Activation.IActivatedEventArgs), _inner ?? ((global::WinRT.IWinRTObject) this).NativeObject);
+        private global::Windows.UI.WebUI.IActivatedEventArgsDeferral CreateActivatedEventArgsDeferralInterface() => (global::Windows.UI.WebUI.IActivatedEventArgsDeferral) new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.WebUI.IActivatedEventArgsDeferral), _inner ?? ((global::WinRT.IWinRTObject) this).NativeObject);
         /// <summary>
         /// Gives the IActivatedEventArgsWithUser view a live reference whether or not _inner is
         /// set.
         /// </summary>
-        private global::Windows.ApplicationModel.Activation.IActivatedEventArgsWithUser mtq() => (global::Windows.ApplicationModel.Activation.IActivatedEventArgsWithUser) new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Activation.IActivatedEventArgsWithUser), _inner ?? ((global::WinRT.IWinRTObject) this).NativeObject);
+        private global::Windows.ApplicationModel.Activation.IActivatedEventArgsWithUser CreateActivatedEventArgsWithUserInterface() => (global::Windows.ApplicationModel.Activation.IActivatedEventArgsWithUser) new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Activation.IActivatedEventArgsWithUser), _inner ?? ((global::WinRT.IWinRTObject) this).NativeObject);
     }
 }

@@ -3,7 +3,7 @@
  * interface queries for it. Identity rests on the native pointer. ThisPtr chooses that pointer,
  * and the equality operator, Equals and GetHashCode all read it, so two wrappers over one native
  * object are equal and hash alike. GetInterface forwards interface queries to the wrapped object,
- * and mnn builds a single-interface IActivatedDeferral view over _inner.
+ * and CreateActivatedDeferralInterface builds a single-interface IActivatedDeferral view over _inner.
  */
 #pragma warning disable 0108 // new keyword hiding
 
@@ -23,7 +23,7 @@ namespace Windows.UI.WebUI
         internal ActivatedDeferral(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.WebUI.IActivatedDeferral))));
-            _defaultLazy = new global::System.Lazy<global::Windows.UI.WebUI.IActivatedDeferral>(mnn);
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.WebUI.IActivatedDeferral>(CreateActivatedDeferralInterface);
         }
 
         public static bool operator !=(ActivatedDeferral x, ActivatedDeferral y) => !(x == y);
@@ -75,7 +75,7 @@ namespace Windows.UI.WebUI
         /// <summary>
         /// Creates an <see cref="global::WinRT.SingleInterfaceOptimizedObject"/> for the <see cref="global::Windows.UI.WebUI.IActivatedDeferral"/> interface on this instance.
         /// </summary>
-        private global::Windows.UI.WebUI.IActivatedDeferral mnn() => (global::Windows.UI.WebUI.IActivatedDeferral)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.WebUI.IActivatedDeferral), _inner);
+        private global::Windows.UI.WebUI.IActivatedDeferral CreateActivatedDeferralInterface() => (global::Windows.UI.WebUI.IActivatedDeferral)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.WebUI.IActivatedDeferral), _inner);
     }
 }
 #pragma warning restore 0108

@@ -3,7 +3,7 @@
  * can query the wrapper for interfaces the native object supports. ThisPtr resolves the native
  * pointer, and the equality operator, Equals and GetHashCode all use that one value. Wrapper
  * identity therefore follows the native object rather than the managed instance. GetInterface asks
- * the native object for each requested interface, and mno builds a single-interface
+ * the native object for each requested interface, and CreateActivatedOperationInterface builds a single-interface
  * IActivatedOperation view over _inner.
  */
 #pragma warning disable 0108 // new keyword hiding
@@ -24,7 +24,7 @@ namespace Windows.UI.WebUI
         internal ActivatedOperation(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.WebUI.IActivatedOperation))));
-            _defaultLazy = new global::System.Lazy<global::Windows.UI.WebUI.IActivatedOperation>(mno);
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.WebUI.IActivatedOperation>(CreateActivatedOperationInterface);
         }
 
         public static bool operator !=(ActivatedOperation x, ActivatedOperation y) => !(x == y);
@@ -74,7 +74,7 @@ namespace Windows.UI.WebUI
         /// <summary>
         /// Creates an <see cref="global::WinRT.SingleInterfaceOptimizedObject"/> for the <see cref="global::Windows.UI.WebUI.IActivatedOperation"/> interface on this instance.
         /// </summary>
-        private global::Windows.UI.WebUI.IActivatedOperation mno() => (global::Windows.UI.WebUI.IActivatedOperation)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.WebUI.IActivatedOperation), _inner);
+        private global::Windows.UI.WebUI.IActivatedOperation CreateActivatedOperationInterface() => (global::Windows.UI.WebUI.IActivatedOperation)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.WebUI.IActivatedOperation), _inner);
     }
 }
 #pragma warning restore 0108

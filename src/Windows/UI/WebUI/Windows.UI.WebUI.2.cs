@@ -3,7 +3,7 @@
  * IBackgroundActivatedEventArgs, with identity tied to the native object. ThisPtr selects the
  * native pointer that equality and hashing share, so any two wrappers around the same object are
  * interchangeable as dictionary keys. GetInterface serves native interface queries from the
- * wrapped object, and mnp builds a single-interface IBackgroundActivatedEventArgs view over
+ * wrapped object, and CreateBackgroundActivatedEventArgsInterface builds a single-interface IBackgroundActivatedEventArgs view over
  * _inner.
  */
 #pragma warning disable 0108 // new keyword hiding
@@ -24,7 +24,7 @@ namespace Windows.UI.WebUI
         internal BackgroundActivatedEventArgs(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Activation.IBackgroundActivatedEventArgs))));
-            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Activation.IBackgroundActivatedEventArgs>(mnp);
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Activation.IBackgroundActivatedEventArgs>(CreateBackgroundActivatedEventArgsInterface);
         }
 
         public static bool operator !=(BackgroundActivatedEventArgs x, BackgroundActivatedEventArgs y) => !(x == y);
@@ -82,7 +82,7 @@ namespace Windows.UI.WebUI
         /// <summary>
         /// Creates an <see cref="global::WinRT.SingleInterfaceOptimizedObject"/> for the <see cref="global::Windows.ApplicationModel.Activation.IBackgroundActivatedEventArgs"/> interface on this instance.
         /// </summary>
-        private global::Windows.ApplicationModel.Activation.IBackgroundActivatedEventArgs mnp() => (global::Windows.ApplicationModel.Activation.IBackgroundActivatedEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Activation.IBackgroundActivatedEventArgs), _inner);
+        private global::Windows.ApplicationModel.Activation.IBackgroundActivatedEventArgs CreateBackgroundActivatedEventArgsInterface() => (global::Windows.ApplicationModel.Activation.IBackgroundActivatedEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.Activation.IBackgroundActivatedEventArgs), _inner);
     }
 }
 #pragma warning restore 0108

@@ -2,7 +2,7 @@
  * Wraps native entered-background event data as IEnteredBackgroundEventArgs, with wrapper identity
  * taken from the native object. ThisPtr picks the native pointer. The equality operator compares
  * it, Equals adds a type check, and GetHashCode hashes it, so the three always agree. Native code
- * querying the wrapper reaches GetInterface, which delegates to the wrapped object, and mnq
+ * querying the wrapper reaches GetInterface, which delegates to the wrapped object, and CreateEnteredBackgroundEventArgsInterface
  * produces a single-interface IEnteredBackgroundEventArgs view over _inner.
  */
 #pragma warning disable 0108 // new keyword hiding
@@ -23,7 +23,7 @@ namespace Windows.UI.WebUI
         internal EnteredBackgroundEventArgs(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.IEnteredBackgroundEventArgs))));
-            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.IEnteredBackgroundEventArgs>(mnq);
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.IEnteredBackgroundEventArgs>(CreateEnteredBackgroundEventArgsInterface);
         }
 
         public static bool operator !=(EnteredBackgroundEventArgs x, EnteredBackgroundEventArgs y) => !(x == y);
@@ -79,7 +79,7 @@ namespace Windows.UI.WebUI
         /// <summary>
         /// Creates an <see cref="global::WinRT.SingleInterfaceOptimizedObject"/> for the <see cref="global::Windows.ApplicationModel.IEnteredBackgroundEventArgs"/> interface on this instance.
         /// </summary>
-        private global::Windows.ApplicationModel.IEnteredBackgroundEventArgs mnq() => (global::Windows.ApplicationModel.IEnteredBackgroundEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.IEnteredBackgroundEventArgs), _inner);
+        private global::Windows.ApplicationModel.IEnteredBackgroundEventArgs CreateEnteredBackgroundEventArgsInterface() => (global::Windows.ApplicationModel.IEnteredBackgroundEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.IEnteredBackgroundEventArgs), _inner);
     }
 }
 #pragma warning restore 0108

@@ -3,8 +3,8 @@
  * disposed like any IDisposable. Equality and hashing follow the native pointer from ThisPtr, and
  * GetInterface answers native interface queries from the wrapped object. Interface calls go
  * through AsInternal, which pulls a lazily built implementation out of _lazyInterfaces, keyed by
- * interface type. Dispose uses that route for IDisposable. The mns and mnt factories use _inner
- * or, when it is null, the native object, while mnr passes _inner as it stands.
+ * interface type. Dispose uses that route for IDisposable. The CreatePrintDocumentSourceInterface and CreateDisposableInterface factories use _inner
+ * or, when it is null, the native object, while CreateHtmlPrintDocumentSourceInterface passes _inner as it stands.
  */
 #pragma warning disable 0108 // new keyword hiding
 
@@ -25,11 +25,11 @@ namespace Windows.UI.WebUI
         internal HtmlPrintDocumentSource(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.WebUI.IHtmlPrintDocumentSource))));
-            _defaultLazy = new global::System.Lazy<global::Windows.UI.WebUI.IHtmlPrintDocumentSource>(mnr);
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.WebUI.IHtmlPrintDocumentSource>(CreateHtmlPrintDocumentSourceInterface);
             _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
             {
-                { typeof(global::Windows.Graphics.Printing.IPrintDocumentSource), new global::System.Lazy<global::Windows.Graphics.Printing.IPrintDocumentSource>(mns) },
-                { typeof(global::System.IDisposable), new global::System.Lazy<global::System.IDisposable>(mnt) },
+                { typeof(global::Windows.Graphics.Printing.IPrintDocumentSource), new global::System.Lazy<global::Windows.Graphics.Printing.IPrintDocumentSource>(CreatePrintDocumentSourceInterface) },
+                { typeof(global::System.IDisposable), new global::System.Lazy<global::System.IDisposable>(CreateDisposableInterface) },
             };
         }
 
@@ -103,15 +103,15 @@ namespace Windows.UI.WebUI
         /// <summary>
         /// Creates an <see cref="global::WinRT.SingleInterfaceOptimizedObject"/> for the <see cref="global::Windows.UI.WebUI.IHtmlPrintDocumentSource"/> interface on this instance.
         /// </summary>
-        private global::Windows.UI.WebUI.IHtmlPrintDocumentSource mnr() => (global::Windows.UI.WebUI.IHtmlPrintDocumentSource)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.WebUI.IHtmlPrintDocumentSource), _inner);
+        private global::Windows.UI.WebUI.IHtmlPrintDocumentSource CreateHtmlPrintDocumentSourceInterface() => (global::Windows.UI.WebUI.IHtmlPrintDocumentSource)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.WebUI.IHtmlPrintDocumentSource), _inner);
         /// <summary>
         /// Creates an <see cref="global::WinRT.SingleInterfaceOptimizedObject"/> for the <see cref="global::Windows.Graphics.Printing.IPrintDocumentSource"/> interface on this instance.
         /// </summary>
-        private global::Windows.Graphics.Printing.IPrintDocumentSource mns() => (global::Windows.Graphics.Printing.IPrintDocumentSource)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Graphics.Printing.IPrintDocumentSource), _inner ?? (global::WinRT.IObjectReference)((global::WinRT.IWinRTObject)this).NativeObject);
+        private global::Windows.Graphics.Printing.IPrintDocumentSource CreatePrintDocumentSourceInterface() => (global::Windows.Graphics.Printing.IPrintDocumentSource)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Graphics.Printing.IPrintDocumentSource), _inner ?? (global::WinRT.IObjectReference)((global::WinRT.IWinRTObject)this).NativeObject);
         /// <summary>
         /// Creates an <see cref="global::WinRT.SingleInterfaceOptimizedObject"/> for the <see cref="global::System.IDisposable"/> interface on this instance.
         /// </summary>
-        private global::System.IDisposable mnt() => (global::System.IDisposable)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? (global::WinRT.IObjectReference)((global::WinRT.IWinRTObject)this).NativeObject);
+        private global::System.IDisposable CreateDisposableInterface() => (global::System.IDisposable)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? (global::WinRT.IObjectReference)((global::WinRT.IWinRTObject)this).NativeObject);
     }
 }
 #pragma warning restore 0108

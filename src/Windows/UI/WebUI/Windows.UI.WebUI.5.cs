@@ -2,7 +2,7 @@
  * Wraps native leaving-background event data as ILeavingBackgroundEventArgs. Its identity is the
  * native pointer from ThisPtr, which the equality operator, Equals and GetHashCode all use, so any
  * wrappers created over one native object count as one. GetInterface relays native interface
- * queries to the wrapped object and returns the resulting reference. mnu builds a single-interface
+ * queries to the wrapped object and returns the resulting reference. CreateLeavingBackgroundEventArgsInterface builds a single-interface
  * ILeavingBackgroundEventArgs view over _inner.
  */
 #pragma warning disable 0108 // new keyword hiding
@@ -23,7 +23,7 @@ namespace Windows.UI.WebUI
         internal LeavingBackgroundEventArgs(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.ILeavingBackgroundEventArgs))));
-            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.ILeavingBackgroundEventArgs>(mnu);
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.ILeavingBackgroundEventArgs>(CreateLeavingBackgroundEventArgsInterface);
         }
 
         public static bool operator !=(LeavingBackgroundEventArgs x, LeavingBackgroundEventArgs y) => !(x == y);
@@ -84,7 +84,7 @@ namespace Windows.UI.WebUI
         /// <summary>
         /// Creates an <see cref="global::WinRT.SingleInterfaceOptimizedObject"/> for the <see cref="global::Windows.ApplicationModel.ILeavingBackgroundEventArgs"/> interface on this instance.
         /// </summary>
-        private global::Windows.ApplicationModel.ILeavingBackgroundEventArgs mnu() => (global::Windows.ApplicationModel.ILeavingBackgroundEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.ILeavingBackgroundEventArgs), _inner);
+        private global::Windows.ApplicationModel.ILeavingBackgroundEventArgs CreateLeavingBackgroundEventArgsInterface() => (global::Windows.ApplicationModel.ILeavingBackgroundEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.ILeavingBackgroundEventArgs), _inner);
     }
 }
 #pragma warning restore 0108

@@ -1,6 +1,6 @@
 /*
  * Wraps native event data for a newly created web view. Unlike the event-args wrappers here that
- * implement a projected interface directly, this class lists only the interop interfaces. mnv
+ * implement a projected interface directly, this class lists only the interop interfaces. CreateNewWebUIViewCreatedEventArgsInterface
  * builds a single-interface INewWebUIViewCreatedEventArgs view over _inner. Equality and hashing
  * come from the native pointer chosen by ThisPtr, and GetInterface answers native queries by
  * asking the wrapped object.
@@ -23,7 +23,7 @@ namespace Windows.UI.WebUI
         internal NewWebUIViewCreatedEventArgs(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.WebUI.INewWebUIViewCreatedEventArgs))));
-            _defaultLazy = new global::System.Lazy<global::Windows.UI.WebUI.INewWebUIViewCreatedEventArgs>(mnv);
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.WebUI.INewWebUIViewCreatedEventArgs>(CreateNewWebUIViewCreatedEventArgsInterface);
         }
 
         public static bool operator !=(NewWebUIViewCreatedEventArgs x, NewWebUIViewCreatedEventArgs y) => !(x == y);
@@ -78,7 +78,7 @@ namespace Windows.UI.WebUI
         /// <summary>
         /// Creates an <see cref="global::WinRT.SingleInterfaceOptimizedObject"/> for the <see cref="global::Windows.UI.WebUI.INewWebUIViewCreatedEventArgs"/> interface on this instance.
         /// </summary>
-        private global::Windows.UI.WebUI.INewWebUIViewCreatedEventArgs mnv() => (global::Windows.UI.WebUI.INewWebUIViewCreatedEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.WebUI.INewWebUIViewCreatedEventArgs), _inner);
+        private global::Windows.UI.WebUI.INewWebUIViewCreatedEventArgs CreateNewWebUIViewCreatedEventArgsInterface() => (global::Windows.UI.WebUI.INewWebUIViewCreatedEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.WebUI.INewWebUIViewCreatedEventArgs), _inner);
     }
 }
 #pragma warning restore 0108

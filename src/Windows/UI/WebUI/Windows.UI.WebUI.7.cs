@@ -2,7 +2,7 @@
  * Wraps a native suspension deferral and exposes it as ISuspendingDeferral, comparing and hashing
  * by the native object rather than by the managed instance. ThisPtr supplies the pointer that the
  * equality operator, Equals and GetHashCode share. GetInterface lets native callers query the
- * wrapper for interfaces of the underlying object, and mnw builds a single-interface
+ * wrapper for interfaces of the underlying object, and CreateSuspendingDeferralInterface builds a single-interface
  * ISuspendingDeferral view over _inner.
  */
 #pragma warning disable 0108 // new keyword hiding
@@ -23,7 +23,7 @@ namespace Windows.UI.WebUI
         internal SuspendingDeferral(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.ISuspendingDeferral))));
-            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.ISuspendingDeferral>(mnw);
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.ISuspendingDeferral>(CreateSuspendingDeferralInterface);
         }
 
         public static bool operator !=(SuspendingDeferral x, SuspendingDeferral y) => !(x == y);
@@ -86,7 +86,7 @@ namespace Windows.UI.WebUI
         /// <summary>
         /// Creates an <see cref="global::WinRT.SingleInterfaceOptimizedObject"/> for the <see cref="global::Windows.ApplicationModel.ISuspendingDeferral"/> interface on this instance.
         /// </summary>
-        private global::Windows.ApplicationModel.ISuspendingDeferral mnw() => (global::Windows.ApplicationModel.ISuspendingDeferral)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.ISuspendingDeferral), _inner);
+        private global::Windows.ApplicationModel.ISuspendingDeferral CreateSuspendingDeferralInterface() => (global::Windows.ApplicationModel.ISuspendingDeferral)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.ISuspendingDeferral), _inner);
     }
 }
 #pragma warning restore 0108

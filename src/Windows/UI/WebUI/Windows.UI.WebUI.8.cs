@@ -2,7 +2,7 @@
  * Wraps native suspension event data as ISuspendingEventArgs, with identity bound to the native
  * object. ThisPtr resolves the pointer, equality compares it and hashing reads it. Wrappers built
  * at different times over one object therefore behave as one key. Native interface queries reach
- * GetInterface, which asks the wrapped object and returns its reference, and mnx builds a
+ * GetInterface, which asks the wrapped object and returns its reference, and CreateSuspendingEventArgsInterface builds a
  * single-interface ISuspendingEventArgs view over _inner.
  */
 #pragma warning disable 0108 // new keyword hiding
@@ -23,7 +23,7 @@ namespace Windows.UI.WebUI
         internal SuspendingEventArgs(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.ISuspendingEventArgs))));
-            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.ISuspendingEventArgs>(mnx);
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.ISuspendingEventArgs>(CreateSuspendingEventArgsInterface);
         }
 
         public static bool operator !=(SuspendingEventArgs x, SuspendingEventArgs y) => !(x == y);
@@ -82,7 +82,7 @@ namespace Windows.UI.WebUI
         /// <summary>
         /// Creates an <see cref="global::WinRT.SingleInterfaceOptimizedObject"/> for the <see cref="global::Windows.ApplicationModel.ISuspendingEventArgs"/> interface on this instance.
         /// </summary>
-        private global::Windows.ApplicationModel.ISuspendingEventArgs mnx() => (global::Windows.ApplicationModel.ISuspendingEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.ISuspendingEventArgs), _inner);
+        private global::Windows.ApplicationModel.ISuspendingEventArgs CreateSuspendingEventArgsInterface() => (global::Windows.ApplicationModel.ISuspendingEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.ApplicationModel.ISuspendingEventArgs), _inner);
     }
 }
 #pragma warning restore 0108

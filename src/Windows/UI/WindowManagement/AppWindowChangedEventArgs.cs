@@ -25,7 +25,7 @@ namespace Windows.UI.WindowManagement
         internal AppWindowChangedEventArgs(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.WindowManagement.IAppWindowChangedEventArgs))));
-            _defaultLazy = new global::System.Lazy<global::Windows.UI.WindowManagement.IAppWindowChangedEventArgs>(mms);
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.WindowManagement.IAppWindowChangedEventArgs>(CreateAppWindowChangedEventArgsInterface);
             _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
         }
 
@@ -72,6 +72,6 @@ namespace Windows.UI.WindowManagement
             }
             return CustomQueryInterfaceResult.NotHandled;
         }
-        private global::Windows.UI.WindowManagement.IAppWindowChangedEventArgs mms() => (global::Windows.UI.WindowManagement.IAppWindowChangedEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.WindowManagement.IAppWindowChangedEventArgs), _inner);
+        private global::Windows.UI.WindowManagement.IAppWindowChangedEventArgs CreateAppWindowChangedEventArgsInterface() => (global::Windows.UI.WindowManagement.IAppWindowChangedEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.WindowManagement.IAppWindowChangedEventArgs), _inner);
     }
 }

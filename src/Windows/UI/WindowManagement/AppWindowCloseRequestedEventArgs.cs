@@ -25,7 +25,7 @@ namespace Windows.UI.WindowManagement
         internal AppWindowCloseRequestedEventArgs(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.WindowManagement.IAppWindowCloseRequestedEventArgs))));
-            _defaultLazy = new global::System.Lazy<global::Windows.UI.WindowManagement.IAppWindowCloseRequestedEventArgs>(mmt);
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.WindowManagement.IAppWindowCloseRequestedEventArgs>(CreateAppWindowCloseRequestedEventArgsInterface);
             _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
         }
 
@@ -70,6 +70,6 @@ namespace Windows.UI.WindowManagement
         /// Builds a single-interface object over _inner alone, with no fallback to the native
         /// object when _inner is null.
         /// </summary>
-        private global::Windows.UI.WindowManagement.IAppWindowCloseRequestedEventArgs mmt() => (global::Windows.UI.WindowManagement.IAppWindowCloseRequestedEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.WindowManagement.IAppWindowCloseRequestedEventArgs), _inner);
+        private global::Windows.UI.WindowManagement.IAppWindowCloseRequestedEventArgs CreateAppWindowCloseRequestedEventArgsInterface() => (global::Windows.UI.WindowManagement.IAppWindowCloseRequestedEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.WindowManagement.IAppWindowCloseRequestedEventArgs), _inner);
     }
 }

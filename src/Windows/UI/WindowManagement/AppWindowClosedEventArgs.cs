@@ -25,7 +25,7 @@ namespace Windows.UI.WindowManagement
         internal AppWindowClosedEventArgs(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.WindowManagement.IAppWindowClosedEventArgs))));
-            _defaultLazy = new global::System.Lazy<global::Windows.UI.WindowManagement.IAppWindowClosedEventArgs>(mmu);
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.WindowManagement.IAppWindowClosedEventArgs>(CreateAppWindowClosedEventArgsInterface);
             _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
         }
 
@@ -68,6 +68,6 @@ namespace Windows.UI.WindowManagement
             // Reached when the native object does not support iid, with ppv left at zero.
             return CustomQueryInterfaceResult.NotHandled;
         }
-        private global::Windows.UI.WindowManagement.IAppWindowClosedEventArgs mmu() => (global::Windows.UI.WindowManagement.IAppWindowClosedEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.WindowManagement.IAppWindowClosedEventArgs), _inner);
+        private global::Windows.UI.WindowManagement.IAppWindowClosedEventArgs CreateAppWindowClosedEventArgsInterface() => (global::Windows.UI.WindowManagement.IAppWindowClosedEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.WindowManagement.IAppWindowClosedEventArgs), _inner);
     }
 }

@@ -26,10 +26,10 @@ namespace Windows.UI.WindowManagement
         internal AppWindowFrame(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.WindowManagement.IAppWindowFrame))));
-            _defaultLazy = new global::System.Lazy<global::Windows.UI.WindowManagement.IAppWindowFrame>(mmv);
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.WindowManagement.IAppWindowFrame>(CreateAppWindowFrameInterface);
             _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
             {
-                { typeof(global::Windows.UI.WindowManagement.IAppWindowFrameStyle), new global::System.Lazy<global::Windows.UI.WindowManagement.IAppWindowFrameStyle>(mmw) },
+                { typeof(global::Windows.UI.WindowManagement.IAppWindowFrameStyle), new global::System.Lazy<global::Windows.UI.WindowManagement.IAppWindowFrameStyle>(CreateAppWindowFrameStyleInterface) },
             };
         }
 
@@ -86,11 +86,11 @@ namespace Windows.UI.WindowManagement
             }
             return CustomQueryInterfaceResult.NotHandled;
         }
-        private global::Windows.UI.WindowManagement.IAppWindowFrame mmv() => (global::Windows.UI.WindowManagement.IAppWindowFrame)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.WindowManagement.IAppWindowFrame), _inner);
+        private global::Windows.UI.WindowManagement.IAppWindowFrame CreateAppWindowFrameInterface() => (global::Windows.UI.WindowManagement.IAppWindowFrame)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.WindowManagement.IAppWindowFrame), _inner);
         /// <summary>
-        /// Unlike mmv, this falls back to the native object when _inner is null, so the view is
+        /// Unlike CreateAppWindowFrameInterface, this falls back to the native object when _inner is null, so the view is
         /// built from whichever reference backs the wrapper.
         /// </summary>
-        private global::Windows.UI.WindowManagement.IAppWindowFrameStyle mmw() => (global::Windows.UI.WindowManagement.IAppWindowFrameStyle)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.WindowManagement.IAppWindowFrameStyle), _inner ?? ((WinRT.IWinRTObject)this).NativeObject);
+        private global::Windows.UI.WindowManagement.IAppWindowFrameStyle CreateAppWindowFrameStyleInterface() => (global::Windows.UI.WindowManagement.IAppWindowFrameStyle)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.WindowManagement.IAppWindowFrameStyle), _inner ?? ((WinRT.IWinRTObject)this).NativeObject);
     }
 }

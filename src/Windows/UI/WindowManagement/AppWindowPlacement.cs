@@ -25,7 +25,7 @@ namespace Windows.UI.WindowManagement
         internal AppWindowPlacement(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.WindowManagement.IAppWindowPlacement))));
-            _defaultLazy = new global::System.Lazy<global::Windows.UI.WindowManagement.IAppWindowPlacement>(mmx);
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.WindowManagement.IAppWindowPlacement>(CreateAppWindowPlacementInterface);
             _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
         }
 
@@ -68,6 +68,6 @@ namespace Windows.UI.WindowManagement
         /// <summary>
         /// Wraps _inner only, with no fallback to the native object.
         /// </summary>
-        private global::Windows.UI.WindowManagement.IAppWindowPlacement mmx() => (global::Windows.UI.WindowManagement.IAppWindowPlacement)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.WindowManagement.IAppWindowPlacement), _inner);
+        private global::Windows.UI.WindowManagement.IAppWindowPlacement CreateAppWindowPlacementInterface() => (global::Windows.UI.WindowManagement.IAppWindowPlacement)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.WindowManagement.IAppWindowPlacement), _inner);
     }
 }

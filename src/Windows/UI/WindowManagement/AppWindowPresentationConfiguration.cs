@@ -25,7 +25,7 @@ namespace Windows.UI.WindowManagement
         internal AppWindowPresentationConfiguration(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.WindowManagement.IAppWindowPresentationConfiguration))));
-            _defaultLazy = new global::System.Lazy<global::Windows.UI.WindowManagement.IAppWindowPresentationConfiguration>(mmy);
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.WindowManagement.IAppWindowPresentationConfiguration>(CreateAppWindowPresentationConfigurationInterface);
             _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
         }
 
@@ -78,6 +78,6 @@ namespace Windows.UI.WindowManagement
             }
             return CustomQueryInterfaceResult.NotHandled;
         }
-        private global::Windows.UI.WindowManagement.IAppWindowPresentationConfiguration mmy() => (global::Windows.UI.WindowManagement.IAppWindowPresentationConfiguration)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.WindowManagement.IAppWindowPresentationConfiguration), _inner);
+        private global::Windows.UI.WindowManagement.IAppWindowPresentationConfiguration CreateAppWindowPresentationConfigurationInterface() => (global::Windows.UI.WindowManagement.IAppWindowPresentationConfiguration)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.WindowManagement.IAppWindowPresentationConfiguration), _inner);
     }
 }

@@ -24,7 +24,7 @@ namespace Windows.UI.WindowManagement
         internal AppWindowPresenter(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.WindowManagement.IAppWindowPresenter))));
-            _defaultLazy = new global::System.Lazy<global::Windows.UI.WindowManagement.IAppWindowPresenter>(mna);
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.WindowManagement.IAppWindowPresenter>(CreateAppWindowPresenterInterface);
             _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
         }
 
@@ -68,6 +68,6 @@ namespace Windows.UI.WindowManagement
         /// <summary>
         /// Built over _inner only, with no fallback to the native object.
         /// </summary>
-        private global::Windows.UI.WindowManagement.IAppWindowPresenter mna() => (global::Windows.UI.WindowManagement.IAppWindowPresenter)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.WindowManagement.IAppWindowPresenter), _inner);
+        private global::Windows.UI.WindowManagement.IAppWindowPresenter CreateAppWindowPresenterInterface() => (global::Windows.UI.WindowManagement.IAppWindowPresenter)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.WindowManagement.IAppWindowPresenter), _inner);
     }
 }

@@ -26,10 +26,10 @@ namespace Windows.UI.WindowManagement
         internal AppWindowTitleBar(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.WindowManagement.IAppWindowTitleBar))));
-            _defaultLazy = new global::System.Lazy<global::Windows.UI.WindowManagement.IAppWindowTitleBar>(mnb);
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.WindowManagement.IAppWindowTitleBar>(CreateAppWindowTitleBarInterface);
             _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
             {
-                { typeof(global::Windows.UI.WindowManagement.IAppWindowTitleBarVisibility), new global::System.Lazy<global::Windows.UI.WindowManagement.IAppWindowTitleBarVisibility>(mnc) },
+                { typeof(global::Windows.UI.WindowManagement.IAppWindowTitleBarVisibility), new global::System.Lazy<global::Windows.UI.WindowManagement.IAppWindowTitleBarVisibility>(CreateAppWindowTitleBarVisibilityInterface) },
             };
         }
 
@@ -88,11 +88,11 @@ namespace Windows.UI.WindowManagement
             }
             return CustomQueryInterfaceResult.NotHandled;
         }
-        private global::Windows.UI.WindowManagement.IAppWindowTitleBar mnb() => (global::Windows.UI.WindowManagement.IAppWindowTitleBar)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.WindowManagement.IAppWindowTitleBar), _inner);
+        private global::Windows.UI.WindowManagement.IAppWindowTitleBar CreateAppWindowTitleBarInterface() => (global::Windows.UI.WindowManagement.IAppWindowTitleBar)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.WindowManagement.IAppWindowTitleBar), _inner);
         /// <summary>
-        /// Falls back to the native object when _inner is null, unlike mnb, which uses _inner
+        /// Falls back to the native object when _inner is null, unlike CreateAppWindowTitleBarInterface, which uses _inner
         /// alone.
         /// </summary>
-        private global::Windows.UI.WindowManagement.IAppWindowTitleBarVisibility mnc() => (global::Windows.UI.WindowManagement.IAppWindowTitleBarVisibility)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.WindowManagement.IAppWindowTitleBarVisibility), _inner ?? ((WinRT.IWinRTObject)this).NativeObject);
+        private global::Windows.UI.WindowManagement.IAppWindowTitleBarVisibility CreateAppWindowTitleBarVisibilityInterface() => (global::Windows.UI.WindowManagement.IAppWindowTitleBarVisibility)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.WindowManagement.IAppWindowTitleBarVisibility), _inner ?? ((WinRT.IWinRTObject)this).NativeObject);
     }
 }

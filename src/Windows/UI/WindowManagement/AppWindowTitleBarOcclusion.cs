@@ -25,7 +25,7 @@ namespace Windows.UI.WindowManagement
         internal AppWindowTitleBarOcclusion(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.WindowManagement.IAppWindowTitleBarOcclusion))));
-            _defaultLazy = new global::System.Lazy<global::Windows.UI.WindowManagement.IAppWindowTitleBarOcclusion>(mnd);
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.WindowManagement.IAppWindowTitleBarOcclusion>(CreateAppWindowTitleBarOcclusionInterface);
             _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
         }
 
@@ -73,6 +73,6 @@ namespace Windows.UI.WindowManagement
         /// <summary>
         /// Built over _inner only, with no fallback to the native object.
         /// </summary>
-        private global::Windows.UI.WindowManagement.IAppWindowTitleBarOcclusion mnd() => (global::Windows.UI.WindowManagement.IAppWindowTitleBarOcclusion)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.WindowManagement.IAppWindowTitleBarOcclusion), _inner);
+        private global::Windows.UI.WindowManagement.IAppWindowTitleBarOcclusion CreateAppWindowTitleBarOcclusionInterface() => (global::Windows.UI.WindowManagement.IAppWindowTitleBarOcclusion)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.WindowManagement.IAppWindowTitleBarOcclusion), _inner);
     }
 }

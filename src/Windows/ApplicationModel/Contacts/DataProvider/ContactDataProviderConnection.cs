@@ -31,10 +31,10 @@ namespace Windows.ApplicationModel.Contacts.DataProvider
         internal ContactDataProviderConnection(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Contacts.DataProvider.IContactDataProviderConnection))));
-            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Contacts.DataProvider.IContactDataProviderConnection>(sil);
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Contacts.DataProvider.IContactDataProviderConnection>(CreateContactDataProviderConnectionInterface);
             _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
             {
-                { typeof(global::Windows.ApplicationModel.Contacts.DataProvider.IContactDataProviderConnection2), new global::System.Lazy<global::Windows.ApplicationModel.Contacts.DataProvider.IContactDataProviderConnection2>(sim) },
+                { typeof(global::Windows.ApplicationModel.Contacts.DataProvider.IContactDataProviderConnection2), new global::System.Lazy<global::Windows.ApplicationModel.Contacts.DataProvider.IContactDataProviderConnection2>(CreateContactDataProviderConnection2Interface) },
             };
         }
 
@@ -87,13 +87,13 @@ namespace Windows.ApplicationModel.Contacts.DataProvider
 
             return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
         }
-        private IContactDataProviderConnection sil()
+        private IContactDataProviderConnection CreateContactDataProviderConnectionInterface()
         {
             return (IContactDataProviderConnection)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IContactDataProviderConnection), _inner);
         }
-        private IContactDataProviderConnection2 sim()
+        private IContactDataProviderConnection2 CreateContactDataProviderConnection2Interface()
         {
-            // Falls back to the IWinRTObject native object when _inner is null, whereas sil passes
+            // Falls back to the IWinRTObject native object when _inner is null, whereas CreateContactDataProviderConnectionInterface passes
             // _inner alone.
             return (IContactDataProviderConnection2)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IContactDataProviderConnection2), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
         }

@@ -1,7 +1,7 @@
 /*
  * Wraps the native trigger details handed to a contact data provider, giving it identity by native
  * pointer and COM interface forwarding. ThisPtr is the single source for the equality operator,
- * Equals and GetHashCode. GetInterface answers COM queries from the native object, and sin builds
+ * Equals and GetHashCode. GetInterface answers COM queries from the native object, and CreateContactDataProviderTriggerDetailsInterface builds
  * an IContactDataProviderTriggerDetails view over _inner.
  */
 namespace Windows.ApplicationModel.Contacts.DataProvider
@@ -32,7 +32,7 @@ namespace Windows.ApplicationModel.Contacts.DataProvider
         internal ContactDataProviderTriggerDetails(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Contacts.DataProvider.IContactDataProviderTriggerDetails))));
-            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Contacts.DataProvider.IContactDataProviderTriggerDetails>(sin);
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Contacts.DataProvider.IContactDataProviderTriggerDetails>(CreateContactDataProviderTriggerDetailsInterface);
         }
 
         public static bool operator !=(ContactDataProviderTriggerDetails x, ContactDataProviderTriggerDetails y) => !(x == y);
@@ -67,7 +67,7 @@ namespace Windows.ApplicationModel.Contacts.DataProvider
 
             return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
         }
-        private IContactDataProviderTriggerDetails sin()
+        private IContactDataProviderTriggerDetails CreateContactDataProviderTriggerDetailsInterface()
         {
             // Only _inner is passed here, with no fallback to the native object.
             return (IContactDataProviderTriggerDetails)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IContactDataProviderTriggerDetails), _inner);

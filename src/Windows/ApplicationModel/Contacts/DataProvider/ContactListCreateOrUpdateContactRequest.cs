@@ -1,7 +1,7 @@
 /*
  * Wraps a native request to create or update a contact in a contact list, exposing identity and
  * COM forwarding to managed code. Equality and hashing rest on the native pointer from ThisPtr,
- * GetInterface satisfies COM queries through the native object, and sio casts a single-interface
+ * GetInterface satisfies COM queries through the native object, and CreateContactListCreateOrUpdateContactRequestInterface casts a single-interface
  * object over _inner to IContactListCreateOrUpdateContactRequest.
  */
 namespace Windows.ApplicationModel.Contacts.DataProvider
@@ -32,7 +32,7 @@ namespace Windows.ApplicationModel.Contacts.DataProvider
         internal ContactListCreateOrUpdateContactRequest(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Contacts.DataProvider.IContactListCreateOrUpdateContactRequest))));
-            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Contacts.DataProvider.IContactListCreateOrUpdateContactRequest>(sio);
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Contacts.DataProvider.IContactListCreateOrUpdateContactRequest>(CreateContactListCreateOrUpdateContactRequestInterface);
         }
 
         public static bool operator !=(ContactListCreateOrUpdateContactRequest x, ContactListCreateOrUpdateContactRequest y) => !(x == y);
@@ -66,7 +66,7 @@ namespace Windows.ApplicationModel.Contacts.DataProvider
 
             return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
         }
-        private IContactListCreateOrUpdateContactRequest sio()
+        private IContactListCreateOrUpdateContactRequest CreateContactListCreateOrUpdateContactRequestInterface()
         {
             return (IContactListCreateOrUpdateContactRequest)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IContactListCreateOrUpdateContactRequest), _inner);
         }

@@ -2,7 +2,7 @@
  * Wraps the native event arguments that carry a create-or-update contact request to the data
  * provider's handler. ThisPtr resolves the underlying native pointer, which the equality operator,
  * Equals and GetHashCode all compare or hash. GetInterface forwards COM interface queries to the
- * native object, and sip wraps _inner as an IContactListCreateOrUpdateContactRequestEventArgs
+ * native object, and CreateContactListCreateOrUpdateContactRequestEventArgsInterface wraps _inner as an IContactListCreateOrUpdateContactRequestEventArgs
  * view.
  */
 namespace Windows.ApplicationModel.Contacts.DataProvider
@@ -29,7 +29,7 @@ namespace Windows.ApplicationModel.Contacts.DataProvider
         internal ContactListCreateOrUpdateContactRequestEventArgs(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Contacts.DataProvider.IContactListCreateOrUpdateContactRequestEventArgs))));
-            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Contacts.DataProvider.IContactListCreateOrUpdateContactRequestEventArgs>(sip);
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Contacts.DataProvider.IContactListCreateOrUpdateContactRequestEventArgs>(CreateContactListCreateOrUpdateContactRequestEventArgsInterface);
         }
 
         public static bool operator !=(ContactListCreateOrUpdateContactRequestEventArgs x, ContactListCreateOrUpdateContactRequestEventArgs y) => !(x == y);
@@ -66,7 +66,7 @@ namespace Windows.ApplicationModel.Contacts.DataProvider
 
             return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
         }
-        private IContactListCreateOrUpdateContactRequestEventArgs sip()
+        private IContactListCreateOrUpdateContactRequestEventArgs CreateContactListCreateOrUpdateContactRequestEventArgsInterface()
         {
             return (IContactListCreateOrUpdateContactRequestEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IContactListCreateOrUpdateContactRequestEventArgs), _inner);
         }

@@ -1,7 +1,7 @@
 /*
  * Wraps a native request to delete a contact from a contact list, giving managed code identity by
  * native pointer and COM query forwarding. ThisPtr feeds equality and hashing, GetInterface hands
- * COM callers interfaces obtained from the native object, and siq builds an
+ * COM callers interfaces obtained from the native object, and CreateContactListDeleteContactRequestInterface builds an
  * IContactListDeleteContactRequest view over _inner.
  */
 namespace Windows.ApplicationModel.Contacts.DataProvider
@@ -28,7 +28,7 @@ namespace Windows.ApplicationModel.Contacts.DataProvider
         internal ContactListDeleteContactRequest(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Contacts.DataProvider.IContactListDeleteContactRequest))));
-            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Contacts.DataProvider.IContactListDeleteContactRequest>(siq);
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Contacts.DataProvider.IContactListDeleteContactRequest>(CreateContactListDeleteContactRequestInterface);
         }
 
         public static bool operator !=(ContactListDeleteContactRequest x, ContactListDeleteContactRequest y) => !(x == y);
@@ -68,7 +68,7 @@ namespace Windows.ApplicationModel.Contacts.DataProvider
             // Reached only when TryAs fails; ppv is still the zero set at the start.
             return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
         }
-        private IContactListDeleteContactRequest siq()
+        private IContactListDeleteContactRequest CreateContactListDeleteContactRequestInterface()
         {
             return (IContactListDeleteContactRequest)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IContactListDeleteContactRequest), _inner);
         }

@@ -2,7 +2,7 @@
  * Wraps the native event arguments that deliver a delete-contact request to the data provider's
  * handler. ThisPtr chooses _inner's pointer when present, else the IWinRTObject native object's,
  * and equality plus hashing use that pointer. GetInterface forwards COM queries to the native
- * object, and sir wraps _inner as an IContactListDeleteContactRequestEventArgs view.
+ * object, and CreateContactListDeleteContactRequestEventArgsInterface wraps _inner as an IContactListDeleteContactRequestEventArgs view.
  */
 namespace Windows.ApplicationModel.Contacts.DataProvider
 {
@@ -28,7 +28,7 @@ namespace Windows.ApplicationModel.Contacts.DataProvider
         internal ContactListDeleteContactRequestEventArgs(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Contacts.DataProvider.IContactListDeleteContactRequestEventArgs))));
-            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Contacts.DataProvider.IContactListDeleteContactRequestEventArgs>(sir);
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Contacts.DataProvider.IContactListDeleteContactRequestEventArgs>(CreateContactListDeleteContactRequestEventArgsInterface);
         }
 
         public static bool operator !=(ContactListDeleteContactRequestEventArgs x, ContactListDeleteContactRequestEventArgs y) => !(x == y);
@@ -64,7 +64,7 @@ namespace Windows.ApplicationModel.Contacts.DataProvider
 
             return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
         }
-        private IContactListDeleteContactRequestEventArgs sir()
+        private IContactListDeleteContactRequestEventArgs CreateContactListDeleteContactRequestEventArgsInterface()
         {
             return (IContactListDeleteContactRequestEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IContactListDeleteContactRequestEventArgs), _inner);
         }

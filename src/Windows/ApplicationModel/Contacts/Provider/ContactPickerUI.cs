@@ -31,10 +31,10 @@ namespace Windows.ApplicationModel.Contacts.Provider
         internal ContactPickerUI(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Contacts.Provider.IContactPickerUI))));
-            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Contacts.Provider.IContactPickerUI>(sii);
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Contacts.Provider.IContactPickerUI>(CreateContactPickerUIInterface);
             _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
             {
-                { typeof(global::Windows.ApplicationModel.Contacts.Provider.IContactPickerUI2), new global::System.Lazy<global::Windows.ApplicationModel.Contacts.Provider.IContactPickerUI2>(sij) },
+                { typeof(global::Windows.ApplicationModel.Contacts.Provider.IContactPickerUI2), new global::System.Lazy<global::Windows.ApplicationModel.Contacts.Provider.IContactPickerUI2>(CreateContactPickerUI2Interface) },
             };
         }
 
@@ -77,13 +77,13 @@ namespace Windows.ApplicationModel.Contacts.Provider
 
             return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
         }
-        private IContactPickerUI sii()
+        private IContactPickerUI CreateContactPickerUIInterface()
         {
             return (IContactPickerUI)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IContactPickerUI), _inner);
         }
-        private IContactPickerUI2 sij()
+        private IContactPickerUI2 CreateContactPickerUI2Interface()
         {
-            // Unlike sii, this falls back to the IWinRTObject native object when _inner is null,
+            // Unlike CreateContactPickerUIInterface, this falls back to the IWinRTObject native object when _inner is null,
             // so it can build a view even without _inner.
             return (IContactPickerUI2)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IContactPickerUI2), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
         }

@@ -1,7 +1,7 @@
 /*
  * Wraps native event arguments reporting a removed contact, adding pointer-based identity and COM
  * query forwarding. ThisPtr resolves the native pointer that the equality operator, Equals and
- * GetHashCode share, and sik produces an IContactRemovedEventArgs view built over _inner.
+ * GetHashCode share, and CreateContactRemovedEventArgsInterface produces an IContactRemovedEventArgs view built over _inner.
  */
 namespace Windows.ApplicationModel.Contacts.Provider
 {
@@ -27,7 +27,7 @@ namespace Windows.ApplicationModel.Contacts.Provider
         internal ContactRemovedEventArgs(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Contacts.Provider.IContactRemovedEventArgs))));
-            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Contacts.Provider.IContactRemovedEventArgs>(sik);
+            _defaultLazy = new global::System.Lazy<global::Windows.ApplicationModel.Contacts.Provider.IContactRemovedEventArgs>(CreateContactRemovedEventArgsInterface);
         }
 
         public static bool operator !=(ContactRemovedEventArgs x, ContactRemovedEventArgs y) => !(x == y);
@@ -66,7 +66,7 @@ namespace Windows.ApplicationModel.Contacts.Provider
 
             return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
         }
-        private IContactRemovedEventArgs sik()
+        private IContactRemovedEventArgs CreateContactRemovedEventArgsInterface()
         {
             return (IContactRemovedEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IContactRemovedEventArgs), _inner);
         }

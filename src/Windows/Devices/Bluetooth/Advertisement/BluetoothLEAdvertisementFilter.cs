@@ -4,7 +4,7 @@
  * activation factory, registers this wrapper against the native pointer, then initialises _inner.
  * ThisPtr supplies the pointer that registration, equality and hashing all read, so two wrappers
  * over the same native object count as equal and hash alike. GetInterface answers COM interface
- * queries by asking the native object, and rmf presents _inner as IBluetoothLEAdvertisementFilter.
+ * queries by asking the native object, and CreateBluetoothLEAdvertisementFilterInterface presents _inner as IBluetoothLEAdvertisementFilter.
  */
 #pragma warning disable 0169 // The field 'xxx' is never used
 #pragma warning disable 0649 // Field 'xxx' is never assigned to, and will always have its default value null
@@ -24,7 +24,7 @@ namespace Windows.Devices.Bluetooth.Advertisement
         internal BluetoothLEAdvertisementFilter(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementFilter))));
-            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementFilter>(rmf);
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementFilter>(CreateBluetoothLEAdvertisementFilterInterface);
         }
 
         public static bool operator !=(BluetoothLEAdvertisementFilter x, BluetoothLEAdvertisementFilter y) => !(x == y);
@@ -102,7 +102,7 @@ namespace Windows.Devices.Bluetooth.Advertisement
             return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
         }
 
-        private global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementFilter rmf()
+        private global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementFilter CreateBluetoothLEAdvertisementFilterInterface()
         {
             // Wraps _inner only, without the NativeObject fallback that ThisPtr has. The cast
             // through object lets the wrapper stand for the interface type.

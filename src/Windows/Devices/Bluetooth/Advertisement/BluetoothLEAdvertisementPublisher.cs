@@ -26,10 +26,10 @@ namespace Windows.Devices.Bluetooth.Advertisement
         internal BluetoothLEAdvertisementPublisher(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementPublisher))));
-            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementPublisher>(rmg);
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementPublisher>(CreateBluetoothLEAdvertisementPublisherInterface);
             _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
             {
-                { typeof(global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementPublisher2), new global::System.Lazy<global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementPublisher2>(rmh) },
+                { typeof(global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementPublisher2), new global::System.Lazy<global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementPublisher2>(CreateBluetoothLEAdvertisementPublisher2Interface) },
             };
         }
 
@@ -210,9 +210,9 @@ namespace Windows.Devices.Bluetooth.Advertisement
         }
 
         /// <summary>
-        /// Wraps _inner only. Unlike rmh, it has no NativeObject fallback.
+        /// Wraps _inner only. Unlike CreateBluetoothLEAdvertisementPublisher2Interface, it has no NativeObject fallback.
         /// </summary>
-        private global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementPublisher rmg()
+        private global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementPublisher CreateBluetoothLEAdvertisementPublisherInterface()
         {
             return (global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementPublisher)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementPublisher), _inner);
         }
@@ -221,7 +221,7 @@ namespace Windows.Devices.Bluetooth.Advertisement
         /// Falls back to the IWinRTObject native object when _inner is null, so it yields a wrapper
         /// in either case.
         /// </summary>
-        private global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementPublisher2 rmh()
+        private global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementPublisher2 CreateBluetoothLEAdvertisementPublisher2Interface()
         {
             return (global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementPublisher2)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementPublisher2), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
         }

@@ -4,7 +4,7 @@
  * SelectedTransmitPowerLevelInDBm is read from
  * IBluetoothLEAdvertisementPublisherStatusChangedEventArgs2 on each access, through AsInternal,
  * which returns a wrapper cached in _lazyInterfaces. GetInterface answers COM queries by asking
- * the native object, and rmi and rmj present it as the first and second event-args interfaces.
+ * the native object, and CreateBluetoothLEAdvertisementPublisherStatusChangedEventArgsInterface and CreateBluetoothLEAdvertisementPublisherStatusChangedEventArgs2Interface present it as the first and second event-args interfaces.
  */
 #pragma warning disable 0169 // The field 'xxx' is never used
 #pragma warning disable 0649 // Field 'xxx' is never assigned to, and will always have its default value null
@@ -25,10 +25,10 @@ namespace Windows.Devices.Bluetooth.Advertisement
         internal BluetoothLEAdvertisementPublisherStatusChangedEventArgs(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementPublisherStatusChangedEventArgs))));
-            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementPublisherStatusChangedEventArgs>(rmi);
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementPublisherStatusChangedEventArgs>(CreateBluetoothLEAdvertisementPublisherStatusChangedEventArgsInterface);
             _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
             {
-                { typeof(global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementPublisherStatusChangedEventArgs2), new global::System.Lazy<global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementPublisherStatusChangedEventArgs2>(rmj) },
+                { typeof(global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementPublisherStatusChangedEventArgs2), new global::System.Lazy<global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementPublisherStatusChangedEventArgs2>(CreateBluetoothLEAdvertisementPublisherStatusChangedEventArgs2Interface) },
             };
         }
 
@@ -109,15 +109,15 @@ namespace Windows.Devices.Bluetooth.Advertisement
         /// <summary>
         /// Wraps _inner alone, with no fallback when it is null.
         /// </summary>
-        private global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementPublisherStatusChangedEventArgs rmi()
+        private global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementPublisherStatusChangedEventArgs CreateBluetoothLEAdvertisementPublisherStatusChangedEventArgsInterface()
         {
             return (global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementPublisherStatusChangedEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementPublisherStatusChangedEventArgs), _inner);
         }
 
         /// <summary>
-        /// Unlike rmi, it uses the IWinRTObject native object when _inner is null.
+        /// Unlike CreateBluetoothLEAdvertisementPublisherStatusChangedEventArgsInterface, it uses the IWinRTObject native object when _inner is null.
         /// </summary>
-        private global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementPublisherStatusChangedEventArgs2 rmj()
+        private global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementPublisherStatusChangedEventArgs2 CreateBluetoothLEAdvertisementPublisherStatusChangedEventArgs2Interface()
         {
             return (global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementPublisherStatusChangedEventArgs2)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementPublisherStatusChangedEventArgs2), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
         }

@@ -4,7 +4,7 @@
  * into IBluetoothLEAdvertisementReceivedEventArgs2 through AsInternal. AsInternal returns the
  * wrapper cached in _lazyInterfaces, so only that wrapper is shared and no property value is kept
  * in managed fields. Equality and hashing compare native pointers, and GetInterface passes COM
- * queries to the native object. rmk and rml wrap the object as the first and second interfaces.
+ * queries to the native object. CreateBluetoothLEAdvertisementReceivedEventArgsInterface and CreateBluetoothLEAdvertisementReceivedEventArgs2Interface wrap the object as the first and second interfaces.
  */
 #pragma warning disable 0169 // The field 'xxx' is never used
 #pragma warning disable 0649 // Field 'xxx' is never assigned to, and will always have its default value null
@@ -25,10 +25,10 @@ namespace Windows.Devices.Bluetooth.Advertisement
         internal BluetoothLEAdvertisementReceivedEventArgs(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementReceivedEventArgs))));
-            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementReceivedEventArgs>(rmk);
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementReceivedEventArgs>(CreateBluetoothLEAdvertisementReceivedEventArgsInterface);
             _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
             {
-                { typeof(global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementReceivedEventArgs2), new global::System.Lazy<global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementReceivedEventArgs2>(rml) },
+                { typeof(global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementReceivedEventArgs2), new global::System.Lazy<global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementReceivedEventArgs2>(CreateBluetoothLEAdvertisementReceivedEventArgs2Interface) },
             };
         }
 
@@ -136,15 +136,15 @@ namespace Windows.Devices.Bluetooth.Advertisement
         /// <summary>
         /// Uses _inner alone, with no fallback if it is null.
         /// </summary>
-        private global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementReceivedEventArgs rmk()
+        private global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementReceivedEventArgs CreateBluetoothLEAdvertisementReceivedEventArgsInterface()
         {
             return (global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementReceivedEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementReceivedEventArgs), _inner);
         }
 
         /// <summary>
-        /// Falls back to the IWinRTObject native object when _inner is null, which rmk does not do.
+        /// Falls back to the IWinRTObject native object when _inner is null, which CreateBluetoothLEAdvertisementReceivedEventArgsInterface does not do.
         /// </summary>
-        private global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementReceivedEventArgs2 rml()
+        private global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementReceivedEventArgs2 CreateBluetoothLEAdvertisementReceivedEventArgs2Interface()
         {
             return (global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementReceivedEventArgs2)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementReceivedEventArgs2), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
         }

@@ -5,7 +5,7 @@
  * initialising _inner. AllowExtendedAdvertisements reads and writes straight through to
  * IBluetoothLEAdvertisementWatcher2, reached via AsInternal and a wrapper cached in
  * _lazyInterfaces. Equality and hashing compare native pointers, GetInterface forwards COM queries
- * to the native object, and rmm and rmn wrap it as the first and second watcher interfaces.
+ * to the native object, and CreateBluetoothLEAdvertisementWatcherInterface and CreateBluetoothLEAdvertisementWatcher2Interface wrap it as the first and second watcher interfaces.
  */
 #pragma warning disable 0169 // The field 'xxx' is never used
 #pragma warning disable 0649 // Field 'xxx' is never assigned to, and will always have its default value null
@@ -26,10 +26,10 @@ namespace Windows.Devices.Bluetooth.Advertisement
         internal BluetoothLEAdvertisementWatcher(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementWatcher))));
-            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementWatcher>(rmm);
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementWatcher>(CreateBluetoothLEAdvertisementWatcherInterface);
             _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
             {
-                { typeof(global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementWatcher2), new global::System.Lazy<global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementWatcher2>(rmn) },
+                { typeof(global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementWatcher2), new global::System.Lazy<global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementWatcher2>(CreateBluetoothLEAdvertisementWatcher2Interface) },
             };
         }
 
@@ -184,15 +184,15 @@ namespace Windows.Devices.Bluetooth.Advertisement
         /// <summary>
         /// Wraps _inner with no fallback when it is null.
         /// </summary>
-        private global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementWatcher rmm()
+        private global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementWatcher CreateBluetoothLEAdvertisementWatcherInterface()
         {
             return (global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementWatcher)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementWatcher), _inner);
         }
 
         /// <summary>
-        /// Unlike rmm, it falls back to the IWinRTObject native object if _inner is null.
+        /// Unlike CreateBluetoothLEAdvertisementWatcherInterface, it falls back to the IWinRTObject native object if _inner is null.
         /// </summary>
-        private global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementWatcher2 rmn()
+        private global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementWatcher2 CreateBluetoothLEAdvertisementWatcher2Interface()
         {
             return (global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementWatcher2)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementWatcher2), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
         }

@@ -1,7 +1,7 @@
 /*
  * Exposes a native watcher-stopped object to managed code. It has no public constructor and no
  * properties of its own. ThisPtr feeds equality and hashing, so wrappers sharing one native object
- * are equal and hash alike. GetInterface answers COM queries by asking the native object, and rmo
+ * are equal and hash alike. GetInterface answers COM queries by asking the native object, and CreateBluetoothLEAdvertisementWatcherStoppedEventArgsInterface
  * wraps _inner as IBluetoothLEAdvertisementWatcherStoppedEventArgs.
  */
 #pragma warning disable 0169 // The field 'xxx' is never used
@@ -22,7 +22,7 @@ namespace Windows.Devices.Bluetooth.Advertisement
         internal BluetoothLEAdvertisementWatcherStoppedEventArgs(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementWatcherStoppedEventArgs))));
-            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementWatcherStoppedEventArgs>(rmo);
+            _defaultLazy = new global::System.Lazy<global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementWatcherStoppedEventArgs>(CreateBluetoothLEAdvertisementWatcherStoppedEventArgsInterface);
         }
 
         public static bool operator !=(BluetoothLEAdvertisementWatcherStoppedEventArgs x, BluetoothLEAdvertisementWatcherStoppedEventArgs y) => !(x == y);
@@ -84,7 +84,7 @@ namespace Windows.Devices.Bluetooth.Advertisement
         /// <summary>
         /// Uses _inner only, so it has no fallback when _inner is null.
         /// </summary>
-        private global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementWatcherStoppedEventArgs rmo()
+        private global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementWatcherStoppedEventArgs CreateBluetoothLEAdvertisementWatcherStoppedEventArgsInterface()
         {
             return (global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementWatcherStoppedEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementWatcherStoppedEventArgs), _inner);
         }

@@ -25,11 +25,11 @@ namespace Windows.Graphics.Printing.OptionDetails
         internal PrintCustomToggleOptionDetails(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IPrintOptionDetails))));
-            _defaultLazy = new global::System.Lazy<IPrintOptionDetails>(qdo);
+            _defaultLazy = new global::System.Lazy<IPrintOptionDetails>(CreatePrintOptionDetailsInterface);
             _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
             {
-                { typeof(Windows.Graphics.Printing.OptionDetails.IPrintCustomOptionDetails), new global::System.Lazy<Windows.Graphics.Printing.OptionDetails.IPrintCustomOptionDetails>(qdp) },
-                { typeof(Windows.Graphics.Printing.OptionDetails.IPrintCustomToggleOptionDetails), new global::System.Lazy<Windows.Graphics.Printing.OptionDetails.IPrintCustomToggleOptionDetails>(qdq) },
+                { typeof(Windows.Graphics.Printing.OptionDetails.IPrintCustomOptionDetails), new global::System.Lazy<Windows.Graphics.Printing.OptionDetails.IPrintCustomOptionDetails>(CreatePrintCustomOptionDetailsInterface) },
+                { typeof(Windows.Graphics.Printing.OptionDetails.IPrintCustomToggleOptionDetails), new global::System.Lazy<Windows.Graphics.Printing.OptionDetails.IPrintCustomToggleOptionDetails>(CreatePrintCustomToggleOptionDetailsInterface) },
             };
         }
 
@@ -112,16 +112,16 @@ namespace Windows.Graphics.Printing.OptionDetails
         /// Builds a SingleInterfaceOptimizedObject for IPrintOptionDetails over _inner alone and
         /// casts it through object to that interface.
         /// </summary>
-        private IPrintOptionDetails qdo() => (IPrintOptionDetails)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Graphics.Printing.OptionDetails.IPrintOptionDetails), _inner);
+        private IPrintOptionDetails CreatePrintOptionDetailsInterface() => (IPrintOptionDetails)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Graphics.Printing.OptionDetails.IPrintOptionDetails), _inner);
         /// <summary>
         /// Same construction for IPrintCustomOptionDetails, passing NativeObject when _inner is
         /// null.
         /// </summary>
-        private IPrintCustomOptionDetails qdp() => (IPrintCustomOptionDetails)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Graphics.Printing.OptionDetails.IPrintCustomOptionDetails), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+        private IPrintCustomOptionDetails CreatePrintCustomOptionDetailsInterface() => (IPrintCustomOptionDetails)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Graphics.Printing.OptionDetails.IPrintCustomOptionDetails), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
         /// <summary>
         /// Same construction for IPrintCustomToggleOptionDetails, also falling back to NativeObject
         /// when _inner is null.
         /// </summary>
-        private IPrintCustomToggleOptionDetails qdq() => (IPrintCustomToggleOptionDetails)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Graphics.Printing.OptionDetails.IPrintCustomToggleOptionDetails), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+        private IPrintCustomToggleOptionDetails CreatePrintCustomToggleOptionDetailsInterface() => (IPrintCustomToggleOptionDetails)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Graphics.Printing.OptionDetails.IPrintCustomToggleOptionDetails), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
     }
 }

@@ -25,11 +25,11 @@ namespace Windows.Graphics.Printing.OptionDetails
         internal PrintDuplexOptionDetails(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IPrintOptionDetails))));
-            _defaultLazy = new global::System.Lazy<IPrintOptionDetails>(qdr);
+            _defaultLazy = new global::System.Lazy<IPrintOptionDetails>(CreatePrintOptionDetailsInterface);
             _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
             {
-                { typeof(Windows.Graphics.Printing.OptionDetails.IPrintItemListOptionDetails), new global::System.Lazy<Windows.Graphics.Printing.OptionDetails.IPrintItemListOptionDetails>(qds) },
-                { typeof(Windows.Graphics.Printing.OptionDetails.IPrintDuplexOptionDetails), new global::System.Lazy<Windows.Graphics.Printing.OptionDetails.IPrintDuplexOptionDetails>(qdt) },
+                { typeof(Windows.Graphics.Printing.OptionDetails.IPrintItemListOptionDetails), new global::System.Lazy<Windows.Graphics.Printing.OptionDetails.IPrintItemListOptionDetails>(CreatePrintItemListOptionDetailsInterface) },
+                { typeof(Windows.Graphics.Printing.OptionDetails.IPrintDuplexOptionDetails), new global::System.Lazy<Windows.Graphics.Printing.OptionDetails.IPrintDuplexOptionDetails>(CreatePrintDuplexOptionDetailsInterface) },
             };
         }
 
@@ -120,14 +120,14 @@ namespace Windows.Graphics.Printing.OptionDetails
         /// Wraps _inner alone in a SingleInterfaceOptimizedObject for IPrintOptionDetails, cast
         /// through object to that interface.
         /// </summary>
-        private IPrintOptionDetails qdr() => (IPrintOptionDetails)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Graphics.Printing.OptionDetails.IPrintOptionDetails), _inner);
+        private IPrintOptionDetails CreatePrintOptionDetailsInterface() => (IPrintOptionDetails)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Graphics.Printing.OptionDetails.IPrintOptionDetails), _inner);
         /// <summary>
         /// Item-list version of the same construction, using NativeObject when _inner is null.
         /// </summary>
-        private IPrintItemListOptionDetails qds() => (IPrintItemListOptionDetails)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Graphics.Printing.OptionDetails.IPrintItemListOptionDetails), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+        private IPrintItemListOptionDetails CreatePrintItemListOptionDetailsInterface() => (IPrintItemListOptionDetails)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Graphics.Printing.OptionDetails.IPrintItemListOptionDetails), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
         /// <summary>
         /// Duplex version of the same construction, also falling back to NativeObject.
         /// </summary>
-        private IPrintDuplexOptionDetails qdt() => (IPrintDuplexOptionDetails)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Graphics.Printing.OptionDetails.IPrintDuplexOptionDetails), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+        private IPrintDuplexOptionDetails CreatePrintDuplexOptionDetailsInterface() => (IPrintDuplexOptionDetails)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Graphics.Printing.OptionDetails.IPrintDuplexOptionDetails), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
     }
 }

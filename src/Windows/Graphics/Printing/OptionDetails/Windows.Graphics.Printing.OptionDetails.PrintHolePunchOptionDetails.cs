@@ -25,11 +25,11 @@ namespace Windows.Graphics.Printing.OptionDetails
         internal PrintHolePunchOptionDetails(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IPrintOptionDetails))));
-            _defaultLazy = new global::System.Lazy<IPrintOptionDetails>(qdu);
+            _defaultLazy = new global::System.Lazy<IPrintOptionDetails>(CreatePrintOptionDetailsInterface);
             _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
             {
-                { typeof(Windows.Graphics.Printing.OptionDetails.IPrintItemListOptionDetails), new global::System.Lazy<Windows.Graphics.Printing.OptionDetails.IPrintItemListOptionDetails>(qdv) },
-                { typeof(Windows.Graphics.Printing.OptionDetails.IPrintHolePunchOptionDetails), new global::System.Lazy<Windows.Graphics.Printing.OptionDetails.IPrintHolePunchOptionDetails>(qdw) },
+                { typeof(Windows.Graphics.Printing.OptionDetails.IPrintItemListOptionDetails), new global::System.Lazy<Windows.Graphics.Printing.OptionDetails.IPrintItemListOptionDetails>(CreatePrintItemListOptionDetailsInterface) },
+                { typeof(Windows.Graphics.Printing.OptionDetails.IPrintHolePunchOptionDetails), new global::System.Lazy<Windows.Graphics.Printing.OptionDetails.IPrintHolePunchOptionDetails>(CreatePrintHolePunchOptionDetailsInterface) },
             };
         }
 
@@ -117,15 +117,15 @@ namespace Windows.Graphics.Printing.OptionDetails
         /// Creates a SingleInterfaceOptimizedObject for IPrintOptionDetails over _inner only and
         /// casts it through object.
         /// </summary>
-        private IPrintOptionDetails qdu() => (IPrintOptionDetails)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Graphics.Printing.OptionDetails.IPrintOptionDetails), _inner);
+        private IPrintOptionDetails CreatePrintOptionDetailsInterface() => (IPrintOptionDetails)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Graphics.Printing.OptionDetails.IPrintOptionDetails), _inner);
         /// <summary>
         /// Same pattern for IPrintItemListOptionDetails, switching to NativeObject when _inner is
         /// null.
         /// </summary>
-        private IPrintItemListOptionDetails qdv() => (IPrintItemListOptionDetails)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Graphics.Printing.OptionDetails.IPrintItemListOptionDetails), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+        private IPrintItemListOptionDetails CreatePrintItemListOptionDetailsInterface() => (IPrintItemListOptionDetails)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Graphics.Printing.OptionDetails.IPrintItemListOptionDetails), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
         /// <summary>
         /// Same pattern for IPrintHolePunchOptionDetails, with the same NativeObject fallback.
         /// </summary>
-        private IPrintHolePunchOptionDetails qdw() => (IPrintHolePunchOptionDetails)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Graphics.Printing.OptionDetails.IPrintHolePunchOptionDetails), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+        private IPrintHolePunchOptionDetails CreatePrintHolePunchOptionDetailsInterface() => (IPrintHolePunchOptionDetails)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Graphics.Printing.OptionDetails.IPrintHolePunchOptionDetails), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
     }
 }

@@ -25,11 +25,11 @@ namespace Windows.Graphics.Printing.OptionDetails
         internal PrintMediaSizeOptionDetails(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IPrintOptionDetails))));
-            _defaultLazy = new global::System.Lazy<IPrintOptionDetails>(qdx);
+            _defaultLazy = new global::System.Lazy<IPrintOptionDetails>(CreatePrintOptionDetailsInterface);
             _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
             {
-                { typeof(Windows.Graphics.Printing.OptionDetails.IPrintItemListOptionDetails), new global::System.Lazy<Windows.Graphics.Printing.OptionDetails.IPrintItemListOptionDetails>(qdy) },
-                { typeof(Windows.Graphics.Printing.OptionDetails.IPrintMediaSizeOptionDetails), new global::System.Lazy<Windows.Graphics.Printing.OptionDetails.IPrintMediaSizeOptionDetails>(qdz) },
+                { typeof(Windows.Graphics.Printing.OptionDetails.IPrintItemListOptionDetails), new global::System.Lazy<Windows.Graphics.Printing.OptionDetails.IPrintItemListOptionDetails>(CreatePrintItemListOptionDetailsInterface) },
+                { typeof(Windows.Graphics.Printing.OptionDetails.IPrintMediaSizeOptionDetails), new global::System.Lazy<Windows.Graphics.Printing.OptionDetails.IPrintMediaSizeOptionDetails>(CreatePrintMediaSizeOptionDetailsInterface) },
             };
         }
 
@@ -118,14 +118,14 @@ namespace Windows.Graphics.Printing.OptionDetails
         /// Builds a SingleInterfaceOptimizedObject for IPrintOptionDetails from _inner alone and
         /// casts it via object.
         /// </summary>
-        private IPrintOptionDetails qdx() => (IPrintOptionDetails)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Graphics.Printing.OptionDetails.IPrintOptionDetails), _inner);
+        private IPrintOptionDetails CreatePrintOptionDetailsInterface() => (IPrintOptionDetails)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Graphics.Printing.OptionDetails.IPrintOptionDetails), _inner);
         /// <summary>
         /// Item-list form of the same construction, taking NativeObject when _inner is null.
         /// </summary>
-        private IPrintItemListOptionDetails qdy() => (IPrintItemListOptionDetails)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Graphics.Printing.OptionDetails.IPrintItemListOptionDetails), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+        private IPrintItemListOptionDetails CreatePrintItemListOptionDetailsInterface() => (IPrintItemListOptionDetails)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Graphics.Printing.OptionDetails.IPrintItemListOptionDetails), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
         /// <summary>
         /// Media size form of the same construction, using the same NativeObject fallback.
         /// </summary>
-        private IPrintMediaSizeOptionDetails qdz() => (IPrintMediaSizeOptionDetails)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Graphics.Printing.OptionDetails.IPrintMediaSizeOptionDetails), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+        private IPrintMediaSizeOptionDetails CreatePrintMediaSizeOptionDetailsInterface() => (IPrintMediaSizeOptionDetails)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Graphics.Printing.OptionDetails.IPrintMediaSizeOptionDetails), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
     }
 }

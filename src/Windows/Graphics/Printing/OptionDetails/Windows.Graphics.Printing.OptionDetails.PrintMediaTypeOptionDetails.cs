@@ -25,11 +25,11 @@ namespace Windows.Graphics.Printing.OptionDetails
         internal PrintMediaTypeOptionDetails(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IPrintOptionDetails))));
-            _defaultLazy = new global::System.Lazy<IPrintOptionDetails>(qea);
+            _defaultLazy = new global::System.Lazy<IPrintOptionDetails>(CreatePrintOptionDetailsInterface);
             _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
             {
-                { typeof(Windows.Graphics.Printing.OptionDetails.IPrintItemListOptionDetails), new global::System.Lazy<Windows.Graphics.Printing.OptionDetails.IPrintItemListOptionDetails>(qeb) },
-                { typeof(Windows.Graphics.Printing.OptionDetails.IPrintMediaTypeOptionDetails), new global::System.Lazy<Windows.Graphics.Printing.OptionDetails.IPrintMediaTypeOptionDetails>(qec) },
+                { typeof(Windows.Graphics.Printing.OptionDetails.IPrintItemListOptionDetails), new global::System.Lazy<Windows.Graphics.Printing.OptionDetails.IPrintItemListOptionDetails>(CreatePrintItemListOptionDetailsInterface) },
+                { typeof(Windows.Graphics.Printing.OptionDetails.IPrintMediaTypeOptionDetails), new global::System.Lazy<Windows.Graphics.Printing.OptionDetails.IPrintMediaTypeOptionDetails>(CreatePrintMediaTypeOptionDetailsInterface) },
             };
         }
 
@@ -118,14 +118,14 @@ namespace Windows.Graphics.Printing.OptionDetails
         /// Wraps only _inner in a SingleInterfaceOptimizedObject for IPrintOptionDetails and casts
         /// it through object.
         /// </summary>
-        private IPrintOptionDetails qea() => (IPrintOptionDetails)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Graphics.Printing.OptionDetails.IPrintOptionDetails), _inner);
+        private IPrintOptionDetails CreatePrintOptionDetailsInterface() => (IPrintOptionDetails)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Graphics.Printing.OptionDetails.IPrintOptionDetails), _inner);
         /// <summary>
         /// Same wrapping for IPrintItemListOptionDetails, using NativeObject when _inner is null.
         /// </summary>
-        private IPrintItemListOptionDetails qeb() => (IPrintItemListOptionDetails)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Graphics.Printing.OptionDetails.IPrintItemListOptionDetails), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+        private IPrintItemListOptionDetails CreatePrintItemListOptionDetailsInterface() => (IPrintItemListOptionDetails)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Graphics.Printing.OptionDetails.IPrintItemListOptionDetails), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
         /// <summary>
         /// Same wrapping for IPrintMediaTypeOptionDetails, with the same fallback to NativeObject.
         /// </summary>
-        private IPrintMediaTypeOptionDetails qec() => (IPrintMediaTypeOptionDetails)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Graphics.Printing.OptionDetails.IPrintMediaTypeOptionDetails), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+        private IPrintMediaTypeOptionDetails CreatePrintMediaTypeOptionDetailsInterface() => (IPrintMediaTypeOptionDetails)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Graphics.Printing.OptionDetails.IPrintMediaTypeOptionDetails), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
     }
 }

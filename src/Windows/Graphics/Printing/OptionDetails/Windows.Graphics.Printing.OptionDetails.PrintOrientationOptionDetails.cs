@@ -25,11 +25,11 @@ namespace Windows.Graphics.Printing.OptionDetails
         internal PrintOrientationOptionDetails(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IPrintOptionDetails))));
-            _defaultLazy = new global::System.Lazy<IPrintOptionDetails>(qed);
+            _defaultLazy = new global::System.Lazy<IPrintOptionDetails>(CreatePrintOptionDetailsInterface);
             _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
             {
-                { typeof(Windows.Graphics.Printing.OptionDetails.IPrintItemListOptionDetails), new global::System.Lazy<Windows.Graphics.Printing.OptionDetails.IPrintItemListOptionDetails>(qee) },
-                { typeof(Windows.Graphics.Printing.OptionDetails.IPrintOrientationOptionDetails), new global::System.Lazy<Windows.Graphics.Printing.OptionDetails.IPrintOrientationOptionDetails>(qef) },
+                { typeof(Windows.Graphics.Printing.OptionDetails.IPrintItemListOptionDetails), new global::System.Lazy<Windows.Graphics.Printing.OptionDetails.IPrintItemListOptionDetails>(CreatePrintItemListOptionDetailsInterface) },
+                { typeof(Windows.Graphics.Printing.OptionDetails.IPrintOrientationOptionDetails), new global::System.Lazy<Windows.Graphics.Printing.OptionDetails.IPrintOrientationOptionDetails>(CreatePrintOrientationOptionDetailsInterface) },
             };
         }
 
@@ -119,15 +119,15 @@ namespace Windows.Graphics.Printing.OptionDetails
         /// Creates a SingleInterfaceOptimizedObject for IPrintOptionDetails over _inner alone and
         /// casts it through object.
         /// </summary>
-        private IPrintOptionDetails qed() => (IPrintOptionDetails)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Graphics.Printing.OptionDetails.IPrintOptionDetails), _inner);
+        private IPrintOptionDetails CreatePrintOptionDetailsInterface() => (IPrintOptionDetails)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Graphics.Printing.OptionDetails.IPrintOptionDetails), _inner);
         /// <summary>
         /// Same creation for IPrintItemListOptionDetails, falling back to NativeObject when _inner
         /// is null.
         /// </summary>
-        private IPrintItemListOptionDetails qee() => (IPrintItemListOptionDetails)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Graphics.Printing.OptionDetails.IPrintItemListOptionDetails), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+        private IPrintItemListOptionDetails CreatePrintItemListOptionDetailsInterface() => (IPrintItemListOptionDetails)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Graphics.Printing.OptionDetails.IPrintItemListOptionDetails), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
         /// <summary>
         /// Same creation for IPrintOrientationOptionDetails, with the same NativeObject fallback.
         /// </summary>
-        private IPrintOrientationOptionDetails qef() => (IPrintOrientationOptionDetails)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Graphics.Printing.OptionDetails.IPrintOrientationOptionDetails), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+        private IPrintOrientationOptionDetails CreatePrintOrientationOptionDetailsInterface() => (IPrintOrientationOptionDetails)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Graphics.Printing.OptionDetails.IPrintOrientationOptionDetails), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
     }
 }

@@ -79,6 +79,6 @@ namespace Windows.Perception.Spatial.Surfaces
         /// <summary>
         /// Returns an ISpatialSurfaceInfo view built as a single-interface object over _inner.
         /// </summary>
-        private ISpatialSurfaceInfo omo() => (ISpatialSurfaceInfo)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(ISpatialSurfaceInfo), _inner);
+        private ISpatialSurfaceInfo CreateSpatialSurfaceInfoInterface() => (ISpatialSurfaceInfo)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(ISpatialSurfaceInfo), _inner);
     }
 }

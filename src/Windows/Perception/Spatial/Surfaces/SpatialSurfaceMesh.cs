@@ -80,6 +80,6 @@ namespace Windows.Perception.Spatial.Surfaces
         /// <summary>
         /// Returns ISpatialSurfaceMesh through a single-interface object wrapping _inner.
         /// </summary>
-        private ISpatialSurfaceMesh omp() => (ISpatialSurfaceMesh)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(ISpatialSurfaceMesh), _inner);
+        private ISpatialSurfaceMesh CreateSpatialSurfaceMeshInterface() => (ISpatialSurfaceMesh)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(ISpatialSurfaceMesh), _inner);
     }
 }

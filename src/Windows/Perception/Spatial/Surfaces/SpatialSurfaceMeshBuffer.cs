@@ -80,6 +80,6 @@ namespace Windows.Perception.Spatial.Surfaces
         /// <summary>
         /// Creates a single-interface object over _inner exposed as ISpatialSurfaceMeshBuffer.
         /// </summary>
-        private ISpatialSurfaceMeshBuffer omq() => (ISpatialSurfaceMeshBuffer)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(ISpatialSurfaceMeshBuffer), _inner);
+        private ISpatialSurfaceMeshBuffer CreateSpatialSurfaceMeshBufferInterface() => (ISpatialSurfaceMeshBuffer)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(ISpatialSurfaceMeshBuffer), _inner);
     }
 }

@@ -33,10 +33,10 @@ namespace Windows.System.Diagnostics.DevicePortal
         internal DevicePortalConnectionRequestReceivedEventArgs(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.System.Diagnostics.DevicePortal.IDevicePortalConnectionRequestReceivedEventArgs))));
-            _defaultLazy = new global::System.Lazy<global::Windows.System.Diagnostics.DevicePortal.IDevicePortalConnectionRequestReceivedEventArgs>(nyi);
+            _defaultLazy = new global::System.Lazy<global::Windows.System.Diagnostics.DevicePortal.IDevicePortalConnectionRequestReceivedEventArgs>(CreateDevicePortalConnectionRequestReceivedEventArgsInterface);
             _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
             {
-                { typeof(global::Windows.System.Diagnostics.DevicePortal.IDevicePortalWebSocketConnectionRequestReceivedEventArgs), new global::System.Lazy<global::Windows.System.Diagnostics.DevicePortal.IDevicePortalWebSocketConnectionRequestReceivedEventArgs>(nyj) },
+                { typeof(global::Windows.System.Diagnostics.DevicePortal.IDevicePortalWebSocketConnectionRequestReceivedEventArgs), new global::System.Lazy<global::Windows.System.Diagnostics.DevicePortal.IDevicePortalWebSocketConnectionRequestReceivedEventArgs>(CreateDevicePortalWebSocketConnectionRequestReceivedEventArgsInterface) },
             };
         }
 
@@ -111,7 +111,7 @@ namespace Windows.System.Diagnostics.DevicePortal
         /// Builds a single-interface view of the base interface over _inner only, with no fallback
         /// to the native object.
         /// </summary>
-        private global::Windows.System.Diagnostics.DevicePortal.IDevicePortalConnectionRequestReceivedEventArgs nyi() => (global::Windows.System.Diagnostics.DevicePortal.IDevicePortalConnectionRequestReceivedEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.System.Diagnostics.DevicePortal.IDevicePortalConnectionRequestReceivedEventArgs), _inner);
+        private global::Windows.System.Diagnostics.DevicePortal.IDevicePortalConnectionRequestReceivedEventArgs CreateDevicePortalConnectionRequestReceivedEventArgsInterface() => (global::Windows.System.Diagnostics.DevicePortal.IDevicePortalConnectionRequestReceivedEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.System.Diagnostics.DevicePortal.IDevicePortalConnectionRequestReceivedEventArgs), _inner);
     }
 }
 namespace Windows.System.Diagnostics.DevicePortal
@@ -122,6 +122,6 @@ namespace Windows.System.Diagnostics.DevicePortal
         /// Builds a single-interface view of the WebSocket interface over _inner, or over the
         /// native object when _inner is null.
         /// </summary>
-        private global::Windows.System.Diagnostics.DevicePortal.IDevicePortalWebSocketConnectionRequestReceivedEventArgs nyj() => (global::Windows.System.Diagnostics.DevicePortal.IDevicePortalWebSocketConnectionRequestReceivedEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.System.Diagnostics.DevicePortal.IDevicePortalWebSocketConnectionRequestReceivedEventArgs), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+        private global::Windows.System.Diagnostics.DevicePortal.IDevicePortalWebSocketConnectionRequestReceivedEventArgs CreateDevicePortalWebSocketConnectionRequestReceivedEventArgsInterface() => (global::Windows.System.Diagnostics.DevicePortal.IDevicePortalWebSocketConnectionRequestReceivedEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.System.Diagnostics.DevicePortal.IDevicePortalWebSocketConnectionRequestReceivedEventArgs), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
     }
 }

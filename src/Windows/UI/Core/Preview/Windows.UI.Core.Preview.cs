@@ -31,7 +31,7 @@ namespace Windows.UI.Core.Preview
         internal CoreAppWindowPreview(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Core.Preview.ICoreAppWindowPreview))));
-            _defaultLazy = new global::System.Lazy<global::Windows.UI.Core.Preview.ICoreAppWindowPreview>(nhy);
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Core.Preview.ICoreAppWindowPreview>(CreateCoreAppWindowPreviewInterface);
             _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
         }
 
@@ -99,7 +99,7 @@ namespace Windows.UI.Core.Preview
             }
             return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
         }
-        private global::Windows.UI.Core.Preview.ICoreAppWindowPreview nhy()
+        private global::Windows.UI.Core.Preview.ICoreAppWindowPreview CreateCoreAppWindowPreviewInterface()
         {
             return (global::Windows.UI.Core.Preview.ICoreAppWindowPreview)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Core.Preview.ICoreAppWindowPreview), _inner);
         }
@@ -125,7 +125,7 @@ namespace Windows.UI.Core.Preview
         internal SystemNavigationCloseRequestedPreviewEventArgs(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Core.Preview.ISystemNavigationCloseRequestedPreviewEventArgs))));
-            _defaultLazy = new global::System.Lazy<global::Windows.UI.Core.Preview.ISystemNavigationCloseRequestedPreviewEventArgs>(nhz);
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Core.Preview.ISystemNavigationCloseRequestedPreviewEventArgs>(CreateSystemNavigationCloseRequestedPreviewEventArgsInterface);
             _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
         }
 
@@ -184,7 +184,7 @@ namespace Windows.UI.Core.Preview
             }
             return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
         }
-        private global::Windows.UI.Core.Preview.ISystemNavigationCloseRequestedPreviewEventArgs nhz()
+        private global::Windows.UI.Core.Preview.ISystemNavigationCloseRequestedPreviewEventArgs CreateSystemNavigationCloseRequestedPreviewEventArgsInterface()
         {
             return (global::Windows.UI.Core.Preview.ISystemNavigationCloseRequestedPreviewEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Core.Preview.ISystemNavigationCloseRequestedPreviewEventArgs), _inner);
         }
@@ -210,7 +210,7 @@ namespace Windows.UI.Core.Preview
         internal SystemNavigationManagerPreview(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Core.Preview.ISystemNavigationManagerPreview))));
-            _defaultLazy = new global::System.Lazy<global::Windows.UI.Core.Preview.ISystemNavigationManagerPreview>(nia);
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Core.Preview.ISystemNavigationManagerPreview>(CreateSystemNavigationManagerPreviewInterface);
             _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
         }
 
@@ -266,7 +266,7 @@ namespace Windows.UI.Core.Preview
             }
             return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
         }
-        private global::Windows.UI.Core.Preview.ISystemNavigationManagerPreview nia()
+        private global::Windows.UI.Core.Preview.ISystemNavigationManagerPreview CreateSystemNavigationManagerPreviewInterface()
         {
             return (global::Windows.UI.Core.Preview.ISystemNavigationManagerPreview)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Core.Preview.ISystemNavigationManagerPreview), _inner);
         }

@@ -2,7 +2,7 @@
  * Represents a native composition-completed event-args object in .NET, with no members of its own
  * beyond identity and interface handling. Equality and hashing use the native pointer chosen by
  * ThisPtr, FromAbi turns a zero pointer into null, and GetInterface answers interface queries from
- * the native object. mvt wraps _inner as an ICoreTextCompositionCompletedEventArgs view.
+ * the native object. CreateCoreTextCompositionCompletedEventArgsInterface wraps _inner as an ICoreTextCompositionCompletedEventArgs view.
  */
 namespace Windows.UI.Text.Core
 {
@@ -71,7 +71,7 @@ namespace Windows.UI.Text.Core
             }
             return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
         }
-        private Windows.UI.Text.Core.ICoreTextCompositionCompletedEventArgs mvt()
+        private Windows.UI.Text.Core.ICoreTextCompositionCompletedEventArgs CreateCoreTextCompositionCompletedEventArgsInterface()
         {
             return new WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Text.Core.ICoreTextCompositionCompletedEventArgs), _inner) as global::Windows.UI.Text.Core.ICoreTextCompositionCompletedEventArgs;
         }

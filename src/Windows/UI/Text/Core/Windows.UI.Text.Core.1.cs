@@ -2,7 +2,7 @@
  * Gives a native composition segment a .NET wrapper identity: ThisPtr selects the native pointer,
  * and FromAbi, ==, Equals and GetHashCode all derive from it, so wrappers are interchangeable when
  * they share a native segment. GetInterface forwards interface queries to the native object, and
- * mvu wraps _inner as an ICoreTextCompositionSegment view.
+ * CreateCoreTextCompositionSegmentInterface wraps _inner as an ICoreTextCompositionSegment view.
  */
 namespace Windows.UI.Text.Core
 {
@@ -70,7 +70,7 @@ namespace Windows.UI.Text.Core
             // Reached only when TryAs reports failure; ppv keeps the IntPtr.Zero set at the start.
             return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
         }
-        private Windows.UI.Text.Core.ICoreTextCompositionSegment mvu()
+        private Windows.UI.Text.Core.ICoreTextCompositionSegment CreateCoreTextCompositionSegmentInterface()
         {
             return new WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Text.Core.ICoreTextCompositionSegment), _inner) as global::Windows.UI.Text.Core.ICoreTextCompositionSegment;
         }

@@ -1,7 +1,7 @@
 /*
  * Wraps a native composition-started event-args object for .NET code. Identity is the native
  * pointer from ThisPtr, used by ==, Equals and GetHashCode. FromAbi maps a zero pointer to null,
- * and GetInterface satisfies interface queries by asking the native object. mvv wraps _inner as an
+ * and GetInterface satisfies interface queries by asking the native object. CreateCoreTextCompositionStartedEventArgsInterface wraps _inner as an
  * ICoreTextCompositionStartedEventArgs view.
  */
 namespace Windows.UI.Text.Core
@@ -75,7 +75,7 @@ namespace Windows.UI.Text.Core
             }
             return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
         }
-        private Windows.UI.Text.Core.ICoreTextCompositionStartedEventArgs mvv()
+        private Windows.UI.Text.Core.ICoreTextCompositionStartedEventArgs CreateCoreTextCompositionStartedEventArgsInterface()
         {
             return new WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Text.Core.ICoreTextCompositionStartedEventArgs), _inner) as global::Windows.UI.Text.Core.ICoreTextCompositionStartedEventArgs;
         }

@@ -3,7 +3,7 @@
  * queries. Its one extra member, the NotifyFocusLeaveCompleted event, lives on
  * ICoreTextEditContext2: add and remove each call the AsInternal overload, which takes the
  * Lazy<ICoreTextEditContext2> stored in _lazyInterfaces and returns its Value, then attach or
- * detach the handler there. mvw builds the base-interface view from _inner, and mvx builds the
+ * detach the handler there. CreateCoreTextEditContextInterface builds the base-interface view from _inner, and CreateCoreTextEditContext2Interface builds the
  * ICoreTextEditContext2 view, falling back to NativeObject when _inner is null.
  */
 namespace Windows.UI.Text.Core
@@ -99,11 +99,11 @@ namespace Windows.UI.Text.Core
             }
             return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
         }
-        private Windows.UI.Text.Core.ICoreTextEditContext mvw()
+        private Windows.UI.Text.Core.ICoreTextEditContext CreateCoreTextEditContextInterface()
         {
             return new WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Text.Core.ICoreTextEditContext), _inner) as global::Windows.UI.Text.Core.ICoreTextEditContext;
         }
-        private Windows.UI.Text.Core.ICoreTextEditContext2 mvx()
+        private Windows.UI.Text.Core.ICoreTextEditContext2 CreateCoreTextEditContext2Interface()
         {
             return new WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Text.Core.ICoreTextEditContext2), _inner ?? ((WinRT.IWinRTObject)this).NativeObject) as global::Windows.UI.Text.Core.ICoreTextEditContext2;
         }

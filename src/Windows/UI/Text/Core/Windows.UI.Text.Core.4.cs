@@ -1,7 +1,7 @@
 /*
  * Wraps a native format-updating event-args object for .NET code. The native pointer picked by
  * ThisPtr is its identity for ==, Equals and GetHashCode. FromAbi returns null for a zero pointer,
- * and GetInterface passes interface queries on to the native object. mvy wraps _inner as an
+ * and GetInterface passes interface queries on to the native object. CreateCoreTextFormatUpdatingEventArgsInterface wraps _inner as an
  * ICoreTextFormatUpdatingEventArgs view.
  */
 namespace Windows.UI.Text.Core
@@ -74,7 +74,7 @@ namespace Windows.UI.Text.Core
             // Failure path: TryAs returned a negative code, so ppv stays IntPtr.Zero.
             return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
         }
-        private Windows.UI.Text.Core.ICoreTextFormatUpdatingEventArgs mvy()
+        private Windows.UI.Text.Core.ICoreTextFormatUpdatingEventArgs CreateCoreTextFormatUpdatingEventArgsInterface()
         {
             return new WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Text.Core.ICoreTextFormatUpdatingEventArgs), _inner) as global::Windows.UI.Text.Core.ICoreTextFormatUpdatingEventArgs;
         }

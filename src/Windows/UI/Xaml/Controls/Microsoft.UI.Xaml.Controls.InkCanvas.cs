@@ -108,7 +108,7 @@ namespace Windows.UI.Xaml.Controls
         public override bool Equals(object obj) => (obj as InkCanvas) is InkCanvas other && this == other;
         public override int GetHashCode() => ThisPtr.GetHashCode();
 
-        private IInkCanvas koc() => (IInkCanvas)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IInkCanvas), _inner);
+        private IInkCanvas CreateInkCanvasInterface() => (IInkCanvas)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IInkCanvas), _inner);
         
         protected InkCanvas(global::WinRT.DerivedComposed _) : base(_)
         {
@@ -144,6 +144,6 @@ namespace Windows.UI.Xaml.Controls
             }
             return CustomQueryInterfaceResult.NotHandled;
         }
-        private IInkCanvas kod() => (IInkCanvas)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IInkCanvas), _inner);
+        private IInkCanvas CreateInkCanvasInterfaceCopy() => (IInkCanvas)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IInkCanvas), _inner);
     }
 }

@@ -64,13 +64,13 @@ namespace Windows.UI.Xaml.Controls
         /// Builds a new view on every call instead of reading the cached one, and uses _inner with
         /// no NativeObject fallback.
         /// </summary>
-        private IInkToolbar kof() => (IInkToolbar)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IInkToolbar), _inner);
+        private IInkToolbar CreateInkToolbarInterface() => (IInkToolbar)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IInkToolbar), _inner);
         /// <summary>
         /// The ?? fallback lets this work when _inner was never set, as on the DerivedComposed
         /// path.
         /// </summary>
-        private IInkToolbar2 kog() => (IInkToolbar2)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IInkToolbar2), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
-        private IInkToolbar3 koh() => (IInkToolbar3)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IInkToolbar3), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+        private IInkToolbar2 CreateInkToolbar2Interface() => (IInkToolbar2)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IInkToolbar2), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+        private IInkToolbar3 CreateInkToolbar3Interface() => (IInkToolbar3)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IInkToolbar3), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
         /// <summary>
         /// Reads NativeObject when _inner is null, which happens after the DerivedComposed
         /// constructor, so equality and hashing still have a pointer.
@@ -218,18 +218,18 @@ namespace Windows.UI.Xaml.Controls
             return CustomQueryInterfaceResult.NotHandled;
         }
         /// <summary>
-        /// Builds a fresh IInkToolbar view on each call from _inner alone, like kof.
+        /// Builds a fresh IInkToolbar view on each call from _inner alone, like CreateInkToolbarInterface.
         /// </summary>
-        private IInkToolbar koi() => (IInkToolbar)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IInkToolbar), _inner);
+        private IInkToolbar CreateInkToolbarInterfaceCopy() => (IInkToolbar)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IInkToolbar), _inner);
 
         /// <summary>
         /// These build fresh IInkToolbar2 and IInkToolbar3 views on each call, with the same
         /// _inner-or-NativeObject choice as the cached lazies, but nothing is stored.
         /// </summary>
-        private IInkToolbar2 koj() => (IInkToolbar2)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IInkToolbar2), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
-        private IInkToolbar3 kok() => (IInkToolbar3)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IInkToolbar3), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+        private IInkToolbar2 CreateInkToolbar2InterfaceCopy() => (IInkToolbar2)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IInkToolbar2), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+        private IInkToolbar3 CreateInkToolbar3InterfaceCopy() => (IInkToolbar3)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IInkToolbar3), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
 
-        private IInkToolbar2 kom() => (IInkToolbar2)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IInkToolbar2), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
-        private IInkToolbar3 kon() => (IInkToolbar3)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IInkToolbar3), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+        private IInkToolbar2 CreateInkToolbar2InterfaceSecondCopy() => (IInkToolbar2)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IInkToolbar2), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+        private IInkToolbar3 CreateInkToolbar3InterfaceSecondCopy() => (IInkToolbar3)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IInkToolbar3), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
     }
 }

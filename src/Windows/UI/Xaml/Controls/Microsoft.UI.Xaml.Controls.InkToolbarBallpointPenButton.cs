@@ -61,7 +61,7 @@ namespace Windows.UI.Xaml.Controls
         /// <summary>
         /// Builds a new view on every call, from _inner only, with no NativeObject fallback.
         /// </summary>
-        private IInkToolbarBallpointPenButton koo() => (IInkToolbarBallpointPenButton)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IInkToolbarBallpointPenButton), _inner);
+        private IInkToolbarBallpointPenButton CreateInkToolbarBallpointPenButtonInterface() => (IInkToolbarBallpointPenButton)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IInkToolbarBallpointPenButton), _inner);
         /// <summary>
         /// Uses NativeObject when _inner is null, as after the DerivedComposed constructor.
         /// </summary>
@@ -151,6 +151,6 @@ namespace Windows.UI.Xaml.Controls
             }
             return CustomQueryInterfaceResult.NotHandled;
         }
-        private IInkToolbarBallpointPenButton kop() => (IInkToolbarBallpointPenButton)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IInkToolbarBallpointPenButton), _inner);
+        private IInkToolbarBallpointPenButton CreateInkToolbarBallpointPenButtonInterfaceCopy() => (IInkToolbarBallpointPenButton)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IInkToolbarBallpointPenButton), _inner);
     }
 }

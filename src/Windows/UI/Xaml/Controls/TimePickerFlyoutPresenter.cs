@@ -128,15 +128,15 @@ namespace Windows.UI.Xaml.Controls
         /// Builds a new wrapper over _inner on every call, unlike _defaultLazy, which builds one
         /// once.
         /// </summary>
-        private ITimePickerFlyoutPresenter lif()
+        private ITimePickerFlyoutPresenter CreateTimePickerFlyoutPresenterInterface()
         {
             return (ITimePickerFlyoutPresenter) (object) new global::WinRT.SingleInterfaceOptimizedObject(typeof(ITimePickerFlyoutPresenter), _inner);
         }
         /// <summary>
-        /// Like lif but for the second interface, with the same NativeObject fallback as the
+        /// Like CreateTimePickerFlyoutPresenterInterface but for the second interface, with the same NativeObject fallback as the
         /// dictionary entry when _inner is null.
         /// </summary>
-        private ITimePickerFlyoutPresenter2 lig()
+        private ITimePickerFlyoutPresenter2 CreateTimePickerFlyoutPresenter2Interface()
         {
             return (ITimePickerFlyoutPresenter2) (object) new global::WinRT.SingleInterfaceOptimizedObject(typeof(ITimePickerFlyoutPresenter2), _inner ?? ((WinRT.IWinRTObject) this).NativeObject);
         }

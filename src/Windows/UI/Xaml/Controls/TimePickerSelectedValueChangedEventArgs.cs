@@ -32,7 +32,7 @@ namespace Windows.UI.Xaml.Controls
         internal TimePickerSelectedValueChangedEventArgs(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Xaml.Controls.ITimePickerSelectedValueChangedEventArgs))));
-            _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Controls.ITimePickerSelectedValueChangedEventArgs>(lih);
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Controls.ITimePickerSelectedValueChangedEventArgs>(CreateTimePickerSelectedValueChangedEventArgsInterface);
             _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
         }
 
@@ -92,7 +92,7 @@ namespace Windows.UI.Xaml.Controls
         /// <summary>
         /// Returns a new wrapper over _inner each time it is called; nothing is cached here.
         /// </summary>
-        private ITimePickerSelectedValueChangedEventArgs lih()
+        private ITimePickerSelectedValueChangedEventArgs CreateTimePickerSelectedValueChangedEventArgsInterface()
         {
             return (ITimePickerSelectedValueChangedEventArgs) (object) new global::WinRT.SingleInterfaceOptimizedObject(typeof(ITimePickerSelectedValueChangedEventArgs), _inner);
         }

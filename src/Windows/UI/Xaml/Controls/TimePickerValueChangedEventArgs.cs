@@ -31,7 +31,7 @@ namespace Windows.UI.Xaml.Controls
         internal TimePickerValueChangedEventArgs(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Xaml.Controls.ITimePickerValueChangedEventArgs))));
-            _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Controls.ITimePickerValueChangedEventArgs>(lii);
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Controls.ITimePickerValueChangedEventArgs>(CreateTimePickerValueChangedEventArgsInterface);
             _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
         }
 
@@ -90,7 +90,7 @@ namespace Windows.UI.Xaml.Controls
         /// <summary>
         /// Wraps _inner in a new object on every call; the result is not cached.
         /// </summary>
-        private ITimePickerValueChangedEventArgs lii()
+        private ITimePickerValueChangedEventArgs CreateTimePickerValueChangedEventArgsInterface()
         {
             return (ITimePickerValueChangedEventArgs) (object) new global::WinRT.SingleInterfaceOptimizedObject(typeof(ITimePickerValueChangedEventArgs), _inner);
         }

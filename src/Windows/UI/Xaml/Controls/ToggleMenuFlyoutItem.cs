@@ -168,14 +168,14 @@ namespace Windows.UI.Xaml.Controls
         }
 
         /// <summary>
-        /// lij and lik build identical wrappers, each call creating a new one over _inner; neither
+        /// CreateToggleMenuFlyoutItemInterface and CreateToggleMenuFlyoutItemInterfaceCopy build identical wrappers, each call creating a new one over _inner; neither
         /// result is cached.
         /// </summary>
-        private IToggleMenuFlyoutItem lij()
+        private IToggleMenuFlyoutItem CreateToggleMenuFlyoutItemInterface()
         {
             return (IToggleMenuFlyoutItem) (object) new global::WinRT.SingleInterfaceOptimizedObject(typeof(IToggleMenuFlyoutItem), _inner);
         }
-        private IToggleMenuFlyoutItem lik()
+        private IToggleMenuFlyoutItem CreateToggleMenuFlyoutItemInterfaceCopy()
         {
             return (IToggleMenuFlyoutItem) (object) new global::WinRT.SingleInterfaceOptimizedObject(typeof(IToggleMenuFlyoutItem), _inner);
         }

@@ -167,14 +167,14 @@ namespace Windows.UI.Xaml.Controls
         }
 
         /// <summary>
-        /// lim and lin build identical wrappers, a new one over _inner on every call, with no
+        /// CreateToggleSplitButtonInterface and CreateToggleSplitButtonInterfaceCopy build identical wrappers, a new one over _inner on every call, with no
         /// caching.
         /// </summary>
-        private IToggleSplitButton lim()
+        private IToggleSplitButton CreateToggleSplitButtonInterface()
         {
             return (IToggleSplitButton) (object) new global::WinRT.SingleInterfaceOptimizedObject(typeof(IToggleSplitButton), _inner);
         }
-        private IToggleSplitButton lin()
+        private IToggleSplitButton CreateToggleSplitButtonInterfaceCopy()
         {
             return (IToggleSplitButton) (object) new global::WinRT.SingleInterfaceOptimizedObject(typeof(IToggleSplitButton), _inner);
         }

@@ -169,10 +169,10 @@ namespace Windows.UI.Xaml.Documents
         /// <summary>
         /// Each of these helpers returns a new wrapper per call rather than the cached instances.
         /// </summary>
-        private global::Windows.UI.Xaml.Documents.IBlock juu() => (global::Windows.UI.Xaml.Documents.IBlock)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Documents.IBlock), _inner);
-        private global::Windows.UI.Xaml.Documents.IBlock2 juv() => (global::Windows.UI.Xaml.Documents.IBlock2)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Documents.IBlock2), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
-        private global::Windows.UI.Xaml.Documents.IBlock juw() => (global::Windows.UI.Xaml.Documents.IBlock)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Documents.IBlock), _inner);
-        private global::Windows.UI.Xaml.Documents.IBlock2 jux() => (global::Windows.UI.Xaml.Documents.IBlock2)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Documents.IBlock2), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
-        private global::Windows.UI.Xaml.Documents.IBlock2 juz() => (global::Windows.UI.Xaml.Documents.IBlock2)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Documents.IBlock2), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+        private global::Windows.UI.Xaml.Documents.IBlock CreateBlockInterface() => (global::Windows.UI.Xaml.Documents.IBlock)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Documents.IBlock), _inner);
+        private global::Windows.UI.Xaml.Documents.IBlock2 CreateBlock2Interface() => (global::Windows.UI.Xaml.Documents.IBlock2)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Documents.IBlock2), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+        private global::Windows.UI.Xaml.Documents.IBlock CreateBlockInterfaceCopy() => (global::Windows.UI.Xaml.Documents.IBlock)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Documents.IBlock), _inner);
+        private global::Windows.UI.Xaml.Documents.IBlock2 CreateBlock2InterfaceCopy() => (global::Windows.UI.Xaml.Documents.IBlock2)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Documents.IBlock2), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+        private global::Windows.UI.Xaml.Documents.IBlock2 CreateBlock2InterfaceSecondCopy() => (global::Windows.UI.Xaml.Documents.IBlock2)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Documents.IBlock2), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
     }
 }

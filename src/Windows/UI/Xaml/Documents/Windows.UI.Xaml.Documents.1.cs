@@ -88,7 +88,7 @@ namespace Windows.UI.Xaml.Documents
         /// Wraps `_inner` alone, while the next helper falls back to `NativeObject` when `_inner`
         /// is null. Each call creates a new wrapper.
         /// </summary>
-        private global::System.Collections.Generic.IList<global::Windows.UI.Xaml.Documents.Block> jva() => (global::System.Collections.Generic.IList<global::Windows.UI.Xaml.Documents.Block>)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.Collections.Generic.IList<global::Windows.UI.Xaml.Documents.Block>), _inner);
-        private global::System.Collections.Generic.IEnumerable<global::Windows.UI.Xaml.Documents.Block> jvb() => (global::System.Collections.Generic.IEnumerable<global::Windows.UI.Xaml.Documents.Block>)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.Collections.Generic.IEnumerable<global::Windows.UI.Xaml.Documents.Block>), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+        private global::System.Collections.Generic.IList<global::Windows.UI.Xaml.Documents.Block> CreateListInterface() => (global::System.Collections.Generic.IList<global::Windows.UI.Xaml.Documents.Block>)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.Collections.Generic.IList<global::Windows.UI.Xaml.Documents.Block>), _inner);
+        private global::System.Collections.Generic.IEnumerable<global::Windows.UI.Xaml.Documents.Block> CreateEnumerableInterface() => (global::System.Collections.Generic.IEnumerable<global::Windows.UI.Xaml.Documents.Block>)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.Collections.Generic.IEnumerable<global::Windows.UI.Xaml.Documents.Block>), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
     }
 }

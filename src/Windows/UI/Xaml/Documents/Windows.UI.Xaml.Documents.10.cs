@@ -94,6 +94,6 @@ namespace Windows.UI.Xaml.Documents
         /// Returns a new IBold wrapper over `_inner` on each call, separate from the cached one in
         /// `_defaultLazy`.
         /// </summary>
-        private global::Windows.UI.Xaml.Documents.IBold jvc() => (global::Windows.UI.Xaml.Documents.IBold)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Documents.IBold), _inner);
+        private global::Windows.UI.Xaml.Documents.IBold CreateBoldInterface() => (global::Windows.UI.Xaml.Documents.IBold)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Documents.IBold), _inner);
     }
 }

@@ -92,6 +92,6 @@ namespace Windows.UI.Xaml.Documents
         /// <summary>
         /// Creates a new wrapper over `_inner` on every call instead of reusing `_defaultLazy`.
         /// </summary>
-        private global::Windows.UI.Xaml.Documents.IContactContentLinkProvider jvd() => (global::Windows.UI.Xaml.Documents.IContactContentLinkProvider)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Documents.IContactContentLinkProvider), _inner);
+        private global::Windows.UI.Xaml.Documents.IContactContentLinkProvider CreateContactContentLinkProviderInterface() => (global::Windows.UI.Xaml.Documents.IContactContentLinkProvider)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Documents.IContactContentLinkProvider), _inner);
     }
 }

@@ -77,6 +77,6 @@ namespace Windows.UI.Xaml.Hosting
         /// <summary>
         /// Builds a new wrapper over `_inner` on each call. It does not use `_defaultLazy`.
         /// </summary>
-        private global::Windows.UI.Xaml.Hosting.IElementCompositionPreview jut() => (global::Windows.UI.Xaml.Hosting.IElementCompositionPreview)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Hosting.IElementCompositionPreview), _inner);
+        private global::Windows.UI.Xaml.Hosting.IElementCompositionPreview CreateElementCompositionPreviewInterface() => (global::Windows.UI.Xaml.Hosting.IElementCompositionPreview)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Hosting.IElementCompositionPreview), _inner);
     }
 }

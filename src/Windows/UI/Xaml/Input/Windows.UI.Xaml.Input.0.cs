@@ -190,10 +190,10 @@ namespace Windows.UI.Xaml.Input
         /// Each of these helpers creates a new wrapper on every call instead of reusing the cached
         /// ones. Two calls therefore give two managed objects over the same native reference.
         /// </summary>
-        private global::Windows.UI.Xaml.Input.IXamlUICommand jun() => (global::Windows.UI.Xaml.Input.IXamlUICommand)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Input.IXamlUICommand), _inner);
-        private global::Windows.UI.Xaml.Input.ICommand juo() => (global::Windows.UI.Xaml.Input.ICommand)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Input.ICommand), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
-        private global::Windows.UI.Xaml.Input.IXamlUICommand jup() => (global::Windows.UI.Xaml.Input.IXamlUICommand)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Input.IXamlUICommand), _inner);
-        private global::Windows.UI.Xaml.Input.ICommand juq() => (global::Windows.UI.Xaml.Input.ICommand)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Input.ICommand), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
-        private global::Windows.UI.Xaml.Input.ICommand jus() => (global::Windows.UI.Xaml.Input.ICommand)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Input.ICommand), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+        private global::Windows.UI.Xaml.Input.IXamlUICommand CreateXamlUICommandInterface() => (global::Windows.UI.Xaml.Input.IXamlUICommand)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Input.IXamlUICommand), _inner);
+        private global::Windows.UI.Xaml.Input.ICommand CreateCommandInterface() => (global::Windows.UI.Xaml.Input.ICommand)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Input.ICommand), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+        private global::Windows.UI.Xaml.Input.IXamlUICommand CreateXamlUICommandInterfaceCopy() => (global::Windows.UI.Xaml.Input.IXamlUICommand)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Input.IXamlUICommand), _inner);
+        private global::Windows.UI.Xaml.Input.ICommand CreateCommandInterfaceCopy() => (global::Windows.UI.Xaml.Input.ICommand)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Input.ICommand), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+        private global::Windows.UI.Xaml.Input.ICommand CreateCommandInterfaceSecondCopy() => (global::Windows.UI.Xaml.Input.ICommand)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Input.ICommand), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
     }
 }

@@ -159,12 +159,12 @@ namespace Windows.UI.Xaml.Controls.Maps
         bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => GetType() == typeof(CustomMapTileDataSource);
 
         /// <summary>
-        /// lru and lrv each build a new single-interface view over _inner on every call, without
+        /// CreateCustomMapTileDataSourceInterface and CreateCustomMapTileDataSourceInterfaceCopy each build a new single-interface view over _inner on every call, without
         /// the caching that _defaultLazy gives.
         /// </summary>
-        private global::Windows.UI.Xaml.Controls.Maps.ICustomMapTileDataSource lru() => (global::Windows.UI.Xaml.Controls.Maps.ICustomMapTileDataSource)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.Maps.ICustomMapTileDataSource), _inner);
+        private global::Windows.UI.Xaml.Controls.Maps.ICustomMapTileDataSource CreateCustomMapTileDataSourceInterface() => (global::Windows.UI.Xaml.Controls.Maps.ICustomMapTileDataSource)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.Maps.ICustomMapTileDataSource), _inner);
 
-        private global::Windows.UI.Xaml.Controls.Maps.ICustomMapTileDataSource lrv() => (global::Windows.UI.Xaml.Controls.Maps.ICustomMapTileDataSource)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.Maps.ICustomMapTileDataSource), _inner);
+        private global::Windows.UI.Xaml.Controls.Maps.ICustomMapTileDataSource CreateCustomMapTileDataSourceInterfaceCopy() => (global::Windows.UI.Xaml.Controls.Maps.ICustomMapTileDataSource)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.Maps.ICustomMapTileDataSource), _inner);
 
         /// <summary>
         /// Answers native QueryInterface calls on this wrapper. Overridable interfaces and
@@ -363,13 +363,13 @@ namespace Windows.UI.Xaml.Controls.Maps
         bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => GetType() == typeof(HttpMapTileDataSource);
 
         /// <summary>
-        /// lrx, lry and lrz each return a fresh view over _inner on every call.
+        /// CreateHttpMapTileDataSourceInterface, CreateHttpMapTileDataSourceInterfaceCopy and CreateHttpMapTileDataSourceInterfaceSecondCopy each return a fresh view over _inner on every call.
         /// </summary>
-        private global::Windows.UI.Xaml.Controls.Maps.IHttpMapTileDataSource lrx() => (global::Windows.UI.Xaml.Controls.Maps.IHttpMapTileDataSource)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.Maps.IHttpMapTileDataSource), _inner);
+        private global::Windows.UI.Xaml.Controls.Maps.IHttpMapTileDataSource CreateHttpMapTileDataSourceInterface() => (global::Windows.UI.Xaml.Controls.Maps.IHttpMapTileDataSource)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.Maps.IHttpMapTileDataSource), _inner);
 
-        private global::Windows.UI.Xaml.Controls.Maps.IHttpMapTileDataSource lry() => (global::Windows.UI.Xaml.Controls.Maps.IHttpMapTileDataSource)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.Maps.IHttpMapTileDataSource), _inner);
+        private global::Windows.UI.Xaml.Controls.Maps.IHttpMapTileDataSource CreateHttpMapTileDataSourceInterfaceCopy() => (global::Windows.UI.Xaml.Controls.Maps.IHttpMapTileDataSource)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.Maps.IHttpMapTileDataSource), _inner);
 
-        private global::Windows.UI.Xaml.Controls.Maps.IHttpMapTileDataSource lrz() => (global::Windows.UI.Xaml.Controls.Maps.IHttpMapTileDataSource)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.Maps.IHttpMapTileDataSource), _inner);
+        private global::Windows.UI.Xaml.Controls.Maps.IHttpMapTileDataSource CreateHttpMapTileDataSourceInterfaceSecondCopy() => (global::Windows.UI.Xaml.Controls.Maps.IHttpMapTileDataSource)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.Maps.IHttpMapTileDataSource), _inner);
 
         /// <summary>
         /// Forwards QueryInterface to the native object the same way the custom source does, after
@@ -558,13 +558,13 @@ namespace Windows.UI.Xaml.Controls.Maps
         bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => GetType() == typeof(LocalMapTileDataSource);
 
         /// <summary>
-        /// lsb, lsc and lsd build identical uncached views over _inner.
+        /// CreateLocalMapTileDataSourceInterface, CreateLocalMapTileDataSourceInterfaceCopy and CreateLocalMapTileDataSourceInterfaceSecondCopy build identical uncached views over _inner.
         /// </summary>
-        private global::Windows.UI.Xaml.Controls.Maps.ILocalMapTileDataSource lsb() => (global::Windows.UI.Xaml.Controls.Maps.ILocalMapTileDataSource)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.Maps.ILocalMapTileDataSource), _inner);
+        private global::Windows.UI.Xaml.Controls.Maps.ILocalMapTileDataSource CreateLocalMapTileDataSourceInterface() => (global::Windows.UI.Xaml.Controls.Maps.ILocalMapTileDataSource)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.Maps.ILocalMapTileDataSource), _inner);
 
-        private global::Windows.UI.Xaml.Controls.Maps.ILocalMapTileDataSource lsc() => (global::Windows.UI.Xaml.Controls.Maps.ILocalMapTileDataSource)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.Maps.ILocalMapTileDataSource), _inner);
+        private global::Windows.UI.Xaml.Controls.Maps.ILocalMapTileDataSource CreateLocalMapTileDataSourceInterfaceCopy() => (global::Windows.UI.Xaml.Controls.Maps.ILocalMapTileDataSource)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.Maps.ILocalMapTileDataSource), _inner);
 
-        private global::Windows.UI.Xaml.Controls.Maps.ILocalMapTileDataSource lsd() => (global::Windows.UI.Xaml.Controls.Maps.ILocalMapTileDataSource)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.Maps.ILocalMapTileDataSource), _inner);
+        private global::Windows.UI.Xaml.Controls.Maps.ILocalMapTileDataSource CreateLocalMapTileDataSourceInterfaceSecondCopy() => (global::Windows.UI.Xaml.Controls.Maps.ILocalMapTileDataSource)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.Maps.ILocalMapTileDataSource), _inner);
 
         /// <summary>
         /// Same forwarding rule as the other tile sources: overridable interfaces and IInspectable
@@ -667,15 +667,15 @@ namespace Windows.UI.Xaml.Controls.Maps
         public override int GetHashCode() => ThisPtr.GetHashCode();
 
         /// <summary>
-        /// lsf builds a fresh view over _inner only.
+        /// CreateMapActualCameraChangedEventArgsInterface builds a fresh view over _inner only.
         /// </summary>
-        private IMapActualCameraChangedEventArgs lsf() => (IMapActualCameraChangedEventArgs)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IMapActualCameraChangedEventArgs), _inner);
+        private IMapActualCameraChangedEventArgs CreateMapActualCameraChangedEventArgsInterface() => (IMapActualCameraChangedEventArgs)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IMapActualCameraChangedEventArgs), _inner);
 
         /// <summary>
-        /// Unlike lsf, lsg falls back to NativeObject when _inner is null, so it still yields a
+        /// Unlike CreateMapActualCameraChangedEventArgsInterface, CreateMapActualCameraChangedEventArgs2Interface falls back to NativeObject when _inner is null, so it still yields a
         /// view without _inner.
         /// </summary>
-        private IMapActualCameraChangedEventArgs2 lsg() => (IMapActualCameraChangedEventArgs2)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IMapActualCameraChangedEventArgs2), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+        private IMapActualCameraChangedEventArgs2 CreateMapActualCameraChangedEventArgs2Interface() => (IMapActualCameraChangedEventArgs2)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IMapActualCameraChangedEventArgs2), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
 
         /// <summary>
         /// Overridable interfaces and IInspectable go back to the runtime; any other IID is
@@ -764,14 +764,14 @@ namespace Windows.UI.Xaml.Controls.Maps
         public override int GetHashCode() => ThisPtr.GetHashCode();
 
         /// <summary>
-        /// lsh returns a new view over _inner on each call.
+        /// CreateMapActualCameraChangingEventArgsInterface returns a new view over _inner on each call.
         /// </summary>
-        private IMapActualCameraChangingEventArgs lsh() => (IMapActualCameraChangingEventArgs)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IMapActualCameraChangingEventArgs), _inner);
+        private IMapActualCameraChangingEventArgs CreateMapActualCameraChangingEventArgsInterface() => (IMapActualCameraChangingEventArgs)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IMapActualCameraChangingEventArgs), _inner);
 
         /// <summary>
-        /// lsi uses NativeObject when _inner is null, so it does not depend on _inner being set.
+        /// CreateMapActualCameraChangingEventArgs2Interface uses NativeObject when _inner is null, so it does not depend on _inner being set.
         /// </summary>
-        private IMapActualCameraChangingEventArgs2 lsi() => (IMapActualCameraChangingEventArgs2)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IMapActualCameraChangingEventArgs2), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+        private IMapActualCameraChangingEventArgs2 CreateMapActualCameraChangingEventArgs2Interface() => (IMapActualCameraChangingEventArgs2)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IMapActualCameraChangingEventArgs2), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
 
         /// <summary>
         /// Forwards any non-overridable, non-IInspectable IID to the native object and returns a
