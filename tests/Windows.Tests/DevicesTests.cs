@@ -642,7 +642,7 @@ namespace Windows.Tests
             Assert.Equal(new[] { NativeObject.Call("GetCharacteristicsForUuidAsync", uuid, BluetoothCacheMode.Uncached) }, service.Calls);
             Assert.Equal(((NativeObject)service.Results["GetCharacteristicsForUuidAsync"]).Identity, Unknown.Identity(((IWinRTObject)operation).NativeObject.ThisPtr));
 
-            // The transaction's class casts straight to the ABI interface that the first commit names.
+            // The transaction's class casts straight to the ABI interface that it names.
             var transaction = new NativeObject("Windows.Devices.Bluetooth.GenericAttributeProfile.GattReliableWriteTransaction")
                 .Implement<ABI.Windows.Devices.Bluetooth.GenericAttributeProfile.IGattReliableWriteTransaction>()
                 .Implement<ABI.Windows.Devices.Bluetooth.GenericAttributeProfile.IGattReliableWriteTransaction2>((IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetOperation);
