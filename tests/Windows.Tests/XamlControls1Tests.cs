@@ -121,6 +121,7 @@ namespace Windows.Tests
             var styles = Composable<GroupStyle._IGroupStyleFactory>("Windows.UI.Xaml.Controls.GroupStyle", styleNative, NativeObject.IID<IGroupStyle>());
 
             var check = new CheckBox();
+            Assert.Equal(1, checkNative.RefCount);
             var style = new GroupStyle();
             var panel = new ItemsStackPanel();
             panel.AreStickyGroupHeadersEnabled = false;
@@ -142,6 +143,7 @@ namespace Windows.Tests
             var factory = Composable<ToggleButton._IToggleButtonFactory>("Windows.UI.Xaml.Controls.Primitives.ToggleButton", native, NativeObject.IID<IToggleButton>());
 
             var toggle = new Toggle();
+            Assert.Equal(1, native.RefCount);
             toggle.Press();
 
             Assert.Equal(new[] { "CreateInstance()", "composed" }, factory.Calls.GetRange(factory.Calls.Count - 2, 2));
