@@ -517,25 +517,25 @@ unsafe CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustom
             bool hasWrapperType = this.GetType() != typeof(ColorPaletteResources);
             // A plain instance passes null, and no composition takes place.
             var wrappedObject = hasWrapperType ? this : null;
-            // The factory returns the native object and, through defaultInterface, a separate
+            // The factory returns the native object and, through inner, a separate
             // pointer to its default interface.
-            IntPtr wrapperNativeObj = global::Windows.UI.Xaml.ColorPaletteResources._IColorPaletteResourcesFactory.Instance.CreateInstance(wrappedObject, out var defaultInterface);
-            // The try block ensures defaultInterface is released even if wiring up the wrapper
+            IntPtr wrapperNativeObj = global::Windows.UI.Xaml.ColorPaletteResources._IColorPaletteResourcesFactory.Instance.CreateInstance(wrappedObject, out var inner);
+            // The try block ensures inner is released even if wiring up the wrapper
             // fails.
             try
             {
                 // Init receives both pointers and hasWrapperType, and _inner holds the reference
                 // it returns.
-                _inner = global::WinRT.ComWrappersHelper.Init(hasWrapperType, this, wrapperNativeObj, defaultInterface);
+                _inner = global::WinRT.ComWrappersHelper.Init(hasWrapperType, this, wrapperNativeObj, inner);
                 // The typed default interface is created on first use over _inner.
                 _defaultLazy = new Lazy<IColorPaletteResources>(() => (IColorPaletteResources)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.IColorPaletteResources), _inner));
                 _lazyInterfaces = new global::System.Collections.Generic.Dictionary<Type, object>();
             }
             finally
             {
-                // Releases the reference returned through defaultInterface. This runs on every
+                // Releases the reference returned through inner. This runs on every
                 // path, including when Init throws.
-                Marshal.Release(defaultInterface);
+                Marshal.Release(inner);
             }
         }
         
@@ -757,12 +757,12 @@ unsafe CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustom
             bool hasWrapperType = this.GetType() != typeof(DataTemplate);
             var wrappedObject = hasWrapperType ? this : null;
             // Returns the native object and an owned default-interface pointer through
-            // defaultInterface.
-            IntPtr wrapperNativeObj = global::Windows.UI.Xaml.DataTemplate._IDataTemplateFactory.Instance.CreateInstance(wrappedObject, out var defaultInterface);
+            // inner.
+            IntPtr wrapperNativeObj = global::Windows.UI.Xaml.DataTemplate._IDataTemplateFactory.Instance.CreateInstance(wrappedObject, out var inner);
             try
             {
                 // Stores in _inner the reference returned by Init for this instance.
-                _inner = global::WinRT.ComWrappersHelper.Init(hasWrapperType, this, wrapperNativeObj, defaultInterface);
+                _inner = global::WinRT.ComWrappersHelper.Init(hasWrapperType, this, wrapperNativeObj, inner);
                 _defaultLazy = new Lazy<IDataTemplate>(() => (IDataTemplate)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.IDataTemplate), _inner));
                 // Pre-registers a lazy IElementFactory wrapper. The `_inner ?? NativeObject`
                 // fallback lets the same lambda work when _inner was never set.
@@ -772,7 +772,7 @@ unsafe CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustom
             {
                 // Releases the default-interface pointer from the factory, including when Init
                 // throws.
-                Marshal.Release(defaultInterface);
+                Marshal.Release(inner);
             }
         }
         

@@ -79,12 +79,12 @@ namespace Windows.UI.Xaml
             // CreateInstance returns the new object's pointer and, through innerPtr, the inner
             // non-delegating object; innerPtr carries a reference that this constructor must
             // release.
-            IntPtr ifaceFactoryPtr = _IFrameworkElementFactory.Instance.CreateInstance(ifaceObject, out var innerPtr);
+            IntPtr instance = _IFrameworkElementFactory.Instance.CreateInstance(ifaceObject, out var innerPtr);
             try
             {
                 // Init takes the factory result and innerPtr and sets _inner. It must run before
                 // any lazy wrapper below is first read, because those wrappers use _inner.
-                WinRT.ComWrappersHelper.Init(isAggregation, this, ifaceFactoryPtr, innerPtr, out _inner);
+                WinRT.ComWrappersHelper.Init(isAggregation, this, instance, innerPtr, out _inner);
                 // The default-interface wrapper is created on first use over the _inner that Init
                 // has just set.
                 _defaultLazy = new Lazy<global::ABI.Windows.UI.Xaml.IFrameworkElement>(() => (global::ABI.Windows.UI.Xaml.IFrameworkElement)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::ABI.Windows.UI.Xaml.IFrameworkElement), _inner));

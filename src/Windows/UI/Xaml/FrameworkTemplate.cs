@@ -69,11 +69,11 @@ namespace Windows.UI.Xaml
             var ifaceObject = isAggregation ? this : null;
             // innerPtr receives a referenced pointer to the inner native object, which the finally
             // block releases.
-            IntPtr ifaceFactoryPtr = _IFrameworkTemplateFactory.Instance.CreateInstance(ifaceObject, out var innerPtr);
+            IntPtr instance = _IFrameworkTemplateFactory.Instance.CreateInstance(ifaceObject, out var innerPtr);
             try
             {
                 // Sets _inner before the lazy default-interface wrapper below can read it.
-                WinRT.ComWrappersHelper.Init(isAggregation, this, ifaceFactoryPtr, innerPtr, out _inner);
+                WinRT.ComWrappersHelper.Init(isAggregation, this, instance, innerPtr, out _inner);
                 _defaultLazy = new Lazy<global::ABI.Windows.UI.Xaml.IFrameworkTemplate>(() => (global::ABI.Windows.UI.Xaml.IFrameworkTemplate)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::ABI.Windows.UI.Xaml.IFrameworkTemplate), _inner));
                 // No extra interface versions are cached for templates, so the table starts empty.
                 _lazyInterfaces = new Dictionary<Type, object>();

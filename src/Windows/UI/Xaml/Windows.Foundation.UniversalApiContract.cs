@@ -73,11 +73,11 @@ namespace Windows.UI.Xaml
             // native object can be composed with the managed subclass. A plain instance passes
             // null.
             var __objRef = __composed ? this : null;
-            // CreateInstance returns the new instance and also hands back __baseInterface, a
+            // CreateInstance returns the new instance and also hands back __inner, a
             // second pointer that this constructor must release. If CreateInstance throws, the try
             // block is never entered and nothing is released here.
-            var __retval = _IVisualStateManagerFactory.Instance.CreateInstance(__objRef, out var __baseInterface);
-            // All setup after the pointers come back sits inside try, so __baseInterface is
+            var __retval = _IVisualStateManagerFactory.Instance.CreateInstance(__objRef, out var __inner);
+            // All setup after the pointers come back sits inside try, so __inner is
             // released even when Init or the dictionary setup throws.
             try
             {
@@ -85,7 +85,7 @@ namespace Windows.UI.Xaml
                 // and assigns _inner. It must run before any lazy wrapper below is read, because
                 // those wrappers read _inner when their value is first requested, not when they
                 // are declared.
-                global::WinRT.ComWrappersHelper.Init(__composed, this, __retval, __baseInterface, out _inner);
+                global::WinRT.ComWrappersHelper.Init(__composed, this, __retval, __inner, out _inner);
                 // The lambda captures this and reads _inner only on the first access of the Lazy
                 // value. No wrapper object exists until the default interface is actually used,
                 // and later accesses return that same instance.
@@ -102,9 +102,9 @@ namespace Windows.UI.Xaml
             finally
             {
                 // Runs on both the success path and the exception path, balancing the pointer
-                // returned through __baseInterface. Without this call, each constructed object
+                // returned through __inner. Without this call, each constructed object
                 // would keep one extra native reference.
-                global::System.Runtime.InteropServices.Marshal.Release(__baseInterface);
+                global::System.Runtime.InteropServices.Marshal.Release(__inner);
             }
         }
 
@@ -295,15 +295,15 @@ namespace Windows.UI.Xaml
             var __composed = GetType() != typeof(global::Windows.UI.Xaml.VisualTransition);
             // Passes this as the outer object only for a subclass, and null for a plain instance.
             var __objRef = __composed ? this : null;
-            // The returned instance and __baseInterface both come from this single call.
-            // __baseInterface is the one this constructor owns and releases below.
-            var __retval = _IVisualTransitionFactory.Instance.CreateInstance(__objRef, out var __baseInterface);
+            // The returned instance and __inner both come from this single call.
+            // __inner is the one this constructor owns and releases below.
+            var __retval = _IVisualTransitionFactory.Instance.CreateInstance(__objRef, out var __inner);
             // Guards the setup steps so the base pointer is released even if they throw.
             try
             {
                 // Assigns _inner. This must happen before the default interface is first used,
                 // because the lazy wrapper below reads _inner at that moment.
-                global::WinRT.ComWrappersHelper.Init(__composed, this, __retval, __baseInterface, out _inner);
+                global::WinRT.ComWrappersHelper.Init(__composed, this, __retval, __inner, out _inner);
                 // Builds the default interface wrapper only on first access. Every later access
                 // reuses the same wrapper.
                 _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.IVisualTransition>(() => (global::Windows.UI.Xaml.IVisualTransition)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.IVisualTransition), _inner));
@@ -315,9 +315,9 @@ namespace Windows.UI.Xaml
             }
             finally
             {
-                // Balances the reference returned through __baseInterface whether setup succeeded
+                // Balances the reference returned through __inner whether setup succeeded
                 // or threw.
-                global::System.Runtime.InteropServices.Marshal.Release(__baseInterface);
+                global::System.Runtime.InteropServices.Marshal.Release(__inner);
             }
         }
 
@@ -869,15 +869,15 @@ namespace Windows.UI.Xaml.Shapes
             var __composed = GetType() != typeof(global::Windows.UI.Xaml.Shapes.Path);
             // Only a subclass passes this as the outer object. A plain path passes null.
             var __objRef = __composed ? this : null;
-            // The factory call returns both the instance and __baseInterface, and __baseInterface
+            // The factory call returns both the instance and __inner, and __inner
             // is released below.
-            var __retval = _IPathFactory.Instance.CreateInstance(__objRef, out var __baseInterface);
-            // Protects the release of __baseInterface if any later step throws.
+            var __retval = _IPathFactory.Instance.CreateInstance(__objRef, out var __inner);
+            // Protects the release of __inner if any later step throws.
             try
             {
                 // _inner is assigned here, and it must be set before the default interface is
                 // first used.
-                global::WinRT.ComWrappersHelper.Init(__composed, this, __retval, __baseInterface, out _inner);
+                global::WinRT.ComWrappersHelper.Init(__composed, this, __retval, __inner, out _inner);
                 // Reads _inner lazily, on the first request for the default interface.
                 _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Shapes.IPath>(() => (global::Windows.UI.Xaml.Shapes.IPath)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Shapes.IPath), _inner));
                 // A path registers no extra interfaces.
@@ -888,7 +888,7 @@ namespace Windows.UI.Xaml.Shapes
             finally
             {
                 // Balances the base pointer on every path that got past CreateInstance.
-                global::System.Runtime.InteropServices.Marshal.Release(__baseInterface);
+                global::System.Runtime.InteropServices.Marshal.Release(__inner);
             }
         }
 

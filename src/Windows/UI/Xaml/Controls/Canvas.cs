@@ -61,14 +61,14 @@ namespace Windows.UI.Xaml.Controls
             // composed with the managed instance.
             bool hasHandledBase = GetType() != typeof(global::Windows.UI.Xaml.Controls.Canvas);
             object baseInspectable = hasHandledBase ? this : null;
-            // The factory returns the new instance pointer and also hands back baseInterface,
+            // The factory returns the new instance pointer and also hands back inner,
             // which the finally block releases.
-            nint ptr = global::Windows.UI.Xaml.Controls.Canvas._ICanvasFactory.Instance.CreateInstance(baseInspectable, out nint baseInterface);
+            nint ptr = global::Windows.UI.Xaml.Controls.Canvas._ICanvasFactory.Instance.CreateInstance(baseInspectable, out nint inner);
             try
             {
-                // Init takes ptr and baseInterface and sets _inner. The lazy default interface
+                // Init takes ptr and inner and sets _inner. The lazy default interface
                 // below depends on _inner, so it must be built after this call.
-                global::WinRT.ComWrappersHelper.Init(hasHandledBase, this, ptr, baseInterface, out _inner);
+                global::WinRT.ComWrappersHelper.Init(hasHandledBase, this, ptr, inner, out _inner);
 
                 _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Controls.ICanvas>(() => (global::Windows.UI.Xaml.Controls.ICanvas)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.ICanvas), _inner));
                 _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
@@ -76,8 +76,8 @@ namespace Windows.UI.Xaml.Controls
             finally
             {
                 // Runs even if Init throws, so the reference the factory returned for
-                // baseInterface is never kept past the constructor.
-                global::System.Runtime.InteropServices.Marshal.Release(baseInterface);
+                // inner is never kept past the constructor.
+                global::System.Runtime.InteropServices.Marshal.Release(inner);
             }
         }
 

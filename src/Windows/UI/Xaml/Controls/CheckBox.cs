@@ -63,23 +63,23 @@ namespace Windows.UI.Xaml.Controls
             // object with it.
             bool hasHandledBase = GetType() != typeof(global::Windows.UI.Xaml.Controls.CheckBox);
             object baseInspectable = hasHandledBase ? this : null;
-            // CreateInstance returns the instance pointer and also puts a base interface pointer
-            // into baseInterface. The finally block must release that pointer.
-            nint ptr = global::Windows.UI.Xaml.Controls.CheckBox._ICheckBoxFactory.Instance.CreateInstance(baseInspectable, out nint baseInterface);
+            // CreateInstance returns the instance pointer and also puts the inner object's pointer
+            // into inner. The finally block must release that pointer.
+            nint ptr = global::Windows.UI.Xaml.Controls.CheckBox._ICheckBoxFactory.Instance.CreateInstance(baseInspectable, out nint inner);
             try
             {
-                // Init sets _inner from ptr and baseInterface. _defaultLazy captures _inner, so
+                // Init sets _inner from ptr and inner. _defaultLazy captures _inner, so
                 // the order of these statements matters.
-                global::WinRT.ComWrappersHelper.Init(hasHandledBase, this, ptr, baseInterface, out _inner);
+                global::WinRT.ComWrappersHelper.Init(hasHandledBase, this, ptr, inner, out _inner);
 
                 _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Controls.ICheckBox>(() => (global::Windows.UI.Xaml.Controls.ICheckBox)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.ICheckBox), _inner));
                 _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
             }
             finally
             {
-                // In finally, so the factory's reference on baseInterface is dropped on both
+                // In finally, so the factory's reference on inner is dropped on both
                 // success and failure.
-                global::System.Runtime.InteropServices.Marshal.Release(baseInterface);
+                global::System.Runtime.InteropServices.Marshal.Release(inner);
             }
         }
 

@@ -70,10 +70,10 @@ namespace Windows.UI.Xaml.Controls
             // A subclass passes itself as the outer object so the native control is composed with
             // it; the exact type passes null and gets a plain instance.
             var __this = this.GetType() != typeof(InkCanvas) ? this : null;
-            var __baseInterface = _IInkCanvasFactory.Instance.CreateInstance(__this, out var inner);
+            var __instance = _IInkCanvasFactory.Instance.CreateInstance(__this, out var inner);
             try
             {
-                global::WinRT.ComWrappersHelper.Init(this.GetType() != typeof(InkCanvas), this, __baseInterface, inner, out _inner);
+                global::WinRT.ComWrappersHelper.Init(this.GetType() != typeof(InkCanvas), this, __instance, inner, out _inner);
                 _defaultLazy = new global::System.Lazy<IInkCanvas>(() => (IInkCanvas)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IInkCanvas), _inner));
                 _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type,object>();
             }

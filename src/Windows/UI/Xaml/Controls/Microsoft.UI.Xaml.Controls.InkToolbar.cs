@@ -85,11 +85,11 @@ namespace Windows.UI.Xaml.Controls
             var __this = this.GetType() != typeof(InkToolbar) ? this : null;
             // CreateInstance returns the base interface and hands back the raw inner pointer
             // through out inner, and that pointer must be released below.
-            var __baseInterface = _IInkToolbarFactory.Instance.CreateInstance(__this, out var inner);
+            var __instance = _IInkToolbarFactory.Instance.CreateInstance(__this, out var inner);
             try
             {
                 // The flag is true only for a subclass, which matches the choice of __this above.
-                global::WinRT.ComWrappersHelper.Init(this.GetType() != typeof(InkToolbar), this, __baseInterface, inner, out _inner);
+                global::WinRT.ComWrappersHelper.Init(this.GetType() != typeof(InkToolbar), this, __instance, inner, out _inner);
                 _defaultLazy = new global::System.Lazy<IInkToolbar>(() => (IInkToolbar)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IInkToolbar), _inner));
                 // Both keys must be present because AsInternal indexes the dictionary directly,
                 // and a missing key would throw KeyNotFoundException. The lambdas capture this, so

@@ -73,11 +73,11 @@ namespace Windows.UI.Xaml.Controls
             // A subclass passes itself as the outer object to be composed with the native button;
             // the exact type passes null.
             var __this = this.GetType() != typeof(InkToolbarBallpointPenButton) ? this : null;
-            var __baseInterface = _IInkToolbarBallpointPenButtonFactory.Instance.CreateInstance(__this, out var inner);
+            var __instance = _IInkToolbarBallpointPenButtonFactory.Instance.CreateInstance(__this, out var inner);
             try
             {
                 // The flag is true only for a subclass, which matches __this.
-                global::WinRT.ComWrappersHelper.Init(this.GetType() != typeof(InkToolbarBallpointPenButton), this, __baseInterface, inner, out _inner);
+                global::WinRT.ComWrappersHelper.Init(this.GetType() != typeof(InkToolbarBallpointPenButton), this, __instance, inner, out _inner);
                 _defaultLazy = new global::System.Lazy<IInkToolbarBallpointPenButton>(() => (IInkToolbarBallpointPenButton)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IInkToolbarBallpointPenButton), _inner));
                 _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type,object>();
             }

@@ -78,12 +78,12 @@ namespace Windows.UI.Xaml.Controls
             // For a class deriving from this one, users_type is true and the managed object goes
             // to the factory as the outer object; a direct new NavigationViewList() passes null.
             // The factory also returns an owned reference through inner.
-            var _baseInterface = NavigationViewList._INavigationViewListFactory.Instance.CreateInstance(baseInterface, out var inner);
+            var instance = NavigationViewList._INavigationViewListFactory.Instance.CreateInstance(baseInterface, out var inner);
             try
             {
                 // Init must run before the lazies are used, because they read _inner, which Init
                 // produces from the factory results and the type flag.
-                WinRT.ComWrappersHelper.Init(users_type, this, _baseInterface, inner, out _inner);
+                WinRT.ComWrappersHelper.Init(users_type, this, instance, inner, out _inner);
                 _defaultLazy = new(() => (INavigationViewList)new WinRT.SingleInterfaceOptimizedObject(typeof(INavigationViewList), _inner));
                 _lazyInterfaces = new();
             }

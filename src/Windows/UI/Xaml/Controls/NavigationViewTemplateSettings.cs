@@ -81,12 +81,12 @@ namespace Windows.UI.Xaml.Controls
             // Example: for a class deriving from NavigationViewTemplateSettings, users_type is
             // true and this object becomes the outer object for the factory; for the class itself
             // null is passed. inner receives a reference owned by this constructor.
-            var _baseInterface = NavigationViewTemplateSettings._INavigationViewTemplateSettingsFactory.Instance.CreateInstance(baseInterface, out var inner);
+            var instance = NavigationViewTemplateSettings._INavigationViewTemplateSettingsFactory.Instance.CreateInstance(baseInterface, out var inner);
             try
             {
                 // Must precede any read of _default, because the lazy below reads the _inner that
                 // Init fills in.
-                WinRT.ComWrappersHelper.Init(users_type, this, _baseInterface, inner, out _inner);
+                WinRT.ComWrappersHelper.Init(users_type, this, instance, inner, out _inner);
                 _defaultLazy = new(() => (INavigationViewTemplateSettings)new WinRT.SingleInterfaceOptimizedObject(typeof(INavigationViewTemplateSettings), _inner));
                 _lazyInterfaces = new();
             }

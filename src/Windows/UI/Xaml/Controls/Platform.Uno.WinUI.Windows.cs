@@ -419,13 +419,13 @@ namespace Windows.UI.Xaml.Controls
 			// native object stands alone.
 			var __this = GetType() != typeof(global::Windows.UI.Xaml.Controls.HandwritingView) ? this : null;
 			// The factory returns the new instance and also an extra default interface pointer
-			// through defaultInterface, which this constructor owns and must release.
-			var __result = global::Windows.UI.Xaml.Controls.HandwritingView._IHandwritingViewFactory.Instance.CreateInstance(__this, out var defaultInterface);
+			// through __inner, which this constructor owns and must release.
+			var __result = global::Windows.UI.Xaml.Controls.HandwritingView._IHandwritingViewFactory.Instance.CreateInstance(__this, out var __inner);
 			try
 			{
 				// The first argument tells the helper whether aggregation is in use, matching the
 				// choice made for __this. The helper yields the object reference stored in _inner.
-				global::WinRT.ComWrappersHelper.Init(GetType() != typeof(global::Windows.UI.Xaml.Controls.HandwritingView), this, __result, defaultInterface, out var __objRef);
+				global::WinRT.ComWrappersHelper.Init(GetType() != typeof(global::Windows.UI.Xaml.Controls.HandwritingView), this, __result, __inner, out var __objRef);
 				_inner = __objRef;
 				// The default interface object is built only on first use. The lambda reads _inner
 				// at that time, after this assignment.
@@ -438,7 +438,7 @@ namespace Windows.UI.Xaml.Controls
 				// Runs even if Init throws, so the reference received from CreateInstance is
 				// always released. If CreateInstance itself throws, the try is never entered and
 				// nothing is released.
-				global::System.Runtime.InteropServices.Marshal.Release(defaultInterface);
+				global::System.Runtime.InteropServices.Marshal.Release(__inner);
 			}
 		}
 		/// <summary>Creates a projected instance for the given ABI pointer.</summary>
@@ -576,12 +576,12 @@ namespace Windows.UI.Xaml.Controls
 			var __this = GetType() != typeof(global::Windows.UI.Xaml.Controls.Hub) ? this : null;
 			// The default interface pointer returned here is owned by this constructor and is
 			// released in the finally block.
-			var __result = global::Windows.UI.Xaml.Controls.Hub._IHubFactory.Instance.CreateInstance(__this, out var defaultInterface);
+			var __result = global::Windows.UI.Xaml.Controls.Hub._IHubFactory.Instance.CreateInstance(__this, out var __inner);
 			try
 			{
 				// Aggregation flag matches the earlier choice of __this, and the resulting object
 				// reference becomes _inner.
-				global::WinRT.ComWrappersHelper.Init(GetType() != typeof(global::Windows.UI.Xaml.Controls.Hub), this, __result, defaultInterface, out var __objRef);
+				global::WinRT.ComWrappersHelper.Init(GetType() != typeof(global::Windows.UI.Xaml.Controls.Hub), this, __result, __inner, out var __objRef);
 				_inner = __objRef;
 				// The IHub default interface object is created on first access over _inner.
 				_defaultLazy = new (() => (global::Windows.UI.Xaml.Controls.IHub)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.IHub), _inner));
@@ -597,7 +597,7 @@ namespace Windows.UI.Xaml.Controls
 			finally
 			{
 				// Releases the factory's extra reference whether or not Init succeeded.
-				global::System.Runtime.InteropServices.Marshal.Release(defaultInterface);
+				global::System.Runtime.InteropServices.Marshal.Release(__inner);
 			}
 		}
 		/// <summary>Creates a projected instance for the given ABI pointer.</summary>
@@ -779,11 +779,11 @@ namespace Windows.UI.Xaml.Controls
 			// Composes with the managed object only when a subclass of HubSection is being
 			// constructed.
 			var __this = GetType() != typeof(global::Windows.UI.Xaml.Controls.HubSection) ? this : null;
-			var __result = global::Windows.UI.Xaml.Controls.HubSection._IHubSectionFactory.Instance.CreateInstance(__this, out var defaultInterface);
+			var __result = global::Windows.UI.Xaml.Controls.HubSection._IHubSectionFactory.Instance.CreateInstance(__this, out var __inner);
 			try
 			{
 				// Aggregation flag follows the same type check as __this.
-				global::WinRT.ComWrappersHelper.Init(GetType() != typeof(global::Windows.UI.Xaml.Controls.HubSection), this, __result, defaultInterface, out var __objRef);
+				global::WinRT.ComWrappersHelper.Init(GetType() != typeof(global::Windows.UI.Xaml.Controls.HubSection), this, __result, __inner, out var __objRef);
 				_inner = __objRef;
 				_defaultLazy = new (() => (global::Windows.UI.Xaml.Controls.IHubSection)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.IHubSection), _inner));
 				// HubSection registers no extra lazy interfaces.
@@ -792,7 +792,7 @@ namespace Windows.UI.Xaml.Controls
 			finally
 			{
 				// Balances the reference handed back by CreateInstance, even when Init throws.
-				global::System.Runtime.InteropServices.Marshal.Release(defaultInterface);
+				global::System.Runtime.InteropServices.Marshal.Release(__inner);
 			}
 		}
 		/// <summary>Creates a projected instance for the given ABI pointer.</summary>

@@ -54,11 +54,11 @@ namespace Windows.UI.Xaml.Controls
             // The wrapper itself is supplied as the outer object only for subclasses; a plain
             // ProgressBar passes null.
             var baseInspectable = GetType() != typeof(global::Windows.UI.Xaml.Controls.ProgressBar) ? this : null;
-            var pFactory = global::Windows.UI.Xaml.Controls.ProgressBar._IProgressBarFactory.Instance.CreateInstance(baseInspectable, out var inner);
+            var instance = global::Windows.UI.Xaml.Controls.ProgressBar._IProgressBarFactory.Instance.CreateInstance(baseInspectable, out var inner);
             try
             {
                 // Assigns _inner, so it has to run before the default-interface lazy is ever read.
-                global::WinRT.ComWrappersHelper.Init(GetType() != typeof(global::Windows.UI.Xaml.Controls.ProgressBar), this, pFactory, inner, out _inner);
+                global::WinRT.ComWrappersHelper.Init(GetType() != typeof(global::Windows.UI.Xaml.Controls.ProgressBar), this, instance, inner, out _inner);
                 _defaultLazy = new global::System.Lazy<IProgressBar>(() =>
                     (global::Windows.UI.Xaml.Controls.IProgressBar)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.IProgressBar), _inner));
                 // No secondary interfaces, so the table is created empty but non-null.

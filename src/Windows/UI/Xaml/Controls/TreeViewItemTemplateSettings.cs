@@ -52,10 +52,10 @@ namespace Windows.UI.Xaml.Controls
             () : base(global::WinRT.DerivedComposed.Instance)
         {
             var __this = GetType() != typeof(global::Windows.UI.Xaml.Controls.TreeViewItemTemplateSettings) ? this : null;
-            var __objRef = global::Windows.UI.Xaml.Controls.TreeViewItemTemplateSettings._ITreeViewItemTemplateSettingsFactory.Instance.CreateInstance(__this, out var __innerInterface);
+            var __instance = global::Windows.UI.Xaml.Controls.TreeViewItemTemplateSettings._ITreeViewItemTemplateSettingsFactory.Instance.CreateInstance(__this, out var __innerInterface);
             try
             {
-                global::WinRT.ComWrappersHelper.Init(GetType() != typeof(global::Windows.UI.Xaml.Controls.TreeViewItemTemplateSettings), this, __objRef, __innerInterface, out _inner);
+                global::WinRT.ComWrappersHelper.Init(GetType() != typeof(global::Windows.UI.Xaml.Controls.TreeViewItemTemplateSettings), this, __instance, __innerInterface, out _inner);
                 _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Controls.ITreeViewItemTemplateSettings>(() => (global::Windows.UI.Xaml.Controls.ITreeViewItemTemplateSettings)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.ITreeViewItemTemplateSettings), _inner));
                 _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
                 {

@@ -53,10 +53,10 @@ namespace Windows.UI.Xaml.Controls
             () : base(global::WinRT.DerivedComposed.Instance)
         {
             var __this = GetType() != typeof(global::Windows.UI.Xaml.Controls.TreeViewNode) ? this : null;
-            var __objRef = global::Windows.UI.Xaml.Controls.TreeViewNode._ITreeViewNodeFactory.Instance.CreateInstance(__this, out var __innerInterface);
+            var __instance = global::Windows.UI.Xaml.Controls.TreeViewNode._ITreeViewNodeFactory.Instance.CreateInstance(__this, out var __innerInterface);
             try
             {
-                global::WinRT.ComWrappersHelper.Init(GetType() != typeof(global::Windows.UI.Xaml.Controls.TreeViewNode), this, __objRef, __innerInterface, out _inner);
+                global::WinRT.ComWrappersHelper.Init(GetType() != typeof(global::Windows.UI.Xaml.Controls.TreeViewNode), this, __instance, __innerInterface, out _inner);
                 _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Controls.ITreeViewNode>(() => (global::Windows.UI.Xaml.Controls.ITreeViewNode)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.ITreeViewNode), _inner));
                 _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
                 {

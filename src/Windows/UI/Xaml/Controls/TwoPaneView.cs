@@ -56,10 +56,10 @@ namespace Windows.UI.Xaml.Controls
         public TwoPaneView() : base(WinRT.DerivedComposed.Instance)
         {
             var __this = GetType() != typeof(TwoPaneView) ? this : null;
-            var __innerInterface = _ITwoPaneViewFactory.Instance.CreateInstance(__this, out var defaultInterface);
+            var __instance = _ITwoPaneViewFactory.Instance.CreateInstance(__this, out var __inner);
             try
             {
-                global::WinRT.ComWrappersHelper.Init(GetType() != typeof(TwoPaneView), this, __innerInterface, defaultInterface, out _inner);
+                global::WinRT.ComWrappersHelper.Init(GetType() != typeof(TwoPaneView), this, __instance, __inner, out _inner);
                 _defaultLazy = new global::System.Lazy<ITwoPaneView>(() =>
                 {
                     return (ITwoPaneView)new global::WinRT.SingleInterfaceOptimizedObject(typeof(ITwoPaneView), _inner);
@@ -68,7 +68,7 @@ namespace Windows.UI.Xaml.Controls
             }
             finally
             {
-                global::System.Runtime.InteropServices.Marshal.Release(defaultInterface);
+                global::System.Runtime.InteropServices.Marshal.Release(__inner);
             }
         }
         /// <summary>

@@ -57,10 +57,10 @@ namespace Windows.UI.Xaml.Controls
         public UserControl() : base(WinRT.DerivedComposed.Instance)
         {
             var __this = GetType() != typeof(UserControl) ? this : null;
-            var __innerInterface = _IUserControlFactory.Instance.CreateInstance(__this, out var defaultInterface);
+            var __instance = _IUserControlFactory.Instance.CreateInstance(__this, out var __inner);
             try
             {
-                global::WinRT.ComWrappersHelper.Init(GetType() != typeof(UserControl), this, __innerInterface, defaultInterface, out _inner);
+                global::WinRT.ComWrappersHelper.Init(GetType() != typeof(UserControl), this, __instance, __inner, out _inner);
                 _defaultLazy = new global::System.Lazy<IUserControl>(() =>
                 {
                     return (IUserControl)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IUserControl), _inner);
@@ -69,7 +69,7 @@ namespace Windows.UI.Xaml.Controls
             }
             finally
             {
-                global::System.Runtime.InteropServices.Marshal.Release(defaultInterface);
+                global::System.Runtime.InteropServices.Marshal.Release(__inner);
             }
         }
         /// <summary>

@@ -38,17 +38,17 @@ namespace Windows.UI.Xaml.Controls
             // managed object itself is passed to the factory as the outer object. For a plain
             // AppBar, null is passed instead.
             var __this = GetType() != typeof(AppBar) ? this : null;
-            global::System.IntPtr __baseInterface;
+            global::System.IntPtr __inner;
             // The factory returns the inner instance and writes a base interface pointer through
             // the out parameter; that pointer is released in the finally block below once Init has
             // used it.
-            var __innerInstance = _IAppBarFactory.Instance.CreateInstance(__this, out __baseInterface);
+            var __innerInstance = _IAppBarFactory.Instance.CreateInstance(__this, out __inner);
             try
             {
                 // The derived flag repeats the test above, so Init learns whether this wrapper is
                 // composed by a subclass; it produces _inner, which the lazies built next read
                 // when first used.
-                WinRT.ComWrappersHelper.Init(GetType() != typeof(AppBar), this, __innerInstance, __baseInterface, out _inner);
+                WinRT.ComWrappersHelper.Init(GetType() != typeof(AppBar), this, __innerInstance, __inner, out _inner);
                 // The default interface wrapper is built over _inner only, without the native
                 // object fallback the other interfaces use, and it is created on the first access
                 // to Value rather than here.
@@ -72,8 +72,8 @@ namespace Windows.UI.Xaml.Controls
             finally
             {
                 // Runs whether Init and the dictionary setup succeed or throw, so the reference
-                // delivered through __baseInterface is released exactly once on every path.
-                global::System.Runtime.InteropServices.Marshal.Release(__baseInterface);
+                // delivered through __inner is released exactly once on every path.
+                global::System.Runtime.InteropServices.Marshal.Release(__inner);
             }
         }
 

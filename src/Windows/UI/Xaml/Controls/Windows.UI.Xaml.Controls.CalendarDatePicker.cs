@@ -56,14 +56,14 @@ namespace Windows.UI.Xaml.Controls
             // A subclass passes itself as the outer object so native calls can reach its
             // overrides; an exact CalendarDatePicker passes null and is not composed.
             var __this = GetType() != typeof(CalendarDatePicker) ? this : default;
-            // The factory returns the new object and, through __innerDefault, a reference to its
+            // The factory returns the new object and, through __inner, a reference to its
             // inner object that this constructor must release.
-            var __ctor = _ICalendarDatePickerFactory.Instance.CreateInstance(__this, out var __innerDefault);
+            var __instance = _ICalendarDatePickerFactory.Instance.CreateInstance(__this, out var __inner);
             try
             {
                 // The first argument tells Init whether this is composition; Init sets _inner,
                 // which the lazy wrappers below read when first used.
-                global::WinRT.ComWrappersHelper.Init(GetType() != typeof(CalendarDatePicker), this, __ctor, __innerDefault, out _inner);
+                global::WinRT.ComWrappersHelper.Init(GetType() != typeof(CalendarDatePicker), this, __instance, __inner, out _inner);
                 // Nothing is built here; the default interface wrapper over _inner is created on
                 // the first read of _defaultLazy.Value.
                 _defaultLazy = new global::System.Lazy<ICalendarDatePicker>(() => (ICalendarDatePicker) new global::WinRT.SingleInterfaceOptimizedObject(typeof(ICalendarDatePicker), _inner));
@@ -77,9 +77,9 @@ namespace Windows.UI.Xaml.Controls
             }
             finally
             {
-                // Runs even if Init throws, so the reference returned through __innerDefault is
+                // Runs even if Init throws, so the reference returned through __inner is
                 // always released here.
-                Marshal.Release(__innerDefault);
+                Marshal.Release(__inner);
             }
         }
 

@@ -57,13 +57,13 @@ namespace Windows.UI.Xaml.Controls
             // Only a subclass passes itself as the outer object; an exact CalendarView passes
             // null.
             var __this = GetType() != typeof(CalendarView) ? this : default;
-            // The factory also returns a reference to the inner object in __innerDefault, which
+            // The factory also returns a reference to the inner object in __inner, which
             // this constructor owns.
-            var __ctor = _ICalendarViewFactory.Instance.CreateInstance(__this, out var __innerDefault);
+            var __instance = _ICalendarViewFactory.Instance.CreateInstance(__this, out var __inner);
             try
             {
                 // Init sets _inner; the first argument says whether this is composition.
-                global::WinRT.ComWrappersHelper.Init(GetType() != typeof(CalendarView), this, __ctor, __innerDefault, out _inner);
+                global::WinRT.ComWrappersHelper.Init(GetType() != typeof(CalendarView), this, __instance, __inner, out _inner);
                 _defaultLazy = new global::System.Lazy<ICalendarView>(() => (ICalendarView) new global::WinRT.SingleInterfaceOptimizedObject(typeof(ICalendarView), _inner));
                 // Empty: this type registers no extra interfaces for lazy lookup.
                 _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, Object> {
@@ -73,7 +73,7 @@ namespace Windows.UI.Xaml.Controls
             {
                 // In a finally block, so the reference from the factory is released even if Init
                 // throws.
-                Marshal.Release(__innerDefault);
+                Marshal.Release(__inner);
             }
         }
 

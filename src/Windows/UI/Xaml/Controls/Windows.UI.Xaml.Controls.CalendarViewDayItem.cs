@@ -56,13 +56,13 @@ namespace Windows.UI.Xaml.Controls
             // A subclass passes itself as the outer object so native code can reach its overrides;
             // the exact type passes null.
             var __this = GetType() != typeof(CalendarViewDayItem) ? this : default;
-            // Besides the new object, the factory hands back an inner reference in __innerDefault
+            // Besides the new object, the factory hands back an inner reference in __inner
             // that must be released here.
-            var __ctor = _ICalendarViewDayItemFactory.Instance.CreateInstance(__this, out var __innerDefault);
+            var __instance = _ICalendarViewDayItemFactory.Instance.CreateInstance(__this, out var __inner);
             try
             {
                 // Init assigns _inner, which the lazy default wrapper reads on first use.
-                global::WinRT.ComWrappersHelper.Init(GetType() != typeof(CalendarViewDayItem), this, __ctor, __innerDefault, out _inner);
+                global::WinRT.ComWrappersHelper.Init(GetType() != typeof(CalendarViewDayItem), this, __instance, __inner, out _inner);
                 _defaultLazy = new global::System.Lazy<ICalendarViewDayItem>(() => (ICalendarViewDayItem) new global::WinRT.SingleInterfaceOptimizedObject(typeof(ICalendarViewDayItem), _inner));
                 // Left empty: no additional interfaces are looked up lazily for this type.
                 _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, Object> {
@@ -71,7 +71,7 @@ namespace Windows.UI.Xaml.Controls
             finally
             {
                 // Runs on success and on failure, so the factory's reference is always released.
-                Marshal.Release(__innerDefault);
+                Marshal.Release(__inner);
             }
         }
 

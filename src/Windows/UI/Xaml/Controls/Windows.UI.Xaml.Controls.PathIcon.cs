@@ -44,10 +44,10 @@ namespace Windows.UI.Xaml.Controls
         public PathIcon() : base(global::WinRT.DerivedComposed.Instance)
         {
             var __this = GetType() != typeof(global::Windows.UI.Xaml.Controls.PathIcon) ? this : null;
-            IntPtr __baseInterface = global::Windows.UI.Xaml.Controls.PathIcon._IPathIconFactory.Instance.CreateInstance(__this, out var __innerInterface);
+            IntPtr __instance = global::Windows.UI.Xaml.Controls.PathIcon._IPathIconFactory.Instance.CreateInstance(__this, out var __innerInterface);
             try
             {
-                global::WinRT.ComWrappersHelper.Init(GetType() != typeof(global::Windows.UI.Xaml.Controls.PathIcon), this, __baseInterface, __innerInterface, out _inner);
+                global::WinRT.ComWrappersHelper.Init(GetType() != typeof(global::Windows.UI.Xaml.Controls.PathIcon), this, __instance, __innerInterface, out _inner);
                 _defaultLazy = new Lazy<IPathIcon>(() => (IPathIcon) new global::WinRT.SingleInterfaceOptimizedObject(typeof(IPathIcon), _inner));
                 _lazyInterfaces = new global::System.Collections.Generic.Dictionary<Type, object>();
             }

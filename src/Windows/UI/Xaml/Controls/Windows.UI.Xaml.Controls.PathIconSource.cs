@@ -44,10 +44,10 @@ namespace Windows.UI.Xaml.Controls
         public PathIconSource() : base(global::WinRT.DerivedComposed.Instance)
         {
             var __this = GetType() != typeof(global::Windows.UI.Xaml.Controls.PathIconSource) ? this : null;
-            IntPtr __baseInterface = global::Windows.UI.Xaml.Controls.PathIconSource._IPathIconSourceFactory.Instance.CreateInstance(__this, out var __innerInterface);
+            IntPtr __instance = global::Windows.UI.Xaml.Controls.PathIconSource._IPathIconSourceFactory.Instance.CreateInstance(__this, out var __innerInterface);
             try
             {
-                global::WinRT.ComWrappersHelper.Init(GetType() != typeof(global::Windows.UI.Xaml.Controls.PathIconSource), this, __baseInterface, __innerInterface, out _inner);
+                global::WinRT.ComWrappersHelper.Init(GetType() != typeof(global::Windows.UI.Xaml.Controls.PathIconSource), this, __instance, __innerInterface, out _inner);
                 _defaultLazy = new Lazy<IPathIconSource>(() => (IPathIconSource) new global::WinRT.SingleInterfaceOptimizedObject(typeof(IPathIconSource), _inner));
                 _lazyInterfaces = new global::System.Collections.Generic.Dictionary<Type, object>();
             }

@@ -80,14 +80,14 @@ namespace Windows.UI.Xaml.Data
             // from Binding it is true and the managed object itself is passed as baseInspectable.
             var isReferenceTypeInheritance = type != typeof(global::Windows.UI.Xaml.Data.Binding);
             var baseInspectable = isReferenceTypeInheritance ? this : null;
-            // Besides the instance, the factory returns baseInterface as an out pointer that this
+            // Besides the instance, the factory returns inner as an out pointer that this
             // constructor must release.
-            var _instance = _IBindingFactory.Instance.CreateInstance(baseInspectable, out var baseInterface);
+            var _instance = _IBindingFactory.Instance.CreateInstance(baseInspectable, out var inner);
             try
             {
                 // Init receives the subclass flag and both native results, and assigns _inner
                 // through its out parameter before the lazies below capture it.
-                WinRT.ComWrappersHelper.Init(isReferenceTypeInheritance, this, _instance, baseInterface, out _inner);
+                WinRT.ComWrappersHelper.Init(isReferenceTypeInheritance, this, _instance, inner, out _inner);
                 _defaultLazy = new Lazy<IBinding>(() => (IBinding)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IBinding), _inner));
                 // The IBinding2 lambda falls back to NativeObject when _inner is null, so the same
                 // lambda works on every construction path.
@@ -95,9 +95,9 @@ namespace Windows.UI.Xaml.Data
             }
             finally
             {
-                // Runs even when Init or the lazy setup throws, so the baseInterface pointer from
+                // Runs even when Init or the lazy setup throws, so the inner pointer from
                 // CreateInstance is released exactly once on both success and failure.
-                Marshal.Release(baseInterface);
+                Marshal.Release(inner);
             }
         }
         public static Binding FromAbi(nint thisPtr)

@@ -80,12 +80,12 @@ namespace Windows.UI.Xaml.Data
             // instance is composed with it.
             var isReferenceTypeInheritance = type != typeof(global::Windows.UI.Xaml.Data.BindingBase);
             var baseInspectable = isReferenceTypeInheritance ? this : null;
-            var _instance = _IBindingBaseFactory.Instance.CreateInstance(baseInspectable, out var baseInterface);
+            var _instance = _IBindingBaseFactory.Instance.CreateInstance(baseInspectable, out var inner);
             try
             {
                 // Init assigns _inner through its out parameter before _defaultLazy captures it on
                 // the next line.
-                WinRT.ComWrappersHelper.Init(isReferenceTypeInheritance, this, _instance, baseInterface, out _inner);
+                WinRT.ComWrappersHelper.Init(isReferenceTypeInheritance, this, _instance, inner, out _inner);
                 _defaultLazy = new Lazy<IBindingBase>(() => (IBindingBase)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IBindingBase), _inner));
                 // No extra interfaces are registered, so the dictionary starts empty.
                 _lazyInterfaces = new();
@@ -94,7 +94,7 @@ namespace Windows.UI.Xaml.Data
             {
                 // The finally block releases the out pointer from CreateInstance even when Init
                 // throws.
-                Marshal.Release(baseInterface);
+                Marshal.Release(inner);
             }
         }
         public static BindingBase FromAbi(nint thisPtr)

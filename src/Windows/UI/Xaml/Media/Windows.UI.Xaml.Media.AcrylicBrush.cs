@@ -34,10 +34,10 @@ public partial class AcrylicBrush : global::Windows.UI.Xaml.Media.XamlCompositio
         var baseInspectable = hasInner ? this: null;
         // CreateInstance returns the new object reference and, through inner, a second pointer.
         // Both go to ComWrappersHelper.Init, which sets _inner.
-        IntPtr objRef = global::Windows.UI.Xaml.Media.AcrylicBrush._IAcrylicBrushFactory.Instance.CreateInstance(baseInspectable, out IntPtr inner);
+        IntPtr instance = global::Windows.UI.Xaml.Media.AcrylicBrush._IAcrylicBrushFactory.Instance.CreateInstance(baseInspectable, out IntPtr inner);
         try
         {
-            global::WinRT.ComWrappersHelper.Init(hasInner, this, objRef, inner, out _inner);
+            global::WinRT.ComWrappersHelper.Init(hasInner, this, instance, inner, out _inner);
             // No wrapper for the default interface exists until it is first requested.
             _defaultLazy = new Lazy<global::Windows.UI.Xaml.Media.IAcrylicBrush>(() => (global::Windows.UI.Xaml.Media.IAcrylicBrush)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Media.IAcrylicBrush), _inner));
             // The IAcrylicBrush2 lambda reads _inner only when the Lazy is first evaluated, and

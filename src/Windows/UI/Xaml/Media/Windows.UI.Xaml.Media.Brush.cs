@@ -43,10 +43,10 @@ public partial class Brush : global::Windows.UI.Xaml.DependencyObject, global::W
         var baseInspectable = hasInner ? this : null;
         // The factory returns the new object reference and, through inner, a second pointer. Both
         // feed ComWrappersHelper.Init, which produces _inner.
-        IntPtr objRef = global::Windows.UI.Xaml.Media.Brush._IBrushFactory.Instance.CreateInstance(baseInspectable, out IntPtr inner);
+        IntPtr instance = global::Windows.UI.Xaml.Media.Brush._IBrushFactory.Instance.CreateInstance(baseInspectable, out IntPtr inner);
         try
         {
-            global::WinRT.ComWrappersHelper.Init(hasInner, this, objRef, inner, out _inner);
+            global::WinRT.ComWrappersHelper.Init(hasInner, this, instance, inner, out _inner);
             // The IBrush wrapper is built only on first access, after _inner has been set.
             _defaultLazy = new Lazy<global::Windows.UI.Xaml.Media.IBrush>(() => (global::Windows.UI.Xaml.Media.IBrush)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Media.IBrush), _inner));
             // Holds one Lazy per extra interface, keyed by its Type. Each lambda reads _inner when

@@ -34,10 +34,10 @@ public partial class CacheMode : global::Windows.UI.Xaml.DependencyObject, globa
         var baseInspectable = hasInner ? this: null;
         // The factory returns the object reference plus an inner pointer, and both go to
         // ComWrappersHelper.Init to produce _inner.
-        IntPtr objRef = global::Windows.UI.Xaml.Media.CacheMode._ICacheModeFactory.Instance.CreateInstance(baseInspectable, out IntPtr inner);
+        IntPtr instance = global::Windows.UI.Xaml.Media.CacheMode._ICacheModeFactory.Instance.CreateInstance(baseInspectable, out IntPtr inner);
         try
         {
-            global::WinRT.ComWrappersHelper.Init(hasInner, this, objRef, inner, out _inner);
+            global::WinRT.ComWrappersHelper.Init(hasInner, this, instance, inner, out _inner);
             _defaultLazy = new Lazy<global::Windows.UI.Xaml.Media.ICacheMode>(() => (global::Windows.UI.Xaml.Media.ICacheMode)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Media.ICacheMode), _inner));
             // This dictionary is left empty because no extra interfaces are registered for this
             // type.

@@ -39,12 +39,12 @@ namespace Windows.UI.Xaml.Automation.Peers
             // __this is non-null only while a subclass is being built, so only then is the managed
             // object offered to the factory as the outer object of the native peer.
             var __this = GetType() != typeof(CalendarDatePickerAutomationPeer) ? this : null;
-            var __objRef___ICalendarDatePickerAutomationPeerFactory = _ICalendarDatePickerAutomationPeerFactory.Instance.CreateInstanceWithOwner(owner, __this, out var __retval);
+            var __instance = _ICalendarDatePickerAutomationPeerFactory.Instance.CreateInstanceWithOwner(owner, __this, out var __inner);
             try
             {
                 // The first argument tells Init whether a managed outer object took part, and it
                 // sets _inner from the factory's results.
-                WinRT.ComWrappersHelper.Init(__this is not null, this, __objRef___ICalendarDatePickerAutomationPeerFactory, __retval, out _inner);
+                WinRT.ComWrappersHelper.Init(__this is not null, this, __instance, __inner, out _inner);
                 _defaultLazy = new Lazy<ICalendarDatePickerAutomationPeer>(() => (ICalendarDatePickerAutomationPeer)new WinRT.SingleInterfaceOptimizedObject(typeof(ICalendarDatePickerAutomationPeer), _inner));
                 _lazyInterfaces = new Dictionary<Type, object>() {{ typeof(Windows.UI.Xaml.Automation.Provider.IInvokeProvider), new Lazy<Windows.UI.Xaml.Automation.Provider.IInvokeProvider>(() => (Windows.UI.Xaml.Automation.Provider.IInvokeProvider)new WinRT.SingleInterfaceOptimizedObject(typeof(Windows.UI.Xaml.Automation.Provider.IInvokeProvider), _inner ?? ((WinRT.IWinRTObject)this).NativeObject)) }, { typeof(Windows.UI.Xaml.Automation.Provider.IValueProvider), new Lazy<Windows.UI.Xaml.Automation.Provider.IValueProvider>(() => (Windows.UI.Xaml.Automation.Provider.IValueProvider)new WinRT.SingleInterfaceOptimizedObject(typeof(Windows.UI.Xaml.Automation.Provider.IValueProvider), _inner ?? ((WinRT.IWinRTObject)this).NativeObject)) }};
             }
@@ -52,7 +52,7 @@ namespace Windows.UI.Xaml.Automation.Peers
             {
                 // Releasing in finally drops the factory's out reference whether Init succeeds or
                 // throws.
-                Marshal.Release(__retval);
+                Marshal.Release(__inner);
             }
         }
 

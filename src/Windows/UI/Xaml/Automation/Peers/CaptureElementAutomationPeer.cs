@@ -34,17 +34,17 @@ namespace Windows.UI.Xaml.Automation.Peers
             // Non-null only for a subclass, which the factory then composes as the outer object;
             // an exact instance passes null.
             var __this = GetType() != typeof(CaptureElementAutomationPeer) ? this : null;
-            var __objRef___ICaptureElementAutomationPeerFactory = _ICaptureElementAutomationPeerFactory.Instance.CreateInstanceWithOwner(owner, __this, out var __retval);
+            var __instance = _ICaptureElementAutomationPeerFactory.Instance.CreateInstanceWithOwner(owner, __this, out var __inner);
             try
             {
-                WinRT.ComWrappersHelper.Init(__this is not null, this, __objRef___ICaptureElementAutomationPeerFactory, __retval, out _inner);
+                WinRT.ComWrappersHelper.Init(__this is not null, this, __instance, __inner, out _inner);
                 _defaultLazy = new Lazy<ICaptureElementAutomationPeer>(() => (ICaptureElementAutomationPeer)new WinRT.SingleInterfaceOptimizedObject(typeof(ICaptureElementAutomationPeer), _inner));
                 _lazyInterfaces = new Dictionary<Type, object>() {};
             }
             finally
             {
                 // The factory's out reference is dropped here even if Init throws.
-                Marshal.Release(__retval);
+                Marshal.Release(__inner);
             }
         }
 

@@ -34,19 +34,19 @@ namespace Windows.UI.Xaml.Automation.Peers
             // Only a subclass passes itself to the factory as the outer object; the exact type
             // passes null.
             var __this = GetType() != typeof(CheckBoxAutomationPeer) ? this : null;
-            var __objRef___ICheckBoxAutomationPeerFactory = _ICheckBoxAutomationPeerFactory.Instance.CreateInstanceWithOwner(owner, __this, out var __retval);
+            var __instance = _ICheckBoxAutomationPeerFactory.Instance.CreateInstanceWithOwner(owner, __this, out var __inner);
             try
             {
                 // Init learns from its first argument whether composition with a managed outer
                 // object happened, and fills _inner.
-                WinRT.ComWrappersHelper.Init(__this is not null, this, __objRef___ICheckBoxAutomationPeerFactory, __retval, out _inner);
+                WinRT.ComWrappersHelper.Init(__this is not null, this, __instance, __inner, out _inner);
                 _defaultLazy = new Lazy<ICheckBoxAutomationPeer>(() => (ICheckBoxAutomationPeer)new WinRT.SingleInterfaceOptimizedObject(typeof(ICheckBoxAutomationPeer), _inner));
                 _lazyInterfaces = new Dictionary<Type, object>() {};
             }
             finally
             {
                 // Runs even when Init throws, so the factory's out reference is always released.
-                Marshal.Release(__retval);
+                Marshal.Release(__inner);
             }
         }
 

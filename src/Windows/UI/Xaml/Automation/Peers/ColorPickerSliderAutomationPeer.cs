@@ -34,12 +34,12 @@ namespace Windows.UI.Xaml.Automation.Peers
             // Set only when a subclass is constructed, so the factory can use it as the outer
             // object of the native peer.
             var __this = GetType() != typeof(ColorPickerSliderAutomationPeer) ? this : null;
-            var __objRef___IColorPickerSliderAutomationPeerFactory = _IColorPickerSliderAutomationPeerFactory.Instance.CreateInstanceWithOwner(owner, __this, out var __retval);
+            var __instance = _IColorPickerSliderAutomationPeerFactory.Instance.CreateInstanceWithOwner(owner, __this, out var __inner);
             try
             {
                 // Init fills _inner from the factory results, told by its first argument whether a
                 // managed outer object was involved.
-                WinRT.ComWrappersHelper.Init(__this is not null, this, __objRef___IColorPickerSliderAutomationPeerFactory, __retval, out _inner);
+                WinRT.ComWrappersHelper.Init(__this is not null, this, __instance, __inner, out _inner);
                 _defaultLazy = new Lazy<IColorPickerSliderAutomationPeer>(() => (IColorPickerSliderAutomationPeer)new WinRT.SingleInterfaceOptimizedObject(typeof(IColorPickerSliderAutomationPeer), _inner));
                 _lazyInterfaces = new Dictionary<Type, object>() {};
             }
@@ -47,7 +47,7 @@ namespace Windows.UI.Xaml.Automation.Peers
             {
                 // Released in finally so the factory's out reference is dropped on both success
                 // and failure of Init.
-                Marshal.Release(__retval);
+                Marshal.Release(__inner);
             }
         }
 

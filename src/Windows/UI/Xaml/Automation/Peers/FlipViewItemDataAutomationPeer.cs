@@ -32,16 +32,16 @@ namespace Windows.UI.Xaml.Automation.Peers
         {
             var __interface = GetType() != typeof(FlipViewItemDataAutomationPeer);
             var __this = __interface ? this : null;
-            var ____objRef = _IFlipViewItemDataAutomationPeerFactory.Instance.CreateInstanceWithParentAndItem(item, parent, __this, out var __retval);
+            var __instance = _IFlipViewItemDataAutomationPeerFactory.Instance.CreateInstanceWithParentAndItem(item, parent, __this, out var __inner);
             try
             {
-                global::WinRT.ComWrappersHelper.Init(__interface, this, ____objRef, __retval, out this._inner);
+                global::WinRT.ComWrappersHelper.Init(__interface, this, __instance, __inner, out this._inner);
                 _defaultLazy = new global::System.Lazy<IFlipViewItemDataAutomationPeer>(() => (IFlipViewItemDataAutomationPeer)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IFlipViewItemDataAutomationPeer), _inner));
                 _lazyInterfaces = new Dictionary<Type, object>() { { typeof(global::Windows.UI.Xaml.Automation.Provider.IScrollItemProvider), new global::System.Lazy<global::Windows.UI.Xaml.Automation.Provider.IScrollItemProvider>(() => (global::Windows.UI.Xaml.Automation.Provider.IScrollItemProvider)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Automation.Provider.IScrollItemProvider), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) } };
             }
             finally
             {
-                global::System.Runtime.InteropServices.Marshal.Release(__retval);
+                global::System.Runtime.InteropServices.Marshal.Release(__inner);
             }
         }
 

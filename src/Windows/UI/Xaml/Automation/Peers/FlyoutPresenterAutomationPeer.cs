@@ -32,16 +32,16 @@ namespace Windows.UI.Xaml.Automation.Peers
         {
             var __interface = GetType() != typeof(FlyoutPresenterAutomationPeer);
             var __this = __interface ? this : null;
-            var ____objRef = _IFlyoutPresenterAutomationPeerFactory.Instance.CreateInstanceWithOwner(owner, __this, out var __retval);
+            var __instance = _IFlyoutPresenterAutomationPeerFactory.Instance.CreateInstanceWithOwner(owner, __this, out var __inner);
             try
             {
-                global::WinRT.ComWrappersHelper.Init(__interface, this, ____objRef, __retval, out this._inner);
+                global::WinRT.ComWrappersHelper.Init(__interface, this, __instance, __inner, out this._inner);
                 _defaultLazy = new global::System.Lazy<IFlyoutPresenterAutomationPeer>(() => (IFlyoutPresenterAutomationPeer)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IFlyoutPresenterAutomationPeer), _inner));
                 _lazyInterfaces = new Dictionary<Type, object>() { };
             }
             finally
             {
-                global::System.Runtime.InteropServices.Marshal.Release(__retval);
+                global::System.Runtime.InteropServices.Marshal.Release(__inner);
             }
         }
 

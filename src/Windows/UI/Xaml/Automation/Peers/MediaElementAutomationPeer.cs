@@ -47,20 +47,20 @@ namespace Windows.UI.Xaml.Automation.Peers
             // the outer object, while the exact type gives false and passes null.
             bool composed = GetType() != typeof(MediaElementAutomationPeer);
             var composableWrapper = composed ? this : null;
-            global::System.IntPtr __ptr = _IMediaElementAutomationPeerFactory.Instance.CreateInstanceWithOwner(owner, composableWrapper, out global::System.IntPtr __retval);
+            global::System.IntPtr __ptr = _IMediaElementAutomationPeerFactory.Instance.CreateInstanceWithOwner(owner, composableWrapper, out global::System.IntPtr __inner);
             try
             {
                 // Init gets the same composed flag that chose the outer object, so both decisions
                 // stay in step, and it writes the resulting reference into _inner.
-                global::WinRT.ComWrappersHelper.Init(composed, this, __ptr, __retval, out _inner);
+                global::WinRT.ComWrappersHelper.Init(composed, this, __ptr, __inner, out _inner);
                 _defaultLazy = new global::System.Lazy<IMediaElementAutomationPeer>(() => (IMediaElementAutomationPeer)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IMediaElementAutomationPeer), _inner));
                 _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
             }
             finally
             {
                 // This runs even if Init or the assignments throw, so the reference returned in
-                // __retval is released on every path.
-                global::System.Runtime.InteropServices.Marshal.Release(__retval);
+                // __inner is released on every path.
+                global::System.Runtime.InteropServices.Marshal.Release(__inner);
             }
         }
         /// <summary>

@@ -46,22 +46,22 @@ namespace Windows.UI.Xaml.Automation.Peers
             // MediaPlayerElementAutomationPeer and true for any derived class.
             bool composed = GetType() != typeof(MediaPlayerElementAutomationPeer);
             var composableWrapper = composed ? this : null;
-            // The factory yields two pointers: __ptr is passed on to Init, and __retval is
+            // The factory yields two pointers: __ptr is passed on to Init, and __inner is
             // released in the finally block below.
-            global::System.IntPtr __ptr = _IMediaPlayerElementAutomationPeerFactory.Instance.CreateInstanceWithOwner(owner, composableWrapper, out global::System.IntPtr __retval);
+            global::System.IntPtr __ptr = _IMediaPlayerElementAutomationPeerFactory.Instance.CreateInstanceWithOwner(owner, composableWrapper, out global::System.IntPtr __inner);
             try
             {
                 // _inner is written here, so ThisPtr and the lazy view only see it after this call
                 // returns.
-                global::WinRT.ComWrappersHelper.Init(composed, this, __ptr, __retval, out _inner);
+                global::WinRT.ComWrappersHelper.Init(composed, this, __ptr, __inner, out _inner);
                 _defaultLazy = new global::System.Lazy<IMediaPlayerElementAutomationPeer>(() => (IMediaPlayerElementAutomationPeer)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IMediaPlayerElementAutomationPeer), _inner));
                 _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
             }
             finally
             {
                 // Being in finally, this release happens whether or not the lines above succeed,
-                // so the factory's __retval reference is never left held.
-                global::System.Runtime.InteropServices.Marshal.Release(__retval);
+                // so the factory's __inner reference is never left held.
+                global::System.Runtime.InteropServices.Marshal.Release(__inner);
             }
         }
         /// <summary>

@@ -49,21 +49,21 @@ namespace Windows.UI.Xaml.Automation.Peers
             bool composed = GetType() != typeof(MediaTransportControlsAutomationPeer);
             var composableWrapper = composed ? this : null;
             // The owner control goes to the factory together with the optional outer object; the
-            // returned __ptr feeds Init, while __retval must be released afterwards.
-            global::System.IntPtr __ptr = _IMediaTransportControlsAutomationPeerFactory.Instance.CreateInstanceWithOwner(owner, composableWrapper, out global::System.IntPtr __retval);
+            // returned __ptr feeds Init, while __inner must be released afterwards.
+            global::System.IntPtr __ptr = _IMediaTransportControlsAutomationPeerFactory.Instance.CreateInstanceWithOwner(owner, composableWrapper, out global::System.IntPtr __inner);
             try
             {
                 // Init takes the same composed flag as the factory call, so the setup of _inner
                 // matches the way the object was created.
-                global::WinRT.ComWrappersHelper.Init(composed, this, __ptr, __retval, out _inner);
+                global::WinRT.ComWrappersHelper.Init(composed, this, __ptr, __inner, out _inner);
                 _defaultLazy = new global::System.Lazy<IMediaTransportControlsAutomationPeer>(() => (IMediaTransportControlsAutomationPeer)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IMediaTransportControlsAutomationPeer), _inner));
                 _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
             }
             finally
             {
                 // Releasing in finally means an exception from Init or from the assignments still
-                // drops the __retval reference.
-                global::System.Runtime.InteropServices.Marshal.Release(__retval);
+                // drops the __inner reference.
+                global::System.Runtime.InteropServices.Marshal.Release(__inner);
             }
         }
         /// <summary>

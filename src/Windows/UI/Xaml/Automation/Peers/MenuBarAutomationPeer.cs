@@ -44,22 +44,22 @@ namespace Windows.UI.Xaml.Automation.Peers
             // the exact MenuBarAutomationPeer type passes null.
             bool composed = GetType() != typeof(MenuBarAutomationPeer);
             var composableWrapper = composed ? this : null;
-            // The factory returns __ptr for Init and hands back __retval through the out
-            // parameter; the finally block below releases __retval.
-            global::System.IntPtr __ptr = _IMenuBarAutomationPeerFactory.Instance.CreateInstance(owner, composableWrapper, out global::System.IntPtr __retval);
+            // The factory returns __ptr for Init and hands back __inner through the out
+            // parameter; the finally block below releases __inner.
+            global::System.IntPtr __ptr = _IMenuBarAutomationPeerFactory.Instance.CreateInstance(owner, composableWrapper, out global::System.IntPtr __inner);
             try
             {
                 // Init uses the same composed flag that picked the outer object and writes the
                 // result into _inner.
-                global::WinRT.ComWrappersHelper.Init(composed, this, __ptr, __retval, out _inner);
+                global::WinRT.ComWrappersHelper.Init(composed, this, __ptr, __inner, out _inner);
                 _defaultLazy = new global::System.Lazy<IMenuBarAutomationPeer>(() => (IMenuBarAutomationPeer)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IMenuBarAutomationPeer), _inner));
                 _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
             }
             finally
             {
                 // Placed in finally so a throw from Init or from the assignments still releases
-                // __retval.
-                global::System.Runtime.InteropServices.Marshal.Release(__retval);
+                // __inner.
+                global::System.Runtime.InteropServices.Marshal.Release(__inner);
             }
         }
         /// <summary>

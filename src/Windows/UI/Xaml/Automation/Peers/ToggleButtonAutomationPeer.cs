@@ -43,12 +43,12 @@ namespace Windows.UI.Xaml.Automation.Peers
             var __this = hasInnerInstance ? this : null;
             // Besides the object reference, the factory hands back an inner pointer through the
             // out parameter, which the finally block releases.
-            var __objRef = _IToggleButtonAutomationPeerFactory.Instance.CreateInstanceWithOwner(owner, __this, out var ____innerIntPtr_);
+            var __instance = _IToggleButtonAutomationPeerFactory.Instance.CreateInstanceWithOwner(owner, __this, out var ____innerIntPtr_);
             try
             {
                 // Init receives the subclass flag, the factory reference and the inner pointer,
                 // and produces _inner.
-                global::WinRT.ComWrappersHelper.Init(hasInnerInstance, this, __objRef, ____innerIntPtr_, out _inner);
+                global::WinRT.ComWrappersHelper.Init(hasInnerInstance, this, __instance, ____innerIntPtr_, out _inner);
                 _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Automation.Peers.IToggleButtonAutomationPeer>(() => (global::Windows.UI.Xaml.Automation.Peers.IToggleButtonAutomationPeer)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Automation.Peers.IToggleButtonAutomationPeer), _inner)); ;
                 // Maps IToggleProvider to a wrapper created on first access; if _inner is null the
                 // wrapper is built over the native object itself.

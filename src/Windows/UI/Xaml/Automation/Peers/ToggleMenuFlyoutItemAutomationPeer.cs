@@ -44,12 +44,12 @@ namespace Windows.UI.Xaml.Automation.Peers
             var __this = hasInnerInstance ? this : null;
             // Passes the subclass instance, or null, as the outer object; the out parameter
             // receives an inner pointer that has to be released once Init has used it.
-            var __objRef = _IToggleMenuFlyoutItemAutomationPeerFactory.Instance.CreateInstanceWithOwner(owner, __this, out var ____innerIntPtr_);
+            var __instance = _IToggleMenuFlyoutItemAutomationPeerFactory.Instance.CreateInstanceWithOwner(owner, __this, out var ____innerIntPtr_);
             try
             {
                 // Init takes the subclass flag, the factory reference and the inner pointer and
                 // yields _inner.
-                global::WinRT.ComWrappersHelper.Init(hasInnerInstance, this, __objRef, ____innerIntPtr_, out _inner);
+                global::WinRT.ComWrappersHelper.Init(hasInnerInstance, this, __instance, ____innerIntPtr_, out _inner);
                 _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Automation.Peers.IToggleMenuFlyoutItemAutomationPeer>(() => (global::Windows.UI.Xaml.Automation.Peers.IToggleMenuFlyoutItemAutomationPeer)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Automation.Peers.IToggleMenuFlyoutItemAutomationPeer), _inner)); ;
                 // Registers the toggle pattern wrapper without creating it; when _inner is null
                 // the wrapper is built over the native object instead.

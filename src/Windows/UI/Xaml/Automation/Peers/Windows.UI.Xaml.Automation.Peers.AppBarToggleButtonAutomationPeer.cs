@@ -32,12 +32,12 @@ namespace Windows.UI.Xaml.Automation.Peers
             var __this = this; bool __composed = (__this.GetType() != typeof(AppBarToggleButtonAutomationPeer)); object __baseInspectable = __composed ? __this : null;
             // The factory returns the new object and, through the out parameter, an inner
             // inspectable reference that the finally block must release.
-            var ____AppBarToggleButtonAutomationPeerFactory = _IAppBarToggleButtonAutomationPeerFactory.Instance.CreateInstanceWithOwner(owner, __baseInspectable, out var __innerInspectable);
+            var __instance = _IAppBarToggleButtonAutomationPeerFactory.Instance.CreateInstanceWithOwner(owner, __baseInspectable, out var __innerInspectable);
             try
             {
                 // Init uses __composed to decide which of the two returned references becomes
                 // _inner.
-                global::WinRT.ComWrappersHelper.Init(__composed, __this, ____AppBarToggleButtonAutomationPeerFactory, __innerInspectable, out _inner);
+                global::WinRT.ComWrappersHelper.Init(__composed, __this, __instance, __innerInspectable, out _inner);
                     _defaultLazy = new global::System.Lazy<IAppBarToggleButtonAutomationPeer>(() =>
                     {
                         return (IAppBarToggleButtonAutomationPeer)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IAppBarToggleButtonAutomationPeer), _inner);

@@ -61,9 +61,9 @@ namespace Windows.UI.Xaml.Automation.Peers
             var __owner = owner;
             // The native factory creates the object and returns, through inner, the non-delegating
             // reference that Init then receives.
-            var __factoryPtr = global::Windows.UI.Xaml.Automation.Peers.PasswordBoxAutomationPeer._IPasswordBoxAutomationPeerFactory.Instance.CreateInstanceWithOwner(__owner, __this, out var inner);
+            var __instance = global::Windows.UI.Xaml.Automation.Peers.PasswordBoxAutomationPeer._IPasswordBoxAutomationPeerFactory.Instance.CreateInstanceWithOwner(__owner, __this, out var inner);
             try {
-                global::WinRT.ComWrappersHelper.Init(GetType() != typeof(PasswordBoxAutomationPeer), this, __factoryPtr, inner, out _inner);
+                global::WinRT.ComWrappersHelper.Init(GetType() != typeof(PasswordBoxAutomationPeer), this, __instance, inner, out _inner);
                 _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Automation.Peers.IPasswordBoxAutomationPeer>(() => (global::Windows.UI.Xaml.Automation.Peers.IPasswordBoxAutomationPeer)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Automation.Peers.IPasswordBoxAutomationPeer), _inner));
                 _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
             }

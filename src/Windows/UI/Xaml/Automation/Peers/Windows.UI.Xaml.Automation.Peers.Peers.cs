@@ -64,9 +64,9 @@ namespace Windows.UI.Xaml.Automation.Peers
             // it; the exact type passes null and gets a standalone native object.
             var __this = GetType() != typeof(NavigationViewItemAutomationPeer) ? this : default;
             var __owner = owner;
-            var __factoryPtr = global::Windows.UI.Xaml.Automation.Peers.NavigationViewItemAutomationPeer._INavigationViewItemAutomationPeerFactory.Instance.CreateInstanceWithOwner(__owner, __this, out var inner);
+            var __instance = global::Windows.UI.Xaml.Automation.Peers.NavigationViewItemAutomationPeer._INavigationViewItemAutomationPeerFactory.Instance.CreateInstanceWithOwner(__owner, __this, out var inner);
             try {
-                global::WinRT.ComWrappersHelper.Init(GetType() != typeof(NavigationViewItemAutomationPeer), this, __factoryPtr, inner, out _inner);
+                global::WinRT.ComWrappersHelper.Init(GetType() != typeof(NavigationViewItemAutomationPeer), this, __instance, inner, out _inner);
                 _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Automation.Peers.INavigationViewItemAutomationPeer>(() => (global::Windows.UI.Xaml.Automation.Peers.INavigationViewItemAutomationPeer)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Automation.Peers.INavigationViewItemAutomationPeer), _inner));
                 _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
             }

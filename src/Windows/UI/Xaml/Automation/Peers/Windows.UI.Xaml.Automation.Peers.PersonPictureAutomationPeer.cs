@@ -57,9 +57,9 @@ namespace Windows.UI.Xaml.Automation.Peers
             // native one; for the exact type null is passed.
             var __this = GetType() != typeof(PersonPictureAutomationPeer) ? this : default;
             var __owner = owner;
-            var __factoryPtr = global::Windows.UI.Xaml.Automation.Peers.PersonPictureAutomationPeer._IPersonPictureAutomationPeerFactory.Instance.CreateInstanceWithOwner(__owner, __this, out var inner);
+            var __instance = global::Windows.UI.Xaml.Automation.Peers.PersonPictureAutomationPeer._IPersonPictureAutomationPeerFactory.Instance.CreateInstanceWithOwner(__owner, __this, out var inner);
             try {
-                global::WinRT.ComWrappersHelper.Init(GetType() != typeof(PersonPictureAutomationPeer), this, __factoryPtr, inner, out _inner);
+                global::WinRT.ComWrappersHelper.Init(GetType() != typeof(PersonPictureAutomationPeer), this, __instance, inner, out _inner);
                 // The default interface wrapper is created on first use, not during construction.
                 _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Automation.Peers.IPersonPictureAutomationPeer>(() => (global::Windows.UI.Xaml.Automation.Peers.IPersonPictureAutomationPeer)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Automation.Peers.IPersonPictureAutomationPeer), _inner));
                 _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();

@@ -44,12 +44,12 @@ namespace Windows.UI.Xaml.Automation.Peers
             var __this = GetType() != typeof(global::Windows.UI.Xaml.Automation.Peers.GridViewHeaderItemAutomationPeer) ? this : null;
             // The factory returns the inner pointer, plus a second pointer in __invokePtrOfOuter
             // that holds a reference which must be released below.
-            var __innerPtrOfOuter = _IGridViewHeaderItemAutomationPeerFactory.Instance.CreateInstanceWithOwner(owner, __this, out IntPtr __invokePtrOfOuter);
+            var __instance = _IGridViewHeaderItemAutomationPeerFactory.Instance.CreateInstanceWithOwner(owner, __this, out IntPtr __invokePtrOfOuter);
             try
             {
                 // The first argument tells Init whether a subclass is composing the object. Init
                 // writes the resulting reference into _inner, which the lazy views below capture.
-                global::WinRT.ComWrappersHelper.Init(GetType() != typeof(global::Windows.UI.Xaml.Automation.Peers.GridViewHeaderItemAutomationPeer), this, __innerPtrOfOuter, __invokePtrOfOuter, out _inner);
+                global::WinRT.ComWrappersHelper.Init(GetType() != typeof(global::Windows.UI.Xaml.Automation.Peers.GridViewHeaderItemAutomationPeer), this, __instance, __invokePtrOfOuter, out _inner);
                 // The default-interface view over _inner is created on first use only, not during
                 // construction.
                 _defaultLazy = new global::System.Lazy<IGridViewHeaderItemAutomationPeer>(() =>
@@ -218,12 +218,12 @@ namespace Windows.UI.Xaml.Automation.Peers
             var __this = GetType() != typeof(global::Windows.UI.Xaml.Automation.Peers.GridViewItemAutomationPeer) ? this : null;
             // CreateInstanceWithOwner yields both the inner pointer and the pointer released in
             // the finally block.
-            var __innerPtrOfOuter = _IGridViewItemAutomationPeerFactory.Instance.CreateInstanceWithOwner(owner, __this, out IntPtr __invokePtrOfOuter);
+            var __instance = _IGridViewItemAutomationPeerFactory.Instance.CreateInstanceWithOwner(owner, __this, out IntPtr __invokePtrOfOuter);
             try
             {
                 // A true first argument marks composition by a subclass. Either way, _inner
                 // receives the reference used by the lazy view and by ThisPtr.
-                global::WinRT.ComWrappersHelper.Init(GetType() != typeof(global::Windows.UI.Xaml.Automation.Peers.GridViewItemAutomationPeer), this, __innerPtrOfOuter, __invokePtrOfOuter, out _inner);
+                global::WinRT.ComWrappersHelper.Init(GetType() != typeof(global::Windows.UI.Xaml.Automation.Peers.GridViewItemAutomationPeer), this, __instance, __invokePtrOfOuter, out _inner);
                 _defaultLazy = new global::System.Lazy<IGridViewItemAutomationPeer>(() =>
                 {
                     return (IGridViewItemAutomationPeer)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IGridViewItemAutomationPeer), _inner);
@@ -371,12 +371,12 @@ namespace Windows.UI.Xaml.Automation.Peers
             var __this = GetType() != typeof(global::Windows.UI.Xaml.Automation.Peers.GridViewItemDataAutomationPeer) ? this : null;
             // The factory receives item, parent and the optional outer, and returns the inner
             // pointer plus the pointer released below.
-            var __innerPtrOfOuter = _IGridViewItemDataAutomationPeerFactory.Instance.CreateInstanceWithParentAndItem(item, parent, __this, out IntPtr __invokePtrOfOuter);
+            var __instance = _IGridViewItemDataAutomationPeerFactory.Instance.CreateInstanceWithParentAndItem(item, parent, __this, out IntPtr __invokePtrOfOuter);
             try
             {
                 // Stores the created reference in _inner. The IScrollItemProvider view below reads
                 // _inner at first use, after this has run.
-                global::WinRT.ComWrappersHelper.Init(GetType() != typeof(global::Windows.UI.Xaml.Automation.Peers.GridViewItemDataAutomationPeer), this, __innerPtrOfOuter, __invokePtrOfOuter, out _inner);
+                global::WinRT.ComWrappersHelper.Init(GetType() != typeof(global::Windows.UI.Xaml.Automation.Peers.GridViewItemDataAutomationPeer), this, __instance, __invokePtrOfOuter, out _inner);
                 _defaultLazy = new global::System.Lazy<IGridViewItemDataAutomationPeer>(() =>
                 {
                     return (IGridViewItemDataAutomationPeer)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IGridViewItemDataAutomationPeer), _inner);
@@ -537,12 +537,12 @@ namespace Windows.UI.Xaml.Automation.Peers
             var __this = GetType() != typeof(global::Windows.UI.Xaml.Automation.Peers.GroupItemAutomationPeer) ? this : null;
             // Returns the inner pointer, and an extra reference through __invokePtrOfOuter that
             // the finally block must release.
-            var __innerPtrOfOuter = _IGroupItemAutomationPeerFactory.Instance.CreateInstanceWithOwner(owner, __this, out IntPtr __invokePtrOfOuter);
+            var __instance = _IGroupItemAutomationPeerFactory.Instance.CreateInstanceWithOwner(owner, __this, out IntPtr __invokePtrOfOuter);
             try
             {
                 // Init records the composed or standalone reference in _inner before the lazy
                 // default view is defined.
-                global::WinRT.ComWrappersHelper.Init(GetType() != typeof(global::Windows.UI.Xaml.Automation.Peers.GroupItemAutomationPeer), this, __innerPtrOfOuter, __invokePtrOfOuter, out _inner);
+                global::WinRT.ComWrappersHelper.Init(GetType() != typeof(global::Windows.UI.Xaml.Automation.Peers.GroupItemAutomationPeer), this, __instance, __invokePtrOfOuter, out _inner);
                 _defaultLazy = new global::System.Lazy<IGroupItemAutomationPeer>(() =>
                 {
                     return (IGroupItemAutomationPeer)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IGroupItemAutomationPeer), _inner);

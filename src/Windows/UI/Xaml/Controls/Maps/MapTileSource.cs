@@ -163,16 +163,16 @@ namespace Windows.UI.Xaml.Controls.Maps
             // MapTileSource, GetType() returns MyTiles, so this object is passed below as the
             // outer; a plain MapTileSource passes null and gets a standalone native instance.
             bool hasComposed = this.GetType() != typeof(MapTileSource);
-            nint baseInterface;
-            // Returns the native object pointer, and through baseInterface a second reference that
+            nint inner;
+            // Returns the native object pointer, and through inner a second reference that
             // this constructor owns and must release before it returns.
-            nint ptr = MapTileSource._IMapTileSourceFactory.Instance.CreateInstance(hasComposed ? this : null, out baseInterface);
+            nint ptr = MapTileSource._IMapTileSourceFactory.Instance.CreateInstance(hasComposed ? this : null, out inner);
             try
             {
-                // Binds ptr and baseInterface to this wrapper and yields _inner, through which
+                // Binds ptr and inner to this wrapper and yields _inner, through which
                 // ThisPtr, the default interface view and the second interface view reach the
                 // native object.
-                global::WinRT.ComWrappersHelper.Init(hasComposed, this, ptr, baseInterface, out _inner);
+                global::WinRT.ComWrappersHelper.Init(hasComposed, this, ptr, inner, out _inner);
                 // Builds the single-interface wrapper around _inner only on first use, so
                 // constructing the object does no extra interface work.
                 _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Controls.Maps.IMapTileSource>(() => (global::Windows.UI.Xaml.Controls.Maps.IMapTileSource)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.Maps.IMapTileSource), _inner));
@@ -183,9 +183,9 @@ namespace Windows.UI.Xaml.Controls.Maps
             }
             finally
             {
-                // Runs whether or not Init throws, so the reference returned through baseInterface
+                // Runs whether or not Init throws, so the reference returned through inner
                 // is always dropped here and is never kept by this wrapper.
-                global::System.Runtime.InteropServices.Marshal.Release(baseInterface);
+                global::System.Runtime.InteropServices.Marshal.Release(inner);
             }
         }
         /// <summary>Creates a <see cref="MapTileSource" /> instance with the specified <see cref="MapTileSource.DataSource" /> property.  </summary>
@@ -194,19 +194,19 @@ namespace Windows.UI.Xaml.Controls.Maps
             base(global::WinRT.DerivedComposed.Instance)
         {
             bool hasComposed = this.GetType() != typeof(MapTileSource);
-            nint baseInterface;
+            nint inner;
             // Follows the same steps as the parameterless constructor; only the factory call
             // differs, here forwarding dataSource to the native factory.
-            nint ptr = MapTileSource._IMapTileSourceFactory.Instance.CreateInstanceWithDataSource(dataSource, hasComposed ? this : null, out baseInterface);
+            nint ptr = MapTileSource._IMapTileSourceFactory.Instance.CreateInstanceWithDataSource(dataSource, hasComposed ? this : null, out inner);
             try
             {
-                global::WinRT.ComWrappersHelper.Init(hasComposed, this, ptr, baseInterface, out _inner);
+                global::WinRT.ComWrappersHelper.Init(hasComposed, this, ptr, inner, out _inner);
                 _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Controls.Maps.IMapTileSource>(() => (global::Windows.UI.Xaml.Controls.Maps.IMapTileSource)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.Maps.IMapTileSource), _inner));
                 _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>() { { typeof(global::Windows.UI.Xaml.Controls.Maps.IMapTileSource2), new global::System.Lazy<global::Windows.UI.Xaml.Controls.Maps.IMapTileSource2>(() => (global::Windows.UI.Xaml.Controls.Maps.IMapTileSource2)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.Maps.IMapTileSource2), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) } };
             }
             finally
             {
-                global::System.Runtime.InteropServices.Marshal.Release(baseInterface);
+                global::System.Runtime.InteropServices.Marshal.Release(inner);
             }
         }
         /// <summary>Creates a <see cref="MapTileSource" /> instance with the specified <see cref="MapTileSource.DataSource" /> and <see cref="MapTileSource.ZoomLevelRange" /> properties.  </summary>
@@ -216,19 +216,19 @@ namespace Windows.UI.Xaml.Controls.Maps
             base(global::WinRT.DerivedComposed.Instance)
         {
             bool hasComposed = this.GetType() != typeof(MapTileSource);
-            nint baseInterface;
+            nint inner;
             // Forwards both the data source and the zoom range; every other step, including
-            // releasing baseInterface in finally, matches the parameterless constructor.
-            nint ptr = MapTileSource._IMapTileSourceFactory.Instance.CreateInstanceWithDataSourceAndZoomRange(dataSource, zoomLevelRange, hasComposed ? this : null, out baseInterface);
+            // releasing inner in finally, matches the parameterless constructor.
+            nint ptr = MapTileSource._IMapTileSourceFactory.Instance.CreateInstanceWithDataSourceAndZoomRange(dataSource, zoomLevelRange, hasComposed ? this : null, out inner);
             try
             {
-                global::WinRT.ComWrappersHelper.Init(hasComposed, this, ptr, baseInterface, out _inner);
+                global::WinRT.ComWrappersHelper.Init(hasComposed, this, ptr, inner, out _inner);
                 _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Controls.Maps.IMapTileSource>(() => (global::Windows.UI.Xaml.Controls.Maps.IMapTileSource)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.Maps.IMapTileSource), _inner));
                 _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>() { { typeof(global::Windows.UI.Xaml.Controls.Maps.IMapTileSource2), new global::System.Lazy<global::Windows.UI.Xaml.Controls.Maps.IMapTileSource2>(() => (global::Windows.UI.Xaml.Controls.Maps.IMapTileSource2)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.Maps.IMapTileSource2), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) } };
             }
             finally
             {
-                global::System.Runtime.InteropServices.Marshal.Release(baseInterface);
+                global::System.Runtime.InteropServices.Marshal.Release(inner);
             }
         }
         /// <summary>Creates a <see cref="MapTileSource" /> instance with the specified <see cref="MapTileSource.DataSource" />, <see cref="MapTileSource.ZoomLevelRange" />, and <see cref="MapTileSource.Bounds" /> properties.  </summary>
@@ -239,19 +239,19 @@ namespace Windows.UI.Xaml.Controls.Maps
             base(global::WinRT.DerivedComposed.Instance)
         {
             bool hasComposed = this.GetType() != typeof(MapTileSource);
-            nint baseInterface;
+            nint inner;
             // Adds the geographic bounds to the arguments passed to the native factory; the
             // wrapper setup that follows is unchanged.
-            nint ptr = MapTileSource._IMapTileSourceFactory.Instance.CreateInstanceWithDataSourceZoomRangeAndBounds(dataSource, zoomLevelRange, bounds, hasComposed ? this : null, out baseInterface);
+            nint ptr = MapTileSource._IMapTileSourceFactory.Instance.CreateInstanceWithDataSourceZoomRangeAndBounds(dataSource, zoomLevelRange, bounds, hasComposed ? this : null, out inner);
             try
             {
-                global::WinRT.ComWrappersHelper.Init(hasComposed, this, ptr, baseInterface, out _inner);
+                global::WinRT.ComWrappersHelper.Init(hasComposed, this, ptr, inner, out _inner);
                 _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Controls.Maps.IMapTileSource>(() => (global::Windows.UI.Xaml.Controls.Maps.IMapTileSource)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.Maps.IMapTileSource), _inner));
                 _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>() { { typeof(global::Windows.UI.Xaml.Controls.Maps.IMapTileSource2), new global::System.Lazy<global::Windows.UI.Xaml.Controls.Maps.IMapTileSource2>(() => (global::Windows.UI.Xaml.Controls.Maps.IMapTileSource2)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.Maps.IMapTileSource2), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) } };
             }
             finally
             {
-                global::System.Runtime.InteropServices.Marshal.Release(baseInterface);
+                global::System.Runtime.InteropServices.Marshal.Release(inner);
             }
         }
         /// <summary>Creates a <see cref="MapTileSource" /> instance with the specified <see cref="MapTileSource.DataSource" />, <see cref="MapTileSource.ZoomLevelRange" />, <see cref="MapTileSource.Bounds" />, and <see cref="MapTileSource.TileSizeInPixels" /> properties.  </summary>
@@ -263,19 +263,19 @@ namespace Windows.UI.Xaml.Controls.Maps
             base(global::WinRT.DerivedComposed.Instance)
         {
             bool hasComposed = this.GetType() != typeof(MapTileSource);
-            nint baseInterface;
+            nint inner;
             // tileSizeInPixels is passed through as given, with no range check on the managed
             // side, together with the data source, zoom range and bounds.
-            nint ptr = MapTileSource._IMapTileSourceFactory.Instance.CreateInstanceWithDataSourceZoomRangeBoundsAndTileSize(dataSource, zoomLevelRange, bounds, tileSizeInPixels, hasComposed ? this : null, out baseInterface);
+            nint ptr = MapTileSource._IMapTileSourceFactory.Instance.CreateInstanceWithDataSourceZoomRangeBoundsAndTileSize(dataSource, zoomLevelRange, bounds, tileSizeInPixels, hasComposed ? this : null, out inner);
             try
             {
-                global::WinRT.ComWrappersHelper.Init(hasComposed, this, ptr, baseInterface, out _inner);
+                global::WinRT.ComWrappersHelper.Init(hasComposed, this, ptr, inner, out _inner);
                 _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Controls.Maps.IMapTileSource>(() => (global::Windows.UI.Xaml.Controls.Maps.IMapTileSource)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.Maps.IMapTileSource), _inner));
                 _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>() { { typeof(global::Windows.UI.Xaml.Controls.Maps.IMapTileSource2), new global::System.Lazy<global::Windows.UI.Xaml.Controls.Maps.IMapTileSource2>(() => (global::Windows.UI.Xaml.Controls.Maps.IMapTileSource2)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.Maps.IMapTileSource2), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) } };
             }
             finally
             {
-                global::System.Runtime.InteropServices.Marshal.Release(baseInterface);
+                global::System.Runtime.InteropServices.Marshal.Release(inner);
             }
         }
         /// <summary>

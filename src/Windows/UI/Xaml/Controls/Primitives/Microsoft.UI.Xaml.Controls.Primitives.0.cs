@@ -82,16 +82,16 @@ namespace Windows.UI.Xaml.Controls.Primitives
                 // DragCompletedEventArgs this is null, and the factory builds a non-composed
                 // native object.
                 var __this = GetType() != typeof(DragCompletedEventArgs) ? this : null;
-                nint __baseIntPtr, __intPtr;
+                nint __instance, __inner;
                 // The factory returns the base pointer, which is handed on to Init. It also
-                // returns the inner pointer in __intPtr, and this constructor releases that
+                // returns the inner pointer in __inner, and this constructor releases that
                 // pointer's reference in finally.
-                __baseIntPtr = global::Windows.UI.Xaml.Controls.Primitives.DragCompletedEventArgs._IDragCompletedEventArgsFactory.Instance.CreateInstanceWithHorizontalChangeVerticalChangeAndCanceled(horizontalChange, verticalChange, canceled,  __this, out __intPtr);
+                __instance = global::Windows.UI.Xaml.Controls.Primitives.DragCompletedEventArgs._IDragCompletedEventArgsFactory.Instance.CreateInstanceWithHorizontalChangeVerticalChangeAndCanceled(horizontalChange, verticalChange, canceled,  __this, out __inner);
                 try
                 {
                 // The first argument tells Init whether this is a composed subclass instance; Init
                 // fills _inner from the two pointers.
-                global::WinRT.ComWrappersHelper.Init(__this != null, this, __baseIntPtr, __intPtr, out _inner);
+                global::WinRT.ComWrappersHelper.Init(__this != null, this, __instance, __inner, out _inner);
                 // The default-interface view is built only on first use, over the same _inner
                 // reference.
                 _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Controls.Primitives.IDragCompletedEventArgs>(() => (global::Windows.UI.Xaml.Controls.Primitives.IDragCompletedEventArgs)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.Primitives.IDragCompletedEventArgs), _inner));
@@ -101,7 +101,7 @@ namespace Windows.UI.Xaml.Controls.Primitives
                 {
                 // Runs even if Init or the field setup throws, so the inner pointer's reference
                 // from the factory is dropped on every path.
-                global::System.Runtime.InteropServices.Marshal.Release(__intPtr);
+                global::System.Runtime.InteropServices.Marshal.Release(__inner);
                 }
               }
 
@@ -242,17 +242,17 @@ protected DragCompletedEventArgs(global::WinRT.DerivedComposed _) : base(_) {
   /// </summary>
   public DragDeltaEventArgs(double horizontalChange, double verticalChange) : base(global::WinRT.DerivedComposed.Instance) {
                 var __this = GetType() != typeof(DragDeltaEventArgs) ? this : null;
-                nint __baseIntPtr, __intPtr;
-                __baseIntPtr = global::Windows.UI.Xaml.Controls.Primitives.DragDeltaEventArgs._IDragDeltaEventArgsFactory.Instance.CreateInstanceWithHorizontalChangeAndVerticalChange(horizontalChange, verticalChange,  __this, out __intPtr);
+                nint __instance, __inner;
+                __instance = global::Windows.UI.Xaml.Controls.Primitives.DragDeltaEventArgs._IDragDeltaEventArgsFactory.Instance.CreateInstanceWithHorizontalChangeAndVerticalChange(horizontalChange, verticalChange,  __this, out __inner);
                 try
                 {
-                global::WinRT.ComWrappersHelper.Init(__this != null, this, __baseIntPtr, __intPtr, out _inner);
+                global::WinRT.ComWrappersHelper.Init(__this != null, this, __instance, __inner, out _inner);
                 _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Controls.Primitives.IDragDeltaEventArgs>(() => (global::Windows.UI.Xaml.Controls.Primitives.IDragDeltaEventArgs)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.Primitives.IDragDeltaEventArgs), _inner));
                 _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
                 }
                 finally
                 {
-                global::System.Runtime.InteropServices.Marshal.Release(__intPtr);
+                global::System.Runtime.InteropServices.Marshal.Release(__inner);
                 }
               }
 
@@ -371,17 +371,17 @@ protected DragDeltaEventArgs(global::WinRT.DerivedComposed _) : base(_) {
   /// </summary>
   public DragStartedEventArgs(double horizontalOffset, double verticalOffset) : base(global::WinRT.DerivedComposed.Instance) {
                 var __this = GetType() != typeof(DragStartedEventArgs) ? this : null;
-                nint __baseIntPtr, __intPtr;
-                __baseIntPtr = global::Windows.UI.Xaml.Controls.Primitives.DragStartedEventArgs._IDragStartedEventArgsFactory.Instance.CreateInstanceWithHorizontalOffsetAndVerticalOffset(horizontalOffset, verticalOffset,  __this, out __intPtr);
+                nint __instance, __inner;
+                __instance = global::Windows.UI.Xaml.Controls.Primitives.DragStartedEventArgs._IDragStartedEventArgsFactory.Instance.CreateInstanceWithHorizontalOffsetAndVerticalOffset(horizontalOffset, verticalOffset,  __this, out __inner);
                 try
                 {
-                global::WinRT.ComWrappersHelper.Init(__this != null, this, __baseIntPtr, __intPtr, out _inner);
+                global::WinRT.ComWrappersHelper.Init(__this != null, this, __instance, __inner, out _inner);
                 _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Controls.Primitives.IDragStartedEventArgs>(() => (global::Windows.UI.Xaml.Controls.Primitives.IDragStartedEventArgs)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.Primitives.IDragStartedEventArgs), _inner));
                 _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
                 }
                 finally
                 {
-                global::System.Runtime.InteropServices.Marshal.Release(__intPtr);
+                global::System.Runtime.InteropServices.Marshal.Release(__inner);
                 }
               }
 

@@ -67,15 +67,15 @@ namespace Windows.UI.Xaml.Controls.Primitives
             // object; for a subclass the managed instance is passed so the native object is
             // composed with it.
             var __this = (GetType() != typeof(SelectorItem)) ? this : null;
-            nint __baseInspectablePtr;
+            nint __inner;
             // The factory returns the composed object and also, through the out parameter, a base
             // inspectable pointer whose reference this constructor must release.
-            var __temp_composed__ = _ISelectorItemFactory.Instance.CreateInstance(__this, out __baseInspectablePtr);
+            var __temp_composed__ = _ISelectorItemFactory.Instance.CreateInstance(__this, out __inner);
             try
             {
                 // The first argument tells Init whether a subclass is being built; Init sets
                 // _inner from the composed object.
-                global::WinRT.ComWrappersHelper.Init(GetType() != typeof(SelectorItem), this, __temp_composed__, __baseInspectablePtr, out _inner);
+                global::WinRT.ComWrappersHelper.Init(GetType() != typeof(SelectorItem), this, __temp_composed__, __inner, out _inner);
                 // The default-interface wrapper is built lazily over the _inner that Init just
                 // set.
                 _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Controls.Primitives.ISelectorItem>(() =>
@@ -88,7 +88,7 @@ namespace Windows.UI.Xaml.Controls.Primitives
             {
                 // Runs whether Init succeeds or throws, so the reference on the base pointer is
                 // released once the try block is left.
-                global::System.Runtime.InteropServices.Marshal.Release(__baseInspectablePtr);
+                global::System.Runtime.InteropServices.Marshal.Release(__inner);
             }
 
         }

@@ -64,12 +64,12 @@ namespace Windows.UI.Xaml.Controls.Primitives
             bool isDerivedComposed = GetType() != typeof(global::Windows.UI.Xaml.Controls.Primitives.ToggleButton);
             // Only a subclass passes itself as the outer object. A plain instance passes null.
             object baseInspectable = isDerivedComposed ? this : null;
-            var __i = global::Windows.UI.Xaml.Controls.Primitives.ToggleButton._IToggleButtonFactory.Instance.CreateInstance(baseInspectable, out var defaultInterface);
+            var __instance = global::Windows.UI.Xaml.Controls.Primitives.ToggleButton._IToggleButtonFactory.Instance.CreateInstance(baseInspectable, out var __inner);
             try
             {
                 // Sets _inner from the created instance. The lazy wrappers below read _inner only
                 // when they are first used.
-                global::WinRT.ComWrappersHelper.Init(isDerivedComposed, this, __i, defaultInterface, out _inner);
+                global::WinRT.ComWrappersHelper.Init(isDerivedComposed, this, __instance, __inner, out _inner);
                 _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Controls.Primitives.IToggleButton>(() => (global::Windows.UI.Xaml.Controls.Primitives.IToggleButton)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.Primitives.IToggleButton), _inner));
                 // This key must be present, because AsInternal indexes the table without checking
                 // for it.
@@ -79,7 +79,7 @@ namespace Windows.UI.Xaml.Controls.Primitives
             {
                 // Runs whether or not Init throws, so the default-interface pointer from
                 // CreateInstance is always released here.
-                global::System.Runtime.InteropServices.Marshal.Release(defaultInterface);
+                global::System.Runtime.InteropServices.Marshal.Release(__inner);
             }
         }
         public static new global::Windows.UI.Xaml.Controls.Primitives.ToggleButton FromAbi(nint thisPtr) => thisPtr == default(nint) ? null : global::WinRT.MarshalInspectable<Windows.UI.Xaml.Controls.Primitives.ToggleButton>.FromAbi(thisPtr);

@@ -34,12 +34,12 @@ namespace Windows.UI.Xaml.Media.Animation
             // passed to CreateInstance as the outer object. For ColorKeyFrame itself, __this is
             // null and no outer object is passed.
             var __this = GetType() != typeof(ColorKeyFrame) ? this : null;
-            var ____innerInterface = ColorKeyFrame._IColorKeyFrameFactory.Instance.CreateInstance(__this, out var ___inner_of__Inner);
+            var __instance = ColorKeyFrame._IColorKeyFrameFactory.Instance.CreateInstance(__this, out var ___inner_of__Inner);
             try
             {
                 // The same subclass test is passed to Init along with both native pointers, and
                 // Init produces _inner.
-                global::WinRT.ComWrappersHelper.Init(GetType() != typeof(ColorKeyFrame), this, ____innerInterface, ___inner_of__Inner, out _inner);
+                global::WinRT.ComWrappersHelper.Init(GetType() != typeof(ColorKeyFrame), this, __instance, ___inner_of__Inner, out _inner);
                 _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Media.Animation.IColorKeyFrame>(() => (global::Windows.UI.Xaml.Media.Animation.IColorKeyFrame)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Media.Animation.IColorKeyFrame), _inner));
                 _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
             }

@@ -28,18 +28,18 @@ namespace Windows.UI.Xaml.Media.Imaging
             // For BitmapSource itself null is passed, and the native object stands alone.
             bool hasWrapperType = GetType() != typeof(BitmapSource);
             var baseInspectable = hasWrapperType ? this : null;
-            // The factory returns the composed object and, through baseInterface, a pointer that
+            // The factory returns the composed object and, through inner, a pointer that
             // must be released. The finally below releases it on every path.
-            var composableObj = _IBitmapSourceFactory.Instance.CreateInstance(baseInspectable, out var baseInterface);
+            var composableObj = _IBitmapSourceFactory.Instance.CreateInstance(baseInspectable, out var inner);
             try
             {
-                global::WinRT.ComWrappersHelper.Init(hasWrapperType, this, composableObj, baseInterface, out _inner);
+                global::WinRT.ComWrappersHelper.Init(hasWrapperType, this, composableObj, inner, out _inner);
                 _defaultLazy = new global::System.Lazy<IBitmapSource>(() => (IBitmapSource)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IBitmapSource), _inner));
                 _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
             }
             finally
             {
-                global::System.Runtime.InteropServices.Marshal.Release(baseInterface);
+                global::System.Runtime.InteropServices.Marshal.Release(inner);
             }
         }
 

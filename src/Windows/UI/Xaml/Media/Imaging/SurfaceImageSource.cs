@@ -31,18 +31,18 @@ namespace Windows.UI.Xaml.Media.Imaging
             var baseInspectable = hasWrapperType ? this : null;
             // pixelWidth and pixelHeight go to the native factory unchanged. No range or sign
             // check is made here, so a value such as 0 or -1 is passed on as is.
-            var composableObj = _ISurfaceImageSourceFactory.Instance.CreateInstanceWithDimensions(pixelWidth, pixelHeight, baseInspectable, out var baseInterface);
+            var composableObj = _ISurfaceImageSourceFactory.Instance.CreateInstanceWithDimensions(pixelWidth, pixelHeight, baseInspectable, out var inner);
             try
             {
-                // Init sets _inner from the composed object. The try ensures that baseInterface is
+                // Init sets _inner from the composed object. The try ensures that inner is
                 // released even if Init or the field setup throws.
-                global::WinRT.ComWrappersHelper.Init(hasWrapperType, this, composableObj, baseInterface, out _inner);
+                global::WinRT.ComWrappersHelper.Init(hasWrapperType, this, composableObj, inner, out _inner);
                 _defaultLazy = new global::System.Lazy<ISurfaceImageSource>(() => (ISurfaceImageSource)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(ISurfaceImageSource), _inner));
                 _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
             }
             finally
             {
-                global::System.Runtime.InteropServices.Marshal.Release(baseInterface);
+                global::System.Runtime.InteropServices.Marshal.Release(inner);
             }
         }
 
@@ -51,17 +51,17 @@ namespace Windows.UI.Xaml.Media.Imaging
             bool hasWrapperType = GetType() != typeof(SurfaceImageSource);
             var baseInspectable = hasWrapperType ? this : null;
             // Follows the same steps as the two-argument form, with isOpaque passed through.
-            // Keeping the release of baseInterface in finally matters here as well.
-            var composableObj = _ISurfaceImageSourceFactory.Instance.CreateInstanceWithDimensionsAndOpacity(pixelWidth, pixelHeight, isOpaque, baseInspectable, out var baseInterface);
+            // Keeping the release of inner in finally matters here as well.
+            var composableObj = _ISurfaceImageSourceFactory.Instance.CreateInstanceWithDimensionsAndOpacity(pixelWidth, pixelHeight, isOpaque, baseInspectable, out var inner);
             try
             {
-                global::WinRT.ComWrappersHelper.Init(hasWrapperType, this, composableObj, baseInterface, out _inner);
+                global::WinRT.ComWrappersHelper.Init(hasWrapperType, this, composableObj, inner, out _inner);
                 _defaultLazy = new global::System.Lazy<ISurfaceImageSource>(() => (ISurfaceImageSource)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(ISurfaceImageSource), _inner));
                 _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
             }
             finally
             {
-                global::System.Runtime.InteropServices.Marshal.Release(baseInterface);
+                global::System.Runtime.InteropServices.Marshal.Release(inner);
             }
         }
 

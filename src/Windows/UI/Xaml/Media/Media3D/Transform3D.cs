@@ -30,18 +30,18 @@ namespace Windows.UI.Xaml.Media.Media3D
             // instance; a plain Transform3D passes null.
             bool hasWrapperType = GetType() != typeof(Transform3D);
             var baseInspectable = hasWrapperType ? this : null;
-            var composableObj = _ITransform3DFactory.Instance.CreateInstance(baseInspectable, out var baseInterface);
+            var composableObj = _ITransform3DFactory.Instance.CreateInstance(baseInspectable, out var inner);
             try
             {
                 // Init stores the native reference in _inner. It runs inside try so that the
-                // finally releases baseInterface even when setup throws.
-                global::WinRT.ComWrappersHelper.Init(hasWrapperType, this, composableObj, baseInterface, out _inner);
+                // finally releases inner even when setup throws.
+                global::WinRT.ComWrappersHelper.Init(hasWrapperType, this, composableObj, inner, out _inner);
                 _defaultLazy = new global::System.Lazy<ITransform3D>(() => (ITransform3D)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(ITransform3D), _inner));
                 _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
             }
             finally
             {
-                global::System.Runtime.InteropServices.Marshal.Release(baseInterface);
+                global::System.Runtime.InteropServices.Marshal.Release(inner);
             }
         }
 
