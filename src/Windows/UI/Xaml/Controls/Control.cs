@@ -109,13 +109,13 @@ namespace Windows.UI.Xaml.Controls
             // The factory returns the base inspectable and also hands back an inner inspectable
             // through the out parameter. The finally block releases that inner pointer on both
             // success and failure.
-            var _baseInspectable = _IControlFactory.Instance.CreateInstance(DerivedType, out var _innerInspectable);
+            var instance = _IControlFactory.Instance.CreateInstance(DerivedType, out var _innerInspectable);
             try
             {
                 // The first argument tells Init whether a subclass is composing the object. Init
                 // assigns _inner, which the lazy wrappers built afterwards read when they are
                 // first evaluated.
-                ComWrappersHelper.Init(DerivedType is not null, this, _baseInspectable, _innerInspectable, out _inner);
+                ComWrappersHelper.Init(DerivedType is not null, this, instance, _innerInspectable, out _inner);
                 // Unlike the dictionary entries, the default interface wrapper reads _inner with
                 // no NativeObject fallback, so it depends on Init having set _inner.
                 _defaultLazy = new Lazy<IControl>(() => (IControl)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IControl), _inner));

@@ -95,12 +95,12 @@ namespace Windows.UI.Xaml.Controls
             // Example: class MainPage : Page makes users_type true, so the MainPage instance is
             // passed as the outer object; new Page() passes null. inner comes back owned by this
             // constructor.
-            var _baseInterface = Page._IPageFactory.Instance.CreateInstance(baseInterface, out var inner);
+            var instance = Page._IPageFactory.Instance.CreateInstance(baseInterface, out var inner);
             try
             {
                 // Fills _inner before the lazies below can run, since both read it when first
                 // evaluated.
-                WinRT.ComWrappersHelper.Init(users_type, this, _baseInterface, inner, out _inner);
+                WinRT.ComWrappersHelper.Init(users_type, this, instance, inner, out _inner);
                 _defaultLazy = new(() => (IPage)new WinRT.SingleInterfaceOptimizedObject(typeof(IPage), _inner));
                 // The IPageOverrides entry falls back to the native object, so the same lazy works
                 // if _inner is null.

@@ -63,13 +63,13 @@ namespace Windows.UI.Xaml.Controls
             var baseInspectable = GetType() != typeof(global::Windows.UI.Xaml.Controls.Pivot) ? this : null;
             // Besides the returned object, the factory hands back a second pointer in inner, which
             // the finally block below releases.
-            var pFactory = global::Windows.UI.Xaml.Controls.Pivot._IPivotFactory.Instance.CreateInstance(baseInspectable, out var inner);
+            var instance = global::Windows.UI.Xaml.Controls.Pivot._IPivotFactory.Instance.CreateInstance(baseInspectable, out var inner);
             try
             {
                 // The first argument repeats the subclass test from above, so Init can tell
                 // composed construction from plain construction. Init assigns _inner, which every
                 // lazy below reads.
-                global::WinRT.ComWrappersHelper.Init(GetType() != typeof(global::Windows.UI.Xaml.Controls.Pivot), this, pFactory, inner, out _inner);
+                global::WinRT.ComWrappersHelper.Init(GetType() != typeof(global::Windows.UI.Xaml.Controls.Pivot), this, instance, inner, out _inner);
                 // Nothing is queried here. The default interface wrapper is built the first time
                 // Value is read.
                 _defaultLazy = new global::System.Lazy<IPivot>(() =>

@@ -54,12 +54,12 @@ namespace Windows.UI.Xaml.Controls
             // Null for a plain PivotItem. For a subclass this is the wrapper itself, which becomes
             // the outer object of the composed native instance.
             var baseInspectable = GetType() != typeof(global::Windows.UI.Xaml.Controls.PivotItem) ? this : null;
-            var pFactory = global::Windows.UI.Xaml.Controls.PivotItem._IPivotItemFactory.Instance.CreateInstance(baseInspectable, out var inner);
+            var instance = global::Windows.UI.Xaml.Controls.PivotItem._IPivotItemFactory.Instance.CreateInstance(baseInspectable, out var inner);
             try
             {
                 // Must run before the lazy below is ever read, because the lazy captures _inner,
                 // which Init assigns.
-                global::WinRT.ComWrappersHelper.Init(GetType() != typeof(global::Windows.UI.Xaml.Controls.PivotItem), this, pFactory, inner, out _inner);
+                global::WinRT.ComWrappersHelper.Init(GetType() != typeof(global::Windows.UI.Xaml.Controls.PivotItem), this, instance, inner, out _inner);
                 _defaultLazy = new global::System.Lazy<IPivotItem>(() =>
                     (global::Windows.UI.Xaml.Controls.IPivotItem)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.IPivotItem), _inner));
                 // Left empty because there are no secondary interfaces to expose; it must still be

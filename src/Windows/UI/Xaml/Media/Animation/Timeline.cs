@@ -38,23 +38,23 @@ namespace Windows.UI.Xaml.Media.Animation
             // passed as the outer object and the native timeline is composed with it. With no
             // subclass, null is passed and no outer object is used.
             var baseInspectable = hasDerived ? this : null;
-            // CreateInstance returns the new object and, through baseInterface, a pointer to its
+            // CreateInstance returns the new object and, through inner, a pointer to its
             // inner part.
-            var derivedInspectable = _ITimelineFactory.Instance.CreateInstance(baseInspectable, out var baseInterface);
+            var instance = _ITimelineFactory.Instance.CreateInstance(baseInspectable, out var inner);
 
             try
             {
                 // Init links this wrapper to the new native object and produces _inner, which the
                 // lazy wrapper on the next line reads.
-                WinRT.ComWrappersHelper.Init(hasDerived, this, derivedInspectable, baseInterface, out _inner);
+                WinRT.ComWrappersHelper.Init(hasDerived, this, instance, inner, out _inner);
                 _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Media.Animation.ITimeline>(() => (global::Windows.UI.Xaml.Media.Animation.ITimeline)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Media.Animation.ITimeline), _inner));
                 _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
             }
             finally
             {
-                // Done in finally so the factory's baseInterface reference is released even if
+                // Done in finally so the factory's inner reference is released even if
                 // Init throws.
-                Marshal.Release(baseInterface);
+                Marshal.Release(inner);
             }
         }
         /// <summary>
