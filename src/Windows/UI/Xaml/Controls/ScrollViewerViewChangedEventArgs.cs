@@ -88,6 +88,6 @@ namespace Windows.UI.Xaml.Controls
         /// <summary>
         /// Builds a new single-interface view over _inner on each call; nothing is cached.
         /// </summary>
-        IScrollViewerViewChangedEventArgs lcc() => (IScrollViewerViewChangedEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IScrollViewerViewChangedEventArgs), _inner);
+        IScrollViewerViewChangedEventArgs CreateScrollViewerViewChangedEventArgsInterface() => (IScrollViewerViewChangedEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IScrollViewerViewChangedEventArgs), _inner);
     }
 }

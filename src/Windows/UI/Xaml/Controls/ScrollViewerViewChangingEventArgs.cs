@@ -31,7 +31,7 @@ namespace Windows.UI.Xaml.Controls
         internal ScrollViewerViewChangingEventArgs(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Xaml.Controls.IScrollViewerViewChangingEventArgs))));
-            _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Controls.IScrollViewerViewChangingEventArgs>(lcd);
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Controls.IScrollViewerViewChangingEventArgs>(CreateScrollViewerViewChangingEventArgsInterface);
             _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
         }
 
@@ -81,6 +81,6 @@ namespace Windows.UI.Xaml.Controls
         /// <summary>
         /// Each call creates a fresh single-interface view over _inner.
         /// </summary>
-        IScrollViewerViewChangingEventArgs lcd() => (IScrollViewerViewChangingEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IScrollViewerViewChangingEventArgs), _inner);
+        IScrollViewerViewChangingEventArgs CreateScrollViewerViewChangingEventArgsInterface() => (IScrollViewerViewChangingEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IScrollViewerViewChangingEventArgs), _inner);
     }
 }

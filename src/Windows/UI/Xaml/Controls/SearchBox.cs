@@ -147,10 +147,10 @@ namespace Windows.UI.Xaml.Controls
         /// <summary>
         /// Wraps _inner in a new single-interface view on every call.
         /// </summary>
-        ISearchBox lce() => (ISearchBox)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(ISearchBox), _inner);
+        ISearchBox CreateSearchBoxInterface() => (ISearchBox)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(ISearchBox), _inner);
         /// <summary>
-        /// Has the same body as lce and also builds a new view over _inner each time.
+        /// Has the same body as CreateSearchBoxInterface and also builds a new view over _inner each time.
         /// </summary>
-        ISearchBox lcf() => (ISearchBox)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(ISearchBox), _inner);
+        ISearchBox CreateSearchBoxInterfaceCopy() => (ISearchBox)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(ISearchBox), _inner);
     }
 }

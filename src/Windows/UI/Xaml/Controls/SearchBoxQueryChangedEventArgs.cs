@@ -31,7 +31,7 @@ namespace Windows.UI.Xaml.Controls
         internal SearchBoxQueryChangedEventArgs(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Xaml.Controls.ISearchBoxQueryChangedEventArgs))));
-            _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Controls.ISearchBoxQueryChangedEventArgs>(lch);
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Controls.ISearchBoxQueryChangedEventArgs>(CreateSearchBoxQueryChangedEventArgsInterface);
             _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
         }
 
@@ -80,6 +80,6 @@ namespace Windows.UI.Xaml.Controls
         /// <summary>
         /// Returns a new single-interface view over _inner on each call.
         /// </summary>
-        ISearchBoxQueryChangedEventArgs lch() => (ISearchBoxQueryChangedEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(ISearchBoxQueryChangedEventArgs), _inner);
+        ISearchBoxQueryChangedEventArgs CreateSearchBoxQueryChangedEventArgsInterface() => (ISearchBoxQueryChangedEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(ISearchBoxQueryChangedEventArgs), _inner);
     }
 }

@@ -31,7 +31,7 @@ namespace Windows.UI.Xaml.Controls
         internal SearchBoxQuerySubmittedEventArgs(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Xaml.Controls.ISearchBoxQuerySubmittedEventArgs))));
-            _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Controls.ISearchBoxQuerySubmittedEventArgs>(lci);
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Controls.ISearchBoxQuerySubmittedEventArgs>(CreateSearchBoxQuerySubmittedEventArgsInterface);
             _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
         }
 
@@ -79,6 +79,6 @@ namespace Windows.UI.Xaml.Controls
         /// <summary>
         /// Creates a new single-interface view over _inner per call.
         /// </summary>
-        ISearchBoxQuerySubmittedEventArgs lci() => (ISearchBoxQuerySubmittedEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(ISearchBoxQuerySubmittedEventArgs), _inner);
+        ISearchBoxQuerySubmittedEventArgs CreateSearchBoxQuerySubmittedEventArgsInterface() => (ISearchBoxQuerySubmittedEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(ISearchBoxQuerySubmittedEventArgs), _inner);
     }
 }

@@ -85,6 +85,6 @@ namespace Windows.UI.Xaml.Controls
         /// <summary>
         /// Each call wraps _inner in a new single-interface view.
         /// </summary>
-        ISearchBoxResultSuggestionChosenEventArgs lcj() => (ISearchBoxResultSuggestionChosenEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(ISearchBoxResultSuggestionChosenEventArgs), _inner);
+        ISearchBoxResultSuggestionChosenEventArgs CreateSearchBoxResultSuggestionChosenEventArgsInterface() => (ISearchBoxResultSuggestionChosenEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(ISearchBoxResultSuggestionChosenEventArgs), _inner);
     }
 }

@@ -30,7 +30,7 @@ namespace Windows.UI.Xaml.Controls
         internal SearchBoxSuggestionsRequestedEventArgs(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Xaml.Controls.ISearchBoxSuggestionsRequestedEventArgs))));
-            _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Controls.ISearchBoxSuggestionsRequestedEventArgs>(lck);
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Controls.ISearchBoxSuggestionsRequestedEventArgs>(CreateSearchBoxSuggestionsRequestedEventArgsInterface);
             _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
         }
 
@@ -79,6 +79,6 @@ namespace Windows.UI.Xaml.Controls
         /// <summary>
         /// Builds a new single-interface view over _inner whenever called.
         /// </summary>
-        ISearchBoxSuggestionsRequestedEventArgs lck() => (ISearchBoxSuggestionsRequestedEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(ISearchBoxSuggestionsRequestedEventArgs), _inner);
+        ISearchBoxSuggestionsRequestedEventArgs CreateSearchBoxSuggestionsRequestedEventArgsInterface() => (ISearchBoxSuggestionsRequestedEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(ISearchBoxSuggestionsRequestedEventArgs), _inner);
     }
 }

@@ -30,7 +30,7 @@ namespace Windows.UI.Xaml.Controls
         protected internal SectionsInViewChangedEventArgs(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Xaml.Controls.ISectionsInViewChangedEventArgs))));
-            _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Controls.ISectionsInViewChangedEventArgs>(lcl);
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Controls.ISectionsInViewChangedEventArgs>(CreateSectionsInViewChangedEventArgsInterface);
             _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
         }
 
@@ -82,6 +82,6 @@ namespace Windows.UI.Xaml.Controls
         /// <summary>
         /// Returns a new single-interface view over _inner on each call.
         /// </summary>
-        ISectionsInViewChangedEventArgs lcl() => (ISectionsInViewChangedEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(ISectionsInViewChangedEventArgs), _inner);
+        ISectionsInViewChangedEventArgs CreateSectionsInViewChangedEventArgsInterface() => (ISectionsInViewChangedEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(ISectionsInViewChangedEventArgs), _inner);
     }
 }
